@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+
+
+namespace FentaTro.Doctor.Model.Model_1405094.Tables
+{
+	/// <summary>
+	/// A parallel of VARIABLE with _CN-suffixed keys and its own group and component tables, in
+	/// schema version 1405094. Changes to one are not mirrored in the other.
+	/// </summary>
+	public class VARIABLE_CN : ModelTable
+	{
+		public VARIABLE_CN() : base("VARIABLE_CN")
+		{
+			Columns.Add(new ModelColumn("CAMPO"){SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_VARIABLE_CN"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DATASET"){SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_VARIABLE_CN"){SystemTypeId = 167, MaxLength = 500, IsNullable = false});
+			Columns.Add(new ModelColumn("DEVUELVE"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("FORMULA"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CAMPO_ADICIONAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			// ID_VARIABLE_CN is the key. The column set otherwise follows VARIABLE, with the same
+			// types and lengths.
+			Columns.Add(new ModelColumn("ID_VARIABLE_CN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_VARIABLE_COMPONENTE_CN"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_VARIABLE_GRUPO_CN"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_VARIABLE"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+			Columns.Add(new ModelColumn("VISIBLE"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Indexes.Add(new ModelIndex("COMPONENTE_VARIABLE_CN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_VARIABLE_COMPONENTE_CN"}});
+			Indexes.Add(new ModelIndex("GRUPO_VARIABLE_CN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_CN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_VARIABLE_CN"}});
+			Indexes.Add(new ModelIndex("VARIABLE_CN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_VARIABLE_CN"}});
+			// This references VARIABLE_COMPONENTE_CN, not VARIABLE_COMPONENTE, so components are
+			// kept separate from those of VARIABLE.
+			ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_CN_COMPONENTE_VARIABLE_VARIABLE_COMPONENT"){ReferencedTableName = "VARIABLE_COMPONENTE_CN", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_VARIABLE_COMPONENTE_CN", ReferencedColumnName = "ID_VARIABLE_COMPONENTE_CN"}}});
+			// This constraint name matches the pattern used in the VARIABLE family, yet it targets
+			// VARIABLE_GRUPO_CN. The tool compares names, so the name must stay exactly as it
+			// appears in the database.
+			ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_VARIABLE_GRUPO"){ReferencedTableName = "VARIABLE_GRUPO_CN", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_VARIABLE_GRUPO_CN", ReferencedColumnName = "ID_VARIABLE_GRUPO_CN"}}});
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Same layout as ACT_CNA11_97 and ACT_CNA11_98, with names suffixed 99. Keep the three in step
+    /// when adjusting columns or indexes.
+    /// </summary>
+    public class ACT_CNA11_99 : ModelTable
+    {
+        public ACT_CNA11_99() : base("ACT_CNA11_99")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("CONCEPTO"){ SystemTypeId=167, MaxLength=30, IsNullable=true });
+            Columns.Add(new ModelColumn("DEBE_HABER"){ SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId=167, MaxLength=20, IsNullable=true });
+            // This column is NOT NULL because it is the clustered primary key. Every other column
+            // here may be NULL.
+            Columns.Add(new ModelColumn("ID_ACT_CNA11_99"){ SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("MONTO"){ SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("N_ASIENTO"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("RENGLON"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("UNIDADES"){ SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique=false, IsPrimaryKey=false, IndexType=2,
+                Columns=new List<string>()
+                {
+                    "N_ASIENTO",
+                    "COD_CTA"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique=false, IsPrimaryKey=false, IndexType=2,
+                Columns=new List<string>()
+                {
+                    "COD_CTA"
+                }
+            });
+            // The uniqueness covers N_ASIENTO with RENGLON. With RENGLON NULL, only one such row
+            // per entry passes.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique=true, IsPrimaryKey=false, IndexType=2,
+                Columns=new List<string>()
+                {
+                    "N_ASIENTO",
+                    "RENGLON"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA11_99")
+            {
+                IsUnique=true, IsPrimaryKey=true, IndexType=1,
+                Columns=new List<string>()
+                {
+                    "ID_ACT_CNA11_99"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// The table has only the primary-key index. A matching database needs no other index here.
+    /// </summary>
+    public class ACT_CNA12 : ModelTable
+    {
+        public ACT_CNA12() : base("ACT_CNA12")
+        {
+            // Bit columns (104) take 1 byte, so a length other than 1 for ALTACUENTA or CTRL_COSTO
+            // counts as a structural difference.
+            Columns.Add(new ModelColumn("ALTACUENTA"){ SystemTypeId=104, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("APERTURA"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("AS_AJUSTE"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("AS_MERCADO"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("AS_PAT"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("AS_RES"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("COTIZ"){ SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("CTRL_COSTO"){ SystemTypeId=104, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId=167, MaxLength=20, IsNullable=true });
+            // This is the only non-nullable column, and it supports the clustered key.
+            Columns.Add(new ModelColumn("ID_ACT_CNA12"){ SystemTypeId=56, MaxLength=4, IsNullable=false });
+            // The six LONG_NIV columns are smallint (52, 2 bytes) and all nullable. Their count
+            // and names must match the database exactly.
+            Columns.Add(new ModelColumn("LONG_NIV1"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("LONG_NIV2"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("LONG_NIV3"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("LONG_NIV4"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("LONG_NIV5"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("LONG_NIV6"){ SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("N_AS"){ SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("PASE"){ SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("TIPO"){ SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA12")
+            {
+                IsUnique=true, IsPrimaryKey=true, IndexType=1,
+                Columns=new List<string>()
+                {
+                    "ID_ACT_CNA12"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected shape of AGRUPACION, with an int surrogate key and a unique code.
+	/// </summary>
+	public class AGRUPACION : ModelTable
+	{
+		public AGRUPACION()
+			: base("AGRUPACION")
+		{
+			// SystemTypeId 175 is char; with MaxLength 1 it stores a single fixed character, and
+			// here the value is required.
+			Columns.Add(new ModelColumn("AGRUPACION_UNICA")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("COD_AGRUPACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("DESC_AGRUPACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_AGRUPACION")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("OBLIGATORIA")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true,
+			});
+			// COD_AGRUPACION must be unique, separate from the ID_AGRUPACION primary key.
+			Indexes.Add(new ModelIndex("AGRUPACION_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_AGRUPACION",
+				},
+			});
+			Indexes.Add(new ModelIndex("PK_AGRUPACION")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_AGRUPACION",
+				},
+			});
+		}
+	}
+}

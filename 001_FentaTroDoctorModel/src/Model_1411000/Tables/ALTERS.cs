@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected shape of ALTERS, one row per VERSIONALTER with an optional run date.
+	/// </summary>
+	public class ALTERS : ModelTable
+	{
+		public ALTERS()
+			: base("ALTERS")
+		{
+			Columns.Add(new ModelColumn("FECHAEJECUCION")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("VERSIONALTER")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			// Unlike the other tables, this primary key is declared nonclustered, with IndexType
+			// 2.
+			Indexes.Add(new ModelIndex("PK_ALTERS")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"VERSIONALTER",
+				},
+			});
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Sql.Schema;
+using FentaTro.Legacy.Library;
+using FentaTro.Legacy.Library.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Archivo de reglas de costo
+    /// </summary>
+
+    public class ANT_CNA39 : ModelTable
+    {
+        /// <summary>
+        /// The cost rule catalogue. Each COD_REGLA code appears only once, while rule names may
+        /// repeat.
+        /// </summary>
+        public ANT_CNA39() : base("ANT_CNA39")
+        {
+            // Two characters, matching COD_REGLA in ANT_CNA27 and ANT_CNA40.
+            Columns.Add(new ModelColumn("COD_REGLA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_REGLA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_REGLA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"NOM_REGLA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA39") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_ANT_CNA39" } });
+
+        }
+    }
+}

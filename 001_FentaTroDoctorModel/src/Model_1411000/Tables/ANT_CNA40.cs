@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Sql.Schema;
+using FentaTro.Legacy.Library;
+using FentaTro.Legacy.Library.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Valores estáticos con los parámetros de costo
+    /// </summary>
+
+    public class ANT_CNA40 : ModelTable
+    {
+        /// <summary>
+        /// Same layout and unique key as ANT_CNA27: one row per rule and cost code, with at most
+        /// one null cost code per rule.
+        /// </summary>
+        public ANT_CNA40() : base("ANT_CNA40")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_REGLA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA40") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_COSTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_REGLA", @"COD_COSTO" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA40") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_ANT_CNA40" } });
+
+        }
+    }
+}

@@ -1,0 +1,129 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    using System.Collections.Generic;
+    using FentaTro.Doctor.Model.Attributes;
+
+    /// <summary>
+    /// Expected shape of the payroll detail attached to a ledger entry; unlike the base table it
+    /// stores NRO_LEGAJO and has no foreign key to the settlement.
+    /// </summary>
+    public class ASIENTO_ANALITICO_CN_LIQUIDACION_EXT : ModelTable
+    {
+        public ASIENTO_ANALITICO_CN_LIQUIDACION_EXT(): base("ASIENTO_ANALITICO_CN_LIQUIDACION_EXT")
+        {
+			this.Columns.Add(
+				new ModelColumn("APELLIDO")
+				{
+					SystemTypeId = 167,
+					MaxLength = 20,
+					IsNullable = true
+				});
+
+			this.Columns.Add(
+				new ModelColumn("DESC_PAGO")
+				{
+					SystemTypeId = 167,
+					MaxLength = 40,
+					IsNullable = true
+				});
+
+			this.Columns.Add(
+				new ModelColumn("FECHA_LIQUIDACION")
+				{
+					SystemTypeId = 61,
+					MaxLength = 8,
+					IsNullable = true
+				});
+
+			this.Columns.Add(
+				new ModelColumn("FECHA_PAGO")
+				{
+					SystemTypeId = 61,
+					MaxLength = 8,
+					IsNullable = true
+				});
+
+			this.Columns.Add(
+				new ModelColumn("ID_ASIENTO_ANALITICO_CN")
+				{
+					SystemTypeId = 56,
+					MaxLength = 4,
+					IsNullable = false
+				});
+
+			this.Columns.Add(
+				new ModelColumn("ID_DATO_FIJO")
+				{
+					SystemTypeId = 56,
+					MaxLength = 4,
+					IsNullable = false
+				});
+
+			this.Columns.Add(
+				new ModelColumn("NOMBRE")
+				{
+					SystemTypeId = 167,
+					MaxLength = 20,
+					IsNullable = true
+				});
+
+			// NRO_LEGAJO is part of the primary key and therefore not nullable, while the name and
+			// payment columns may be empty.
+			this.Columns.Add(
+				new ModelColumn("NRO_LEGAJO")
+				{
+					SystemTypeId = 56,
+					MaxLength = 4,
+					IsNullable = false
+				});
+
+			this.Columns.Add(
+				new ModelColumn("NRO_RECIBO")
+				{
+					SystemTypeId = 56,
+					MaxLength = 4,
+					IsNullable = true
+				});
+
+			this.Columns.Add(
+				new ModelColumn("PER_LIQUIDACION")
+				{
+					SystemTypeId = 61,
+					MaxLength = 8,
+					IsNullable = true
+				});
+
+			// Key order is entry, NRO_LEGAJO, then ID_DATO_FIJO; the checker compares this order
+			// as written.
+			this.Indexes.Add(
+				new ModelIndex("PK_ASIENTO_CN_LIQ_EXT")
+				{
+					IsUnique = true,
+					IsPrimaryKey = true,
+					IndexType = 1,
+					Columns = new List<string>()
+					{
+						"ID_ASIENTO_ANALITICO_CN",
+						"NRO_LEGAJO",
+						"ID_DATO_FIJO"
+					}
+				});
+
+			// Only the entry link is enforced; the settlement columns carry no foreign key here.
+			this.ForeignKeys.Add(
+				new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT")
+				{
+					ReferencedTableName = "ASIENTO_ANALITICO_CN",
+					Columns = new List<ModelForeignKeyColumn>()
+					{
+						new ModelForeignKeyColumn()
+						{
+							ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN",
+							ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN"
+						}
+					}
+				});
+
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of a detail audit record, owned by one master record.
+    /// </summary>
+    public class AUDI_REGISTRODETALLE : ModelTable
+    {
+		public AUDI_REGISTRODETALLE()
+			: base("AUDI_REGISTRODETALLE")
+		{
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTRODETALLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTROMAESTRO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// TITULODETALLE is varchar(40) and may be null.
+			Columns.Add(new ModelColumn("TITULODETALLE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Indexes.Add(new ModelIndex("PK_AUDI_REGISTRODETALLE")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = enumIndexType.Clustered,
+				Columns = new List<string>
+				{
+					"ID_AUDI_REGISTRODETALLE"
+				}
+			});
+			// This nonclustered index supports the foreign key below to AUDI_REGISTROMAESTRO.
+			Indexes.Add(new ModelIndex("REGISTROMAESTROREGISTRODETALLE_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = enumIndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"ID_AUDI_REGISTROMAESTRO"
+				}
+			});
+			// The foreign key column is non-nullable, so each detail must belong to an existing
+			// master.
+			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_REGISTROM_AUDI_REG")
+			{
+				ReferencedTableName = "AUDI_REGISTROMAESTRO",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_AUDI_REGISTROMAESTRO",
+						ReferencedColumnName = "ID_AUDI_REGISTROMAESTRO"
+					}
+				}
+			});
+		}
+
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of the logical detail record. It has no surrogate id of its own: its identity
+    /// is the detail id plus REGISTRODETALLE.
+    /// </summary>
+    public class AUDI_REGISTROLOGICODETALLE : ModelTable
+    {
+		public AUDI_REGISTROLOGICODETALLE()
+			: base("AUDI_REGISTROLOGICODETALLE")
+		{
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTRODETALLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("REGISTRODETALLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// The primary key is composite, and child tables reference both columns together in
+			// this order.
+			Indexes.Add(new ModelIndex("PK_AUDI_REGISTROLOGICODETALLE")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = enumIndexType.Clustered,
+				Columns = new List<string>
+				{
+					"ID_AUDI_REGISTRODETALLE",
+					"REGISTRODETALLE"
+				}
+			});
+			// This index covers only the leading column, which matches the single-column foreign
+			// key to AUDI_REGISTRODETALLE.
+			Indexes.Add(new ModelIndex("REGISTRODETALLEREGISTROLOGICODETALLE_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = enumIndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"ID_AUDI_REGISTRODETALLE"
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_REGISTROD_AUDI_REG")
+			{
+				ReferencedTableName = "AUDI_REGISTRODETALLE",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_AUDI_REGISTRODETALLE",
+						ReferencedColumnName = "ID_AUDI_REGISTRODETALLE"
+					}
+				}
+			});
+		}
+    }
+}

@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference shape of AUXILIAR_ASIENTO_TR. Its layout matches CP and IV, with the suffix TR.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_TR : ModelTable
+    {
+        public AUXILIAR_ASIENTO_TR() :
+            base("AUXILIAR_ASIENTO_TR")
+        {
+            Columns.Add(new ModelColumn("EDITA_APROPIACION") 
+                { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            Columns.Add(new ModelColumn("ID_ASIENTO_TR") 
+                { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            Columns.Add(new ModelColumn("ID_AUXILIAR") 
+                { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            // The base and alternate amounts are both required, along with the percentage.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR") 
+                { SystemTypeId = 60, MaxLength = 8, IsNullable = false } );
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR") 
+                { SystemTypeId = 60, MaxLength = 8, IsNullable = false } );
+            Columns.Add(new ModelColumn("PORC_APROPIACION") 
+                { SystemTypeId = 60, MaxLength = 8, IsNullable = false } );
+
+            // There is one supporting index for each foreign key column.
+            Indexes.Add(new ModelIndex("ASIENTO_TR_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_ASIENTO_TR" } } );
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_TR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_AUXILIAR" } } );
+            // The primary key puts the entry first and the auxiliary second, which matches CP and
+            // IV.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ASIENTO_TR", "ID_AUXILIAR" } } );
+
+
+
+            // Split rows require an existing TR entry and an existing AUXILIAR.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TR_AUXILIAR") { ReferencedTableName = "ASIENTO_TR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_ASIENTO_TR",ReferencedColumnName = "ID_ASIENTO_TR" }} });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_TR") { ReferencedTableName = "AUXILIAR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_AUXILIAR",ReferencedColumnName = "ID_AUXILIAR" }} });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using FentaTro.Doctor.Model.Model_1411000;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Same shape as AUX_AUTOMATICO_PROVEEDOR, keyed by COD_IVA02. The code is the clustered
+    /// primary key, so each code maps to only one auxiliary.
+    /// </summary>
+    public class AUX_AUTOMATICO_PROVEEDOR_IV : ModelTable
+    {
+        public AUX_AUTOMATICO_PROVEEDOR_IV() : base(@"AUX_AUTOMATICO_PROVEEDOR_IV")
+        {
+            Columns.Add(new ModelColumn(@"COD_IVA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn(@"ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex(@"AUX_AUTOMATICO_PROVEEDOR_IV_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ @"ID_AUXILIAR" } });
+            Indexes.Add(new ModelIndex(@"PK_AUX_AUTOMATICO_PROVEEDOR_IV"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ @"COD_IVA02" } });
+
+            ForeignKeys.Add(new ModelForeignKey(@"FK_AUX_AUTOMATICO_PROVEEDOR_IV") { ReferencedTableName = @"AUXILIAR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = @"ID_AUXILIAR", ReferencedColumnName = @"ID_AUXILIAR" } } });
+        }
+    }
+}

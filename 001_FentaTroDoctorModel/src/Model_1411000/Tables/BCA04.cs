@@ -1,0 +1,142 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Csl;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA04. Its rows are keyed by period, report, row, column and type.
+    /// </summary>
+    public class BCA04 : ModelTable
+    {
+        public BCA04() : base("BCA04")
+        {
+            // 52 is smallint, stored in 2 bytes.
+            Columns.Add(new ModelColumn("CALCULO") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COD_COLUMN") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_CUEN_P") {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COD_FILA") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_PERIOD") {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_REPORT") {
+                SystemTypeId = 167,
+                MaxLength = 5,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("CONDICION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_BCA04") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("IMP_FIJO") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("PORC_ASIGN") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            // TIPO is non-nullable because it sits inside the unique key IX_0, next to the other
+            // required key parts.
+            Columns.Add(new ModelColumn("TIPO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = false,
+            });
+
+            // This six-column unique key includes COD_CUEN_P, which is nullable. SQL Server treats
+            // NULLs as equal in unique indexes, so only one NULL per combination of the other five
+            // values is allowed.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_PERIOD",
+                    "COD_REPORT",
+                    "COD_FILA",
+                    "COD_COLUMN",
+                    "TIPO",
+                    "COD_CUEN_P",
+                },
+            });
+
+            // IX_1 and IX_2 are non-unique prefixes and subsets of the same key. They are listed
+            // separately because each is its own index on the server.
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_PERIOD",
+                    "COD_REPORT",
+                    "TIPO",
+                    "COD_CUEN_P",
+                },
+            });
+
+            Indexes.Add(new ModelIndex("IX_2") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_PERIOD",
+                    "TIPO",
+                    "COD_CUEN_P",
+                },
+            });
+
+            // The clustered primary key is the identity-style int column, not the business key in
+            // IX_0.
+            Indexes.Add(new ModelIndex("PK_BCA04") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_BCA04",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Csl;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA05, with one row per period code.
+    /// </summary>
+    public class BCA05 : ModelTable
+    {
+        public BCA05() : base("BCA05")
+        {
+            Columns.Add(new ModelColumn("ACTIVO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COD_PERIOD") {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            // The decimal uses 13 storage bytes, the same as the amount columns in BCA03 and
+            // BCA04.
+            Columns.Add(new ModelColumn("COTIZ") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("CTA_REFUND") {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DESC_PERIO") {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+
+            // 61 is datetime, stored in 8 bytes. FECHA_DESD and FECHA_HAST are both nullable, so
+            // no date range is enforced by the schema.
+            Columns.Add(new ModelColumn("FECHA_DESD") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_HAST") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_BCA05") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            // The six LONG_NIV columns share one definition: nullable smallint, 2 bytes each. A
+            // change to one would normally apply to all six.
+            Columns.Add(new ModelColumn("LONG_NIV1") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV2") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV3") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV4") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV5") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV6") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("METOD_EOAF") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("METOD_EVCC") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("N_EJERCICI") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("OBSERV") {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+
+            // The unique index on COD_PERIOD alone allows at most one row per period in this
+            // table.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_PERIOD",
+                },
+            });
+
+            // The single-column indexes on ACTIVO and DESC_PERIO are non-unique, so duplicates are
+            // permitted.
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "ACTIVO",
+                },
+            });
+
+            Indexes.Add(new ModelIndex("IX_2") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "DESC_PERIO",
+                },
+            });
+
+            // The clustered primary key is on ID_BCA05.
+            Indexes.Add(new ModelIndex("PK_BCA05") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_BCA05",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Csl;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA06. It has no secondary indexes; only the clustered primary key
+    /// is checked.
+    /// </summary>
+    public class BCA06 : ModelTable
+    {
+        public BCA06() : base("BCA06")
+        {
+            Columns.Add(new ModelColumn("COD_ACTIVI") {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DESC_ACTIV") {
+                SystemTypeId = 167,
+                MaxLength = 50,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DOMICILIO") {
+                SystemTypeId = 167,
+                MaxLength = 50,
+                IsNullable = true,
+            });
+
+            // DURACION is datetime (id 61), not a numeric duration, and is compared as such.
+            Columns.Add(new ModelColumn("DURACION") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_INSC") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_BCA06") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            // N_REGISTRO is float (id 62, 8 bytes), not text, so leading zeros are not part of the
+            // stored value.
+            Columns.Add(new ModelColumn("N_REGISTRO") {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("RAZON_SOCI") {
+                SystemTypeId = 167,
+                MaxLength = 50,
+                IsNullable = true,
+            });
+
+            // This clustered primary key is the only index expected for this table.
+            Indexes.Add(new ModelIndex("PK_BCA06") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_BCA06",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of CATEGORIA_IVA. This is a lookup table with a code of up to 3 bytes and a
+    /// required description.
+    /// </summary>
+    public class CATEGORIA_IVA : ModelTable
+    {
+        public CATEGORIA_IVA() : base("CATEGORIA_IVA")
+        {
+            this.Columns.Add(new ModelColumn("COD_CATEGORIA_IVA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_CATEGORIA_IVA") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_CATEGORIA_IVA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // CATEGORIA_IVA_UK and IX_0 are both unique on COD_CATEGORIA_IVA alone. Each one is
+            // expected and compared under its own name.
+            this.Indexes.Add(new ModelIndex("CATEGORIA_IVA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CATEGORIA_IVA"} });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CATEGORIA_IVA"} });
+            // The clustered primary key is on the int id, not on the code.
+            this.Indexes.Add(new ModelIndex("PK_CATEGORIA_IVA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CATEGORIA_IVA"} });
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Reference layout of CFA03, which assigns accounts to sections within a model.
+	/// </summary>
+	public class CFA03 : ModelTable
+	{
+		public CFA03() : base("CFA03")
+		{
+			Columns.Add(new ModelColumn("COD_CTA")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_MODELO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CFA03")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("VA_SECCION")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			// Each account may appear only once per model, whatever section it is placed in.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>()
+				{
+					"COD_MODELO",
+					"COD_CTA",
+				}
+			});
+			// Leads with COD_MODELO like IX_0, but is non-unique because one section of a model
+			// holds many accounts.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>()
+				{
+					"COD_MODELO",
+					"VA_SECCION",
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CFA03")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>()
+				{
+					"ID_CFA03",
+				}
+			});
+		}
+	}
+}

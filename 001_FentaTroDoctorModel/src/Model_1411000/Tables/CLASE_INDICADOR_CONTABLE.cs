@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Clase correspondiente a la tabla CLASE_INDICADOR_CONTABLE
+	/// </summary>
+	public class CLASE_INDICADOR_CONTABLE : ModelTable
+	{
+		/// <summary>
+		/// Every column except OBSERVACIONES is required here, including the description.
+		/// </summary>
+		public CLASE_INDICADOR_CONTABLE()
+			: base("CLASE_INDICADOR_CONTABLE")
+		{
+			Columns.Add(new ModelColumn("DESC_CLASE_INDICADOR_CONTABLE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn("ID_CLASE_INDICADOR_CONTABLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn("NRO_CLASE_INDICADOR_CONTABLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true,
+			});
+
+			// NRO_CLASE_INDICADOR_CONTABLE is a required int and must be unique, which makes it a
+			// second key next to ID_CLASE_INDICADOR_CONTABLE.
+			Indexes.Add(new ModelIndex("CLASE_INDICADOR_CONTABLE_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"NRO_CLASE_INDICADOR_CONTABLE"}
+			});
+			Indexes.Add(new ModelIndex("PK_CLASE_INDICADOR_CONTABLE")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_CLASE_INDICADOR_CONTABLE"}
+			});
+		}
+	}
+}

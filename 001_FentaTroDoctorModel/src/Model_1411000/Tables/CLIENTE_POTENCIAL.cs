@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Clase correspondiente a la tabla CLIENTE_POTENCIAL
+	/// </summary>
+	public class CLIENTE_POTENCIAL : ModelTable
+	{
+		/// <summary>
+		/// This table has the same layout as CLIENTE, except that the code column is COD_GVA19.
+		/// </summary>
+		public CLIENTE_POTENCIAL()
+			: base("CLIENTE_POTENCIAL")
+		{
+			Columns.Add(new ModelColumn("COD_GVA19")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true,
+			});
+
+			Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn("ID_CUENTA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+
+			// The index on ID_CUENTA is non-unique because several prospects may share an account.
+			Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_CUENTA_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_CUENTA"}
+			});
+			// COD_GVA19 is required and must be unique.
+			Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"COD_GVA19"}
+			});
+			Indexes.Add(new ModelIndex("PK_CLIENTE_POTENCIAL")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_CLIENTE_POTENCIAL"}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_POTENCIAL_CUENTA")
+			{
+				ReferencedTableName = "CUENTA",
+				Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } }
+			});
+		}
+	}
+}

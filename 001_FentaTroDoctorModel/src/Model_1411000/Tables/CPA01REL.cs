@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference shape of CPA01REL. DESCRIP is required and unique, so duplicate descriptions are
+    /// rejected.
+    /// </summary>
+    public class CPA01REL : ModelTable
+    {
+        public CPA01REL()
+			: base("CPA01REL")
+        {
+            Columns.Add(new ModelColumn("DESCRIP"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA01REL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 62 is float, stored in 8 bytes. The same type is used for IDRELATION in
+            // CPA01RIF.
+            Columns.Add(new ModelColumn("IDRELATION"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            // Type 104 is bit, stored in 1 byte, and may be null.
+            Columns.Add(new ModelColumn("SHOW"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"IDRELATION"} });
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESCRIP"} });
+            Indexes.Add(new ModelIndex("PK_CPA01REL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CPA01REL"} });
+        }
+    }
+}

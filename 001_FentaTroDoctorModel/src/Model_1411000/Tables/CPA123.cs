@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Services.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables {
+    /// <summary>
+    /// Expected shape of CPA123, the same request-to-order-line link as CPA122 but with the line
+    /// column named RENG_OC and an added CANTIDAD_PANTALLA.
+    /// </summary>
+    public class CPA123 : ModelTable {
+        public CPA123() : base("CPA123") {
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("CANTIDAD_PANTALLA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_CPA123") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("NRO_OC") { SystemTypeId=167, MaxLength=13, IsNullable=false });
+            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("NRO_SOLIC") { SystemTypeId=167, MaxLength=13, IsNullable=false });
+            // Named RENG_OC here but RENGLON_OC in CPA122 and CPA127. Column names are matched
+            // exactly, so keep each spelling.
+            Columns.Add(new ModelColumn("RENG_OC") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("TAL_SOLIC") { SystemTypeId=52, MaxLength=2, IsNullable=false });
+            Columns.Add(new ModelColumn("TALONARIO_OC") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+            // IX_0 and IX_1 enforce the same five-column uniqueness. The two orders let lookups
+            // start from either the request or the order.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IndexType=2, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC","NRO_RENGL","NRO_OC","RENG_OC"} });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=true, IndexType=2, Columns=new List<string>{"NRO_OC","RENG_OC","TAL_SOLIC","NRO_SOLIC","NRO_RENGL"} });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique=false, IndexType=2, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC","NRO_RENGL","TALONARIO_OC","NRO_OC","RENG_OC"} });
+            Indexes.Add(new ModelIndex("PK_CPA123") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA123"} });
+        }
+    }
+}

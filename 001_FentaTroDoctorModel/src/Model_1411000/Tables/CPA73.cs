@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA73. It has the same layout as CPA72, but the line column is named
+    /// REN_TEX_CA.
+    /// </summary>
+    public class CPA73 : ModelTable
+    {
+        public CPA73()
+            : base("CPA73")
+        {
+            // DESCRIPCIO allows 50 characters, wider than DESCRIP in CPA72, which allows 30.
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = 167, MaxLength = 12, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CPA73") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("REN_TEX_CA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // The unique key pairs the required folder id with the nullable REN_TEX_CA, in this
+            // order.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CARPETA", "REN_TEX_CA" } });
+            // The clustered primary key is on ID_CPA73.
+            Indexes.Add(new ModelIndex("PK_CPA73") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA73" } });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference layout for table CTA14. It mirrors CTA13, with COD_PROVEE in the place of
+    /// COD_CLIENT.
+    /// </summary>
+    public class CTA14 : ModelTable
+    {
+        public CTA14() : base("CTA14")
+        {
+            // COD_PROVEE, FECHA_PASA, LOTE and NRO_SUCURS are all non-nullable, because they make
+            // up the keys of IX_0 and IX_1.
+            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_PASA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_CC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_CC_U") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_DOC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_FC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // IX_0 is non-unique and puts COD_PROVEE first, followed by NRO_SUCURS, FECHA_PASA and
+            // LOTE.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "COD_PROVEE", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+            // IX_1 is what keeps the combination of NRO_SUCURS, LOTE and COD_PROVEE unique.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "NRO_SUCURS", "LOTE", "COD_PROVEE" } });
+            Indexes.Add(new ModelIndex("PK_CTA14") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CTA14" } });
+        }
+    }
+}

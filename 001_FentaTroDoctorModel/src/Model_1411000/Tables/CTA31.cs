@@ -1,0 +1,218 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA31. N_INTERNO with NRO_SUCURS is its unique business key (IX_0).
+    /// ID_CTA31 is the clustered primary key.
+    /// </summary>
+    public class CTA31
+      : ModelTable
+    {
+        public CTA31()
+          : base("CTA31")
+        {
+            Columns.Add(new ModelColumn("BARRA_REC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("BARRA_RECH") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("BARRA_SAL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("C_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CLEARING") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            // CTA_CARTER and CTA_DESTIN are the only non-nullable float account columns. CTA_RECEP
+            // is nullable.
+            Columns.Add(new ModelColumn("CTA_CARTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("CTA_DESTIN") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("CTA_RECEP") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CUENTA_NUM") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CUENTA_TIP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DIAS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // ESTADO is non-nullable here, while CTA32's ESTADO is nullable. The two tables are
+            // checked independently.
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("F_EMISION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("F_REGISTRO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_CHEQ") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_REC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RECH") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_SAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // ID_BANCO is nullable, so a row may carry no bank. When it is set, FK_BANCO_CTA31
+            // requires a matching BANCO row.
+            Columns.Add(new ModelColumn("ID_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA31") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_CH") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CHEQUE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_RCH") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_REC") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_SAL") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CUIT") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("PROVEEDOR") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("REGISTRADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_RCH") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_REC") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_SAL") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CHEQU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_SAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_BARRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            // Unique on N_INTERNO plus NRO_SUCURS. The same pair is only a non-unique index in
+            // CTA28 (IX_2) and sits inside non-unique IX_0 in CTA32.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_INTERNO",
+                    "NRO_SUCURS"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA_CHEQ" }
+            });
+            // Indexes are listed in name order, so IX_10 and IX_11 come before IX_2. Only the
+            // names tie these entries to the live indexes.
+            Indexes.Add(new ModelIndex("IX_10")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ULT_T_COMP",
+                    "ULT_N_COMP",
+                    "ULT_BARRA"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_11")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "CTA_RECEP" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "CTA_DESTIN",
+                    "ESTADO",
+                    "N_INTERNO",
+                    "NRO_SUCURS"
+                }
+            });
+            // IX_3, IX_4 and IX_5 follow one pattern per movement: type, number and BARRA of the
+            // voucher, then an account. Only IX_5 ends with CTA_DESTIN; the other two end with
+            // CTA_CARTER.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "T_COMP_REC",
+                    "N_COMP_REC",
+                    "BARRA_REC",
+                    "CTA_CARTER"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_4")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "T_COMP_SAL",
+                    "N_COMP_SAL",
+                    "BARRA_SAL",
+                    "CTA_CARTER"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_5")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "T_COMP_RCH",
+                    "N_COMP_RCH",
+                    "BARRA_RECH",
+                    "CTA_DESTIN"
+                }
+            });
+            // This index covers the foreign-key column ID_BANCO on its own.
+            Indexes.Add(new ModelIndex("IX_6")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ID_BANCO" }
+            });
+            // Same shape as IX_2 but led by CTA_CARTER instead of CTA_DESTIN.
+            Indexes.Add(new ModelIndex("IX_7")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "CTA_CARTER",
+                    "ESTADO",
+                    "N_INTERNO",
+                    "NRO_SUCURS"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_8")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "CLIENTE" }
+            });
+            Indexes.Add(new ModelIndex("IX_9")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "N_CHEQUE" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA31")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CTA31" }
+            });
+            // The single-column foreign key pairs ID_BANCO here with ID_BANCO in BANCO. Renaming
+            // either side means changing this mapping as well.
+            ForeignKeys.Add(new ModelForeignKey("FK_BANCO_CTA31")
+            {
+                ReferencedTableName = "BANCO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        // Both sides use the same column name. Each entry pairs one local column
+                        // with one referenced column, in order.
+                        ForeignKeyColumnName = "ID_BANCO",
+                        ReferencedColumnName = "ID_BANCO"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CTA37, which maps a client to a code. The type-id and length
+    /// conventions are those used in CTA33.
+    /// </summary>
+    public class CTA37 : ModelTable
+    {
+        public CTA37() : base("CTA37")
+        {
+            // CLAUSULA is a bit column, max_length 1.
+            Columns.Add(new ModelColumn("CLAUSULA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            // COD_CTA37 is required but not indexed. Only COD_CLIENT is unique.
+            Columns.Add(new ModelColumn("COD_CTA37") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+
+            // IX_0 makes COD_CLIENT unique, so there is at most one row per client.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_CLIENT"
+                }
+            });
+            // Clustered primary key on the surrogate ID_CTA37.
+            Indexes.Add(new ModelIndex("PK_CTA37")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_CTA37"
+                }
+            });
+
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	
+	/// <summary>
+	/// Folder tree for articles. Each row names itself through IDFOLDER and its parent through
+	/// IDPARENT.
+	/// </summary>
+	public class CTA_ARTICULO_FLD : ModelTable
+	{
+		public CTA_ARTICULO_FLD() : base("CTA_ARTICULO_FLD")
+		{
+			Columns.Add(new ModelColumn("CLASIFMU"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIP"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO_FLD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// IDFOLDER is required and unique (IX_0). IDPARENT is nullable, presumably for
+			// top-level folders, and is indexed but not unique, since many folders can share a
+			// parent.
+			Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+			// IDFOLDER_OLD has the same length as IDFOLDER but is nullable and not indexed.
+			Columns.Add(new ModelColumn("IDFOLDER_OLD"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("IDPARENT"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("IMPORTADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("MODULES"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"IDFOLDER"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"IDPARENT"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DESCRIP"}});
+			Indexes.Add(new ModelIndex("PK_CTA_ARTICULO_FLD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_CTA_ARTICULO_FLD"}});
+		}
+	}
+
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected structure of the CTA_DETALLE_DESPACHO table in this schema version, used for the
+	/// same comparison as the other table definitions.
+	/// </summary>
+	public class CTA_DETALLE_DESPACHO : ModelTable
+	{
+		public CTA_DETALLE_DESPACHO()				 
+			: base("CTA_DETALLE_DESPACHO")
+		{
+			Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// FECHA_COMERCIAL is non-nullable here, while it is nullable in CTA_DETALLE_COMANDA
+			// and CTA_DETALLE_DEVOLUCION. It leads every secondary index of this table, including
+			// the unique IX_5.
+			Columns.Add(new ModelColumn("FECHA_COMERCIAL") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CTA_DETALLE_DESPACHO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_DESPACHO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUCURSAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// NRO_DESPACHO is a text column with length 13, not a numeric id. It is part of the
+			// unique key IX_5.
+			Columns.Add(new ModelColumn("NRO_DESPACHO") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+			Columns.Add(new ModelColumn("PRECIO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL"})});
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL", "ID_SUCURSAL"})});
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL", "ID_SUCURSAL", "ID_CTA_ARTICULO"})});
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL", "ID_CTA_ARTICULO"})});
+			Indexes.Add(new ModelIndex("IX_4") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL", "ID_CTA_ARTICULO", "ID_SUCURSAL"})});
+			// One dispatch line is identified by business date, dispatch number, line number and
+			// branch together. The same number and line may recur on another date or at another
+			// branch.
+			Indexes.Add(new ModelIndex("IX_5") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"FECHA_COMERCIAL", "NRO_DESPACHO", "RENGLON", "ID_SUCURSAL"})});
+			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_DESPACHO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_CTA_DETALLE_DESPACHO"})});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_DETALLE_DESPACHO_CTA_ARTICULO") { ReferencedTableName = "CTA_ARTICULO", Columns = new List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[] {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_ARTICULO", ReferencedColumnName = "ID_CTA_ARTICULO"}})});
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_DETALLE_DESPACHO_CTA_ENCABEZADO_DESPACHO") { ReferencedTableName = "CTA_ENCABEZADO_DESPACHO", Columns = new List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[] {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_ENCABEZADO_DESPACHO", ReferencedColumnName = "ID_CTA_ENCABEZADO_DESPACHO"}})});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_DETALLE_DESPACHO") { ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[] {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"}})});
+	}
+}
+}

@@ -1,0 +1,93 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_GASTO_FIJO_CUPON. No foreign keys are declared, so only columns and
+	/// indexes are compared.
+	/// </summary>
+	public class CTA_GASTO_FIJO_CUPON : ModelTable
+	{
+		public CTA_GASTO_FIJO_CUPON() : base("CTA_GASTO_FIJO_CUPON")
+		{
+			// COD_CTA and N_CUPON are float (type 62), and COD_IVA is smallint.
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_IVA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_GASTO_FIJO_CUPON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_GASTO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_GASTO_FIJO_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			// LOTE is varchar(4), so batch values keep any leading zeros as text.
+			Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MINIMO_DE_RETENCION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("PORC_GASTOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			// IX_0 is unique across eight columns, including the primary key
+			// ID_CTA_GASTO_FIJO_CUPON. Since that column is already unique, this index never
+			// rejects a row the primary key accepts. The order of the eight columns is still part
+			// of the expected definition.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "ID_CTA_GASTO_FIJO_CUPON", "COD_CTA" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_SBA22", "ID_GASTO_FIJO" }
+			});
+			// IX_2 holds the same two columns as IX_1 in reverse order. Both are expected, and the
+			// two are compared as different indexes.
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_GASTO_FIJO", "ID_SBA22" }
+			});
+			// IX_3 repeats the leading column of IX_2 on its own. It is still required to match
+			// the live layout.
+			Indexes.Add(new ModelIndex("IX_3")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_GASTO_FIJO" }
+			});
+			Indexes.Add(new ModelIndex("IX_4")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_GASTO_FIJO_TARJETA" }
+			});
+			Indexes.Add(new ModelIndex("IX_5")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_SUCURSAL" }
+			});
+			Indexes.Add(new ModelIndex("IX_6")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_TERMINAL_POS" }
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_GASTO_FIJO_CUPON")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_CTA_GASTO_FIJO_CUPON" }
+			});
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Business groups, keyed by ID_CTA_GRUPO_EMPRESARIO.
+	/// </summary>
+	public class CTA_GRUPO_EMPRESARIO : ModelTable
+	{
+		public CTA_GRUPO_EMPRESARIO() : base("CTA_GRUPO_EMPRESARIO")
+		{
+			// COD_GVA62 is a required varchar(6), and IX_0 keeps it unique, so each code maps to
+			// at most one group.
+			Columns.Add(new ModelColumn("COD_GVA62") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_GRUPO_EMPRESARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_GRUPO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "COD_GVA62" }
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_GRUPO_EMPRESARIO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_CTA_GRUPO_EMPRESARIO" }
+			});
+		}
+	}
+}

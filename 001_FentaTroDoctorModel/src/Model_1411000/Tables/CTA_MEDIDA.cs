@@ -1,0 +1,35 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Units of measure.
+	/// </summary>
+	public class CTA_MEDIDA : ModelTable
+	{
+		public CTA_MEDIDA()
+			: base("CTA_MEDIDA")
+		{
+			// COD_CTA_MEDIDA is nullable but uniquely indexed. SQL Server treats nulls as equal in
+			// a unique index, so at most one row may leave the code empty.
+			Columns.Add(new ModelColumn("COD_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// SIGLA_MEDIDA is varchar(3) and not indexed, so abbreviations may repeat.
+			Columns.Add(new ModelColumn("SIGLA_MEDIDA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "COD_CTA_MEDIDA" }
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_MEDIDA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_CTA_MEDIDA" }
+			});
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Return reasons.
+	/// </summary>
+	public class CTA_MOTIVO_DEVOLUCION : ModelTable
+	{
+		public CTA_MOTIVO_DEVOLUCION()
+			: base("CTA_MOTIVO_DEVOLUCION")
+		{
+			// COD_CTA_MOTIVO_DEVOLUCION is a required varchar(3), unique through IX_0, so each
+			// reason code can be used only once.
+			Columns.Add(new ModelColumn("COD_CTA_MOTIVO_DEVOLUCION") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			// The description is limited to 50 bytes and is indexed non-uniquely by IX_1.
+			Columns.Add(new ModelColumn("DESC_CTA_MOTIVO_DEVOLUCION") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DEVOLUCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "COD_CTA_MOTIVO_DEVOLUCION" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "DESC_CTA_MOTIVO_DEVOLUCION" }
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_MOTIVO_DEVOLUCION")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_CTA_MOTIVO_DEVOLUCION" }
+			});
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of CTA_ZONA for this schema version; a checker compares a live table's
+    /// columns, indexes and keys against these entries.
+    /// </summary>
+    public class CTA_ZONA : ModelTable
+    {
+        public CTA_ZONA() : base("CTA_ZONA")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_ZONA") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_ZONA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_ZONA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_ZONA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // COD_CTA_ZONA and COD_ZONA each carry their own unique index, so no two rows may
+            // share either code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_ZONA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_ZONA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ZONA" } });
+            // The primary key is the only index with IndexType 1; every other index here uses
+            // IndexType 2.
+            Indexes.Add(new ModelIndex("PK_CTA_ZONA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_ZONA" } });
+        }
+    }
+}

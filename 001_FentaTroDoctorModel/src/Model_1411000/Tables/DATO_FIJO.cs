@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+using FentaTro.Sql.Metadata;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of DATO_FIJO; the checker compares a live database against these columns,
+    /// indexes and foreign keys.
+    /// </summary>
+    public class DATO_FIJO : ModelTable
+    {
+        public DATO_FIJO() : base(@"DATO_FIJO")
+        {
+            // SystemTypeId values are SQL Server system type ids: 175 is char, 167 varchar, 61
+            // datetime, 56 int, 52 smallint. A live column must match id, length and nullability
+            // to pass.
+            this.Columns.Add(new ModelColumn(@"AFECTA_SIJP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"DESC_PAGO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // The DESFE_ and HASFE_ pairs hold the start and end of a range, both required here.
+            this.Columns.Add(new ModelColumn(@"DESFE_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ESTADO_DATO_FIJO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"FECHA_CONTABLE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"FECHA_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"FECHA_PAGO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"FECHA_ULTIMO_DEPOSITO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"HABILITA_PAGO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"HASFE_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_MODELO_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"LIQUIDA_DEDUCCIONES_ANUALES") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"PER_GANANCIAS") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"PER_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"PER_ULTIMO_DEPOSITO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            // TIPO_LIQUIDACION is a 2-byte smallint and doubles as the foreign key column to
+            // TIPO_LIQUIDACION.
+            this.Columns.Add(new ModelColumn(@"TIPO_LIQUIDACION") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"TIPO_PAGO_PREVIRED") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            // IndexType 2 marks a nonclustered index and 1 the clustered primary key; each foreign
+            // key column gets its own nonunique index.
+            this.Indexes.Add(new ModelIndex(@"BANCO_ULTIMO_DEPOSITO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_BANCO" } } );
+            this.Indexes.Add(new ModelIndex(@"MODELO_ASIENTO_SU_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_MODELO_ASIENTO_SU" } } );
+            this.Indexes.Add(new ModelIndex(@"PK_DATO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_DATO_FIJO" } } );
+            this.Indexes.Add(new ModelIndex(@"TIPO_LIQUIDACION_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"TIPO_LIQUIDACION" } } );
+            // ID_BANCO and ID_MODELO_ASIENTO_SU are nullable, so rows may exist without a bank or
+            // entry model.
+            this.ForeignKeys.Add(new ModelForeignKey(@"FK_DATO_FIJO_BANCO_ULTIMO_DEPOSI_BANCO") { ReferencedTableName = @"BANCO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn(){ ForeignKeyColumnName = @"ID_BANCO", ReferencedColumnName = @"ID_BANCO" } } } );
+            this.ForeignKeys.Add(new ModelForeignKey(@"FK_DATO_FIJO_MODELO_ASIENTO_SU_D_MODELO_ASIENTO_SU") { ReferencedTableName = @"MODELO_ASIENTO_SU", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn(){ ForeignKeyColumnName = @"ID_MODELO_ASIENTO_SU", ReferencedColumnName = @"ID_MODELO_ASIENTO_SU" } } } );
+            this.ForeignKeys.Add(new ModelForeignKey(@"FK_DATO_FIJO_TIPO_LIQUIDACION_DA_TIPO_LIQUIDACION") { ReferencedTableName = @"TIPO_LIQUIDACION", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn(){ ForeignKeyColumnName = @"TIPO_LIQUIDACION", ReferencedColumnName = @"TIPO_LIQUIDACION" } } } );
+        }
+    }
+}

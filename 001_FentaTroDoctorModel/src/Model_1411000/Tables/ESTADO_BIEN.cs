@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Models;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of ESTADO_BIEN, keyed by an int id with a unique code.
+    /// </summary>
+    public class ESTADO_BIEN : ModelTable
+    {
+        public ESTADO_BIEN() : base("ESTADO_BIEN")
+        {
+            Columns.Add(new ModelColumn("COD_ESTADO_BIEN") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // Decimal column; MaxLength 9 is the storage size in bytes, not a digit count.
+            Columns.Add(new ModelColumn("COEF_VALOR_RECUPERO") { SystemTypeId = 106, MaxLength = 9, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ESTADO_BIEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ESTADO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            // Unique nonclustered index on the code, apart from the clustered primary key on the
+            // id.
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ESTADO_BIEN" } });
+            Indexes.Add(new ModelIndex("PK_ESTADO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ESTADO_BIEN" } });
+        }
+    }
+}

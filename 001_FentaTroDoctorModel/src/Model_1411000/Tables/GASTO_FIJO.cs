@@ -1,0 +1,24 @@
+using FentaTro.Legacy.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference shape of GASTO_FIJO, the parent that GASTO_FIJO_CUPON and GASTO_FIJO_RESUMEN
+    /// reference.
+    /// </summary>
+    public class GASTO_FIJO : ModelTable
+    {
+        public GASTO_FIJO()
+            : base("GASTO_FIJO")
+        {
+            Columns.Add(new ModelColumn("DESC_GASTO_FIJO") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
+            // This is a column named FILLER, varchar(100). It is unrelated to the FILLER table.
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GASTO_FIJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            // The description is indexed but not unique, so duplicate descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_GASTO_FIJO" } });
+            Indexes.Add(new ModelIndex("PK_GASTO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_GASTO_FIJO" } });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of GASTO_FIJO_TARJETA; a live table is compared column by column, index by
+    /// index against this list.
+    /// </summary>
+    public class GASTO_FIJO_TARJETA : ModelTable
+    {
+        public GASTO_FIJO_TARJETA() : base("GASTO_FIJO_TARJETA")
+        {
+            Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_IVA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GASTO_FIJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GASTO_FIJO_TARJETA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA22") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // MaxLength 13 on the decimal columns is the storage size in bytes reported for the
+            // column, not a digit count.
+            Columns.Add(new ModelColumn("MINIMO_DE_RETENCION") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_GASTOS") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_GASTO_FIJO", "ID_SBA22"}});
+            // IX_0 and IX_1 hold the same two columns in opposite order; both are expected, since
+            // key order makes them distinct indexes.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_SBA22", "ID_GASTO_FIJO"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_IVA"}});
+            // The primary key is the only index of IndexType 1; all others here are type 2.
+            Indexes.Add(new ModelIndex("PK_GASTO_FIJO_TARJETA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GASTO_FIJO_TARJETA"}});
+        }
+    }
+}

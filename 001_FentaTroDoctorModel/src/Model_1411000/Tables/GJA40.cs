@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of GJA40, whose account code and hierarchy code must each be unique.
+    /// </summary>
+    public class GJA40 : ModelTable
+    {
+        public GJA40() : base("GJA40")
+        {
+            Columns.Add(new ModelColumn("CUENTA_CON") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCRIPCIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FINAL_AJUS") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FINAL_HIST") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GJA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPUTABLE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("JERARQUIA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            // Unique over JERARQUIA alone, so two rows can never share a hierarchy value even with
+            // different accounts.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"JERARQUIA"}});
+            // CUENTA_CON is likewise unique on its own, and both unique columns are non-nullable.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"CUENTA_CON"}});
+            Indexes.Add(new ModelIndex("PK_GJA40") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GJA40"}});
+        }
+    }
+}

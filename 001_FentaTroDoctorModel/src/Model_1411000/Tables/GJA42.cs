@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of GJA42, which declares no secondary indexes and no foreign keys.
+    /// </summary>
+    public class GJA42 : ModelTable
+    {
+        public GJA42() : base("GJA42")
+        {
+            Columns.Add(new ModelColumn("DENOMINACI") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("EMPRESA") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GJA42") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The five LONG_NIV columns share type 52 with a two-byte size; a mismatch on any one
+            // of them is reported separately.
+            Columns.Add(new ModelColumn("LONG_NIV1") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV3") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV4") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV5") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // The date columns use type 61 with eight bytes, the same pairing used for dates in
+            // every table here.
+            Columns.Add(new ModelColumn("PRIMERA_FE") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ULTIMA_FEC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_GJA42") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GJA42"}});
+        }
+    }
+}

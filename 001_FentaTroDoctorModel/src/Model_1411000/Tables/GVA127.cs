@@ -1,0 +1,46 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference schema for GVA127. It has a single unique index over origin, model, line and
+    /// delivery date.
+    /// </summary>
+    public class GVA127 : ModelTable
+    {
+        public GVA127() : base("GVA127")
+        {
+			// Decimal with a 13-byte storage length, as in GVA126 and GVA128.
+			Columns.Add(new ModelColumn("CANTIDAD")		 { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_MODELO")		 { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_ENTREG")		 { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER")		 { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_GVA127")		 { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_RENGLON")		 { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ORIGEN")		 { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			// All four columns are nullable, and SQL Server treats NULLs as equal in unique
+			// indexes. Two rows with the same NULLs therefore collide.
+			Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2, // C = Cluster, NC = 2
+                Columns = new System.Collections.Generic.List<string>()
+                {
+				    "ORIGEN",
+				    "COD_MODELO",
+				    "N_RENGLON",
+				    "FEC_ENTREG"
+                }
+            });
+			Indexes.Add(new ModelIndex("PK_GVA127")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1, // C = Cluster
+                Columns = new System.Collections.Generic.List<string>()
+                {
+				    "ID_GVA127"
+                }
+            });
+        }
+    }
+}

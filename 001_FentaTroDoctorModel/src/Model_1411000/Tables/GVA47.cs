@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	
+	/// <summary>
+	/// Tabla de correspondencia con el registro de vencimiento de gestión
+	/// </summary>
+	public class GVA47 : ModelTable
+	{
+	
+		/// <summary>
+		/// Expected shape of GVA47, a small table of due date and amount per document. All of its
+		/// business columns are nullable.
+		/// </summary>
+		public GVA47()
+			: base("GVA47")
+		{
+		this.Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+		this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+		this.Columns.Add(new ModelColumn("ID_GVA47") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		this.Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+		this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+		// Same columns as GVA46's IX_0 but not unique, so one document may repeat a due date here.
+		this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "T_COMP", "N_COMP", "FECHA_VTO" } });
+		this.Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_GVA47" } });
+		}
+	}
+}

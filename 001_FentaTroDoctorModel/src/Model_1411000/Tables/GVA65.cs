@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Legacy.Strucutres.Tables;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA65. It has two separate unique codes, COD_PERDID and COD_GVA65,
+    /// besides the surrogate primary key.
+    /// </summary>
+    public class GVA65 : ModelTable
+    {
+        public GVA65() : base("GVA65")
+        {
+            Columns.Add(new ModelColumn("COD_GVA65") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
+            // COD_PERDID is non-nullable and unique through IX_0. COD_GVA65 is also unique but
+            // nullable.
+            Columns.Add(new ModelColumn("COD_PERDID") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA65") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_PERDID" } });
+            // DESCRIPCIO is indexed without uniqueness, so two rows may share a description.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_GVA65" } });
+            Indexes.Add(new ModelIndex("PK_GVA65") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA65" } });
+        }
+    }
+}

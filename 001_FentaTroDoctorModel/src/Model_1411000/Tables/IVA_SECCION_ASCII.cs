@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using FentaTro.Single;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected layout of IVA_SECCION_ASCII: the numbered sections of an export definition.
+	/// </summary>
+	public class IVA_SECCION_ASCII : ModelTable
+	{
+		public IVA_SECCION_ASCII() : base("IVA_SECCION_ASCII")
+		{
+			Columns.Add(new ModelColumn("DESC_IVA_SECCION_ASCII") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			// ID_IVA_DEFINICION_ASCII is nullable, so a section may exist without a parent
+			// definition.
+			Columns.Add(new ModelColumn("ID_IVA_DEFINICION_ASCII") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_IVA_SECCION_ASCII") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// ITERA, NRO_SECCION and TIPO_SECCION are required. TIPO_SECCION is varchar of up to
+			// 10 bytes.
+			Columns.Add(new ModelColumn("ITERA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_SECCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_SECCION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_IVA_DEFINICION_ASCII_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_DEFINICION_ASCII" } });
+			// The key includes the primary key column, so it is unique on any rows. It does not
+			// stop the same NRO_SECCION from repeating.
+			Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SECCION", "ID_IVA_SECCION_ASCII" } });
+			Indexes.Add(new ModelIndex("PK_IVA_SECCION_ASCII") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_SECCION_ASCII" } });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_IVA_SECCION_ASCII_IVA_DEFINICION_ASCII")
+			{
+				ReferencedTableName = "IVA_DEFINICION_ASCII",
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_IVA_DEFINICION_ASCII", ReferencedColumnName = "ID_IVA_DEFINICION_ASCII" } }
+			});
+		}
+	}
+}

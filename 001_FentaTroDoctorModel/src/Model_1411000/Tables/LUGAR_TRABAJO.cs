@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Reference layout of LUGAR_TRABAJO that a checked database is compared against; every name,
+	/// type id, length and nullability here must match the real table exactly.
+	/// </summary>
+	public class LUGAR_TRABAJO: ModelTable
+	{
+		public LUGAR_TRABAJO(): base("LUGAR_TRABAJO")
+		{
+			// SystemTypeId values are SQL Server type ids: 167 is varchar, 175 is char, 56 is int,
+			// 61 is datetime; MaxLength is the storage size in bytes, so int and datetime show 4
+			// and 8.
+			this.Columns.Add(new ModelColumn("BLOQUE"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_LUGAR_TRABAJO"){ SystemTypeId = 167, MaxLength = 10 });
+			this.Columns.Add(new ModelColumn("CODIGO_POSTAL"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONTACTO"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			// DDJJ_TRABAJO is fixed-length char(2) and not nullable, unlike the address fields
+			// around it.
+			this.Columns.Add(new ModelColumn("DDJJ_TRABAJO"){ SystemTypeId = 175, MaxLength = 2 });
+			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESC_LUGAR_TRABAJO"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("EMAIL"){ SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_DDJJ"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_DGI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_COMUNA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO"){ SystemTypeId = 56, MaxLength = 4 });
+			this.Columns.Add(new ModelColumn("ID_PROVINCIA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ZONA_DGI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("LOCALIDAD"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_DOMIC"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			// NRO_LUGAR_TRABAJO is required even though only COD_LUGAR_TRABAJO carries a unique
+			// index.
+			this.Columns.Add(new ModelColumn("NRO_LUGAR_TRABAJO"){ SystemTypeId = 56, MaxLength = 4 });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PISO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TELEFONO"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TELEFONO2"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_DOMICILIO"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TELEFONO1"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TELEFONO2"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TORRE"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("WEB_SITE"){ SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+
+			// IndexType 1 is clustered and 2 is nonclustered; only the primary key is clustered.
+			this.Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LUGAR_TRABAJO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ACTIVIDAD_DGI"} });
+			this.Indexes.Add(new ModelIndex("COMUNA_LUGAR_TRABAJO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_COMUNA"} });
+			this.Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LUGAR_TRABAJO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LOCALIDAD_DGI"} });
+			// The code must be unique per workplace, alongside the numeric primary key.
+			this.Indexes.Add(new ModelIndex("LUGAR_TRABAJO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LUGAR_TRABAJO"} });
+			this.Indexes.Add(new ModelIndex("PK_LUGAR_TRABAJO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LUGAR_TRABAJO"} });
+			this.Indexes.Add(new ModelIndex("ZONA_DGI_LUGAR_TRABAJO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ZONA_DGI"} });
+
+			// ID_PROVINCIA has a foreign key but no supporting index among those listed, so a
+			// database that adds one would differ from this model.
+			this.ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_ACTIVIDAD_DGI_LUGAR_ACTIVIDAD_DGI") { ReferencedTableName = "ACTIVIDAD_DGI", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_ACTIVIDAD_DGI", ReferencedColumnName = "ID_ACTIVIDAD_DGI"}}});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_COMUNA_LUGAR_TRABAJ_COMUNA") { ReferencedTableName = "COMUNA", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_COMUNA", ReferencedColumnName = "ID_COMUNA"}}});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_LOCALIDAD_DGI_LUGAR_LOCALIDAD_DGI") { ReferencedTableName = "LOCALIDAD_DGI", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_LOCALIDAD_DGI", ReferencedColumnName = "ID_LOCALIDAD_DGI"}}});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_PROVINCIA_LUGAR_TRA_PROVINCIA") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA"}}});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_ZONA_DGI_LUGAR_TRAB_ZONA_DGI") { ReferencedTableName = "ZONA_DGI", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_ZONA_DGI", ReferencedColumnName = "ID_ZONA_DGI"}}});
+		}
+	}
+}

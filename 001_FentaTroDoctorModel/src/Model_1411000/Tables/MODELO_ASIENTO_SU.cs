@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Reference layout of MODELO_ASIENTO_SU: every template has to belong to an asiento type.
+	/// </summary>
+	public class MODELO_ASIENTO_SU: ModelTable
+	{
+		public MODELO_ASIENTO_SU(): base("MODELO_ASIENTO_SU")
+		{
+			this.Columns.Add(new ModelColumn("COD_MODELO_ASIENTO_SU"){ SystemTypeId = 167, MaxLength = 10 });
+			this.Columns.Add(new ModelColumn("DESC_MODELO_ASIENTO_SU"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU"){ SystemTypeId = 56, MaxLength = 4 });
+			// Not nullable, so every row must reference an existing TIPO_ASIENTO.
+			this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){ SystemTypeId = 56, MaxLength = 4 });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+			this.Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_MODELO_ASIENTO_SU"} });
+			this.Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_MODELO_ASIENTO_SU"} });
+			// Nonclustered index supporting the foreign key below.
+			this.Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"} });
+
+			this.ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"}}});
+		}
+	}
+}

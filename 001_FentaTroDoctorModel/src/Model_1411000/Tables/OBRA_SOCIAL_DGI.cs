@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using FentaTro.Sql.Model;
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+  /// <summary>
+  /// Expected shape of OBRA_SOCIAL_DGI, the table referenced by OBRA_SOCIAL.ID_OBRA_SOCIAL_DGI.
+  /// </summary>
+  public class OBRA_SOCIAL_DGI : ModelTable
+  {
+    public OBRA_SOCIAL_DGI() : base("OBRA_SOCIAL_DGI") {
+      // Type 175 is fixed-length char(6), so shorter codes are padded with spaces to six
+      // characters.
+      Columns.Add(new ModelColumn("COD_OBRA_SOCIAL_DGI") { SystemTypeId = 175, MaxLength = 6, IsNullable = false });
+      Columns.Add(new ModelColumn("DESC_OBRA_SOCIAL_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+      Columns.Add(new ModelColumn("ID_OBRA_SOCIAL_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+      
+      // Codes are unique in addition to the clustered int primary key.
+      Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_OBRA_SOCIAL_DGI" } });
+      Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_OBRA_SOCIAL_DGI" } });
+    }
+  }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using FentaTro.Sql.Model;
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+  /// <summary>
+  /// Single-column lookup table whose varchar(15) value is its own clustered primary key.
+  /// </summary>
+  public class ORIGEN_BIEN : ModelTable
+  {
+    public ORIGEN_BIEN() : base("ORIGEN_BIEN") {
+      Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+      
+      Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ORIGEN_BIEN" } });
+    }
+  }
+}

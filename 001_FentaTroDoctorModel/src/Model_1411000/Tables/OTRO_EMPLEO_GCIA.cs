@@ -1,0 +1,62 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	using System.Collections.Generic;
+	
+	/// <summary>
+	/// Expected layout of OTRO_EMPLEO_GCIA. Type ids follow SQL Server's sys.types numbering: 167
+	/// is varchar, 56 is int. Index types follow sys.indexes: 1 is clustered, 2 is nonclustered.
+	/// </summary>
+	public class OTRO_EMPLEO_GCIA : ModelTable
+	{
+		public OTRO_EMPLEO_GCIA() : base("OTRO_EMPLEO_GCIA")
+		{
+			Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+			// An int always reports a MaxLength of 4 bytes. For varchar columns, MaxLength is the
+			// declared character count.
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("NOMBRE_LEGAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+			
+			// This index covers ID_LEGAJO, the column the LEGAJO_SU foreign key uses, so lookups
+			// by employee avoid a full scan.
+			Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { 
+				"ID_LEGAJO"} });
+			// CUIT is nullable, and a SQL Server unique index treats NULLs as equal. Each
+			// ID_LEGAJO can therefore have only one row without a CUIT.
+			Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { 
+				"ID_LEGAJO", 
+				"CUIT"} });
+			// The primary key is also the clustered index. The composite UK above is a separate
+			// nonclustered index.
+			Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { 
+				"ID_OTRO_EMPLEO_GCIA"} });
+			Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { 
+				"ID_PROVINCIA"} });
+
+			// ID_PROVINCIA is nullable, so rows with no province skip this reference check.
+			ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMP_PROVINCIA_PROVINCI") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>() {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }
+			} });
+			ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMPLEO_GCIA_LEGSU_OTROS_INGRESO_LEGAJO_SU") { ReferencedTableName = "LEGAJO_SU", Columns = new List<ModelForeignKeyColumn>() {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" }
+			} });
+		}
+	}
+}

@@ -1,0 +1,40 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	using System.Collections.Generic;
+	
+	/// <summary>
+	/// Worksheet definitions, each belonging to one EJERCICIO and optionally to one JERARQUIA.
+	/// </summary>
+	public class PAPEL_TRABAJO : ModelTable
+	{
+		public PAPEL_TRABAJO() : base("PAPEL_TRABAJO")
+		{
+			Columns.Add(new ModelColumn("ASIGNA_RUBRO_POR") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_PAPEL_TRABAJO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_PAPEL_TRABAJO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_EJERCICIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// This column is nullable, so a worksheet may exist without a JERARQUIA. The foreign
+			// key below then skips it.
+			Columns.Add(new ModelColumn("ID_JERARQUIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_PAPEL_TRABAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Both print options are required one-character char flags.
+			Columns.Add(new ModelColumn("IMPRIME_RUBRO_ENCERO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPRIME_RUBRO_NOASIGNADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			
+			// The same COD_PAPEL_TRABAJO may appear in different EJERCICIO rows, but only once
+			// within each.
+			Indexes.Add(new ModelIndex("PAPEL_TRABAJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { 
+				"ID_EJERCICIO", 
+				"COD_PAPEL_TRABAJO"} });
+			Indexes.Add(new ModelIndex("PK_PAPEL_TRABAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { 
+				"ID_PAPEL_TRABAJO"} });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_EJERCICIO") { ReferencedTableName = "EJERCICIO", Columns = new List<ModelForeignKeyColumn>() {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_EJERCICIO", ReferencedColumnName = "ID_EJERCICIO" }
+			} });
+			ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_JERARQUIA") { ReferencedTableName = "JERARQUIA", Columns = new List<ModelForeignKeyColumn>() {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_JERARQUIA", ReferencedColumnName = "ID_JERARQUIA" }
+			} });
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using FentaTro.Legacy.Extensions;
+using FentaTro.Legacy.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{	
+	/// <summary>
+	/// Expected layout of PLAN_TARJETA.
+	/// </summary>
+	public class PLAN_TARJETA:ModelTable
+	{
+		public PLAN_TARJETA(): base("PLAN_TARJETA") 
+		{
+			Columns.Add(new ModelColumn("COD_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=10,IsNullable=false}); 
+			Columns.Add(new ModelColumn("DESC_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=100,IsNullable=true}); 
+			// A single char flag that may be null; the model does not restrict its values.
+			Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId=(byte)SqlSystemTypeEnum.char_,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=1000,IsNullable=true}); 
+			// Unlike PLAN_OS, the card plan code is unique across the whole table.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique=true,
+				IsPrimaryKey=false,
+				IndexType=(byte)ModelIndexEnum.NonClustered,
+				Columns=new List<string>(){ "COD_PLAN_TARJETA" }
+			});
+			// Descriptions may repeat or be null; this index only speeds lookups.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique=false,
+				IsPrimaryKey=false,
+				IndexType=(byte)ModelIndexEnum.NonClustered,
+				Columns=new List<string>(){ "DESC_PLAN_TARJETA" }
+			});
+			Indexes.Add(new ModelIndex("PK_PLAN_TARJETA")
+			{
+				IsUnique=true,
+				IsPrimaryKey=true,
+				IndexType=(byte)ModelIndexEnum.Clustered,
+				Columns=new List<string>(){ "ID_PLAN_TARJETA" }
+			});
+		}
+	}
+}

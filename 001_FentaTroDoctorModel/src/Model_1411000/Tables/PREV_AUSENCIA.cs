@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of PREV_AUSENCIA. It is built like PREV_ANORMALIDAD but has only DESFE/HASFE,
+    /// with no DESHS/HASHS columns, and adds the required ORIGEN_PREV_AUSENCIA.
+    /// </summary>
+    public class PREV_AUSENCIA : ModelTable
+    {
+        public PREV_AUSENCIA() : base("PREV_AUSENCIA")
+        {
+            this.Columns.Add(new ModelColumn("DESFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("HASFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_PREV_AUSENCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // This is the only required text column in the table. OBSERVACIONES stays nullable.
+            this.Columns.Add(new ModelColumn("ORIGEN_PREV_AUSENCIA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            this.Indexes.Add(new ModelIndex("CONCEPTO_PREV_AUS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_JUSTIFICACION" } });
+            this.Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_AUS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
+            this.Indexes.Add(new ModelIndex("PK_PREV_AUSENCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PREV_AUSENCIA" } });
+            // This follows the same pattern as PREV_ANORMALIDAD_ORDEN_UK. Because the primary key
+            // column is part of the key, every key is distinct, and one ID_LEGAJO may have several
+            // rows with the same DESFE_PREV_AUSENCIA.
+            this.Indexes.Add(new ModelIndex("PREV_AUSENCIA_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESFE_PREV_AUSENCIA", "ID_LEGAJO", "ID_PREV_AUSENCIA" } });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_CONCEPTO_PREV_AUS_CONCEPTO_JUSTIFICA") {
+                ReferencedTableName = "CONCEPTO_JUSTIFICACION", Columns = new List<ModelForeignKeyColumn>() { 
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION" } } });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_LEGAJO_RESU_PREV_AU_LEGAJO_RE") {
+                ReferencedTableName = "LEGAJO_RE", Columns = new List<ModelForeignKeyColumn>() { 
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Province table. The four short code columns are nullable, so a province can exist without
+    /// any of those external codes.
+    /// </summary>
+    public class PROVINCIA : ModelTable
+    {
+        public PROVINCIA()
+            : base("PROVINCIA")
+        {
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_JURISDICCION") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_SICORE") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_SIRADIG") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PAIS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 60 is money. MaxLength 8 is its fixed storage size, not a digit count.
+            Columns.Add(new ModelColumn("MINIMO_IB") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Indexes.Add(new ModelIndex("PAIS_PROVINCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PAIS" } });
+            Indexes.Add(new ModelIndex("PK_PROVINCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PROVINCIA" } });
+            // Province names are unique. This is checked against the live index separately from
+            // the primary key.
+            Indexes.Add(new ModelIndex("PROVINCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "PROVINCIA" } });
+            // Every province must belong to a country, because ID_PAIS is not nullable.
+            ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_PAIS_PROVINCIA_PAIS")
+            {
+                ReferencedTableName = "PAIS",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PAIS" , ReferencedColumnName = "ID_PAIS" }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{	
+	public class PTA03  : ModelTable
+	{
+		/// <summary>
+		/// Frequency definitions keyed by COD_FRECU. The column groups appear to cover separate
+		/// scheduling options, and the ES_ day flags are nullable bits.
+		/// </summary>
+		public PTA03 () 
+			: base("PTA03")
+		{
+			Columns.Add(new ModelColumn("COD_FRECU") {  SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_FRECU") {  SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ED_CADA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_R_CADA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_R_HFIN") {  SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_R_HINI") {  SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_R_TIPO") {  SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_TIPO") {  SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("EJE_U_HORA") {  SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			// EJECUCION and VIG_SINFIN are the only non-key columns that may not be null. All
+			// other schedule fields are optional.
+			Columns.Add(new ModelColumn("EJECUCION") {  SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("EM_F_CADA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EM_F_DIA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EM_R_CADA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EM_R_DIA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EM_R_ORD") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EM_TIPO") {  SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			// The seven ES_ weekday columns are each a separate bit, not a packed mask. Each must
+			// exist individually in the live table.
+			Columns.Add(new ModelColumn("ES_CADA") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_DOM") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_JUE") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_LUN") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_MAR") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_MIE") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_SAB") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ES_VIE") {  SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") {  SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_PTA03") {  SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// VIG_INI and VIG_FIN are nullable datetimes.
+			Columns.Add(new ModelColumn("VIG_FIN") {  SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("VIG_INI") {  SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("VIG_SINFIN") {  SystemTypeId = 104, MaxLength = 1, IsNullable = false });
+			// Frequency codes are unique within this table.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FRECU" } });
+			Indexes.Add(new ModelIndex("PK_PTA03") { IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PTA03" } });
+		}
+	}
+}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of REA12. Rows are identified by schedule code and row number N_RENGLON.
+    /// </summary>
+    public class REA12: ModelTable
+    {
+        public REA12()
+            : base("REA12")
+        {
+            // Nullable smallint count.
+            Columns.Add(new ModelColumn("CANT_DIAS")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("COD_HORARI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+    
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("HORA_ENTR1")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("HORA_ENTR2")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("HORA_SALE1")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("HORA_SALE2")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+    
+            Columns.Add(new ModelColumn("ID_REA12")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+    
+            // Nullable although it is part of the unique IX_0. At most one null row number is
+            // allowed per schedule code.
+            Columns.Add(new ModelColumn("N_RENGLON")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+    
+            // Unique on (COD_HORARI, N_RENGLON), in that order.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_HORARI",
+                    "N_RENGLON",
+                },
+            });
+    
+            // Clustered primary key on ID_REA12.
+            Indexes.Add(new ModelIndex("PK_REA12")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_REA12",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>RENGLON_IMPORTE_RESUMEN_CN</summary>
+	public class RENGLON_IMPORTE_RESUMEN_CN : ModelTable
+	{
+		/// <summary>
+		/// Reference layout for this table, which mirrors RENGLON_IMPORTE_ANALITICO_CN but
+		/// references RENGLON_RESUMEN_CN instead of RENGLON_ANALITICO_CN.
+		/// </summary>
+		public RENGLON_IMPORTE_RESUMEN_CN()
+			: base("RENGLON_IMPORTE_RESUMEN_CN")
+		{
+			Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("ID_RENGLON_RESUMEN_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON") { SystemTypeId = 60, MaxLength = 8, IsNullable = false, });
+			// Index names ending in _FK are plain non-unique indexes on the foreign key columns,
+			// not the constraints themselves.
+			Indexes.Add(new ModelIndex("DETALLE_ALTERNATIVAS_RESUMEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_RESUMEN_CN", }, });
+			Indexes.Add(new ModelIndex("MDACONT_REN_IMP_RESCN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MONEDA", }, });
+			Indexes.Add(new ModelIndex("PK_RENGLON_IMPORTE_RESUMEN_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_RENGLON_IMPORTE_RESUMEN_CN", }, });
+			// Each foreign key maps a local column to a column of the referenced table, and here
+			// the two columns have the same name.
+			ForeignKeys.Add(new ModelForeignKey("FK_MDAREN_IMP_RESUMEN_CN") { ReferencedTableName = "MONEDA_CONTABLE", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA", }, }, });
+			ForeignKeys.Add(new ModelForeignKey("FK_REN_IMP_RESUMEN_CN") { ReferencedTableName = "RENGLON_RESUMEN_CN", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RENGLON_RESUMEN_CN", ReferencedColumnName = "ID_RENGLON_RESUMEN_CN", }, }, });
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected shape of RUBRO_BIEN. It has the same layout as RESPONSABLE: an int clustered key
+    /// plus a unique code.
+    /// </summary>
+    public class RUBRO_BIEN : ModelTable
+    {
+        public RUBRO_BIEN()
+            : base("RUBRO_BIEN")
+        {
+            // varchar(10), kept unique by RUBRO_BIEN_UK.
+            Columns.Add(new ModelColumn("COD_RUBRO_BIEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_RUBRO_BIEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_RUBRO_BIEN")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // varchar(1000), nullable.
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+            Indexes.Add(new ModelIndex("PK_RUBRO_BIEN")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {"ID_RUBRO_BIEN"}
+            });
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"COD_RUBRO_BIEN"}
+            });
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected shape of table SBA16, using the same SQL Server type ids and byte lengths as SBA15.
+	/// ID_SBA16 is the only NOT NULL column.
+	/// </summary>
+	public class SBA16 : ModelTable
+	{
+		public SBA16() : base("SBA16")
+		{
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("D_H") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA16") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			// This nonclustered index exists on its own so that the foreign key column
+			// ID_CONCEPTO_CONCILIACION is indexed. SQL Server does not create one automatically
+			// for a foreign key.
+			Indexes.Add(new ModelIndex("CONCEPTO_CONCILIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CONCEPTO_CONCILIACION" } });
+			// Composite key in order COD_CTA then FECHA. It is not unique, so one account can have
+			// several rows on the same date.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA", "FECHA" } });
+			Indexes.Add(new ModelIndex("PK_SBA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA16" } });
+			// This foreign key has a matching index, CONCEPTO_CONCILIACION_FK. The one on ID_SBA01
+			// has no index listed here.
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA16_CONCEPTO_CONCILIACION")
+			{
+				ReferencedTableName = "CONCEPTO_CONCILIACION",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_CONCEPTO_CONCILIACION",
+						ReferencedColumnName = "ID_CONCEPTO_CONCILIACION"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA16_SBA01_ID_SBA01")
+			{
+				ReferencedTableName = "SBA01",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_SBA01",
+						ReferencedColumnName = "ID_SBA01"
+					}
+				}
+			});
+		}
+	}
+}

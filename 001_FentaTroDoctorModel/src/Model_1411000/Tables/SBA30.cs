@@ -1,0 +1,117 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA30. An account can have several rows, but each range start and
+    /// each range end can occur only once per account.
+    /// </summary>
+    public class SBA30 : ModelTable
+    {
+        public SBA30() : base("SBA30")
+        {
+            Columns.Add(new ModelColumn("COD_CTA")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ESTADO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            // F_DES_EX and F_HAS_EX are required because each one is the second column of a unique
+            // index.
+            Columns.Add(new ModelColumn("F_DES_EX")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("F_HAS_EX")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_SBA30")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("SALDO_FINA")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("SALDO_INIC")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // TERMINAL and USUARIO are much wider here than elsewhere: varchar(255) against
+            // smallint in SBA28, and varchar(120) against varchar(30). Each table is checked
+            // against its own width.
+            Columns.Add(new ModelColumn("TERMINAL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+
+            // IX_0 and IX_1 are separate unique keys. Two rows for the same account that share
+            // only a start date conflict, and so do two that share only an end date. Overlapping
+            // ranges are not rejected by these indexes.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                        "COD_CTA", "F_DES_EX"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                        "COD_CTA", "F_HAS_EX"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_SBA30")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                        "ID_SBA30"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected shape of table SBA34. Unlike its neighbours, all of its natural-key columns are
+    /// nullable.
+    /// </summary>
+    public class SBA34 : ModelTable
+    {
+
+        public SBA34() : base("SBA34")
+        {
+
+            this.Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_SBA34") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            this.Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+
+            this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+
+            this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // This is the only non-unique IX_0 in these tables, so duplicate NUMERO and RENGLON
+            // pairs are allowed. A live unique index would be reported as a difference.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NUMERO", "RENGLON" } });
+
+            this.Indexes.Add(new ModelIndex("PK_SBA34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA34" } });
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables{
+/// <summary>
+/// Reference shape of SECCION_PREVIRED, with no foreign keys.
+/// </summary>
+public class SECCION_PREVIRED : ModelTable {
+	public SECCION_PREVIRED(): base("SECCION_PREVIRED") { 
+		 Columns.Add(new ModelColumn("DESC_SECCION"){ SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+		 Columns.Add(new ModelColumn("ID_SECCION_PREVIRED"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		 Columns.Add(new ModelColumn("NRO_SECCION"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		 
+		Indexes.Add(new ModelIndex("PK_SECCION_PREVIRED"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SECCION_PREVIRED"} });
+		// NRO_SECCION must be unique on its own here, while the bank table only requires the pair
+		// with the id to be unique.
+		Indexes.Add(new ModelIndex("SECCION_PREVIRED_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_SECCION"} });
+}
+
+} 
+}

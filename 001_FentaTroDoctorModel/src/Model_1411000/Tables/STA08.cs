@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables {
+    /// <summary>
+    /// Expected layout of table STA08, one row per batch number with its customs details.
+    /// </summary>
+    public class STA08 : ModelTable {
+        public STA08() : base("STA08") {
+            Columns.Add(new ModelColumn("ADUANA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COMENTARIO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // A datetime column always has MaxLength 8, its storage size, whatever the precision
+            // of the stored values.
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = 167, MaxLength = 12, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_STA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_DESPACHO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            // N_PARTIDA is non-nullable here but nullable in STA07 and STA09. Each table is
+            // checked on its own, so the shared column name does not carry one rule across tables.
+            Columns.Add(new ModelColumn("N_PARTIDA") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
+            Columns.Add(new ModelColumn("PAIS") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_1") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+
+            // A unique index on N_PARTIDA alone means each batch number appears at most once in
+            // this table.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = IndexType.NonClustered,
+                Columns = new List<string> {
+                    "N_PARTIDA"
+                }
+            });
+            // This index is not unique, but it has no duplicates in practice, because N_PARTIDA is
+            // already unique through IX_0.
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = IndexType.NonClustered,
+                Columns = new List<string> {
+                    "ID_CARPETA",
+                    "N_PARTIDA"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_2") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = IndexType.NonClustered,
+                Columns = new List<string> {
+                    "N_DESPACHO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_STA08") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = IndexType.Clustered,
+                Columns = new List<string> {
+                    "ID_STA08"
+                }
+            });
+        }
+    }
+}

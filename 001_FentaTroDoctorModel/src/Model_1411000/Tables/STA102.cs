@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables {
+    /// <summary>
+    /// Expected layout of table STA102, extra descriptions attached to a document line.
+    /// </summary>
+    public class STA102 : ModelTable {
+        public STA102() : base("STA102") {
+            Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA102") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The line reference columns are nullable here, unlike in STA07 and STA09.
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+
+            // One description row per document line. Under this unique index, rows whose three
+            // columns are all null still count as equal, so at most one such row fits.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = IndexType.NonClustered,
+                Columns = new List<string> {
+                    "TCOMP_IN_S",
+                    "NCOMP_IN_S",
+                    "N_RENGL_S"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_STA102") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = IndexType.Clustered,
+                Columns = new List<string> {
+                    "ID_STA102"
+                }
+            });
+        }
+    }
+}

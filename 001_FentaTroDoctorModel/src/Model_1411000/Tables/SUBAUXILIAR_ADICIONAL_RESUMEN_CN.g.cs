@@ -1,0 +1,105 @@
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    using System.Collections.Generic;
+    using FentaTro.Common;
+    
+    public class SUBAUXILIAR_ADICIONAL_RESUMEN_CN : ModelTable
+    {
+        public SUBAUXILIAR_ADICIONAL_RESUMEN_CN() :
+                base("SUBAUXILIAR_ADICIONAL_RESUMEN_CN")
+        {
+            this.Columns.Add(new ModelColumn("CANTIDAD_ADICIONAL")
+            {
+                SystemTypeId = 106, // decimal
+                MaxLength = 9,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR")
+            {
+                SystemTypeId = 56, // int
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN")
+            {
+                SystemTypeId = 56, // int
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+            {
+                SystemTypeId = 56, // int
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("IMPORTE_ADICIONAL")
+            {
+                SystemTypeId = 60, // money
+                MaxLength = 8,
+                IsNullable = false
+            });
+            this.Indexes.Add(new ModelIndex("AUX_SUB_ADIC_RESUMEN_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                    "ID_AUXILIAR",
+                }
+            });
+            this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ADICIONAL_RESUM")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_AUXILIAR",
+                    "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                    "ID_SUBAUXILIAR",
+                }
+            });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUX_ADIC_DEF")
+            {
+                ReferencedTableName = "AUXILIAR_ADICIONAL_RESUMEN_CN",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_AUXILIAR",
+                        ReferencedColumnName = "ID_AUXILIAR",
+                    },
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                        ReferencedColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                    },
+                }
+            });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUX_ADIC_DEF_SUBAUX_DEF")
+            {
+                ReferencedTableName = "SUBAUXILIAR_RESUMEN_CN",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_AUXILIAR",
+                        ReferencedColumnName = "ID_AUXILIAR",
+                    },
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                        ReferencedColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN",
+                    },
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_SUBAUXILIAR",
+                        ReferencedColumnName = "ID_SUBAUXILIAR",
+                    },
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Doctor;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+/// <summary>
+/// Task catalogue. The int id is the primary key, and COD_TAREA is a separate unique code.
+/// </summary>
+public class TAREA : ModelTable
+{
+    public TAREA() : base("TAREA")
+    {
+        Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+        Columns.Add(new ModelColumn("DESC_TAREA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+        Indexes.Add(new ModelIndex("PK_TAREA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TAREA" } });
+        Indexes.Add(new ModelIndex("TAREA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TAREA" } });
+    }
+}
+}

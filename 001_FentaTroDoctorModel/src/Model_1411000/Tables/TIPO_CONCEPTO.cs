@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Expected shape of TIPO_CONCEPTO. It is keyed by a smallint code rather than an int identity.
+	/// </summary>
+	public class TIPO_CONCEPTO
+		: ModelTable
+	{
+		public TIPO_CONCEPTO()
+			: base("TIPO_CONCEPTO")
+		{
+			Columns.Add(new ModelColumn("APERTURA_SUBTIPOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			// DES_NRO_CONCEPTO and HAS_NRO_CONCEPTO are both required int columns.
+			Columns.Add(new ModelColumn("DES_NRO_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_CONCEPTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			Columns.Add(new ModelColumn("HAS_NRO_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// Type id 52 is smallint, which is stored in 2 bytes, hence MaxLength 2.
+			Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_TIPO_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"TIPO_CONCEPTO"} });
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Work table of IV entry lines keyed per report run. Type ids are SQL Server system_type_id
+    /// values: 175 char, 167 varchar, 61 datetime, 56 int, 60 money. MaxLength is the byte size, so
+    /// a money column is 8 and an int is 4.
+    /// </summary>
+    public class TMP_AUXILIAR_ASIENTO_IV : ModelTable
+    {
+        public TMP_AUXILIAR_ASIENTO_IV()
+            :base("TMP_AUXILIAR_ASIENTO_IV")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") {SystemTypeId = 175,MaxLength =1,IsNullable=false});
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") {SystemTypeId = 167,MaxLength =15,IsNullable=false});
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") {SystemTypeId = 61,MaxLength =8,IsNullable=false});
+            Columns.Add(new ModelColumn("FECHA_GENERACION") {SystemTypeId = 61,MaxLength =8,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56,MaxLength =4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_INF") {SystemTypeId = 167,MaxLength =40,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE") {SystemTypeId = 56,MaxLength =4,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE") {SystemTypeId = 167,MaxLength =10,IsNullable=true});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_IV") {SystemTypeId = 60,MaxLength =8,IsNullable=false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_IV") {SystemTypeId = 60,MaxLength =8,IsNullable=false});
+            Columns.Add(new ModelColumn("NRO_ASIENTO") {SystemTypeId = 56,MaxLength =4,IsNullable=false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_IV") {SystemTypeId = 56,MaxLength =4,IsNullable=false});
+            Columns.Add(new ModelColumn("ORIGEN_COMP") {SystemTypeId = 167,MaxLength =1,IsNullable=true});
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60,MaxLength =8,IsNullable=false});
+
+            // The key order is compared as listed. Run id first, then the entry identity, then the
+            // line number and the auxiliary id. Reordering it changes the expected index.
+            Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_IV") {IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR" } });
+        }
+    }
+}

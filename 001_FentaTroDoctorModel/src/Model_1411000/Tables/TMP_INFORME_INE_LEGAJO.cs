@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// A set of employees per run. The composite key prevents duplicates within a run.
+    /// </summary>
+    public class TMP_INFORME_INE_LEGAJO : ModelTable
+    {
+        public TMP_INFORME_INE_LEGAJO()
+            :base("TMP_INFORME_INE_LEGAJO")
+        {
+            Columns.Add(new ModelColumn("ID_INF") {SystemTypeId = 167,MaxLength =40,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56,MaxLength =4,IsNullable=false});
+
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO") {IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns = new List<string>() { "ID_INF", "ID_LEGAJO" } });
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+	/// <summary>
+	/// Sub-ledger lines for the SB module. COD_SBA02 and N_INTERNO are nullable and outside the
+	/// key.
+	/// </summary>
+	public class TMP_SUBAUXILIAR_ASIENTO_SB : ModelTable
+	{
+		public TMP_SUBAUXILIAR_ASIENTO_SB()
+			: base("TMP_SUBAUXILIAR_ASIENTO_SB")
+		{
+			this.Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("CLASE_ASIENTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 15,
+				IsNullable = false,
+			});
+			// varchar(10). Columns are listed alphabetically, and the order of additions matches
+			// the other tables.
+			this.Columns.Add(new ModelColumn("COD_SBA02")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = true,
+			});
+			this.Columns.Add(new ModelColumn("FECHA_ASIENTO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			// The base and alternate money amounts are both required on every line.
+			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("N_INTERNO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			this.Columns.Add(new ModelColumn("NRO_ASIENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			this.Columns.Add(new ModelColumn("PORC_APROPIACION")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			// Same key order as IV: there is no date column, and ASIENTO_ANULACION comes after
+			// CLASE_ASIENTO.
+			this.Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_INF",
+					"NRO_ASIENTO",
+					"CLASE_ASIENTO",
+					"ASIENTO_ANULACION",
+					"NRO_RENGLON_ASIENTO_SB",
+					"ID_AUXILIAR",
+					"ID_SUBAUXILIAR",
+				},
+			});
+		}
+	}
+}

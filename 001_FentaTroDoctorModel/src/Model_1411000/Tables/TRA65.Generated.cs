@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference layout of TRA65 linking a register to a user one to one: IX_0 and IX_1 are each
+    /// unique on a single column.
+    /// </summary>
+    public class TRA65 : ModelTable
+    {
+        public TRA65()
+            : base("TRA65")
+        {
+			Columns.Add(new ModelColumn(@"COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn(@"ID_TRA65") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn(@"USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+			// Because both indexes are unique, a register can have only one user and a user only
+			// one register.
+			Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_CAJA" } });
+			Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"USUARIO" } });
+			Indexes.Add(new ModelIndex(@"PK_TRA65") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_TRA65" } });
+        }
+    }
+}

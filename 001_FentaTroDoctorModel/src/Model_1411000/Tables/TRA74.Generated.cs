@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Reference layout of TRA74: at most one NRO_PAGO per sale condition, enforced by the unique
+    /// IX_0 on COD_VTA.
+    /// </summary>
+    public class TRA74 : ModelTable
+    {
+        public TRA74()
+            : base("TRA74")
+        {
+			Columns.Add(new ModelColumn(@"COND_VTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn(@"ID_TRA74") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn(@"NRO_PAGO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COND_VTA" } });
+			// Non-unique, so several sale conditions may share a payment number.
+			Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"NRO_PAGO" } });
+			Indexes.Add(new ModelIndex(@"PK_TRA74") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_TRA74" } });
+        }
+    }
+}

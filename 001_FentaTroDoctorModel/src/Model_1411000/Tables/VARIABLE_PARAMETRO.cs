@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_1411000.Tables
+{
+    /// <summary>
+    /// Parameters of a VARIABLE row; each row belongs to exactly one variable through ID_VARIABLE.
+    /// </summary>
+    public class VARIABLE_PARAMETRO: ModelTable
+    {
+        public VARIABLE_PARAMETRO() : base (@"VARIABLE_PARAMETRO")
+        {
+            this.Columns.Add(new ModelColumn(@"DESC_PARAMETRO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            this.Columns.Add(new ModelColumn(@"ID_VARIABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn(@"ID_VARIABLE_PARAMETRO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ORDEN is required, so every parameter carries an explicit position.
+            this.Columns.Add(new ModelColumn(@"ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn(@"TIPO_PARAMETRO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            this.Indexes.Add(new ModelIndex(@"PK_VARIABLE_PARAMETRO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){@"ID_VARIABLE_PARAMETRO"} });
+            // Non-unique index on the foreign key column, so one variable may own many parameters.
+            this.Indexes.Add(new ModelIndex(@"VAR_VAR_PAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){@"ID_VARIABLE"} });
+            // ID_VARIABLE must match an existing VARIABLE row.
+            this.ForeignKeys.Add(new ModelForeignKey(@"FK_VARIABLE_VARIABLE_PARAM"){ReferencedTableName = "VARIABLE", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_VARIABLE", ReferencedColumnName = "ID_VARIABLE"}}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Period table. N_PERIODO is required and unique.
+	/// </summary>
+	public class ACT_CNA14 : ModelTable
+	{
+		public ACT_CNA14()
+			:
+			base("ACT_CNA14")
+		{
+			// SystemTypeId 61 is datetime, 8 bytes. Both bounds are nullable.
+			Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_ACT_CNA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Not nullable because the unique index IX_0 is built on it alone.
+			Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			// Enforces at most one row per period number.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "N_PERIODO" } });
+			Indexes.Add(new ModelIndex("PK_ACT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ACT_CNA14" } });
+		}
+	}
+}

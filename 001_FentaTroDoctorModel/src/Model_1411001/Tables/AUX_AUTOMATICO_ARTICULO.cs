@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Maps each article code to one account; the code alone is the key, so an article has at most
+	/// one automatic account.
+	/// </summary>
+	public class AUX_AUTOMATICO_ARTICULO: ModelTable
+	{
+		public AUX_AUTOMATICO_ARTICULO(): base("AUX_AUTOMATICO_ARTICULO")
+		{
+			Columns.Add(new ModelColumn("COD_STA11") { SystemTypeId = 167, MaxLength = 17, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Supports the account foreign key below.
+			Indexes.Add(new ModelIndex("AUX_AUTOMATICO_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" } });
+			Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_STA11" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_ARTICULO"){ReferencedTableName="AUXILIAR",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_AUXILIAR",ReferencedColumnName="ID_AUXILIAR"}}});
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// One automatic account per supplier code; the code alone is the clustered key.
+	/// </summary>
+	public class AUX_AUTOMATICO_PROVEEDOR: ModelTable
+	{
+		public AUX_AUTOMATICO_PROVEEDOR(): base("AUX_AUTOMATICO_PROVEEDOR")
+		{
+			Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Supports the account foreign key below.
+			Indexes.Add(new ModelIndex("AUX_AUTOMATICO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" } });
+			Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_CPA01" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_PROVEEDOR"){ReferencedTableName="AUXILIAR",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_AUXILIAR",ReferencedColumnName="ID_AUXILIAR"}}});
+		}
+	}
+}

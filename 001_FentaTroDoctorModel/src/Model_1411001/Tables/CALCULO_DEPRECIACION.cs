@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of CALCULO_DEPRECIACION. It has no unique key besides the primary key, so
+    /// repeated rows for the same ID_BIEN and NRO_CUOTA_DEPRECIACION are not ruled out by this
+    /// model.
+    /// </summary>
+    public class CALCULO_DEPRECIACION : ModelTable
+    {
+        public CALCULO_DEPRECIACION() : base("CALCULO_DEPRECIACION")
+        {
+            Columns.Add(new ModelColumn("CLASE_COMPROBANTE_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("CUOTA_DEPRECIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CUOTA_DEPRECIACION_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIACION_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            // FECHA_CUOTA_DEPRECIACION, FECHA_GENERACION, ID_BIEN, ID_MEDIDA,
+            // ID_RENGLON_COMPROBANTE_ORIGEN, NRO_CUOTA_DEPRECIACION and
+            // TIPO_GENERACION_DEPRECIACION are required. Every amount column is nullable.
+            Columns.Add(new ModelColumn("FECHA_CUOTA_DEPRECIACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            // ID_BIEN is required but has neither an index nor a foreign key in this model. A live
+            // key on it would not be described here.
+            Columns.Add(new ModelColumn("ID_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CALCULO_DEPRECIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // The depreciation line may be null while the origin line below is required. Both
+            // columns point at RENGLON_COMPROBANTE_AF.
+            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_DEPRECIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_ORIGEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_CUOTA_DEPRECIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_GENERACION_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RECUPERO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RECUPERO_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RESIDUAL") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RESIDUAL_MONEDA_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VIDA_UTIL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("VIDA_UTIL_TRANSCURRIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // Index names here differ from the names of the foreign keys they support. For
+            // example, FRECUENCIA_DEPRECIACION_FK backs FK_CALCULO_FRECUENCIA_1.
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FRECUENCIA_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("MEDIDA_CALCULO_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MEDIDA" } });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_METODO_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("PK_CALCULO_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CALCULO_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("RENGLON_COMP_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_COMPROBANTE_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("RENGLON_COMP_ORIGEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_COMPROBANTE_ORIGEN" } });
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_VALORACION" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO__MEDIDA_CA_MEDIDA")
+            {
+                ReferencedTableName = "MEDIDA",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MEDIDA", ReferencedColumnName = "ID_MEDIDA" },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_FRECUENCIA_1")
+            {
+                ReferencedTableName = "FRECUENCIA_DEPRECIACION",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "FRECUENCIA_DEPRECIACION", ReferencedColumnName = "FRECUENCIA_DEPRECIACION" },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_METODO_DEPRECIACION_1")
+            {
+                ReferencedTableName = "METODO_DEPRECIACION",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_METODO_DEPRECIACION", ReferencedColumnName = "ID_METODO_DEPRECIACION" },
+                }
+            });
+            // There are two foreign keys to the same table, RENGLON_COMPROBANTE_AF, each on its
+            // own column, and both refer to ID_RENGLON_COMPROBANTE_AF. They are told apart by name
+            // and column, not by the referenced table.
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_REN_DEPRECIACION")
+            {
+                ReferencedTableName = "RENGLON_COMPROBANTE_AF",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RENGLON_COMPROBANTE_DEPRECIACION", ReferencedColumnName = "ID_RENGLON_COMPROBANTE_AF" },
+                }
+            });
+            // The origin line is required, so every calculation row must reference an existing
+            // RENGLON_COMPROBANTE_AF row.
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_REN_ORIGEN")
+            {
+                ReferencedTableName = "RENGLON_COMPROBANTE_AF",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RENGLON_COMPROBANTE_ORIGEN", ReferencedColumnName = "ID_RENGLON_COMPROBANTE_AF" },
+                }
+            });
+            // The foreign key name says VALORIZACION, but the referenced table is TIPO_VALORACION.
+            // The name is kept exactly as it is in the database.
+            ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_TIPO_VALORIZACION_1")
+            {
+                ReferencedTableName = "TIPO_VALORACION",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_VALORACION", ReferencedColumnName = "ID_TIPO_VALORACION" },
+                }
+            });
+        }
+    }
+}

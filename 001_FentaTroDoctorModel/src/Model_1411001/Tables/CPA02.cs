@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA02, keyed by the integer ID_CPA02 and also unique on COD_PROVE.
+    /// </summary>
+    public class CPA02 : ModelTable
+    {
+        public CPA02() : base("CPA02")
+        {
+			// Must stay non-nullable, matching the unique index IX_0 that is built on it.
+			this.Columns.Add(new ModelColumn("COD_PROVE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// The four TEXTO_IB columns share the same type, length and nullability.
+			this.Columns.Add(new ModelColumn("TEXTO_IB_1") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_2") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_3") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_4") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVE" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA02" } });
+        }
+    }
+}

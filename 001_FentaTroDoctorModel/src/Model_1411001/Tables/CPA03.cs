@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA03, unique on COD_AGR.
+    /// </summary>
+    public class CPA03 : ModelTable
+    {
+        public CPA03() : base("CPA03")
+        {
+			this.Columns.Add(new ModelColumn("COD_AGR") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("NOM_AGR") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			// COD_AGR is non-nullable and unique, while the name index IX_1 allows duplicates.
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_AGR" } });
+			// NOM_AGR is nullable, so this non-unique index may hold several null entries.
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOM_AGR" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA03" } });
+        }
+    }
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Doctor.Engine.Definition;
+using FentaTro.Doctor.Repository;
+using FentaTro.Doctor.Repository.Imp;
+using FentaTro.Doctor.Repository.Imp.Contract;
+using FentaTro.Sql.Dom;
+using FentaTro.Sql.Extensions;
+using FentaTro.Sql.Syntax;
+using FentaTro.Sql.Tokenization;
+using FentaTro.Doctor.Engine.Process;
+using FentaTro.Doctor.Engine.Render;
+using FentaTro.Doctor.Engine.Render.SqlCode;
+using FentaTro.Doctor.Extension;
+using FentaTro.Doctor.Model;
+using Drabetor.SqlDoctor.Model.Tables;
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA115 for this model version. It has ten secondary indexes and no
+    /// foreign keys.
+    /// </summary>
+    public class CTA115 : ModelTable
+    {
+        public CTA115()
+            : base("CTA115")
+        {
+        Columns.Add(new ModelColumn("AUDIT_IMP"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_PRO_CL"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_TRANSP"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+        Columns.Add(new ModelColumn("COTIZ"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("DIFERENCIA"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("DOC_ELECTR"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("ESTADO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("ESTADO_MOV"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("EXP_STOCK"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("EXPORTADO"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("FECHA_ANU"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+        Columns.Add(new ModelColumn("FECHA_MOV"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+        Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("HORA"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+        Columns.Add(new ModelColumn("HORA_COMP"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+        // ID_A_RENTA, LOTE and LOTE_ANU use type 62 (float, 8 bytes) and not int. Changing their
+        // type makes the checker report a difference.
+        Columns.Add(new ModelColumn("ID_A_RENTA"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+        Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId=167,MaxLength=12,IsNullable=true});
+        Columns.Add(new ModelColumn("ID_CTA115"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+        Columns.Add(new ModelColumn("IMP_IVA"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("IMP_OTIMP"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("IMPORTE_BO"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("IMPORTE_TO"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("LISTA_REM"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("LOTE"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+        Columns.Add(new ModelColumn("LOTE_ANU"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+        Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("MOTIVO_REM"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("N_REMITO"){SystemTypeId=167,MaxLength=13,IsNullable=true});
+        Columns.Add(new ModelColumn("NCOMP_IN_S"){SystemTypeId=167,MaxLength=8,IsNullable=false});
+        Columns.Add(new ModelColumn("NCOMP_ORIG"){SystemTypeId=167,MaxLength=13,IsNullable=true});
+        // Here NRO_SUCURS is nullable, although it is non-nullable in the other three tables.
+        // Because it is part of the unique IX_0, NULLs there count as equal under that uniqueness
+        // rule.
+        Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+        Columns.Add(new ModelColumn("SUC_DESTIN"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("SUC_ORIG"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("TCOMP_IN_S"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+        Columns.Add(new ModelColumn("TCOMP_ORIG"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            // IX_0 is the only unique secondary index: one row per TCOMP_IN_S, NCOMP_IN_S and
+            // NRO_SUCURS. The other indexes here only speed up lookups.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique=true,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "TCOMP_IN_S"
+                    ,"NCOMP_IN_S"
+                    ,"NRO_SUCURS"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "COD_PRO_CL"
+                    ,"T_COMP"
+                    ,"N_COMP"
+                    ,"NRO_SUCURS"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "FECHA_MOV"
+}
+            });
+            // IX_3 uses the same columns in the same order as the end of IX_1. Because IX_1 starts
+            // with COD_PRO_CL, IX_3 is the one that covers searches that begin with T_COMP.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "T_COMP"
+                    ,"N_COMP"
+                    ,"NRO_SUCURS"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_4")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "TCOMP_IN_S"
+                    ,"COD_PRO_CL"
+                    ,"T_COMP"
+                    ,"N_COMP"
+}
+            });
+            // IX_5 and IX_6 both include LOTE_ANU but start with different columns. Each serves a
+            // different leading-column lookup, so both are kept in the definition.
+            Indexes.Add(new ModelIndex("IX_5")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "FECHA_ANU"
+                    ,"LOTE_ANU"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_6")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "LOTE_ANU"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_7")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "LOTE"
+                    ,"NRO_SUCURS"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_8")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "COD_PRO_CL"
+                    ,"FECHA_MOV"
+}
+            });
+            Indexes.Add(new ModelIndex("IX_9")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns= new List<String> 
+                    { 
+                    "COD_CLASIF"
+}
+            });
+            // The surrogate ID_CTA115 is the primary key, with IndexType 1 like the other tables.
+            Indexes.Add(new ModelIndex("PK_CTA115")
+            {
+                IsUnique=true,
+                IsPrimaryKey=true,
+                IndexType=1,
+                Columns= new List<String> 
+                    { 
+                    "ID_CTA115"
+}
+            });
+        }
+    }
+}

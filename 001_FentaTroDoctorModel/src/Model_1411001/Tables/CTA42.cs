@@ -1,0 +1,42 @@
+using System.Linq;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA42.
+    /// </summary>
+    public class CTA42 : ModelTable
+    {
+        public CTA42() : base(nameof(CTA42))
+        {
+            Columns.Add(new ModelColumn("BARRA_TRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // CTA_ENTRA and CTA_SALE are nullable floats, and no index or foreign key in this
+            // model constrains them.
+            Columns.Add(new ModelColumn("CTA_ENTRA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CTA_SALE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA42") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP_TRA") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("T_COMP_TRA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+
+            // Unique on five non-nullable columns, starting with N_INTERNO. Keep this column order
+            // when comparing, because a live index with the same columns in a different order is a
+            // different index.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new[] { "N_INTERNO", "T_COMP_TRA", "N_COMP_TRA", "BARRA_TRA", "NRO_SUCURS" }.ToList()
+            });
+
+            // Clustered primary key on the surrogate ID column.
+            Indexes.Add(new ModelIndex("PK_CTA42")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
+                Columns = new[] { "ID_CTA42" }.ToList()
+            });
+        }
+    }
+}

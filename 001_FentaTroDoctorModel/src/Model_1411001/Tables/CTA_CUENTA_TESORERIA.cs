@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of the treasury account catalogue, with a float code and an int surrogate
+    /// primary key.
+    /// </summary>
+    public class CTA_CUENTA_TESORERIA : ModelTable
+    {
+        public CTA_CUENTA_TESORERIA() : base("CTA_CUENTA_TESORERIA")
+        {
+            // 52 is smallint. The HABIL_ flags and FONDO are bit (104) and nullable, so a row may
+            // leave them unset rather than false.
+            Columns.Add(new ModelColumn("AGRUP")
+                {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CC_CA")
+                {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CTA_CUENTA_TESORERIA")
+                {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_CONT")
+                {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_CTA_CUENTA_TESORERIA")
+                {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER")
+                {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FONDO")
+                {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("HABIL_COMP")
+                {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("HABIL_FOND")
+                {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("HABIL_VENT")
+                {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MONEDA")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // IMPUTACION is float (62, 8 bytes) like the account code, not varchar.
+            Columns.Add(new ModelColumn("IMPUTACION")
+                {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO")
+                {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // The code is unique; the description index below is not, so two accounts may share a
+            // description.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"COD_CTA_CUENTA_TESORERIA"}
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"DESC_CTA_CUENTA_TESORERIA"}
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {"ID_CTA_CUENTA_TESORERIA"}
+            });
+        }
+    }
+}

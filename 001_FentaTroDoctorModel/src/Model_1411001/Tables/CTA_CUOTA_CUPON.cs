@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// One row per card coupon instalment. 61 is datetime (8 bytes); LOTE is a 4-character varchar
+    /// and N_CUPON is a float.
+    /// </summary>
+    public class CTA_CUOTA_CUPON : ModelTable
+    {
+        public CTA_CUOTA_CUPON() : base("CTA_CUOTA_CUPON")
+        {
+            Columns.Add(new ModelColumn("CUOTA")
+                {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_CUPON")
+                {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION")
+                {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_CUOTA_CUPON")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA01")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA22")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_CUOTA")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("LOTE")
+                {SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_CUPON")
+                {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NETO_CUOTA")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_LIQUIDACION")
+                {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON_ACRE")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+
+            // The unique key spans eight columns in this order. ID_TERMINAL_POS and ID_SBA01 are
+            // nullable and NULLs compare equal here, so two coupons that match elsewhere and both
+            // lack a terminal collide.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                    {"ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01"}
+            });
+            // Non-unique, so many instalments can point to the same card summary, or have none.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"ID_RESUMEN_TARJETA"}
+            });
+            // Led by ID_SBA01 with the estimated credit date second, so it serves lookups by
+            // account alone or by account and date, not by date alone.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"ID_SBA01", "FECHA_ESTIMADA_ACREDITACION"}
+            });
+            // The clustered primary key is the int id; the natural eight-column key above stays
+            // nonclustered.
+            Indexes.Add(new ModelIndex("PK_CTA_CUOTA_CUPON")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {"ID_CTA_CUOTA_CUPON"}
+            });
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Discounts applied to a card coupon, one per discount concept.
+    /// </summary>
+    public class CTA_CUPON_DESCUENTO : ModelTable
+    {
+        public CTA_CUPON_DESCUENTO() : base("CTA_CUPON_DESCUENTO")
+        {
+            Columns.Add(new ModelColumn("BASE_CALCULO")
+                {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_CUPON")
+                {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CTA_CUPON_DESCUENTO")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA01")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA22")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_DESCUENTO")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("LOTE")
+                {SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_CUPON")
+                {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_DESCUENTO")
+                {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // 175 is fixed-length char, unlike the varchar (167) columns, so a stored value is
+            // always padded to 1 character.
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO")
+                {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+
+            // The unique key mirrors CTA_CUOTA_CUPON's, with the discount concept in place of
+            // CUOTA. ID_TERMINAL_POS and ID_SBA01 are nullable, and NULLs are treated as equal
+            // values here.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "NRO_CUPON", "FECHA_CUPON",
+                    "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA01"
+                }
+            });
+            // IX_1 and IX_2 hold the same two columns in opposite order; each serves lookups led
+            // by its first column, so both are expected to exist.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"ID_SBA22", "ID_CONCEPTO_DESCUENTO_TARJETA"}
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA22"}
+            });
+            // Date-only index; the unique key cannot serve date lookups because FECHA_CUPON is its
+            // sixth column.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"FECHA_CUPON"}
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_CUPON_DESCUENTO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {"ID_CTA_CUPON_DESCUENTO"}
+            });
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    using System.Collections.Generic;
+    using FentaTro.Doctor.Model;
+
+    /// <summary>
+    /// Expected schema of CTA_PAIS; the two-character code is kept unique apart from the integer
+    /// primary key.
+    /// </summary>
+    public class CTA_PAIS: ModelTable
+    {
+        public CTA_PAIS() 
+            : base("CTA_PAIS")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_PAIS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("DESC_CTA_PAIS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_CTA_PAIS")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            // Rows with repeated codes prevent this unique index from being built.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_CTA_PAIS" }
+            });
+            // Non-unique, so repeated descriptions are accepted.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESC_CTA_PAIS" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_PAIS")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_CTA_PAIS" }
+            });
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_SECTOR_RESTO_POR_SUCURSAL, one row per branch and COD_TRA02.
+    /// </summary>
+    public class CTA_SECTOR_RESTO_POR_SUCURSAL : ModelTable
+    {
+        public CTA_SECTOR_RESTO_POR_SUCURSAL() : base("CTA_SECTOR_RESTO_POR_SUCURSAL")
+        {
+            // Required because it is the second column of the unique index IX_1.
+            Columns.Add(new ModelColumn("COD_TRA02"){ SystemTypeId = 167, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_SECTOR_RESTO_POR_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("ING_CUBIERTO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true  });
+            // SERVICIO_DE_MESA and ING_CUBIERTO use different type ids, so they are not the same
+            // kind of flag column.
+            Columns.Add(new ModelColumn("SERVICIO_DE_MESA"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true  });
+            
+            // The list holds IX_1 but no IX_0, and index names are compared as written.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_SUCURSAL","COD_TRA02" } });
+            Indexes.Add(new ModelIndex("PK_CTA_SECTOR_RESTO_POR_SUCURSAL"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CTA_SECTOR_RESTO_POR_SUCURSAL" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SECTOR_RESTO_POR_SUCURSAL")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_SUCURSAL",
+                       ReferencedColumnName = "ID_SUCURSAL",
+                   },
+                }
+            });
+        }
+    }
+}

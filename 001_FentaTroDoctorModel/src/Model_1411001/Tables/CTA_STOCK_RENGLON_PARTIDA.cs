@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_STOCK_RENGLON_PARTIDA, batch entries per stock voucher line. The
+    /// voucher is identified by branch number, type, number and line, not by an id.
+    /// </summary>
+    public class CTA_STOCK_RENGLON_PARTIDA : ModelTable
+    {
+        public CTA_STOCK_RENGLON_PARTIDA() : base("CTA_STOCK_RENGLON_PARTIDA")
+        {
+            // There are two quantities and two returned quantities, each with a _2 counterpart.
+            // All are nullable.
+            Columns.Add(new ModelColumn("CANT_DEV"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+            Columns.Add(new ModelColumn("CANT_DEV_2"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+            Columns.Add(new ModelColumn("CANTIDAD"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+            Columns.Add(new ModelColumn("CANTIDAD_2"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+            Columns.Add(new ModelColumn("COD_ARTICULO"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true  });
+            Columns.Add(new ModelColumn("COD_DEPOSITO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true  });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true  });
+            // Every id reference is nullable, so each of the four foreign keys below can be left
+            // unset. The required identity lives in the text and number columns of IX_0.
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_STOCK_RENGLON_PARTIDA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("ID_CTA11"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("N_PARTIDA"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true  });
+            Columns.Add(new ModelColumn("N_RENGL_S"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("NCOMP_IN_S"){ SystemTypeId = 167, MaxLength = 8, IsNullable = false  });
+            // NRO_SUCURSAL is a required branch number with its own type id. It is separate from
+            // the nullable ID_SUCURSAL reference used by the foreign key.
+            Columns.Add(new ModelColumn("NRO_SUCURSAL"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false  });
+            Columns.Add(new ModelColumn("TCOMP_IN_S"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false  });
+            
+            // The unique key runs from branch number through the voucher and line to the batch, in
+            // that order. N_PARTIDA is nullable, yet it is the last key column.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_SUCURSAL","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","N_PARTIDA" } });
+            Indexes.Add(new ModelIndex("PK_CTA_STOCK_RENGLON_PARTIDA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CTA_STOCK_RENGLON_PARTIDA" } });
+
+            // The four keys all pair a column with the same-named column in the referenced table.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_ARTICULO_CTA_STOCK_RENGLON_PARTIDA")
+            {
+                ReferencedTableName = "CTA_ARTICULO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA_ARTICULO",
+                       ReferencedColumnName = "ID_CTA_ARTICULO",
+                   },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_DEPOSITO_CTA_STOCK_RENGLON_PARTIDA")
+            {
+                ReferencedTableName = "CTA_DEPOSITO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA_DEPOSITO",
+                       ReferencedColumnName = "ID_CTA_DEPOSITO",
+                   },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_STOCK_RENGLON_PARTIDA_SUCURSAL")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_SUCURSAL",
+                       ReferencedColumnName = "ID_SUCURSAL",
+                   },
+                }
+            });
+            // CTA11 is referenced only by id. Its columns do not appear among these definitions.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA11_CTA_STOCK_RENGLON_PARTIDA")
+            {
+                ReferencedTableName = "CTA11",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA11",
+                       ReferencedColumnName = "ID_CTA11",
+                   },
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_STOCK_RENGLON_SERIE, serial numbers per stock voucher line. It
+    /// follows the batch table's columns and adds the serial and description fields.
+    /// </summary>
+    public class CTA_STOCK_RENGLON_SERIE : ModelTable
+    {
+        public CTA_STOCK_RENGLON_SERIE() : base("CTA_STOCK_RENGLON_SERIE")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICULO"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true  });
+            Columns.Add(new ModelColumn("COD_DEPOSITO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true  });
+            Columns.Add(new ModelColumn("COMENTARIO"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true  });
+            Columns.Add(new ModelColumn("DESC1"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true  });
+            Columns.Add(new ModelColumn("DESC2"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true  });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_CTA_STOCK_RENGLON_SERIE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            Columns.Add(new ModelColumn("ID_CTA11"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            // The batch number is kept here too, and is indexed without uniqueness in IX_1, so
+            // many serials can share a batch.
+            Columns.Add(new ModelColumn("N_PARTIDA"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true  });
+            Columns.Add(new ModelColumn("N_RENGL_S"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            // N_SERIE ends the unique key in place of N_PARTIDA. Uniqueness is therefore per
+            // voucher line and serial, not per batch.
+            Columns.Add(new ModelColumn("N_SERIE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true  });
+            Columns.Add(new ModelColumn("NCOMP_IN_S"){ SystemTypeId = 167, MaxLength = 8, IsNullable = false  });
+            Columns.Add(new ModelColumn("NRO_SUCURSAL"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false  });
+            Columns.Add(new ModelColumn("TCOMP_IN_S"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false  });
+            
+            // Same leading four columns as the batch table's IX_0. Only the last column differs.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_SUCURSAL","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","N_SERIE" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "N_PARTIDA" } });
+            // Primary key on the surrogate id only, so the natural key is enforced through IX_0
+            // alone.
+            Indexes.Add(new ModelIndex("PK_CTA_STOCK_RENGLON_SERIE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CTA_STOCK_RENGLON_SERIE" } });
+
+            // These foreign keys mirror those of CTA_STOCK_RENGLON_PARTIDA, each under its own
+            // name.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_ARTICULO_CTA_STOCK_RENGLON_SERIE")
+            {
+                ReferencedTableName = "CTA_ARTICULO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA_ARTICULO",
+                       ReferencedColumnName = "ID_CTA_ARTICULO",
+                   },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_DEPOSITO_CTA_STOCK_RENGLON_SERIE")
+            {
+                ReferencedTableName = "CTA_DEPOSITO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA_DEPOSITO",
+                       ReferencedColumnName = "ID_CTA_DEPOSITO",
+                   },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_STOCK_RENGLON_SERIE_SUCURSAL")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_SUCURSAL",
+                       ReferencedColumnName = "ID_SUCURSAL",
+                   },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA11_CTA_STOCK_RENGLON_SERIE")
+            {
+                ReferencedTableName = "CTA11",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                     new ModelForeignKeyColumn()
+                   {
+                       ForeignKeyColumnName = "ID_CTA11",
+                       ReferencedColumnName = "ID_CTA11",
+                   },
+                }
+            });
+        }
+    }
+}

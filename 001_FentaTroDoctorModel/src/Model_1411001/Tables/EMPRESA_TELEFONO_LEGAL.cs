@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Phone numbers for the company's legal address. This table has the same shape and rules as
+    /// EMPRESA_TELEFONO but keeps its own key sequence.
+    /// </summary>
+    public class EMPRESA_TELEFONO_LEGAL : ModelTable
+    {
+		public EMPRESA_TELEFONO_LEGAL() : base("EMPRESA_TELEFONO_LEGAL")
+		{
+			Columns.Add(new ModelColumn("ID_EMPRESA")
+			{
+				SystemTypeId				= 56,
+				MaxLength					= 4,
+				IsNullable					= false
+			});
+			Columns.Add(new ModelColumn("ID_EMPRESA_TELEFONO_LEGAL")
+			{
+				SystemTypeId				= 56,
+				MaxLength					= 4,
+				IsNullable					= false
+			});
+			Columns.Add(new ModelColumn("TELEFONO")
+			{
+				SystemTypeId				= 167,
+				MaxLength					= 25,
+				IsNullable					= false
+			});
+			Columns.Add(new ModelColumn("TIPO_TELEFONO")
+			{
+				SystemTypeId				= 167,
+				MaxLength					= 15,
+				IsNullable					= false
+			});
+			Indexes.Add(new ModelIndex("EMPRESA_TELEFONO_LEGAL_FK")
+			{
+				IsUnique					= false,
+				IsPrimaryKey				= false,
+				IndexType				    = ModelIndexType.NonClustered,
+				Columns					    = new List<string>
+				{
+					"ID_EMPRESA"
+				}
+			});
+			// A company can have at most one legal phone number of each TIPO_TELEFONO.
+			Indexes.Add(new ModelIndex("EMPRESA_TELEFONO_LEGAL_UK")
+			{
+				IsUnique					= true,
+				IsPrimaryKey				= false,
+				IndexType				    = ModelIndexType.NonClustered,
+				Columns					    = new List<string>
+				{
+					"ID_EMPRESA", 
+					"TIPO_TELEFONO"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_EMPRESA_TELEFONO_LEGAL")
+			{
+				IsUnique					= true,
+				IsPrimaryKey				= true,
+				IndexType				    = ModelIndexType.Clustered,
+				Columns					    = new List<string>
+				{
+					"ID_EMPRESA_TELEFONO_LEGAL"
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_EMPRESA_TEL_LEGAL_EMPRESA")
+			{
+				ReferencedTableName		= "EMPRESA",
+				Columns					= new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName	= "ID_EMPRESA", 
+						ReferencedColumnName	= "ID_EMPRESA", 
+					}
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Header rows for bank statements. Each one may be linked to an account reconciliation
+    /// parameter.
+    /// </summary>
+    public class ENCABEZADO_EXTRACTO : ModelTable
+    {
+		public ENCABEZADO_EXTRACTO() : base("ENCABEZADO_EXTRACTO")
+		{
+			Columns.Add(new ModelColumn("DESC_ENCABEZADO_EXTRACTO")
+			{
+				SystemTypeId				= 167,
+				MaxLength					= 40,
+				IsNullable					= true
+			});
+			Columns.Add(new ModelColumn("FECHA")
+			{
+				SystemTypeId				= 61,
+				MaxLength					= 8,
+				IsNullable					= true
+			});
+			Columns.Add(new ModelColumn("ID_ENCABEZADO_EXTRACTO")
+			{
+				SystemTypeId				= 56,
+				MaxLength					= 4,
+				IsNullable					= false
+			});
+			Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CUENTA")
+			{
+				SystemTypeId				= 56,
+				MaxLength					= 4,
+				IsNullable					= true
+			});
+			Columns.Add(new ModelColumn("TIPO")
+			{
+				SystemTypeId				= 167,
+				MaxLength					= 10,
+				IsNullable					= true
+			});
+			// The unique index IX_0 covers the same single column as the primary key. The live
+			// database is expected to hold both indexes, so removing either one here would be
+			// reported as a difference.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique					= true,
+				IsPrimaryKey				= false,
+				IndexType				    = ModelIndexType.NonClustered,
+				Columns					    = new List<string>
+				{
+					"ID_ENCABEZADO_EXTRACTO"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique					= false,
+				IsPrimaryKey				= false,
+				IndexType				    = ModelIndexType.NonClustered,
+				Columns					    = new List<string>
+				{
+					"ID_PARAMETRO_CONCILIACION_CUENTA"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_ENCABEZADO_EXTRACTO")
+			{
+				IsUnique					= true,
+				IsPrimaryKey				= true,
+				IndexType				    = ModelIndexType.Clustered,
+				Columns					    = new List<string>
+				{
+					"ID_ENCABEZADO_EXTRACTO"
+				}
+			});
+			// ID_PARAMETRO_CONCILIACION_CUENTA is nullable, so a header can exist without being
+			// linked to any reconciliation parameter.
+			ForeignKeys.Add(new ModelForeignKey("FK_ENCABEZADO_EXTRACTO_PARAMETRO_CONCILIACION_CUENTA")
+			{
+				ReferencedTableName		= "PARAMETRO_CONCILIACION_CUENTA",
+				Columns					= new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName	= "ID_PARAMETRO_CONCILIACION_CUENTA", 
+						ReferencedColumnName	= "ID_PARAMETRO_CONCILIACION_CUENTA", 
+					}
+				}
+			});
+		}
+	}
+}

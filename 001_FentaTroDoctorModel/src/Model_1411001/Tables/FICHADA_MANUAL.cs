@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Detail row for a manual punch. ID_FICHADA is both the primary key and a reference to
+    /// FICHADA, so a punch has at most one manual row.
+    /// </summary>
+    public class FICHADA_MANUAL : ModelTable
+	{
+	public FICHADA_MANUAL() : base("FICHADA_MANUAL")
+		{
+			Columns.Add(new ModelColumn("ID_FICHADA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// A manual punch may be stored without a reason. The reason key is nullable.
+			Columns.Add(new ModelColumn("ID_MOTIVO_FICHADA_MANUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+			Indexes.Add(new ModelIndex("MOTIVO_FICHADA_MAN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MOTIVO_FICHADA_MANUAL" } });
+			Indexes.Add(new ModelIndex("PK_FICHADA_MANUAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_FICHADA" } });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_MANUAL_HER_FICH_FICHADA")
+			{
+				ReferencedTableName = "FICHADA",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_FICHADA", ReferencedColumnName = "ID_FICHADA" }
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_MANUAL_MOTIVO_FICHADA_MAN_MOTIVO_FICHADA_MAN")
+			{
+				ReferencedTableName = "MOTIVO_FICHADA_MANUAL",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MOTIVO_FICHADA_MANUAL", ReferencedColumnName = "ID_MOTIVO_FICHADA_MANUAL" }
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Reference layout of table GVA101. Unlike the other tables, most of its columns are
+    /// non-nullable, so a nullable column on the customer side counts as a difference.
+    /// </summary>
+    public class GVA101 : ModelTable
+    {
+        public GVA101() : base("GVA101")
+        {
+            Columns.Add(new ModelColumn("COD_CLIENT"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_VENDED"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            // ESTADO here is varchar(1), while ESTADO in GVA08 and GVA09 is smallint. Each table
+            // keeps its own type.
+            Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_ANU"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_EMIS"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_VIG"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_GVA101"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The three *_EXT amount columns are nullable. Their counterparts IMPORTE, IMPORTE_GR
+            // and IMPORTE_IV are not.
+            Columns.Add(new ModelColumn("IMP_GR_EXT"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_IV_EXT"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_EXT"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_GR"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_IV"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("N_LISTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_ASIEN"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+
+            // The business key is the unique pair T_COMP + N_COMP. The nonclustered indexes below
+            // all end with these two columns after a leading filter column.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "T_COMP",
+                    "N_COMP",
+                }
+            });
+            // The column order COD_CLIENT, T_COMP, N_COMP is part of the index definition and must
+            // be kept.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CLIENT",
+                    "T_COMP",
+                    "N_COMP",
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA_EMIS",
+                    "T_COMP",
+                    "N_COMP",
+                }
+            });
+            // FECHA_VIG is nullable, unlike FECHA_EMIS in IX_2. Rows without a validity date are
+            // still indexed, with NULL as the key value.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA_VIG",
+                    "T_COMP",
+                    "N_COMP",
+                }
+            });
+            // The clustered primary key is on ID_GVA101 alone.
+            Indexes.Add(new ModelIndex("PK_GVA101")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_GVA101",
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA113.
+    /// </summary>
+    public class GVA113 : ModelTable
+    {
+        public GVA113() : base("GVA113")
+        {
+            Columns.Add(new ModelColumn("DESC_DTE")
+            {
+                SystemTypeId = 167, MaxLength = 30, IsNullable = true
+            });
+            // Type 104 is bit. MaxLength is 1 byte even though it stores a single flag.
+            Columns.Add(new ModelColumn("ELECTRONIC")
+            {
+                SystemTypeId = 104, MaxLength = 1, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167, MaxLength = 20, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_GVA113")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("T_DOC_DTE")
+            {
+                SystemTypeId = 167, MaxLength = 3, IsNullable = true
+            });
+            
+            // T_DOC_DTE is unique but DESC_DTE is not, so two rows may share a description but
+            // never a code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_DOC_DTE" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "DESC_DTE" }
+            });
+            // Clustered primary key on the int id, the same pattern as every table here.
+            Indexes.Add(new ModelIndex("PK_GVA113")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_GVA113" }
+            });
+                }
+        
+    }
+}

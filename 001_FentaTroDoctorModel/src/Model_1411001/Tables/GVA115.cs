@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA115.
+    /// </summary>
+    public class GVA115 : ModelTable
+    {
+        public GVA115() : base("GVA115")
+        {
+            Columns.Add(new ModelColumn("CORRECCION")
+            {
+                SystemTypeId = 167, MaxLength = 20, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167, MaxLength = 20, IsNullable = true
+            });
+            // Nullable float column, unlike the int ID_GVA114 in GVA114. The layout is compared
+            // exactly as written here.
+            Columns.Add(new ModelColumn("ID_GVA114")
+            {
+                SystemTypeId = 62, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_GVA115")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167, MaxLength = 13, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167, MaxLength = 3, IsNullable = true
+            });
+            
+            // Unique over three columns: the same T_COMP/N_COMP pair may repeat only under a
+            // different ID_GVA114.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_GVA114", "T_COMP", "N_COMP" }
+            });
+            // Nonunique companion index on the last two columns of IX_0, in the same order.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_COMP", "N_COMP" }
+            });
+            Indexes.Add(new ModelIndex("PK_GVA115")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_GVA115" }
+            });
+                }
+        
+    }
+}

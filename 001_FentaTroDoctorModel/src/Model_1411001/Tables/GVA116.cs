@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA116.
+    /// </summary>
+    public class GVA116 : ModelTable
+    {
+        public GVA116() : base("GVA116")
+        {
+            Columns.Add(new ModelColumn("FECHA_AUT")
+            {
+                SystemTypeId = 61, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_XML")
+            {
+                SystemTypeId = 61, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167, MaxLength = 20, IsNullable = true
+            });
+            // FOLIO_DES and FOLIO_HAS are both float (62, 8 bytes).
+            Columns.Add(new ModelColumn("FOLIO_DES")
+            {
+                SystemTypeId = 62, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FOLIO_HAS")
+            {
+                SystemTypeId = 62, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_GVA116")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_GVA43")
+            {
+                SystemTypeId = 62, MaxLength = 8, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("T_DOC_DTE")
+            {
+                SystemTypeId = 167, MaxLength = 3, IsNullable = true
+            });
+            // Type 35 is text, so the 16 is the pointer size.
+            Columns.Add(new ModelColumn("XML_FOLIO")
+            {
+                SystemTypeId = 35, MaxLength = 16, IsNullable = true
+            });
+            
+            // Unique on the pair, so a T_DOC_DTE may appear many times with different FOLIO_DES
+            // values. FOLIO_HAS is not part of the key.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_DOC_DTE", "FOLIO_DES" }
+            });
+            // Nonunique index on ID_GVA43, a float column.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_GVA43" }
+            });
+            Indexes.Add(new ModelIndex("PK_GVA116")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_GVA116" }
+            });
+                }
+        
+    }
+}

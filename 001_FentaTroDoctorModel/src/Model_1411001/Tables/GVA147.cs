@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.CrossCutting;
+using FentaTro.Sql.Model.Syntax;
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    public class GVA147: ModelTable
+    {
+        /// <summary>
+        /// Each row describes one output layout, keyed by COD_MODELO. GVA148 and GVA149 hold rows
+        /// per layout under the same three-character code.
+        /// </summary>
+        public GVA147(): base("GVA147")
+        {
+            // The many three-character COD_ columns all share the varchar(3) shape. Changing one
+            // length here without changing the live column makes the checker flag that column
+            // alone.
+            Columns.Add(new ModelColumn("COD_CF") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CRE_A") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CRE_B") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CRE_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CRE_E") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CRE_M") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEB_A") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEB_B") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEB_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEB_E") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEB_M") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_EX") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_FAC_A") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_FAC_B") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_FAC_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_FAC_E") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_FAC_M") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_INR") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_MODELO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_OTRO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_RI") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_RNI") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_RS") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            // CRE_NEGA and the SEPARA_ columns are bit (104), one-byte flags. The matching SIMBOL_
+            // columns hold a single character each.
+            Columns.Add(new ModelColumn("CRE_NEGA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // DECIM_IMP is smallint, a count rather than text, unlike the varchar code columns
+            // around it.
+            Columns.Add(new ModelColumn("DECIM_IMP") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA147") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MASC_FECHA") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("MASC_NUM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // SECCION1 to SECCION9 are nine fixed slots of varchar(20). GVA148.SECCION is a
+            // smallint, so adding a slot here needs a matching column in the live table.
+            Columns.Add(new ModelColumn("SECCION1") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION2") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION3") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION4") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION5") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION6") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION7") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION8") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SECCION9") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_CAM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_DEC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_DOC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_FEC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_MIL") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SEPARA_NUM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_CAM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_DEC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_DOC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_FEC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_MIL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOL_NUM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // COD_MODELO is unique, which allows at most one layout per code and a single NULL
+            // code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() {"COD_MODELO"}
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() {"DESCRIPCIO"}
+            });
+            Indexes.Add(new ModelIndex("PK_GVA147") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_GVA147"}});
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Expected layout of GVA40. It has a primary key and no other index or foreign key.
+	/// </summary>
+	public class GVA40 : ModelTable
+	{
+		public GVA40() : base("GVA40")
+		{
+			this.Columns.Add(new ModelColumn("APLI_ENTER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("ART_SINONI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("BAN_IMPORT") {SystemTypeId = 167, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("BAN_PESO") {SystemTypeId = 167, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("CON_U_PESO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("D_ARTICULO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("D_BANDERA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			// D_IMP is float (62, 8 bytes), while the neighbouring D_ and H_ columns are smallint
+			// (52, 2 bytes). Changing its type would show up as a mismatch.
+			this.Columns.Add(new ModelColumn("D_IMP") {SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("D_IMP_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("DECI_IMP") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("DECI_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("H_ARTICULO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("H_BANDERA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("H_IMP_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("ID_GVA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			this.Columns.Add(new ModelColumn("LONG_CBARR") {SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			// M_PESO is a decimal stored in 13 bytes, the same size used for the amount columns of
+			// the other tables.
+			this.Columns.Add(new ModelColumn("M_PESO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			// 99 bytes of varchar is an unusual limit. It must match the live column exactly, or
+			// the comparison reports a difference.
+			this.Columns.Add(new ModelColumn("MASCARA") {SystemTypeId = 167, MaxLength = 99, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("MODALIDAD_SIN_PRECIO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("UNIDAD_MED") {SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			this.Indexes.Add(new ModelIndex("PK_GVA40") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA40" }});
+		}
+	}
+}

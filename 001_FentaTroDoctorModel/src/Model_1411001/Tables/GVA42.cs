@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Expected layout of GVA42. Unlike GVA41, COD_ALICUO is not unique by itself here.
+	/// </summary>
+	public class GVA42 : ModelTable
+	{
+		public GVA42() : base("GVA42")
+		{
+			this.Columns.Add(new ModelColumn("COD_ALICUO") {SystemTypeId = 52, MaxLength = 2, IsNullable = false } );
+			this.Columns.Add(new ModelColumn("COD_IMPUES") {SystemTypeId = 167, MaxLength = 2, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("COD_SII") {SystemTypeId = 167, MaxLength = 3, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("ID_GVA42") {SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			this.Columns.Add(new ModelColumn("IMP_EXT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("IMPORTE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("N_COMP") {SystemTypeId = 167, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("NE_GRAV_EX") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("NETO_GRAV") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("PERCEP") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("PERCEP_EXT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("PORCENTAJE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			this.Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = true } );
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP" }});
+			// Uniqueness is over all four columns. T_COMP, N_COMP and COD_IMPUES are nullable, so
+			// rows with NULL in them still take part in this unique key.
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ALICUO", "T_COMP", "N_COMP", "COD_IMPUES" }});
+			// Holds the same columns as IX_1 in a different order and without uniqueness. Removing
+			// either one changes which lookups can use an index.
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_IMPUES", "COD_ALICUO", "T_COMP", "N_COMP" }});
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_SII", "COD_ALICUO" }});
+			this.Indexes.Add(new ModelIndex("PK_GVA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA42" }});
+		}
+	}
+}

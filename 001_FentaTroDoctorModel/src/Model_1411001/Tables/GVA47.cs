@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA47. It has the same document and due-date columns as GVA46, but all of
+    /// them are nullable.
+    /// </summary>
+    public class GVA47 : ModelTable
+    {
+        public GVA47()
+             : base("GVA47")
+        {
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA47") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+
+            // Same key as GVA46's IX_0 but not unique. Repeated due dates per document are
+            // accepted here.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>() { "T_COMP", "N_COMP", "FECHA_VTO" },
+            });
+            // Clustered primary key on the integer surrogate, following the pattern of the other
+            // tables.
+            Indexes.Add(new ModelIndex("PK_GVA47")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>() { "ID_GVA47" },
+            });
+        }
+    }
+}

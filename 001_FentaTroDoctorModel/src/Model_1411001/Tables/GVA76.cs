@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Analysis.Columns;
+using FentaTro.Doctor.Interfaces;
+using FentaTro.Doctor.Model;
+using FentaTro.Sql.Transact.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA76. It has the same columns, nullability and indexes as GVA74, so a
+    /// change to one does not carry over to the other.
+    /// </summary>
+    public class GVA76 : ModelTable
+    {
+        public GVA76()
+        : base("GVA76")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA76") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+
+            // The same (COD_PERFIL, USUARIO) pair is indexed in both column orders, and both
+            // indexes are unique.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA76") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_GVA76" } });
+        }
+    }
+
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Sql.Model;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// The record of installed hotfixes is keyed by the hotfix number text, so each number can
+    /// appear only once.
+    /// </summary>
+    public class HOTFIX_INSTALADOS : ModelTable
+    {
+        public HOTFIX_INSTALADOS() : base("HOTFIX_INSTALADOS")
+        {
+            // 61 is SQL Server datetime, which is stored in 8 bytes.
+            Columns.Add(new ModelColumn("FECHA_HORA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_HOTFIX") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("PK_HOTFIX_INSTALADOS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "NRO_HOTFIX" } });
+        }
+    }
+}

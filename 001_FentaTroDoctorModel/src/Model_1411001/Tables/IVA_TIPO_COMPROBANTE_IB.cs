@@ -1,0 +1,27 @@
+#nullable disable
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_TIPO_COMPROBANTE_IB; it declares no foreign keys, so the tool checks
+    /// only its columns and indexes.
+    /// </summary>
+    public class IVA_TIPO_COMPROBANTE_IB : ModelTable
+    {
+        public IVA_TIPO_COMPROBANTE_IB()
+            : base("IVA_TIPO_COMPROBANTE_IB")
+        {
+            // DESC_COMP here is 40 long and required, unlike the 20-long nullable column of the
+            // same name in IVA_TIPO_COMPROBANTE.
+            this.Columns.Add(new ModelColumn("DESC_COMP"){SystemTypeId = 167,MaxLength = 40,IsNullable = false});
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE_IB"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            this.Columns.Add(new ModelColumn("TIPO_IB"){SystemTypeId = 167,MaxLength = 7,IsNullable = false});
+            // T_COMP must be unique across rows.
+            this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>{"T_COMP"}});
+            this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>{"ID_IVA_TIPO_COMPROBANTE_IB"}});
+        }
+    }
+}

@@ -1,0 +1,25 @@
+#nullable disable
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of JUZGADO_DGI; only COD_JUZGADO_DGI is required besides the id and is kept
+    /// unique.
+    /// </summary>
+    public class JUZGADO_DGI : ModelTable
+    {
+        public JUZGADO_DGI()
+            : base("JUZGADO_DGI")
+        {
+            this.Columns.Add(new ModelColumn("COD_DGI"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+            this.Columns.Add(new ModelColumn("COD_JUZGADO_DGI"){SystemTypeId = 167,MaxLength = 4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("DESC_JUZGADO_DGI"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_JUZGADO_DGI"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            // SECRETARIA is a nullable int.
+            this.Columns.Add(new ModelColumn("SECRETARIA"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            this.Indexes.Add(new ModelIndex("JUZGADO_DGI_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>{"COD_JUZGADO_DGI"}});
+            this.Indexes.Add(new ModelIndex("PK_JUZGADO_DGI"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>{"ID_JUZGADO_DGI"}});
+        }
+    }
+}

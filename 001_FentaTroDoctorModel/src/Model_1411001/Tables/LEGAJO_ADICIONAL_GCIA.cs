@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_1411001;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of LEGAJO_ADICIONAL_GCIA. Its primary key is ID_LEGAJO alone, so there is at
+    /// most one row per ID_LEGAJO.
+    /// </summary>
+    public class LEGAJO_ADICIONAL_GCIA : ModelTable
+    {
+        public LEGAJO_ADICIONAL_GCIA()
+            : base("LEGAJO_ADICIONAL_GCIA")
+        {
+            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Nullable, so a row may have no linked OTRO_EMPLEO_GCIA entry.
+            this.Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_LEGAJO_ADICIONAL_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
+            this.Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO" } });
+            // This is the only foreign key modeled for this table. ID_LEGAJO has no key declared
+            // to LEGAJO here.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_A_OTRO_EMPL_OTRO_EMP") { ReferencedTableName = "OTRO_EMPLEO_GCIA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_OTRO_EMPLEO_GCIA", ReferencedColumnName = "ID_OTRO_EMPLEO_GCIA" }, } });
+        }
+    }
+}

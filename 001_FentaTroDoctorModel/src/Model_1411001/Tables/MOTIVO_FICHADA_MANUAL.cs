@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Code table with the same pattern as MOTIVO_EGRESO: an integer clustered primary key plus a
+	/// unique varchar(10) code.
+	/// </summary>
+	public class MOTIVO_FICHADA_MANUAL : ModelTable
+	{
+		public MOTIVO_FICHADA_MANUAL() : base("MOTIVO_FICHADA_MANUAL")
+		{
+			this.Columns.Add(new ModelColumn("COD_MOTIVO_FICHADA_MANUAL") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_MOTIVO_FICHADA_MANUAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			// Not nullable because it is the primary key column.
+			this.Columns.Add(new ModelColumn("ID_MOTIVO_FICHADA_MANUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// Uniqueness is enforced on the code, while the description may repeat or be null.
+			this.Indexes.Add(new ModelIndex("MOTIVO_FICHADA_MANUAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MOTIVO_FICHADA_MANUAL" } });
+			this.Indexes.Add(new ModelIndex("PK_MOTIVO_FICHADA_MANUAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MOTIVO_FICHADA_MANUAL" } });
+		}
+	}
+}

@@ -1,0 +1,171 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Ax.ModelTable;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	/// <summary>
+	/// Expected shape of PARAMETRO_ASCII_BANCO, the per-bank layout settings for exported text
+	/// files: masks, separators and transaction codes.
+	/// </summary>
+	public class PARAMETRO_ASCII_BANCO : ModelTable
+	{
+		public PARAMETRO_ASCII_BANCO() : base("PARAMETRO_ASCII_BANCO")
+		{
+            Columns.Add(new ModelColumn("ARCHIVO_BANCO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            // Type 48 is tinyint, a single byte, so the decimal count lies between 0 and 255.
+            Columns.Add(new ModelColumn("CANT_DECIMAL")
+            {
+                SystemTypeId = 48,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            // Savings and checking account codes are required; the other three-byte codes are
+            // optional.
+            Columns.Add(new ModelColumn("COD_CAJA_AHORRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COD_CH")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_CTA_CTE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COD_DB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_VV_CORREO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_VV_EMPRESA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_VV_MESON")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_BANCO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_PARAMETRO_ASCII_BANCO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Date and number masks are required varchar columns of 10 and 11 bytes.
+            Columns.Add(new ModelColumn("MASCARA_FECHA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MASCARA_NUMERO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 11,
+                IsNullable = false
+            });
+            // Each SEPARA_ flag is required, while its SIMBOLO_ character is nullable, so a symbol
+            // may be absent.
+            Columns.Add(new ModelColumn("SEPARA_DECIMAL")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("SEPARA_FECHA")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("SEPARA_MIL")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("SIMBOLO_DECIMAL")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("SIMBOLO_FECHA")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("SIMBOLO_MIL")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Indexes.Add(new ModelIndex("BANCO_PARAMETRO_ASCII_BANCO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ID_BANCO" }
+            });
+            // Despite its _PK name this is a unique nonclustered index, not the primary key; it
+            // pairs the bank with the row id.
+            Indexes.Add(new ModelIndex("PARAMETRO_ASCII_BANCO_PK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ID_BANCO", "ID_PARAMETRO_ASCII_BANCO" }
+            });
+            // The real primary key is the row id alone, clustered.
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_ASCII_BANCO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_PARAMETRO_ASCII_BANCO" }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_ASCII_BA_BANCO_PARAMETRO_ASC_BANCO")
+            {
+                ReferencedTableName = "BANCO",
+                Columns = new List<ModelForeignKeyColumn> {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_BANCO",
+                        ReferencedColumnName = "ID_BANCO"
+                    }
+                }
+            });
+        }
+	}
+}

@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of PARAMETRO_PROMOCION.
+    /// </summary>
+    public class PARAMETRO_PROMOCION : ModelTable
+    {
+        public PARAMETRO_PROMOCION() : base("PARAMETRO_PROMOCION")
+        {
+            Columns.Add(new ModelColumn("ID_PARAMETRO_PROMOCION")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("PRIORIDAD_PROMOCION_ARTICULO")
+            {
+                SystemTypeId = 167, MaxLength = 30, IsNullable = true
+            });
+            // Type 104 is bit. It stays nullable, so a null value is allowed in addition to 0 and
+            // 1.
+            Columns.Add(new ModelColumn("USA_PROMOCION")
+            {
+                SystemTypeId = 104, MaxLength = 1, IsNullable = true
+            });
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_PROMOCION")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_PARAMETRO_PROMOCION"}
+            });
+        }
+    }
+}

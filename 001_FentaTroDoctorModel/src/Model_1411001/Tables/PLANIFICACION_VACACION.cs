@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables { 
+	/// <summary>
+	/// Expected shape of PLANIFICACION_VACACION; every planned vacation row belongs to one
+	/// SALDO_VACACION balance row for the same employee file and year.
+	/// </summary>
+	public class PLANIFICACION_VACACION: ModelTable
+	{
+		public PLANIFICACION_VACACION() : base("PLANIFICACION_VACACION")
+		{
+			Columns.Add(new ModelColumn("ANIO_VACACION"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESFE_VACACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("DIAS_PLANIFICADOS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("ESTADO_VACACIONES"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_NOVEDAD"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("HASFE_VACACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// The key order ID_LEGAJO, ANIO_VACACION, DESFE_VACACION lets one employee file have
+			// several planned periods in the same year, each with a different start date.
+			Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns=new List<string>() { "ID_LEGAJO", "ANIO_VACACION", "DESFE_VACACION" }});
+			Indexes.Add(new ModelIndex("SALDO_VACACIONES_PLANIFICACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns=new List<string>() { "ID_LEGAJO", "ANIO_VACACION" }});
+			// Both columns must match a SALDO_VACACION row together; the key column order differs
+			// from the index on line 21.
+			ForeignKeys.Add(new ModelForeignKey("FK_PLANIFICACION_VACA_SALDO_VACACIONES_PL_SALDO_VACACION"){ReferencedTableName = "SALDO_VACACION", Columns = new List<ModelForeignKeyColumn>()  {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ANIO_VACACION", ReferencedColumnName = "ANIO_VACACION" }, new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" }}});
+
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1411001.Tables {
+/// <summary>
+/// Expected shape of PROVEEDOR_CUENTA_IV; every name, type id, length and nullability is compared
+/// against the live database, so a change here changes what counts as a match.
+/// </summary>
+public class PROVEEDOR_CUENTA_IV : ModelTable
+{
+	public PROVEEDOR_CUENTA_IV() : base("PROVEEDOR_CUENTA_IV") {
+		this.Columns.Add(new ModelColumn("COD_IVA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+		this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+		this.Columns.Add(new ModelColumn("ID_CUENTA_1") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+		this.Columns.Add(new ModelColumn("ID_CUENTA_2") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+		this.Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		this.Indexes.Add(new ModelIndex("PK_PROVEEDOR_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PROVEEDOR_CUENTA_IV" }});
+		// Despite the _UK suffix this index is declared non-unique, so duplicate COD_IVA02 values
+		// are expected to pass the check.
+		this.Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_IV_UK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_IVA02" }});
+		this.Indexes.Add(new ModelIndex("PROVEEDOR1_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_1" }});
+		this.Indexes.Add(new ModelIndex("PROVEEDOR2_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_2" }});
+		// Both account foreign keys point at CUENTA.ID_CUENTA; the two columns are nullable, so a
+		// row may have either account missing.
+		this.ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR1_CUENTA_IV") {
+			ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA_1", ReferencedColumnName = "ID_CUENTA"},
+			} });
+		this.ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR2_CUENTA_IV") {
+			ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> {
+				new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA_2", ReferencedColumnName = "ID_CUENTA"},
+			} });
+	}
+}
+}

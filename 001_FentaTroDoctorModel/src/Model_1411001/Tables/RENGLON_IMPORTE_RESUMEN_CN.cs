@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of the per-currency amounts of a summary entry line. It mirrors the analytic
+    /// version, without the composite index.
+    /// </summary>
+    public class RENGLON_IMPORTE_RESUMEN_CN : ModelTable
+    {
+        public RENGLON_IMPORTE_RESUMEN_CN()
+            : base("RENGLON_IMPORTE_RESUMEN_CN")
+        {
+            Columns.Add(new ModelColumn("ID_MONEDA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RENGLON_RESUMEN_CN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Money (60, 8 bytes) and required.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON"){ SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // Supports the foreign key to RENGLON_RESUMEN_CN on the same column.
+            Indexes.Add(new ModelIndex("DETALLE_ALTERNATIVAS_RESUMEN_FK"){  IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_RESUMEN_CN" } });
+            Indexes.Add(new ModelIndex("MDACONT_REN_IMP_RESCN_FK"){  IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex("PK_RENGLON_IMPORTE_RESUMEN_CN"){  IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_RENGLON_IMPORTE_RESUMEN_CN" } });
+            // Both references are single-column keys. Neither column may be null, so every row
+            // must resolve both.
+            ForeignKeys.Add(new ModelForeignKey("FK_MDAREN_IMP_RESUMEN_CN"){ ReferencedTableName = "MONEDA_CONTABLE", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_REN_IMP_RESUMEN_CN"){ ReferencedTableName = "RENGLON_RESUMEN_CN", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RENGLON_RESUMEN_CN", ReferencedColumnName = "ID_RENGLON_RESUMEN_CN" } } });
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Reference definition of SBA06. ID_SBA06 is its only NOT NULL column, so every other field
+    /// may be empty.
+    /// </summary>
+    public class SBA06: ModelTable
+    {
+        public SBA06(): base("SBA06")
+        {
+            Columns.Add(new ModelColumn("CANT_MONE") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            // COD_CTA is float (62) here, as it is in SBA05 and SBA08. A comparison will flag any
+            // live column that uses an integer type instead.
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("CONCEP_ASI") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+            Columns.Add(new ModelColumn("CONCEP_MOV") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+            Columns.Add(new ModelColumn("COTIZ_MONE") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("COTIZACION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("D_H") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_SBA06") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId=104, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("MONTO") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            // Neither index here is unique, so several rows may share the same FECHA_AS and
+            // NUMERO.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>() { "FECHA_AS","NUMERO" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>() { "NUMERO" }});
+            Indexes.Add(new ModelIndex("PK_SBA06") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>() { "ID_SBA06" }});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA40, which pairs SBA41 rows with USUARIO values.
+    /// </summary>
+    public class SBA40 : ModelTable
+    {
+        public SBA40() : base("SBA40")
+        {
+            Columns.Add(new ModelColumn("FILLER"                            ) { SystemTypeId = (167) , MaxLength = ( 20), IsNullable = true  } );
+            Columns.Add(new ModelColumn("ID_SBA40"                          ) { SystemTypeId = ( 56) , MaxLength = (  4), IsNullable = false } );
+            Columns.Add(new ModelColumn("ID_SBA41"                          ) { SystemTypeId = ( 56) , MaxLength = (  4), IsNullable = false } );
+            Columns.Add(new ModelColumn("USUARIO"                           ) { SystemTypeId = (167) , MaxLength = ( 30), IsNullable = false } );
+            // IX_0 and IX_1 hold the same two columns in opposite order. Both are unique, so they
+            // enforce the same rule but serve lookups led by either column. Keep both.
+            Indexes.Add(new ModelIndex("IX_0"                               ) { IsUnique = true  , IsPrimaryKey = false                     , IndexType = ( 2) , Columns = new List<string>(){"ID_SBA41", "USUARIO"            } } );
+            Indexes.Add(new ModelIndex("IX_1"                               ) { IsUnique = true  , IsPrimaryKey = false                     , IndexType = ( 2) , Columns = new List<string>(){"USUARIO", "ID_SBA41"            } } );
+            Indexes.Add(new ModelIndex("PK_SBA40"                           ) { IsUnique = true  , IsPrimaryKey = true                      , IndexType = ( 1) , Columns = new List<string>(){"ID_SBA40"                       } } );
+            // Same dependency on SBA41 as SBA39. Dropping or rebuilding PK_SBA41 requires dropping
+            // this key first.
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA40_SBA41"            ) { ReferencedTableName = "SBA41", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SBA41", ReferencedColumnName = "ID_SBA41" } } });
+        }
+    }
+}

@@ -1,0 +1,83 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    using System.Collections.Generic;
+    using Legacy.Common;
+
+    /// <summary>
+    /// Expected shape of table STA23: rows keyed by T_COMP, N_COMP and RENGLON, each with a
+    /// NUM_SERIE.
+    /// </summary>
+    public class STA23 : ModelTable
+    {
+        public STA23()
+            : base("STA23")
+        {
+            Columns.Add(new ModelColumn("DESC1")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESC2")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_STA23")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            // NUM_SERIE is nullable yet part of the unique index IX_0. With NULLs treated as
+            // equal, one line can have at most one row without a value.
+            Columns.Add(new ModelColumn("NUM_SERIE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("RENGLON")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            // A line can hold many rows as long as their NUM_SERIE values differ. A repeated value
+            // on the same T_COMP, N_COMP and RENGLON violates IX_0.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "T_COMP", "N_COMP", "RENGLON", "NUM_SERIE" }
+            });
+            Indexes.Add(new ModelIndex("PK_STA23")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_STA23" }
+            });
+        }
+    }
+}

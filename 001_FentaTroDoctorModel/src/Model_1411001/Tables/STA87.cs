@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Reference layout of STA87. It carries the only foreign key to MEDIDA together with STA89.
+    /// </summary>
+    public class STA87: ModelTable
+    {
+		public STA87(): base("STA87")
+		{
+			// COD_ARTGEN is nullable yet sits under the unique index IX_0. SQL Server allows just
+			// one NULL there.
+			Columns.Add(new ModelColumn("COD_ARTGEN") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			// COD_STA87 is varchar(17), two bytes wider than the 15-byte article codes elsewhere.
+			Columns.Add(new ModelColumn("COD_STA87") {SystemTypeId = 167, MaxLength = 17, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_ADIC") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPCIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_ALTA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_FOLDER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA87") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MON_CTE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			// Type 106 is decimal. MaxLength 13 is its byte size, which SQL Server uses for
+			// precision 20 to 28.
+			Columns.Add(new ModelColumn("PRECIO_SUG") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// IX_0 and IX_3 are unique. IX_1 and IX_2 allow duplicates, so several rows may share
+			// a description or folder.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_ARTGEN"}});
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_FOLDER"}});
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_STA87"}});
+			Indexes.Add(new ModelIndex("PK_STA87") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA87"}});
+			// ID_MEDIDA_STOCK is nullable, so rows without a unit pass the key. A checked database
+			// needs MEDIDA.ID_MEDIDA for this key to exist.
+			ForeignKeys.Add(new ModelForeignKey("FK_STA87_ID_MEDIDA_STOCK") {ReferencedTableName = "MEDIDA", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MEDIDA_STOCK", ReferencedColumnName = "ID_MEDIDA"}}});
+		}
+    }
+}

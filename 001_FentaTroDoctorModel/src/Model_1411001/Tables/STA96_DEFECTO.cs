@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Reference layout of STA96_DEFECTO. It mirrors STA96, with ID_STA11_DEFECTO in place of
+    /// COD_ARTICU.
+    /// </summary>
+    public class STA96_DEFECTO: ModelTable
+    {
+		public STA96_DEFECTO(): base("STA96_DEFECTO")
+		{
+			Columns.Add(new ModelColumn("CLA_IMP_CL") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ALICUO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_GVA141") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_IMPUES") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			// FILLER is varchar(100), as in STA83_DEFECTO.
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			// Nullable here, while STA83_DEFECTO declares the same column NOT NULL.
+			Columns.Add(new ModelColumn("ID_STA11_DEFECTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA96_DEFECTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("LEYENDA") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			// Unique per tax code, rate, class and ID_STA11_DEFECTO. Only one row may have all
+			// four NULL.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", "ID_STA11_DEFECTO"}});
+			Indexes.Add(new ModelIndex("PK_STA96_DEFECTO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA96_DEFECTO"}});
+			// A repair needs STA11_DEFECTO.ID_STA11_DEFECTO before it can add this key. NULL
+			// values are not checked against it.
+			ForeignKeys.Add(new ModelForeignKey("FK_STA96_DEFECTO_ID_STA11_DEFECTO") {ReferencedTableName = "STA11_DEFECTO", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_STA11_DEFECTO", ReferencedColumnName = "ID_STA11_DEFECTO"}}});
+		}
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of table SUA26: one row per FECHA with a description.
+    /// </summary>
+    public class SUA26 : ModelTable
+    {
+        public SUA26()
+        : base("SUA26")
+        {
+            this.Columns.Add(new ModelColumn("DESCRIP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            // datetime, NOT NULL. The unique IX_0 allows a given FECHA value to appear only once,
+            // including its time part.
+            this.Columns.Add(new ModelColumn("FECHA")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_SUA26")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA"
+                }
+            });
+            // Not unique, so several dates may carry the same DESCRIP.
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "DESCRIP"
+                }
+            });
+            // Clustered primary key on the int column ID_SUA26.
+            this.Indexes.Add(new ModelIndex("PK_SUA26")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_SUA26"
+                }
+            });
+        }
+    }
+}

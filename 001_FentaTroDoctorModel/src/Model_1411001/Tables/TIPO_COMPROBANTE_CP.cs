@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Reference layout of TIPO_COMPROBANTE_CP, keyed by an int id with COD_CPA21 as a unique code.
+    /// </summary>
+    public class TIPO_COMPROBANTE_CP : ModelTable
+    {
+        public TIPO_COMPROBANTE_CP()
+            : base("TIPO_COMPROBANTE_CP")
+        {
+            // Not nullable and unique through TIPO_COMPROBANTE_CP_UK, so each code maps to exactly
+            // one row.
+            Columns.Add(new ModelColumn("COD_CPA21") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("EDITA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // Nullable, so a type may have no usual model entry. Otherwise it must exist in
+            // ASIENTO_MODELO_CP.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            // Nonclustered index backing FK_TIPO_COMP_ASIENTO_HABITUAL.
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_ASIENTO_MODELO_HABITUAL" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TIPO_COMPROBANTE_CP" } });
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_CPA21" } });
+
+            // References the CP module's own ASIENTO_MODELO_CP, not the AF or GV model tables.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL")
+            {
+                ReferencedTableName = "ASIENTO_MODELO_CP",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" }
+                }
+            });
+        }
+    }
+}

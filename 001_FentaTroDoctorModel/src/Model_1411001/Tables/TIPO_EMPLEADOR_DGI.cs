@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+	using System.Collections.Generic;
+	using FentaTro.Sql;
+	
+	/// <summary>
+	/// Expected shape of TIPO_EMPLEADOR_DGI: int id key, unique two-character code and free-text
+	/// columns.
+	/// </summary>
+	public class TIPO_EMPLEADOR_DGI : ModelTable
+	{
+		public TIPO_EMPLEADOR_DGI()
+			: base("TIPO_EMPLEADOR_DGI")
+		{
+			this.Columns.Add(new ModelColumn("COD_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TIPO_EMPLEADOR_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// Clustered on the id; the code's uniqueness is checked through TIPO_EMPLEADOR_DGI_UK.
+			this.Indexes.Add(new ModelIndex("PK_TIPO_EMPLEADOR_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TIPO_EMPLEADOR_DGI" }});
+			this.Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TIPO_EMPLEADOR_DGI" }});
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+  /// <summary>
+  /// Reference shape of the pre-insert step table, one row per task.
+  /// </summary>
+  public class TN_PREINSERCION : ModelTable
+  {
+    public TN_PREINSERCION() : base("TN_PREINSERCION")
+    {
+      Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+      Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+      // Type 167 with MaxLength -1 means varchar(max).
+      Columns.Add(new ModelColumn("TN_PREINSERCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+      // Non-unique, nonclustered (IndexType 2), so ORDEN values may repeat.
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ORDEN"} });
+      Indexes.Add(new ModelIndex("PK_TN_PREINSERCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TAREA"} });
+    }
+  }
+}

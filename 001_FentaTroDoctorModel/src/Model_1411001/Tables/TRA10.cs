@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+// Definición de la tabla TRA10.
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected schema of table TRA10. It pairs an article code with a COD_TRAMO code.
+    /// </summary>
+    public class TRA10 : ModelTable
+    {
+        public TRA10() : base("TRA10")
+        {
+            this.Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA10") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // The same pair is made unique in both column orders. Each index can seek on either
+            // code as its leading column.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "COD_TRAMO" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TRAMO", "COD_ARTICU" } });
+            // The clustered primary key is on the surrogate ID_TRA10.
+            this.Indexes.Add(new ModelIndex("PK_TRA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA10" } });
+        }
+    }
+}

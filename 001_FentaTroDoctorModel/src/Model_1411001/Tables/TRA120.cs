@@ -1,0 +1,81 @@
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA120. Every column except the key is nullable.
+    /// </summary>
+    public class TRA120 : ModelTable
+    {
+        public TRA120(): base("TRA120")
+        {
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("HANDLE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_TRA120")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            // LLAVE allows up to 100 characters, the widest column in this table.
+            Columns.Add(new ModelColumn("LLAVE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TERMINAL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+            // Non-unique four-column index. Its column order (TERMINAL, LLAVE, USUARIO, TIPO) is
+            // part of the expected definition and differs from the column declaration order.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "TERMINAL",
+                    "LLAVE",
+                    "USUARIO",
+                    "TIPO",
+                },
+            });
+            // The primary key is only ID_TRA120.
+            Indexes.Add(new ModelIndex("PK_TRA120")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_TRA120",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA77.
+    /// </summary>
+    public class TRA77 : ModelTable
+    {
+        public TRA77() : base("TRA77")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CTA"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA77"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_COMANDA, COD_CTA and NRO_RENGL are all non-nullable, so this unique index allows
+            // one row per line number for each pair of those keys.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2,   Columns = new List<string>(){"ID_COMANDA", "COD_CTA", "NRO_RENGL"} });
+            // Same uniqueness rule as IX_0 with the columns in a different order; both must exist
+            // for the table to match.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2,   Columns = new List<string>(){"ID_COMANDA", "NRO_RENGL", "COD_CTA"} });
+            Indexes.Add(new ModelIndex("PK_TRA77"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1,  Columns = new List<string>(){"ID_TRA77"} });
+        }
+    }
+}

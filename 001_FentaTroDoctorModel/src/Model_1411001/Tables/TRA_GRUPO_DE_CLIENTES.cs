@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Model_1411001;
+using FentaTro.Doctor.Model.Model_1411001.Context;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA_GRUPO_DE_CLIENTES, with an integer ID, a unique code and a searchable
+    /// description.
+    /// </summary>
+    public class TRA_GRUPO_DE_CLIENTES : ModelTable
+    {
+        public TRA_GRUPO_DE_CLIENTES() : base("TRA_GRUPO_DE_CLIENTES")
+        {
+
+            #region Columns
+            Columns.Add(new ModelColumn ("COD_TRA_GRUPO_DE_CLIENTES") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn ("DESC_TRA_GRUPO_DE_CLIENTES") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn ("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn ("ID_TRA_GRUPO_DE_CLIENTES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Single-character flag, nullable like ESTADO.
+            Columns.Add(new ModelColumn ("SOLICITA_IDENTIFICACION_CLIENTE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            #endregion
+
+            #region Indexes
+            // IX_0 enforces unique codes alongside the ID primary key.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = ModelTableIndexType.Index,
+                Columns = new List<string>{"COD_TRA_GRUPO_DE_CLIENTES"},
+            });
+            // The description index is not unique, so two groups may share a description.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = ModelTableIndexType.Index,
+                Columns = new List<string>{"DESC_TRA_GRUPO_DE_CLIENTES"},
+            });
+            Indexes.Add(new ModelIndex("PK_TRA_GRUPO_DE_CLIENTES")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = ModelTableIndexType.PrimaryKey,
+                Columns = new List<string>{"ID_TRA_GRUPO_DE_CLIENTES"},
+            });
+            #endregion
+
+            #region Foreign Keys
+            #endregion
+
+            #region Triggers
+            #endregion
+
+        }
+    }
+}

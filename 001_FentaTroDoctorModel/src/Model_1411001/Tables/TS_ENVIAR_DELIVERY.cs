@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// Delivery sync queue keyed by a GUID. It is not marked excluded, so it is compared in full.
+    /// </summary>
+    public class TS_ENVIAR_DELIVERY : ModelTable
+    {
+        public TS_ENVIAR_DELIVERY()
+			: base("TS_ENVIAR_DELIVERY") 
+		{
+			Columns.Add(new ModelColumn("FECHA")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+
+			Columns.Add(new ModelColumn("ID_TABLA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+
+			// SystemTypeId 36 is a 16-byte uniqueidentifier.
+			Columns.Add(new ModelColumn("ID_TS_ENVIAR_DELIVERY")
+			{
+				SystemTypeId = 36,
+				MaxLength = 16,
+			});
+
+			Columns.Add(new ModelColumn("OPERACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+
+			// The retry counter here is an int (4 bytes), unlike the smallint in TS_ENVIAR.
+			Columns.Add(new ModelColumn("REINTENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+
+			Columns.Add(new ModelColumn("TABLA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true,
+			});
+
+			Indexes.Add(new ModelIndex("PK_TS_ENVIAR_DELIVERY")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>()
+				{ "ID_TS_ENVIAR_DELIVERY" },
+			});
+		}
+	}
+}

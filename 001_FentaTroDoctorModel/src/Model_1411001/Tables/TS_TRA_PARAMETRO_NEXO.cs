@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    public class TS_TRA_PARAMETRO_NEXO : ModelTable
+    {
+        public TS_TRA_PARAMETRO_NEXO() : base("TS_TRA_PARAMETRO_NEXO")
+        {
+            // MaxLength -1 marks an unbounded (max) varchar column, so a fixed length in the live
+            // database counts as a difference.
+            Columns.Add(new ModelColumn("HORARIO") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_TRA_PARAMETRO_NEXO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PASSWORD") { SystemTypeId = 167, MaxLength = 500, IsNullable = true });
+            Columns.Add(new ModelColumn("URL") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 250, IsNullable = true });
+            // The primary key covers only the id column. The other columns may all be null.
+            Indexes.Add(new ModelIndex("PK_TS_TRA_PARAMETRO_NEXO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TS_TRA_PARAMETRO_NEXO" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1411001.Tables
+{
+    /// <summary>
+    /// VARIABLE_COMPONENTE_CN is a parent of VARIABLE_CN.ID_VARIABLE_COMPONENTE_CN, and its columns
+    /// match VARIABLE_COMPONENTE.
+    /// </summary>
+    public class VARIABLE_COMPONENTE_CN : ModelTable
+    {
+        public VARIABLE_COMPONENTE_CN() : base("VARIABLE_COMPONENTE_CN")
+        {
+            Columns.Add(new ModelColumn("CLASSGUID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_VARIABLE_COMPONENTE_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("PK_VARIABLE_COMPONENTE_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_VARIABLE_COMPONENTE_CN", } });
+            // CLASSGUID is unique only within this table, independently of VARIABLE_COMPONENTE.
+            Indexes.Add(new ModelIndex("VARIABLE_COMPONENTE_CN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CLASSGUID", } });
+
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Model of ANT_CNA19. ANT_CNA20 has the identical shape.
+    /// </summary>
+    public class ANT_CNA19 : ModelTable
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ANT_CNA19() : base("ANT_CNA19")
+        {
+            // Unlike in ANT_CNA11_97, both COD_CTA and N_ASIENTO are non-nullable here. RENGLON
+            // stays nullable.
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
+            Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA19") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+
+            // Unique over three columns, so one N_ASIENTO may reuse a RENGLON value under
+            // different accounts. For example, rows (10, 1001, 1) and (10, 1002, 1) can both
+            // exist.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "N_ASIENTO","COD_CTA","RENGLON"
+                }
+            });
+                            
+            // COD_CTA is only second in IX_0, so this index covers lookups by account alone.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_CTA"
+                }
+            });
+                            
+            Indexes.Add(new ModelIndex("PK_ANT_CNA19")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)1,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_ANT_CNA19"
+                }
+            });
+        }
+    }
+}

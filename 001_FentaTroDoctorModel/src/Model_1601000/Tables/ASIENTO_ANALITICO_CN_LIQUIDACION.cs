@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+using FentaTro.Sql.Model.Tables;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Links analytic entries to payroll settlement totals, which are identified by employee file
+	/// and fixed-data id.
+	/// </summary>
+	public class ASIENTO_ANALITICO_CN_LIQUIDACION :ModelTable {
+		public ASIENTO_ANALITICO_CN_LIQUIDACION() : base("ASIENTO_ANALITICO_CN_LIQUIDACION"){
+			Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{ "ID_ASIENTO_ANALITICO_CN" }});
+			// The key orders employee and fixed data before the entry, and the supporting index
+			// below repeats that leading pair.
+			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{ "ID_LEGAJO","ID_DATO_FIJO","ID_ASIENTO_ANALITICO_CN" }});
+			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{ "ID_LEGAJO", "ID_DATO_FIJO" }});
+			// This is a composite key. Both column pairs must match the two-part key of
+			// TOT_LIQUIDACION, and the order of the pairs is compared as listed.
+			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CN_TOT_LIQUICION"){ReferencedTableName="TOT_LIQUIDACION",Columns=new List<ModelForeignKeyColumn>{ 
+				new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_DATO_FIJO", ReferencedColumnName="ID_DATO_FIJO"},
+				new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_LEGAJO", ReferencedColumnName="ID_LEGAJO"}
+			}});
+			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQUIDACION"){ReferencedTableName="ASIENTO_ANALITICO_CN",Columns=new List<ModelForeignKeyColumn>{ 
+				new ModelForeignKeyColumn{ ForeignKeyColumnName="ID_ASIENTO_ANALITICO_CN", ReferencedColumnName="ID_ASIENTO_ANALITICO_CN"}
+			}});
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+using FentaTro.Sql.Model.DefaultConstraints;
+using FentaTro.Sql.TableStructure;
+using FentaTro.Legacy;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected shape of table CFA11, which holds section titles per report.
+	/// </summary>
+	public class CFA11 : ModelTable
+	{
+
+		public CFA11() : base("CFA11")
+		{
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFA11"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_REPORTE"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			// N_SECCION is nullable here, although the same column is NOT NULL in CFA09.
+			Columns.Add(new ModelColumn("N_SECCION"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("NOM_COMODI"){ SystemTypeId = 167, MaxLength = 23, IsNullable = true});
+			Columns.Add(new ModelColumn("TITULO_SEC"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+			// Because N_SECCION is nullable, each report may have only one row with no section
+			// under this unique index.
+			Indexes.Add(new ModelIndex("IX_0")
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = false, 
+				IndexType = 2,
+				Columns = new List<string> {"N_REPORTE", "N_SECCION"}
+			});
+			Indexes.Add(new ModelIndex("PK_CFA11")
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = true, 
+				IndexType = 1,
+				Columns = new List<string> {"ID_CFA11"}
+			});
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Common;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+  public class CLASE_CUENTA : ModelTable
+  {
+    public CLASE_CUENTA() : base("CLASE_CUENTA")
+    {
+      // Type 175 is fixed-length char, so a one-character code is stored padded to 2 characters.
+      Columns.Add(new ModelColumn("COD_CLASE_CUENTA") { SystemTypeId = 175, MaxLength = 2, IsNullable = false });
+      Columns.Add(new ModelColumn("DESC_CLASE_CUENTA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+      Columns.Add(new ModelColumn("ID_CLASE_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+      // A unique non-clustered index on the code means each account class code may occur once
+      // besides the identity key.
+      Indexes.Add(new ModelIndex("CLASE_CUENTA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLASE_CUENTA" } });
+      Indexes.Add(new ModelIndex("PK_CLASE_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLASE_CUENTA" } });
+    }
+  }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Common;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+  public class CLASE_INDICADOR_CONTABLE : ModelTable
+  {
+    public CLASE_INDICADOR_CONTABLE() : base("CLASE_INDICADOR_CONTABLE")
+    {
+      // The description here is NOT NULL, unlike the nullable descriptions in most sibling tables.
+      Columns.Add(new ModelColumn("DESC_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+      Columns.Add(new ModelColumn("ID_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn("NRO_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+      // The unique index makes NRO_CLASE_INDICADOR_CONTABLE a second key alongside the identity
+      // column.
+      Indexes.Add(new ModelIndex("CLASE_INDICADOR_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_CLASE_INDICADOR_CONTABLE" } });
+      Indexes.Add(new ModelIndex("PK_CLASE_INDICADOR_CONTABLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLASE_INDICADOR_CONTABLE" } });
+    }
+  }
+}

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected shape of CONCEPTO_JUSTIFICACION; the single-character flag columns are all
+	/// non-null, so a nullable flag in the live table is reported as a difference.
+	/// </summary>
+	public class CONCEPTO_JUSTIFICACION : ModelTable
+	{
+		public CONCEPTO_JUSTIFICACION() : 
+				base("CONCEPTO_JUSTIFICACION")
+		{
+			this.Columns.Add(new ModelColumn("AFECTA_AUSENTISMO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			// Code up to 10 bytes; unique through CONCEPTO_JUSTIFICACION_UK.
+			this.Columns.Add(new ModelColumn("COD_CONCEPTO_JUSTIFICACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("COMPENSABLE")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("DESC_CONCEPTO_JUSTIFICACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("GENERA_HORAS")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("JUSTIFICADO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+			// Separate unique key on the code, while the clustered primary key stays on the int
+			// id.
+			this.Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> { "COD_CONCEPTO_JUSTIFICACION", }
+			});
+			this.Indexes.Add(new ModelIndex("PK_CONCEPTO_JUSTIFICACION")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string> { "ID_CONCEPTO_JUSTIFICACION", }
+			});
+		}
+	}
+}

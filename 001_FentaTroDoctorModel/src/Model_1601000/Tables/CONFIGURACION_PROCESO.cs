@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected shape of CONFIGURACION_PROCESO, holding one configuration per process and terminal.
+	/// </summary>
+	public class CONFIGURACION_PROCESO : ModelTable
+	{
+		public CONFIGURACION_PROCESO() : 
+				base("CONFIGURACION_PROCESO")
+		{
+			// MaxLength -1 marks varchar(max).
+			this.Columns.Add(new ModelColumn("CONFIGURACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = -1,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 100,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("ID_CONFIGURACION_PROCESO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("PROCESO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("TERMINAL")
+			{
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true
+			});
+			// Unique over PROCESO and TERMINAL together; both columns are nullable.
+			this.Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> { "PROCESO", "TERMINAL", }
+			});
+			this.Indexes.Add(new ModelIndex("PK_CONFIGURACION_PROCESO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string> { "ID_CONFIGURACION_PROCESO", }
+			});
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_1601000.Enums;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables {
+	public class CPA02 : ModelTable {
+		public CPA02() : base(
+			tableName: "CPA02"
+		) {
+			this.Columns.Add(new ModelColumn("COD_PROVE") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA02") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_1") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_2") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_3") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_4") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
+
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "COD_PROVE" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA02" } });
+		}
+	}
+}

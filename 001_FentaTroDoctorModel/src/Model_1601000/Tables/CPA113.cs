@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA113, the classifications. A code is unique only together with its
+    /// TIPO.
+    /// </summary>
+    public class CPA113
+        : ModelTable
+    {
+        public CPA113()
+            : base("CPA113")
+        {
+            // This is 3 characters wide, while CPA111.COD_CLASIF is 6 wide. The model records each
+            // width as it is and does not link them.
+            Columns.Add(new ModelColumn("COD_CLASIF")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            // Nullable with a unique index (IX_2 is on other columns, so this one stays unchecked
+            // here). Duplicates of this column are not constrained by this model.
+            Columns.Add(new ModelColumn("COD_CPA113")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESCRIPCIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA113")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // varchar(max), reported as -1.
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = -1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = false
+            });
+
+            // IX_0 and IX_2 both enforce uniqueness of the same pair in the two key orders. Either
+            // one alone would reject a duplicate (TIPO, COD_CLASIF), but both must exist to match.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "TIPO", "COD_CLASIF" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESCRIPCIO" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_CLASIF", "TIPO" }
+            });
+            Indexes.Add(new ModelIndex("PK_CPA113")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_CPA113" }
+            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using FentaTro.Doctor.Model.Extensions;
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA138, pairing USUARIO with a varchar(96) CONTRASENI value.
+    /// </summary>
+    public class CPA138 : ModelTable
+    {
+
+        public CPA138() : base("CPA138")
+        {
+
+            Columns.Add(new ModelColumn("CONTRASENI") { SystemTypeId = 167, MaxLength = 96, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA138") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            // IX_0 makes CONTRASENI unique across rows, while IX_1 allows repeated USUARIO values.
+            // Both columns are nullable, so the unique index permits a single null.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "CONTRASENI" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "USUARIO" } });
+            // The clustered primary key is on the int ID_CPA138.
+            Indexes.Add(new ModelIndex("PK_CPA138") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CPA138" } });
+
+        }
+
+    }
+}

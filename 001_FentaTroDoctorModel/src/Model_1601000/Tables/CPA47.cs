@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA47, receipt concept lines, the counterpart of CPA46 keyed by concept
+    /// instead of article.
+    /// </summary>
+    public class CPA47 : ModelTable
+    {
+        public CPA47() : base("CPA47")
+        {
+            Columns.Add(
+                new ModelColumn("COD_CLASIF")
+                    {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_CONCEP")
+                    {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FECHA_MOV")
+                    {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FILLER")
+                    {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("ID_CPA47")
+                    {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(
+                new ModelColumn("IMP_NETO_P")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("IMPORT_PAN")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("IMPORTE_EXENTO")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("IMPORTE_GRAVADO")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Amounts are decimals stored in 13 bytes, like those in CPA46; a precision change
+            // alters that size.
+            Columns.Add(
+                new ModelColumn("IMPORTE_NE")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("N_RENGL_C")
+                    {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Floating-point receipt number, as in CPA46, so these keys line up by type.
+            Columns.Add(
+                new ModelColumn("NCOMP_IN_C")
+                    {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(
+                new ModelColumn("TCOMP_IN_C")
+                    {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            // Type, number and line are unique together; matches the receipt key used in CPA46.
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                {
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                    Columns = new List<string>
+                    {
+                        "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C"
+                    }
+                });
+            // Concept then date, for movements of a concept over time.
+            Indexes.Add(
+                new ModelIndex("IX_1")
+                {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                    Columns = new List<string>
+                    {
+                        "COD_CONCEP", "FECHA_MOV"
+                    }
+                });
+            // Non-unique lookup by classification, mirroring CPA46.
+            Indexes.Add(
+                new ModelIndex("IX_2")
+                {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                    Columns = new List<string>
+                    {
+                        "COD_CLASIF"
+                    }
+                });
+            // Surrogate integer primary key.
+            Indexes.Add(
+                new ModelIndex("PK_CPA47")
+                {
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                    Columns = new List<string>
+                    {
+                        "ID_CPA47"
+                    }
+                });
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA49, payment terms split into numbered lines of installments.
+    /// </summary>
+    public class CPA49 : ModelTable
+    {
+        public CPA49() : base("CPA49")
+        {
+            Columns.Add(
+                new ModelColumn("A_VENCER")
+                    {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("CANT_CUOTA")
+                    {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("CANT_DIAS")
+                    {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_CONDIC")
+                    {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // The description is 60 characters, wider than most descriptions in these tables.
+            Columns.Add(
+                new ModelColumn("DESC_CONDI")
+                    {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DIA_MES")
+                    {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("F_CREDITO")
+                    {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FILLER")
+                    {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("ID_CPA49")
+                    {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(
+                new ModelColumn("N_RENGLON")
+                    {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // Decimal share per line, kept at the 13-byte size used for amounts.
+            Columns.Add(
+                new ModelColumn("PORC_MONTO")
+                    {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Code plus line is unique; both columns are nullable, so the key rests on this index
+            // and not on the primary key.
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                {
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                    Columns = new List<string>
+                    {
+                        "COD_CONDIC", "N_RENGLON"
+                    }
+                });
+            // Primary key on the integer id.
+            Indexes.Add(
+                new ModelIndex("PK_CPA49")
+                {
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                    Columns = new List<string>
+                    {
+                        "ID_CPA49"
+                    }
+                });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Contiene los centros de costo administrados
+	/// </summary>
+    public class CPA58 : ModelTable
+    {
+        /// <summary>
+        /// Expected shape of CPA58. PORCENTAJE is decimal and RENGLON is smallint.
+        /// </summary>
+        public CPA58() : base("CPA58")
+        {
+
+            this.Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CPA58") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+
+
+            // Each entry type, line and cost centre combination appears once. All three columns
+            // are nullable, so NULLs take part in the uniqueness check.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_ASIEN", "RENGLON", "COD_COSTO" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA58") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CPA58" } });
+
+		}
+
+    }
+
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA37, with one unique row per customer code.
+	/// </summary>
+	public class CTA37 : ModelTable
+	{
+		public CTA37() : base("CTA37")
+		{
+			Columns.Add(new ModelColumn("CLAUSULA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            		Columns.Add(new ModelColumn("COD_CLIENT") {SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            		Columns.Add(new ModelColumn("COD_CTA37") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            		Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            		Columns.Add(new ModelColumn("ID_CTA37") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            		Columns.Add(new ModelColumn("RAZON_SOCI") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+
+            		// The unique IX_0 on COD_CLIENT allows at most one CTA37 row per customer.
+            		// COD_CLIENT is non-nullable, so an empty code is never a valid entry.
+            		Indexes.Add(new ModelIndex("IX_0")
+                		{
+                    			IsUnique = true, 
+                    			IsPrimaryKey = false, 
+                    			IndexType = 2, 
+                    			Columns = new List<string>(){"COD_CLIENT"}
+                		});
+            		// The clustered primary key is on the int ID_CTA37 rather than on the business
+            		// code COD_CLIENT.
+            		Indexes.Add(new ModelIndex("PK_CTA37")
+                		{
+                    			IsUnique = true, 
+                    			IsPrimaryKey = true,
+                    			IndexType = 1,
+                    			Columns = new List<string>(){"ID_CTA37"}
+                		});
+        	}
+	}
+}

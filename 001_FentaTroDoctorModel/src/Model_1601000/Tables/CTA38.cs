@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA38, keyed by supplier code COD_PROVEE.
+	/// </summary>
+	public class CTA38 : ModelTable
+	{
+		public CTA38() : base("CTA38")
+		{
+			Columns.Add(new ModelColumn("COD_CTA38") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_PROVEE") {SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			// ID_CTA_PROVINCIA and ID_CTA_RUBRO_COMERCIAL are nullable ints. No foreign key is
+			// declared for them in this layout, so the comparison checks only their type and
+			// nullability.
+			Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_RUBRO_COMERCIAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA38") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_CUIT") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("N_ING_BRUT") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("NOM_PROVEE") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			// The RG_ columns must keep these exact names, because columns are matched by name and
+			// a renamed column shows as one missing and one extra.
+			Columns.Add(new ModelColumn("RG_3572_EMPRESA_VINCULADA_PROVEEDOR") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RG_3572_TIPO_OPERACION_HABITUAL_PROVEEDOR") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("RG_3685_COMPROBANTE_COMPRAS") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("RG_3685_TIPO_OPERACION_COMPRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_DOC") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+			// The unique IX_0 on the non-nullable COD_PROVEE allows one CTA38 row per supplier.
+			Indexes.Add(new ModelIndex("IX_0")
+        		{
+					IsUnique = true, 
+					IsPrimaryKey = false, 
+					IndexType = 2, 
+					Columns = new List<string>(){"COD_PROVEE"}
+				});
+            		// Primary key on ID_CTA38, clustered (IndexType 1), like every other table in
+            		// this set.
+            		Indexes.Add(new ModelIndex("PK_CTA38")
+                		{
+					IsUnique = true, 
+					IsPrimaryKey = true, 
+					IndexType = 1, 
+					Columns = new List<string>(){"ID_CTA38"}
+                		});
+        	}
+	}
+}

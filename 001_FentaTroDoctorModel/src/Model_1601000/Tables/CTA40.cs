@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA40, one row per account line of an outgoing voucher.
+	/// </summary>
+	public class CTA40 : ModelTable
+	{
+		public CTA40() : base("CTA40")
+		{
+			// Every column used by IX_0 (BARRA_SAL, COD_CTA, NRO_SUCURS, RENGLON, T_COMP_SAL,
+			// N_COMP_SAL) is declared non-nullable. Keep it that way if the index changes.
+			Columns.Add(new ModelColumn("BARRA_SAL") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            		Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            		Columns.Add(new ModelColumn("COD_MONE") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            		// In CTA40 COTIZ is non-nullable, unlike the COTIZ column of CTA36. Each table
+            		// is compared on its own terms.
+            		Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            		Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            		Columns.Add(new ModelColumn("ID_CTA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            		Columns.Add(new ModelColumn("ID_MONEDA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            		Columns.Add(new ModelColumn("LEYENDA") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            		Columns.Add(new ModelColumn("N_COMP_SAL") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            		Columns.Add(new ModelColumn("N_INTERNO") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            		Columns.Add(new ModelColumn("NRO_SUCURS") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            		Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            		Columns.Add(new ModelColumn("SALDO_A_MO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            		Columns.Add(new ModelColumn("SALDO_A_UN") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            		Columns.Add(new ModelColumn("SALDO_ACT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            		Columns.Add(new ModelColumn("T_COMP_SAL") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+
+            		// The unique key is voucher type, number, bar, branch, account and line. For
+            		// example, two lines of one voucher may use the same account only if their
+            		// RENGLON values differ.
+            		Indexes.Add(new ModelIndex("IX_0")
+                			{
+                    				IsUnique = true, 
+                    				IsPrimaryKey = false, 
+						IndexType = 2, 
+                    				Columns = new List<string>()
+							{
+								"T_COMP_SAL",
+								"N_COMP_SAL",
+								"BARRA_SAL",
+								"NRO_SUCURS",
+								"COD_CTA",
+								"RENGLON"
+							}
+                			});
+            		// Primary key on ID_CTA40, clustered (IndexType 1).
+            		Indexes.Add(new ModelIndex("PK_CTA40")
+                		{
+                    			IsUnique = true, 
+                    			IsPrimaryKey = true, 
+                    			IndexType = 1, 
+                    			Columns = new List<string>(){"ID_CTA40"}
+                		});
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of the CTA_ARTICULO_ITC table, linking codes to folders.
+    /// </summary>
+    public class CTA_ARTICULO_ITC : ModelTable
+    {
+        public CTA_ARTICULO_ITC()
+            : base("CTA_ARTICULO_ITC")
+        {
+            Columns.Add(new ModelColumn("CODE") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("CODEA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO_ITC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            // IX_0 and IX_1 enforce the same uniqueness in opposite column order, so each can
+            // serve lookups led by its first column.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"IDFOLDER","CODE"}
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"CODE","IDFOLDER"}
+            });
+            // Overlaps the leading column of IX_0 but is still expected, so dropping it shows up
+            // as a difference.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"IDFOLDER"}
+            });
+            // CODEA is nullable and not unique, so repeated or NULL values are allowed.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"CODEA"}
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_ARTICULO_ITC")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{"ID_CTA_ARTICULO_ITC"}
+            });
+        }
+    }
+}

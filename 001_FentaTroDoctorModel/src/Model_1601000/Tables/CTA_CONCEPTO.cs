@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_CONCEPTO, a code list keyed by a three-character COD_CONCEPTO.
+    /// </summary>
+    public class CTA_CONCEPTO : ModelTable
+    {
+        public CTA_CONCEPTO() : base("CTA_CONCEPTO")
+        {
+            Columns.Add(new ModelColumn("COD_CONCEPTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Nullable bit flag that takes 1 byte.
+            Columns.Add(new ModelColumn("INHABILITA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            // Concept codes are unique and required.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONCEPTO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_CONCEPTO" } });
+        }
+    }
+}

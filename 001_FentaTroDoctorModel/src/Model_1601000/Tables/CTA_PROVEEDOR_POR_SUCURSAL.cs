@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Legacy.Connections;
+using FentaTro.Legacy.Model;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_PROVEEDOR_POR_SUCURSAL, which assigns suppliers to branches. A
+    /// supplier is identified by its COD_CPA01 code rather than by an int key, and no foreign key
+    /// is declared for it.
+    /// </summary>
+    public class CTA_PROVEEDOR_POR_SUCURSAL : ModelTable
+    {
+        public CTA_PROVEEDOR_POR_SUCURSAL()
+			: base("CTA_PROVEEDOR_POR_SUCURSAL")
+        {
+            Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = (byte)SqlSystemTypeId.VarChar, MaxLength = (short)10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SqlSystemTypeId.VarChar, MaxLength = (short)100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_PROVEEDOR_POR_SUCURSAL") { SystemTypeId = (byte)SqlSystemTypeId.Int, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)SqlSystemTypeId.Int, MaxLength = (short)4, IsNullable = false });
+
+            // Each supplier code can appear only once per branch.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlIndexType.Nonclustered, Columns = new List<string> { "ID_SUCURSAL", "COD_CPA01" } });
+            Indexes.Add(new ModelIndex("PK_CTA_PROVEEDOR_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlIndexType.Clustered, Columns = new List<string> { "ID_CTA_PROVEEDOR_POR_SUCURSAL" } });
+        }
+    }
+}

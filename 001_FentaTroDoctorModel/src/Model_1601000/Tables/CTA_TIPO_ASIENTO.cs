@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+   /// <summary>
+   /// Expected shape of CTA_TIPO_ASIENTO.
+   /// </summary>
+   public class CTA_TIPO_ASIENTO : ModelTable {
+      public CTA_TIPO_ASIENTO()
+         : base("CTA_TIPO_ASIENTO") {
+
+         // Columns
+         Columns.Add(new ModelColumn("COD_GVA25") {
+            SystemTypeId = 167,
+            MaxLength = 4,
+            IsNullable = false
+         });
+         // Nullable, up to 30 characters.
+         Columns.Add(new ModelColumn("CONC_ASI") {
+            SystemTypeId = 167,
+            MaxLength = 30,
+            IsNullable = true
+         });
+         Columns.Add(new ModelColumn("ID_CTA_TIPO_ASIENTO") {
+            SystemTypeId = 56,
+            MaxLength = 4,
+            IsNullable = false
+         });
+
+         // Indexes
+         Indexes.Add(new ModelIndex("IX_0") {
+            IsUnique = true,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>() {
+               "COD_GVA25"
+            }
+         });
+         Indexes.Add(new ModelIndex("PK_CTA_TIPO_ASIENTO") {
+            IsUnique = true,
+            IsPrimaryKey = true,
+            IndexType = 1,
+            Columns = new List<string>() {
+               "ID_CTA_TIPO_ASIENTO"
+            }
+         });
+      }
+   }
+} // Doctor/Model/Model_1601000/Tables/CTA_TIPO_ASIENTO.cs

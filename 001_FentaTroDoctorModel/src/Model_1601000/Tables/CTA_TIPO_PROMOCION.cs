@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+   /// <summary>
+   /// Expected shape of CTA_TIPO_PROMOCION.
+   /// </summary>
+   public class CTA_TIPO_PROMOCION : ModelTable {
+      public CTA_TIPO_PROMOCION()
+         : base("CTA_TIPO_PROMOCION") {
+
+         // Columns
+         Columns.Add(new ModelColumn("CATEGORIA") {
+            SystemTypeId = 167,
+            MaxLength = 20,
+            IsNullable = true
+         });
+         Columns.Add(new ModelColumn("COD_TIPO_PROMOCION") {
+            SystemTypeId = 167,
+            MaxLength = 10,
+            IsNullable = false
+         });
+         Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION") {
+            SystemTypeId = 167,
+            MaxLength = 40,
+            IsNullable = true
+         });
+         // Nullable, yet first column of the unique index IX_0.
+         Columns.Add(new ModelColumn("ID_CTA_POLITICA_PROMOCION") {
+            SystemTypeId = 56,
+            MaxLength = 4,
+            IsNullable = true
+         });
+         Columns.Add(new ModelColumn("ID_CTA_TIPO_PROMOCION") {
+            SystemTypeId = 56,
+            MaxLength = 4,
+            IsNullable = false
+         });
+         Columns.Add(new ModelColumn("ID_TIPO_PROMOCION") {
+            SystemTypeId = 56,
+            MaxLength = 4,
+            IsNullable = true
+         });
+         // SystemTypeId 52 is smallint; the ordering and parent fields are all nullable.
+         Columns.Add(new ModelColumn("ORDEN_CATEGORIA") {
+            SystemTypeId = 52,
+            MaxLength = 2,
+            IsNullable = true
+         });
+         Columns.Add(new ModelColumn("ORDEN_EN_NIVEL") {
+            SystemTypeId = 52,
+            MaxLength = 2,
+            IsNullable = true
+         });
+         Columns.Add(new ModelColumn("PADRE") {
+            SystemTypeId = 52,
+            MaxLength = 2,
+            IsNullable = true
+         });
+         // SystemTypeId 104 is bit, stored in 1 byte.
+         Columns.Add(new ModelColumn("VISIBLE") {
+            SystemTypeId = 104,
+            MaxLength = 1,
+            IsNullable = true
+         });
+
+         // Indexes
+         Indexes.Add(new ModelIndex("IX_0") {
+            IsUnique = true,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>() {
+               "ID_CTA_POLITICA_PROMOCION",
+               "COD_TIPO_PROMOCION"
+            }
+         });
+         // This primary key name adds ID_ before the table name, unlike the PK_ names in the other
+         // tables; a name comparison has to match it exactly.
+         Indexes.Add(new ModelIndex("PK_ID_CTA_TIPO_PROMOCION") {
+            IsUnique = true,
+            IsPrimaryKey = true,
+            IndexType = 1,
+            Columns = new List<string>() {
+               "ID_CTA_TIPO_PROMOCION"
+            }
+         });
+      }
+   }
+} // Doctor/Model/Model_1601000/Tables/CTA_TIPO_PROMOCION.cs

@@ -1,0 +1,25 @@
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of DOC_PROVINCIAL. A document type may appear once per province.
+    /// </summary>
+    public class DOC_PROVINCIAL : ModelTable
+    {
+        public DOC_PROVINCIAL() : base("DOC_PROVINCIAL")
+        {
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_TIPO_DOCUMENTO is the second key column, so this index supports the foreign key
+            // to TIPO_DOCUMENTO.
+            Indexes.Add(new ModelIndex("HER_TIPO_DOC_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_TIPO_DOCUMENTO"}});
+            Indexes.Add(new ModelIndex("PK_DOC_PROVINCIAL") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_PROVINCIA", "ID_TIPO_DOCUMENTO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_HER_TIPO_DOC2_TIPO_DOCUMENTO") {ReferencedTableName = "TIPO_DOCUMENTO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_DOCUMENTO", ReferencedColumnName = "ID_TIPO_DOCUMENTO"} }});
+            // ID_PROVINCIA leads the primary key, so no separate index is declared for this
+            // foreign key.
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_PROVINCIA_DOC_PROVI_PROVINCIA") {ReferencedTableName = "PROVINCIA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA"} }});
+        }
+    }
+}

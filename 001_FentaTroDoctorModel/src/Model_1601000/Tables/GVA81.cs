@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Classification definitions. The many bit columns are each nullable, so a flag can be 0, 1 or
+    /// NULL, and a NULL is not the same as 0 when compared.
+    /// </summary>
+    public class GVA81 : ModelTable
+    {
+        public GVA81() : base("GVA81")
+        {
+            // COD_CLASIF is the unique key (IX_0). COD_GVA81 is also required but is indexed
+            // without uniqueness, so its values may repeat.
+            Columns.Add(new ModelColumn("COD_CLASIF")
+                { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_GVA81")
+                { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COT")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CRC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CRE")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DBC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DEB")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DES")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIP")
+                { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // DESDE_FE and HASTA_FE form a date range. Only DESDE_FE is indexed, so a range lookup
+            // starts from that column.
+            Columns.Add(new ModelColumn("DESDE_FE")
+                { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEV")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("EMB")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_BCOCAR")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_CAR")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_CHD")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_COBROS")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_DEPOSITO")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_MOVI")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_PAGOS")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_RCHP")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("F_RCHT")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FAC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FCC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER")
+                { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HABIL_COMP")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("HABIL_FONDOS")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("HABIL_VENT")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTA_FE")
+                { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA81")
+                { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            // OBSERVAC is a fixed varchar(1000), not varchar(max). Its MaxLength must stay 1000
+            // rather than -1.
+            Columns.Add(new ModelColumn("OBSERVAC")
+                { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("OPC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ORD")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("PED")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REM")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("RMC")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("SOL")
+                { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+
+            // Uniqueness rests on COD_CLASIF alone, not on COD_GVA81.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_CLASIF" }
+            });
+            // IX_1 to IX_3 are each non-unique and single-column, one per searchable field. Their
+            // names must match the live database.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESCRIP" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESDE_FE" }
+            });
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_GVA81" }
+            });
+            Indexes.Add(new ModelIndex("PK_GVA81")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_GVA81" }
+            });
+        }
+    }
+}

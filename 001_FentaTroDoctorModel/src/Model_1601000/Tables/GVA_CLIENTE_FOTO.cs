@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected design of GVA_CLIENTE_FOTO, holding a picture per GVA14 row.
+    /// </summary>
+    public class GVA_CLIENTE_FOTO : ModelTable
+    {
+        public GVA_CLIENTE_FOTO() : base("GVA_CLIENTE_FOTO")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            // Type 34 is the legacy image type; its MaxLength of 16 is the in-row pointer size,
+            // not the picture size.
+            Columns.Add(new ModelColumn("FOTO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA_CLIENTE_FOTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_GVA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Unique on ID_GVA14, so each GVA14 row has at most one photo.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_GVA14" } });
+            Indexes.Add(new ModelIndex("PK_GVA_CLIENTE_FOTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA_CLIENTE_FOTO" } });
+
+            // Links each photo to GVA14 by its surrogate id; ID_GVA14 is non-nullable so every
+            // photo must belong to a row.
+            ForeignKeys.Add(new ModelForeignKey("FK_GVA_CLIENTE_FOTO_GVA14") { ReferencedTableName = "GVA14", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_GVA14", ReferencedColumnName = "ID_GVA14" } } });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of HOST. ID_HOST is the clustered primary key, and COD_HOST is a separate
+    /// unique code.
+    /// </summary>
+    public class HOST : ModelTable
+    {
+        public HOST() : base("HOST")
+        {
+            Columns.Add(new ModelColumn("COD_HOST"){SystemTypeId=167,MaxLength=10,IsNullable=false,});
+            Columns.Add(new ModelColumn("DESC_HOST"){SystemTypeId=167,MaxLength=40,IsNullable=false,});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=100,IsNullable=true,});
+            // 175 is char, a fixed-length type. Here it holds exactly 1 byte.
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId=175,MaxLength=1,IsNullable=false,});
+            Columns.Add(new ModelColumn("ID_HOST"){SystemTypeId=56,MaxLength=4,IsNullable=false,});
+            Columns.Add(new ModelColumn("NUMERACION_CUPON"){SystemTypeId=167,MaxLength=1,IsNullable=false,});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true,});
+
+            // The unique flag here is what rejects two hosts with the same COD_HOST.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"COD_HOST"}});
+            // Non-unique, so repeated descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"DESC_HOST"}});
+            Indexes.Add(new ModelIndex("PK_HOST"){IsUnique=true, IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_HOST"}});
+        }
+    }
+}

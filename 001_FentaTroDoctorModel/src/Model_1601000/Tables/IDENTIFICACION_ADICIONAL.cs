@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of IDENTIFICACION_ADICIONAL. ID is the surrogate key, and
+    /// NRO_IDENTIFICACION_ADICIONAL must also be unique.
+    /// </summary>
+    public class IDENTIFICACION_ADICIONAL : ModelTable
+    {
+        public IDENTIFICACION_ADICIONAL() : base("IDENTIFICACION_ADICIONAL")
+        {
+            Columns.Add(new ModelColumn("DESC_IDENTIFICACION_ADICIONAL"){SystemTypeId=167,MaxLength=40,IsNullable=false,});
+            // 56 is int, which is 4 bytes. IDENTIFICACION_ADICIONAL_BIEN references this column.
+            Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL"){SystemTypeId=56,MaxLength=4,IsNullable=false,});
+            Columns.Add(new ModelColumn("NRO_IDENTIFICACION_ADICIONAL"){SystemTypeId=56,MaxLength=4,IsNullable=false,});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true,});
+
+            // This unique index enforces the rule that no two rows share an NRO value.
+            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK"){IsUnique=true, IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"NRO_IDENTIFICACION_ADICIONAL"}});
+            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL"){IsUnique=true, IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_IDENTIFICACION_ADICIONAL"}});
+        }
+    }
+}

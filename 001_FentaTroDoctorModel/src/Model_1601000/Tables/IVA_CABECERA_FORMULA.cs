@@ -1,0 +1,29 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables {
+    /// <summary>
+    /// Expected layout of IVA_CABECERA_FORMULA: only an id and a nullable FILLER column, with no
+    /// unique key or foreign key.
+    /// </summary>
+    public class IVA_CABECERA_FORMULA : ModelTable {
+        public IVA_CABECERA_FORMULA() : base("IVA_CABECERA_FORMULA") {
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_CABECERA_FORMULA") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false});
+            // The id is the only key, so any number of rows may share the same FILLER value or
+            // have none.
+            Indexes.Add(new ModelIndex("PK_IVA_CABECERA_FORMULA") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {
+                    "ID_IVA_CABECERA_FORMULA"}});
+        }
+    }
+}

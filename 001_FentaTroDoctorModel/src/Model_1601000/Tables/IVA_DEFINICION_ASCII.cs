@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class IVA_DEFINICION_ASCII : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of IVA_DEFINICION_ASCII. Every row must belong to an IVA_REPORTE row,
+        /// because ID_IVA_REPORTE is not nullable.
+        /// </summary>
+        public IVA_DEFINICION_ASCII() : base("IVA_DEFINICION_ASCII")
+        {
+            // The four single-character settings are char(1), which pads to a fixed length. They
+            // are not varchar, so a varchar(1) column would count as a mismatch.
+            Columns.Add(new ModelColumn("CALIFICADOR_TEXTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_IVA_DEFINICION_ASCII") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DELIMITADOR") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_IVA_DEFINICION_ASCII") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMATO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_DEFINICION_ASCII") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_REPORTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("SEPARADOR_DECIMAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("SEPARADOR_MILES") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IVA_DEFINICION_ASCII_IVA_REPORTE_FK") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "ID_IVA_REPORTE"
+                }
+            });
+            // The code must be unique as well as non-null. This unique index is nonclustered and
+            // separate from the primary key.
+            Indexes.Add(new ModelIndex("IVA_DEFINICION_ASCII_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_IVA_DEFINICION_ASCII"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_DEFINICION_ASCII") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_IVA_DEFINICION_ASCII"
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_DEFINICION_ASCII_IVA_REPORTE") {
+                ReferencedTableName = "IVA_REPORTE",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName = "ID_IVA_REPORTE",
+                        ReferencedColumnName = "ID_IVA_REPORTE"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class IVA_EQUIVALENCIA_REPORTE : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of IVA_EQUIVALENCIA_REPORTE, a lookup table. It has no foreign keys,
+        /// only a unique code and a surrogate primary key.
+        /// </summary>
+        public IVA_EQUIVALENCIA_REPORTE() : base("IVA_EQUIVALENCIA_REPORTE")
+        {
+            Columns.Add(new ModelColumn("COD_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IVA_EQUIVALENCIA_REPORTE_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_IVA_EQUIVALENCIA_REPORTE"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_EQUIVALENCIA_REPORTE") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_IVA_EQUIVALENCIA_REPORTE"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class IVA_FORMULARIO : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of IVA_FORMULARIO. The flag columns are char(1), while USA_FECHA is
+        /// char(2).
+        /// </summary>
+        public IVA_FORMULARIO() : base("IVA_FORMULARIO")
+        {
+            Columns.Add(new ModelColumn("AJUSTE_BAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TYP") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DECL_MENSU") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TYP") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_FORMULARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ING_BRUTOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            // The N_ARROB_* columns are nullable smallints, each 2 bytes wide. None of them has an
+            // index or a foreign key.
+            Columns.Add(new ModelColumn("N_ARROB_D1") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D2") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D3") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D4") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D5") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D6") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D7") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_IB") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_IM") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_S1") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_S2") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // USA_FECHA is the only char column with length 2, unlike the other flags.
+            Columns.Add(new ModelColumn("USA_FECHA") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+
+            // COD_TYP must be unique as well as non-null. It is the natural key, next to the
+            // surrogate ID_IVA_FORMULARIO.
+            Indexes.Add(new ModelIndex("IVA_FORMULARIO_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "COD_TYP"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_FORMULARIO") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_IVA_FORMULARIO"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Deposited amounts per year, month and province.
+    /// </summary>
+    public class IVA_IMPORTE_DEPOSITADO_IB : ModelTable
+    {
+        public IVA_IMPORTE_DEPOSITADO_IB()
+            : base("IVA_IMPORTE_DEPOSITADO_IB")
+        {
+            // ANIO and MES are small integers of 2 bytes and both non-null, as required by the
+            // unique key on year, month and province.
+            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_IMPORTE_DEPOSITADO_IB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_PAGADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IVA_IMPORTE_DEPOSITADO_IB_PROVINCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } });
+            // One deposit row per period and province; column order is ANIO, MES, ID_PROVINCIA.
+            Indexes.Add(new ModelIndex("IVA_IMPORTE_DEPOSITADO_IB_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ANIO", "MES", "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("PK_IVA_IMPORTE_DEPOSITADO_IB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_IMPORTE_DEPOSITADO_IB" } });
+
+             // ID_PROVINCIA must exist in PROVINCIA, and it is indexed separately for this key.
+             ForeignKeys.Add(new ModelForeignKey("FK_IVA_IMPORTE_DEPOSITADO_IB_PROVINCIA") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>() {
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }}
+            });
+        }
+    }
+}

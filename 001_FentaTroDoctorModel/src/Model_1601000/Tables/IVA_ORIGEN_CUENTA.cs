@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Account-origin codes of up to three fixed characters with a required description.
+    /// </summary>
+    public class IVA_ORIGEN_CUENTA : ModelTable
+    {
+        public IVA_ORIGEN_CUENTA()
+            : base("IVA_ORIGEN_CUENTA")
+        {
+            // As a fixed-width char, shorter codes are padded with spaces to three characters.
+            Columns.Add(new ModelColumn("COD_IVA_ORIGEN_CUENTA") { SystemTypeId = 175, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_ORIGEN_CUENTA") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_ORIGEN_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Each origin code may appear only once.
+            Indexes.Add(new ModelIndex("IVA_ORIGEN_CUENTA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IVA_ORIGEN_CUENTA" } });
+            Indexes.Add(new ModelIndex("PK_IVA_ORIGEN_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_ORIGEN_CUENTA" } });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected shape of IVA_TIPO_IMPORTE_RG3685, checked against the live database.
+    /// </summary>
+    public class IVA_TIPO_IMPORTE_RG3685 : ModelTable
+    {
+        public IVA_TIPO_IMPORTE_RG3685() : base("IVA_TIPO_IMPORTE_RG3685")
+        {
+            Columns.Add(new ModelColumn("COD_IVA_TIPO_IMPORTE_RG3685") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_TIPO_IMPORTE_RG3685") { SystemTypeId = 167, MaxLength = 60, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_IMPORTE_RG3685") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // This non-unique index covers the same single column as the primary key, and the
+            // checker expects both to exist.
+            Indexes.Add(new ModelIndex("IVA_TIPO_IMPORTE_RG3685_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_IVA_TIPO_IMPORTE_RG3685"} });
+            Indexes.Add(new ModelIndex("IVA_TIPO_IMPORTE_RG3685_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_IVA_TIPO_IMPORTE_RG3685"} });
+            // Removing either index entry would make a database that has both report a difference.
+            Indexes.Add(new ModelIndex("PK_IVA_TIPO_IMPORTE_RG3685") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA_TIPO_IMPORTE_RG3685"} });
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	public class LICENCIA : ModelTable
+	{
+		public LICENCIA() : base("LICENCIA")
+		{
+			// Only the justification concept may be null. Its foreign key is then not checked for
+			// that row.
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// TIPO_LICENCIA is a varchar(20) natural key. Its type and length must match the
+			// referenced TIPO_LICENCIA column for the foreign key to be valid.
+			Columns.Add(new ModelColumn("TIPO_LICENCIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CONCEPTO_JUSTIFICACION" } });
+			// ID_NOVEDAD is both the clustered primary key and the foreign key to NOVEDAD, which
+			// allows at most one leave per NOVEDAD row.
+			Indexes.Add(new ModelIndex("PK_LICENCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_NOVEDAD" } });
+			Indexes.Add(new ModelIndex("TIPO_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_LICENCIA" } });
+
+			// Foreign key names are kept exactly as they appear in the database, including the
+			// truncated parts, because they are matched by name.
+			ForeignKeys.Add(
+				new ModelForeignKey("FK_LICENCIA_CONCEPTO_JUSTIFICAC_CONCEPTO_JUSTIFICA")
+				{
+					ReferencedTableName = "CONCEPTO_JUSTIFICACION",
+					Columns = new List<ModelForeignKeyColumn>
+					{
+						new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION" },
+					}
+				}
+			);
+			ForeignKeys.Add(
+				new ModelForeignKey("FK_LICENCIA_HER_NOVEDAD_POR_LIC_NOVEDAD")
+				{
+					ReferencedTableName = "NOVEDAD",
+					Columns = new List<ModelForeignKeyColumn>
+					{
+						new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_NOVEDAD", ReferencedColumnName = "ID_NOVEDAD" },
+					}
+				}
+			);
+			ForeignKeys.Add(
+				new ModelForeignKey("FK_LICENCIA_TIPO_LICENCIA_TIPO_LICENCIA")
+				{
+					ReferencedTableName = "TIPO_LICENCIA",
+					Columns = new List<ModelForeignKeyColumn>
+					{
+						new ModelForeignKeyColumn { ForeignKeyColumnName = "TIPO_LICENCIA", ReferencedColumnName = "TIPO_LICENCIA" },
+					}
+				}
+			);
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of PLANTILLA_CONCILIACION_CUPONES.
+    /// </summary>
+    public class PLANTILLA_CONCILIACION_CUPONES : ModelTable
+    {
+        public PLANTILLA_CONCILIACION_CUPONES() : base("PLANTILLA_CONCILIACION_CUPONES")
+        {
+            Columns.Add(
+                new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES")
+                {
+                    SystemTypeId = (byte)56,
+                    MaxLength = 4,
+                    IsNullable = false,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("NOMBRE")
+                {
+                    SystemTypeId = (byte)167,
+                    MaxLength = 40,
+                    IsNullable = true,
+                }
+            );
+            // SystemTypeId 35 is the legacy text type; MaxLength 16 is the pointer size the
+            // catalog reports, not the content length.
+            Columns.Add(
+                new ModelColumn("PLANTILLA")
+                {
+                    SystemTypeId = (byte)35,
+                    MaxLength = 16,
+                    IsNullable = true,
+                }
+            );
+
+            // Non-unique, so several templates may share a name.
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "NOMBRE",
+                    },
+                }
+            );
+            Indexes.Add(
+                new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                    {
+                        "ID_PLANTILLA_CONCILIACION_CUPONES",
+                    },
+                }
+            );
+
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// PTA05 holds task types, unique by COD_TTARE, which PTA02 groups by.
+    /// </summary>
+    public class PTA05 : ModelTable
+    {
+        public PTA05() : base("PTA05")
+        {
+            Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TTARE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PTA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TTARE" } });
+            Indexes.Add(new ModelIndex("PK_PTA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_PTA05" } });
+        }
+    }
+}

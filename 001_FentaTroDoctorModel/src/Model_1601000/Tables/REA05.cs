@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected shape of table REA05. It is a code-plus-description table keyed uniquely by
+	/// COD_CENTRO.
+	/// </summary>
+	public class REA05 : ModelTable
+	{
+		public REA05()
+			: base("REA05")
+		{
+			this.Columns.Add(new ModelColumn("COD_CENTRO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("DESC_CENTR")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("ID_REA05")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// COD_CENTRO is NOT NULL and unique, so duplicate codes are rejected, and that
+			// includes duplicate empty strings.
+			this.Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>(){ "COD_CENTRO" }
+			});
+			// Descriptions may repeat. The index here is for lookup only.
+			this.Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>(){ "DESC_CENTR" }
+			});
+
+			// The surrogate key is ID_REA05.
+			this.Indexes.Add(new ModelIndex("PK_REA05")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>(){ "ID_REA05" }
+			});
+		}
+	}
+}

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of table REA19. Every column except the key is nullable.
+    /// </summary>
+    public class REA19 : ModelTable
+    {
+        public REA19() : base ("REA19") 
+        { 
+            this.Columns.Add(new ModelColumn("AFECTA")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COD_CENTRO")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COD_DEP")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 2,
+                IsNullable = true
+            });
+            // COD_LEGAJO is smallint here, matching its type in REA17, REA20, REA21 and REA22.
+            this.Columns.Add(new ModelColumn("COD_LEGAJO")
+            {
+                SystemTypeId = 52, 
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FECH_D_ESP")
+            {
+                SystemTypeId = 61, 
+                MaxLength = 8,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FECH_H_ESP")
+            {
+                SystemTypeId = 61, 
+                MaxLength = 8,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FECHA_INGR")
+            {
+                SystemTypeId = 61, 
+                MaxLength = 8,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 20,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("HORA_INGRE")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 4,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_REA19")
+            {
+                SystemTypeId = 56, 
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // USUARIO is varchar(30), the widest column in this table.
+            this.Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167, 
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // IX_0 to IX_3 all lead with AFECTA and end with FECH_D_ESP, differing only in the
+            // middle column. None are unique, so duplicates and NULLs are allowed in every key.
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "AFECTA", "COD_LEGAJO", "FECH_D_ESP" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "AFECTA", "COD_DEP", "FECH_D_ESP" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "AFECTA", "COD_CENTRO", "FECH_D_ESP" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "AFECTA", "FECH_D_ESP" }
+            });
+            // FECH_D_ESP alone gets its own index because the others lead with AFECTA and cannot
+            // serve date-only searches.
+            this.Indexes.Add(new ModelIndex("IX_4")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECH_D_ESP" }
+            });
+            this.Indexes.Add(new ModelIndex("PK_REA19")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_REA19" }
+            });
+        }
+    }
+}

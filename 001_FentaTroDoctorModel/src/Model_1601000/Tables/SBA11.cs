@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA11, referenced by SBA05.ID_SBA11 through FK_SBA05_SBA11.
+    /// </summary>
+    public class SBA11 : ModelTable
+    {
+        public SBA11()
+            : base("SBA11")
+        {
+            // COD_OPERAC is required and unique through IX_0. SBA05 also carries its own nullable
+            // COD_OPERAC column.
+            Columns.Add(new ModelColumn("COD_OPERAC") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA11") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // OBSERVACIONES uses the legacy text type, so its 16 bytes is the pointer size.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CUENT") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_OPERAC" } });
+            // IX_1 on LEYENDA is not unique, so repeated legends are allowed.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "LEYENDA" } });
+            Indexes.Add(new ModelIndex("PK_SBA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_SBA11" } });
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using FentaTro.Sql.RecordsAreas;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of STA107, which pairs COD_PERFIL with USUARIO. Type ids follow SQL Server
+    /// sys.types: 167 varchar, 56 int.
+    /// </summary>
+    public class STA107 : ModelTable
+    {
+        public STA107() : base("STA107")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_STA107")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+
+            // Unique pair. USUARIO is nullable and NULLs compare equal, so each profile allows a
+            // single NULL USUARIO row.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)BTree.NonClustered,
+                Columns = new List<string> { "COD_PERFIL", "USUARIO" }
+            });
+
+            // IX_0 with reversed column order and the same uniqueness.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)BTree.NonClustered,
+                Columns = new List<string> { "USUARIO", "COD_PERFIL" }
+            });
+
+            // Clustered key on the surrogate ID.
+            Indexes.Add(new ModelIndex("PK_STA107")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)BTree.Clustered,
+                Columns = new List<string> { "ID_STA107" }
+            });
+        }
+    }
+}

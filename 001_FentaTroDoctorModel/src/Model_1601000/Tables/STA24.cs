@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA24, holding lot (partida) details per voucher line.
+    /// </summary>
+    public class STA24 : ModelTable
+    {
+        public STA24() : base("STA24")
+        {
+            Columns.Add(new ModelColumn("ADUANA") { SystemTypeId = 167,MaxLength = 20,IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106,MaxLength = 13,IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = 106,MaxLength = 13,IsNullable = true });
+            // 61 is datetime, which takes 8 bytes.
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61,MaxLength = 8,IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167,MaxLength = 20,IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA24") { SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167,MaxLength = 13,IsNullable = false });
+            Columns.Add(new ModelColumn("N_DESPACHO") { SystemTypeId = 167,MaxLength = 25,IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_PARTI") { SystemTypeId = 167,MaxLength = 25,IsNullable = true });
+            Columns.Add(new ModelColumn("PAIS") { SystemTypeId = 167,MaxLength = 20,IsNullable = true });
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_1") { SystemTypeId = 167,MaxLength = 25,IsNullable = true });
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_2") { SystemTypeId = 167,MaxLength = 25,IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167,MaxLength = 3,IsNullable = false });
+            // The unique key ends with the nullable NUM_PARTI, so one line can hold several
+            // distinct lots.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns = new List<string>{"T_COMP","N_COMP","RENGLON","NUM_PARTI"} });
+            // The clustered primary key is on ID_STA24 alone.
+            Indexes.Add(new ModelIndex("PK_STA24") {IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns = new List<string>{"ID_STA24"} });
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+/// <summary>
+/// Expected layout of table SUA14, holding line items keyed by NUM_LEG, FEC_LIQ and COD_CON.
+/// </summary>
+public class SUA14 : ModelTable
+{
+    public SUA14() : base("SUA14")
+    {
+    Columns.Add(new ModelColumn("CANTID") { SystemTypeId = 106 , MaxLength = 13 , IsNullable = true  , });
+    // COD_CON is nullable, yet it is part of the unique IX_0. SQL Server treats NULLs as equal in
+    // a unique index, so only one null COD_CON is allowed per NUM_LEG and FEC_LIQ.
+    Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("CONTABILIZ") { SystemTypeId = 167 , MaxLength = 1 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167 , MaxLength = 20 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("ID_SUA14") { SystemTypeId = 56 , MaxLength = 4 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("IMPORT") { SystemTypeId = 106 , MaxLength = 13 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = false  , });
+
+    // Unique on the three columns together: one amount per concept per person per run date.
+    Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "NUM_LEG", "FEC_LIQ", "COD_CON"} });
+    // IX_1 and IX_2 are nonunique and start with FEC_LIQ and COD_CON, which lets queries filter by
+    // date or concept without NUM_LEG.
+    Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "FEC_LIQ", "COD_CON"} });
+    Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "COD_CON"} });
+    Indexes.Add(new ModelIndex("PK_SUA14") { IsUnique = true, IsPrimaryKey = true, IndexType=1 , Columns = new List<String> { "ID_SUA14"} });
+    }
+}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+/// <summary>
+/// Expected layout of table SUA15, with one row per FEC_LIQ as enforced by the unique IX_0.
+/// </summary>
+public class SUA15 : ModelTable
+{
+    public SUA15() : base("SUA15")
+    {
+    Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = 167 , MaxLength = 1 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("ANIO_LIQ") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("BANCO") { SystemTypeId = 167 , MaxLength = 20 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("COD_GRUPO") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("COEF_APO") { SystemTypeId = 106 , MaxLength = 13 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106 , MaxLength = 13 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = false  , });
+    // The other dates (FEC_PAG, FEC_ULT, NOV_DES, NOV_HAS) are nullable. Only FEC_LIQ is required.
+    Columns.Add(new ModelColumn("FEC_PAG") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("FEC_ULT") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167 , MaxLength = 20 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("ID_SUA15") { SystemTypeId = 56 , MaxLength = 4 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("LUG_PAG") { SystemTypeId = 167 , MaxLength = 30 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("MES_LIQ") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("NOV_DES") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("NOV_HAS") { SystemTypeId = 61 , MaxLength = 8 , IsNullable = true  , });
+    // NUM_DEP is float (62) and not null. It appears in IX_3 together with FEC_LIQ.
+    Columns.Add(new ModelColumn("NUM_DEP") { SystemTypeId = 62 , MaxLength = 8 , IsNullable = false  , });
+    Columns.Add(new ModelColumn("PER_PAG") { SystemTypeId = 167 , MaxLength = 30 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("PER_ULT") { SystemTypeId = 167 , MaxLength = 20 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("TIP_LIQ") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = true  , });
+    Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 52 , MaxLength = 2 , IsNullable = true  , });
+
+    // Unique on FEC_LIQ alone, so two runs can never share a date, whatever their year, month or
+    // NUM_DEP.
+    Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "FEC_LIQ"} });
+    // ACTIVO is a nullable 1-character varchar indexed without uniqueness, so many rows can share
+    // the same flag value.
+    Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "ACTIVO"} });
+    // IX_2 and IX_3 both carry ExcludedIndex = true. Each includes FEC_LIQ, so uniqueness is
+    // already implied by IX_0.
+    Indexes.Add(new ModelIndex("IX_2") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "ANIO_LIQ", "MES_LIQ", "FEC_LIQ"} });
+    Indexes.Add(new ModelIndex("IX_3") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType=2 , Columns = new List<String> { "NUM_DEP", "FEC_LIQ"} });
+    Indexes.Add(new ModelIndex("PK_SUA15") { IsUnique = true, IsPrimaryKey = true, IndexType=1 , Columns = new List<String> { "ID_SUA15"} });
+    }
+}
+}

@@ -1,0 +1,35 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+using System.Collections.Generic;
+using FentaTro.Sql.TableSpec;
+using sb9;
+using sb9.Datos;
+using sb9.Sys;
+
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class SUA28 : ModelTable
+    {
+        public SUA28() : base("SUA28")
+        {
+            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_DED") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("DEDUCCI") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMULA") { SystemTypeId = 167, MaxLength = (short)33, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA28") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("TODOS") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
+
+            // IX_0 allows one row per ANIO, MES and COD_DED. COD_DED is nullable, so within a
+            // month only one row can have a null code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ANIO", "MES", "COD_DED" } });
+            // IX_1 on DEDUCCI is not unique, so repeated descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DEDUCCI" } });
+            // The clustered primary key is on the int surrogate ID_SUA28.
+            Indexes.Add(new ModelIndex("PK_SUA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SUA28" } });
+        }
+    }
+}

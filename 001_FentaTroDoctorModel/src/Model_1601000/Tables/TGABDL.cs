@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Minimal lookup table: an int key plus short description and filler text.
+	/// </summary>
+	public class TGABDL : ModelTable
+	{
+		public TGABDL()
+			: base("TGABDL")
+		{
+		Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		Columns.Add(new ModelColumn("ID_TGABDL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Indexes.Add(new ModelIndex("PK_TGABDL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_TGABDL" }});
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Same column layout as TGABDL, kept as a separate table with its own primary key name.
+	/// </summary>
+	public class TGABDL2 : ModelTable
+	{
+		public TGABDL2()
+			: base("TGABDL2")
+		{
+		Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		Columns.Add(new ModelColumn("ID_TGABDL2") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Indexes.Add(new ModelIndex("PK_TGABDL2") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_TGABDL2" }});
+		}
+	}
+}

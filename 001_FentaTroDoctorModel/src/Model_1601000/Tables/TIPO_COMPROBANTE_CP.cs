@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_COMPROBANTE_CP. It has the same layout as TIPO_COMPROBANTE_GV except
+    /// for the code column and the model-entry table it references.
+    /// </summary>
+    public class TIPO_COMPROBANTE_CP : ModelTable
+    {
+        public TIPO_COMPROBANTE_CP() : base("TIPO_COMPROBANTE_CP")
+        {
+            // COD_CPA21 is the natural key, varchar(10) and required. The unique index
+            // TIPO_COMPROBANTE_CP_UK below enforces it.
+            Columns.Add(new ModelColumn("COD_CPA21"){SystemTypeId = 167,  MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("GENERA_ASIENTO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            // This column is nullable, so a CP voucher type may have no default model entry. When
+            // set, it must exist in ASIENTO_MODELO_CP.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL"){SystemTypeId = 56,  MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP"){SystemTypeId = 56,  MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            // This is a plain nonclustered index supporting the foreign key on
+            // ID_ASIENTO_MODELO_HABITUAL. It is not unique, since many types may share one
+            // default.
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "ID_ASIENTO_MODELO_HABITUAL"
+                    }
+                }
+            );
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                    {
+                        "ID_TIPO_COMPROBANTE_CP"
+                    }
+                }
+            );
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "COD_CPA21"
+                    }
+                }
+            );
+            // The reference targets ID_ASIENTO_MODELO_CP, not a column of the same name, so the
+            // referenced column name is spelled out.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL")
+                {
+                    ReferencedTableName = "ASIENTO_MODELO_CP",
+                    Columns = new List<ModelForeignKeyColumn>()
+                    {
+                        new ModelForeignKeyColumn()
+                        {
+                            ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", 
+                            ReferencedColumnName = "ID_ASIENTO_MODELO_CP"
+                        }
+                    }
+                }
+            );
+        }
+    }
+
+}

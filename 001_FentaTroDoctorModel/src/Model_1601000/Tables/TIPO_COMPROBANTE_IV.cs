@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_COMPROBANTE_IV. It has the same layout as TIPO_COMPROBANTE_SB, with
+    /// COD_IVA03 as the unique code.
+    /// </summary>
+    public class TIPO_COMPROBANTE_IV : ModelTable
+    {
+        public TIPO_COMPROBANTE_IV() : base("TIPO_COMPROBANTE_IV")
+        {
+            Columns.Add(new ModelColumn("COD_IVA03"){SystemTypeId = 167,  MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO"){SystemTypeId = 167,  MaxLength = 100, IsNullable = true});
+            // char(1) flag columns such as EDITA_ASIENTO and GENERA_ASIENTO are non-nullable, so
+            // every row must carry a value.
+            Columns.Add(new ModelColumn("EDITA_ASIENTO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("GENERA_ASIENTO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            // ID_TIPO_ASIENTO is nullable and, when set, must exist in TIPO_ASIENTO. Unlike the CP
+            // and GV tables, this table links to an entry type rather than a model entry.
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){SystemTypeId = 56,  MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_IV"){SystemTypeId = 56,  MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_IV")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                    {
+                        "ID_TIPO_COMPROBANTE_IV"
+                    }
+                }
+            );
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_IV_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "ID_TIPO_ASIENTO"
+                    }
+                }
+            );
+            // COD_IVA03 is unique. A missing or non-unique index in the live table is reported
+            // against this name.
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_IV_UK")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "COD_IVA03"
+                    }
+                }
+            );
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_HABITUAL_IV")
+                {
+                    ReferencedTableName = "TIPO_ASIENTO",
+                    Columns = new List<ModelForeignKeyColumn>()
+                    {
+                        new ModelForeignKeyColumn()
+                        {
+                            ForeignKeyColumnName = "ID_TIPO_ASIENTO", 
+                            ReferencedColumnName = "ID_TIPO_ASIENTO"
+                        }
+                    }
+                }
+            );
+        }
+    }
+
+}

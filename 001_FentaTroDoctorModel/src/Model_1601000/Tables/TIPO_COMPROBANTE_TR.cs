@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_COMPROBANTE_TR. It is the only voucher-type table here with two
+    /// outgoing foreign keys, to CUENTA and to TIPO_ASIENTO, and it has no EDITA_ASIENTO flag.
+    /// </summary>
+    public class TIPO_COMPROBANTE_TR : ModelTable
+    {
+        public TIPO_COMPROBANTE_TR() : base("TIPO_COMPROBANTE_TR")
+        {
+            Columns.Add(new ModelColumn("COD_TRA22"){SystemTypeId = 167,  MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO"){SystemTypeId = 167,  MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("GENERA_ASIENTO"){SystemTypeId = 175,  MaxLength = 1, IsNullable = false});
+            // ID_CUENTA is nullable: a TR voucher type need not name an account. When set, it must
+            // exist in CUENTA.
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56,  MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){SystemTypeId = 56,  MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_TR"){SystemTypeId = 56,  MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,  MaxLength = 1000, IsNullable = true});
+            // Each foreign key column has its own nonclustered index. Both are non-unique, because
+            // several types may share an account or an entry type.
+            Indexes.Add(new ModelIndex("CUENTA_TIPO_COMPROBANTE_TR_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "ID_CUENTA"
+                    }
+                }
+            );
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_TR")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                    {
+                        "ID_TIPO_COMPROBANTE_TR"
+                    }
+                }
+            );
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_TR_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "ID_TIPO_ASIENTO"
+                    }
+                }
+            );
+            // COD_TRA22 is the unique business code. The primary key is still the integer
+            // ID_TIPO_COMPROBANTE_TR.
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_TR_UK")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                    {
+                        "COD_TRA22"
+                    }
+                }
+            );
+            // Local and referenced column names are equal here, but both are still given because
+            // the comparison is made column by column.
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_TIPO_COMPROBANTE_TR")
+                {
+                    ReferencedTableName = "CUENTA",
+                    Columns = new List<ModelForeignKeyColumn>()
+                    {
+                        new ModelForeignKeyColumn()
+                        {
+                            ForeignKeyColumnName = "ID_CUENTA", 
+                            ReferencedColumnName = "ID_CUENTA"
+                        }
+                    }
+                }
+            );
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_HABITUAL_TR")
+                {
+                    ReferencedTableName = "TIPO_ASIENTO",
+                    Columns = new List<ModelForeignKeyColumn>()
+                    {
+                        new ModelForeignKeyColumn()
+                        {
+                            ForeignKeyColumnName = "ID_TIPO_ASIENTO", 
+                            ReferencedColumnName = "ID_TIPO_ASIENTO"
+                        }
+                    }
+                }
+            );
+        }
+    }
+
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_ITEM_SUELDO; the code of up to ten characters is the primary key and
+    /// the description is optional.
+    /// </summary>
+    public class TIPO_ITEM_SUELDO : ModelTable
+    {
+        public TIPO_ITEM_SUELDO()
+            : base("TIPO_ITEM_SUELDO")
+        {
+            Columns.Add(new ModelColumn("DESC_TIPO_ITEM_SUELDO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_ITEM_SUELDO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_ITEM_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] { "TIPO_ITEM_SUELDO" }) });
+        }
+    }
+}

@@ -1,0 +1,640 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA18, a table of per-profile permission columns. Each entry is compared
+    /// as written, so a changed type id, length or nullability makes a matching live column report
+    /// as a difference.
+    /// </summary>
+    public class TRA18 : ModelTable
+    {
+        /// <summary>
+        /// The name passed to the base must match the live table name, or nothing below can be
+        /// paired with a real column or index.
+        /// </summary>
+        public TRA18() : base("TRA18")
+        {
+
+            ////////////////////////
+            // Columns
+            ////////////////////////
+
+            Columns.Add(new ModelColumn("ABRIR_CAJA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // Most columns from here on share one pattern: SystemTypeId 167, MaxLength 1,
+            // nullable. Entries that break this pattern are meant to, because each one must match
+            // its own live column.
+            Columns.Add(new ModelColumn("ABRIR_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ACCEDE_A_CONFIGURACION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ACTIVA_DESACTIVA_IMPRESION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("AGREGA_INVITACION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("AGREGA_PREFERENCIA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("AGRUPA_COM") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ALTA_CLI") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ANULA_CAJA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ANULA_COM") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ASIG_PUEST") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ASIGNA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ASIGNA_CLIENTE") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // CAJA_AFECT, CAJA_MODI and DIAS_MODI use SystemTypeId 52 with length 2 rather than
+            // the one-character pattern, and must not be brought into line with their neighbours.
+            Columns.Add(new ModelColumn("CAJA_AFECT") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CAJA_MODI") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CAMBIA_CON") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CAMBIO_MOZ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CERRAR_CAJ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CIER_CUENT") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CIER_TURNO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CIERRA_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CLIENTE_DESCUENTO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CLIENTE_RECARGO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("COBRA_CLI") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("COBRA_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // COD_PERFIL is one of only two non-nullable columns here and is wider than the flags.
+            // It leads the unique IX_0, so its nullability and length must agree with that index.
+            Columns.Add(new ModelColumn("COD_PERFIL") {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("CON_FISCAL") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CONF_ORDEN") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CONFIG_TEC") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("CTROL_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("D_ABRE_CAJ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("D_FECH_CAJ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("D_FECHA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("DELIVERY") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("DES_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // DESCRIPCIO is 30 long and has its own non-unique index, IX_1.
+            Columns.Add(new ModelColumn("DESCRIPCIO") {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("DEVOLUCION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("DIAS_MODI") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("DIV_CUENTA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_BON") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_CANT") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_CONFIGURACION_PREFERENCIA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_DEP") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_DESCRIPCION_FACTURA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_PREC") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_PRO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EDITA_REC") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("EGRESO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ELIMINA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ELIMINA_PREFERENCIA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ENV_CTACTE") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ESTADO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FAC_CLI") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FAC_DELIV") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FAC_MESA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FAC_TICKET") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // FILLER has the same definition as the FILLER column in TRA17, but each table is
+            // checked against its own list.
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FUERA_MENU") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // GENERA_COM uses SystemTypeId 104, not 167, though its length is still 1. The same
+            // holds for MOD_CIERRE, MOD_CONTAB and MOD_EXPORT.
+            Columns.Add(new ModelColumn("GENERA_COM") {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("HABILITA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // ID_TRA18 is the primary key column and must stay not nullable to agree with
+            // PK_TRA18.
+            Columns.Add(new ModelColumn("ID_TRA18") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("INF_DIARIO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("INF_VTAS") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("INGR_ITEMS") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("INGRESO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("JUNTAR") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LAPSO_MODI") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LIBERA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LIM_CRED") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LIQ_MOZO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LIQ_REP") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LISTA_DEL") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("LISTA_SAL") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_CIERRE") {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_CONTAB") {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_DESVIO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_EXPORT") {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_PAGO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // MOD_PROPIO is the only MOD_ column 2 long, unlike the one-character MOD_ entries
+            // around it.
+            Columns.Add(new ModelColumn("MOD_PROPIO") {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOD_TURNO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MODI_AFECT") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MODI_DESDE") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MODIFICA_CLIENTE") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // This column and the next use SystemTypeId 175, unlike the 167 used by the other
+            // one-character columns.
+            Columns.Add(new ModelColumn("MODIFICA_COMP_CONTABILIZADO") {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MODIFICA_COMP_TRANSFERIDO") {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("MOSTRADOR") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("NCREDITO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ORDEN_ITEM") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PENDIENTES") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PREC_PROMO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PRECIO_FAC") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PREMIOS") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REAB_TURNO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REABRIR") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REALIZA_INVITACION") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REALIZA_INVITACION_COMANDA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REIMPRIME") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REIMPRIME_ENVIO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REIMPRIME_VOUCHER") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REN_MOZO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("REN_REP") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("RESERVA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("RESTAB_COM") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("RESTABLECE_ESTADO_COMANDA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("RESU_CAJA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("S_ABRE_CAJ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("S_FECH_CAJ") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("S_FECHA") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // TIPO is nullable, yet it is the second column of the unique IX_0. Uniqueness holds
+            // over the pair COD_PERFIL and TIPO, so one profile code may appear once per TIPO
+            // value.
+            Columns.Add(new ModelColumn("TIPO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TRANSFIERE") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TRANSFIERE_ARTICULO") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("VALOR_EXP") {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            ////////////////////////
+            // Indexes
+            ////////////////////////
+
+
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true, 
+                IsPrimaryKey = false, 
+                IndexType = 2,
+                Columns = new List<string> {
+                    "COD_PERFIL",
+                    "TIPO",
+                },
+            });
+            // This index is not unique, so several profiles may share the same DESCRIPCIO.
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false, 
+                IsPrimaryKey = false, 
+                IndexType = 2,
+                Columns = new List<string> {
+                    "DESCRIPCIO",
+                },
+            });
+            // This is the only index here with IndexType 1, and the only primary key. The other
+            // two use 2.
+            Indexes.Add(new ModelIndex("PK_TRA18") {
+                IsUnique = true, 
+                IsPrimaryKey = true, 
+                IndexType = 1,
+                Columns = new List<string> {
+                    "ID_TRA18",
+                },
+            });
+        }
+    }
+}

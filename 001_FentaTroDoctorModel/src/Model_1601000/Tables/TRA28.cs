@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model.Sql;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class TRA28 : ModelTable
+    {
+        public TRA28() : base("TRA28")
+        {
+
+
+			Columns.Add(new ModelColumn("FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			// The int identifier is the clustered primary key.
+			Columns.Add(new ModelColumn("ID_TRA28") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+			// A unique index on FECHA means only one row per datetime value is allowed. FECHA is
+			// declared NOT NULL to match.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA"}});
+			Indexes.Add(new ModelIndex("PK_TRA28") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA28"}});
+		}
+    }
+}

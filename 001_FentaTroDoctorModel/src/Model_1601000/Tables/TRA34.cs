@@ -1,0 +1,31 @@
+using FentaTro.Doctor.Model.Sql;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    public class TRA34 : ModelTable
+    {
+        public TRA34() : base("TRA34")
+        {
+
+
+			// COD_MOTIVO is the NOT NULL natural key, unique through IX_0.
+			Columns.Add(new ModelColumn("COD_MOTIVO") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+			Columns.Add(new ModelColumn("CODIGO_DEPOSITO") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPC") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA34") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// INSUMO_RECETA, MODIFICA_ESTADO_REVERSION and REVIERTE_STOCK are one-byte varchar
+			// flags, not bit columns. A change to bit would be reported as a type difference.
+			Columns.Add(new ModelColumn("INSUMO_RECETA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("MODIFICA_ESTADO_REVERSION") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("REVIERTE_STOCK") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MOTIVO"}});
+			// DESCRIPC is indexed without uniqueness, so duplicate descriptions are allowed.
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESCRIPC"}});
+			// The clustered primary key on the int identifier.
+			Indexes.Add(new ModelIndex("PK_TRA34") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA34"}});
+		}
+    }
+}

@@ -1,0 +1,27 @@
+using FentaTro.Model;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+  /// <summary>
+  /// Expected layout of TRA79; all key columns are non-nullable, so both unique indexes cover
+  /// complete values.
+  /// </summary>
+  public class TRA79 : ModelTable
+  {
+    public TRA79() : base("TRA79")
+    {
+      Columns.Add(new ModelColumn("BARRA_C") { SystemTypeId = 52, MaxLength = 2 });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA79") { SystemTypeId = 56, MaxLength = 4 });
+			Columns.Add(new ModelColumn("N_COMP_C") { SystemTypeId = 167, MaxLength = 13 });
+			Columns.Add(new ModelColumn("NRO_DESP") { SystemTypeId = 167, MaxLength = 13 });
+			Columns.Add(new ModelColumn("T_COMP_C") { SystemTypeId = 167, MaxLength = 3 });
+
+			// IX_0 and IX_1 hold the same four columns in different order; both are expected
+			// unique.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NRO_DESP", "T_COMP_C", "N_COMP_C", "BARRA_C"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"T_COMP_C", "N_COMP_C", "BARRA_C", "NRO_DESP"} });
+			Indexes.Add(new ModelIndex("PK_TRA79") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_TRA79"} });
+    }
+  }
+}

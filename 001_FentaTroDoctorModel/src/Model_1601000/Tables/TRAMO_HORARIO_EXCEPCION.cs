@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+	/// <summary>
+	/// Expected layout of TRAMO_HORARIO_EXCEPCION. It has the same columns as TRAMO_HORARIO plus
+	/// DIA_HORARIO_EXCEPCION, which is part of every key.
+	/// </summary>
+	public class TRAMO_HORARIO_EXCEPCION : ModelTable
+	{
+		public TRAMO_HORARIO_EXCEPCION() : base("TRAMO_HORARIO_EXCEPCION")
+		{
+			Columns.Add(new ModelColumn("DESFEHS_TRAMO_HORARIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("HASFEHS_TRAMO_HORARIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TIPO_HORA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("TOLERANCIA_ENTRADA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("TOLERANCIA_SALIDA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			// This index covers the three columns of the foreign key to JORNADA_LABORAL_EXCEPCION,
+			// in the order the primary key uses.
+			Indexes.Add(new ModelIndex("JORLAB_TRAMO_HOR_EXCEPCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" } });
+			// The key has four parts: schedule, day, exception day and span start. Two spans of
+			// the same exception day must not start at the same time.
+			Indexes.Add(new ModelIndex("PK_TRAMO_HORARIO_EXCEPCION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION", "DESFEHS_TRAMO_HORARIO" } });
+			Indexes.Add(new ModelIndex("TIPO_HORA_EXC_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "ID_TIPO_HORA" } });
+			// The constraint name is shortened and ends with an underscore. The comparison
+			// presumably relies on this exact name, so it has to be kept unchanged.
+			ForeignKeys.Add(new ModelForeignKey("FK_TRAMO_HO_JORLAB_TR_JORNADA_") { ReferencedTableName = "JORNADA_LABORAL_EXCEPCION", Columns = new List<ModelForeignKeyColumn>{
+					new ModelForeignKeyColumn(){ ForeignKeyColumnName = "DIA_HORARIO", ReferencedColumnName = "DIA_HORARIO" },
+					new ModelForeignKeyColumn(){ ForeignKeyColumnName = "DIA_HORARIO_EXCEPCION", ReferencedColumnName = "DIA_HORARIO_EXCEPCION" },
+					new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO" }
+				} });
+			// The name is shortened here too, unlike the matching key in TRAMO_HORARIO.
+			ForeignKeys.Add(new ModelForeignKey("FK_TRAMO_HO_TIPO_HORA_TIPO_HOR") { ReferencedTableName = "TIPO_HORA", Columns = new List<ModelForeignKeyColumn>{
+					new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_TIPO_HORA", ReferencedColumnName = "ID_TIPO_HORA" }
+				} });
+		}
+	}
+}

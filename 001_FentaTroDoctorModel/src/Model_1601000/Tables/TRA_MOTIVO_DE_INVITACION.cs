@@ -1,0 +1,27 @@
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Same layout as TRA_GRUPO_DE_CLIENTES: code, description, state and filler, keyed by an int
+    /// ID.
+    /// </summary>
+    public class TRA_MOTIVO_DE_INVITACION : ModelTable
+    {
+        public TRA_MOTIVO_DE_INVITACION()
+            : base("TRA_MOTIVO_DE_INVITACION")
+        {
+            // A code is required and at most 10 characters. IX_0 below makes it unique.
+            Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_TRA_MOTIVO_DE_INVITACION") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA_MOTIVO_DE_INVITACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_TRA_MOTIVO_DE_INVITACION"}});
+            // Descriptions may repeat, so this index speeds lookups but doesn't enforce
+            // uniqueness.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"DESC_TRA_MOTIVO_DE_INVITACION"}});
+            Indexes.Add(new ModelIndex("PK_TRA_MOTIVO_DE_INVITACION") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_TRA_MOTIVO_DE_INVITACION"}});
+        }
+    }
+}

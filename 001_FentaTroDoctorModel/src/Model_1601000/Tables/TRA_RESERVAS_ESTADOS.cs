@@ -1,0 +1,25 @@
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Reservation states, each identified by a single-character code.
+    /// </summary>
+    public class TRA_RESERVAS_ESTADOS : ModelTable
+    {
+        public TRA_RESERVAS_ESTADOS()
+            : base("TRA_RESERVAS_ESTADOS")
+        {
+            Columns.Add(new ModelColumn("CODIGO_ESTADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            // Type 62 is float, 8 bytes. The color is stored as a number, not as text.
+            Columns.Add(new ModelColumn("COLOR") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCION_ESTADO") {SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA_RESERVAS_ESTADOS") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The one-character code is unique, which limits how many states can exist to the
+            // number of distinct characters.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"CODIGO_ESTADO"}});
+            Indexes.Add(new ModelIndex("PK_TRA_RESERVAS_ESTADOS") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_TRA_RESERVAS_ESTADOS"}});
+        }
+    }
+}

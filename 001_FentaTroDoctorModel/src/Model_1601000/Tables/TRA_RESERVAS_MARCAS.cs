@@ -1,0 +1,26 @@
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Reservation marks, with a two-character code, an optional color and an enabled flag.
+    /// </summary>
+    public class TRA_RESERVAS_MARCAS : ModelTable
+    {
+        public TRA_RESERVAS_MARCAS()
+            : base("TRA_RESERVAS_MARCAS")
+        {
+            Columns.Add(new ModelColumn("CODIGO_MARCA") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("COLOR") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCION_MARCA") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            // Type 104 is bit. Unlike in TRA_RESERVAS_TRAMOS, it is nullable here, so the enabled
+            // flag may be unset.
+            Columns.Add(new ModelColumn("HABILITADO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA_RESERVAS_MARCAS") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The two-character mark code must be unique.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"CODIGO_MARCA"}});
+            Indexes.Add(new ModelIndex("PK_TRA_RESERVAS_MARCAS") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_TRA_RESERVAS_MARCAS"}});
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1601000.Tables
+{
+    /// <summary>
+    /// Unlike the cash-closing profile table, both USUARIO and the profile id are non-nullable
+    /// here.
+    /// </summary>
+    public class USUARIO_PERFIL_REVISION_PEDIDO_WEB : ModelTable
+    {
+        public USUARIO_PERFIL_REVISION_PEDIDO_WEB() : base("USUARIO_PERFIL_REVISION_PEDIDO_WEB")
+        {
+            this.Columns.Add(new ModelColumn("ID_PERFIL_REVISION_PEDIDO_WEB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_USUARIO_PERFIL_REVISION_PEDIDO_WEB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+
+            // One row per profile and user. The same pair cannot be entered twice under different
+            // surrogate ids.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PERFIL_REVISION_PEDIDO_WEB", "USUARIO" } });
+            // This primary key name is shorter than the table name. The model must keep it as
+            // written to match the live database.
+            this.Indexes.Add(new ModelIndex("PK_USUARIO_PERFIL_REVISION_PED") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_USUARIO_PERFIL_REVISION_PEDIDO_WEB" } });
+
+            this.ForeignKeys.Add(new ModelForeignKey("FK_USUARIO_PERFIL_REVISION_PEDIDO_ID_PERFIL_REVISION_PEDIDO")
+            {
+                ReferencedTableName = "PERFIL_REVISION_PEDIDO_WEB",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_PERFIL_REVISION_PEDIDO_WEB",
+                        ReferencedColumnName = "ID_PERFIL_REVISION_PEDIDO_WEB"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of AJUSTE_REGISTRADO, whose identity is the pair legajo and adjustment on a
+    /// given FECHA_AJUSTE.
+    /// </summary>
+    public class AJUSTE_REGISTRADO : ModelTable
+    {
+        public AJUSTE_REGISTRADO() : base("AJUSTE_REGISTRADO")
+        {
+            Columns.Add(new ModelColumn("CANT_AJUSTE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO_AJUSTE") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            // FECHA_AJUSTE is part of the primary key and therefore NOT NULL. PER_AJUSTE is
+            // nullable.
+            Columns.Add(new ModelColumn("FECHA_AJUSTE") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AJUSTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // ID_DATO_FIJO is optional, so the DATO_FIJO foreign key applies only when a value is
+            // present.
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_AJUSTE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_AJUSTE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Indexes.Add(new ModelIndex("AJUSTE_AJUSTE_REGISTRADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_AJUSTE"} });
+            Indexes.Add(new ModelIndex("DATO_FIJO_AJUSTE_REGISTRADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_DATO_FIJO"} });
+            Indexes.Add(new ModelIndex("LEGAJO_AJUSTE_REGISTRADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_LEGAJO"} });
+            // This is a composite clustered key. Registering the same adjustment twice for one
+            // legajo at the same datetime violates it.
+            Indexes.Add(new ModelIndex("PK_AJUSTE_REGISTRADO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_LEGAJO",
+                "ID_AJUSTE",
+                "FECHA_AJUSTE"} });
+            // There are three foreign keys, to AJUSTE, DATO_FIJO and LEGAJO.
+            ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_AJUSTE_AJ_AJUSTE") { ReferencedTableName = "AJUSTE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_AJUSTE",
+                    ReferencedColumnName = "ID_AJUSTE"
+                }} });
+            ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_DATO_FIJO_DATO_FIJ") { ReferencedTableName = "DATO_FIJO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_DATO_FIJO",
+                    ReferencedColumnName = "ID_DATO_FIJO"
+                }} });
+            // Unlike the ACUMULADO tables, this references LEGAJO rather than LEGAJO_SU.
+            ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_LEGAJO_AJ_LEGAJO") { ReferencedTableName = "LEGAJO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_LEGAJO",
+                    ReferencedColumnName = "ID_LEGAJO"
+                }} });
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Same layout as ANT_CNA11_97 and ANT_CNA11_98, under this table's own name and key column.
+    /// </summary>
+    public class ANT_CNA11_99 : ModelTable
+    {
+        public ANT_CNA11_99() : base("ANT_CNA11_99")
+        {
+            // Type ids follow SQL Server sys.types. For example, 106 with MaxLength 13 is a
+            // decimal with 20 to 28 digits of precision.
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // The non-nullable int key column. All data columns here accept NULL.
+            Columns.Add(new ModelColumn("ID_ANT_CNA11_99") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MONTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+            Columns = new List<string>()
+            {
+                "N_ASIENTO", "COD_CTA"
+            } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+            Columns = new List<string>()
+            {
+                "COD_CTA"
+            } });
+            // Unique on N_ASIENTO plus RENGLON. The leading N_ASIENTO column also appears first in
+            // nonunique IX_0.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+            Columns = new List<string>()
+            {
+                "N_ASIENTO", "RENGLON"
+            } });
+            // The clustered primary key (IndexType 1) on the id column only.
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_99") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+            Columns = new List<string>()
+            {
+                "ID_ANT_CNA11_99"
+            } });
+        }
+    }
+}

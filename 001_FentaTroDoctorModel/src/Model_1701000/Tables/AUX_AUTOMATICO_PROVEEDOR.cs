@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Automatic auxiliary account per supplier code, with one auxiliary per supplier.
+	/// </summary>
+	public class AUX_AUTOMATICO_PROVEEDOR : ModelTable
+	{
+		public AUX_AUTOMATICO_PROVEEDOR() : base("AUX_AUTOMATICO_PROVEEDOR")
+		{
+			// varchar(10) clustered primary key. No foreign key to the supplier table is declared
+			// here.
+			Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Indexes.Add(new ModelIndex("AUX_AUTOMATICO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" } });
+			Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_CPA01" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_PROVEEDOR") { ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } } });
+		}
+	}
+}

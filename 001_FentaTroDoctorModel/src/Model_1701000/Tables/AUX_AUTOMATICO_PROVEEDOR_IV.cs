@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// VAT-side supplier mapping keyed on COD_IVA02, with one auxiliary per code.
+	/// </summary>
+	public class AUX_AUTOMATICO_PROVEEDOR_IV : ModelTable
+	{
+		public AUX_AUTOMATICO_PROVEEDOR_IV() : base("AUX_AUTOMATICO_PROVEEDOR_IV")
+		{
+			// This code column has the same width as the other 10-character entity codes. Only the
+			// auxiliary reference is a declared foreign key.
+			Columns.Add(new ModelColumn("COD_IVA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Indexes.Add(new ModelIndex("AUX_AUTOMATICO_PROVEEDOR_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" } });
+			Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_PROVEEDOR_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_IVA02" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_PROVEEDOR_IV") { ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } } });
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Header table for production-based assets: one row per asset entry, with its quantities held
+    /// in BIEN_PRODUCCION_DETALLE.
+    /// </summary>
+    public class BIEN_PRODUCCION : ModelTable
+    {
+        public BIEN_PRODUCCION() : base("BIEN_PRODUCCION")
+        {
+            Columns.Add(new ModelColumn("ID_BIEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_BIEN_PRODUCCION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Nonclustered index backing the foreign key to BIEN; the expected name must match the
+            // live index exactly.
+            Indexes.Add(new ModelIndex("BIEN_CANTIDAD_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_BIEN" }});
+            Indexes.Add(new ModelIndex("PK_BIEN_PRODUCCION") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BIEN_PRODUCCION" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_PRO_BIEN_CANT_BIEN")
+            {
+                ReferencedTableName = "BIEN",
+                Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN" } }
+            });
+        }
+    }
+}

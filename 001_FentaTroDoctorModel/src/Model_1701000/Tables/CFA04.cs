@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Concepts, each with a required code and a required one-character TIPO.
+    /// </summary>
+    public class CFA04 : ModelTable
+    {
+        public CFA04() : base("CFA04")
+        {
+            // COD_CONCEP is required here but nullable in CFA05, which refers to the same code.
+            Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId =62, MaxLength =  8, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId =167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId     =167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CFA04"){SystemTypeId   = 56, MaxLength =  4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId       =167, MaxLength =  1, IsNullable = false});
+            // IX_0 makes each concept code unique on its own. IX_1 leads with TIPO, so concepts
+            // can be read grouped by type.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_CONCEP"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"TIPO", "COD_CONCEP"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("PK_CFA04"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_CFA04"}});
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Components of a comparison. It carries two independent unique keys over COD_COMPAR.
+    /// </summary>
+    public class CFA16 : ModelTable
+    {
+        public CFA16() : base("CFA16")
+        {
+            Columns.Add(new ModelColumn("COD_COMPAR")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_CONCEP")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_CFA16")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("N_COMPARA")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("N_COMPONEN")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("RENGLON")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            // Unique per comparison, comparison number and line. Because RENGLON is nullable, only
+            // one unnumbered line is allowed per comparison number.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "COD_COMPAR",
+                    "N_COMPARA",
+                    "RENGLON"
+                }
+            });
+
+            // Unique per comparison, component and concept. With COD_CONCEP nullable, each
+            // component can have one row with no concept.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "COD_COMPAR",
+                    "N_COMPONEN",
+                    "COD_CONCEP"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("PK_CFA16")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_CFA16"
+                }
+            });
+        }
+    }
+}

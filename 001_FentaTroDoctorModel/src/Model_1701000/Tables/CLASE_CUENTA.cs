@@ -1,0 +1,65 @@
+using global::System;
+using global::System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Account classes, looked up by a short fixed code.
+	/// </summary>
+	public class CLASE_CUENTA : ModelTable
+	{
+		public CLASE_CUENTA() : base("CLASE_CUENTA")
+		{
+			// Type 175 is char, so codes are padded to exactly 2 bytes.
+			Columns.Add(new ModelColumn("COD_CLASE_CUENTA")
+			{
+				SystemTypeId = 175,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_CLASE_CUENTA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CLASE_CUENTA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+
+
+			// Makes the code a second unique key beside the surrogate id.
+			Indexes.Add(new ModelIndex("CLASE_CUENTA_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_CLASE_CUENTA"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CLASE_CUENTA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_CLASE_CUENTA"
+				}
+			});
+
+
+		}
+	}
+}

@@ -1,0 +1,83 @@
+using global::System;
+using global::System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Relation codes with a text description and free-form notes.
+	/// </summary>
+	public class CODIGO_RELACION : ModelTable
+	{
+		public CODIGO_RELACION() : base("CODIGO_RELACION")
+		{
+			Columns.Add(new ModelColumn("COD_RELACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_CODIGO_RELACION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CODIGO_RELACION")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// Type 35 is legacy text. The reported 16 bytes is the in-row pointer size, not the
+			// content limit.
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 35,
+				MaxLength = 16,
+				IsNullable = true
+			});
+
+
+			// A unique index on the code despite the name. A duplicate code fails the insert.
+			Indexes.Add(new ModelIndex("CODIGO_RELACION_COD_RELACION")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_RELACION"
+				}
+			});
+			// Non-unique, so repeated descriptions are allowed. It serves lookups only.
+			Indexes.Add(new ModelIndex("CODIGO_RELACION_DESC_CODIGOS")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"DESC_CODIGO_RELACION"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CODIGO_RELACION")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_CODIGO_RELACION"
+				}
+			});
+
+
+		}
+	}
+}

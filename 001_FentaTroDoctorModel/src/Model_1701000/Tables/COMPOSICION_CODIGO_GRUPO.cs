@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of COMPOSICION_CODIGO_GRUPO. It holds the group entries of one code
+    /// composition row.
+    /// </summary>
+    public class COMPOSICION_CODIGO_GRUPO : ModelTable
+    {
+        public COMPOSICION_CODIGO_GRUPO() : base("COMPOSICION_CODIGO_GRUPO")
+        {
+            // Nullable, yet second in the unique index IX_0 below.
+            this.Columns.Add(new ModelColumn("CODIGO_GRUPO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESCRIPCION_GRUPO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO_GRUPO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Unique per parent and group code. A composition cannot list the same CODIGO_GRUPO
+            // twice.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COMPOSICION_CODIGO", "CODIGO_GRUPO" } });
+            this.Indexes.Add(new ModelIndex("PK_COMPOSICION_CODIGO_GRUPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_COMPOSICION_CODIGO_GRUPO" } });
+            // The foreign key column has no separate index. Its only index is IX_0, where it is
+            // the leading column.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_COMPOSICION_CODIGO_GRUPO_ID_COMPOSICION_CODIGO") { ReferencedTableName = "COMPOSICION_CODIGO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_COMPOSICION_CODIGO", ReferencedColumnName = "ID_COMPOSICION_CODIGO" } } });
+        }
+    }
+}

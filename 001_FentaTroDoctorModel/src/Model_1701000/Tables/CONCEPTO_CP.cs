@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    
+    /// <summary>
+    /// CONCEPTO_CP links each concept, identified by its COD_CPA45 code, to an optional CUENTA row.
+    /// </summary>
+    public class CONCEPTO_CP : ModelTable
+    {
+        public CONCEPTO_CP() : base ("CONCEPTO_CP")
+        {
+			Columns.Add( new ModelColumn ("COD_CPA45") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+			Columns.Add( new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+			Columns.Add( new ModelColumn ("ID_CONCEPTO_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			// ID_CUENTA is nullable, so a concept can exist without an account.
+			// FK_CONCEPTO_CP_CUENTA is only enforced when a value is present.
+			Columns.Add( new ModelColumn ("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+			// COD_CPA45 is unique, so each code maps to exactly one ID_CONCEPTO_CP.
+			Indexes.Add( new ModelIndex ("CONCEPTO_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CPA45" } } );
+			Indexes.Add( new ModelIndex ("CONCEPTO_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } } );
+			Indexes.Add( new ModelIndex ("PK_CONCEPTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONCEPTO_CP" } } );
+			ForeignKeys.Add( new ModelForeignKey ("FK_CONCEPTO_CP_CUENTA") {
+				ReferencedTableName = "CUENTA",
+				Columns = new List<ModelForeignKeyColumn> {
+					new ModelForeignKeyColumn {
+						ForeignKeyColumnName = "ID_CUENTA",
+						ReferencedColumnName = "ID_CUENTA"
+					}
+				} } );
+        }
+    }
+    
+}

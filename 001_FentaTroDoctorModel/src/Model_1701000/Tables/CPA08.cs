@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Auto-generated Table: CPA08
+    /// </summary>
+    public class CPA08 : ModelTable
+    {
+        /// <summary>
+        /// Column and index definitions for CPA08. COD_PROVEE and TIPO_RETEN are required, unlike
+        /// in the other purchasing tables.
+        /// </summary>
+        public CPA08()
+            : base("CPA08")
+        {
+            this.Columns.Add(new ModelColumn("CERT_EXEN") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // COD_PROVEE must be non-nullable here, while it is nullable in CPA05, CPA06 and
+            // CPA07.
+            this.Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_RETEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESDE_EXEN") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HASTA_EXEN") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CPA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_EXEN") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO_RETEN") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            // Unique composite index. COD_RETEN is nullable, so in SQL Server a unique index
+            // treats null as one value, and only one null COD_RETEN is allowed per COD_PROVEE and
+            // TIPO_RETEN pair.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "TIPO_RETEN", "COD_RETEN" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA08" } });
+
+        }
+    }
+}

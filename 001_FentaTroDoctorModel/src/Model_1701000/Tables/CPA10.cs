@@ -1,0 +1,319 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Datos de empresas
+    /// </summary>
+    public  class CPA10 : ModelTable
+    {
+        /// <summary>
+        /// The name given to the base class is the table name the checker looks for. It must match
+        /// the table name in the database exactly, and it matches the class name here.
+        /// </summary>
+        public CPA10() : base("CPA10")
+        {
+            // Type 167 is SQL Server varchar. MaxLength is the declared length in bytes, so 1
+            // means varchar(1). Many single-character option columns in this table use this type,
+            // while others use bit (104). The two types are not interchangeable when the model is
+            // compared.
+            Columns.Add(new ModelColumn("ACT_PRECIO_REPOSICION") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("ACT_PRECIO_ULTIMA_COMPRA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // Type 104 is bit, which SQL Server reports with a MaxLength of 1. That 1 is the
+            // storage size, not a declared length, so it should stay 1 even though it looks like
+            // the varchar(1) columns.
+            Columns.Add(new ModelColumn("ACTIVA_CLA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AG_ART_REC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_CLA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_COM") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_GES") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_PRO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_SEC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_SOL") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_AR_SUC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGR_ART_SC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGRART_REM") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGRUP_CONC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGRUPA_ARTIC_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGRUPA_ARTICULO_DESPACHO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AGRUPA_ARTICULO_EMBARQUE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("ALTAPROVEE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("ALTAVALESC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("ASUME_REMI") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUT_SOLIC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTOMATICO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_FP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_NC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_ND") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_OP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("AUTORIZ_PM") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("BO_CONTROL") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("BORRA_DIF") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CAL_RET_GA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CAL_RET_IB") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CAL_RET_IV") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CAL_RET_OT") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // Type 106 is SQL Server decimal. For decimal, MaxLength is the storage size in bytes,
+            // not the digit count. A value of 13 covers precisions 20 to 28, so changing the
+            // precision within that range would not change this number.
+            Columns.Add(new ModelColumn("CANT_REM") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("CARGO_EMPR") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true, });
+            // Type 52 is smallint, which is always 2 bytes. The MaxLength of 2 follows from the
+            // type and is not a choice.
+            Columns.Add(new ModelColumn("CC_CONT") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("CC_CTACTE") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            // Type 62 is float. SQL Server reports float(53) with a MaxLength of 8 bytes, so
+            // columns that look like counters or numbers are modelled as 8-byte floating point
+            // rather than as integers.
+            Columns.Add(new ModelColumn("CFONDO_PM") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("CFUNICA_PM") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            // Type 61 is datetime, which has a fixed storage size of 8 bytes. The MaxLength of 8
+            // comes from the type.
+            Columns.Add(new ModelColumn("CIERRE_CON") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("CIERRE_EMI") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("CIERRE_PAG") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("CITI_OPERA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CITI_TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // The CLAS_H_* columns are varchar(6). The CLASIF_* columns that follow share the same
+            // suffixes but are bit flags, so a suffix alone does not tell you the type.
+            Columns.Add(new ModelColumn("CLAS_H_CRE") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_DEB") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_DES") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_DEV") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_EMB") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_FAC") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_IMP") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_OC") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_OP") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_REM") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLAS_H_SC") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_CRE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_DEB") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_DES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_DEV") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_EMB") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_FAC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_IMP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_OP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_REM") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CLASIF_SC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("COD_IVA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("COD_RETENC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("COMP_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CONTAC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true, });
+            Columns.Add(new ModelColumn("CONTR_CLA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("COP_NO_VAL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            // Decimal again: 13 bytes of storage, as with the other amount columns such as
+            // CANT_REM and MINIMO_FP.
+            Columns.Add(new ModelColumn("COTIZACION") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTA_PRO_OC") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTO_PRO_OC") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_CAREFA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_CONDIC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_CUIT") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_CUOTAS") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_F_CONT") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_F_EMIS") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_NTOTRE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_NUMTOT") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CTR_TASIEN") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // varchar(13), the same length as N_ORD_PAGO, and different from the single-character
+            // CUIT_OBLIGATORIO right below.
+            Columns.Add(new ModelColumn("CUIT_EMPRE") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("CUIT_OBLIGATORIO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CUM_RG1361") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("D_CONDICIO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("DEF_TASIEN") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // The three DEFECTO_COMPROBANTE_REFERENCIA_* columns are all varchar(3). Each one has
+            // a matching varchar(1) EDITA_* column further down.
+            Columns.Add(new ModelColumn("DEFECTO_COMPROBANTE_REFERENCIA_FACTURA") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("DEFECTO_COMPROBANTE_REFERENCIA_FACTURA_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("DEFECTO_COMPROBANTE_REFERENCIA_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_ANTIG") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_CLA") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_CLAS1") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_CLAS2") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("DIAS_CH_PM") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("DIFE_COMP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("DISTRIBUCION_GASTOS_DESPACHO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("DISTRIBUCION_MANUAL_EN_COMPROBANTES_RELACIONADOS") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("DOMI_EMPRE") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true, });
+            Columns.Add(new ModelColumn("DUPLICA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("ED_CFONDO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EDIT_EMBAR") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EDIT_N_INT") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EDITA_COMPROBANTE_REFERENCIA_FACTURA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EDITA_COMPROBANTE_REFERENCIA_FACTURA_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EDITA_COMPROBANTE_REFERENCIA_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("EMAIL_DTE") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true, });
+            Columns.Add(new ModelColumn("EMI_OC_GEN") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("FACTURA_REFERENCIA_OC_AGRUPA_ARTICULO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECH_CONT") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // varchar(100). The column name is kept exactly as it appears in the database, because
+            // the checker matches columns by name.
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true, });
+            Columns.Add(new ModelColumn("FIRMA_EMPR") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true, });
+            Columns.Add(new ModelColumn("GENERA_COS") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("GUARDA_COPIA_PDF_OP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // The HASIEN_* and TASIEN_* columns are varchar(2), while the related DEF_TASIEN and
+            // CTR_TASIEN are a bit and a varchar(1) respectively.
+            Columns.Add(new ModelColumn("HASIEN_FAC") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("HASIEN_NC") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("HASIEN_ND") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            // Type 56 is int, stored in 4 bytes. This is the primary key column, so it is declared
+            // NOT NULL. It must keep the same name as the one listed in PK_CPA10 below.
+            Columns.Add(new ModelColumn("ID_CPA10") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false, });
+            // This nullable int is 4 bytes like the key, but unlike the key it allows nulls.
+            Columns.Add(new ModelColumn("ID_TYPS_ETIQUETA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true, });
+            Columns.Add(new ModelColumn("II_L") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("II_S") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // varchar(255). PATH_PDF uses the same length, and the two should be changed together
+            // if the database widens one.
+            Columns.Add(new ModelColumn("IMG_PATH_PDF") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMP_ASIENT") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMP_FACCRE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPOR_RETE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_REQUIERE_AUTORIZACION_OC") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            // This is the only column besides the key that is declared NOT NULL. A database where
+            // this column allows nulls will not match the model, even though every neighbouring
+            // flag column is nullable.
+            Columns.Add(new ModelColumn("IMPRIME_ETIQUETA_INGRESO_REMITO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = false, });
+            Columns.Add(new ModelColumn("IMPRIME_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("INFORMA_USUARIO_INGRESO_ESTADO_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("INFORMA_USUARIO_MODIFICADOR_ESTADO_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IVA_FLETE") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("IVA_L") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IVA_S") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("IVA_S_FLET") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("LEY_MON_CT") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true, });
+            Columns.Add(new ModelColumn("LEY_MON_EX") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true, });
+            Columns.Add(new ModelColumn("LEYE_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true, });
+            Columns.Add(new ModelColumn("LOCA_EMPRE") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("LONG_FAM_P") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("LONG_GRU_P") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("LONG_IND_P") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("MESES_IMP") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("MINIMO_FP") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("MINIMO_NC") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("MINIMO_ND") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("MO_SUS_ART") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MO_SUS_GE") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MOD_INFIVA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MODALIDAD") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MODI_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MODI_TOTAL") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MODIF_ASIE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MONEDA_EXPRESION_IMPORTE_AUTORIZAR_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("MONEDA_IMP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("N_ING_BRUT") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("N_ORD_PAGO") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true, });
+            Columns.Add(new ModelColumn("NINT_FCTER") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            // varchar(60), the longest fixed-length text column apart from the paths and the
+            // varchar(max) column.
+            Columns.Add(new ModelColumn("NOM_EMPRES") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("NRO_AUT_PM") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // float, 8 bytes, the same as the other NRO_/PROX_ number columns.
+            Columns.Add(new ModelColumn("NRO_FC_GEN") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            // A smallint, which is 2 bytes, even though the name resembles the varchar columns
+            // around it.
+            Columns.Add(new ModelColumn("NRO_LISTA_ETIQUETA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("NUM_PREIMP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("OB_ING_FAC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("OB_ING_NCD") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // MaxLength of -1 is how SQL Server reports a varchar(max) column in sys.columns, so
+            // this column has no fixed length limit. Putting a positive length here would make the
+            // model expect a bounded varchar and flag a real varchar(max) column as different.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = (short)-1, IsNullable = true, });
+            // The five OC_DESC_LEYENDA_n columns share varchar(60). Adding a sixth would need a
+            // new entry here, because each column is listed one by one.
+            Columns.Add(new ModelColumn("OC_DESC_LEYENDA_1") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_DESC_LEYENDA_2") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_DESC_LEYENDA_3") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_DESC_LEYENDA_4") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_DESC_LEYENDA_5") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_OBLIGATORIA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_SUGIERE_INGRESO_LEYENDAS") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("OC_SUGIERE_INGRESO_TEXTOS") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("P_RET_CPR") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PAGA_DIF") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PAGO_CHE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PATH_PDF") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true, });
+            Columns.Add(new ModelColumn("PERFIL_OBLIGATORIO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PERMITE_REIMPRIMIR_OP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PLAN_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PREC_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PRECIO_FAC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("PROV_DEF") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("PROV_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // The PROX_* columns are float (type 62), like NRO_FC_GEN and NINT_FCTER.
+            Columns.Add(new ModelColumn("PROX_EMBAR") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("PROX_N_INT") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("PROX_PM") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("REC_MAS_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("RECEP_DTE") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("REF_SOLIC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("REIN_SERIE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // Column names may begin with letters and digits in any mix, such as RG_3572 or
+            // RG3327. They are matched as literal text, so spelling has to be copied exactly.
+            Columns.Add(new ModelColumn("RG_3572_GENERA_INFORMACION_PROVEEDOR") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("RG_3685_COMPROBANTE_COMPRAS_OCASIONAL") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("RG_3685_TIPO_OPERACION_COMPRAS_OCASIONAL") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("RG3327") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("RNI") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            // varchar(60), the same as RUTAXMLHIS below.
+            Columns.Add(new ModelColumn("RUTA_XML") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("RUTAXMLHIS") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true, });
+            Columns.Add(new ModelColumn("SELEC_COMP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("SIEMP_CLA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("SIGLA_CUIT") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("SIGLAS_IVA") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("SIN_STK_SC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TAL_OC_EDI") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // TAL_OC_HAB and TAL_SC_HAB are smallint, while their *_EDI companions are varchar(1).
+            Columns.Add(new ModelColumn("TAL_OC_HAB") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TAL_SC_EDI") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TAL_SC_HAB") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TASIEN_FAC") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TASIEN_NC") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TASIEN_ND") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            // The four TC_N*_*STK columns are varchar(3) and follow the same pattern. Keep them
+            // consistent if one is changed.
+            Columns.Add(new ModelColumn("TC_NC_ASTK") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("TC_NC_NSTK") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("TC_ND_ASTK") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("TC_ND_NSTK") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true, });
+            Columns.Add(new ModelColumn("TEL_DTE") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
+            Columns.Add(new ModelColumn("TEXT_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TEXTOS_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIP_DOC_DE") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIPEA_ART") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIPEA_ART_FAC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIPO_PATH_PDF") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TRASLADA_SECTOR_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TRASLADA_SOLICITANTE_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("TRASLADA_SUCURSAL_EN_OC") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_CLASIF") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_FAC_PE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_FELECT") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_OC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_PM") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_PRO_AR") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_SECTOR") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USA_SOLIC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("VALI_IMPUE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("VALIDA_CAE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("VERIF_CTA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
+            Columns.Add(new ModelColumn("VERIF_DESV") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true, });
+            // The primary key is declared as a unique index over ID_CPA10 alone. IndexType 1
+            // matches the value SQL Server reports in sys.indexes for a clustered index. Renaming
+            // the key column above without updating this list would make the model describe a key
+            // on a column it does not contain.
+            Indexes.Add(new ModelIndex("PK_CPA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA10", } });
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA113, the classification table. A classification code is unique only in
+    /// combination with TIPO, so the same COD_CLASIF may appear under different types.
+    /// </summary>
+    public class CPA113 : ModelTable
+    {
+        public CPA113() : base("CPA113")
+        {
+            Columns.Add(new ModelColumn("COD_CLASIF")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COD_CPA113")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESCRIPCIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA113")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = -1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            // IX_0 and IX_2 enforce the same uniqueness over (TIPO, COD_CLASIF), with the columns
+            // in reverse order. Each one supports searches led by a different column, so removing
+            // either changes lookup paths but not the uniqueness rule.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(new String[]
+                {
+                    "TIPO",
+                    "COD_CLASIF"
+                })
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(new String[]
+                {
+                    "DESCRIPCIO"
+                })
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(new String[]
+                {
+                    "COD_CLASIF",
+                    "TIPO"
+                })
+            });
+            Indexes.Add(new ModelIndex("PK_CPA113")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(new String[]
+                {
+                    "ID_CPA113"
+                })
+            });
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using FentaTro.Doctor;
+	
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA95. COD_PROVEE and N_PAGO_M are the non-null business columns.
+	/// </summary>
+	public class CPA95 : ModelTable
+	{
+		public CPA95() : base("CPA95")
+		{
+			Columns.Add(new ModelColumn("CFONDO_PM")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("CFUNICA_PM")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("COD_CLASIF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			// The long column names are expected exactly as written. Shortening them would make
+			// the checker treat them as missing columns.
+			Columns.Add(new ModelColumn("COD_CLASIFICACION_CUENTA_DEBITAR_PM")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("COD_CLASIFICACION_FONDOS_PM")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("COD_PROVEE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("FECHA_CHEQ")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_CPA95")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			// ID_SBA11_CF and ID_SBA11_CU are nullable and not indexed here, so nothing in this
+			// model requires them to be unique.
+			Columns.Add(new ModelColumn("ID_SBA11_CF")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_SBA11_CU")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("LEYEN_CF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("LEYEN_CU")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("N_CHEQUE")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("N_CHEQUERA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("N_PAGO_M")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("PAGO_CHE")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+
+			// Uniqueness applies to the pair, not to either column alone. One N_PAGO_M may appear
+			// once per COD_PROVEE, and both columns are non-null.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = DatabaseIndexType.NonClustered,
+				Columns = new List<string>{ "N_PAGO_M", "COD_PROVEE" }
+			});
+			// Clustered primary key on the ID_ column.
+			Indexes.Add(new ModelIndex("PK_CPA95")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = DatabaseIndexType.Clustered,
+				Columns = new List<string>{ "ID_CPA95" }
+			});
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+#pragma warning disable CS1591
+#pragma warning disable CS0612
+#pragma warning disable CS0618
+#pragma warning disable CS1573
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA116, one row per line of a CTA115-style voucher. Type ids and
+	/// byte lengths use the same SQL Server codes as CTA115.
+	/// </summary>
+	public class CTA116: ModelTable
+	{
+		public CTA116(): base("CTA116")
+		{
+			Columns.Add(new ModelColumn("CANT_DEV") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANT_DEV_2") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANT_REAL") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANTIDAD_2") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANTIDAD_REAL_2") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ARTICU") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_DEPENT") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_DEPOSI") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ENTRA_SALE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			// ID_CTA116 holds the clustered primary key, while uniqueness of the business key is
+			// enforced separately by IX_0.
+			Columns.Add(new ModelColumn("ID_CTA116") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_PARTIDA") {SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			// N_RENGL_S is the non-nullable line number inside the voucher identified by
+			// TCOMP_IN_S, NCOMP_IN_S and NRO_SUCURS.
+			Columns.Add(new ModelColumn("N_RENGL_S") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NCOMP_IN_S") {SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_SUCURS") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("TCOMP_IN_S") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			// N_PARTIDA is nullable but sits inside this unique key, so rows without a partida
+			// still compete for uniqueness on the other four columns.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_PARTIDA", "NRO_SUCURS"}});
+			// IX_1 to IX_4 cover the same three columns in four different orders. Each order is a
+			// separate expected index.
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"N_PARTIDA", "COD_ARTICU", "COD_DEPOSI"}});
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_ARTICU", "COD_DEPOSI", "N_PARTIDA"}});
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_ARTICU", "N_PARTIDA", "COD_DEPOSI"}});
+			Indexes.Add(new ModelIndex("IX_4") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"N_PARTIDA", "COD_DEPOSI", "COD_ARTICU"}});
+			Indexes.Add(new ModelIndex("PK_CTA116") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_CTA116"}});
+		}
+	}
+}

@@ -1,0 +1,90 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CTA23. It mirrors CTA22 but keys on T_COMP_V and N_COMP_V.
+    /// </summary>
+    public class CTA23 : ModelTable
+    {
+        public CTA23() : base("CTA23")
+        {                
+            Columns.Add(new ModelColumn("CLASIF_SIA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CTA23")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORTE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // varchar(13), the same width as N_COMP in CTA24 and CTA25.
+            Columns.Add(new ModelColumn("N_COMP_V")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_SUCURS")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            // Float (8 bytes), unlike the decimal PORC_ALICU of CTA22.
+            Columns.Add(new ModelColumn("PORC_ALICU")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            // T_COMP_V is varchar(3), whereas T_COMP_INT in CTA22 is varchar(20).
+            Columns.Add(new ModelColumn("T_COMP_V")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            
+            // The unique key has the same column order as in CTA22: branch, type, number,
+            // classification, rate.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>()
+                {            
+                    "NRO_SUCURS", 
+                    "T_COMP_V", 
+                    "N_COMP_V", 
+                    "CLASIF_SIA", 
+                    "PORC_ALICU"
+                }
+            });			
+            Indexes.Add(new ModelIndex("PK_CTA23")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>()
+                {            
+                    "ID_CTA23"
+                }
+            });        
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	public class CTA_COSTOS_POR_SUCURSAL : ModelTable
+	{
+		public CTA_COSTOS_POR_SUCURSAL() : base("CTA_COSTOS_POR_SUCURSAL")
+		{
+			#region Columns
+			
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_COSTOS_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE_ULT_COMPRA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_REPOSICION") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_STAND_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_STAND_LOCAL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_ULT_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_ULT_LOCAL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			
+			#endregion
+
+			#region Indexes
+			
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_SUCURSAL", "ID_CTA_ARTICULO" } });
+			Indexes.Add(new ModelIndex("PK_CTA_COSTOS_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_COSTOS_POR_SUCURSAL" } });
+			
+			#endregion
+
+			#region ForeignKeys
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_COSTOS_POR_SUCURSAL_CTA_ARTICULO")
+			{
+				ReferencedTableName = "CTA_ARTICULO",
+
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn()
+					{
+						ForeignKeyColumnName = "ID_CTA_ARTICULO",
+						ReferencedColumnName = "ID_CTA_ARTICULO",
+					},
+				}
+			});
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_COSTOS_POR_SUCURSAL")
+			{
+				ReferencedTableName = "SUCURSAL",
+
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn()
+					{
+						ForeignKeyColumnName = "ID_SUCURSAL",
+						ReferencedColumnName = "ID_SUCURSAL",
+					},
+				}
+			});
+			
+			#endregion
+		}
+	}
+
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	public class CTA_CUENTA_RESTO_POR_SUCURSAL : ModelTable
+	{
+		public CTA_CUENTA_RESTO_POR_SUCURSAL() : base("CTA_CUENTA_RESTO_POR_SUCURSAL")
+		{
+			#region Columns
+			
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_SHOPPING") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
+			Columns.Add(new ModelColumn("EXPORTA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
+			Columns.Add(new ModelColumn("HABITUAL") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPORTE_TOPE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_PAGO_CF") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+			Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+			Columns.Add(new ModelColumn("PORCENTAJE_TOPE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("TARJETA_SHOPPING") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_TOPE") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			
+			#endregion
+
+			#region Indexes
+			
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_SUCURSAL", "COD_CTA" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_CTA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_RESTO_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_CUENTA_RESTO_POR_SUCURSAL" } });
+			
+			#endregion
+
+			#region ForeignKeys
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_CUENTA_RESTO_POR_SUCURSAL")
+			{
+				ReferencedTableName = "SUCURSAL",
+
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn()
+					{
+						ForeignKeyColumnName = "ID_SUCURSAL",
+						ReferencedColumnName = "ID_SUCURSAL",
+					},
+				}
+			});
+			
+			#endregion
+		}
+	}
+
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of the CTA_GASTO_FIJO_CUPON table, for fixed card fees applied per coupon.
+    /// </summary>
+    public class CTA_GASTO_FIJO_CUPON : ModelTable
+    {
+        public CTA_GASTO_FIJO_CUPON() : base("CTA_GASTO_FIJO_CUPON")
+        {
+            // SystemTypeId 62 is float (8 bytes), used for COD_CTA and N_CUPON even though they
+            // hold identifiers.
+            this.Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62,MaxLength=8,IsNullable = true});
+            this.Columns.Add(new ModelColumn("COD_IVA"){SystemTypeId = 52,MaxLength=2,IsNullable = true});
+            this.Columns.Add(new ModelColumn("FECHA_CUPON"){SystemTypeId = 61,MaxLength=8,IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_CTA_GASTO_FIJO_CUPON"){SystemTypeId = 56,MaxLength=4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_GASTO_FIJO"){SystemTypeId = 56,MaxLength=4,IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_GASTO_FIJO_TARJETA"){SystemTypeId = 56,MaxLength=4,IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_SBA22"){SystemTypeId = 56,MaxLength=4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56,MaxLength=4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_TERMINAL_POS"){SystemTypeId = 56,MaxLength=4,IsNullable = true});
+            this.Columns.Add(new ModelColumn("LOTE"){SystemTypeId = 167,MaxLength=4,IsNullable = false});
+            this.Columns.Add(new ModelColumn("MINIMO_DE_RETENCION"){SystemTypeId = 106,MaxLength=13,IsNullable = true});
+            this.Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE"){SystemTypeId = 106,MaxLength=13,IsNullable = true});
+            this.Columns.Add(new ModelColumn("N_CUPON"){SystemTypeId = 62,MaxLength=8,IsNullable = false});
+            this.Columns.Add(new ModelColumn("PORC_GASTOS"){SystemTypeId = 106,MaxLength=13,IsNullable = true});
+            // IX_0 includes the primary key column, so it is always unique whatever values the
+            // other seven columns take. The column order still has to match for the check to pass.
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SBA22" , "ID_SUCURSAL" , "ID_TERMINAL_POS" , "LOTE" , "N_CUPON" , "FECHA_CUPON" , "ID_CTA_GASTO_FIJO_CUPON" , "COD_CTA"}});
+            // IX_1 and IX_2 hold the same two columns in opposite order and count as separate
+            // indexes; IX_3 repeats the leading column of IX_2.
+            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SBA22" , "ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_GASTO_FIJO" , "ID_SBA22"}});
+            this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_GASTO_FIJO_TARJETA"}});
+            this.Indexes.Add(new ModelIndex("IX_5"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SUCURSAL"}});
+            this.Indexes.Add(new ModelIndex("IX_6"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_TERMINAL_POS"}});
+            this.Indexes.Add(new ModelIndex("PK_CTA_GASTO_FIJO_CUPON"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> {"ID_CTA_GASTO_FIJO_CUPON"}});
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Links orders (talon plus number) to invoice or delivery-note documents.
+    /// </summary>
+    public class CTA_RELACION_PEDIDOS_FAC_REM : ModelTable
+    {
+        public CTA_RELACION_PEDIDOS_FAC_REM()
+            : base("CTA_RELACION_PEDIDOS_FAC_REM")
+        {
+            Columns.Add(new ModelColumn("COD_CLIENT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FECHA_PEDI")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            // Nullable, and no foreign key is expected for it.
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_CTA_RELACION_PEDIDOS_FAC_REM")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("ID_SUCURSAL")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("NRO_PEDIDO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("NRO_SUCURS")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("TALON_PED")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+            // Unique over the whole order-to-document pair, so one order may link to many
+            // documents and one document to many orders, but never the same pair twice.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "TALON_PED",
+                    "NRO_PEDIDO",
+                    "T_COMP",
+                    "N_COMP",
+                    "NRO_SUCURS",
+                },
+            });
+            // Lookup by order number alone, without TALON_PED.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "NRO_PEDIDO",
+                },
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_RELACION_PEDIDOS_FAC_REM")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_CTA_RELACION_PEDIDOS_FAC_REM",
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using FentaTro.Sql.ModelTables;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_SALDO_CUENTA_TESORERIA, which holds treasury account balances.
+    /// </summary>
+    public class CTA_SALDO_CUENTA_TESORERIA : ModelTable
+    {
+        public CTA_SALDO_CUENTA_TESORERIA() : base("CTA_SALDO_CUENTA_TESORERIA")
+        {
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_IMPORTACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            // The account and branch ids are nullable here, unlike in the other balance tables.
+            // Their foreign keys therefore accept rows where these ids are NULL.
+            Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_SALDO_CUENTA_TESORERIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_CORRIENTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_EXTRANJERA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_MONEDA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // The key order is import date, account, then branch. Since NULLs compare equal, each
+            // combination of present and missing values may occur only once.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>
+            {
+                "FECHA_IMPORTACION" ,"ID_CTA_CUENTA_TESORERIA" ,"ID_SUCURSAL" 
+            }});
+            Indexes.Add(new ModelIndex("PK_CTA_SALDO_CUENTA_TESORERIA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>
+            {
+                "ID_CTA_SALDO_CUENTA_TESORERIA"
+            }});
+            // The foreign key is checked by name and column pair. ID_CTA_CUENTA_TESORERIA refers
+            // to the column of the same name in CTA_CUENTA_TESORERIA.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_CUENTA_TESORERIA_CTA_CUENTA_TESORERIA"){ReferencedTableName = "CTA_CUENTA_TESORERIA", Columns =  new List<ModelForeignKeyColumn>
+            {
+                new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CTA_CUENTA_TESORERIA", ReferencedColumnName ="ID_CTA_CUENTA_TESORERIA"}
+            }});
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_CUENTA_TESORERIA"){ReferencedTableName = "SUCURSAL", Columns =  new List<ModelForeignKeyColumn>
+            {
+                new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName ="ID_SUCURSAL"}
+            }});
+        }
+    }
+}

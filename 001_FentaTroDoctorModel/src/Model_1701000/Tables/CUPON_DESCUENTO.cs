@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	
+	/// <summary>
+	/// Reference schema for CUPON_DESCUENTO; the checker compares the live table's columns, indexes
+	/// and foreign keys against these entries.
+	/// </summary>
+	public class CUPON_DESCUENTO : ModelTable
+	{
+		public CUPON_DESCUENTO() : base("CUPON_DESCUENTO")
+		{
+			Columns.Add(new ModelColumn("BASE_CALCULO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true	});
+			// Nullability is part of the compared definition, so a live column that allows nulls
+			// here differs from the model.
+			Columns.Add(new ModelColumn("FECHA_CUPON")  { SystemTypeId = 61, MaxLength = 8, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("ID_CUPON_DESCUENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false	});
+			Columns.Add(new ModelColumn("ID_SBA01")		{ SystemTypeId = 56, MaxLength = 4, IsNullable = true	});
+			Columns.Add(new ModelColumn("ID_SBA22")		{ SystemTypeId = 56, MaxLength = 4, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("ID_SUCURSAL")	{ SystemTypeId = 56, MaxLength = 4, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("ID_TERMINAL_POS")		{ SystemTypeId = 56, MaxLength = 4, IsNullable = true	}); 
+			// The four amount columns share one type and length; changing one without the others
+			// makes the model disagree with itself and with the live table.
+			Columns.Add(new ModelColumn("IMP_DESCUENTO")		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("LOTE")     { SystemTypeId = 167, MaxLength = 4, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("NRO_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("PORC_DESCUENTO")		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("TIPO_DESCUENTO")		{ SystemTypeId = 175, MaxLength = 1, IsNullable = true	});
+			
+			// This unique index includes nullable columns (ID_SUCURSAL, ID_TERMINAL_POS,
+			// ID_SBA01), and its column order is part of the definition being compared.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "NRO_CUPON", "FECHA_CUPON", "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA01" } }); 
+			// IX_1 and IX_2 hold the same two columns in opposite order, so they stay two distinct
+			// entries.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SBA22", "ID_CONCEPTO_DESCUENTO_TARJETA" } }); 
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA22" } }); 
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_CUPON" } }); 
+			// The primary key is the only index with IndexType 1; every other index here uses 2.
+			Indexes.Add(new ModelIndex("PK_CUPON_DESCUENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CUPON_DESCUENTO" } });
+			
+			// Foreign keys exist only for these three columns; ID_SBA22 and ID_SUCURSAL are
+			// indexed but link to nothing.
+			ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO") { ReferencedTableName = "CONCEPTO_DESCUENTO_TARJETA",  Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA", ReferencedColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA" } } }); 
+			ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO_SBA01") { ReferencedTableName = "SBA01",  Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA01", ReferencedColumnName = "ID_SBA01" } } }); 
+			ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO_TERMINAL_POS") { ReferencedTableName = "TERMINAL_POS",  Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TERMINAL_POS", ReferencedColumnName = "ID_TERMINAL_POS" } } }); 
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	
+	/// <summary>
+	/// Reference schema for CATEGORIA attachments, excluded from the check like the other
+	/// attachment tables.
+	/// </summary>
+	public class DATO_ADJUNTO_CATEGORIA : ModelTable
+	{
+		public DATO_ADJUNTO_CATEGORIA() : base("DATO_ADJUNTO_CATEGORIA")
+		{
+		ExcludedTable = true;
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO")  { SystemTypeId = 34, MaxLength = 16, IsNullable = true	});
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")  { SystemTypeId = 167, MaxLength = 255, IsNullable = true	}); 
+			Columns.Add(new ModelColumn("ID_CATEGORIA")  { SystemTypeId = 56, MaxLength = 4, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_CATEGORIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")		{ SystemTypeId = 167, MaxLength = 50, IsNullable = false	}); 
+			Columns.Add(new ModelColumn("TAMANIO")		{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			
+			Indexes.Add(new ModelIndex("CATEGORIA_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CATEGORIA" } }); 
+			// Attachment names are unique per category; here the name column comes before the
+			// owner id, unlike the BANCO table.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_CATEGORIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRE_DATO_ADJUNTO", "ID_CATEGORIA" } }); 
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_CATEGORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DATO_ADJUNTO_CATEGORIA" } });
+			
+			// ID_CATEGORIA is not nullable, so each attachment must belong to an existing
+			// CATEGORIA row.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_CATEG_CATEGORIA_DATO_ADJU_CATEGORIA") { ReferencedTableName = "CATEGORIA",  Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CATEGORIA", ReferencedColumnName = "ID_CATEGORIA" } } }); 
+		}
+	}
+}

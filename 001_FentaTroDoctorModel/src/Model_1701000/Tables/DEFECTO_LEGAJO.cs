@@ -1,0 +1,1148 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of the DEFECTO_LEGAJO table, against which the checking tool compares a
+    /// customer database for this model version. Every name here is matched against the database as
+    /// written, so a spelling change reads as a missing object plus an unexpected one.
+    /// </summary>
+    public class DEFECTO_LEGAJO : ModelTable
+    {
+        /// <summary>
+        /// Everything is declared in the constructor, so each instance starts with the full set of
+        /// columns, indexes and foreign keys. The order of the Add calls doesn't express column
+        /// order; the entries are simply kept alphabetical.
+        /// </summary>
+        public DEFECTO_LEGAJO():
+            base("DEFECTO_LEGAJO")
+        {
+            // Type ids and lengths are compared as given. Changing one of them, even to a wider
+            // size, makes an existing database with the old definition report a mismatch for this
+            // column.
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AGROPECUARIO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AUT_SALIR") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            // The type id on this and the other two-digit code columns sets them apart from the
+            // fixed-width flag columns above. Both the id and the length have to agree for the
+            // column to match.
+            Columns.Add(new ModelColumn("COD_BAJA_DDJJ") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+            // COD_DEFECTO_LEGAJO is one of only three non-nullable columns in this table. The
+            // unique index DEFECTO_LEGAJO_UK is built on it, so each default-settings row is
+            // identified by this code.
+            Columns.Add(new ModelColumn("COD_DEFECTO_LEGAJO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CONDICION") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("CONFIDENCIAL") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            // The DDJJ columns use the same type id as the one-character flags, but with length 2.
+            // A length of 1 here would not match.
+            Columns.Add(new ModelColumn("DDJJ") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DDJJ_CBU") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DDJJ_DC") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESAHUCIO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DEFECTO_LEGAJO") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESHS_NOCTURNO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            // Small whole-number columns are declared with MaxLength 2, integer ids with 4 and
+            // wider amounts with 8. The lengths go together with the type id, so change both
+            // together.
+            Columns.Add(new ModelColumn("DIAS_ADICIONALES_VACACIONES") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            // ES_AFILIADO is the only flag column declared non-nullable. A database where it
+            // allows nulls is reported as different.
+            Columns.Add(new ModelColumn("ES_AFILIADO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ESTADO_CIVIL") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FICHA_INTERVALO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            // FORMA_PAGO is a character column and still acts as a foreign key to
+            // FORMA_PAGO.FORMA_PAGO. Its type and length have to stay compatible with the
+            // referenced column for that key to exist.
+            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMA_PAGO_APV") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMA_PAGO_APVC") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FRAC_DESCUENTO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("HASHS_NOCTURNO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ART") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BANCO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BANCO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CATEGORIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CCAF") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_CCAF_ANT points at the same CCAF table as ID_CCAF through its own foreign key. It
+            // has no single-column index declared here.
+            Columns.Add(new ModelColumn("ID_CCAF_ANT") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_COMUNA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_DEFECTO_LEGAJO is non-nullable because it forms the primary key declared by
+            // PK_DEFECTO_LEGAJO.
+            Columns.Add(new ModelColumn("ID_DEFECTO_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_EX_CAJA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_EXPEDIDO_POR is the first column of the two-column foreign key to DOC_PROVINCIAL,
+            // where it pairs with ID_PROVINCIA there.
+            Columns.Add(new ModelColumn("ID_EXPEDIDO_POR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_LEGAJO_JEFE points back into LEGAJO. The foreign key maps it to LEGAJO.ID_LEGAJO,
+            // not to a column of the same name.
+            Columns.Add(new ModelColumn("ID_LEGAJO_JEFE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_LUGAR_PAGO references LUGAR_TRABAJO, the same table as ID_LUGAR_TRABAJO. Both
+            // keys target ID_LUGAR_TRABAJO there.
+            Columns.Add(new ModelColumn("ID_LUGAR_PAGO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_NACIONALIDAD") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ORGANISMO_APV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            // ID_ORGANISMO_APVC references ORGANISMO_APV.ID_ORGANISMO_APV. No ORGANISMO_APVC table
+            // is declared as a target.
+            Columns.Add(new ModelColumn("ID_ORGANISMO_APVC") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PLAN_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PUESTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SINDICATO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SITUACION_REVISTA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRABAJO_PESADO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("MES_VACACIONES") { SystemTypeId = (byte)48, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("MONEDA_PLAN_OS") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+            // This is the widest column in the table. Its MaxLength is compared as given, like the
+            // others.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_COMPENSACION") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_ADICIONAL") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("REDUCCION") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            // REGIMEN is a character column that is also a foreign key to REGIMEN.REGIMEN, and it
+            // has its own index.
+            Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("SALUD") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("SEXO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("SUBSIDIO_TRABAJADOR_JOVEN") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("SUCURSAL_CUENTA") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("SUCURSAL_CUENTA_AUXILIAR") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TAREA_HABITUAL") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CONVENIO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            // TIPO_CUENTA and TIPO_CUENTA_AUXILIAR are both character foreign keys to
+            // TIPO_CUENTA.TIPO_CUENTA, so they share the referenced column's length of 2.
+            Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CUENTA_AUXILIAR") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_EMAIL") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_HORARIO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_VALE_VISTA") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            // Every non-primary index in this model is declared with IsUnique false, IsPrimaryKey
+            // false and IndexType 2. DEFECTO_LEGAJO_UK and PK_DEFECTO_LEGAJO are the exceptions.
+            Indexes.Add(new ModelIndex("ACTIVIDAD_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_ACTIVIDAD_LEGAJO_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("AFJP_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_AFJP"
+                }
+            });
+            Indexes.Add(new ModelIndex("ART_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_ART"
+                }
+            });
+            Indexes.Add(new ModelIndex("BANCO_AUXILIAR_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_BANCO_AUXILIAR"
+                }
+            });
+            Indexes.Add(new ModelIndex("BANCO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_BANCO"
+                }
+            });
+            Indexes.Add(new ModelIndex("CATEGORIA_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CATEGORIA"
+                }
+            });
+            Indexes.Add(new ModelIndex("CCAF_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CCAF"
+                }
+            });
+            Indexes.Add(new ModelIndex("COMUNA_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_COMUNA"
+                }
+            });
+            // The column listed for each index is what gets compared, not the wording of the index
+            // name. This index covers ID_CONCEPTO_IMPORTE_ADIC_OS.
+            Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_DEFECTO_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CONCEPTO_IMPORTE_ADIC_OS"
+                }
+            });
+            // This index covers ID_CONCEPTO_APORTE_ADIC_OS. Read the column list, not the name,
+            // when pairing it with its foreign key.
+            Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_DEFECTO_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CONCEPTO_APORTE_ADIC_OS"
+                }
+            });
+            Indexes.Add(new ModelIndex("CONDICION_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CONDICION_LEGAJO_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("CONVENIO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_CONVENIO"
+                }
+            });
+            // This is the only unique index that is not the primary key. Two rows with the same
+            // COD_DEFECTO_LEGAJO cannot coexist in a matching database.
+            Indexes.Add(new ModelIndex("DEFECTO_LEGAJO_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "COD_DEFECTO_LEGAJO"
+                }
+            });
+            Indexes.Add(new ModelIndex("DEPTO_DEFCTOS_RESU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_DEPARTAMENTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("DOC_DEFECTOS_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_TIPO_DOCUMENTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("EX_CAJA_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_EX_CAJA"
+                }
+            });
+            // This is a two-column index, and its column order is part of the expected definition.
+            // ID_TIPO_DOCUMENTO comes first, then ID_PROVINCIA.
+            Indexes.Add(new ModelIndex("EXPED_DEFECTOS_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_TIPO_DOCUMENTO",
+                    "ID_PROVINCIA"
+                }
+            });
+            // This index is on a character column, FORMA_PAGO, not on an id. The same is true of
+            // REGIMEN_DEFECTO_LEGAJO_FK and TIPO_CUENTA_AUXILIAR_DEFECTO_LEGAJO_FK.
+            Indexes.Add(new ModelIndex("FORMA_PAGO_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "FORMA_PAGO"
+                }
+            });
+            Indexes.Add(new ModelIndex("GRUPO_JERARQUICO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_GRUPO_JERARQUICO"
+                }
+            });
+            Indexes.Add(new ModelIndex("HORARIO_DEFECTOS_RE_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_HORARIO"
+                }
+            });
+            Indexes.Add(new ModelIndex("INCAPACIDAD_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_INCAPACIDAD_LEGAJO_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("JEFE_X_DEFECTO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_LEGAJO_JEFE"
+                }
+            });
+            Indexes.Add(new ModelIndex("LOCALIDAD_DGI_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_LOCALIDAD_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("LUGAR_PAGO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_LUGAR_PAGO"
+                }
+            });
+            Indexes.Add(new ModelIndex("LUGAR_TRABAJO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_LUGAR_TRABAJO"
+                }
+            });
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_MODELO_ASIENTO_SU"
+                }
+            });
+            Indexes.Add(new ModelIndex("MODELO_INTEG_DEFECTO_RE_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_MODELO_INTEG_SU"
+                }
+            });
+            Indexes.Add(new ModelIndex("NACIONALIDAD_DEFECTO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_NACIONALIDAD"
+                }
+            });
+            Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_NIVEL_ESTUDIO_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_ORGANISMO_APV"
+                }
+            });
+            Indexes.Add(new ModelIndex("ORGANISMO_APVC_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_ORGANISMO_APVC"
+                }
+            });
+            Indexes.Add(new ModelIndex("OSOCIAL_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_OBRA_SOCIAL"
+                }
+            });
+            // The primary key is the only index declared with IndexType 1, and it has IsUnique and
+            // IsPrimaryKey both true. The other indexes here all use 2.
+            Indexes.Add(new ModelIndex("PK_DEFECTO_LEGAJO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)1,
+                Columns = new List<string>
+                {
+                    "ID_DEFECTO_LEGAJO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PLAN_OS_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_PLAN_OS"
+                }
+            });
+            Indexes.Add(new ModelIndex("PUESTO_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_PUESTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("REGIMEN_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "REGIMEN"
+                }
+            });
+            Indexes.Add(new ModelIndex("SINDICATO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_SINDICATO"
+                }
+            });
+            Indexes.Add(new ModelIndex("SITUACION_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_SITUACION_LEGAJO_DGI"
+                }
+            });
+            Indexes.Add(new ModelIndex("SITUACION_REVISTA_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_SITUACION_REVISTA"
+                }
+            });
+            Indexes.Add(new ModelIndex("TIPO_CONTRATO_DEFECTOS_SU_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_TIPO_CONTRATO"
+                }
+            });
+            Indexes.Add(new ModelIndex("TIPO_CUENTA_AUXILIAR_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "TIPO_CUENTA_AUXILIAR"
+                }
+            });
+            Indexes.Add(new ModelIndex("TRABAJO_PESADO_DEFECTO_LEGAJO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_TRABAJO_PESADO"
+                }
+            });
+            // Two foreign keys reference CONCEPTO.ID_CONCEPTO. This one comes from
+            // ID_CONCEPTO_IMPORTE_ADIC_OS; FK_DEFECTO_LEGAJO_CONCEPTO comes from
+            // ID_CONCEPTO_APORTE_ADIC_OS. The two keys are told apart only by their names.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEF_LEG__CONCEPTO")
+            {
+                ReferencedTableName = "CONCEPTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        // ForeignKeyColumnName is a column of DEFECTO_LEGAJO, and
+                        // ReferencedColumnName is a column of ReferencedTableName. The two don't
+                        // need to share a name.
+                        ForeignKeyColumnName = "ID_CONCEPTO_IMPORTE_ADIC_OS",
+                        ReferencedColumnName = "ID_CONCEPTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEF_SITUACION_REVISTA")
+            {
+                ReferencedTableName = "SITUACION_REVISTA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SITUACION_REVISTA",
+                        ReferencedColumnName = "ID_SITUACION_REVISTA"
+                    }
+                }
+            });
+            // This is the second foreign key to BANCO, alongside
+            // FK_DEFECTO_LEGAJO_BANCO_DEFECTOS_SU_BANCO. Both end at BANCO.ID_BANCO.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO__BANCO_AUX_BANCO")
+            {
+                ReferencedTableName = "BANCO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_BANCO_AUXILIAR",
+                        ReferencedColumnName = "ID_BANCO"
+                    }
+                }
+            });
+            // TIPO_CUENTA_AUXILIAR maps to TIPO_CUENTA.TIPO_CUENTA, the same target as the
+            // TIPO_CUENTA column further down.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO__TIPO_CUEN_TIPO_CUE")
+            {
+                ReferencedTableName = "TIPO_CUENTA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "TIPO_CUENTA_AUXILIAR",
+                        ReferencedColumnName = "TIPO_CUENTA"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_ACTIVIDAD_DEFECTOS__ACTIVIDAD_LEGAJO_D")
+            {
+                ReferencedTableName = "ACTIVIDAD_LEGAJO_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_ACTIVIDAD_LEGAJO_DGI",
+                        ReferencedColumnName = "ID_ACTIVIDAD_LEGAJO_DGI"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_AFJP_DEFECTOS_SU_AFJP")
+            {
+                ReferencedTableName = "AFJP",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_AFJP",
+                        ReferencedColumnName = "ID_AFJP"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_ART_DEFECTOS_SU_ART")
+            {
+                ReferencedTableName = "ART",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_ART",
+                        ReferencedColumnName = "ID_ART"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_BANCO_DEFECTOS_SU_BANCO")
+            {
+                ReferencedTableName = "BANCO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_BANCO",
+                        ReferencedColumnName = "ID_BANCO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CATEGORIA_DEFECTOS__CATEGORIA")
+            {
+                ReferencedTableName = "CATEGORIA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CATEGORIA",
+                        ReferencedColumnName = "ID_CATEGORIA"
+                    }
+                }
+            });
+            // The previous CCAF reference also lands on CCAF.ID_CCAF, so CCAF is referenced twice
+            // from this table.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CCAF_ANT")
+            {
+                ReferencedTableName = "CCAF",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CCAF_ANT",
+                        ReferencedColumnName = "ID_CCAF"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CCAF_DEFECTO_LEGAJO_CCAF")
+            {
+                ReferencedTableName = "CCAF",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CCAF",
+                        ReferencedColumnName = "ID_CCAF"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_COMUNA_DEFECTO_LEGA_COMUNA")
+            {
+                ReferencedTableName = "COMUNA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_COMUNA",
+                        ReferencedColumnName = "ID_COMUNA"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CONCEPTO")
+            {
+                ReferencedTableName = "CONCEPTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CONCEPTO_APORTE_ADIC_OS",
+                        ReferencedColumnName = "ID_CONCEPTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CONDICION_DEFECTOS__CONDICION_LEGAJO_D")
+            {
+                ReferencedTableName = "CONDICION_LEGAJO_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CONDICION_LEGAJO_DGI",
+                        ReferencedColumnName = "ID_CONDICION_LEGAJO_DGI"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_CONVENIO_DEFECTOS_S_CONVENIO")
+            {
+                ReferencedTableName = "CONVENIO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CONVENIO",
+                        ReferencedColumnName = "ID_CONVENIO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_DEPTO_DEFCTOS_RESU_DEPARTAMENTO")
+            {
+                ReferencedTableName = "DEPARTAMENTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_DEPARTAMENTO",
+                        ReferencedColumnName = "ID_DEPARTAMENTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_DOC_DEFECTOS_TIPO_DOCUMENTO")
+            {
+                ReferencedTableName = "TIPO_DOCUMENTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TIPO_DOCUMENTO",
+                        ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_EX_CAJA_DEFECTO_LEG_EX_CAJA")
+            {
+                ReferencedTableName = "EX_CAJA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_EX_CAJA",
+                        ReferencedColumnName = "ID_EX_CAJA"
+                    }
+                }
+            });
+            // This is the only composite foreign key here. Each ModelForeignKeyColumn pairs one
+            // local column with one referenced column. ID_EXPEDIDO_POR maps to
+            // DOC_PROVINCIAL.ID_PROVINCIA and ID_TIPO_DOCUMENTO to
+            // DOC_PROVINCIAL.ID_TIPO_DOCUMENTO, so swapping the pairs changes the expected key.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_EXPED_DEFECTOS_DOC_PROVINCIAL")
+            {
+                ReferencedTableName = "DOC_PROVINCIAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        // The local and referenced names differ in this pair, while the second
+                        // pair keeps the same name on both sides.
+                        ForeignKeyColumnName = "ID_EXPEDIDO_POR",
+                        ReferencedColumnName = "ID_PROVINCIA"
+                    },
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TIPO_DOCUMENTO",
+                        ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_FORMA_PAGO_DEFECTO__FORMA_PAGO")
+            {
+                ReferencedTableName = "FORMA_PAGO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "FORMA_PAGO",
+                        ReferencedColumnName = "FORMA_PAGO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_GRUPO_JERARQUICO_DE_GRUPO_JERARQUICO")
+            {
+                ReferencedTableName = "GRUPO_JERARQUICO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_GRUPO_JERARQUICO",
+                        ReferencedColumnName = "ID_GRUPO_JERARQUICO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_HORARIO_DEFECTOS_RE_HORARIO")
+            {
+                ReferencedTableName = "HORARIO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_HORARIO",
+                        ReferencedColumnName = "ID_HORARIO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_INCAPACIDAD_DEFECTO_INCAPACIDAD_LEGAJO")
+            {
+                ReferencedTableName = "INCAPACIDAD_LEGAJO_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_INCAPACIDAD_LEGAJO_DGI",
+                        ReferencedColumnName = "ID_INCAPACIDAD_LEGAJO_DGI"
+                    }
+                }
+            });
+            // This foreign key ties the defaults table to LEGAJO through the column holding the
+            // boss's record id. A referenced LEGAJO row must exist whenever ID_LEGAJO_JEFE is not
+            // null.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_JEFE_X_DEFECTO_LEGAJO")
+            {
+                ReferencedTableName = "LEGAJO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_LEGAJO_JEFE",
+                        ReferencedColumnName = "ID_LEGAJO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_LOCALIDAD_DGI_DEFEC_LOCALIDAD_DGI")
+            {
+                ReferencedTableName = "LOCALIDAD_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_LOCALIDAD_DGI",
+                        ReferencedColumnName = "ID_LOCALIDAD_DGI"
+                    }
+                }
+            });
+            // The constraint is named after LUGAR_PAGO but targets LUGAR_TRABAJO. The match uses
+            // ReferencedTableName and the column pair, so the name alone doesn't decide the
+            // target.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_LUGAR_PAGO_DEFECTOS_LUGAR_TRABAJO")
+            {
+                ReferencedTableName = "LUGAR_TRABAJO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_LUGAR_PAGO",
+                        ReferencedColumnName = "ID_LUGAR_TRABAJO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_LUGAR_TRABAJO_DEFEC_LUGAR_TRABAJO")
+            {
+                ReferencedTableName = "LUGAR_TRABAJO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_LUGAR_TRABAJO",
+                        ReferencedColumnName = "ID_LUGAR_TRABAJO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_MODELO_ASIENTO_DEFE_MODELO_ASIENTO_SU")
+            {
+                ReferencedTableName = "MODELO_ASIENTO_SU",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_MODELO_ASIENTO_SU",
+                        ReferencedColumnName = "ID_MODELO_ASIENTO_SU"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_MODELO_INTEG_DEFECT_MODELO_INTEG_SU")
+            {
+                ReferencedTableName = "MODELO_INTEG_SU",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_MODELO_INTEG_SU",
+                        ReferencedColumnName = "ID_MODELO_INTEG_SU"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_NACIONALIDAD_DEFECT_NACIONALIDAD")
+            {
+                ReferencedTableName = "NACIONALIDAD",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_NACIONALIDAD",
+                        ReferencedColumnName = "ID_NACIONALIDAD"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_NIVEL_ESTUDIO_DGI_D_NIVEL_ESTUDIO_DGI")
+            {
+                ReferencedTableName = "NIVEL_ESTUDIO_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_NIVEL_ESTUDIO_DGI",
+                        ReferencedColumnName = "ID_NIVEL_ESTUDIO_DGI"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_ORGANISMO_APV_DEFEC_ORGANISMO_APV")
+            {
+                ReferencedTableName = "ORGANISMO_APV",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_ORGANISMO_APV",
+                        ReferencedColumnName = "ID_ORGANISMO_APV"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_OSOCIAL_DEFECTOS_SU_OBRA_SOCIAL")
+            {
+                ReferencedTableName = "OBRA_SOCIAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_OBRA_SOCIAL",
+                        ReferencedColumnName = "ID_OBRA_SOCIAL"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_PLAN_OS_DEFECTOS_SU_PLAN_OS")
+            {
+                ReferencedTableName = "PLAN_OS",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_PLAN_OS",
+                        ReferencedColumnName = "ID_PLAN_OS"
+                    }
+                }
+            });
+            // ID_PROVINCIA has its own foreign key to PROVINCIA and also appears second in the
+            // composite EXPED_DEFECTOS_FK index.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_PROVINCIA_DEFECTOS_PROVINCIA")
+            {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_PROVINCIA",
+                        ReferencedColumnName = "ID_PROVINCIA"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_PUESTO_DEFECTO_LEGA_PUESTO")
+            {
+                ReferencedTableName = "PUESTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_PUESTO",
+                        ReferencedColumnName = "ID_PUESTO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_REGIMEN_DEFECTO_LEG_REGIMEN")
+            {
+                ReferencedTableName = "REGIMEN",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "REGIMEN",
+                        ReferencedColumnName = "REGIMEN"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_SINDICATO_DEFECTOS__SINDICATO")
+            {
+                ReferencedTableName = "SINDICATO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SINDICATO",
+                        ReferencedColumnName = "ID_SINDICATO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_SITUACION_DEFECTOS__SITUACION_LEGAJO_D")
+            {
+                ReferencedTableName = "SITUACION_LEGAJO_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SITUACION_LEGAJO_DGI",
+                        ReferencedColumnName = "ID_SITUACION_LEGAJO_DGI"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_TIPO_CONTRATO_DEFEC_TIPO_CONTRATO")
+            {
+                ReferencedTableName = "TIPO_CONTRATO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TIPO_CONTRATO",
+                        ReferencedColumnName = "ID_TIPO_CONTRATO"
+                    }
+                }
+            });
+            // This is a foreign key between character columns. The referenced TIPO_CUENTA column
+            // must be a key of its table with a compatible type and length.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_TIPO_CUENTA_DEFECTO_TIPO_CUENTA")
+            {
+                ReferencedTableName = "TIPO_CUENTA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "TIPO_CUENTA",
+                        ReferencedColumnName = "TIPO_CUENTA"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_LEGAJO_TRABAJO_PESADO_DEFE_TRABAJO_PESADO")
+            {
+                ReferencedTableName = "TRABAJO_PESADO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TRABAJO_PESADO",
+                        ReferencedColumnName = "ID_TRABAJO_PESADO"
+                    }
+                }
+            });
+            // The name says APVC, but the key targets ORGANISMO_APV, the same table as
+            // FK_DEFECTO_LEGAJO_ORGANISMO_APV_DEFEC_ORGANISMO_APV. Only the local column differs.
+            ForeignKeys.Add(new ModelForeignKey("FK_DEFECTO_ORGANISMO_APVC")
+            {
+                ReferencedTableName = "ORGANISMO_APV",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_ORGANISMO_APVC",
+                        ReferencedColumnName = "ID_ORGANISMO_APV"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1701000.Tables {
+    /// <summary>
+    /// Expected shape of GVA05; it has two independent codes, COD_ZONA and COD_GVA05, besides the
+    /// identity key ID_GVA05.
+    /// </summary>
+    public class GVA05 : ModelTable { public GVA05() : base("GVA05") {
+        this.Columns.Add(new ModelColumn("COD_GVA05") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+        this.Columns.Add(new ModelColumn("COD_ZONA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+        this.Columns.Add(new ModelColumn("COMIS_ZONA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        this.Columns.Add(new ModelColumn("ID_GVA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        this.Columns.Add(new ModelColumn("NOMBRE_ZON") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+        // MaxLength -1 means varchar(max); a live column with any fixed length would not match.
+        this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+        // COD_ZONA must be unique and NOT NULL, while COD_GVA05 is NOT NULL but only indexed as
+        // non-unique in IX_2, so duplicates of it are allowed.
+        this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ZONA" } });
+        this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRE_ZON" } });
+        this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_GVA05" } });
+        this.Indexes.Add(new ModelIndex("PK_GVA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA05" } });
+    } }
+}

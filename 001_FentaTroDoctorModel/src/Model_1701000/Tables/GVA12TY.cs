@@ -1,0 +1,77 @@
+using FentaTro.Doctor.Model.Model_1701000;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables {
+	/// <summary>
+	/// Per-voucher image or attachment data, at most one row per voucher through IX_0.
+	/// </summary>
+	public class GVA12TY : ModelTable {
+		public GVA12TY() : base("GVA12TY") {
+			// SystemTypeId 104 is bit, 1 byte.
+			Columns.Add(new ModelColumn("COMPRIMIDO") {
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER") {
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_GVA12TY") {
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// SystemTypeId 35 is the legacy text type; its MaxLength of 16 is the size of the
+			// pointer, not the content length.
+			Columns.Add(new ModelColumn("IMG_TYP") {
+				SystemTypeId = 35,
+				MaxLength = 16,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("N_COMP") {
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("PATH_CREACION_PDF") {
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("T_COMP") {
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = false
+			});
+
+			Indexes.Add(new ModelIndex("IX_0") {
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+
+				Columns = new List<string> { 
+					"T_COMP",
+					"N_COMP"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("PK_GVA12TY") {
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+
+				Columns = new List<string> { 
+					"ID_GVA12TY"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,120 @@
+using FentaTro.Doctor.Model.Model_1701000;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables {
+	/// <summary>
+	/// One row per voucher, holding signer and exception data together with the client and issue
+	/// date.
+	/// </summary>
+	public class GVA12_RG_3668 : ModelTable {
+		public GVA12_RG_3668() : base("GVA12_RG_3668") {
+			Columns.Add(new ModelColumn("COD_CLIENT") {
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("COD_EXCEPCION") {
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("COD_F8001_WEB") {
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("DESC_EXCEPCION") {
+				SystemTypeId = 167,
+				MaxLength = 250,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FECHA_EMIS") {
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FIRMANTE_COD_CARACTER") {
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FIRMANTE_DESC_CARACTER") {
+				SystemTypeId = 167,
+				MaxLength = 250,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FIRMANTE_NRO_DOC") {
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FIRMANTE_TIPO_DOC") {
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_GVA12_RG_3668") {
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// Nullable here, unlike every other table's N_COMP, yet it is part of the unique IX_1;
+			// SQL Server counts NULLs as equal, so only one row per T_COMP may have an empty
+			// number.
+			Columns.Add(new ModelColumn("N_COMP") {
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("T_COMP") {
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = false
+			});
+
+			// Non-unique client and date index used for history lookups.
+			Indexes.Add(new ModelIndex("IX_0") {
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+
+				Columns = new List<string> { 
+					"COD_CLIENT",
+					"FECHA_EMIS"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("IX_1") {
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+
+				Columns = new List<string> { 
+					"T_COMP",
+					"N_COMP"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("PK_GVA12_RG_3668") {
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+
+				Columns = new List<string> { 
+					"ID_GVA12_RG_3668"
+				}
+			});
+		}
+	}
+}

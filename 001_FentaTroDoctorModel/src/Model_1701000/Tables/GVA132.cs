@@ -1,0 +1,117 @@
+using FentaTro.Doctor.Model.Model_1701000;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables {
+	/// <summary>
+	/// Log of tasks for each fiscal device, ordered by ORDEN within each task.
+	/// </summary>
+	public class GVA132 : ModelTable {
+		public GVA132() : base("GVA132") {
+			Columns.Add(new ModelColumn("FECHA") {
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER") {
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("HORA") {
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_CFISCAL") {
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_GVA132") {
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_TAREA") {
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("NUMERO_Z") {
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			// This int is nullable but part of the unique IX_0, so only one row per task may leave
+			// it empty.
+			Columns.Add(new ModelColumn("ORDEN") {
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("PTO_VTA") {
+				SystemTypeId = 167,
+				MaxLength = 4,
+				IsNullable = true
+			});
+
+			// Legacy text type, where MaxLength 16 is the pointer size.
+			Columns.Add(new ModelColumn("TEXTO") {
+				SystemTypeId = 35,
+				MaxLength = 16,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TIPO_ACCIO") {
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TIPO_LOG") {
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TIPO_TAREA") {
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true
+			});
+
+			// Column order lets a query on device and task type use this index before ID_TAREA and
+			// ORDEN are known.
+			Indexes.Add(new ModelIndex("IX_0") {
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+
+				Columns = new List<string> { 
+					"ID_CFISCAL",
+					"TIPO_TAREA",
+					"ID_TAREA",
+					"ORDEN"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("PK_GVA132") {
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+
+				Columns = new List<string> { 
+					"ID_GVA132"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,76 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Expected shape of GVA28: groupings identified by COD_AGR, with an optional second code and a
+    /// clustered primary key.
+    /// </summary>
+    public class GVA28 : ModelTable
+    {
+        public GVA28()
+            : base("GVA28")
+        {
+            Columns.Add(new ModelColumn("COD_AGR") {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COD_GVA28") {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_GVA28") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOM_AGR") {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // MaxLength -1 is how SQL Server reports varchar(max). It is not a zero or unset
+            // length.
+            Columns.Add(new ModelColumn("OBSERVACIONES") {
+                SystemTypeId = 167,
+                MaxLength = -1,
+                IsNullable = true
+            });
+            // COD_AGR is non-null and unique, so each grouping code appears once.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"COD_AGR"}
+            });
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"NOM_AGR"}
+            });
+            // Unique over a nullable column, so at most one row may leave COD_GVA28 empty, since
+            // SQL Server counts NULLs as duplicates here.
+            Indexes.Add(new ModelIndex("IX_2") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {"COD_GVA28"}
+            });
+            // Clustered primary key on the surrogate identifier.
+            Indexes.Add(new ModelIndex("PK_GVA28") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {"ID_GVA28"}
+            });
+        }
+    }
+}

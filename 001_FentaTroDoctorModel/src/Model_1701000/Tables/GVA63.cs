@@ -1,0 +1,36 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Sql.Parser;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA63. Several decimal columns share the 13-byte storage length, which
+    /// corresponds to precision 20 to 28.
+    /// </summary>
+    public class GVA63 : ModelTable
+    {
+        public GVA63() : base("GVA63")
+        {
+            
+            Columns.Add(new ModelColumn("CLASIF_SIA") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA63") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_RNI_EXT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_EXT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_RNI") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("PO_AL_NG_E") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // POR_ALI_NG is non-nullable because it is part of the unique key IX_0. Changing its
+            // nullability would alter which rows that key considers duplicates.
+            Columns.Add(new ModelColumn("POR_ALI_NG") {SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            // The column order in this list matters. T_COMP and N_COMP lead, so lookups by
+            // document type and number can use this index. CLASIF_SIA is nullable, so NULL counts
+            // as one value within the key.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"T_COMP", "N_COMP", "POR_ALI_NG", "CLASIF_SIA"}});
+            Indexes.Add(new ModelIndex("PK_GVA63") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_GVA63"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    // Clase: LEYENDA_ENCABEZADO
+    // Campos---:COD_LEYENDA_ENCABEZADO DESC_LEYENDA_ENCABEZADO ID_LEYENDA_ENCABEZADO OBSERVACIONES
+    // IDX-----: LEYENDA_ENCABEZADO_UK PK_LEYENDA_ENCABEZADO
+
+    public class LEYENDA_ENCABEZADO : ModelTable
+    {
+
+        /// <summary>
+        /// Expected layout of the entry-caption catalogue. The code is unique by itself, apart from
+        /// the numeric key.
+        /// </summary>
+        public LEYENDA_ENCABEZADO() : base("LEYENDA_ENCABEZADO")
+        {
+            Columns.Add(new ModelColumn("COD_LEYENDA_ENCABEZADO") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEYENDA_ENCABEZADO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            // 1000 is a byte length. Any change to it in the live database shows up as a
+            // difference.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true });
+            Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_LEYENDA_ENCABEZADO" } });
+            Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_LEYENDA_ENCABEZADO" } });
+		}
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Meta.ModelSql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of METODO_DEPRECIACION. It has a foreign key to METODO_DEPRECIACION_INTERNO
+    /// by column name, so that table has to exist for the constraint to hold.
+    /// </summary>
+    public class METODO_DEPRECIACION : ModelTable
+    {
+        public METODO_DEPRECIACION() : base("METODO_DEPRECIACION")
+        {
+            // Columns
+            Columns.Add(new ModelColumn("AFECTA_DEPRECIACION_VTA_REEMPLAZO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_METODO_DEPRECIACION") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_METODO_DEPRECIACION") {SystemTypeId = 167, MaxLength = 40, IsNullable = true}); // Fix Add nullables
+            Columns.Add(new ModelColumn("HABILITADO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // METODO_DEPRECIACION_INTERNO here is 50 long and nullable. It must keep the same
+            // length as the primary key column of the referenced table, which is also 50. A null
+            // value means the row references no internal method.
+            Columns.Add(new ModelColumn("METODO_DEPRECIACION_INTERNO") {SystemTypeId = 167, MaxLength = 50, IsNullable = true}); // Fix Add nullables
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true}); // Fix Add nullables
+
+            // Indexes
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_INTERNO_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"METODO_DEPRECIACION_INTERNO"}
+            });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_UK")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_METODO_DEPRECIACION"}
+            });
+            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_METODO_DEPRECIACION"}
+            });
+
+            // Foreign Key
+            ForeignKeys.Add(new ModelForeignKey("FK_METODO_D_METODO_DE_METODO_D")
+            {
+                ReferencedTableName = "METODO_DEPRECIACION_INTERNO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "METODO_DEPRECIACION_INTERNO", ReferencedColumnName = "METODO_DEPRECIACION_INTERNO"}
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Meta.ModelSql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_ASIENTO_SU. Every template must reference a TIPO_ASIENTO row.
+    /// </summary>
+    public class MODELO_ASIENTO_SU : ModelTable
+    {
+        public MODELO_ASIENTO_SU() : base("MODELO_ASIENTO_SU")
+        {
+            // Columns
+            Columns.Add(new ModelColumn("COD_MODELO_ASIENTO_SU") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_MODELO_ASIENTO_SU") {SystemTypeId = 167, MaxLength = 40, IsNullable = true}); // Fix Add nullables
+            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_TIPO_ASIENTO is non-nullable, so the foreign key to TIPO_ASIENTO applies to every
+            // row. It is the only required foreign key column in these tables.
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true}); // Fix Add nullables
+
+            // Indexes
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_MODELO_ASIENTO_SU"}
+            });
+            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_MODELO_ASIENTO_SU"}
+            });
+            // TIPO_ASIENTO_MODELO_ASIENTO_SU_FK indexes the foreign key column and is non-unique,
+            // so many templates can share one entry type.
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_TIPO_ASIENTO"}
+            });
+
+            // Foreign Key
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO")
+            {
+                ReferencedTableName = "TIPO_ASIENTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"}
+                }
+            });
+        }
+    }
+}

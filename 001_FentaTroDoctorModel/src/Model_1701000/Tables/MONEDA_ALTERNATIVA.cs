@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of MONEDA_ALTERNATIVA, a one-column table. Its primary key is also a foreign
+	/// key to MONEDA, so each currency appears at most once.
+	/// </summary>
+	public class MONEDA_ALTERNATIVA : ModelTable
+    {
+		
+		public MONEDA_ALTERNATIVA() : base("MONEDA_ALTERNATIVA") 
+		{
+Columns.Add(new ModelColumn("ID_MONEDA") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
+Indexes.Add(new ModelIndex("PK_MONEDA_ALTERNATIVA") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"ID_MONEDA" } });
+ForeignKeys.Add(new ModelForeignKey("FK_MDA_ALTERNATIVA") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } } );
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the order invoice table.
+    /// </summary>
+    public class TRA_COMANDA_FACTURA : ModelTable
+    {
+        public TRA_COMANDA_FACTURA() : base("TRA_COMANDA_FACTURA")
+        {
+			Columns.Add(new ModelColumn("CODIGO_CLIENTE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO_CONDICION_VENTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO_CUENTA_VUELTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO_TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCUENTO_PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			// ID_COMANDA is float (type 62) and non-nullable. The unique index below depends on
+			// it.
+			Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			// Invoice key, referenced by the payment detail tables.
+			Columns.Add(new ModelColumn("ID_TRA_COMANDA_FACTURA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("PROPINA_PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("RECARGO_PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			// Unique and nonclustered, so an order maps to at most one invoice row.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMANDA" }});
+			// The clustered primary key is separate from the unique order index.
+			Indexes.Add(new ModelIndex("PK_TRA_COMANDA_FACTURA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA_COMANDA_FACTURA" }});
+        }
+    }
+}

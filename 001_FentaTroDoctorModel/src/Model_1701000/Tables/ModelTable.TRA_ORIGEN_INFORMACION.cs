@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the information source table, which has only a description and an id.
+    /// </summary>
+    public class TRA_ORIGEN_INFORMACION : ModelTable
+    {
+        public TRA_ORIGEN_INFORMACION() : base("TRA_ORIGEN_INFORMACION")
+        {
+			// The description is non-nullable and is the natural key here.
+			Columns.Add(new ModelColumn("DESC_TRA_ORIGEN_INFORMACION") { SystemTypeId = 167, MaxLength = 60, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TRA_ORIGEN_INFORMACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Unique on the description, so each source text appears once.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_TRA_ORIGEN_INFORMACION" }});
+			Indexes.Add(new ModelIndex("PK_TRA_ORIGEN_INFORMACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA_ORIGEN_INFORMACION" }});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Links a reconciliation setting to rows of SBA01 through ID_SBA01. Both references are
+    /// nullable.
+    /// </summary>
+    public class PARAMETRO_CONCILIACION_CUENTA : ModelTable
+    {
+        public PARAMETRO_CONCILIACION_CUENTA() : base("PARAMETRO_CONCILIACION_CUENTA")
+        {
+            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_PARAMETRO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_SBA01" } });
+            // IX_2 is a unique nonclustered index on the same column as the clustered primary key.
+            // It is listed so the comparison expects both to exist.
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_PARAMETRO_CONCILIACION_CUENTA" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_PARAMETRO_CONCILIACION_CUENTA" } });
+            // The constraint name carries the column name ID_SBA01. That differs from the
+            // table-name pattern used for the link back to PARAMETRO_CONCILIACION.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CUENTA_ID_SBA01") { ReferencedTableName = "SBA01", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_SBA01", ReferencedColumnName = "ID_SBA01"} } });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CUENTA_PARAMETRO_CONCILIACION") { ReferencedTableName = "PARAMETRO_CONCILIACION", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_PARAMETRO_CONCILIACION", ReferencedColumnName = "ID_PARAMETRO_CONCILIACION"} } });
+        }
+    }
+}

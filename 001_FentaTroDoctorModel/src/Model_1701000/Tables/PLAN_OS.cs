@@ -1,0 +1,54 @@
+using FentaTro.Doctor.Meta.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    public class PLAN_OS : ModelTable
+    {
+        /// <summary>
+        /// Plans offered by each health insurer.
+        /// </summary>
+        public PLAN_OS() : base("PLAN_OS") 
+        {
+            Columns.Add(new ModelColumn("COD_PLAN_OS") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_PLAN_OS") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL") { SystemTypeId = 56, MaxLength = 04, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PLAN_OS") { SystemTypeId = 56, MaxLength = 04, IsNullable = false });
+            // 60 is money, 8 bytes. Both amounts are required.
+            Columns.Add(new ModelColumn("IMP_PLAN_OS") { SystemTypeId = 60, MaxLength = 08, IsNullable = false });
+            Columns.Add(new ModelColumn("UF_PLAN_OS") { SystemTypeId = 60, MaxLength = 08, IsNullable = false });
+            
+            Indexes.Add(
+                new ModelIndex("OSOCIAL_PLANES_FK") 
+                { 
+                    IsUnique=false, IsPrimaryKey=false, IndexType=2,
+                    Columns=new List<string>() {"ID_OBRA_SOCIAL"}
+                }
+            );
+            Indexes.Add(
+                new ModelIndex("PK_PLAN_OS") 
+                { 
+                    IsUnique=true, IsPrimaryKey=true, IndexType=1,
+                    Columns=new List<string>() {"ID_PLAN_OS"}
+                }
+            );
+            // The plan code is unique only within its insurer. The same code may appear under two
+            // different insurers.
+            Indexes.Add(
+                new ModelIndex("PLAN_OS_UK") 
+                { 
+                    IsUnique=true, IsPrimaryKey=false, IndexType=2,
+                    Columns=new List<string>() {"ID_OBRA_SOCIAL","COD_PLAN_OS"}
+                }
+            );
+
+            // This is the constraint that the index OSOCIAL_PLANES_FK supports.
+            ForeignKeys.Add(new ModelForeignKey("FK_PLAN_OS_OSOCIAL_PLANES_OBRA_SOCIAL")
+            {
+                ReferencedTableName="OBRA_SOCIAL",
+				Columns=new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_OBRA_SOCIAL",ReferencedColumnName="ID_OBRA_SOCIAL"}}            }
+            );
+
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+using FentaTro.Sql;
+using FentaTro.Sql.Expressions;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of REA32. Its columns match REA29's change-tracking columns, without the N_
+	/// and V_ values or NRO_MODI.
+	/// </summary>
+	public class REA32 : ModelTable
+	{
+		public REA32()
+			: base("REA32")
+		{
+			// COD_LEGAJO and FECHA_RESU are nullable here, unlike in REA29.
+			Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_REA32") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+			// IX_0 and IX_1 hold the same two columns in opposite order. Both are expected as
+			// separate indexes, because order defines the index.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_RESU", "COD_LEGAJO" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LEGAJO", "FECHA_RESU" } });
+			// This has three keys, where REA29's IX_2 has only two: FECHA_MODI, FECHA_RESU.
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_MODI", "FECHA_RESU", "COD_LEGAJO" } });
+			Indexes.Add(new ModelIndex("PK_REA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA32" } });
+		}
+	}
+}

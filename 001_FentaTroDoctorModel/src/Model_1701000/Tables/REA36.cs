@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+using FentaTro.Sql;
+using FentaTro.Sql.Expressions;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of REA36. It is the same as REA35 without AFECTA, COD_CENTRO and COD_DEP,
+	/// and with COD_CONCEP added.
+	/// </summary>
+	public class REA36 : ModelTable
+	{
+		public REA36()
+			: base("REA36")
+		{
+			// varchar(6), the same width as COD_CONCEP in REA31 and REA34.
+			Columns.Add(new ModelColumn("COD_CONCEP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_REA36") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ORIUSUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+			// The index names IX_0 and PK_REA36 are compared by name. Renaming one will cause it
+			// to be reported as missing.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_MODI" } });
+			Indexes.Add(new ModelIndex("PK_REA36") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA36" } });
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of the web order line table.
+    /// </summary>
+    public class RENGLON_PEDIDO_WEB : ModelTable
+    {
+        public RENGLON_PEDIDO_WEB() : base("RENGLON_PEDIDO_WEB")
+        {
+             // 106 is decimal; MaxLength 13 is the storage size in bytes, not the precision, as
+             // sys.columns reports it.
+             Columns.Add(new ModelColumn("BONIFICACION_ARTICULO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+             Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = false  });
+             Columns.Add(new ModelColumn("COD_STA11") { SystemTypeId = 167, MaxLength = 10, IsNullable = false  });
+             Columns.Add(new ModelColumn("ID_ENCABEZADO_PEDIDO_WEB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+             Columns.Add(new ModelColumn("ID_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+             Columns.Add(new ModelColumn("ID_RENGLON_PEDIDO_WEB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+             Columns.Add(new ModelColumn("NUMERO_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+             // MaxLength -1 is how sys.columns reports varchar(max).
+             Columns.Add(new ModelColumn("OBSERVACION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true  });
+             Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true  });
+
+             // Unique per order and line number; column order is part of the definition.
+             Indexes.Add(new ModelIndex("IX_0")
+                 {
+                     IsUnique = true,
+                     IsPrimaryKey = false,
+                     IndexType = 2, 
+                     Columns = new List<string>()
+                     { 
+                        "ID_ENCABEZADO_PEDIDO_WEB", 
+                        "NUMERO_RENGLON", 
+                     }
+                 });
+             Indexes.Add(new ModelIndex("IX_1")
+                 {
+                     IsUnique = false,
+                     IsPrimaryKey = false,
+                     IndexType = 2, 
+                     Columns = new List<string>()
+                     { 
+                        "COD_STA11", 
+                     }
+                 });
+             // Composite nonclustered index led by the order id; it differs from IX_1, which has
+             // COD_STA11 alone.
+             Indexes.Add(new ModelIndex("IX_2")
+                 {
+                     IsUnique = false,
+                     IsPrimaryKey = false,
+                     IndexType = 2, 
+                     Columns = new List<string>()
+                     { 
+                        "ID_ENCABEZADO_PEDIDO_WEB", 
+                        "COD_STA11", 
+                     }
+                 });
+             Indexes.Add(new ModelIndex("PK_RENGLON_PEDIDO_WEB")
+                 {
+                     IsUnique = true,
+                     IsPrimaryKey = true,
+                     IndexType = 1, 
+                     Columns = new List<string>()
+                     { 
+                        "ID_RENGLON_PEDIDO_WEB", 
+                     }
+                 });
+
+            // Foreign keys only cover the order header and the unit of measure; COD_STA11 has
+            // indexes but no foreign key here.
+            ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_PEDIDO_WEB_ENCABEZADO_PEDIDO_WEB")
+            {
+                ReferencedTableName = "ENCABEZADO_PEDIDO_WEB",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() 
+                    {
+                        ForeignKeyColumnName = "ID_ENCABEZADO_PEDIDO_WEB",
+                        ReferencedColumnName = "ID_ENCABEZADO_PEDIDO_WEB",
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_PEDIDO_WEB_MEDIDA")
+            {
+                ReferencedTableName = "MEDIDA",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() 
+                    {
+                        ForeignKeyColumnName = "ID_MEDIDA",
+                        ReferencedColumnName = "ID_MEDIDA",
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of table SBA36.
+    /// </summary>
+    public class SBA36 : ModelTable
+    {
+        public SBA36()
+            : base("SBA36")
+        {
+            Columns.Add(new ModelColumn(@"COD_CUENTA")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+
+            // Non-nullable because it is part of the unique IX_0. SUBESTADO is also required even
+            // though it is not indexed.
+            Columns.Add(new ModelColumn(@"ESTADO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn(@"FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn(@"ID_SBA36")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn(@"SUBESTADO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = false,
+            });
+
+            // At most one row per (account, state) pair, with key order COD_CUENTA then ESTADO.
+            Indexes.Add(new ModelIndex(@"IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    @"COD_CUENTA",
+                    @"ESTADO",
+                }
+            });
+
+            Indexes.Add(new ModelIndex(@"PK_SBA36")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    @"ID_SBA36",
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of the STA24 table, keyed by voucher type, voucher number and line, with
+    /// extra descriptive fields per entry.
+    /// </summary>
+    public class STA24 : ModelTable
+    {
+        public STA24() : base("STA24")
+        {
+            Columns.Add(new ModelColumn("ADUANA"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD_2"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Type 61 is datetime, with the 8 bytes SQL Server reports for it.
+            Columns.Add(new ModelColumn("FECHA_VTO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA24"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("N_DESPACHO"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            Columns.Add(new ModelColumn("NUM_PARTI"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            Columns.Add(new ModelColumn("PAIS"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_1"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            Columns.Add(new ModelColumn("PARTIDA_DESC_ADICIONAL_2"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            
+            // NUM_PARTI is nullable and part of this unique index, so at most one row per voucher
+            // line may have it null.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"T_COMP", "N_COMP", "RENGLON", "NUM_PARTI",}});
+            Indexes.Add(new ModelIndex("PK_STA24"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA24",}});
+        }
+    }
+}

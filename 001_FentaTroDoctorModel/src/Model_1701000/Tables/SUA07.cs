@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Expected layout of SUA07, one row per COD_SIN. It mirrors SUA06 column for column with SIN
+	/// in place of OBR.
+	/// </summary>
+	public class SUA07 : ModelTable
+	{
+		public SUA07()
+			: base("SUA07")
+		{
+			Columns.Add(new ModelColumn("COD_POS") 		{ SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+			// COD_SIN is non-nullable and matches SUA01.COD_SIN in type and length 3.
+			Columns.Add(new ModelColumn("COD_SIN") 		{ SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+			Columns.Add(new ModelColumn("DIR_SIN") 		{ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") 		{ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_SUA07") 	{ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// IMP_APO through POR_RET keep the same definition as in SUA06.
+			Columns.Add(new ModelColumn("IMP_APO") 		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("IMP_RET") 		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("LOC_SIN") 		{ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("NOM_SIN") 		{ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("POR_APO") 		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("POR_RET") 		{ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("TEL_SIN") 		{ SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			// The unique IX_0 on COD_SIN is the key the composite IX_5 in SUA01 pairs with
+			// NUM_LEG.
+			Indexes.Add(new ModelIndex("IX_0") 		{ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_SIN" } });
+			Indexes.Add(new ModelIndex("IX_1") 		{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOM_SIN" } });
+			Indexes.Add(new ModelIndex("PK_SUA07")	{ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA07" } });
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of TARJETA_PLAN_COEFICIENTE. It holds one sale coefficient and one
+    /// accreditation coefficient per ID_SBA21 and installment.
+    /// </summary>
+    public class TARJETA_PLAN_COEFICIENTE : ModelTable
+    {
+        public TARJETA_PLAN_COEFICIENTE()
+            : base("TARJETA_PLAN_COEFICIENTE")
+        {
+            // Both coefficients are decimal, 13 bytes, and nullable, so a plan row may exist
+            // without either value.
+            this.Columns.Add(new ModelColumn("COEFICIENTE_ACREDITACION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COEFICIENTE_VENTA")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CUOTA")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_SBA21")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_TARJETA_PLAN_COEFICIENTE")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Unique per ID_SBA21 and CUOTA. This is the same pair that TARJETA_ABREVIATURA.IX_1
+            // keeps unique.
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ID_SBA21",
+                    "CUOTA"
+                }
+            });
+            this.Indexes.Add(new ModelIndex("PK_TARJETA_PLAN_COEFICIENTE")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_TARJETA_PLAN_COEFICIENTE"
+                }
+            });
+            // Unlike TARJETA_ABREVIATURA, this table ties ID_SBA21 to SBA21 with a foreign key.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_TARJETA_PLAN_COEFICIENTE_SBA21")
+            {
+                ReferencedTableName = "SBA21",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_SBA21",
+                        ReferencedColumnName = "ID_SBA21"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_AUXILIAR_MODELO, linking a model line to an auxiliary type and
+    /// account under an appropriation rule; all five columns are required.
+    /// </summary>
+    public class TIPO_AUXILIAR_MODELO : ModelTable
+    {
+        public TIPO_AUXILIAR_MODELO() : base("TIPO_AUXILIAR_MODELO")
+        {
+			Columns.Add(new ModelColumn("ID_CUENTA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_RENGLON_MODELO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_MODELO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Indexes.Add(new ModelIndex("DETALLE_MODELO_AUXILIAR_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_RENGLON_MODELO"}
+			});
+
+			// Unique triple, so a model line holds a given auxiliary type and account pair only
+			// once.
+			Indexes.Add(new ModelIndex("DETALLE_MODELO_AUXILIAR_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_RENGLON_MODELO", "ID_TIPO_AUXILIAR", "ID_CUENTA"}
+			});
+
+			Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_MODELO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_TIPO_AUXILIAR_MODELO"}
+			});
+
+			Indexes.Add(new ModelIndex("REGLA_AUXILIAR_MODELO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_REGLA_APROPIACION"}
+			});
+
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_TIPO_AUXILIAR"}
+			});
+
+			// Matches the two-column foreign key to CUENTA_TIPO_AUXILIAR below, in the same order.
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_FK2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_TIPO_AUXILIAR", "ID_CUENTA"}
+			});
+
+			// Named PK but not the primary key; it is unique and led by the real key, so it is
+			// always satisfied.
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_PK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ID_TIPO_AUXILIAR_MODELO", "ID_RENGLON_MODELO", "ID_TIPO_AUXILIAR"}
+			});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_MODE_RENGLON_MODELO_AUXI_RENGLON_MODELO")
+			{
+				ReferencedTableName = "RENGLON_MODELO",
+				Columns = new List<ModelForeignKeyColumn>()
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_RENGLON_MODELO",
+						ReferencedColumnName = "ID_RENGLON_MODELO"
+					}
+				}
+			});
+
+			// Composite foreign key: the pair ID_CUENTA and ID_TIPO_AUXILIAR must exist together
+			// in CUENTA_TIPO_AUXILIAR.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_MODE_TIPO_AUXILIAR_MODEL_CUENTA_TIPO_AUXILI")
+			{
+				ReferencedTableName = "CUENTA_TIPO_AUXILIAR",
+				Columns = new List<ModelForeignKeyColumn>()
+				{
+					new ModelForeignKeyColumn
+					{
+						// The order of the column pairs is kept as listed, which may matter when
+						// the checker compares composite keys.
+						ForeignKeyColumnName = "ID_CUENTA",
+						ReferencedColumnName = "ID_CUENTA"
+					},
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_TIPO_AUXILIAR",
+						ReferencedColumnName = "ID_TIPO_AUXILIAR"
+					}
+				}
+			});
+
+			// Every row must point to an existing REGLA_APROPIACION, since the column is non-null.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_MODELO_REGLA")
+			{
+				ReferencedTableName = "REGLA_APROPIACION",
+				Columns = new List<ModelForeignKeyColumn>()
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_REGLA_APROPIACION",
+						ReferencedColumnName = "ID_REGLA_APROPIACION"
+					}
+				}
+			});
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using FentaTro.Doctor.Model.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of TIPO_COMPROBANTE_TR. Unlike IV and SB, it has no EDITA_ASIENTO column and
+    /// adds an optional ID_CUENTA.
+    /// </summary>
+    public class TIPO_COMPROBANTE_TR : ModelTable
+    {
+		public TIPO_COMPROBANTE_TR() : base("TIPO_COMPROBANTE_TR")
+		{
+			// This is the business code, limited to 10 characters and kept unique by
+			// TIPO_COMPROBANTE_TR_UK.
+			Columns.Add(new ModelColumn("COD_TRA22")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 100,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("GENERA_ASIENTO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+
+			// This is nullable. When it holds a value, it must exist in CUENTA through
+			// FK_CUENTA_TIPO_COMPROBANTE_TR.
+			Columns.Add(new ModelColumn("ID_CUENTA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_TR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+			
+
+
+			// The nonclustered index backs the ID_CUENTA foreign key, in the same way the other
+			// *_FK indexes back theirs.
+			Indexes.Add(new ModelIndex("CUENTA_TIPO_COMPROBANTE_TR_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_CUENTA"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_TR")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_TIPO_COMPROBANTE_TR"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_TR_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_TIPO_ASIENTO"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_TR_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"COD_TRA22"
+				}
+			});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_TIPO_COMPROBANTE_TR")
+			{
+				ReferencedTableName = "CUENTA",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_CUENTA",
+						ReferencedColumnName = "ID_CUENTA"
+					}
+				}
+			});
+
+			// TR has two independent single-column foreign keys. Either one can be null without
+			// affecting the other.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_HABITUAL_TR")
+			{
+				ReferencedTableName = "TIPO_ASIENTO",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_TIPO_ASIENTO",
+						ReferencedColumnName = "ID_TIPO_ASIENTO"
+					}
+				}
+			});
+
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected layout of the SB temporary journal entry table.
+    /// </summary>
+    public class TMP_ASIENTO_SB : ModelTable
+    {
+        public TMP_ASIENTO_SB() : base("TMP_ASIENTO_SB")
+        {
+            this.Columns.Add(new ModelColumn("ASIENTO_ANULACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            this.Columns.Add(new ModelColumn("CLASE_ASIENTO") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            // COD_SBA02 is a nullable code of up to 10 characters. TR declares COD_TRA22 in the
+            // same way.
+            this.Columns.Add(new ModelColumn("COD_SBA02") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            this.Columns.Add(new ModelColumn("CONCEPTO_ASIENTO") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            this.Columns.Add(new ModelColumn("COTIZACION") {SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            this.Columns.Add(new ModelColumn("D_H") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            this.Columns.Add(new ModelColumn("DESC_LEYENDA") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FECHA_ASIENTO") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("FECHA_GENERACION") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_CUENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_INF") {SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("MON_CTE") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // N_INTERNO is nullable and stays outside the primary key.
+            this.Columns.Add(new ModelColumn("N_INTERNO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            this.Columns.Add(new ModelColumn("NRO_ASIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // This table uses the same key order as GV, IV and TR, with NRO_RENGLON_ASIENTO_SB in
+            // the line position.
+            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SB") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_INF","NRO_ASIENTO","ASIENTO_ANULACION","CLASE_ASIENTO","NRO_RENGLON_ASIENTO_SB","ID_CUENTA"}});
+          }
+	}
+}

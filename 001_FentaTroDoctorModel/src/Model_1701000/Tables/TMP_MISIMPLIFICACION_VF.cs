@@ -1,0 +1,61 @@
+using FentaTro.Sql.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected schema of TMP_MISIMPLIFICACION_VF. It holds the widest set of columns among these
+    /// tables, all nullable and without keys.
+    /// </summary>
+    public class TMP_MISIMPLIFICACION_VF : ModelTable
+    {
+        public TMP_MISIMPLIFICACION_VF()
+            : base("TMP_MISIMPLIFICACION_VF")
+        {
+            // Type 52 is smallint, always 2 bytes, so MaxLength 2 is its storage size rather than
+            // a digit count.
+            Columns.Add(new ModelColumn("ANIO_ESCOLARIDAD") { SystemTypeId = 52, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_JUZGADO_DGI") { SystemTypeId = 167, MaxLength = 4 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_LOCALIDAD_DGI") { SystemTypeId = 167, MaxLength = 10 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PAIS") { SystemTypeId = 167, MaxLength = 4 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PROVINCIA") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_DGI") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            // The EXT documentation code and description use the same sizes as the plain ones, 2
+            // and 40 bytes.
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TIPO_EVENTO_DGI") { SystemTypeId = 167, MaxLength = 2 ,IsNullable = true });
+            Columns.Add(new ModelColumn("COMUNA") { SystemTypeId = 167, MaxLength = 30 ,IsNullable = true });
+            Columns.Add(new ModelColumn("CUIL") { SystemTypeId = 167, MaxLength = 13 ,IsNullable = true });
+            // CUIL_FAMILIAR shares the 13-byte varchar size of CUIL, so both columns hold values
+            // of the same length.
+            Columns.Add(new ModelColumn("CUIL_FAMILIAR") { SystemTypeId = 167, MaxLength = 13 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_JUZGADO_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_LOCALIDAD_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TIPO_EVENTO_DGI") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_ALTA") { SystemTypeId = 61, MaxLength = 8 ,IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_EMISION") { SystemTypeId = 61, MaxLength = 8 ,IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8 ,IsNullable = true });
+            Columns.Add(new ModelColumn("FOLIO") { SystemTypeId = 167, MaxLength = 5 ,IsNullable = true });
+            // Type 48 is tinyint, stored in 1 byte with range 0 to 255.
+            Columns.Add(new ModelColumn("GRADO") { SystemTypeId = 48, MaxLength = 1 ,IsNullable = true });
+            // ID_FAMILIAR, NRO_ACTA and SECRETARIA are int (type 56, 4 bytes), not varchar.
+            Columns.Add(new ModelColumn("ID_FAMILIAR") { SystemTypeId = 56, MaxLength = 4 ,IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4 ,IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_ACTA") { SystemTypeId = 56, MaxLength = 4 ,IsNullable = true });
+            Columns.Add(new ModelColumn("PAIS") { SystemTypeId = 167, MaxLength = 25 ,IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 40 ,IsNullable = true });
+            Columns.Add(new ModelColumn("SECRETARIA") { SystemTypeId = 56, MaxLength = 4 ,IsNullable = true });
+            // TEXTO_DDJJ is varchar limited to 70 bytes; longer text would be truncated or
+            // rejected by the server.
+            Columns.Add(new ModelColumn("TEXTO_DDJJ") { SystemTypeId = 167, MaxLength = 70 ,IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_ESCOLARIDAD") { SystemTypeId = 167, MaxLength = 1 ,IsNullable = true });
+            Columns.Add(new ModelColumn("TOMO") { SystemTypeId = 167, MaxLength = 6 ,IsNullable = true });
+            Columns.Add(new ModelColumn("TRIBUNAL") { SystemTypeId = 167, MaxLength = 50 ,IsNullable = true });
+        }
+    }
+}

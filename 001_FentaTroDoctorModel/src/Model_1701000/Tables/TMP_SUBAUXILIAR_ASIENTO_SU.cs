@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Has no entry number, date, class or annulment flag; rows are keyed by auxiliary, line, fixed
+	/// datum and employee file, and there is a single amount with no base/alternate split.
+	/// </summary>
+	public class TMP_SUBAUXILIAR_ASIENTO_SU : ModelTable
+	{
+		public TMP_SUBAUXILIAR_ASIENTO_SU() : base("TMP_SUBAUXILIAR_ASIENTO_SU")
+		{
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+				{ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_AUXILIAR")
+				{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_DATO_FIJO")
+				{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_INF")
+				{ SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_LEGAJO")
+				{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+				{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU")
+				{ SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU")
+				{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("PORC_APROPIACION")
+				{ SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+
+			// Six columns where the other sub-ledger keys have seven; ID_DATO_FIJO and ID_LEGAJO
+			// replace the entry-identifying columns.
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU") 
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = true, 
+				IndexType = 1,
+				Columns = new List<string>{ "ID_INF", "ID_AUXILIAR", "ID_SUBAUXILIAR", "NRO_RENGLON_ASIENTO_SU", "ID_DATO_FIJO", "ID_LEGAJO" }
+			});
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Each task definition table below is keyed by ID_TAREA, a uniqueidentifier (type 36, 16
+	/// bytes), so each holds one row per task.
+	/// </summary>
+	public class TN_AUDITORIA : ModelTable
+	{
+		public TN_AUDITORIA() : base("TN_AUDITORIA")
+		{
+			// A MaxLength of -1 means varchar(max).
+			Columns.Add(new ModelColumn("CAMPOS")
+				{ SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+
+			Columns.Add(new ModelColumn("ID_TAREA")
+				{ SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+
+			Columns.Add(new ModelColumn("TN_AUDITORIA")
+				{ SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+
+			Columns.Add(new ModelColumn("TN_RESULTADO")
+				{ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+
+			Indexes.Add(new ModelIndex("PK_TN_AUDITORIA") 
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = true, 
+				IndexType = 1,
+				Columns = new List<string>{ "ID_TAREA" }
+			});
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Four columns are flagged ExcludedColumn, yet IX_0, IX_1 and IX_2 still list them. Keep the
+    /// flag and the index lists consistent when editing.
+    /// </summary>
+    public class TRA56 : ModelTable
+    {
+        public TRA56()
+            : base("TRA56")
+        {
+            this.Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false, ExcludedColumn = true });
+            // Type 61 is datetime (8 bytes). The time of day sits separately in HORA_HASTA as a
+            // 6-character varchar.
+            this.Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = false, ExcludedColumn = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_TRA56") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false, ExcludedColumn = true });
+            this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false, ExcludedColumn = true });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_SECTOR" } });
+            // No index here is unique apart from the primary key, so duplicate
+            // TIPO/sector/date/time rows are allowed.
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO", "COD_SECTOR", "FECHA_HAST", "HORA_HASTA" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_HAST", "HORA_HASTA" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA56") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA56" } });
+        }
+    }
+}

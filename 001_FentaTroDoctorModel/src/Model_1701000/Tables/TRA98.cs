@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Abstractions;
+using FentaTro.Doctor.Configuration;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Declared column for column the same as TRA99. A change to one table's model is not carried
+	/// over to the other.
+	/// </summary>
+	public class TRA98 : ModelTable
+	{
+		public TRA98()
+			: base("TRA98")
+		{
+			Columns.Add(new ModelColumn("COLOR") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("HASTA") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TRA98") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// HASTA is unique and non-nullable, so each row has a distinct value there. DESCRIPCIO
+			// is indexed but may repeat.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "HASTA"}});
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_TRA98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA98"}});
+		}
+	}
+}

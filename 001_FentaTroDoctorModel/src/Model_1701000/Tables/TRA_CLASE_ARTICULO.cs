@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Abstractions;
+using FentaTro.Doctor.Configuration;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+	/// <summary>
+	/// Both COD_CLASE and DESCRIPCION_CLASE_ARTICULO are unique. Two classes may not share either
+	/// the code or the description.
+	/// </summary>
+	public class TRA_CLASE_ARTICULO : ModelTable
+	{
+		public TRA_CLASE_ARTICULO()
+			: base("TRA_CLASE_ARTICULO")
+		{
+			Columns.Add(new ModelColumn("COD_CLASE") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("COLOR") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIPCION_CLASE_ARTICULO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA_CLASE_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("PRIORIDAD") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("REFERENCIA_COLOR") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLASE"}});
+			// The description column is nullable but has a unique index. Whether more than one
+			// NULL is accepted depends on the database engine.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCION_CLASE_ARTICULO"}});
+			Indexes.Add(new ModelIndex("PK_TRA_CLASE_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA_CLASE_ARTICULO"}});
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of VARIABLE_ASCII_BANCO. Rows are keyed by id, and the code is also unique.
+    /// </summary>
+    public class VARIABLE_ASCII_BANCO : ModelTable
+    {
+        public VARIABLE_ASCII_BANCO() : base("VARIABLE_ASCII_BANCO")
+        {
+                    Columns.Add(new ModelColumn("COD_VARIABLE_ASCII_BANCO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_VARIABLE_ASCII_BANCO") { SystemTypeId = 167, MaxLength = 500, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_VARIABLE_ASCII_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // 52 is smallint, 2 bytes. It is required for every row.
+            Columns.Add(new ModelColumn("LONGITUD") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // 175 is char(1), a fixed one-character type marker.
+            Columns.Add(new ModelColumn("TIPO_DATO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_VARIABLE_ASCII_BANCO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO")
+                { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_VARIABLE_ASCII_BANCO"}});
+            // This unique index makes the 10-byte code a second way to find exactly one row.
+            Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK")
+                { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"COD_VARIABLE_ASCII_BANCO"}});
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of VARIABLE_GRUPO_CN, the target of VARIABLE_CN's group foreign key.
+    /// </summary>
+    public class VARIABLE_GRUPO_CN : ModelTable
+    {
+        public VARIABLE_GRUPO_CN() : base("VARIABLE_GRUPO_CN")
+        {
+                    Columns.Add(new ModelColumn("ID_VARIABLE_GRUPO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Unlike VARIABLE_GRUPO, this name is nullable. A unique index in SQL Server still
+            // allows only one null.
+            Columns.Add(new ModelColumn("VARIABLE_GRUPO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Indexes.Add(new ModelIndex("PK_VARIABLE_GRUPO_CN")
+                { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
+            // Unique nonclustered index on the nullable name.
+            Indexes.Add(new ModelIndex("VARIABLE_GRUPO_CN_UK")
+                { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"VARIABLE_GRUPO"}});
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1701000.Tables
+{
+    /// <summary>
+    /// Expected shape of VARIABLE_PARAMETRO. It lists the parameters of a variable in VARIABLE.
+    /// </summary>
+    public class VARIABLE_PARAMETRO : ModelTable
+    {
+        public VARIABLE_PARAMETRO() : base("VARIABLE_PARAMETRO")
+        {
+                    Columns.Add(new ModelColumn("DESC_PARAMETRO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            // Required, so every parameter belongs to a variable, and this column is checked by
+            // the foreign key below.
+            Columns.Add(new ModelColumn("ID_VARIABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_VARIABLE_PARAMETRO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // ORDEN is a required int with no unique index. Two parameters of one variable may
+            // share an order value.
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_PARAMETRO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO")
+                { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_VARIABLE_PARAMETRO"}});
+            // This nonclustered index on ID_VARIABLE backs FK_VARIABLE_VARIABLE_PARAM.
+            Indexes.Add(new ModelIndex("VAR_VAR_PAR_FK")
+                { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"ID_VARIABLE"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_VARIABLE_PARAM"){ReferencedTableName = "VARIABLE", Columns = new List<ModelForeignKeyColumn>()
+                        {
+                            new ModelForeignKeyColumn(){ForeignKeyColumnName= "ID_VARIABLE", ReferencedColumnName="ID_VARIABLE"},
+                        }});
+        }
+    }
+}

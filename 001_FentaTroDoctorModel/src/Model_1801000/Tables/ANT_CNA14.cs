@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// ANT_CNA14 holds one row per N_PERIODO, enforced by the unique IX_0.
+	/// </summary>
+	public class ANT_CNA14 : ModelTable
+	{
+		public ANT_CNA14() : base("ANT_CNA14") 
+		{
+			Columns.Add(new ModelColumn("F_DESDE"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("F_HASTA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ANT_CNA14"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// N_PERIODO is non-nullable because the unique index below is built on it.
+			Columns.Add(new ModelColumn("N_PERIODO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			// Existing duplicate N_PERIODO values would block creating this unique index.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string>() { "N_PERIODO",  }});
+			Indexes.Add(new ModelIndex("PK_ANT_CNA14"){IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+				Columns = new List<string>() { "ID_ANT_CNA14",  }});
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of ASIENTO_MODELO_GV. It mirrors ASIENTO_MODELO_CP with the GV suffix, so
+    /// any change made to one usually needs the same change in the other.
+    /// </summary>
+    public class ASIENTO_MODELO_GV : ModelTable
+    {
+        public ASIENTO_MODELO_GV() : base("ASIENTO_MODELO_GV")
+        {
+            Columns.Add(new ModelColumn("COD_ASIENTO_MODELO_GV") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // CREDITO, DEBITO and FACTURA are required char(1) columns here, just as in the CP
+            // table.
+            Columns.Add(new ModelColumn("CREDITO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DEBITO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO_GV") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FACTURA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ASIENTO_MODELO_GV" } });
+            // IX_0 repeats ASIENTO_MODELO_GV_UK on COD_ASIENTO_MODELO_GV, and IX_2 repeats the
+            // primary key column. All of them are expected as separate indexes.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ASIENTO_MODELO_GV" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_ASIENTO_MODELO_GV" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_MODELO_GV" } });
+            // This is the clustered primary key. IndexType 1 must appear only once per table.
+            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ASIENTO_MODELO_GV" } });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" } });
+
+            // Requires a valid TIPO_ASIENTO for every row, since ID_TIPO_ASIENTO cannot be null.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_GV")
+            {
+                ReferencedTableName = "TIPO_ASIENTO",
+                Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO" } }
+            });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Extensions;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of AUDI_REGISTROSUBDETALLE; each row hangs off a detail row through a
+    /// two-column key.
+    /// </summary>
+    public class AUDI_REGISTROSUBDETALLE
+        : ModelTable
+    {
+        public AUDI_REGISTROSUBDETALLE()
+            : base("AUDI_REGISTROSUBDETALLE")
+        {
+            Columns.Add(new ModelColumn("ID_AUDI_REGISTRODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUDI_REGISTROSUBDETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Not nullable because it forms half of the composite foreign key below.
+            Columns.Add(new ModelColumn("REGISTRODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TITULODETALLE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("PK_AUDI_REGISTROSUBDETALLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_AUDI_REGISTROSUBDETALLE" } });
+            // Column order here matches the foreign key below, so one index serves lookups by both
+            // key columns.
+            Indexes.Add(new ModelIndex("RLDREGSUBDETALLE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE" } });
+
+            // Composite foreign key: both column pairs must match one AUDI_REGISTROLOGICODETALLE
+            // row together, not each on its own.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_RLDREGSUB_AUDI_REG") { ReferencedTableName = "AUDI_REGISTROLOGICODETALLE", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUDI_REGISTRODETALLE", ReferencedColumnName = "ID_AUDI_REGISTRODETALLE" }, new ModelForeignKeyColumn() { ForeignKeyColumnName = "REGISTRODETALLE", ReferencedColumnName = "REGISTRODETALLE" } } });
+
+        }
+    }
+}

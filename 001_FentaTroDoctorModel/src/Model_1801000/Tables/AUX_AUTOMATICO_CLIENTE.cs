@@ -1,0 +1,23 @@
+#nullable disable
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of AUX_AUTOMATICO_CLIENTE. It maps each COD_GVA14 to exactly one ID_AUXILIAR.
+    /// </summary>
+    public class AUX_AUTOMATICO_CLIENTE : ModelTable
+    {
+        public AUX_AUTOMATICO_CLIENTE() : base("AUX_AUTOMATICO_CLIENTE")
+        {
+            // varchar (type 167) with 10 bytes and NOT NULL, because it is the primary key column.
+            Columns.Add(new ModelColumn("COD_GVA14") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" }});
+            // Since the key is COD_GVA14 alone, the same ID_AUXILIAR may serve many codes but not
+            // the reverse.
+            Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_CLIENTE") { IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_GVA14" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_CLIENTE") { ReferencedTableName = "AUXILIAR" ,Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName= "ID_AUXILIAR" }}});
+        }
+    }
+}

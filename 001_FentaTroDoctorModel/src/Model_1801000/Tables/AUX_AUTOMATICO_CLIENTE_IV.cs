@@ -1,0 +1,23 @@
+#nullable disable
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of AUX_AUTOMATICO_CLIENTE_IV. It maps each COD_IVA01 to one ID_AUXILIAR.
+    /// </summary>
+    public class AUX_AUTOMATICO_CLIENTE_IV : ModelTable
+    {
+        public AUX_AUTOMATICO_CLIENTE_IV() : base("AUX_AUTOMATICO_CLIENTE_IV")
+        {
+            // varchar (type 167) of 10 bytes, required because it alone forms the primary key.
+            Columns.Add(new ModelColumn("COD_IVA01") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_CLIENTE_IV_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" }});
+            // The clustered primary key (IndexType 1) on the code alone makes it unique.
+            // ID_AUXILIAR has only a nonclustered index.
+            Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_CLIENTE_IV") { IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_IVA01" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_CLIENTE_IV") { ReferencedTableName = "AUXILIAR" ,Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName= "ID_AUXILIAR" }}});
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Reference definition of BCA05, one row per COD_PERIOD, enforced by IX_0.
+    /// </summary>
+    public class BCA05 : ModelTable
+    {
+        public BCA05()
+            :base("BCA05")
+        {
+
+
+			this.Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+			// A required 4-character varchar that identifies a period in the other BCA tables.
+			this.Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId=167, MaxLength=4, IsNullable=false });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+			this.Columns.Add(new ModelColumn("CTA_REFUND") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+			this.Columns.Add(new ModelColumn("DESC_PERIO") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+			// Nullable datetime columns, so a period may have no start date, no end date, or
+			// neither.
+			this.Columns.Add(new ModelColumn("FECHA_DESD") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+			this.Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+			this.Columns.Add(new ModelColumn("ID_BCA05") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+			// Six smallint length columns, LONG_NIV1 to LONG_NIV6. Each is nullable and stored in
+			// 2 bytes.
+			this.Columns.Add(new ModelColumn("LONG_NIV1") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("LONG_NIV2") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("LONG_NIV3") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("LONG_NIV4") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("LONG_NIV5") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("LONG_NIV6") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("METOD_EOAF") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+			this.Columns.Add(new ModelColumn("METOD_EVCC") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+			this.Columns.Add(new ModelColumn("N_EJERCICI") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+			this.Columns.Add(new ModelColumn("OBSERV") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+
+			// A unique index on COD_PERIOD alone, separate from the clustered key on ID_BCA05.
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{ "COD_PERIOD" } });
+			// A non-unique index on the single-character ACTIVO flag.
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{ "ACTIVO" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{ "DESC_PERIO" } });
+			this.Indexes.Add(new ModelIndex("PK_BCA05") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{ "ID_BCA05" } });
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of CLIENTE. COD_GVA14 is the unique business code and ID_CLIENTE is the
+    /// clustered key.
+    /// </summary>
+    public class CLIENTE : ModelTable
+    {
+        public CLIENTE() : base("CLIENTE")
+        {
+            Columns.Add(new ModelColumn("COD_GVA14") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CLIENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // This plain nonclustered index backs the foreign key on ID_CUENTA. Because it is not
+            // unique, several clients may share one account.
+            Indexes.Add(new ModelIndex("CLIENTE_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } });
+            Indexes.Add(new ModelIndex("CLIENTE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_GVA14" } });
+            Indexes.Add(new ModelIndex("PK_CLIENTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CLIENTE" } });
+
+            // ID_CUENTA is nullable, so a client may exist without a CUENTA row.
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+        }
+    }
+}

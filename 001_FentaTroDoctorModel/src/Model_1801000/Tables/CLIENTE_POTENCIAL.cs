@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of CLIENTE_POTENCIAL. It mirrors CLIENTE, but COD_GVA19 is the unique code
+    /// and the foreign key index name differs.
+    /// </summary>
+    public class CLIENTE_POTENCIAL : ModelTable
+    {
+        public CLIENTE_POTENCIAL() : base("CLIENTE_POTENCIAL")
+        {
+            Columns.Add(new ModelColumn("COD_GVA19") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // This is a non-unique index on the nullable ID_CUENTA. Many potential clients may
+            // share one account or have none.
+            Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } });
+            Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_GVA19" } });
+            Indexes.Add(new ModelIndex("PK_CLIENTE_POTENCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CLIENTE_POTENCIAL" } });
+
+            // The constraint name must match exactly for the live foreign key to be recognised as
+            // this one.
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_POTENCIAL_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA104.
+    /// </summary>
+    public class CPA104 : ModelTable
+    {
+        public CPA104() : base("CPA104")
+        {
+            // Type 104 is bit, reported as 1 byte.
+            Columns.Add(new ModelColumn("ANUL_DTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PER"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_PER"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA104"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PROC_DTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // Uniqueness rests on COD_PER alone. The table holds at most one row per code, besides
+            // the identity key.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PER"}});
+            Indexes.Add(new ModelIndex("PK_CPA104"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CPA104"}});
+        }
+    }
+}

@@ -1,0 +1,443 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of the CPA114 user profile table. Most columns are one-character flags,
+    /// suffixed _EDI or _HAB in pairs, together with restriction values.
+    /// </summary>
+    public class CPA114 : ModelTable
+    {
+        public CPA114() : base("CPA114")
+        {
+            // These columns share names with the decimal quantity and price columns in CPA111, but
+            // here they are varchar(1) flags. Types must not be copied between the two tables.
+            this.Columns.Add(new ModelColumn("CANT_MAX")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CANT_MIN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CLASI1_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CLASI2_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CLASIC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CLASIC_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CLASIF_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            // COD_PERFIL is the profile key that CPA115 links users to. It is held to 6 characters
+            // there as well, so both lengths must change together.
+            this.Columns.Add(new ModelColumn("COD_PERFIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            // SystemTypeId 104 is bit. Its MaxLength of 1 is the value the database reports for a
+            // bit column.
+            this.Columns.Add(new ModelColumn("COMPMAYSOL")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COMPR_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COMPR_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DEP_OC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DEP_OC_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DES_PERFIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DET_PR_MAX")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DET_PR_SUG")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DIAS_PLAN")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("EMI_OC_GEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FE_ING_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FE_NEC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_CPA114")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("IMPRIME_SC")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ING_COTIZ")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("INGRESA_AMBAS_UNIDADES")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEN1_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEN2_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEN3_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEN4_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEN5_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("LEYEND_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("MOD_ART_AU")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("MOD_CLASIF")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("MONEDA_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("MONEDA_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("OBSERV_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PRECIO_COT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PRECIO_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PRECIO_MAX")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PRECIO_SUG")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROPONE_CANTIDAD_EQUIVALENTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV_SUG")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV_ULTC")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV1_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV2_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PROV3_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("SECTOR_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("SECTOR_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 5,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("SOLIC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("SOLIC_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("SUCUR_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            // SUCUR_HAB, TAL_OC_HAB and TAL_SC_HAB are smallint, not varchar like the other _HAB
+            // columns. They hold the numeric form of a branch or series.
+            this.Columns.Add(new ModelColumn("SUCUR_HAB")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TAL_OC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TAL_OC_HAB")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TAL_SC_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TAL_SC_HAB")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TEXTO_HAB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TIPO_ARTI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("UNI_ME_EDI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("VER_PR_COS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("VER_PR_COT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("VER_PR_PRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("VER_PR_SUG")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("VER_SOLIC")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            // A unique index, so each profile code can appear only once.
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_PERFIL" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "DES_PERFIL" }
+            });
+
+            this.Indexes.Add(new ModelIndex("PK_CPA114")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CPA114" }
+            });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_CONCEPTO; INHABILITA is a one-byte column and may be null.
+	/// </summary>
+	public class CTA_CONCEPTO: ModelTable
+	{
+		public CTA_CONCEPTO() : base("CTA_CONCEPTO")
+		{
+			Columns.Add(new ModelColumn("COD_CONCEPTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("INHABILITA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			// COD_CONCEPTO is unique, so two concepts can never share a code even though the
+			// primary key is the separate id.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CONCEPTO"} });
+			Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CONCEPTO"} });
+		}
+	}
+}

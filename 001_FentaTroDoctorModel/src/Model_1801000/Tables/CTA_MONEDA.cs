@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_MONEDA; a three-character required code plus optional details.
+	/// </summary>
+	public class CTA_MONEDA : ModelTable
+	{
+		public CTA_MONEDA() : base("CTA_MONEDA")
+		{
+			Columns.Add(new ModelColumn("COD_CTA_MONEDA"){SystemTypeId = 167, MaxLength = 3});
+			// Type 106 is decimal; MaxLength 13 is the storage size in bytes, not the precision.
+			Columns.Add(new ModelColumn("COTIZACION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_CTA_MONEDA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_MONEDA"){SystemTypeId = 56, MaxLength = 4});
+			Columns.Add(new ModelColumn("SIGLA_MONEDA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_MONEDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+			// The currency code is unique; descriptions may repeat (IX_1 is not unique).
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CTA_MONEDA"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_CTA_MONEDA"}});
+			Indexes.Add(new ModelIndex("PK_CTA_MONEDA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA_MONEDA"}});
+		}
+	}
+}

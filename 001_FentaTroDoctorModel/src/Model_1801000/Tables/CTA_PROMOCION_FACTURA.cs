@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_PROMOCION_FACTURA, the promotion catalogue referenced by the voucher
+    /// discounts.
+    /// </summary>
+    public class CTA_PROMOCION_FACTURA : ModelTable
+    {
+        public CTA_PROMOCION_FACTURA()
+            : base("CTA_PROMOCION_FACTURA")
+        {
+            Columns.Add(new ModelColumn("COD_PROMOCION") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_TIPO_PROMOCION") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_PROMOCION") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_FACTURA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            
+            // Uniqueness covers all four code and description columns. The same code may therefore
+            // appear again if either description differs.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_PROMOCION", "DESC_PROMOCION", "COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION"}});
+            // A separate non-unique index exists on the type code, so lookups by type alone do not
+            // rely on the four-column key.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_TIPO_PROMOCION"}});
+            Indexes.Add(new ModelIndex("PK_CTA_PROMOCION_FACTURA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CTA_PROMOCION_FACTURA"}});
+        }
+    }
+}

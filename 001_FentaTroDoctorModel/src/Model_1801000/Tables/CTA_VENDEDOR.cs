@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Represents the CTA_VENDEDOR table
+	/// </summary>
+	public class CTA_VENDEDOR : ModelTable 
+	{
+		/// <summary>
+		/// Initializes a new instance of the CTA_VENDEDOR model table
+		/// </summary>
+		public CTA_VENDEDOR() : base("CTA_VENDEDOR")
+		{
+			// COD_VENDEDOR is the required unique seller code. FILLER here is 20 bytes, not the
+			// 100 used on other tables.
+			Columns.Add(new ModelColumn("COD_VENDEDOR") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+			Columns.Add(new ModelColumn("DESC_VENDEDOR") { SystemTypeId = 167, MaxLength = 30, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_CTA_VENDEDOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Indexes.Add(new ModelIndex("IX_0")
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = false, 
+				IndexType = 2, 
+				Columns = new List<string>()
+				{
+					"COD_VENDEDOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_VENDEDOR")
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = true, 
+				IndexType = 1, 
+				Columns = new List<string>()
+				{
+					"ID_CTA_VENDEDOR"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of CUENTA_NEXO_COBRANZAS_CONTADO. Names and values must match the live
+    /// catalog exactly, or the comparison reports a difference.
+    /// </summary>
+    public class CUENTA_NEXO_COBRANZAS_CONTADO : ModelTable
+    {
+        public CUENTA_NEXO_COBRANZAS_CONTADO() : base("CUENTA_NEXO_COBRANZAS_CONTADO")
+        {
+            // SystemTypeId follows SQL Server sys.types: 167 is varchar, so this is varchar(3).
+            // MaxLength is in bytes.
+            Columns.Add(new ModelColumn("COD_FORMA_COBRO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CUENTA_NEXO_COBRANZAS_CONTADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // This unique index is on a nullable column. SQL Server treats NULLs as equal here, so
+            // only one row may have a NULL COD_FORMA_COBRO.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_FORMA_COBRO" } });
+            // IndexType follows sys.indexes: 1 is clustered and 2 is nonclustered. The primary key
+            // is the only clustered index.
+            Indexes.Add(new ModelIndex("PK_CUENTA_NEXO_COBRANZAS_CONTADO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CUENTA_NEXO_COBRANZAS_CONTADO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_NEXO_COBRANZAS_CONTADO_SBA01") { ReferencedTableName = "SBA01", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA01", ReferencedColumnName = "ID_SBA01" } } });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of CUOTA_EXPORTACION_ENTIDAD: a pure link table between GVA46 and an export
+    /// history entry.
+    /// </summary>
+    public class CUOTA_EXPORTACION_ENTIDAD : ModelTable
+    {
+        public CUOTA_EXPORTACION_ENTIDAD() : base("CUOTA_EXPORTACION_ENTIDAD")
+        {
+            Columns.Add(new ModelColumn("ID_GVA46") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_HISTORIAL_EXPORTACION_ENTIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // IX_0 holds the same two columns as the primary key, with the order reversed. This
+            // lets lookups start from the history entry. It is nonunique because the primary key
+            // already enforces uniqueness.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_HISTORIAL_EXPORTACION_ENTIDAD", "ID_GVA46" } });
+            // A composite clustered key with ID_GVA46 first. Each pair may appear only once.
+            Indexes.Add(new ModelIndex("PK_CUOTA_EXPORTACION_ENTIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA46", "ID_HISTORIAL_EXPORTACION_ENTIDAD" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_EXPORTACION_ENTIDAD_ID_GVA46") { ReferencedTableName = "GVA46", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA46", ReferencedColumnName = "ID_GVA46" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_EXPORTACION_ENTIDAD_ID_HISTORIAL_EXPORTACION_ENTIDAD") { ReferencedTableName = "HISTORIAL_EXPORTACION_ENTIDAD", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_HISTORIAL_EXPORTACION_ENTIDAD", ReferencedColumnName = "ID_HISTORIAL_EXPORTACION_ENTIDAD" } } });
+        }
+    }
+}

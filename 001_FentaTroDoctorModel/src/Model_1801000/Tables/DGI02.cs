@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    using System.Collections.Generic;
+    using Legacy;
+
+    /// <summary>
+    /// Lookup keyed by a six-character varchar CODIGO. The code is required and unique, and the
+    /// surrogate ID_DGI02 is the clustered key.
+    /// </summary>
+    public class DGI02 : ModelTable
+    {
+        public DGI02()
+            : base("DGI02")
+        {
+            //Columns
+            Columns.Add(new ModelColumn("CODIGO") {SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DGI02") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+
+            //Indexes
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"CODIGO"}});
+            Indexes.Add(new ModelIndex("PK_DGI02") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_DGI02"}});
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of DOC_PROVINCIAL, which holds one row per province and document type pair.
+    /// Both parts of the pair are foreign keys.
+    /// </summary>
+    public class DOC_PROVINCIAL : ModelTable
+    {
+        public DOC_PROVINCIAL() : base("DOC_PROVINCIAL")
+        {
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // ID_TIPO_DOCUMENTO is the second column of the primary key, so this index covers
+            // lookups by document type alone. Province lookups use the leading column of the key.
+            Indexes.Add(new ModelIndex("HER_TIPO_DOC_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>() { "ID_TIPO_DOCUMENTO" }
+            });
+            Indexes.Add(new ModelIndex("PK_DOC_PROVINCIAL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>() { "ID_PROVINCIA", "ID_TIPO_DOCUMENTO" }
+            });
+
+            // This constraint targets the same TIPO_DOCUMENTO key as DOC_NACIONAL's foreign key.
+            // The names differ, though, and each is matched separately.
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_HER_TIPO_DOC2_TIPO_DOCUMENTO")
+            {
+                ReferencedTableName = "TIPO_DOCUMENTO",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_DOCUMENTO", ReferencedColumnName = "ID_TIPO_DOCUMENTO" }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_PROVINCIA_DOC_PROVI_PROVINCIA")
+            {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Reference layout of GVA08TY, keyed by its own identity column and linked to quotations
+    /// through TALONARIO and N_COTIZ.
+    /// </summary>
+    public class GVA08TY : ModelTable
+    {
+        public GVA08TY() : base("GVA08TY")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA08TY") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 35 is the legacy text type, whose reported MaxLength is 16 bytes.
+            Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("PATH_CREACION_PDF") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            // Unlike GVA08's IX_0, this index is not unique, so one TALONARIO and N_COTIZ pair may
+            // have several rows here.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TALONARIO", "N_COTIZ" } });
+            Indexes.Add(new ModelIndex("PK_GVA08TY") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA08TY" } });
+        }
+    }
+}

@@ -1,0 +1,307 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected shape of the GVA12 table. SystemTypeId and MaxLength use SQL Server catalog
+	/// conventions: system_type_id from sys.types and max_length in bytes as in sys.columns. A live
+	/// column differs from this model if its type id, byte length or nullability differs.
+	/// </summary>
+	public class GVA12 : ModelTable
+	{
+		/// <summary>
+		/// The name passed to the base constructor is the table name looked up in the live
+		/// database, so it must match exactly.
+		/// </summary>
+		public GVA12() : base("GVA12")
+		{
+			// Type 167 is varchar, so MaxLength is the declared character count. For example,
+			// varchar(1) stores 1 byte.
+			this.Columns.Add(new ModelColumn("AFEC_CIERR") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			// Type 104 is bit, which always reports a MaxLength of 1.
+			this.Columns.Add(new ModelColumn("AFEC_STK") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CAICAE") { SystemTypeId = 167, MaxLength = 14 , IsNullable = true });
+			// Type 61 is datetime, which always takes 8 bytes.
+			this.Columns.Add(new ModelColumn("CAICAE_VTO") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CANC_COMP") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			// Type 52 is smallint, which takes 2 bytes.
+			this.Columns.Add(new ModelColumn("CANT_HOJAS") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CANT_IMP") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CANT_MAIL") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CAT_IVA") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CCONTROL") { SystemTypeId = 167, MaxLength = 14 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CENT_COB") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CENT_STK") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CERRADO") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CITI_OPERA") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CITI_TIPO") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6 , IsNullable = true });
+			// Unlike its neighbours, this column sets no IsNullable = true. It is expected to be
+			// NOT NULL because it leads IX_0, IX_9, IX_23, IX_31 and IX_33.
+			this.Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6 });
+			this.Columns.Add(new ModelColumn("COD_SUCURS") { SystemTypeId = 167, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_TRANSP") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_VENDED") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("COND_VTA") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONTABILIZ") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONTFISCAL") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			// Type 106 is decimal. MaxLength is the storage size in bytes, not the precision. SQL
+			// Server uses 13 bytes for precisions 20 through 28, so a change of precision inside
+			// that range does not change this value.
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("DES_PAN_EX") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESC_PANT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESCRIPCION_FACTURA") { SystemTypeId = 167, MaxLength = 250 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("DOC_ELECTR") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("DTE_ANU") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ESTADO_ANT") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ESTADO_STK") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ESTADO_UNI") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("EXENTA") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_ANU") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_DESCARGA_PDF") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_EMIS") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("FOLIO_ANU") { SystemTypeId = 167, MaxLength = 13 , IsNullable = true });
+			// Type 175 is fixed-length char, unlike the varchar flags around it. A char(1) live
+			// column and a varchar(1) live column are not interchangeable here.
+			this.Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("HORA_ANU") { SystemTypeId = 167, MaxLength = 6 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("HORA_COMP") { SystemTypeId = 167, MaxLength = 6 , IsNullable = true });
+			// This time-of-day value is typed 61 (datetime, 8 bytes), while HORA_COMP, HORA_ANU
+			// and the other HORA_ columns are varchar(6). The model has to keep each column's own
+			// type for the comparison to pass.
+			this.Columns.Add(new ModelColumn("HORA_DESCARGA_PDF") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("HORA_INGRESO") { SystemTypeId = 167, MaxLength = 6 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 6 , IsNullable = true });
+			// Type 62 is float. An 8-byte MaxLength means double precision, float(53).
+			this.Columns.Add(new ModelColumn("ID_A_RENTA") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			// Type 56 is int, which takes 4 bytes.
+			this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CFISCAL") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_DIRECCION_ENTREGA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			// Primary key column: int and NOT NULL, as PK_GVA12 requires.
+			this.Columns.Add(new ModelColumn("ID_GVA12") { SystemTypeId = 56, MaxLength = 4 });
+			this.Columns.Add(new ModelColumn("ID_HISTORIAL_RENDICION") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_MOTIVO_NOTA_CREDITO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_NEXO_COBRANZAS_PAGO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_PUESTO_CAJA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TURNOX") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IM_TIC_N_E") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IM_TIC_P_E") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_BO_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_CIGARRILLOS") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_EX_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_FL_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_GR_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_IN_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_IV_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_TICK_N") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_TICK_P") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPOR_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_BO") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_EX") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_FL") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_GR") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_IN") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTE_IV") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPUTACION_MODIFICADA") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 30 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA_1") { SystemTypeId = 167, MaxLength = 60 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA_2") { SystemTypeId = 167, MaxLength = 60 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA_3") { SystemTypeId = 167, MaxLength = 60 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA_4") { SystemTypeId = 167, MaxLength = 60 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LEYENDA_5") { SystemTypeId = 167, MaxLength = 60 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("LOTE_ANU") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("MORA_SOBRE") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("MOTI_ANU") { SystemTypeId = 167, MaxLength = 30 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("MOTIVO_DTE") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("NCOMP_IN_ORIGEN") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			// This is NOT NULL, and it is the only column of IX_19.
+			this.Columns.Add(new ModelColumn("NCOMP_IN_V") { SystemTypeId = 62, MaxLength = 8 });
+			this.Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("NUMERO_Z") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			// Type 35 is the legacy text type. Its MaxLength of 16 is the size of the in-row
+			// pointer, not the length of the content.
+			this.Columns.Add(new ModelColumn("OBS_COMERC") { SystemTypeId = 35, MaxLength = 16 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("OBSERVAC") { SystemTypeId = 35, MaxLength = 16 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("POR_CIGARRILLOS") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_BONIF") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_FLE") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_INT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_PRO") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_REC") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_TICK") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PRO_EX_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PROPIN_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PROPINA") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PROPINA_EX") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PTO_VTA") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("PUBLICADO_WEB_CLIENTES") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("REBAJA_DEB") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("REC_PAN_EX") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("REC_PANT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("RECARGO_PV") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("RG_3572_TIPO_OPERACION_HABITUAL_VENTAS") { SystemTypeId = 167, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("RG_3685_TIPO_OPERACION_VENTAS") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("SENIA") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("SERV_DESDE") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("SERV_HASTA") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("SUCURS_SII") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+			// This is NOT NULL. It is half of the unique key IX_2 and appears in many of the
+			// indexes that follow.
+			this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3 });
+			this.Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = 167, MaxLength = 3 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("T_DTO_COMP") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("T_FORM") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TCOMP_IN_V") { SystemTypeId = 167, MaxLength = 2 , IsNullable = true });
+			// This holds 255 characters, the widest varchar in the table.
+			this.Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 255 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TERMINAL_INGRESO") { SystemTypeId = 167, MaxLength = 255 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TICKET") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_EXPOR") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TRANSACCION_COMPRA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TRANSACCION_VENTA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_VEND") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ULT_IMP") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("ULT_MAIL") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("UNIDAD_EXT") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 120 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("USUARIO_DESCARGA_PDF") { SystemTypeId = 167, MaxLength = 100 , IsNullable = true });
+			this.Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120 , IsNullable = true });
+			// Index entries follow sys.indexes conventions. IndexType 2 is nonclustered and 1 is
+			// clustered. Column order is part of each definition, because a composite index can
+			// only seek on a leading prefix of its columns.
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLIENT", "T_COMP", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_EMIS", "HORA_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "LOTE", "NRO_SUCURS" } });
+			this.Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ID_CFISCAL", "NUMERO_Z" } });
+			this.Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ID_TURNO", "COD_CAJA" } });
+			this.Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ID_TURNOX", "COD_CAJA" } });
+			this.Indexes.Add(new ModelIndex("IX_14") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_ANU", "HORA_ANU" } });
+			this.Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLASIF" } });
+			this.Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "TICKET", "T_COMP", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "AFEC_CIERR", "ESTADO", "T_COMP", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_18") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "T_DOC_DTE" } });
+			this.Indexes.Add(new ModelIndex("IX_19") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "NCOMP_IN_V" } });
+			// This is the only unique index besides the primary key. N_COMP is nullable, and SQL
+			// Server treats NULLs as equal in a unique index. So each T_COMP allows at most one
+			// row with a NULL N_COMP, and a duplicate T_COMP/N_COMP pair makes creating the index
+			// fail.
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "T_COMP", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_20") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CAJA" } });
+			this.Indexes.Add(new ModelIndex("IX_21") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ID_PUESTO_CAJA" } });
+			// This keys on T_COMP and N_COMP, the same leading pair as the unique IX_2. Its extra
+			// columns only widen the key.
+			this.Indexes.Add(new ModelIndex("IX_22") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "T_COMP", "N_COMP", "PORC_BONIF", "DESC_PANT", "REC_PANT", "COTIZ" } });
+			this.Indexes.Add(new ModelIndex("IX_23") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLIENT", "ESTADO", "ID_GVA12" } });
+			this.Indexes.Add(new ModelIndex("IX_24") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ESTADO_STK", "TCOMP_IN_V", "ID_GVA12" } });
+			this.Indexes.Add(new ModelIndex("IX_25") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_EMIS", "COD_SUCURS", "ID_GVA12", "T_COMP", "N_COMP" } });
+			// This lists the same columns in the same order as IX_1, and it is the only entry that
+			// sets ExcludedIndex.
+			this.Indexes.Add(new ModelIndex("IX_26") { ExcludedIndex = true, IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_EMIS", "HORA_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_27") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_EMIS", "COD_VENDED", "ESTADO" } });
+			this.Indexes.Add(new ModelIndex("IX_28") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ESTADO_STK", "NCOMP_IN_V" } });
+			this.Indexes.Add(new ModelIndex("IX_29") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ESTADO", "ESTADO_UNI", "T_COMP", "COD_CLIENT" } });
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_VENDED" } });
+			this.Indexes.Add(new ModelIndex("IX_30") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_VENDED", "FECHA_EMIS", "T_COMP", "TIPO_VEND" } });
+			// IX_9 lists the same columns in the same order.
+			this.Indexes.Add(new ModelIndex("IX_31") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLIENT", "T_COMP", "FECHA_EMIS" } });
+			this.Indexes.Add(new ModelIndex("IX_32") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ESTADO", "T_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_33") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLIENT", "T_COMP", "N_COMP", "ESTADO_UNI", "ID_GVA12" } });
+			this.Indexes.Add(new ModelIndex("IX_34") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "ESTADO", "COD_CLIENT", "T_COMP", "N_COMP", "ID_GVA12" } });
+			this.Indexes.Add(new ModelIndex("IX_35") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "MON_CTE", "ESTADO" } });
+			this.Indexes.Add(new ModelIndex("IX_36") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "CERRADO" } });
+			this.Indexes.Add(new ModelIndex("IX_37") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "T_COMP", "ID_ASIENTO_MODELO_GV", "NCOMP_IN_V" } });
+			this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "FECHA_EMIS", "T_COMP", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "TCOMP_IN_V", "N_COMP" } });
+			this.Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "TIPO_VEND" } });
+			this.Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_VENDED", "TIPO_VEND" } });
+			this.Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "ESTADO", "AFEC_CIERR" } });
+			this.Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2
+				, Columns = new List<string> { "COD_CLIENT", "T_COMP", "FECHA_EMIS" } });
+			// The primary key is the only clustered index, IndexType 1, so rows are physically
+			// ordered by ID_GVA12. Several nonclustered indexes above also name ID_GVA12
+			// explicitly as a key column.
+			this.Indexes.Add(new ModelIndex("PK_GVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1
+				, Columns = new List<string> { "ID_GVA12" } });
+			// Each foreign key maps columns by name to the referenced table. The list order pairs
+			// each local column with its referenced column, which matters only for multi-column
+			// keys. All three keys here are single int columns that are nullable on this side, so
+			// a row may leave them NULL without breaking the constraint.
+			this.ForeignKeys.Add(new ModelForeignKey("FK_GVA12_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO_GV"
+				, Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" }
+				}
+				});
+			// This references MOTIVO_NOTA_CREDITO through a column of the same name.
+			this.ForeignKeys.Add(new ModelForeignKey("FK_GVA12_MOTIVO_NOTA_CREDITO") { ReferencedTableName = "MOTIVO_NOTA_CREDITO"
+				, Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MOTIVO_NOTA_CREDITO", ReferencedColumnName = "ID_MOTIVO_NOTA_CREDITO" }
+				}
+				});
+			// This references NEXO_COBRANZAS_PAGO through a column of the same name.
+			this.ForeignKeys.Add(new ModelForeignKey("FK_GVA12_NEXO_COBRANZAS_PAGO") { ReferencedTableName = "NEXO_COBRANZAS_PAGO"
+				, Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_NEXO_COBRANZAS_PAGO", ReferencedColumnName = "ID_NEXO_COBRANZAS_PAGO" }
+				}
+				});
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA128. It mirrors GVA126, with TALONARIO, N_COTIZ and NRO_RENGL as the
+    /// line key.
+    /// </summary>
+    public class GVA128 : ModelTable
+    {
+        public GVA128() : base("GVA128")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COMENTARIO") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA128") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+
+            // The line key is followed by the date, so each line has one row per delivery date.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "TALONARIO", "N_COTIZ", "NRO_RENGL", "FEC_ENTREG" } });
+            // This has the same column set as IX_0, led by FEC_ENTREG. It is checked as a distinct
+            // index.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "FEC_ENTREG", "TALONARIO", "N_COTIZ", "NRO_RENGL" } });
+            Indexes.Add(new ModelIndex("PK_GVA128") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA128" } });
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA24. It follows the same pattern as GVA23, with two unique codes and a
+    /// clustered identity key.
+    /// </summary>
+    public class GVA24 : ModelTable
+    {
+        public GVA24()
+            : base("GVA24")
+        {
+            Columns.Add(new ModelColumn("CATEG_TRAN") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_GVA18") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_GVA24") { SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PROVIN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            // NOT NULL and unique through IX_0. The type and length of 10 match COD_TRANSP in
+            // GVA21, although no foreign key between them is declared here.
+            Columns.Add(new ModelColumn("COD_TRANSP") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // Stored as varchar(20), so any separators in the value count toward the length.
+            Columns.Add(new ModelColumn("CUIT_TRANS") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DOM_TRANS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("E_MAIL") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA24") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("NOMBRE_TRA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            // Declared as varchar(max), reported as -1.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_RECAR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("WEB") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                    {
+                        IsUnique = true,
+                        IsPrimaryKey = false,
+                        IndexType = 2,
+                        Columns = new List<string>
+                                      {
+                                          "COD_TRANSP"
+                                      }
+                    });
+            // Not unique, so carriers may share a name.
+            Indexes.Add(
+                new ModelIndex("IX_1")
+                    {
+                        IsUnique = false,
+                        IsPrimaryKey = false,
+                        IndexType = 2,
+                        Columns = new List<string>
+                                      {
+                                          "NOMBRE_TRA"
+                                      }
+                    });
+            // Unique on a nullable column, so at most one row may have a NULL COD_GVA24.
+            Indexes.Add(
+                new ModelIndex("IX_2")
+                    {
+                        IsUnique = true,
+                        IsPrimaryKey = false,
+                        IndexType = 2,
+                        Columns = new List<string>
+                                      {
+                                          "COD_GVA24"
+                                      }
+                    });
+            Indexes.Add(
+                new ModelIndex("PK_GVA24")
+                    {
+                        IsUnique = true,
+                        IsPrimaryKey = true,
+                        IndexType = 1,
+                        Columns = new List<string>
+                                      {
+                                          "ID_GVA24"
+                                      }
+                    });
+        }
+    }
+}

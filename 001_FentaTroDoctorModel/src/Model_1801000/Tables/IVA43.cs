@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA43; rows are located through the MOD_ING_CO and ORDEN_ASIE pair, which
+    /// is not unique.
+    /// </summary>
+    public class IVA43 : ModelTable
+    {
+        public IVA43()
+            : base("IVA43")
+        {
+            this.Columns.Add(new ModelColumn("COD_COSTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_IVA43")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // varchar(5), the shortest text code in these tables; if it is widened, the same
+            // change has to be made in the live database.
+            this.Columns.Add(new ModelColumn("MOD_ING_CO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 5,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ORDEN_ASIE")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("PORCENTAJE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // Non-unique, so duplicate (MOD_ING_CO, ORDEN_ASIE) pairs are allowed, unlike the
+            // unique pair in IVA42.
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(){
+					"MOD_ING_CO",
+					"ORDEN_ASIE"
+				}
+            });
+            this.Indexes.Add(new ModelIndex("PK_IVA43")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(){
+					"ID_IVA43"
+				}
+            });
+        }
+    }
+}

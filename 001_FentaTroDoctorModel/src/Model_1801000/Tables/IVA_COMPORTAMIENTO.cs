@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    public class IVA_COMPORTAMIENTO : ModelTable
+    {
+        public IVA_COMPORTAMIENTO() : base("IVA_COMPORTAMIENTO")
+        {
+            // COD_IVA_COMPORTAMIENTO is NOT NULL and unique through IVA_COMPORTAMIENTO_UK, so each
+            // code maps to exactly one row.
+            Columns.Add(new ModelColumn("COD_IVA_COMPORTAMIENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_COMPORTAMIENTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_COMPORTAMIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The table has no foreign keys. Only its code key and primary key are checked.
+            Indexes.Add(new ModelIndex("IVA_COMPORTAMIENTO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_IVA_COMPORTAMIENTO" } });
+            Indexes.Add(new ModelIndex("PK_IVA_COMPORTAMIENTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_IVA_COMPORTAMIENTO" } });
+        }
+    }
+}

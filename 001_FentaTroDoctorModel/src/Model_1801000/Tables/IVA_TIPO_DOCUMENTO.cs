@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	// Tabla 
+	// Tipos de documento
+
+	public class IVA_TIPO_DOCUMENTO : ModelTable
+	{
+		/// <summary>
+		/// Expected shape of IVA_TIPO_DOCUMENTO.
+		/// </summary>
+		public IVA_TIPO_DOCUMENTO() : base("IVA_TIPO_DOCUMENTO")
+		{
+			// smallint code, unique via IVA_TIPO_DOCUMENTO_UK.
+			Columns.Add(new ModelColumn("COD_IVA_TIPO_DOCUMENTO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_IVA_TIPO_DOCUMENTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			// A nullable char(1) flag, so rows may carry no value here at all.
+			Columns.Add(new ModelColumn("HABILITADO_PARA_INGRESO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_IVA_TIPO_DOCUMENTO"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_IVA_TIPO_DOCUMENTO"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	// Tabla 
+	// Lista de jerarquías
+
+	public class JERARQUIA : ModelTable
+	{
+		/// <summary>
+		/// Expected shape of JERARQUIA.
+		/// </summary>
+		public JERARQUIA() : base("JERARQUIA")
+		{
+			Columns.Add(new ModelColumn("COD_JERARQUIA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_JERARQUIA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("HABILITADO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_JERARQUIA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// The mask, and its separator in SEPARADOR_MASCARA_JERARQUIA, are nullable.
+			// UTILIZA_MASCARA_JERARQUIA is NOT NULL, so the flag always has a value even when no
+			// mask is set.
+			Columns.Add(new ModelColumn("MASCARA_JERARQUIA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SEPARADOR_MASCARA_JERARQUIA")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("UTILIZA_MASCARA_JERARQUIA")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			// COD_JERARQUIA is unique.
+			Indexes.Add(new ModelIndex("JERARQUIA_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_JERARQUIA"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_JERARQUIA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_JERARQUIA"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Salary items assigned per legajo. The composite key makes the item id unique within each
+    /// legajo.
+    /// </summary>
+    public class LEGAJO_SU_ITEM_SUELDO : ModelTable
+    {
+        public LEGAJO_SU_ITEM_SUELDO()
+            : base("LEGAJO_SU_ITEM_SUELDO")
+        {
+            // AFECTA_ITEM_SUELDO and HABILITADO are single-character char(1) columns that may be
+            // null.
+            Columns.Add(new ModelColumn("AFECTA_ITEM_SUELDO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            // Quantity, amount and percentage are all stored as money (id 60, 8 bytes), so every
+            // one of them keeps four decimal places.
+            Columns.Add(new ModelColumn("CANT_ITEM_SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            // 61 is datetime, which takes 8 bytes.
+            Columns.Add(new ModelColumn("FECHA_MODIFICACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ITEM_SUELDO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_ITEM_SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_ITEM_SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Indexes.Add(new ModelIndex("ITEM_SUELDO_LEGAJO_SU_ITEM_SUELDO_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                        {
+                            "ID_ITEM_SUELDO"
+                        }
+                });
+            Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_ITEM_SUELDO_FK")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                        {
+                            "ID_LEGAJO"
+                        }
+                });
+            // The key order is item first and legajo second. If the comparison treats column order
+            // as significant, reversing it would be reported as a difference.
+            Indexes.Add(new ModelIndex("PK_LEGAJO_SU_ITEM_SUELDO")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                        {
+                            "ID_ITEM_SUELDO",
+                            "ID_LEGAJO"
+                        }
+                });
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_SUEL_ITEM_SUE")
+                {
+                    ReferencedTableName = "ITEM_SUELDO",
+                    Columns = new List<ModelForeignKeyColumn>()
+                        {
+                            new ModelForeignKeyColumn()
+                                {
+                                    ForeignKeyColumnName = "ID_ITEM_SUELDO",
+                                    ReferencedColumnName = "ID_ITEM_SUELDO"
+                                }
+                        }
+                });
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_LEGAJO_ITEM_SUELDO")
+                {
+                    ReferencedTableName = "LEGAJO",
+                    Columns = new List<ModelForeignKeyColumn>()
+                        {
+                            new ModelForeignKeyColumn()
+                                {
+                                    ForeignKeyColumnName = "ID_LEGAJO",
+                                    ReferencedColumnName = "ID_LEGAJO"
+                                }
+                        }
+                });
+        }
+    }
+}

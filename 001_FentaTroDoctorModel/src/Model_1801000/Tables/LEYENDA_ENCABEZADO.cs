@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Journal caption catalog. It has a surrogate int key and a unique business code of up to 10
+    /// characters.
+    /// </summary>
+    public class LEYENDA_ENCABEZADO : ModelTable
+    {
+        public LEYENDA_ENCABEZADO()
+            : base("LEYENDA_ENCABEZADO")
+        {
+            Columns.Add(new ModelColumn("COD_LEYENDA_ENCABEZADO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEYENDA_ENCABEZADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // OBSERVACIONES is capped at 1000 bytes as varchar.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // COD_LEYENDA_ENCABEZADO is not nullable and carries a unique index, so every caption
+            // needs its own distinct code.
+            Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_UK")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>()
+                        {
+                            "COD_LEYENDA_ENCABEZADO"
+                        }
+                });
+            Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>()
+                        {
+                            "ID_LEYENDA_ENCABEZADO"
+                        }
+                });
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using FentaTro.Sql.ModelMetaData;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of LISTADOR_SU, keyed by the integer ID_LISTADOR_SU with COD_LISTADOR_SU as
+    /// a second unique key.
+    /// </summary>
+    public class LISTADOR_SU : ModelTable {
+        public LISTADOR_SU() : base("LISTADOR_SU")
+        {
+            Columns.Add(new ModelColumn("COD_LISTADOR_SU"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("CUERPO_REPORTE"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LISTADOR_SU_TITULO1"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_LISTADOR_SU_TITULO2"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_LISTADOR_SU_TITULO3"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            // FILTRADO_POR uses type id 35 with length 16, the same pairing LOTE_CN_RECIBIDO uses
+            // for RESULTADO_IMPORTACION.
+            Columns.Add(new ModelColumn("FILTRADO_POR"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LISTADOR_SU"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("ORDENADO_POR"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("SELECCIONADO_POR"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            // A single fixed-length character, required, unlike the variable-length text columns
+            // around it.
+            Columns.Add(new ModelColumn("SUBTOTAL_POR_SELECCION"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("VIGENCIA_LEGAJOS"){SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+            Indexes.Add(new ModelIndex("LISTADOR_SU_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_LISTADOR_SU"}});
+            Indexes.Add(new ModelIndex("PK_LISTADOR_SU"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LISTADOR_SU"}});
+            // SELECCIONADO_POR is nullable, so rows without a selection are allowed and the
+            // foreign key below applies only when it holds a value.
+            Indexes.Add(new ModelIndex("SELECCIONADO_POR_LISTADOR_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"SELECCIONADO_POR"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LISTADOR_SU_SELECCIONADO_POR_LI_SELECCIONADO_POR"){ReferencedTableName = "SELECCIONADO_POR", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "SELECCIONADO_POR", ReferencedColumnName = "SELECCIONADO_POR"}}});
+        }
+    }
+}

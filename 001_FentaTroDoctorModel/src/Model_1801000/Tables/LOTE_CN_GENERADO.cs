@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using FentaTro.Sql.ModelMetaData;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of LOTE_CN_GENERADO, one row per generated batch; every column except
+    /// OBSERVACIONES is required.
+    /// </summary>
+    public class LOTE_CN_GENERADO : ModelTable {
+        public LOTE_CN_GENERADO() : base("LOTE_CN_GENERADO")
+        {
+            Columns.Add(new ModelColumn("COD_MODULO"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("ESTADO_LOTE_CN"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_GENERACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ORIGEN_EXPORTACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Batch numbers restart per branch: uniqueness holds on ID_SUCURSAL together with
+            // NRO_LOTE_CN_GENERADO, so branches 1 and 2 may each have batch 5.
+            Columns.Add(new ModelColumn("NRO_LOTE_CN_GENERADO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("TERMINAL_GENERACION"){SystemTypeId = 167, MaxLength = 255, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO_GENERACION"){SystemTypeId = 167, MaxLength = 120, IsNullable = false});
+            // Columns are listed with ID_SUCURSAL first, which is also why the separate
+            // ID_SUCURSAL index below is still declared.
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SUCURSAL", "NRO_LOTE_CN_GENERADO"}});
+            Indexes.Add(new ModelIndex("MODULO_LOTE_CN_GENERADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MODULO"}});
+            Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_LOTE_CN_GENERADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_ORIGEN_EXPORTACION"}});
+            Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LOTE_CN_GENERADO"}});
+            Indexes.Add(new ModelIndex("SUCURSAL_LOTE_CN_GENERADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SUCURSAL"}});
+            // These three keys tie a batch to its export origin, module and branch; each has a
+            // matching non-unique index declared above.
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_ORIGEN_EXP"){ReferencedTableName = "ORIGEN_EXPORTACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_ORIGEN_EXPORTACION", ReferencedColumnName = "ID_ORIGEN_EXPORTACION"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_MODULO"){ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_LOTE_CN_GENERADO"){ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"}}});
+        }
+    }
+}

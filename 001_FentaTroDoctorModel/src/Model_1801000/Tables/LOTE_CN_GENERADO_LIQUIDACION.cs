@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Sql.ModelMetaData;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of LOTE_CN_GENERADO_LIQUIDACION, linking generated batches to
+    /// TOT_LIQUIDACION rows.
+    /// </summary>
+    public class LOTE_CN_GENERADO_LIQUIDACION : ModelTable {
+        public LOTE_CN_GENERADO_LIQUIDACION() : base("LOTE_CN_GENERADO_LIQUIDACION")
+        {
+            Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Unique index and primary key cover the same three columns, ordered by batch here and
+            // by ID_LEGAJO in the key.
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_LIQUIDACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LOTE_CN_GENERADO", "ID_LEGAJO", "ID_DATO_FIJO"}});
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_TOT_LIQUIDACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LOTE_CN_GENERADO"}});
+            // Name truncated to PK_LOTE_CN_GENERADO_LIQUIDACIO; the comparison expects it spelled
+            // this way.
+            Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO_LIQUIDACIO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LEGAJO", "ID_DATO_FIJO", "ID_LOTE_CN_GENERADO"}});
+            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_LOTE_CN_GENERADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO", "ID_DATO_FIJO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_LIQ"){ReferencedTableName = "LOTE_CN_GENERADO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LOTE_CN_GENERADO", ReferencedColumnName = "ID_LOTE_CN_GENERADO"}}});
+            // Like in LIQUIDACION, the pair is listed as ID_DATO_FIJO then ID_LEGAJO, opposite to
+            // the index order.
+            ForeignKeys.Add(new ModelForeignKey("FK_TOT_LIQUIDACION_LOTE_CN_GENERADO"){ReferencedTableName = "TOT_LIQUIDACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_DATO_FIJO", ReferencedColumnName = "ID_DATO_FIJO"}, new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Sql.ModelMetaData;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of LOTE_NOVEDAD, one row per employee, novedad and date.
+    /// </summary>
+    public class LOTE_NOVEDAD : ModelTable {
+        public LOTE_NOVEDAD() : base("LOTE_NOVEDAD")
+        {
+            Columns.Add(new ModelColumn("CANT_NOVEDAD"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            // FECHA_NOVEDAD is part of the primary key, so the same novedad may recur for an
+            // employee on different dates but not twice on one date.
+            Columns.Add(new ModelColumn("FECHA_NOVEDAD"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_NOVEDAD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ORIGEN_NOVEDAD"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            // CANT_NOVEDAD and VALOR_NOVEDAD may both be null; ORIGEN_NOVEDAD is required.
+            Columns.Add(new ModelColumn("VALOR_NOVEDAD"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_NOVEDAD_LOTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO"}});
+            Indexes.Add(new ModelIndex("NOVEDAD_LOTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_NOVEDAD"}});
+            Indexes.Add(new ModelIndex("PK_LOTE_NOVEDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LEGAJO", "ID_NOVEDAD", "FECHA_NOVEDAD"}});
+            // The employee key points at LEGAJO_RESU, as the index name
+            // LEGAJO_RESU_NOVEDAD_LOTE_FK above also reflects.
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_NOVEDAD_LEGAJO_RESU_NOVEDAD_LEGAJO_RESU"){ReferencedTableName = "LEGAJO_RESU", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_NOVEDAD_NOVEDAD_LOTE_NOVEDAD"){ReferencedTableName = "NOVEDAD", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_NOVEDAD", ReferencedColumnName = "ID_NOVEDAD"}}});
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of the link between modules and measures, with a per-pair enabled flag.
+    /// </summary>
+    public class MODULO_MEDIDA: ModelTable
+    {
+        public MODULO_MEDIDA() : base("MODULO_MEDIDA")
+        {
+            this.Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Indexes.Add(new ModelIndex("MEDIDA_MODULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MEDIDA" } });
+            this.Indexes.Add(new ModelIndex("MODULO_MEDIDA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODULO" } });
+            // Unique key and primary key cover the same pair in opposite column order, so both
+            // orders get an index.
+            this.Indexes.Add(new ModelIndex("MODULO_MEDIDA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MEDIDA", "COD_MODULO" } });
+            this.Indexes.Add(new ModelIndex("PK_MODULO_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_MODULO", "ID_MEDIDA" } });
+            // Every link row must point at an existing measure and an existing module.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_MEDIDA_MODULO")
+            {
+                ReferencedTableName = "MEDIDA",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn ()
+                    {
+                        ForeignKeyColumnName = "ID_MEDIDA",
+                        ReferencedColumnName = "ID_MEDIDA"
+                    }
+                }
+            });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_MODULO_MEDIDA")
+            {
+                ReferencedTableName = "MODULO",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn ()
+                    {
+                        ForeignKeyColumnName = "COD_MODULO",
+                        ReferencedColumnName = "COD_MODULO"
+                    }
+                }
+            });
+
+        }
+    }
+}

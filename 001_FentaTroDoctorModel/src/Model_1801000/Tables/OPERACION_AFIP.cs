@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of OPERACION_AFIP. Each operation code is unique within a MODULO.
+    /// </summary>
+    public class OPERACION_AFIP : ModelTable
+    {
+        public OPERACION_AFIP() : base("OPERACION_AFIP")
+        {
+            // The one-character code is reused across modules. Only the pair with MODULO is
+            // unique.
+            Columns.Add(new ModelColumn("COD_OPERACION_AFIP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_OPERACION_AFIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_OPERACION_AFIP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODULO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // IX_0 and OPERACION_AFIP_UK have the same columns and uniqueness. Both are listed so
+            // each name is checked.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_OPERACION_AFIP", "MODULO" } });
+            Indexes.Add(new ModelIndex("OPERACION_AFIP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_OPERACION_AFIP", "MODULO" } });
+            Indexes.Add(new ModelIndex("PK_OPERACION_AFIP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_OPERACION_AFIP" } });
+        }
+    }
+}

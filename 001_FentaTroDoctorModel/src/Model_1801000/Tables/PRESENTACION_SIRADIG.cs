@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of PRESENTACION_SIRADIG.
+    /// </summary>
+    public class PRESENTACION_SIRADIG : ModelTable
+    {
+        public PRESENTACION_SIRADIG(): base("PRESENTACION_SIRADIG")
+        {
+            // Every column is required, so a nullable column in the live table is reported as a
+            // difference.
+            Columns.Add(new ModelColumn("FECHA_HORA_PROCESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PRESENTACION_SIRADIG") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_PRESENTACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PERIODO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Only the surrogate id is unique; no index keeps one presentation number per employee
+            // and period.
+            Indexes.Add(new ModelIndex("PK_PRESENTACION_SIRADIG") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PRESENTACION_SIRADIG" } });
+
+            // ID_LEGAJO points at LEGAJO, while the absence forecast tables point at LEGAJO_RE.
+            ForeignKeys.Add(new ModelForeignKey("FK_PRESENTACION_SIRADIG_LEGAJO") { ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO", }, }, });
+        }
+    }
+}

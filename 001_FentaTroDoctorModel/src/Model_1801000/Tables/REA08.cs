@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables {
+    /// <summary>
+    /// Expected layout of table REA08. COD_HORARI here is required and unique, while REA04 holds
+    /// the same name as an optional column.
+    /// </summary>
+    public class REA08 : ModelTable {
+		public REA08() : base("REA08") {
+			Columns.Add(new ModelColumn("COD_HORARI"){SystemTypeId=167,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("DESC_HORAR"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("F_ULT_ACT"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_REA08"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// The four tolerance columns are text of length 4, not numeric, so the value is
+			// compared as stored text.
+			Columns.Add(new ModelColumn("TOL_ENTRA1"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("TOL_ENTRA2"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("TOL_SALE1"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("TOL_SALE2"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			// Type id 104 with length 1, the same kind as the flag columns in REA06.
+			Columns.Add(new ModelColumn("TRABAJA_FE"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"COD_HORARI"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"DESC_HORAR"}});
+			Indexes.Add(new ModelIndex("PK_REA08"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_REA08"}});
+		}
+    }
+
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables {
+    /// <summary>
+    /// Expected layout of table REA10, one row per schedule, weekday and N_REN_EX value.
+    /// </summary>
+    public class REA10 : ModelTable {
+		public REA10() : base("REA10") {
+			Columns.Add(new ModelColumn("COD_HORARI"){SystemTypeId=167,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("DESDE_HORA"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("DIA_SEMANA"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("HASTA_HORA"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_REA10"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("INTER"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+			Columns.Add(new ModelColumn("N_REN_EX"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+			Columns.Add(new ModelColumn("T_EXTRA"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+			// Three-column unique key. N_REN_EX is nullable, so rows that differ only by a null
+			// there depend on how the database treats nulls.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"COD_HORARI","DIA_SEMANA","N_REN_EX"}});
+			Indexes.Add(new ModelIndex("PK_REA10"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_REA10"}});
+		}
+    }
+
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Lookup table of operation types keyed by a surrogate id, with a unique two-character code.
+	/// </summary>
+	public class RG_3572_TIPO_OPERACION_HABITUAL : ModelTable
+	{
+		public RG_3572_TIPO_OPERACION_HABITUAL() : base("RG_3572_TIPO_OPERACION_HABITUAL")
+		{
+			// MaxLength 2 limits codes to two characters, and IX_0 forbids duplicates.
+			Columns.Add(new ModelColumn("COD_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 167, MaxLength = 150, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"COD_RG_3572_TIPO_OPERACION_HABITUAL"},
+			});
+			// Descriptions may repeat or be null; this index is not unique.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"DESC_RG_3572_TIPO_OPERACION_HABITUAL"},
+			});
+			Indexes.Add(new ModelIndex("PK_RG_3572_TIPO_OPERACION_HABITUAL")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_RG_3572_TIPO_OPERACION_HABITUAL"},
+			});
+		}
+	}
+}

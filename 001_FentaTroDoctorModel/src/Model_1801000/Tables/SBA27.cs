@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA27, which pairs an original voucher (ORI) with its reversing
+    /// voucher (REV). Every column except FILLER is NOT NULL.
+    /// </summary>
+    public class SBA27 : ModelTable
+    {
+        public SBA27() : base("SBA27")
+        {
+            Columns.Add(new ModelColumn("BARRA_ORI"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("BARRA_REV"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA02_ORI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA02_REV"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA27"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP_ORI"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP_REV"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP_ORI"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP_REV"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+
+            // IX_0 and IX_1 are each unique, so a voucher can appear at most once as an original
+            // and at most once as a reversal.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"T_COMP_REV", "N_COMP_REV", "BARRA_REV"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"T_COMP_ORI", "N_COMP_ORI", "BARRA_ORI"}});
+            // The name IX_2 is not used in this table; the index names here go IX_0, IX_1, IX_3.
+            // Keep this name exactly, since indexes are matched by name.
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ID_SBA02_REV", "N_COMP_REV", "BARRA_REV"}});
+            Indexes.Add(new ModelIndex("PK_SBA27"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA27"}});
+
+            // Both sides point at SBA02. These foreign keys differ only in their local column and
+            // their name.
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA27_SBA02_ORI"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_SBA02_ORI", ReferencedColumnName = "ID_SBA02"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA27_SBA02_REV"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_SBA02_REV", ReferencedColumnName = "ID_SBA02"}}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA28. ULTIMO_NUM is NOT NULL while PRIMER_NUM may be NULL.
+    /// </summary>
+    public class SBA28 : ModelTable
+    {
+        public SBA28() : base("SBA28")
+        {
+            Columns.Add(new ModelColumn("DIA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA28"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PRIMER_NUM"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("TERMINAL"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // Stored as float (type 62) although it holds a number, so exact comparison relies on
+            // values staying within float's integer precision.
+            Columns.Add(new ModelColumn("ULTIMO_NUM"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            // A unique ULTIMO_NUM means no two rows can end on the same number.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ULTIMO_NUM"}});
+            Indexes.Add(new ModelIndex("PK_SBA28"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA28"}});
+        }
+    }
+}

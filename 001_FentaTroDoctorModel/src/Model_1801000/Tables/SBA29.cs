@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA29, with one balance row per account.
+    /// </summary>
+    public class SBA29 : ModelTable
+    {
+        public SBA29() : base("SBA29")
+        {
+            Columns.Add(new ModelColumn("APE_ANTERI"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Must stay NOT NULL for the unique index IX_0 to mean one row per account. A second
+            // NULL would also collide.
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA29"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("SALDO_APE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_CIER"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            // Unique on COD_CTA alone, so adding a second row for an account breaks the index.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_SBA29"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA29"}});
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA30. Both period bounds are NOT NULL so the two unique indexes
+    /// always have full keys.
+    /// </summary>
+    public class SBA30 : ModelTable
+    {
+        public SBA30() : base("SBA30")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            // Per account, no two rows may share a start date (IX_0) or an end date (IX_1). Ranges
+            // that overlap without sharing either bound are still allowed by these indexes.
+            Columns.Add(new ModelColumn("F_DES_EX"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("F_HAS_EX"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA30"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("SALDO_FINA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_INIC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // TERMINAL is varchar(255) here, but smallint in SBA28. USUARIO is varchar(120) here,
+            // against 30 in SBA23 and SBA28. Each table is compared against its own declaration.
+            Columns.Add(new ModelColumn("TERMINAL"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_CTA", "F_DES_EX"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_CTA", "F_HAS_EX"}});
+            Indexes.Add(new ModelIndex("PK_SBA30"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA30"}});
+        }
+    }
+}

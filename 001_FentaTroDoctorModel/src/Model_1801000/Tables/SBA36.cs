@@ -1,0 +1,70 @@
+using FentaTro.Sql;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected shape of table SBA36. All columns except FILLER are NOT NULL.
+	/// </summary>
+	public class SBA36 : ModelTable
+	{
+		public SBA36()
+			: base("SBA36")
+		{
+			Columns.Add(new ModelColumn("COD_CUENTA")
+			{
+				SystemTypeId = (byte)62,
+				MaxLength = (short)8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ESTADO")
+			{
+				SystemTypeId = (byte)167,
+				MaxLength = (short)1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = (byte)167,
+				MaxLength = (short)20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA36")
+			{
+				SystemTypeId = (byte)56,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("SUBESTADO")
+			{
+				SystemTypeId = (byte)167,
+				MaxLength = (short)1,
+				IsNullable = false
+			});
+
+			// Unique on COD_CUENTA plus ESTADO, so one account may hold several ESTADO values but
+			// only one row per value. SUBESTADO is not part of the key.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = (byte)2,
+				Columns = new List<string>()
+				{
+					"COD_CUENTA",
+					"ESTADO"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_SBA36")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (byte)1,
+				Columns = new List<string>()
+				{
+					"ID_SBA36"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of the STA06 table. The comparison checks each column's type id, length and
+    /// nullability, and each index's column list and uniqueness.
+    /// </summary>
+    public class STA06 : ModelTable
+    {
+        public STA06() : base("STA06")
+	    {
+			// SystemTypeId follows SQL Server sys.types: 167 is varchar, so MaxLength is the
+			// declared width in bytes. 56 is int, stored in 4 bytes.
+			Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COMENTARIO"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC1"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC2"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA06"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_PARTIDA"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("N_SERIE"){SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+			// IX_0 to IX_4 all hold the same three columns in different orders, so they enforce
+			// the same uniqueness. Each order gives a different leading seek column. IndexType 2
+			// is nonclustered.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "N_SERIE", "COD_DEPOSI"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_SERIE", "COD_ARTICU", "COD_DEPOSI"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_DEPOSI", "N_SERIE", "COD_ARTICU"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_DEPOSI", "COD_ARTICU", "N_SERIE"}});
+			Indexes.Add(new ModelIndex("IX_4"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "COD_DEPOSI", "N_SERIE"}});
+			Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_PARTIDA"}});
+			// IndexType 1 is clustered. The surrogate ID_STA06 is the only clustered key, so the
+			// other indexes are all type 2.
+			Indexes.Add(new ModelIndex("PK_STA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_STA06"}});
+		}
+    }
+}

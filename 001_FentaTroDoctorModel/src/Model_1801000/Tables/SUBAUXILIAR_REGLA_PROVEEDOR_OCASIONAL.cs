@@ -1,0 +1,100 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Link table between AUXILIAR_REGLA_PROVEEDOR_OCASIONAL and SUBAUXILIAR, holding one
+    /// appropriation percentage per pair.
+    /// </summary>
+    public class SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL : ModelTable
+    {
+        public SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL() : base("SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL")
+        {
+
+            Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            // Type 60 is money (8 bytes). The column is required on every row.
+            Columns.Add(new ModelColumn("PORC_APROPIACION")
+            {
+                SystemTypeId = 60,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+
+
+    
+            Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_PROVEEDOR_OCASIONAL_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>{   "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL",  },
+            });
+            // The surrogate id carries the clustered primary key.
+            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>{   "ID_SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL",  },
+            });
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>{   "ID_SUBAUXILIAR",  },
+            });
+            // The unique pair puts subauxiliar first, then the occasional rule. This stops
+            // duplicate links for one rule.
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>{ "ID_SUBAUXILIAR",  "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL", },
+            });
+
+
+            // Constraint names are shortened to PROVE_OCASIONAL, while the index names spell out
+            // PROVEEDOR_OCASIONAL. Each name is kept as it stands.
+            ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_SUBAUXILIAR_PROVE_OCASIONAL")
+            {
+                ReferencedTableName = "AUXILIAR_REGLA_PROVEEDOR_OCASIONAL",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL", ReferencedColumnName = "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL" },
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_REGLA_PROVE_OCASIONAL")
+            {
+                ReferencedTableName = "SUBAUXILIAR",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SUBAUXILIAR", ReferencedColumnName = "ID_SUBAUXILIAR" },
+                }
+            });
+
+
+
+        }
+    }
+}

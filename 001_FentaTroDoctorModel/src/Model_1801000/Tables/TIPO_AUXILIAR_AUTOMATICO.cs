@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Reference shape of TIPO_AUXILIAR_AUTOMATICO. Both its code and its description are required,
+    /// and the code is unique.
+    /// </summary>
+    public class TIPO_AUXILIAR_AUTOMATICO : ModelTable
+    {
+        public TIPO_AUXILIAR_AUTOMATICO() : base(@"TIPO_AUXILIAR_AUTOMATICO")
+        {
+            Columns.Add(new ModelColumn(@"COD_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn(@"DESC_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn(@"ID_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_AUTOMATICO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_TIPO_AUXILIAR_AUTOMATICO" } });
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_AUTOMATICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_TIPO_AUXILIAR_AUTOMATICO" } });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_COTIZACION, including every index the live table carries, even
+	/// overlapping ones.
+	/// </summary>
+	public class TIPO_COTIZACION : ModelTable
+	{
+		public TIPO_COTIZACION() : base("TIPO_COTIZACION")
+		{
+			Columns.Add(new ModelColumn("COD_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			// IX_0 and TIPO_COTIZACION_UK both cover COD_TIPO_COTIZACION uniquely; dropping either
+			// makes the comparison report a missing index.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_COTIZACION" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_TIPO_COTIZACION" } });
+			// IX_2 repeats the primary key column as a separate unique nonclustered index.
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_COTIZACION" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COTIZACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_COTIZACION" } });
+			Indexes.Add(new ModelIndex("TIPO_COTIZACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_COTIZACION" } });
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Single-column table: the code itself is the clustered primary key, so it holds only distinct
+	/// codes.
+	/// </summary>
+	public class TIPO_CUENTA_ARTICULO : ModelTable
+	{
+		public TIPO_CUENTA_ARTICULO() : base("TIPO_CUENTA_ARTICULO")
+		{
+			Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 8, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_CUENTA_ARTICULO" } });
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Single-column table whose only value, an eight-character code, is also its clustered primary
+	/// key.
+	/// </summary>
+	public class TIPO_CUENTA_IV : ModelTable
+	{
+		public TIPO_CUENTA_IV() : base("TIPO_CUENTA_IV")
+		{
+			Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 8, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_CUENTA_IV" } });
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_DOCUMENTACION_DGI: integer primary key plus a unique two-character
+	/// code.
+	/// </summary>
+	public class TIPO_DOCUMENTACION_DGI : ModelTable
+	{
+		public TIPO_DOCUMENTACION_DGI() : base("TIPO_DOCUMENTACION_DGI")
+		{
+			// Two characters allow few distinct codes; widening it changes the expected layout and
+			// must match the database.
+			Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_DGI") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_DOCUMENTACION_DGI" } });
+			// Unique key enforces one row per code, separate from the clustered id key.
+			Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_DOCUMENTACION_DGI" } });
+		}
+	}
+}

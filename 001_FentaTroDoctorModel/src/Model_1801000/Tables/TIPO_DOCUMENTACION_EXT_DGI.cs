@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_DOCUMENTACION_EXT_DGI, matching TIPO_DOCUMENTACION_DGI column for
+	/// column except names.
+	/// </summary>
+	public class TIPO_DOCUMENTACION_EXT_DGI : ModelTable
+	{
+		public TIPO_DOCUMENTACION_EXT_DGI() : base("TIPO_DOCUMENTACION_EXT_DGI")
+		{
+			// Code is limited to two characters and must be present.
+			Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_EXT_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_DOCUMENTACION_EXT_DGI" } });
+			// Each code appears at most once; the id remains the clustered primary key.
+			Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_EXT_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_DOCUMENTACION_EXT_DGI" } });
+		}
+	}
+}

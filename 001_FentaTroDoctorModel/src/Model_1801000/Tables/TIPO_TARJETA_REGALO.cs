@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+  // TIPO_TARJETA_REGALO
+  public class TIPO_TARJETA_REGALO : ModelTable
+  {
+    /// <summary>
+    /// Expected layout of TIPO_TARJETA_REGALO, which has no code column.
+    /// </summary>
+    public TIPO_TARJETA_REGALO() : base("TIPO_TARJETA_REGALO")
+    {
+      this.Columns.Add(new ModelColumn("DESC_TIPO_TARJETA_REGALO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+      this.Columns.Add(new ModelColumn("ID_TIPO_TARJETA_REGALO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+      // The description is the only natural key here, so it carries the unique index IX_0.
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_TIPO_TARJETA_REGALO" } });
+      this.Indexes.Add(new ModelIndex("PK_TIPO_TARJETA_REGALO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_TARJETA_REGALO" } });
+    }
+  }
+}

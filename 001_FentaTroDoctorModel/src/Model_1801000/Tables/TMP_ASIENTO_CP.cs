@@ -1,0 +1,132 @@
+using FentaTroModel;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>TMP_ASIENTO_CP.</summary>
+    public class TMP_ASIENTO_CP : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of this table: seventeen columns and a six-column composite primary key.
+        /// </summary>
+        public TMP_ASIENTO_CP()
+            : base("TMP_ASIENTO_CP")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CONCEPTO_ASIENTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            // NOT NULL here, while the AF, GV, IV and SB tables allow COTIZACION to be null.
+            Columns.Add(new ModelColumn("COTIZACION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 9,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("D_H")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_LEYENDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_GENERACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CP")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CUENTA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_INF")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = false
+            });
+            // Both amount columns are required money values; neither may be left null.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP")
+            {
+                SystemTypeId = 60,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP")
+            {
+                SystemTypeId = 60,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MON_CTE")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            // Nullable integer, so rows with no linked value are allowed.
+            Columns.Add(new ModelColumn("NCOMP_IN_C")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NRO_ASIENTO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_CP")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // Key order differs from GV, IV and SB: the line number and ID_CUENTA come before
+            // ASIENTO_ANULACION and CLASE_ASIENTO.
+            Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_CP")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(new [] { "ID_INF","NRO_ASIENTO","NRO_RENGLON_ASIENTO_CP","ID_CUENTA","ASIENTO_ANULACION","CLASE_ASIENTO" })
+            });
+        }
+    }
+}

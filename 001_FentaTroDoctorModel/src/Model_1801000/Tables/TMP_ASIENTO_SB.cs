@@ -1,0 +1,131 @@
+using FentaTroModel;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>TMP_ASIENTO_SB.</summary>
+    public class TMP_ASIENTO_SB : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of this table: seventeen columns and a six-column composite primary key.
+        /// </summary>
+        public TMP_ASIENTO_SB()
+            : base("TMP_ASIENTO_SB")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = false
+            });
+            // Nullable varchar code of up to 10 characters; it is outside the key.
+            Columns.Add(new ModelColumn("COD_SBA02")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CONCEPTO_ASIENTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COTIZACION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 9,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("D_H")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_LEYENDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_GENERACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_CUENTA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_INF")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB")
+            {
+                SystemTypeId = 60,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB")
+            {
+                SystemTypeId = 60,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MON_CTE")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            // Nullable integer outside the key.
+            Columns.Add(new ModelColumn("N_INTERNO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NRO_ASIENTO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // Same key order as GV and IV; changing the order would make the checker see a
+            // different index.
+            Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SB")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(new [] { "ID_INF","NRO_ASIENTO","ASIENTO_ANULACION","CLASE_ASIENTO","NRO_RENGLON_ASIENTO_SB","ID_CUENTA" })
+            });
+        }
+    }
+}

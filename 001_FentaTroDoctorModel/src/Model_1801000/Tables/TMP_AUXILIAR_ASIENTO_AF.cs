@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+   using System.Collections.Generic;
+   using Caching;
+
+   /// <summary>
+   /// Expected layout of TMP_AUXILIAR_ASIENTO_AF, auxiliary allocations per entry line.
+   /// </summary>
+   public class TMP_AUXILIAR_ASIENTO_AF : ModelTable
+   {
+      public TMP_AUXILIAR_ASIENTO_AF() : base("TMP_AUXILIAR_ASIENTO_AF")
+      {
+         Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = (byte)SystemTypeInfo.CHAR, MaxLength = 1, IsNullable = false });
+         Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 15, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
+         // Unlike the other auxiliary tables, the model id here is nullable and no source document
+         // number column exists besides ID_COMPROBANTE_AF.
+         Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 40, IsNullable = false });
+         Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
+
+         // This key includes FECHA_ASIENTO and orders ID_AUXILIAR before the line number, unlike
+         // the sibling auxiliary tables, so the same entry number may recur on different dates.
+         Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_AF") { Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}, IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexTypeInfo.Clustered });
+      }
+   }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using FentaTro.Doctor;
+using FentaTro.Doctor.Model;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// The primary key is a composite, so a given ID_DATO_FIJO may appear once for each ID_INF.
+    /// Column order in the key is ID_INF first.
+    /// </summary>
+    public class TMP_INFORME_INE_DATO_FIJO : ModelTable
+    {
+        public TMP_INFORME_INE_DATO_FIJO()
+            : base("TMP_INFORME_INE_DATO_FIJO")
+        {
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "ID_DATO_FIJO" }});
+        }
+    }
+}

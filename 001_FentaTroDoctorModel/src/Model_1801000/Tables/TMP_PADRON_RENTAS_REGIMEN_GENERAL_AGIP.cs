@@ -1,0 +1,13 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	/// <summary>
+	/// Expected shape of TMP_PADRON_RENTAS_REGIMEN_GENERAL_AGIP: one nullable varchar(121) line.
+	/// </summary>
+	public class TMP_PADRON_RENTAS_REGIMEN_GENERAL_AGIP : ModelTable
+	{
+		public TMP_PADRON_RENTAS_REGIMEN_GENERAL_AGIP() : base("TMP_PADRON_RENTAS_REGIMEN_GENERAL_AGIP")
+		{
+			Columns.Add(new ModelColumn("LINEA") { SystemTypeId = 167, MaxLength = 121, IsNullable = true } );
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Payroll-side allocation. It has no entry number, date or class, and one amount column
+    /// without an alternate currency.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_SU : ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_SU()
+            : base("TMP_SUBAUXILIAR_ASIENTO_SU")
+        {
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The fixed-data id and the employee-file id are both non-null key members at the end
+            // of the key.
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+
+            // Six key columns: report id, auxiliary, subauxiliary, line, then fixed data and
+            // employee file.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_INF","ID_AUXILIAR","ID_SUBAUXILIAR","NRO_RENGLON_ASIENTO_SU","ID_DATO_FIJO","ID_LEGAJO"}});
+        }
+    }
+}

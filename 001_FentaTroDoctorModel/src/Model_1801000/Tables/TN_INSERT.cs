@@ -1,0 +1,25 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Same layout as TN_FINEXPORTACION: a task id, an optional order and varchar(max) text.
+    /// </summary>
+    public class TN_INSERT : ModelTable
+    {
+        public TN_INSERT()
+            : base("TN_INSERT")
+        {
+            Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TN_INSERT") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+
+            // Non-unique, so several tasks may share an ORDEN value.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ORDEN" }});
+            // The clustered key is the task's uniqueidentifier alone, so each task holds a single
+            // text.
+            Indexes.Add(new ModelIndex("PK_TN_INSERT"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TAREA"}});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Same shape as TN_INSERT: a task id, an optional order and varchar(max) text.
+    /// </summary>
+    public class TN_POSTINSERT : ModelTable
+    {
+        public TN_POSTINSERT()
+            : base("TN_POSTINSERT")
+        {
+            Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TN_POSTINSERT") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+
+            // Non-unique nonclustered index on the nullable ORDEN column.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ORDEN" }});
+            // ID_TAREA alone is the clustered key, giving one text per task.
+            Indexes.Add(new ModelIndex("PK_TN_POSTINSERT"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TAREA"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+#pragma warning disable CS1591
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+  /// <summary>
+  /// Expected layout of TRA120. Only the key column is required.
+  /// </summary>
+  public class TRA120: ModelTable
+  {
+    public TRA120(): base("TRA120")
+    {
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+      Columns.Add(new ModelColumn("HANDLE") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("ID_TRA120") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+      Columns.Add(new ModelColumn("LLAVE") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+      Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+      Columns.Add(new ModelColumn("TIPO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("USUARIO") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+
+      // Column order in IX_0 matters when indexes are compared. Leading with TERMINAL differs from
+      // any other ordering of the same four columns.
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string> { "TERMINAL", "LLAVE", "USUARIO", "TIPO" } });
+      Indexes.Add(new ModelIndex("PK_TRA120") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string> { "ID_TRA120" } });
+    }
+  }
+}
+#pragma warning restore CS1591

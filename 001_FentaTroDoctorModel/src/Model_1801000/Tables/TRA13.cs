@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+#pragma warning disable CS1591
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+  /// <summary>
+  /// Pairs of COD_SECTOR and COD_TRAMO. Each pair occurs once, and it is indexed in both column
+  /// orders.
+  /// </summary>
+  public class TRA13: ModelTable
+  {
+    public TRA13(): base("TRA13")
+    {
+      Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId=167, MaxLength=2, IsNullable=false });
+      Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId=167, MaxLength=2, IsNullable=false });
+      Columns.Add(new ModelColumn("CONTROL") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+      Columns.Add(new ModelColumn("ID_TRA13") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+      Columns.Add(new ModelColumn("LISTA_DEF") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("MONTO") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string> { "COD_SECTOR", "COD_TRAMO" } });
+      // IX_1 covers the same columns as IX_0 in reverse order. Both are expected, so neither may
+      // be dropped as a duplicate.
+      Indexes.Add(new ModelIndex("IX_1") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string> { "COD_TRAMO", "COD_SECTOR" } });
+      // IX_2 is non-unique, so many rows may share one LISTA_DEF value.
+      Indexes.Add(new ModelIndex("IX_2") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string> { "LISTA_DEF" } });
+      Indexes.Add(new ModelIndex("PK_TRA13") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string> { "ID_TRA13" } });
+    }
+  }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA43, mapping COD_REPART to COD_ZONA. Each pair may appear only
+    /// once.
+    /// </summary>
+    public class TRA43 : ModelTable
+    {
+        public TRA43() : base("TRA43")
+        {
+
+           this.Columns.Add(new ModelColumn("COD_REPART" ) {
+                SystemTypeId =  167  ,
+                MaxLength = 2                               ,
+                IsNullable =  false
+           });
+
+           this.Columns.Add(new ModelColumn("COD_ZONA" ) {
+                SystemTypeId =  167  ,
+                MaxLength = 2                               ,
+                IsNullable =  false
+           });
+
+           this.Columns.Add(new ModelColumn("FILLER" ) {
+                SystemTypeId =  167  ,
+                MaxLength = 20                               ,
+                IsNullable =  true
+           });
+
+           this.Columns.Add(new ModelColumn("ID_TRA43" ) {
+                SystemTypeId =  56  ,
+                MaxLength = 4                               ,
+                IsNullable =  false
+           });
+
+
+
+           // The same two columns are indexed in both orders, each as a unique nonclustered index.
+           // The order in Columns is part of what is compared.
+           this.Indexes.Add(new ModelIndex("IX_0")
+           {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "COD_REPART", "COD_ZONA" }
+           });
+
+           this.Indexes.Add(new ModelIndex("IX_1")
+           {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "COD_ZONA", "COD_REPART" }
+           });
+
+           // The only clustered index, on the int surrogate key.
+           this.Indexes.Add(new ModelIndex("PK_TRA43")
+           {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{ "ID_TRA43" }
+           });
+
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected shape of TRA83.
+    /// </summary>
+    public class TRA83 : ModelTable
+    {
+        public TRA83() : base("TRA83")
+        {
+            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            
+            // Type 61 is datetime (8 bytes). It is non-null because it forms part of the unique
+            // key IX_0.
+            Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            
+            // HORA_HASTA is nullable yet part of the unique key. SQL Server treats NULLs as equal
+            // in unique indexes, so only one NULL per remaining key combination is allowed.
+            Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            
+            Columns.Add(new ModelColumn("ID_TRA83") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            
+            // IX_1 repeats this index without COD_TRAMO. Both must exist for the table to match.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO", "COD_TRAMO", "FECHA_HAST", "HORA_HASTA" } });
+            
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO", "FECHA_HAST", "HORA_HASTA" } });
+            
+            Indexes.Add(new ModelIndex("PK_TRA83") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA83" } });
+        }
+    }
+}

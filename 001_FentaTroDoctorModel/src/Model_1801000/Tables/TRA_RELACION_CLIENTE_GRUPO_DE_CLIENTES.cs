@@ -1,0 +1,29 @@
+using FentaTro.Doctor;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	// TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES
+	public class TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES : ModelTable
+	{
+		/// <summary>
+		/// Link table between clients and client groups.
+		/// </summary>
+		public TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES() : base("TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES")
+		{
+			// Client code is limited to 6 characters and, like the group code, cannot be null
+			// because both form the unique pair.
+			Columns.Add(new ModelColumn("COD_CLIENTE") {SystemTypeId  = 167, MaxLength = 6, IsNullable = false});
+Columns.Add(new ModelColumn("COD_CLIENTE_EN_GRUPO") {SystemTypeId  = 167, MaxLength = 50, IsNullable = true});
+Columns.Add(new ModelColumn("COD_TRA_GRUPO_DE_CLIENTES") {SystemTypeId  = 167, MaxLength = 10, IsNullable = false});
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId  = 167, MaxLength = 100, IsNullable = true});
+Columns.Add(new ModelColumn("HABITUAL") {SystemTypeId  = 167, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("ID_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES") {SystemTypeId  = 56, MaxLength = 4, IsNullable = false});
+			// IX_0 and IX_1 cover the same two columns in opposite order, both unique, so lookups
+			// can start from either the client or the group; a pair may appear only once.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIENTE", "COD_TRA_GRUPO_DE_CLIENTES"}});
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_TRA_GRUPO_DE_CLIENTES", "COD_CLIENTE"}});
+			Indexes.Add(new ModelIndex("PK_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES"}});
+		}
+	}
+}

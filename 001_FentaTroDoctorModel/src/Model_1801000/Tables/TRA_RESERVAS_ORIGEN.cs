@@ -1,0 +1,24 @@
+using FentaTro.Doctor;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+	// TRA_RESERVAS_ORIGEN
+	public class TRA_RESERVAS_ORIGEN : ModelTable
+	{
+		/// <summary>
+		/// Reservation origin catalogue; the code is up to 30 characters and unique through IX_0.
+		/// </summary>
+		public TRA_RESERVAS_ORIGEN() : base("TRA_RESERVAS_ORIGEN")
+		{
+			Columns.Add(new ModelColumn("CODIGO_ORIGEN") {SystemTypeId  = 167, MaxLength = 30, IsNullable = false});
+// COLOR uses float, the same as in the states and marks tables.
+Columns.Add(new ModelColumn("COLOR") {SystemTypeId  = 62, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("DESCRIPCION_ORIGEN") {SystemTypeId  = 167, MaxLength = 50, IsNullable = true});
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId  = 167, MaxLength = 100, IsNullable = true});
+Columns.Add(new ModelColumn("ID_TRA_RESERVAS_ORIGEN") {SystemTypeId  = 56, MaxLength = 4, IsNullable = false});
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CODIGO_ORIGEN"}});
+			Indexes.Add(new ModelIndex("PK_TRA_RESERVAS_ORIGEN") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA_RESERVAS_ORIGEN"}});
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Keyed by a three-character comprobante type code rather than a surrogate integer.
+    /// </summary>
+    public class TS_CLIENTE_COMPROBANTE : ModelTable
+    {
+        public TS_CLIENTE_COMPROBANTE()
+            : base("TS_CLIENTE_COMPROBANTE")
+        {
+            Columns.Add(new ModelColumn("DESC_COMPROBANTE") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+
+            // TIPO_COMPROBANTE is the non-nullable key.
+            Indexes.Add(new ModelIndex("PK_TS_CLIENTE_COMPROBANTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TIPO_COMPROBANTE" } });
+        }
+    }
+}

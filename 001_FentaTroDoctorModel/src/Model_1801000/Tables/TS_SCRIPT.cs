@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// ORDEN and ID_TS_TAREA are both nullable, and no foreign key ties a script to a task.
+    /// </summary>
+    public class TS_SCRIPT : ModelTable
+    {
+        public TS_SCRIPT()
+            : base("TS_SCRIPT")
+        {
+            Columns.Add(new ModelColumn("ID_TS_SCRIPT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TS_TAREA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("SCRIPT") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+
+            // Only the int identifier is constrained.
+            Indexes.Add(new ModelIndex("PK_TS_SCRIPT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TS_SCRIPT" } });
+        }
+    }
+}

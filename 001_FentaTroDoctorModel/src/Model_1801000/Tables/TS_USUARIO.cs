@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Keyed by ID_TS_APLICACION rather than its own identifier, so at most one row exists per
+    /// application.
+    /// </summary>
+    public class TS_USUARIO : ModelTable
+    {
+        public TS_USUARIO()
+            : base("TS_USUARIO")
+        {
+            Columns.Add(new ModelColumn("CONTRASENA_AUTEN") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("CONTRASENIA_WEB") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_APLICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PUERTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // SERVIDOR is limited to 16 characters.
+            Columns.Add(new ModelColumn("SERVIDOR") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("USAR_AUTENTICACION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("USAR_PROXY") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO_AUTEN") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO_WEB") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+
+            // The primary key column doubles as the application reference, yet no foreign key to
+            // TS_APLICACION is declared.
+            Indexes.Add(new ModelIndex("PK_TS_USUARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TS_APLICACION" } });
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1801000.Tables
+{
+    /// <summary>
+    /// Expected shape of ESTADO_BIEN: a surrogate id, a unique code, and optional attributes.
+    /// </summary>
+    public class ESTADO_BIEN : ModelTable
+    {
+        public ESTADO_BIEN() : base("ESTADO_BIEN")
+        {
+            Columns.Add(new ModelColumn("COD_ESTADO_BIEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+
+            // A 9-byte decimal, with precision and scale left out of this definition.
+            Columns.Add(new ModelColumn("COEF_VALOR_RECUPERO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 9,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("DESC_ESTADO_BIEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("ID_ESTADO_BIEN")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+
+
+            // Keeps the code unique apart from the clustered id key.
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_ESTADO_BIEN" }
+            });
+
+            // Clustered primary key on ID_ESTADO_BIEN.
+            Indexes.Add(new ModelIndex("PK_ESTADO_BIEN")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_ESTADO_BIEN" }
+            });
+
+        }
+    }
+}

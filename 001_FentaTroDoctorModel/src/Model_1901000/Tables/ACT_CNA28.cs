@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA28. Percentages are split per model, per line and per cost code.
+    /// </summary>
+    public class ACT_CNA28 : ModelTable
+    {
+        public ACT_CNA28() : base("ACT_CNA28")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_MODELO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ACT_CNA28")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Same decimal storage as PORC_COSTO in the rule tables, so values move between them
+            // without rounding.
+            Columns.Add(new ModelColumn("PORC_COSTO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // Unlike in ACT_CNA24, RENGLON is NOT NULL here.
+            Columns.Add(new ModelColumn("RENGLON")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            // This three-column key allows one row per model, line and cost code. Because
+            // COD_COSTO is nullable, each model and line can have only one NULL cost.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_MODELO",
+                    "RENGLON",
+                    "COD_COSTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA28")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ACT_CNA28"
+                }
+            });
+        }
+    }
+}

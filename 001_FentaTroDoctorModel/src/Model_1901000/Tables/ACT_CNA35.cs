@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA35. It assigns users to profiles.
+    /// </summary>
+    public class ACT_CNA35 : ModelTable
+    {
+        public ACT_CNA35() : base("ACT_CNA35")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ACT_CNA35")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // USUARIO is NOT NULL because both unique indexes include it.
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = false
+            });
+            // One row per profile and user, ordered for lookups by profile.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_PERFIL",
+                    "USUARIO"
+                }
+            });
+            // The mirror index for lookups by user. It enforces the same uniqueness as IX_0.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "USUARIO",
+                    "COD_PERFIL"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA35")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ACT_CNA35"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA40. It has the same shape as ACT_CNA27.
+    /// </summary>
+    public class ACT_CNA40 : ModelTable
+    {
+        public ACT_CNA40() : base("ACT_CNA40")
+        {
+            // Nullable inside the unique key, so each rule can hold only one row without a cost
+            // code.
+            Columns.Add(new ModelColumn("COD_COSTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_REGLA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ACT_CNA40")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Decimal storage of 13 bytes, the same as PORC_COSTO elsewhere.
+            Columns.Add(new ModelColumn("PORC_COSTO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // A cost code appears at most once per rule.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_REGLA",
+                    "COD_COSTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA40")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ACT_CNA40"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using FentaTro.Metadata.Definition;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table ANT_CNA03_92. It shares every column and index with the other
+    /// ANT_CNA03_ tables apart from the name suffix.
+    /// </summary>
+    public class ANT_CNA03_92 : ModelTable
+    {
+        /// <summary>
+        /// The same suffix appears in ID_ANT_CNA03_92 and PK_ANT_CNA03_92, and these must change
+        /// together with the table name.
+        /// </summary>
+        public ANT_CNA03_92() : base("ANT_CNA03_92")
+        {
+            // Type ids are SQL Server's: 167 varchar, 106 decimal, 104 bit, 61 datetime, 56 int,
+            // 62 float. MaxLength gives the size in bytes.
+            Columns.Add(new ModelColumn("CONCEP_AS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // Thirteen storage bytes means a decimal precision of 20 to 28.
+            Columns.Add(new ModelColumn("COTIZ")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_AS")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_VAL")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ANT_CNA03_92")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MON_CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_ASIENTO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+
+            // Column names in indexes must match the declarations above exactly. IndexType 2 is
+            // nonclustered and 1 is clustered.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_ASIENTO"
+                }
+            });
+            // FECHA_AS comes first and N_ASIENTO second, and swapping them would change the index.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA_AS",
+                    "N_ASIENTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA_VAL"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA03_92")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ANT_CNA03_92"
+                }
+            });
+        }
+    }
+}

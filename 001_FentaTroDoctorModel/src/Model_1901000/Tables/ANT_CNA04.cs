@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ANT_CNA04, keyed by a two-character code that must be unique.
+    /// </summary>
+    public class ANT_CNA04 : ModelTable
+    {
+        public ANT_CNA04() : base("ANT_CNA04")
+        {
+            // COD_AGRUPA is required and unique through IX_0; ANT_CNA06 holds a nullable
+            // COD_AGRUPA of the same type and length.
+            Columns.Add(new ModelColumn("COD_AGRUPA") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA04") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_AGRUPA") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_AGRUPA"}});
+            // Non-unique, so several rows may share the same NOM_AGRUPA.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOM_AGRUPA"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA04")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA04"}
+            });
+        }
+    }
+}

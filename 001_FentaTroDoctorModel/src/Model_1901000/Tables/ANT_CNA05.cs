@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ANT_CNA05, one row per two-character TIPO_COTIZ.
+    /// </summary>
+    public class ANT_CNA05 : ModelTable
+    {
+        public ANT_CNA05() : base("ANT_CNA05")
+        {
+            Columns.Add(new ModelColumn("DESC_COTIZ") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA05") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Required and unique through IX_0; ANT_CNA06 holds a nullable TIPO_COTIZ of the same
+            // type and length.
+            Columns.Add(new ModelColumn("TIPO_COTIZ") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            // SystemTypeId 106 with MaxLength 13, the same pairing used for the other amount
+            // columns in these tables.
+            Columns.Add(new ModelColumn("VAL_CIERRE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"TIPO_COTIZ"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA05")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA05"}
+            });
+        }
+    }
+}

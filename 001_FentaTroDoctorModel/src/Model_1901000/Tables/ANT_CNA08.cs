@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ANT_CNA08, one row per T_INDICE, year and month.
+    /// </summary>
+    public class ANT_CNA08 : ModelTable
+    {
+        public ANT_CNA08() : base("ANT_CNA08")
+        {
+            Columns.Add(new ModelColumn("ANIO_IND") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA08") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("INDICE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // MES_IND is nullable though it is part of the unique IX_0, while ANT_CNA08's other
+            // two key columns are required.
+            Columns.Add(new ModelColumn("MES_IND") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("T_INDICE") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // Column order T_INDICE, ANIO_IND, MES_IND is part of the expected shape; reordering
+            // counts as a different index.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"T_INDICE", "ANIO_IND", "MES_IND"}
+            });
+            // Non-unique year and month index, so the same period may appear for several T_INDICE
+            // values.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ANIO_IND", "MES_IND"}
+            });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA08")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA08"}
+            });
+        }
+    }
+}

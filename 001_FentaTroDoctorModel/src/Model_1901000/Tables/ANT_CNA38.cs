@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Single-flag table: there is no key besides the identity column, so nothing limits it to one
+	/// row.
+	/// </summary>
+	public class ANT_CNA38 : ModelTable
+	{
+		public ANT_CNA38()
+			: base("ANT_CNA38")
+		{
+			// Nullable bit.
+			this.Columns.Add(new ModelColumn("CN_TANGO"){SystemTypeId=104, MaxLength=1, IsNullable=true});
+			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+			this.Columns.Add(new ModelColumn("ID_ANT_CNA38"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+			this.Indexes.Add(new ModelIndex("PK_ANT_CNA38"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>{"ID_ANT_CNA38"}});
+		}
+	}
+}

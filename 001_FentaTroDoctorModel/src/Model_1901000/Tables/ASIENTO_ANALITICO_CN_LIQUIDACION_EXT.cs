@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables {
+	/// <summary>
+	/// Unlike the base table, this one keys on NRO_LEGAJO rather than ID_LEGAJO. It has no foreign
+	/// key to TOT_LIQUIDACION, only one to the entry.
+	/// </summary>
+	public class ASIENTO_ANALITICO_CN_LIQUIDACION_EXT : ModelTable {
+		public ASIENTO_ANALITICO_CN_LIQUIDACION_EXT() : base("ASIENTO_ANALITICO_CN_LIQUIDACION_EXT") {
+			this.Columns.Add(new ModelColumn("APELLIDO") {
+				SystemTypeId = (byte)167,
+				MaxLength = (short)20,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("DESC_PAGO") {
+				SystemTypeId = (byte)167,
+				MaxLength = (short)40,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("FECHA_LIQUIDACION") {
+				SystemTypeId = (byte)61,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("FECHA_PAGO") {
+				SystemTypeId = (byte)61,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {
+				SystemTypeId = (byte)56,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("ID_DATO_FIJO") {
+				SystemTypeId = (byte)56,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("NOMBRE") {
+				SystemTypeId = (byte)167,
+				MaxLength = (short)20,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("NRO_LEGAJO") {
+				SystemTypeId = (byte)56,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			this.Columns.Add(new ModelColumn("NRO_RECIBO") {
+				SystemTypeId = (byte)56,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			this.Columns.Add(new ModelColumn("PER_LIQUIDACION") {
+				SystemTypeId = (byte)61,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			this.Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT") {
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (byte)1,
+				Columns = new List<string>() { 
+					"ID_ASIENTO_ANALITICO_CN",
+					"NRO_LEGAJO",
+					"ID_DATO_FIJO"
+				}
+			});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT") {
+				ReferencedTableName = "ASIENTO_ANALITICO_CN",
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn() {
+						ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN",
+						ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN"
+					}
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of AUXILIAR_ASIENTO_SB, linking auxiliaries to ASIENTO_SB rows; the repair
+	/// tool compares a live table against these entries.
+	/// </summary>
+	public class AUXILIAR_ASIENTO_SB : ModelTable
+	{
+		public AUXILIAR_ASIENTO_SB()
+			: base(@"AUXILIAR_ASIENTO_SB")
+		{
+			Columns.Add(new ModelColumn(@"EDITA_APROPIACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn(@"ID_ASIENTO_SB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"IMPORTE_RENGLON_ALTER_SB") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn(@"IMPORTE_RENGLON_BASE_SB") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn(@"PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			// Non-unique index on ID_ASIENTO_SB alone, since the primary key leads with
+			// ID_AUXILIAR and cannot serve lookups by ID_ASIENTO_SB.
+			Indexes.Add(new ModelIndex(@"ASIENTO_SB_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_ASIENTO_SB" } });
+			Indexes.Add(new ModelIndex(@"AUXILIAR_ASIENTO_SB_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_AUXILIAR" } });
+			// Composite key: one auxiliary may appear once per ASIENTO_SB row, so a duplicate pair
+			// is rejected.
+			Indexes.Add(new ModelIndex(@"PK_AUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_AUXILIAR", @"ID_ASIENTO_SB" } });
+			ForeignKeys.Add(new ModelForeignKey(@"FK_ASIENTO_SB_AUXILIAR") { ReferencedTableName = @"ASIENTO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_ASIENTO_SB", ReferencedColumnName = @"ID_ASIENTO_SB" } } });
+			ForeignKeys.Add(new ModelForeignKey(@"FK_AUXILIAR_ASIENTO_SB") { ReferencedTableName = @"AUXILIAR", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_AUXILIAR", ReferencedColumnName = @"ID_AUXILIAR" } } });
+		}
+	}
+}

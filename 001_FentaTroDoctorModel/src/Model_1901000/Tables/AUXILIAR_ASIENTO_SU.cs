@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of AUXILIAR_ASIENTO_SU, tying auxiliaries to ASIENTO_SU lines keyed by three
+	/// columns.
+	/// </summary>
+	public class AUXILIAR_ASIENTO_SU : ModelTable
+	{
+		public AUXILIAR_ASIENTO_SU()
+			: base(@"AUXILIAR_ASIENTO_SU")
+		{
+			Columns.Add(new ModelColumn(@"ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"IMPORTE_RENGLON_SU") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn(@"NRO_RENGLON_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			// Column order matches the first three primary-key columns, so the leading part of the
+			// key duplicates this index.
+			Indexes.Add(new ModelIndex(@"ASIENTO_SU_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_LEGAJO", @"ID_DATO_FIJO", @"NRO_RENGLON_ASIENTO_SU" } });
+			Indexes.Add(new ModelIndex(@"AUXILIAR_ASIENTO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_AUXILIAR" } });
+			// Four-column key: the three ASIENTO_SU key columns plus ID_AUXILIAR, so each line
+			// carries a given auxiliary at most once.
+			Indexes.Add(new ModelIndex(@"PK_AUXILIAR_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_LEGAJO", @"ID_DATO_FIJO", @"NRO_RENGLON_ASIENTO_SU", @"ID_AUXILIAR" } });
+			// Composite reference; all three columns must match one ASIENTO_SU row together. Pair
+			// order here differs from the index order.
+			ForeignKeys.Add(new ModelForeignKey(@"FK_AUXILIAR_ASIENTO_S_ASIENTO_SU_AUXILIAR_ASIENTO_SU") { ReferencedTableName = @"ASIENTO_SU", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_DATO_FIJO", ReferencedColumnName = @"ID_DATO_FIJO" }, new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_LEGAJO", ReferencedColumnName = @"ID_LEGAJO" }, new ModelForeignKeyColumn() { ForeignKeyColumnName = @"NRO_RENGLON_ASIENTO_SU", ReferencedColumnName = @"NRO_RENGLON_ASIENTO_SU" } } });
+			ForeignKeys.Add(new ModelForeignKey(@"FK_AUXILIAR_ASIENTO_SU") { ReferencedTableName = @"AUXILIAR", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_AUXILIAR", ReferencedColumnName = @"ID_AUXILIAR" } } });
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using FentaTro.Sql.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of table BCA03: account balances per period.
+	/// </summary>
+	public class BCA03 : ModelTable
+	{
+		public BCA03() : 
+				base("BCA03")
+		{
+			// COD_CUENTA and COD_JERARQ are float (62), so any comparison of account codes is
+			// numeric.
+			Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("DESC_CUENT") { SystemTypeId = 167, MaxLength = 30, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_BCA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("IMPUTABLE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			// SystemTypeId 106 is decimal; MaxLength 13 is the storage size in bytes, not a digit
+			// count.
+			Columns.Add(new ModelColumn("SALDO_INIC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			Columns.Add(new ModelColumn("TOT_DEBE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			Columns.Add(new ModelColumn("TOT_HABER") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+
+			// An account appears at most once per period; SQL Server unique indexes treat NULL as
+			// a value, so only one null COD_CUENTA row is allowed per period.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_CUENTA" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_JERARQ" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "DESC_CUENT" } } );
+			Indexes.Add(new ModelIndex("PK_BCA03") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) ModelIndex.IndexTypeEnum.CLUSTERED, Columns = new List<string>() { "ID_BCA03" } } );
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using FentaTro.Sql.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of table BCA05: one row per period code with its dates and account-level
+	/// lengths.
+	/// </summary>
+	public class BCA05 : ModelTable
+	{
+		public BCA05() : 
+				base("BCA05")
+		{
+			Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false } );
+			// COTIZ is decimal (106) with 13-byte storage, and CTA_REFUND is float (62) like the
+			// other account codes.
+			Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+			Columns.Add(new ModelColumn("CTA_REFUND") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("DESC_PERIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true } );
+			// Both date bounds are datetime (61) and nullable, so a period may be left without a
+			// start or end date.
+			Columns.Add(new ModelColumn("FECHA_DESD") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_BCA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			// LONG_NIV1 to LONG_NIV6 are smallint columns, one per hierarchy level.
+			Columns.Add(new ModelColumn("LONG_NIV1") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("LONG_NIV2") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("LONG_NIV3") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("LONG_NIV4") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("LONG_NIV5") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("LONG_NIV6") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("METOD_EOAF") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("METOD_EVCC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("N_EJERCICI") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("OBSERV") { SystemTypeId = 167, MaxLength = 30, IsNullable = true } );
+
+			// The unique index allows only one row per COD_PERIOD, the code the other BCA tables
+			// carry as the first column of their indexes.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD" } } );
+			// ACTIVO is indexed without uniqueness, so nothing here stops several rows from
+			// sharing the same flag value.
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "ACTIVO" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "DESC_PERIO" } } );
+			Indexes.Add(new ModelIndex("PK_BCA05") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) ModelIndex.IndexTypeEnum.CLUSTERED, Columns = new List<string>() { "ID_BCA05" } } );
+		}
+	}
+}

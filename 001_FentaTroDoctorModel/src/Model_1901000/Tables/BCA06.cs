@@ -1,0 +1,29 @@
+using FentaTro.Sql.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of table BCA06. It has only a primary key and no index on any other column.
+	/// </summary>
+	public class BCA06 : ModelTable
+	{
+		public BCA06() : 
+				base("BCA06")
+		{
+			Columns.Add(new ModelColumn("COD_ACTIVI") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = 167, MaxLength = 50, IsNullable = true } );
+			Columns.Add(new ModelColumn("DOMICILIO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true } );
+			// DURACION is a datetime (61), not a number of periods.
+			Columns.Add(new ModelColumn("DURACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("FECHA_INSC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_BCA06") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			// N_REGISTRO is float (62), so leading zeros or non-digit characters cannot be stored.
+			Columns.Add(new ModelColumn("N_REGISTRO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 167, MaxLength = 50, IsNullable = true } );
+
+			Indexes.Add(new ModelIndex("PK_BCA06") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) ModelIndex.IndexTypeEnum.CLUSTERED, Columns = new List<string>() { "ID_BCA06" } } );
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using FentaTro.Sql.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of table BCA07: report columns per period, matching the row table BCA02 with
+	/// COD_COLUMN in place of COD_FILA.
+	/// </summary>
+	public class BCA07 : ModelTable
+	{
+		public BCA07() : 
+				base("BCA07")
+		{
+			Columns.Add(new ModelColumn("BORRABLE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			// COD_COLUMN is a nullable smallint even though it is part of a unique key, so within
+			// one period and report only one row may have no column number.
+			Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = false } );
+			Columns.Add(new ModelColumn("DESC_COLUM") { SystemTypeId = 167, MaxLength = 50, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_BCA07") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("IMP_HIJOS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("IMP_TITULO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("IMP_TOTAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
+			// The hierarchy code is also unique per period and report; since it is nullable, at
+			// most one null value is allowed there.
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } } );
+			Indexes.Add(new ModelIndex("PK_BCA07") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) ModelIndex.IndexTypeEnum.CLUSTERED, Columns = new List<string>() { "ID_BCA07" } } );
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using FentaTro.Sql.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of table BCA08, which links COD_PUNTER values to a report row and column
+	/// within a period.
+	/// </summary>
+	public class BCA08 : ModelTable
+	{
+		public BCA08() : 
+				base("BCA08")
+		{
+			Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("COD_PUNTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+			// COD_REPORT is nullable here, unlike in BCA02, BCA04 and BCA07, so a row may carry no
+			// report code.
+			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+
+			// Each COD_PUNTER value may appear only once per period.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_PUNTER" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
+			// IX_3 has IX_1 as its leading columns; both are listed, so the comparison expects
+			// each of them.
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) ModelIndex.IndexTypeEnum.NONCLUSTERED, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN" } } );
+			Indexes.Add(new ModelIndex("PK_BCA08") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) ModelIndex.IndexTypeEnum.CLUSTERED, Columns = new List<string>() { "ID_BCA08" } } );
+		}
+	}
+}

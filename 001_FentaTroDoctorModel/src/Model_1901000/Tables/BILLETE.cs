@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of BILLETE, a list of denominations identified by amount.
+    /// </summary>
+    public class BILLETE : ModelTable
+    {
+        public BILLETE()
+            : base("BILLETE")
+        {
+            Columns.Add(new ModelColumn("ID_BILLETE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_BILLETE") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // The unique index on IMP_BILLETE means the same amount cannot be stored twice under
+            // different ids.
+            Indexes.Add(new ModelIndex("BILLETE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IMP_BILLETE" } });
+            Indexes.Add(new ModelIndex("PK_BILLETE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_BILLETE" } });
+        }
+    }
+}

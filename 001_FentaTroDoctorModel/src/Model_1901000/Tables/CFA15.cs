@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CFA15, with the same shape as CFA13 but keyed by COD_COMPAR.
+    /// </summary>
+    public class CFA15 : ModelTable
+    {
+        public CFA15()
+            : base("CFA15")
+        {
+            // This varchar(6) code is repeated in CFA16, CFA17 and CFA18, so all four lengths
+            // should match.
+            Columns.Add(new ModelColumn("COD_COMPAR") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA15") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("TITULO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            // IX_0 and IX_1 are unique, so both the code and the name must be distinct across
+            // rows.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_COMPAR", },
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "NOMBRE", },
+            });
+            Indexes.Add(new ModelIndex("PK_CFA15")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_CFA15", },
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of CLASIF_CLIENTES_PERFIL_REMITO, which links a folder identifier to a
+	/// PERFIL_REMITO row.
+	/// </summary>
+	public class CLASIF_CLIENTES_PERFIL_REMITO : ModelTable
+	{
+		public CLASIF_CLIENTES_PERFIL_REMITO()
+			: base("CLASIF_CLIENTES_PERFIL_REMITO")
+		{
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CLASIF_CLIENTES_PERFIL_REMITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// ID_PERFIL_REMITO is NOT NULL, so every row must point to an existing PERFIL_REMITO.
+			Columns.Add(new ModelColumn("ID_PERFIL_REMITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// IDFOLDER is a required varchar(20). No unique index is declared on it, so duplicates
+			// are allowed by this layout.
+			Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_CLASIF_CLIENTES_PERFIL_REMITO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLASIF_CLIENTES_PERFIL_REMITO" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_CLASIF_CLIENTES_PERFIL_REMITO_PERFIL_REMITO") { ReferencedTableName = "PERFIL_REMITO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PERFIL_REMITO", ReferencedColumnName = "ID_PERFIL_REMITO" } } });
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of COMANDA_VOUCHER. It declares no foreign keys, so ID_VOUCHER and
+    /// ID_COMANDA_APLICA are checked only as columns.
+    /// </summary>
+    public class COMANDA_VOUCHER : ModelTable
+    {
+        public COMANDA_VOUCHER() : base("COMANDA_VOUCHER")
+        {
+            Columns.Add(new ModelColumn("COD_CLIENTE_APLICA"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_APLICA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA_APLICA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA_VOUCHER"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_VOUCHER"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_APLICA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NUMERO_VOUCHER"){SystemTypeId = 167, MaxLength = 22, IsNullable = false});
+            // Type 106 is decimal; MaxLength 13 is its storage size in bytes, not a precision.
+            Columns.Add(new ModelColumn("PORCENTAJE_APLICA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SUCURSAL_APLICA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // A voucher number may repeat across comandas but not within one; because
+            // ID_COMANDA_APLICA is nullable, only one row per number may leave it null.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUMERO_VOUCHER", "ID_COMANDA_APLICA"}});
+            Indexes.Add(new ModelIndex("PK_COMANDA_VOUCHER"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_COMANDA_VOUCHER"}});
+        }
+    }
+}

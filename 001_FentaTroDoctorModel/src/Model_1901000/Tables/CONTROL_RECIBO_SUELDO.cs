@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+  /// <summary>
+  /// Expected structure of CONTROL_RECIBO_SUELDO.
+  /// </summary>
+  public class CONTROL_RECIBO_SUELDO : ModelTable
+  {
+    public CONTROL_RECIBO_SUELDO() : base("CONTROL_RECIBO_SUELDO")
+    {
+      Columns.Add(new ModelColumn("ID_CONTROL_RECIBO_SUELDO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      // NRO_RECIBO is required but has no index. Repeated receipt numbers are not prevented by
+      // this structure.
+      Columns.Add(new ModelColumn("NRO_RECIBO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Indexes.Add(new ModelIndex("PK_CONTROL_RECIBO_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONTROL_RECIBO_SUELDO" } });
+    }
+  }
+}

@@ -1,0 +1,293 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA117 for this model version. A live table is checked against
+    /// every column, index and key listed here.
+    /// </summary>
+    public class CPA117 : ModelTable
+    {
+        public CPA117()
+            : base("CPA117")
+        {
+			// Each entry gives the expected type id, length and nullability. Editing any value
+			// changes what a live database must match.
+			Columns.Add(new ModelColumn("AUTORIZO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_CLASIF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_COMPRA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_LISTA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			// COD_PROVEE and N_ORDEN_CO are the only non-nullable business columns in this table,
+			// so a live column that allows nulls here is a mismatch.
+			Columns.Add(new ModelColumn("COD_PROVEE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("COND_COMPR")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("CONGELA")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COTIZ")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("DEST_IMPRE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ESTADO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("EXPORTADO")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FEC_AUTORI")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FEC_EMISIO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FEC_GENER")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FEC_VIGENC")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("HORA_AUTOR")
+			{
+				SystemTypeId = 167,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			// ID_CPA117 is the surrogate key column that PK_CPA117 is built on.
+			Columns.Add(new ModelColumn("ID_CPA117")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("LEYENDA_1")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("LEYENDA_2")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("LEYENDA_3")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("LEYENDA_4")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("LEYENDA_5")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("MON_CTE")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			// The 14-length N_ORDEN_CO matches N_ORDEN_CO and NRO_OC in the related tables.
+			// Changing it here alone would make the models disagree.
+			Columns.Add(new ModelColumn("N_ORDEN_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 14,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_SUCURS")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("OBSERVACIO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("PORC_BONIF")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TALONARIO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TEMP_FECHA")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TEMP_GUID")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TIPO_IMPRE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			// Unique on N_ORDEN_CO alone, so no two rows may share an order number.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"N_ORDEN_CO"
+				}
+			});
+			// Index column order is part of the expected layout. COD_PROVEE comes first, then
+			// N_ORDEN_CO.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_PROVEE",
+					"N_ORDEN_CO"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"FEC_GENER",
+					"COD_PROVEE"
+				}
+			});
+			// NRO_SOLIC is nullable, so this index may cover rows with null in its leading column.
+			Indexes.Add(new ModelIndex("IX_3")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"NRO_SUCURS",
+					"FEC_GENER"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_4")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"TEMP_GUID"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_5")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"TEMP_FECHA"
+				}
+			});
+			// Uses IndexType 1, unlike the IndexType 2 used by every IX_ index in this table.
+			Indexes.Add(new ModelIndex("PK_CPA117")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_CPA117"
+				}
+			});
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA120, with numbered text rows per order.
+    /// </summary>
+    public class CPA120 : ModelTable
+    {
+        public CPA120()
+            : base("CPA120")
+        {
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CPA120")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("N_ORDEN_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 14,
+				IsNullable = false
+			});
+			// RENG_TEXTO numbers the text rows within one order and, with N_ORDEN_CO, must be
+			// unique.
+			Columns.Add(new ModelColumn("RENG_TEXTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("TALONARIO_OC")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TEXTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 50,
+				IsNullable = true
+			});
+			// Unique on order plus text row number. A repeated RENG_TEXTO within one order is not
+			// allowed.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"N_ORDEN_CO",
+					"RENG_TEXTO"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"TALONARIO_OC",
+					"N_ORDEN_CO",
+					"RENG_TEXTO"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CPA120")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_CPA120"
+				}
+			});
+        }
+    }
+}

@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	
+	/// <summary>
+	/// Expected shape of table CPA82. Type id 52 is smallint, stored in 2 bytes.
+	/// </summary>
+	public class CPA82 : ModelTable
+    {
+        public CPA82() : base("CPA82")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA82") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_AGENTE") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+
+
+            // PROVINCIA alone is unique and non-nullable, so the table holds at most one row per
+            // province code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "PROVINCIA", } });
+            Indexes.Add(new ModelIndex("PK_CPA82") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CPA82", } });
+
+
+
+
+
+        }
+    }
+
+}

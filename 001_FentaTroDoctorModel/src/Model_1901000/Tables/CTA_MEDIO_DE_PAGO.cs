@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_MEDIO_DE_PAGO.
+    /// </summary>
+    public class CTA_MEDIO_DE_PAGO : ModelTable
+    {
+        public CTA_MEDIO_DE_PAGO() : base("CTA_MEDIO_DE_PAGO")
+        {
+            // Unlike most code columns here, this code is a smallint (52, 2 bytes) and not a
+            // varchar.
+            Columns.Add(new ModelColumn("COD_CTA_MEDIO_DE_PAGO")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            
+            Columns.Add(new ModelColumn("DESC_CTA_MEDIO_DE_PAGO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            
+            Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            
+            // One row per payment code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"COD_CTA_MEDIO_DE_PAGO"}
+            });
+            
+            // The description index is non-unique, so repeated descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"DESC_CTA_MEDIO_DE_PAGO"}
+            });
+            
+            // Clustered primary key on the int id.
+            Indexes.Add(new ModelIndex("PK_CTA_MEDIO_DE_PAGO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{"ID_CTA_MEDIO_DE_PAGO"}
+            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.ModelBuilder;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	#pragma warning disable
+
+	/// <summary>
+	/// Catalogue of cash register positions keyed by a surrogate id.
+	/// </summary>
+	public class CTA_PUESTO_CAJA : ModelTable
+	{
+		public CTA_PUESTO_CAJA() : base("CTA_PUESTO_CAJA")
+		{
+			// The code is a smallint, limiting values to -32768..32767, and IX_0 keeps it unique.
+			Columns.Add(new ModelColumn("COD_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.SmallInt,  MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.VarChar,  MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SystemType.VarChar,  MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.Int,  MaxLength = 4, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_CTA_PUESTO_CAJA" } });
+			// Descriptions may repeat, since IX_1 is not unique.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "DESC_CTA_PUESTO_CAJA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_PUESTO_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_CTA_PUESTO_CAJA" } });
+		}
+		
+	}
+
+	#pragma warning restore
+}

@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_SALDO_CUENTA_TESORERIA: cash account balances per branch in local,
+	/// foreign and account currency.
+	/// </summary>
+	public class CTA_SALDO_CUENTA_TESORERIA : ModelTable
+	{
+		public CTA_SALDO_CUENTA_TESORERIA() : base("CTA_SALDO_CUENTA_TESORERIA")
+		{
+
+			Columns.Add(new ModelColumn("FECHA")
+			{
+				SystemTypeId = SqlSystemTypeId.DateTime,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_IMPORTACION")
+			{
+				SystemTypeId = SqlSystemTypeId.DateTime,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 100,
+				IsNullable = true
+			});
+			// Both the account and the branch may be null here, although each has a foreign key; a
+			// null value leaves that constraint unchecked.
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CTA_SALDO_CUENTA_TESORERIA")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_SUCURSAL")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDO_CORRIENTE")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDO_EXTRANJERA")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDO_MONEDA")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			// Column order differs from the other balance tables: the account comes before the
+			// branch. Changing the order counts as a different index.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"FECHA_IMPORTACION",
+					"ID_CTA_CUENTA_TESORERIA",
+					"ID_SUCURSAL"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_SALDO_CUENTA_TESORERIA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_SALDO_CUENTA_TESORERIA"
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_CUENTA_TESORERIA_CTA_CUENTA_TESORERIA")
+			{
+				ReferencedTableName = "CTA_CUENTA_TESORERIA",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_CTA_CUENTA_TESORERIA",
+						ReferencedColumnName = "ID_CTA_CUENTA_TESORERIA"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_CUENTA_TESORERIA")
+			{
+				ReferencedTableName = "SUCURSAL",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_SUCURSAL",
+						ReferencedColumnName = "ID_SUCURSAL"
+					}
+				}
+			});
+		}
+	}
+}

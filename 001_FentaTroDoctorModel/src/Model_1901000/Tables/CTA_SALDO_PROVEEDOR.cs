@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_SALDO_PROVEEDOR: supplier balances per branch, with an extra balance
+	/// in units.
+	/// </summary>
+	public class CTA_SALDO_PROVEEDOR : ModelTable
+	{
+		public CTA_SALDO_PROVEEDOR() : base("CTA_SALDO_PROVEEDOR")
+		{
+
+			// The supplier is held as a six-character code, not an id, so only the branch has a
+			// foreign key.
+			Columns.Add(new ModelColumn("COD_PROVEEDOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA")
+			{
+				SystemTypeId = SqlSystemTypeId.DateTime,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_IMPORTACION")
+			{
+				SystemTypeId = SqlSystemTypeId.DateTime,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CTA_SALDO_PROVEEDOR")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_SUCURSAL")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("SALDO_CC_UNIDADES")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDO_CORRIENTE")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDO_EXTRANJERA")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_CORRIENTE")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_EXTRANJERA")
+			{
+				SystemTypeId = SqlSystemTypeId.Decimal,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			// One balance row per import date, branch and supplier code.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"FECHA_IMPORTACION",
+					"ID_SUCURSAL",
+					"COD_PROVEEDOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_SALDO_PROVEEDOR")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_SALDO_PROVEEDOR"
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_PROVEEDOR")
+			{
+				ReferencedTableName = "SUCURSAL",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_SUCURSAL",
+						ReferencedColumnName = "ID_SUCURSAL"
+					}
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_SECTOR: a sector catalogue keyed by id, with two codes that are each
+	/// unique.
+	/// </summary>
+	public class CTA_SECTOR : ModelTable
+	{
+		public CTA_SECTOR() : base("CTA_SECTOR")
+		{
+
+			Columns.Add(new ModelColumn("COD_CTA_SECTOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("COD_SECTOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_CTA_SECTOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 100,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CTA_SECTOR")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// The description has a lookup index but may repeat, while both codes must be unique.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"DESC_CTA_SECTOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"COD_SECTOR"
+				}
+			});
+			// COD_CTA_SECTOR takes up to 4 characters and COD_SECTOR up to 2; each has its own
+			// unique index.
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"COD_CTA_SECTOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_SECTOR")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_SECTOR"
+				}
+			});
+		}
+	}
+}

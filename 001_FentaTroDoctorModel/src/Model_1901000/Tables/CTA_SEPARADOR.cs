@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_SEPARADOR: a code and description catalogue with no foreign keys.
+	/// </summary>
+	public class CTA_SEPARADOR : ModelTable
+	{
+		public CTA_SEPARADOR() : base("CTA_SEPARADOR")
+		{
+
+			Columns.Add(new ModelColumn("COD_CTA_SEPARADOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_CTA_SEPARADOR")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = SqlSystemTypeId.VarChar,
+				MaxLength = 100,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CTA_SEPARADOR")
+			{
+				SystemTypeId = SqlSystemTypeId.Int,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// The two-character code must be unique, while the description is indexed but may
+			// repeat.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"COD_CTA_SEPARADOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				Columns = new List<string>
+				{
+					"DESC_CTA_SEPARADOR"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA_SEPARADOR")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_SEPARADOR"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,106 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Attachment table for COMPROBANTE_AF rows, same shape as the other attachment tables.
+	/// </summary>
+	public class DATO_ADJUNTO_COMPROBANTE_AF : ModelTable
+	{
+		public DATO_ADJUNTO_COMPROBANTE_AF() : base("DATO_ADJUNTO_COMPROBANTE_AF")
+		{
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO")
+			{
+				SystemTypeId = 34,
+				MaxLength = 16,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_COMPROBANTE_AF")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("MODIFICADO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 255,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAMANIO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+
+			Indexes.Add(new ModelIndex("COMPROBANTE_AF_DATO_ADJUNTO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"ID_COMPROBANTE_AF",
+				},
+			});
+			// The owner key comes before the name; changing the order would report a mismatch.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_COMPROBANTE_AF_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"ID_COMPROBANTE_AF", 
+					"NOMBRE_DATO_ADJUNTO",
+				},
+			});
+			// The primary key name spells out the full table name, unlike the shortened names of
+			// the two entry tables.
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_COMPROBANTE_AF")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_DATO_ADJUNTO_COMPROBANTE_AF",
+				},
+			});
+
+			// This foreign key uses a short name without the repeated table parts seen in most
+			// sibling tables.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_COMPROBANTE_AF")
+			{
+				ReferencedTableName = "COMPROBANTE_AF",
+				Columns = new List<ModelForeignKeyColumn>(1)
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_COMPROBANTE_AF",
+						ReferencedColumnName = "ID_COMPROBANTE_AF",
+					},
+				},
+			});
+		}
+	}
+}

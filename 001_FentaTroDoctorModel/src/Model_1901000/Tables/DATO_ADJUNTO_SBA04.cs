@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+   /// <summary>
+   /// Expected layout of DATO_ADJUNTO_SBA04. It declares no foreign key, so ID_SBA04 is not checked
+   /// against any table.
+   /// </summary>
+   public class DATO_ADJUNTO_SBA04 : ModelTable
+   {
+      public DATO_ADJUNTO_SBA04() : base("DATO_ADJUNTO_SBA04")
+      {
+         Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+         Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_SBA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_SBA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         // MODIFICADO and TAMANIO are nullable here, unlike most sibling tables.
+         Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+         Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+         // The generic names IX_0 and IX_1 are compared as written. This nonclustered index covers
+         // the owner column alone.
+         Indexes.Add(new ModelIndex("IX_0")
+            {
+               IsUnique = false,
+               IsPrimaryKey = false,
+               IndexType = 2,
+               Columns = new List<string> { "ID_SBA04" }
+            });
+         // Unique over (owner, name) in that order. NULL names collide per owner.
+         Indexes.Add(new ModelIndex("IX_1")
+            {
+               IsUnique = true,
+               IsPrimaryKey = false,
+               IndexType = 2,
+               Columns = new List<string> { "ID_SBA04","NOMBRE_DATO_ADJUNTO" }
+            });
+         // Clustered primary key on the surrogate id.
+         Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SBA04")
+            {
+               IsUnique = true,
+               IsPrimaryKey = true,
+               IndexType = 1,
+               Columns = new List<string> { "ID_DATO_ADJUNTO_SBA04" }
+            });
+      }
+   }
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+   /// <summary>
+   /// Expected layout of DATO_ADJUNTO_SERVICIO_EVENTUAL, the attachments of SERVICIO_EVENTUAL rows.
+   /// </summary>
+   public class DATO_ADJUNTO_SERVICIO_EVENTUAL : ModelTable
+   {
+      public DATO_ADJUNTO_SERVICIO_EVENTUAL() : base("DATO_ADJUNTO_SERVICIO_EVENTUAL")
+      {
+         // Image column, MaxLength 16, nullable.
+         Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+         Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_SERVICIO_EVENTUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         // Owner reference, not nullable.
+         Columns.Add(new ModelColumn("ID_SERVICIO_EVENTUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+         Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         // Unique over (name, owner). Only one nameless attachment is allowed per service.
+         Indexes.Add(new ModelIndex("DATO_ADJUNTO_SERVICIO_EVENTUAL_UK")
+            {
+               IsUnique = true,
+               IsPrimaryKey = false,
+               IndexType = 2,
+               Columns = new List<string> { "NOMBRE_DATO_ADJUNTO","ID_SERVICIO_EVENTUAL" }
+            });
+         // Clustered primary key. Its name is truncated.
+         Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SERVICIO_EVENT")
+            {
+               IsUnique = true,
+               IsPrimaryKey = true,
+               IndexType = 1,
+               Columns = new List<string> { "ID_DATO_ADJUNTO_SERVICIO_EVENTUAL" }
+            });
+         // Nonclustered index on the foreign key column.
+         Indexes.Add(new ModelIndex("SERVICIO_EVENTUAL_DATO_ADJUNTO_FK")
+            {
+               IsUnique = false,
+               IsPrimaryKey = false,
+               IndexType = 2,
+               Columns = new List<string> { "ID_SERVICIO_EVENTUAL" }
+            });
+         // Foreign key to SERVICIO_EVENTUAL on the same-named column.
+         ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_SERVI_SERVICIO_EVENTUAL_D_SERVICIO_EVENTUAL")
+            {
+               ReferencedTableName = "SERVICIO_EVENTUAL",
+               Columns = new List<ModelForeignKeyColumn>
+               {
+                  new ModelForeignKeyColumn
+                  {
+                     ForeignKeyColumnName = "ID_SERVICIO_EVENTUAL",
+                     ReferencedColumnName = "ID_SERVICIO_EVENTUAL"
+                  }
+               }
+            });
+      }
+   }
+}

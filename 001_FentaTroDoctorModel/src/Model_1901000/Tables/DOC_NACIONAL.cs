@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    public class DOC_NACIONAL : ModelTable
+    {
+        public DOC_NACIONAL() : base("DOC_NACIONAL")
+        {
+            // varchar(2), optional.
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // No separate nonclustered index is needed for the foreign key, because the clustered
+            // primary key already covers ID_TIPO_DOCUMENTO.
+            Indexes.Add(new ModelIndex("PK_DOC_NACIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TIPO_DOCUMENTO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_NACIONAL_HER_TIPO_DOC_TIPO_DOCUMENTO") { 
+                ReferencedTableName = "TIPO_DOCUMENTO", 
+                Columns = new List<ModelForeignKeyColumn>() { 
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName = "ID_TIPO_DOCUMENTO",
+                        ReferencedColumnName = "ID_TIPO_DOCUMENTO",
+                    },
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Models;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Represents foundation ::ModelTable DATO_ADJUNTO_GVA01
+    /// </summary>
+    public class DATO_ADJUNTO_GVA01
+        : ModelTable
+    {
+        /// <summary>
+        /// Initializes a new instance of <see cref="DATO_ADJUNTO_GVA01"/> class.
+        /// </summary>
+        public DATO_ADJUNTO_GVA01()
+            : base("DATO_ADJUNTO_GVA01")
+        {
+            // Type id 34 is image with a reported max_length of 16. Types 167 and 56 are varchar
+            // and int.
+            this.Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_GVA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_GVA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // In this table MODIFICADO and TAMANIO are nullable, so a NOT NULL column in the live
+            // database is reported as a difference.
+            this.Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // Non-unique nonclustered index on the parent id alone.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{
+                            "ID_GVA01"} });
+            // Unique on the parent and attachment ids. The attachment name is not part of this
+            // key, so repeated names are allowed.
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{
+                            "ID_GVA01",
+                            "ID_DATO_ADJUNTO_GVA01"} });
+            // Clustered primary key on the attachment id (IndexType 1).
+            this.Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_GVA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{
+                            "ID_DATO_ADJUNTO_GVA01"} });
+
+        }
+    }
+}

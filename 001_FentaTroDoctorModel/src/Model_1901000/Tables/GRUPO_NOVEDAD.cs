@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout for GRUPO_NOVEDAD, laid out like GRUPO_JERARQUICO with its own names.
+    /// </summary>
+    public class GRUPO_NOVEDAD : ModelTable
+    {
+        public GRUPO_NOVEDAD() : base("GRUPO_NOVEDAD")
+        {
+            Columns.Add(new ModelColumn("COD_GRUPO_NOVEDAD") {SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_GRUPO_NOVEDAD") {SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GRUPO_NOVEDAD") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            // COD_GRUPO_NOVEDAD is unique and non-nullable, a second key beside the ID.
+            Indexes.Add(new ModelIndex("GRUPO_NOVEDAD_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new [] {"COD_GRUPO_NOVEDAD"})});
+            Indexes.Add(new ModelIndex("PK_GRUPO_NOVEDAD") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new [] {"ID_GRUPO_NOVEDAD"})});
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA123. It has no secondary indexes, so only the primary key is
+    /// checked.
+    /// </summary>
+    public class GVA123 : ModelTable
+    {
+        public GVA123()
+            : base("GVA123")
+        {
+
+   			this.Columns.Add(new ModelColumn("AUT_BASICA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("ID_GVA123"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+   			// PORT_HTTP and PORT_PROXY use different type ids and lengths. A repair must keep each
+   			// as listed rather than align them.
+   			this.Columns.Add(new ModelColumn("PORT_HTTP"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("PORT_PROXY"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("PROXY_CONT"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("SERVIDOR"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("URL"){SystemTypeId = 167, MaxLength = 128, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("USER_CONT"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("USER_PROXY"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("USER_RENTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+
+   			this.Indexes.Add(new ModelIndex("PK_GVA123") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_GVA123"} });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA127. It has a single four-column unique index alongside the key.
+    /// </summary>
+    public class GVA127 : ModelTable
+    {
+        public GVA127()
+            : base("GVA127")
+        {
+
+   			this.Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("FEC_ENTREG"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("ID_GVA127"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+   			this.Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("ORIGEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+   			// Combination of origin, model, line number and delivery date must be unique. Column
+   			// order is part of the expected index.
+   			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ORIGEN", "COD_MODELO", "N_RENGLON", "FEC_ENTREG"} });
+   			this.Indexes.Add(new ModelIndex("PK_GVA127") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_GVA127"} });
+        }
+    }
+}

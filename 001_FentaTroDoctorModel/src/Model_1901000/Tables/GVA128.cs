@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA128. It mirrors GVA126, with the order number replaced by
+    /// N_COTIZ and the line number by NRO_RENGL.
+    /// </summary>
+    public class GVA128 : ModelTable
+    {
+        public GVA128()
+            : base("GVA128")
+        {
+
+   			this.Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("COMENTARIO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("FEC_ENTREG"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("ID_GVA128"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+   			this.Columns.Add(new ModelColumn("N_COTIZ"){SystemTypeId = 167, MaxLength = 14, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("NRO_RENGL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+   			this.Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+   			// IX_0 and IX_1 contain the same four columns in different orders. Both must exist as
+   			// listed.
+   			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALONARIO", "N_COTIZ", "NRO_RENGL", "FEC_ENTREG"} });
+   			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FEC_ENTREG", "TALONARIO", "N_COTIZ", "NRO_RENGL"} });
+   			this.Indexes.Add(new ModelIndex("PK_GVA128") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_GVA128"} });
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA44. Nothing here is unique except the surrogate key, so the same
+    /// TALONARIO, TIPO and HABITUAL combination may repeat.
+    /// </summary>
+    public class GVA44 : ModelTable
+    {
+        public GVA44() : base("GVA44")
+        {
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HABITUAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_GVA44") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NOMB_TYP") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            // The column order in an index is significant. Listing TALONARIO, TIPO, HABITUAL in
+            // another order would describe a different index.
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "TALONARIO",
+                    "TIPO",
+                    "HABITUAL"
+                }
+            });
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "TIPO"
+                }
+            });
+            // Clustered primary key on the surrogate id. Type 1 is clustered in sys.indexes.
+            this.Indexes.Add(new ModelIndex("PK_GVA44")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_GVA44"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_DETALLE_IB_COMPROBANTE, with one amount per voucher and activity pair.
+    /// </summary>
+    public class IVA_DETALLE_IB_COMPROBANTE : ModelTable
+    {
+        public IVA_DETALLE_IB_COMPROBANTE() : base("IVA_DETALLE_IB_COMPROBANTE")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // Both references are required, so every detail row belongs to one voucher and one
+            // activity.
+            Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_DETALLE_IB_COMPROBANTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Same type id and length as IMPORTE in IVA_COMPROBANTE_IB. Keep the two in step if
+            // one changes.
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_COMPROBANTE_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_IVA_ACTIVIDAD_IB"
+                }
+            });
+            Indexes.Add(new ModelIndex("IVA_DETALLE_IB_COMPROBANTE_IVA_COMPROBANTE_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_IVA_COMPROBANTE"
+                }
+            });
+            // Composite unique key with the voucher first and the activity second. The same
+            // activity cannot appear twice on one voucher. The column order is part of the
+            // definition being compared.
+            Indexes.Add(new ModelIndex("IVA_DETALLE_IB_COMPROBANTE_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_IVA_COMPROBANTE",
+                    "ID_IVA_ACTIVIDAD_IB"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_DETALLE_IB_COMPROBANTE")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_IVA_DETALLE_IB_COMPROBANTE"
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_ACTIVIDAD_IB_COMPROBANTE")
+            {
+                ReferencedTableName = "IVA_ACTIVIDAD_IB",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_IVA_ACTIVIDAD_IB",
+                        ReferencedColumnName = "ID_IVA_ACTIVIDAD_IB"
+                    }
+                }
+            });
+            // References IVA_COMPROBANTE, not IVA_COMPROBANTE_IB, despite the "IB" in this table's
+            // name.
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_DETALLE_IB_COMPROBANTE_IVA_COMPROBANTE")
+            {
+                ReferencedTableName = "IVA_COMPROBANTE",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_IVA_COMPROBANTE",
+                        ReferencedColumnName = "ID_IVA_COMPROBANTE"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_FORMULARIO. It has no foreign keys; IVA_FORMULA_FORMULARIO points to
+    /// it instead.
+    /// </summary>
+    public class IVA_FORMULARIO : ModelTable
+    {
+        public IVA_FORMULARIO() : base("IVA_FORMULARIO")
+        {
+            // The flag columns are fixed-length characters and nullable, so an unset flag reads as
+            // null, not as a default.
+            Columns.Add(new ModelColumn("AJUSTE_BAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TYP") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DECL_MENSU") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TYP") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_FORMULARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ING_BRUTOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            // The N_ARROB_ columns share one type and length and are all nullable. Keep them
+            // uniform when adding another.
+            Columns.Add(new ModelColumn("N_ARROB_D1") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D2") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D3") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D4") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D5") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D6") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_D7") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_IB") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_IM") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_S1") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ARROB_S2") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // Length 2, unlike the other flag columns, which have length 1.
+            Columns.Add(new ModelColumn("USA_FECHA") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+
+            // COD_TYP must be unique across all forms.
+            Indexes.Add(new ModelIndex("IVA_FORMULARIO_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_TYP"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_FORMULARIO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_IVA_FORMULARIO"
+                }
+            });
+        }
+    }
+}

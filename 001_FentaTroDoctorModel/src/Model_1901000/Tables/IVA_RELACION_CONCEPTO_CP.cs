@@ -1,0 +1,38 @@
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    using System.Collections.Generic;
+
+    using FentaTro.Sql.SystemTypes;
+
+    /// <summary>
+    /// Expected layout of IVA_RELACION_CONCEPTO_CP. Its columns, indexes and foreign key are still
+    /// defined even though the table is flagged as excluded.
+    /// </summary>
+    public class IVA_RELACION_CONCEPTO_CP : ModelTable
+    {
+        public IVA_RELACION_CONCEPTO_CP()
+            : base("IVA_RELACION_CONCEPTO_CP")
+        {
+            // The table is flagged excluded, but it is still the only table in this set carrying
+            // the flag, and the definitions below remain part of the model.
+            this.ExcludedTable = true;
+
+            // CONC_COMPR is required and unique through IVA_RELACION_CONCEPTO_CP_UK, so each
+            // purchase concept code maps to one row.
+            this.Columns.Add(new ModelColumn("CONC_COMPR"){     SystemTypeId = SystemTypeTable.Varchar, MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){    SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){         SystemTypeId = SystemTypeTable.Varchar, MaxLength = 20, IsNullable = true, });
+            // ID_IVA_FORMULA is nullable, so a concept may have no formula. When it is set, it
+            // must reference an existing IVA_FORMULA row.
+            this.Columns.Add(new ModelColumn("ID_IVA_FORMULA"){ SystemTypeId = SystemTypeTable.Int,     MaxLength = 4,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_CP"){ SystemTypeId = SystemTypeTable.Int, MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("PERCEPCION"){     SystemTypeId = SystemTypeTable.Varchar, MaxLength = 1,  IsNullable = true, });
+
+            this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_IVA_FORMULA" }, });
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_CP_UK") { IsUnique = true,  IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "CONC_COMPR" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_CP") { IsUnique = true,  IsPrimaryKey = true,  IndexType = ModelIndexTypes.Clustered, Columns = new List<string>{ "ID_IVA_RELACION_CONCEPTO_CP" }, });
+
+            this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_CP") { ReferencedTableName = "IVA_FORMULA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA" }, }, });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    using System.Collections.Generic;
+
+    using FentaTro.Sql.SystemTypes;
+
+    /// <summary>
+    /// Expected layout of IVA_RELACION_PROVINCIA_CP, which maps a two-character code in PROV_CPRA
+    /// to an optional PROVINCIA row.
+    /// </summary>
+    public class IVA_RELACION_PROVINCIA_CP : ModelTable
+    {
+        public IVA_RELACION_PROVINCIA_CP()
+            : base("IVA_RELACION_PROVINCIA_CP")
+        {
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = SystemTypeTable.Varchar,     MaxLength = 20, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_PROVINCIA_CP"){ SystemTypeId = SystemTypeTable.Int, MaxLength = 4, IsNullable = false, });
+            // ID_PROVINCIA is nullable here, unlike in IVA_PROVEEDOR, so an unmapped code is
+            // allowed.
+            this.Columns.Add(new ModelColumn("ID_PROVINCIA"){ SystemTypeId = SystemTypeTable.Int,     MaxLength = 4,  IsNullable = true, });
+            // PROV_CPRA is required and unique through IVA_RELACION_PROVINCIA_CP_UK, with a length
+            // of 2.
+            this.Columns.Add(new ModelColumn("PROV_CPRA"){ SystemTypeId = SystemTypeTable.Varchar,    MaxLength = 2,  IsNullable = false, });
+
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK")  { IsUnique = true,  IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "PROV_CPRA" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_CP")  { IsUnique = true,  IsPrimaryKey = true,  IndexType = ModelIndexTypes.Clustered,    Columns = new List<string>{ "ID_IVA_RELACION_PROVINCIA_CP" }, });
+            this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_PROVINCIA" }, });
+
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_RELACION_PCIA_CP") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }, }, });
+        }
+    }
+}

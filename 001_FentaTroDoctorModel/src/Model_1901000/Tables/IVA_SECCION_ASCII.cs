@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_SECCION_ASCII; the checker compares the live table against these
+    /// columns, indexes and foreign keys.
+    /// </summary>
+    public class IVA_SECCION_ASCII : ModelTable
+    {
+        public IVA_SECCION_ASCII() : base("IVA_SECCION_ASCII")
+        {
+            Columns.Add(new ModelColumn("DESC_IVA_SECCION_ASCII") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_DEFINICION_ASCII") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_SECCION_ASCII") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ITERA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SECCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_SECCION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // Non-unique index backing the foreign key on ID_IVA_DEFINICION_ASCII, which is
+            // nullable, so rows may exist without a definition.
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_IVA_DEFINICION_ASCII_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_IVA_DEFINICION_ASCII" } });
+            // Unique over the pair, but the pair always contains the primary key, so it never
+            // rejects anything the primary key allows.
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_SECCION", "ID_IVA_SECCION_ASCII" } });
+            Indexes.Add(new ModelIndex("PK_IVA_SECCION_ASCII") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_SECCION_ASCII" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_SECCION_ASCII_IVA_DEFINICION_ASCII") { ReferencedTableName = "IVA_DEFINICION_ASCII", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_IVA_DEFINICION_ASCII", ReferencedColumnName = "ID_IVA_DEFINICION_ASCII" } } });
+        }
+    }
+}

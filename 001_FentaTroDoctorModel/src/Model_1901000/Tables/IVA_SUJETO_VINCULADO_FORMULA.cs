@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_SUJETO_VINCULADO_FORMULA, linking a formula to an amount type.
+    /// </summary>
+    public class IVA_SUJETO_VINCULADO_FORMULA : ModelTable
+    {
+        public IVA_SUJETO_VINCULADO_FORMULA() : base("IVA_SUJETO_VINCULADO_FORMULA")
+        {
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_SUJETO_VINCULADO_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Unique on ID_IVA_FORMULA alone, so each formula may appear in at most one row here.
+            Indexes.Add(new ModelIndex("IVA_SUJETO_VINCULADO_FORMULA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_IVA_FORMULA" } });
+            Indexes.Add(new ModelIndex("PK_IVA_SUJETO_VINCULADO_FORMULA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_SUJETO_VINCULADO_FORMULA" } });
+            // This foreign key has no separate non-unique index; the unique index on
+            // ID_IVA_FORMULA already covers its column.
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_SUJETO_VINCULADO_FORMULA") { ReferencedTableName = "IVA_FORMULA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_IMPORTE_SUJETO_VINCULADO") { ReferencedTableName = "IVA_TIPO_IMPORTE_SUJETO_VINCULADO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO", ReferencedColumnName = "ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO" } } });
+        }
+    }
+}

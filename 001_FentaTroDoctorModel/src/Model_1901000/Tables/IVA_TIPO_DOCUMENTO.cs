@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_TIPO_DOCUMENTO.
+    /// </summary>
+    public class IVA_TIPO_DOCUMENTO : ModelTable
+    {
+        public IVA_TIPO_DOCUMENTO() : base("IVA_TIPO_DOCUMENTO")
+        {
+            // smallint code (type 52, 2 bytes), unique via the index below.
+            Columns.Add(new ModelColumn("COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_TIPO_DOCUMENTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            // Nullable flag, so rows may leave it unset unlike most char(1) flags in these tables.
+            Columns.Add(new ModelColumn("HABILITADO_PARA_INGRESO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IVA_TIPO_DOCUMENTO" } });
+            Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_TIPO_DOCUMENTO" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables;
+
+/// <summary>
+/// Expected shape of LEYENDA_MOVIMIENTO. It follows the same id-plus-unique-code layout as
+/// LEYENDA_ENCABEZADO, with a required D_H column.
+/// </summary>
+public class LEYENDA_MOVIMIENTO : ModelTable
+{
+    public LEYENDA_MOVIMIENTO()
+        : base("LEYENDA_MOVIMIENTO")
+    {
+        Columns.Add(new ModelColumn("COD_LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+        // D_H is not nullable, so every movement legend must carry a value for it.
+        Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+        Columns.Add(new ModelColumn("DESC_LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_LEYENDA_MOVIMIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+        Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_LEYENDA_MOVIMIENTO" } });
+        Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEYENDA_MOVIMIENTO" } });
+    }
+}

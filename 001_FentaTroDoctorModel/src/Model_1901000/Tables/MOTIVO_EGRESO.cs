@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of MOTIVO_EGRESO. ID_MOTIVO_EGRESO is the clustered primary key, and
+	/// COD_MOTIVO_EGRESO must be unique through a separate nonclustered index.
+	/// </summary>
+	public class MOTIVO_EGRESO : ModelTable
+	{
+		public MOTIVO_EGRESO() : base("MOTIVO_EGRESO")
+		{
+			// 175 is char, so this is a fixed one-character flag that cannot be null.
+			Columns.Add(new ModelColumn("AFECTA_INDICE_ROTACION"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			// 167 is varchar, and MaxLength is in bytes, so 100 here means varchar(100).
+			Columns.Add(new ModelColumn("ARTICULO_LCT"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MOTIVO_EGRESO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_MOTIVO_EGRESO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MOTIVO_EGRESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE_REPORTE"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_MOTIVO_EGRESO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Indexes.Add(new ModelIndex("MOTIVO_EGRESO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new[]
+			{
+					"COD_MOTIVO_EGRESO"}
+			)});
+			Indexes.Add(new ModelIndex("PK_MOTIVO_EGRESO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new[]
+			{
+					"ID_MOTIVO_EGRESO"}
+			)});
+		}
+	}
+}

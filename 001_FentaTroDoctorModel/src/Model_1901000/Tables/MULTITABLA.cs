@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of MULTITABLA, the parent of MULTITABLA_COMPONENTE.
+	/// </summary>
+	public class MULTITABLA : ModelTable
+	{
+		public MULTITABLA() : base("MULTITABLA")
+		{
+			// Not nullable and unique through MULTITABLA_UK.
+			Columns.Add(new ModelColumn("COD_MULTITABLA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_MULTITABLA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MULTITABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Indexes.Add(new ModelIndex("MULTITABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new[]
+			{
+					"COD_MULTITABLA"}
+			)});
+			Indexes.Add(new ModelIndex("PK_MULTITABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new[]
+			{
+					"ID_MULTITABLA"}
+			)});
+		}
+	}
+}

@@ -1,0 +1,49 @@
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of ORGANISMO_GCIA. It repeats the address and contact block of the pension
+    /// agency table, but has no comuna and no amount columns.
+    /// </summary>
+    public class ORGANISMO_GCIA : ModelTable
+    {
+        public ORGANISMO_GCIA()
+            : base(@"ORGANISMO_GCIA")
+        {
+            Columns.Add(new ModelColumn(@"BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn(@"CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // This code allows 13 characters, not the 10 used for the pension agency code. Its
+            // width matches the CUIT column.
+            Columns.Add(new ModelColumn(@"COD_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn(@"CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn(@"DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn(@"DESC_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            // The int surrogate id is the clustered primary key. COD_ORGANISMO_GCIA_UK separately
+            // keeps the code unique.
+            Columns.Add(new ModelColumn(@"ID_ORGANISMO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn(@"ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn(@"LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn(@"OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn(@"PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn(@"WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+
+            Indexes.Add(new ModelIndex(@"COD_ORGANISMO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { @"COD_ORGANISMO_GCIA" } });
+            // Despite its name, this index covers ID_PROVINCIA. The name must stay as it is in the
+            // database for the comparison to match.
+            Indexes.Add(new ModelIndex(@"CONCEPTO_ORGANISMO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { @"ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex(@"PK_ORGANISMO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { @"ID_ORGANISMO_GCIA" } });
+
+            // The constraint name is clipped as stored in the database. It links the nullable
+            // province column to PROVINCIA.
+            ForeignKeys.Add(new ModelForeignKey(@"FK_ORGANISM_CONCEPTO__PROVINCI") { ReferencedTableName = @"PROVINCIA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = @"ID_PROVINCIA", ReferencedColumnName = @"ID_PROVINCIA" } } });
+        }
+    }
+}

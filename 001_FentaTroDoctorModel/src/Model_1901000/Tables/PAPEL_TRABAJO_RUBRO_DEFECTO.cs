@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout for default template items. It mirrors PAPEL_TRABAJO_RUBRO but hangs off
+    /// PAPEL_TRABAJO_DEFECTO instead of a working paper.
+    /// </summary>
+    public class PAPEL_TRABAJO_RUBRO_DEFECTO : ModelTable
+    {
+        public PAPEL_TRABAJO_RUBRO_DEFECTO() : base("PAPEL_TRABAJO_RUBRO_DEFECTO")
+        {
+            Columns.Add(new ModelColumn("COD_PAPEL_TRABAJO_RUBRO_DEFECTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PAPEL_TRABAJO_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PAPEL_TRABAJO_RUBRO_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // A null parent marks a top-level default item.
+            Columns.Add(new ModelColumn("ID_RUBRO_PADRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RUBRO_EDITABLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("TITULO_RUBRO_DEFECTO") { SystemTypeId = 167, MaxLength = 150, IsNullable = false });
+            Columns.Add(new ModelColumn("TOTALIZA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_RUBRO_DEFECTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PAPEL_TRABAJO_DEFECTO" } });
+            // NRO_ORDEN must be unique among siblings under the same parent within one template;
+            // the nullable parent is part of the key.
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_RUBRO_DEFECTO_NRO_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PAPEL_TRABAJO_DEFECTO", "NRO_ORDEN", "ID_RUBRO_PADRE" } });
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_RUBRO_DEFECTO_PADRE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RUBRO_PADRE" } });
+            // The code is unique only within a template, so the same item code can appear in
+            // several default templates.
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_RUBRO_DEFECTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PAPEL_TRABAJO_RUBRO_DEFECTO", "ID_PAPEL_TRABAJO_DEFECTO" } });
+            Indexes.Add(new ModelIndex("PK_PAPEL_TRABAJO_RUBRO_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PAPEL_TRABAJO_RUBRO_DEFECTO" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_RUBRO_DEFECTO") { ReferencedTableName = "PAPEL_TRABAJO_DEFECTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PAPEL_TRABAJO_DEFECTO", ReferencedColumnName = "ID_PAPEL_TRABAJO_DEFECTO" } } });
+            // Self-reference: parent default items must exist before their children.
+            ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_RUBRO_DEFECTO_PADRE") { ReferencedTableName = "PAPEL_TRABAJO_RUBRO_DEFECTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RUBRO_PADRE", ReferencedColumnName = "ID_PAPEL_TRABAJO_RUBRO_DEFECTO" } } });
+        }
+    }
+}

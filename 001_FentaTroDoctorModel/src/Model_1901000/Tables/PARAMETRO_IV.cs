@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout of PARAMETRO_IV. Its flags are fixed one-character char columns (type 175)
+    /// and NOT NULL, unlike the nullable varchar flags in the late-payment table.
+    /// </summary>
+    public class PARAMETRO_IV : ModelTable
+    {
+        public PARAMETRO_IV() : base("PARAMETRO_IV")
+        {
+            Columns.Add(new ModelColumn("GENERA_ASIENTO_INGRESO_COMP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PARAMETRO_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPRIME_ASIENTO_INGRESO_COMP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // OBSERVACIONES is varchar(1000), with the length counted in bytes for a single-byte
+            // type.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("RESPETA_DEFINICION_MODELO_INGRESO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_IV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(new[] { "ID_PARAMETRO_IV" })
+            });
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	public class PRESUPUESTO_PERIODO : ModelTable
+	{
+		public PRESUPUESTO_PERIODO() : base("PRESUPUESTO_PERIODO")
+		{
+			// Each period has a non-null start date, end date and number within its budget.
+			Columns.Add(new ModelColumn("DESC_PERIODO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("DESFE_PERIODO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("HASFE_PERIODO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_PRESUPUESTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_PRESUPUESTO_PERIODO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_PERIODO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("PK_PRESUPUESTO_PERIODO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_PRESUPUESTO_PERIODO"
+				}
+			});
+			Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"ID_PRESUPUESTO"
+				}
+			});
+			// This index is declared non-unique despite its name, so the comparison expects
+			// IsUnique to be false.
+			Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_UK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"ID_PRESUPUESTO",
+					"NRO_PERIODO"
+				}
+			});
+			// Every period must reference an existing PRESUPUESTO row.
+			ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUE_PRESUPUE")
+			{
+				ReferencedTableName = "PRESUPUESTO",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_PRESUPUESTO",
+						ReferencedColumnName = "ID_PRESUPUESTO"
+					}
+				}
+			});
+		}
+	}
+}

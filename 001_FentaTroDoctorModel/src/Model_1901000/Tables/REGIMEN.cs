@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of table REGIMEN. It is keyed by its text code, not by an int identifier.
+    /// </summary>
+    public class REGIMEN : ModelTable
+    {
+        public REGIMEN()
+            : base("REGIMEN")
+        {
+            this.Columns.Add(new ModelColumn("DESC_REGIMEN")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)40,
+                IsNullable = true
+            });
+            // The primary key column is varchar(20) and is the only non-nullable column.
+            this.Columns.Add(new ModelColumn("REGIMEN")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)20,
+                IsNullable = false
+            });
+            this.Indexes.Add(new ModelIndex("PK_REGIMEN")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)1,
+                Columns = new List<string>
+                {
+                    "REGIMEN"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of table RELOJ, one row per physical clock tied to a model.
+    /// </summary>
+    public class RELOJ : ModelTable
+    {
+        public RELOJ()
+            : base("RELOJ")
+        {
+            this.Columns.Add(new ModelColumn("COD_RELOJ")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)10,
+                IsNullable = false
+            });
+            // COD_RELOJ_ARCHIVO is nullable and is unique only together with the model, in
+            // RELOJ_UK2.
+            this.Columns.Add(new ModelColumn("COD_RELOJ_ARCHIVO")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)10,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DESC_RELOJ")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)40,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ")
+            {
+                SystemTypeId = (byte)56,
+                MaxLength = (short)4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_RELOJ")
+            {
+                SystemTypeId = (byte)56,
+                MaxLength = (short)4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)1000,
+                IsNullable = true
+            });
+            // TIPO_FICHADA_RELOJ is required varchar(15).
+            this.Columns.Add(new ModelColumn("TIPO_FICHADA_RELOJ")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = (short)15,
+                IsNullable = false
+            });
+            // This plain index backs the foreign key to MODELO_RELOJ.
+            this.Indexes.Add(new ModelIndex("MODELO_RELOJ_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "ID_MODELO_RELOJ"
+                }
+            });
+            this.Indexes.Add(new ModelIndex("PK_RELOJ")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)1,
+                Columns = new List<string>
+                {
+                    "ID_RELOJ"
+                }
+            });
+            // COD_RELOJ is unique across all clocks, regardless of model.
+            this.Indexes.Add(new ModelIndex("RELOJ_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "COD_RELOJ"
+                }
+            });
+            // Column order is file code, then model. The same file code may repeat under different
+            // models.
+            this.Indexes.Add(new ModelIndex("RELOJ_UK2")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new List<string>
+                {
+                    "COD_RELOJ_ARCHIVO",
+                    "ID_MODELO_RELOJ"
+                }
+            });
+            // Every clock must reference an existing MODELO_RELOJ, the same parent as the layout
+            // tables.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_RELOJ_MODELO_RELOJ_MODELO_RELOJ")
+            {
+                ReferencedTableName = "MODELO_RELOJ",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_MODELO_RELOJ",
+                        ReferencedColumnName = "ID_MODELO_RELOJ"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA28.
+    /// </summary>
+    public class SBA28 : ModelTable
+    {
+        public SBA28() : base("SBA28")
+        {
+            this.Columns.Add(new ModelColumn("DIA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_SBA28"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("PRIMER_NUM"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            // TERMINAL is a smallint here, while SBA30.TERMINAL is a varchar(255). The two are not
+            // interchangeable.
+            this.Columns.Add(new ModelColumn("TERMINAL"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // ULTIMO_NUM is both required and unique, so two rows can never record the same last
+            // number. PRIMER_NUM has no such constraint and may be null.
+            this.Columns.Add(new ModelColumn("ULTIMO_NUM"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns=new List<string>(){"ULTIMO_NUM"}});
+            this.Indexes.Add(new ModelIndex("PK_SBA28"){IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns=new List<string>(){"ID_SBA28"}});
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected SBA38 table, which has two independent unique keys. A row must be unique both by
+    /// branch, NINT_REST and HIST_REST, and by NINT_GEST alone.
+    /// </summary>
+    public class SBA38 : ModelTable
+    {
+        public SBA38() : base("SBA38")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HIST_REST") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // NINT_GEST and NINT_REST are non-nullable floats, so the unique indexes never meet
+            // empty values.
+            Columns.Add(new ModelColumn("NINT_GEST") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NINT_REST") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "NINT_REST", "HIST_REST" } });
+            // Because NINT_GEST is unique by itself, each value maps to exactly one branch and
+            // NINT_REST combination.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NINT_GEST" } });
+            Indexes.Add(new ModelIndex("PK_SBA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA38" } });
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA39, which the checking tool compares with the live database.
+    /// Every row must belong to an SBA41 row, and each account code may appear at most once per
+    /// SBA41 row.
+    /// </summary>
+    public class SBA39 : ModelTable
+    {
+        public SBA39() : base("SBA39")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("CODOP_C"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CODOP_CC"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA39"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA41"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LEYENDA_C"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA_CC"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_CTA" } });
+            // Unique on the pair (ID_SBA41, COD_CTA), so the same COD_CTA may repeat under
+            // different SBA41 rows; IX_0 alone allows duplicates.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_SBA41", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_SBA39"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA39" } });
+            // ID_SBA41 is declared non-nullable, so every row has to name an existing SBA41 row.
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA39_SBA41")
+            {
+                ReferencedTableName = "SBA41",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SBA41",
+                        ReferencedColumnName = "ID_SBA41"
+                    }
+                }
+            });
+        }
+    }
+}

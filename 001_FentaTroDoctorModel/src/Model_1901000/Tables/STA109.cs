@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Same shape as STA104 and STA107, with one row per pair of profile code and user. This class
+    /// keeps its own lists.
+    /// </summary>
+    public class STA109 : ModelTable
+    {
+        public STA109() : base("STA109")
+        {
+            this.Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false});
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_STA109") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true});
+            // IX_0 and IX_1 carry the same pair uniqueness. Their reversed column order is part of
+            // the expected shape.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
+            this.Indexes.Add(new ModelIndex("PK_STA109") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_STA109" } });
+        }
+    }
+}

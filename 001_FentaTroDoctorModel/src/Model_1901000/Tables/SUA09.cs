@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+// Do not modify this file, it is automatically generated
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of SUA09. A row is identified by the pair COD_OBR and COD_PLA.
+    /// </summary>
+    public class SUA09: ModelTable
+    {
+        public SUA09() : base("SUA09")
+        {
+             Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+             // COD_PLA is nullable here although it sits in the unique IX_0, while SUA01.COD_PLA
+             // is non-nullable.
+             Columns.Add(new ModelColumn("COD_PLA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+             Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+             Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+             Columns.Add(new ModelColumn("ID_SUA09"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+             Columns.Add(new ModelColumn("IMPORTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+             // Uniqueness is on the pair, so one COD_OBR can appear with several COD_PLA values,
+             // for example the same COD_OBR with two different COD_PLA codes.
+             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_OBR", "COD_PLA" } });
+             Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIP" } });
+             Indexes.Add(new ModelIndex("PK_SUA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SUA09" } });
+        }
+    }
+}

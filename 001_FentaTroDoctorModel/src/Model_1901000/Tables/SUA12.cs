@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Serialization;
+using FentaTro.Doctor.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout of table SUA12. VALOR is both non-nullable and unique, so each value may
+    /// appear only once.
+    /// </summary>
+    public class SUA12 : ModelTable
+    {
+        public SUA12() : base("SUA12")
+        {
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SUA12") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("VALOR") {SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+
+            // A unique index on a decimal column rejects two rows with the same VALOR.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"VALOR"}});
+            Indexes.Add(new ModelIndex("PK_SUA12") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA12"}});
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Serialization;
+using FentaTro.Doctor.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout of table SUA15. FEC_LIQ is unique through IX_0, so the table holds at most
+    /// one row per FEC_LIQ.
+    /// </summary>
+    public class SUA15 : ModelTable
+    {
+        public SUA15() : base("SUA15")
+        {
+            Columns.Add(new ModelColumn("ACTIVO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ANIO_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("BANCO") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GRUPO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COEF_APO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_LIQ") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FEC_PAG") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_ULT") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SUA15") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LUG_PAG") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("MES_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("NOV_DES") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NOV_HAS") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            // NUM_DEP is a non-nullable float of 8 bytes. Its only index, IX_3, is flagged
+            // ExcludedIndex.
+            Columns.Add(new ModelColumn("NUM_DEP") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("PER_PAG") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("PER_ULT") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("TIP_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_ASIEN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+            // Uniqueness on FEC_LIQ alone already makes the wider unique combinations in IX_2 and
+            // IX_3 hold for any row that satisfies it.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FEC_LIQ"}});
+            // ACTIVO is a varchar(1), so this non-unique index spans only a few distinct values.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ACTIVO"}});
+            // Both of these indexes are marked ExcludedIndex while keeping their full column lists
+            // and unique flag.
+            Indexes.Add(new ModelIndex("IX_2") {ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
+            Indexes.Add(new ModelIndex("IX_3") {ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_DEP", "FEC_LIQ"}});
+            Indexes.Add(new ModelIndex("PK_SUA15") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA15"}});
+        }
+    }
+}

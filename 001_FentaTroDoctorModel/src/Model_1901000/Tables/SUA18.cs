@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Serialization;
+using FentaTro.Doctor.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout of table SUA18, with one row per NUM_LEG and COD_CON pair.
+    /// </summary>
+    public class SUA18 : ModelTable
+    {
+        public SUA18() : base("SUA18")
+        {
+            Columns.Add(new ModelColumn("COD_CON") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESDE") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SUA18") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NUM_LEG") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // TIP_LIQ is float (62) here, whereas SUA13 and SUA15 declare TIP_LIQ as smallint
+            // (52). Each table is compared against its own definition.
+            Columns.Add(new ModelColumn("TIP_LIQ") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+
+            // IX_0 and IX_1 enforce the same uniqueness with opposite leading columns, so both
+            // NUM_LEG-first and COD_CON-first seeks are served.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG", "COD_CON"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CON", "NUM_LEG"}});
+            Indexes.Add(new ModelIndex("PK_SUA18") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA18"}});
+        }
+    }
+}

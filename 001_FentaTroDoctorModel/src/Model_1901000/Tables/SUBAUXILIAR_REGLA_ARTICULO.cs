@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables {
+	/// <summary>
+	/// Expected shape of SUBAUXILIAR_REGLA_ARTICULO. It uses the same surrogate-key pattern as
+	/// SUBAUXILIAR_REGLA, with the parent column listed first in the unique index.
+	/// </summary>
+	public class SUBAUXILIAR_REGLA_ARTICULO : ModelTable {
+		public SUBAUXILIAR_REGLA_ARTICULO() : base("SUBAUXILIAR_REGLA_ARTICULO") {
+			Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+			Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_AUXILIAR_REGLA_ARTICULO" } });
+			// The single-column surrogate key means rows are identified by id alone. Uniqueness
+			// per parent and sub-account comes from the UK index below.
+			Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_REGLA_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SUBAUXILIAR_REGLA_ARTICULO" } });
+			Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SUBAUXILIAR" } });
+			// A sub-account may appear only once under each AUXILIAR_REGLA_ARTICULO row. The
+			// column order here is the reverse of SUBAUXILIAR_REGLA_UK.
+			Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_ARTICULO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_AUXILIAR_REGLA_ARTICULO", "ID_SUBAUXILIAR" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_REGLA_ARTICULO") { ReferencedTableName = "SUBAUXILIAR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SUBAUXILIAR", ReferencedColumnName = "ID_SUBAUXILIAR" } } });
+			// The constraint name is compared as written. Its parent is AUXILIAR_REGLA_ARTICULO,
+			// not AUXILIAR_REGLA.
+			ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIARL_APROPIACIONI_ARTICULO") { ReferencedTableName = "AUXILIAR_REGLA_ARTICULO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUXILIAR_REGLA_ARTICULO", ReferencedColumnName = "ID_AUXILIAR_REGLA_ARTICULO" } } });
+		}
+	}
+}

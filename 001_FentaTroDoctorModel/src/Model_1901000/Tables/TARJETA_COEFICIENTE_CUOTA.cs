@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Sql.Schema;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TARJETA_COEFICIENTE_CUOTA, one coefficient per instalment within a
+    /// validity period.
+    /// </summary>
+    public class TARJETA_COEFICIENTE_CUOTA : ModelTable
+    {
+        public TARJETA_COEFICIENTE_CUOTA()
+            : base("TARJETA_COEFICIENTE_CUOTA")
+        {
+            // Type 106 is decimal; MaxLength 13 is the storage size in bytes, not a digit count.
+            this.Columns.Add(new ModelColumn("COEFICIENTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TARJETA_COEFICIENTE_CUOTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_TARJETA_VIGENCIA_COEFICIENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Each period in TARJETA_VIGENCIA_COEFICIENTE may list a given CUOTA only once.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "ID_TARJETA_VIGENCIA_COEFICIENTE", "CUOTA" } });
+            this.Indexes.Add(new ModelIndex("PK_TARJETA_COEFICIENTE_CUOTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_TARJETA_COEFICIENTE_CUOTA" } });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_TARJETA_COEFICIENTE_CUOTA_TARJETA_VIGENCIA_COEFICIENTE") { ReferencedTableName = "TARJETA_VIGENCIA_COEFICIENTE", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TARJETA_VIGENCIA_COEFICIENTE", ReferencedColumnName = "ID_TARJETA_VIGENCIA_COEFICIENTE" } } });
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TERMINAL_POS_HOST, which links terminals to hosts. Each
+    /// ID_HOST/ID_TERMINAL_POS pair may appear only once (IX_2).
+    /// </summary>
+    public class TERMINAL_POS_HOST : ModelTable
+    {
+        public TERMINAL_POS_HOST()
+            : base("TERMINAL_POS_HOST")
+        {
+            Columns.Add(new ModelColumn("HABILITADO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HOST"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS_HOST"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 62 is float, 8 bytes. The next-number counters are stored as floating point,
+            // not integers.
+            Columns.Add(new ModelColumn("PROXIMO_NRO_CUPON"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PROXIMO_NRO_LOTE"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0"){ 
+                IsUnique = false
+                , IsPrimaryKey = false
+                , IndexType = 2
+                , Columns = new List<string>(){"ID_TERMINAL_POS"}
+            });
+            Indexes.Add(new ModelIndex("IX_1"){ 
+                IsUnique = false
+                , IsPrimaryKey = false
+                , IndexType = 2
+                , Columns = new List<string>(){"ID_HOST"}
+            });
+            // Column order ID_HOST, ID_TERMINAL_POS is part of the expected definition. Reversing
+            // it would differ from the reference even though uniqueness is the same.
+            Indexes.Add(new ModelIndex("IX_2"){ 
+                IsUnique = true
+                , IsPrimaryKey = false
+                , IndexType = 2
+                , Columns = new List<string>(){"ID_HOST", "ID_TERMINAL_POS"}
+            });
+            Indexes.Add(new ModelIndex("PK_TERMINAL_POS_HOST"){ 
+                IsUnique = true
+                , IsPrimaryKey = true
+                , IndexType = 1
+                , Columns = new List<string>(){"ID_TERMINAL_POS_HOST"}
+            });
+            // Each foreign key maps one local column to the same-named column in the referenced
+            // table. Both referenced tables must exist for the constraint to match.
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_HOST"){ 
+                ReferencedTableName = "HOST"
+                , Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_HOST", ReferencedColumnName = "ID_HOST"}}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_POS_HOST"){ 
+                ReferencedTableName = "TERMINAL_POS"
+                , Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TERMINAL_POS", ReferencedColumnName = "ID_TERMINAL_POS"}}
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TGABDL: a clustered int key plus two varchar columns of 30 and 20 bytes.
+    /// </summary>
+    public class TGABDL : ModelTable
+    {
+        public TGABDL()
+            : base("TGABDL")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TGABDL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TGABDL"){ 
+                IsUnique = true
+                , IsPrimaryKey = true
+                , IndexType = 1
+                , Columns = new List<string>(){"ID_TGABDL"}
+            });
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System.Collections.Generic;
+using Dratarel.Legacy.BO;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of this table for schema comparison. Every column except the surrogate key
+	/// is nullable, so a row may carry only some of the references.
+	/// </summary>
+	public class TMP_DETALLE_EXTRACTO_MOVIMIENTO : ModelTable
+	{
+		public TMP_DETALLE_EXTRACTO_MOVIMIENTO() : base("TMP_DETALLE_EXTRACTO_MOVIMIENTO")
+		{
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_DETALLE_EXTRACTO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				MaxLength = (short)40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA05")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA05_EFECTIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA14")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA14_RECH")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA15")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA15_RECH")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = true
+			});
+			// The only non-nullable column; it backs the clustered primary key declared below.
+			Columns.Add(new ModelColumn("ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			// Each reference column gets its own single-column non-clustered index, named IX_0 to
+			// IX_7 by position. Reordering or removing one shifts the names the live schema is
+			// compared against.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_DETALLE_EXTRACTO"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA05"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA05_EFECTIVO"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_3")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA14"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_4")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA14_RECH"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_5")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA15"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_6")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_SBA15_RECH"
+				}
+			});
+			Indexes.Add(new ModelIndex("IX_7")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_INF"
+				}
+			});
+			// The key name is shorter than the table name, so the comparison depends on this exact
+			// spelling and not on the table name.
+			Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (byte)Sql.TipoIndice.AGRUPADO,
+				Columns = new List<string>{
+					"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"
+				}
+			});
+			// Only ID_DETALLE_EXTRACTO is declared as a foreign key; the ID_SBA columns are
+			// indexed but carry no referential constraint in this model.
+			ForeignKeys.Add(new ModelForeignKey("FK_TMP_DETALLE_EXTRACTO_MOVIMIENTO_DETALLE_EXTRACTO")
+			{
+				ReferencedTableName = "DETALLE_EXTRACTO",
+				Columns = new List<ModelForeignKeyColumn>{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_DETALLE_EXTRACTO",
+						ReferencedColumnName = "ID_DETALLE_EXTRACTO"
+					}
+				}
+			});
+		}
+	}
+}

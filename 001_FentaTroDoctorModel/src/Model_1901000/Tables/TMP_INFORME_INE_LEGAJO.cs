@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Dratarel.Legacy.BO;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Same shape as the fixed-data table: each ID_LEGAJO may appear at most once per ID_INF.
+	/// </summary>
+	public class TMP_INFORME_INE_LEGAJO : ModelTable
+	{
+		public TMP_INFORME_INE_LEGAJO() : base("TMP_INFORME_INE_LEGAJO")
+		{
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				MaxLength = (short)40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_LEGAJO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (byte)Sql.TipoIndice.AGRUPADO,
+				Columns = new List<string>{
+					"ID_INF",
+					"ID_LEGAJO"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,204 @@
+using System.Collections.Generic;
+using Dratarel.Legacy.BO;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Per-category balances for one report run; same amount columns as TMP_INF_CUENTA without
+	/// account codes or ID_INF_INT.
+	/// </summary>
+	public class TMP_INF_RUBRO_CN : ModelTable
+	{
+		public TMP_INF_RUBRO_CN() : base("TMP_INF_RUBRO_CN")
+		{
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				MaxLength = (short)8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				MaxLength = (short)40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_RUBRO_CN")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.INT,
+				MaxLength = (short)4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMP1_ACTIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_CREDITOS")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			// DECIMAL, 13 bytes, unlike the MONEY amounts around it; the IMP2 group has no _ADIC
+			// columns.
+			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_DEBITOS")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_PASIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				MaxLength = (short)13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_ACTIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_CREDITOS")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_DEBITOS")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_PASIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
+			{
+				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				MaxLength = (short)8,
+				IsNullable = true
+			});
+			// The non-clustered primary key is the only index. ExcludedIndex is not set here,
+			// unlike the account and auxiliary tables. Each category may appear once per ID_INF.
+			Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				Columns = new List<string>{
+					"ID_INF",
+					"ID_RUBRO_CN"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+using FentaTro.Sql.Schema;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TN_MODULO, a list of modules keyed by uniqueidentifier.
+    /// </summary>
+    public class TN_MODULO : ModelTable
+    {
+        public TN_MODULO() : base("TN_MODULO")
+        {
+            Columns.Add(new ModelColumn("DESC_TN_MODULO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TN_MODULO") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            
+            // The index on the description is not unique, so two modules may share the same text,
+            // or both leave it null.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new[] { "DESC_TN_MODULO" }) });
+            Indexes.Add(new ModelIndex("PK_TN_MODULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new[] { "ID_TN_MODULO" }) });
+        }
+    }
+}

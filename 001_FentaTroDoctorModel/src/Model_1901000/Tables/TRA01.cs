@@ -1,0 +1,191 @@
+using System.Collections.Generic;
+using FentaTro.Common.Model;
+using static FentaTro.Sql.Ax.SystemType;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of the TRA01 table. Each row is one range identified by a two-character
+    /// COD_TRAMO code, with one flag per weekday and for holidays.
+    /// </summary>
+    public class TRA01 : ModelTable
+    {
+        public TRA01() : base("TRA01")
+        {
+            // This code is required and unique through IX_0, so it works as a second natural key
+            // next to ID_TRA01.
+            Columns.Add(
+                new ModelColumn("COD_TRAMO")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 2,
+                    IsNullable = false,
+                }
+            );
+            // The day and holiday flags are nullable logical columns of length 1, so a flag may be
+            // true, false or unset.
+            Columns.Add(
+                new ModelColumn("CONTINUO")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("DOMINGO")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("FERIADOS")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("FILLER")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 20,
+                    IsNullable = true,
+                }
+            );
+            // The times are kept as strings of up to 6 characters, not as a time type. IX_1
+            // therefore sorts them as text.
+            Columns.Add(
+                new ModelColumn("HORA_DESDE")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 6,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("HORA_HASTA")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 6,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("ID_TRA01")
+                {
+                    SystemTypeId = (byte)IntegerType,
+                    MaxLength = 4,
+                    IsNullable = false,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("JUEVES")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("LUNES")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("MARTES")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("MIERCOLES")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("NOM_TRAMO")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 20,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("SABADO")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("TIPO")
+                {
+                    SystemTypeId = (byte)StringType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            Columns.Add(
+                new ModelColumn("VIERNES")
+                {
+                    SystemTypeId = (byte)LogicalType,
+                    MaxLength = 1,
+                    IsNullable = true,
+                }
+            );
+            // A unique index that is not a primary key still uses StandardIndex as its type.
+            // Uniqueness is given only by IsUnique.
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    Columns = new List<string>{"COD_TRAMO"},
+                }
+            );
+            // A non-unique index on the start time.
+            Indexes.Add(
+                new ModelIndex("IX_1")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    Columns = new List<string>{"HORA_DESDE"},
+                }
+            );
+            Indexes.Add(
+                new ModelIndex("IX_2")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    Columns = new List<string>{"NOM_TRAMO"},
+                }
+            );
+            // The surrogate integer key, kept separate from the unique COD_TRAMO.
+            Indexes.Add(
+                new ModelIndex("PK_TRA01")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    Columns = new List<string>{"ID_TRA01"},
+                }
+            );
+        }
+    }
+}

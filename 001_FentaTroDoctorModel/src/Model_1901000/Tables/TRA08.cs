@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of the TRA08 table, which holds categories that may nest under a parent.
+    /// </summary>
+    public class TRA08 : ModelTable
+    {
+        public TRA08() : base("TRA08")
+        {
+            // COD_RUBRO and RUB_PADRE are float (type 62, 8 bytes), so codes are matched as
+            // floating-point values.
+            Columns.Add(new ModelColumn("COD_RUBRO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COLOR")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FAVORITO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TRA08")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMAGEN")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NOM_RUBRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // RUB_PADRE may be null, which leaves room for top-level categories. The non-unique
+            // IX_2 on it lets many children share a parent.
+            Columns.Add(new ModelColumn("RUB_PADRE")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            // IX_0 makes COD_RUBRO unique, independent of the clustered ID_TRA08 key.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_RUBRO" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "NOM_RUBRO" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "RUB_PADRE" }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA08")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TRA08" }
+            });
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of the TRA09 table. It has the same layout as TRA07, with COD_REPART in place
+    /// of COD_MOZO.
+    /// </summary>
+    public class TRA09 : ModelTable
+    {
+        public TRA09() : base("TRA09")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            // COD_REPART is a required 2-byte varchar and leads the unique voucher index.
+            Columns.Add(new ModelColumn("COD_REPART")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CIERRE")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TRA09")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // IMPORT_CAN, IMPORTE and PROPINA are decimal (type 106, 13 bytes) and nullable.
+            Columns.Add(new ModelColumn("IMPORT_CAN")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("IMPORTE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 14,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("PROPINA")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            // A voucher type and number may appear only once per COD_REPART.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_REPART",
+                    "T_COMP",
+                    "N_COMP"
+                }
+            });
+            // IX_1 groups rows by register and closing. It is non-unique, and both of its columns
+            // may be null.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CAJA",
+                    "ID_CIERRE"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA09")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TRA09" }
+            });
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of the TRA10 table, which links article codes to COD_TRAMO values.
+    /// </summary>
+    public class TRA10 : ModelTable
+    {
+        public TRA10() : base("TRA10")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COD_TRAMO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TRA10")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // IX_0 and IX_1 hold the same pair in both orders, so lookups can start from either
+            // column. Uniqueness means each article and COD_TRAMO pair appears only once.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_ARTICU",
+                    "COD_TRAMO"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_TRAMO",
+                    "COD_ARTICU"
+                }
+            });
+            // The clustered primary key is the int ID_TRA10, not the natural pair.
+            Indexes.Add(new ModelIndex("PK_TRA10")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TRA10" }
+            });
+        }
+    }
+}

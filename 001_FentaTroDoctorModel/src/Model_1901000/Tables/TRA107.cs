@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA107. The unique IX_0 allows at most one row per COD_CAJA and
+    /// COD_SECTOR pair.
+    /// </summary>
+    public class TRA107 : ModelTable
+    {
+        public TRA107()
+            : base("TRA107")
+        {
+            // smallint, stored in 2 bytes, with no null allowed.
+            Columns.Add(new ModelColumn("CAJA_MOZO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA107") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // The unique pair means the same COD_CAJA can appear once per COD_SECTOR, but never
+            // twice with the same sector.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CAJA", "COD_SECTOR" } });
+            Indexes.Add(new ModelIndex("PK_TRA107") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA107" } });
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA12, which pairs an article code with a rubro code.
+    /// </summary>
+    public class TRA12 : ModelTable
+    {
+        public TRA12() :
+            base("TRA12")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_RUBRO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            // IX_0 and IX_1 hold the same two columns in opposite order. Both are unique and both
+            // are expected. Column order is part of the comparison, so neither may be dropped as a
+            // duplicate of the other.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType=2, Columns = new List<string>() { "COD_ARTICU", "COD_RUBRO" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType=2, Columns = new List<string>() { "COD_RUBRO", "COD_ARTICU" }});
+            // Clustered primary key on ID_TRA12 alone.
+            Indexes.Add(new ModelIndex("PK_TRA12") { IsUnique = true, IsPrimaryKey = true, IndexType=1, Columns = new List<string>() { "ID_TRA12" }});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA34. COD_MOTIVO is required and unique through IX_0.
+    /// </summary>
+    public class TRA34 : ModelTable
+    {
+        public TRA34() : base("TRA34")
+        {
+            // COD_MOTIVO is non-nullable, so every row has a code that the unique IX_0 can match
+            // on.
+            Columns.Add(new ModelColumn("COD_MOTIVO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_DEPOSITO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPC") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA34") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("INSUMO_RECETA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            // The flags MODIFICA_ESTADO_REVERSION, REVIERTE_STOCK and INSUMO_RECETA are
+            // varchar(1), not bit.
+            Columns.Add(new ModelColumn("MODIFICA_ESTADO_REVERSION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REVIERTE_STOCK") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_MOTIVO" } });
+            // IX_1 on DESCRIPC is not unique, so duplicate descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "DESCRIPC" } });
+            Indexes.Add(new ModelIndex("PK_TRA34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_TRA34" } });
+        }
+    }
+}

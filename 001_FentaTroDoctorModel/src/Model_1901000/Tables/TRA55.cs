@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA55, which links NRO_MESA to ID_COMANDA.
+    /// </summary>
+    public class TRA55 : ModelTable
+    {
+
+        public TRA55() : base(@"TRA55")
+        {
+            this.Columns.Add(new ModelColumn(@"DIVISION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn(@"ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_TRA55") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"NRO_MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            // IX_0 and IX_1 hold the same unique pair in both column orders, so either column can
+            // lead a seek.
+            this.Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"NRO_MESA",@"ID_COMANDA" } });
+            this.Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_COMANDA",@"NRO_MESA" } });
+            this.Indexes.Add(new ModelIndex(@"PK_TRA55") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_TRA55" } });
+        }
+
+
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA77.
+    /// </summary>
+    public class TRA77 : ModelTable
+    {
+        public TRA77() : base("TRA77")
+        {
+            base.Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            base.Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            base.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            base.Columns.Add(new ModelColumn("ID_TRA77") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // NRO_RENGL is a required int. Together with ID_COMANDA and COD_CTA it forms a unique
+            // key.
+            base.Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // IX_0 and IX_1 hold the same three columns. Only the order of the last two keys
+            // differs, and both orders are expected.
+            base.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMANDA", "COD_CTA", "NRO_RENGL" } });
+            base.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMANDA", "NRO_RENGL", "COD_CTA" } });
+            // The clustered primary key is on ID_TRA77.
+            base.Indexes.Add(new ModelIndex("PK_TRA77") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA77" } });
+        }
+    }
+}

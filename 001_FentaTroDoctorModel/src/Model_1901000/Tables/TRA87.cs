@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA87; ID_COMANDA, NRO_RENGL and POSICION are all NOT NULL, so the
+    /// unique indexes never meet NULL keys.
+    /// </summary>
+    public class TRA87 : ModelTable
+    {
+        public TRA87()
+                  : base("TRA87")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA87") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("POSICION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // A given order line and position may occur once; IX_1 repeats the rule with POSICION
+            // before NRO_RENGL for searches by position.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COMANDA", "NRO_RENGL", "POSICION" }});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COMANDA", "POSICION", "NRO_RENGL" }});
+            Indexes.Add(new ModelIndex("PK_TRA87") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA87" }});
+        }
+
+    }
+}

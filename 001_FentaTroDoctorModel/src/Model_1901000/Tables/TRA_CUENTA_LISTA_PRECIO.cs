@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected layout of TRA_CUENTA_LISTA_PRECIO; every column is declared non-nullable.
+	/// </summary>
+	public class TRA_CUENTA_LISTA_PRECIO : ModelTable
+	{
+		public TRA_CUENTA_LISTA_PRECIO() : base("TRA_CUENTA_LISTA_PRECIO")
+		{
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TRA_CUENTA_LISTA_PRECIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_PROCESO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = false });
+
+			// IX_0 is not unique, so the same COD_CTA, TIPO_PROCESO, COD_SECTOR and COD_TRAMO
+			// combination may appear with different NRO_LISTA values.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_CTA", "TIPO_PROCESO", "COD_SECTOR", "COD_TRAMO" } });
+			Indexes.Add(new ModelIndex("PK_TRA_CUENTA_LISTA_PRECIO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_TRA_CUENTA_LISTA_PRECIO" } });
+		}
+	}
+}

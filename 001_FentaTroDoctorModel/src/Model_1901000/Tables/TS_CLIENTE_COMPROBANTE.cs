@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+    /// <summary>
+    /// Reference layout of TS_CLIENTE_COMPROBANTE; the short code TIPO_COMPROBANTE is the key.
+    /// </summary>
+    public class TS_CLIENTE_COMPROBANTE : ModelTable
+    {
+        public TS_CLIENTE_COMPROBANTE()
+            : base("TS_CLIENTE_COMPROBANTE")
+        {
+            this.Columns.Add(new ModelColumn("DESC_COMPROBANTE") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            // Non-nullable because it is the primary key column.
+            this.Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Indexes.Add(new ModelIndex("PK_TS_CLIENTE_COMPROBANTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TIPO_COMPROBANTE" } });
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1901000.Tables
+{
+	/// <summary>
+	/// Expected shape of TIPO_EMPLEADOR_DGI, including nullable FILLER and OBSERVACIONES text
+	/// columns of 1000 characters.
+	/// </summary>
+	public class TIPO_EMPLEADOR_DGI : ModelTable
+	{
+		public TIPO_EMPLEADOR_DGI() : 
+		base("TIPO_EMPLEADOR_DGI")
+		{
+			this.Columns.Add(new ModelColumn("COD_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TIPO_EMPLEADOR_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Indexes.Add(new ModelIndex("PK_TIPO_EMPLEADOR_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { @"ID_TIPO_EMPLEADOR_DGI" }});
+			// Unique key on the two-character code alongside the id primary key, as in the other
+			// DGI tables.
+			this.Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { @"COD_TIPO_EMPLEADOR_DGI" }});
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Account groupings, one row per grouping code.
+    /// </summary>
+    public class ANT_CNA04 : ModelTable
+    {
+        public ANT_CNA04() : base("ANT_CNA04")
+        {
+            // Kept when a company is copied.
+            CopiarEmpresaBorrar = false;
+            // A code of up to two bytes, required and unique through IX_0.
+            Columns.Add(new ModelColumn("COD_AGRUPA"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA04"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("NOM_AGRUPA"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{ "COD_AGRUPA" }});
+            // Names are indexed but may repeat.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{ "NOM_AGRUPA" }});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA04"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{ "ID_ANT_CNA04" }});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected shape of ANT_CNA27. Its rows are kept on company copy, with one percentage per rule
+	/// and cost code.
+	/// </summary>
+	public class ANT_CNA27 : ModelTable
+	{
+		public ANT_CNA27() : base("ANT_CNA27")
+		{
+			CopiarEmpresaBorrar = false;
+			// Nullable in the unique index, so one NULL cost code is allowed per COD_REGLA.
+			Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+			Columns.Add(new ModelColumn("COD_REGLA"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_ANT_CNA27"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// decimal stored in 13 bytes.
+			Columns.Add(new ModelColumn("PORC_COSTO"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+			// Unique on (COD_REGLA, COD_COSTO) in that order.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_REGLA","COD_COSTO"}});
+			Indexes.Add(new ModelIndex("PK_ANT_CNA27"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_ANT_CNA27"}});
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// The middle level of the audit chain: each row belongs to one AUDI_MAESTROAUDITORIA row and
+	/// owns AUDI_REGISTRODETALLE rows.
+	/// </summary>
+	public class AUDI_REGISTROMAESTRO: ModelTable
+	{
+		public AUDI_REGISTROMAESTRO()
+			: base("AUDI_REGISTROMAESTRO")
+		{
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("ID_AUDI_MAESTROAUDITORIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTROMAESTRO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// REGISTRO is the only nullable column here. Both ids are required.
+			Columns.Add(new ModelColumn("REGISTRO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Indexes.Add(new ModelIndex("MAESTROAUDITORIAREGISTROMAESTRO_FK"){IsUnique = false, IsPrimaryKey =  false, IndexType = 2, Columns = new List<string> { "ID_AUDI_MAESTROAUDITORIA" }});
+			Indexes.Add(new ModelIndex("PK_AUDI_REGISTROMAESTRO"){IsUnique = true, IsPrimaryKey =  true, IndexType = 1, Columns = new List<string> { "ID_AUDI_REGISTROMAESTRO" }});
+			// A master row must exist before its registro rows can be inserted, and must be
+			// cleared after them.
+			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_MAESTROAU_AUDI_MAE"){ReferencedTableName = "AUDI_MAESTROAUDITORIA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_AUDI_MAESTROAUDITORIA", ReferencedColumnName = "ID_AUDI_MAESTROAUDITORIA"} }});
+		}
+	}
+}

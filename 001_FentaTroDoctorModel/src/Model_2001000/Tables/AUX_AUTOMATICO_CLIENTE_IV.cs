@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// IV client variant. It has no surrogate id and no rowversion column.
+    /// </summary>
+    public class AUX_AUTOMATICO_CLIENTE_IV : ModelTable {
+        public AUX_AUTOMATICO_CLIENTE_IV() : base("AUX_AUTOMATICO_CLIENTE_IV") {
+            base.CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("COD_IVA01") { SystemTypeId = 167, MaxLength =10, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength =4, IsNullable = false });
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_CLIENTE_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_AUXILIAR" } });
+            // The code itself is the clustered primary key, so each code maps to exactly one
+            // auxiliary.
+            Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_CLIENTE_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "COD_IVA01" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_CLIENTE_IV") { ReferencedTableName="AUXILIAR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } } });
+        }
+    }
+}

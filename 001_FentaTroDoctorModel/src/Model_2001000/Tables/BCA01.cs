@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Report header table. The single-character varchar columns hold one-character flags.
+    /// </summary>
+    public class BCA01: ModelTable
+    {
+        public BCA01(): base("BCA01")
+        {
+            // Report definitions survive a company copy.
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("BORRABLE") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_INT_RE") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_REPORT") {SystemTypeId = 167, MaxLength = 5, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_REPOR") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BCA01") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_CEROS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_ENCPIE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LLEVA_COLU") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TEXTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_REPORT"}});
+            // Unique on BORRABLE, TEXTO and COD_REPORT. Because IX_0 already makes COD_REPORT
+            // unique on its own, this index can never reject a row that IX_0 accepts.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"BORRABLE", "TEXTO", "COD_REPORT"}});
+            // Not unique, so several reports may share the same TEXTO and COD_INT_RE pair.
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"TEXTO", "COD_INT_RE"}});
+            Indexes.Add(new ModelIndex("PK_BCA01") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_BCA01"}});
+        }
+    }
+}

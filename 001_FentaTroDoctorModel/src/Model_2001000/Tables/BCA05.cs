@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Accounting periods. This is the only table here whose rows are cleared when a company is
+    /// copied.
+    /// </summary>
+    public class BCA05: ModelTable
+    {
+        public BCA05(): base("BCA05")
+        {
+            // True: the copy empties this table, while the other tables here keep their rows.
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("ACTIVO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // COD_PERIOD is a four-character key, unique through IX_0. BCA02, BCA03 and BCA04 lead
+            // their indexes with it, but no foreign key links them.
+            Columns.Add(new ModelColumn("COD_PERIOD") {SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CTA_REFUND") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_PERIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_DESD") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_HAST") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BCA05") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // LONG_NIV1 to LONG_NIV6 are six smallint columns. Adding a level means adding a
+            // column here.
+            Columns.Add(new ModelColumn("LONG_NIV1") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV3") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV4") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV5") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV6") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("METOD_EOAF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("METOD_EVCC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("N_EJERCICI") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERV") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_PERIOD"}});
+            // ACTIVO has low selectivity, so this index may see little use. It is still expected
+            // to exist.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ACTIVO"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESC_PERIO"}});
+            Indexes.Add(new ModelIndex("PK_BCA05") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_BCA05"}});
+        }
+    }
+}

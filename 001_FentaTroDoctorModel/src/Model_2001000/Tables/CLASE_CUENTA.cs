@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected shape of table CLASE_CUENTA, account classes keyed by a two-character code.
+	/// </summary>
+	public class CLASE_CUENTA : ModelTable
+	{
+		public CLASE_CUENTA()
+			: base("CLASE_CUENTA")
+		{
+			// Kept on company copy.
+			CopiarEmpresaBorrar = false;
+			// MaxLength -1 denotes an unbounded XML column.
+			Columns.Add(new ModelColumn("CAMPOS_ADICIONALES") { SystemTypeId = ModelSqlDbType.Xml, MaxLength = -1, IsNullable = true });
+			// Fixed-length char(2), so a one-character code is space-padded.
+			Columns.Add(new ModelColumn("COD_CLASE_CUENTA") { SystemTypeId = ModelSqlDbType.Char, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CLASE_CUENTA") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CLASE_CUENTA") { SystemTypeId = ModelSqlDbType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 1000, IsNullable = true });
+			// Timestamp/rowversion is set by the server on every update and cannot be written
+			// directly.
+			Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = ModelSqlDbType.Timestamp, MaxLength = 8, IsNullable = false });
+			// Each class code is unique.
+			Indexes.Add(new ModelIndex("CLASE_CUENTA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>() { "COD_CLASE_CUENTA" } });
+			Indexes.Add(new ModelIndex("PK_CLASE_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_CLASE_CUENTA" } });
+
+		}
+	}
+}

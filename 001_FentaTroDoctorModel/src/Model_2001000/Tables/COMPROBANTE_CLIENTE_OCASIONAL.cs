@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Sql.DatabaseSchema;
+using FentaTro.Sql.DatabaseSchema.VersionXml;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    public class COMPROBANTE_CLIENTE_OCASIONAL : ModelTable
+    {
+        public COMPROBANTE_CLIENTE_OCASIONAL() :base("COMPROBANTE_CLIENTE_OCASIONAL")
+        {
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("ID_COMPROBANTE_CLIENTE_OCASIONAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CUENTA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("NCOMP_IN_V"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Indexes.Add(new ModelIndex("CLIENTE_OCASIONAL_CUENTA_FK"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>(){ "ID_CUENTA" }});
+			// The name ends in _UK, but the index is declared non-unique, so NCOMP_IN_V values may
+			// repeat. The matching supplier table declares its NCOMP_IN_C index as unique.
+			Indexes.Add(new ModelIndex("COMPROBANTE_CLIENTE_OCASIONAL_UK"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>(){ "NCOMP_IN_V" }});
+			Indexes.Add(new ModelIndex("PK_COMPROBANTE_CLIENTE_OCASION"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>(){ "ID_COMPROBANTE_CLIENTE_OCASIONAL" }});
+			// ID_CUENTA is nullable, so an occasional-customer voucher may have no account. When
+			// it does have one, the account must exist in CUENTA.
+			ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_OCASIONAL_CUENTA"){ ReferencedTableName="CUENTA", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn{ForeignKeyColumnName="ID_CUENTA", ReferencedColumnName="ID_CUENTA" } }});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Sql.DatabaseSchema;
+using FentaTro.Sql.DatabaseSchema.VersionXml;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    public class COMPROBANTE_PROVEEDOR_OCASIONAL : ModelTable
+    {
+        public COMPROBANTE_PROVEEDOR_OCASIONAL() :base("COMPROBANTE_PROVEEDOR_OCASIONAL")
+        {
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("ID_COMPROBANTE_PROVEEDOR_OCASIONAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CUENTA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("NCOMP_IN_C"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// NCOMP_IN_C is unique, so each internal voucher number has at most one
+			// occasional-supplier row. The customer table does not enforce this for NCOMP_IN_V.
+			Indexes.Add(new ModelIndex("COMPROBANTE_PROVEEDOR_OCASIONAL_UK"){ IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new List<string>(){ "NCOMP_IN_C" }});
+			Indexes.Add(new ModelIndex("PK_COMPROBANTE_PROVEEDOR_OCASI"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>(){ "ID_COMPROBANTE_PROVEEDOR_OCASIONAL" }});
+			Indexes.Add(new ModelIndex("PROVEEDOR_OCASIONAL_CUENTA_FK"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>(){ "ID_CUENTA" }});
+			// ID_CUENTA is nullable. When a value is present, it must exist in CUENTA.
+			ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR_OCASIONAL_CUENTA"){ ReferencedTableName="CUENTA", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn{ForeignKeyColumnName="ID_CUENTA", ReferencedColumnName="ID_CUENTA" } }});
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA01REL: named relations identified by IDRELATION.
+    /// </summary>
+    public class CPA01REL : ModelTable
+    {
+        public CPA01REL() : base("CPA01REL")
+        {
+            CopiarEmpresaBorrar = false;
+
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA01REL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // SystemTypeId 62 is SQL Server float, length 8.
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("SHOW") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+
+            Indexes.Add(new ModelIndex(@"IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "IDRELATION" }
+            });
+            // DESCRIP is unique and non-null, so two relations cannot share a description.
+            Indexes.Add(new ModelIndex(@"IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESCRIP" }
+            });
+            Indexes.Add(new ModelIndex(@"PK_CPA01REL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_CPA01REL" }
+            });
+        }
+    }
+}

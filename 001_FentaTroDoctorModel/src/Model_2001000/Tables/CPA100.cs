@@ -1,0 +1,153 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA100, checked against live databases and used to repair them.
+	/// </summary>
+	public class CPA100 : ModelTable
+	{
+		public CPA100() : base("CPA100")
+		{
+			// Rows of this table are cleared when a company is copied.
+			CopiarEmpresaBorrar = true;
+			// SystemTypeId follows SQL Server sys.types, so 106 is decimal and MaxLength 13 is the
+			// storage size in bytes, not the precision.
+			Columns.Add(new ModelColumn("CAN_FACTU")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("CAN_FACTU_2")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("CAN_RECI")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("CAN_RECI_2")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_ARTICU")
+			{
+				SystemTypeId = 167,
+				MaxLength = 15,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("COD_PROVEE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DCTO_FACTU")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("DCTO_LISTA")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			// Type 56 is int, which takes 4 bytes; the primary key below sits on this column
+			// alone.
+			Columns.Add(new ModelColumn("ID_CPA100")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPOR_DIFE")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("N_RENGLON")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// Type 62 is float, stored in 8 bytes.
+			Columns.Add(new ModelColumn("NCOMP_INT")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRENGL_ORI")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("PRE_FACTU")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("PRE_LISTA")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TCOMP_IN_C")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("TIPO_DIFE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("UNIDAD_MEDIDA_CONTROL_STOCK")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			
+			// Unique business key over six columns. All six are declared not null, so no row can
+			// slip past the uniqueness check with a null part.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "COD_PROVEE", "TCOMP_IN_C", "NCOMP_INT", "NRENGL_ORI", "N_RENGLON", "TIPO_DIFE" }
+			});
+			// IndexType 1 is clustered and 2 nonclustered, following sys.indexes.
+			Indexes.Add(new ModelIndex("PK_CPA100")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() { "ID_CPA100" }
+			});
+		}
+	}
+}

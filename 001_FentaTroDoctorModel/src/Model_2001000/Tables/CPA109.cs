@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA109. Its rows are cleared when a company is copied.
+	/// </summary>
+	public class CPA109 : ModelTable
+	{
+		public CPA109() : base("CPA109")
+		{
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("COD_PROVEE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_VTO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CPA109")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("N_COMP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 14,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("N_PAGO_M")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			// Type 52 is smallint, stored in 2 bytes.
+			Columns.Add(new ModelColumn("NRO_SUCURS")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("OBSERVACIO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 250,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("T_COMP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true
+			});
+			
+			// Not unique, so one document may have several rows, for example one per due date.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "COD_PROVEE", "T_COMP", "N_COMP", "FECHA_VTO" }
+			});
+			// Lookup by N_PAGO_M, a float column; exact matches depend on values being stored
+			// identically.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "N_PAGO_M" }
+			});
+			Indexes.Add(new ModelIndex("PK_CPA109")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() { "ID_CPA109" }
+			});
+		}
+	}
+}

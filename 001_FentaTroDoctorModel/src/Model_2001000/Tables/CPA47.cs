@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA47. Its rows are cleared when a company is copied, and it has no
+    /// foreign keys.
+    /// </summary>
+    public class CPA47: ModelTable
+    {
+        public CPA47() : base("CPA47")
+        {
+            this.CopiarEmpresaBorrar = true;
+            this.Columns.Add(new ModelColumn("COD_CLASIF")  { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CONCEP")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_MOV")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CPA47")  { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IMP_NETO_P")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORT_PAN")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_EXENTO")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_GRAVADO")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_NE")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_RENGL_C")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // NCOMP_IN_C is float here, matching CPA46 and not CPA48.
+            this.Columns.Add(new ModelColumn("NCOMP_IN_C")  { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("TCOMP_IN_C")  { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            // This is the same unique voucher and line key as in CPA46, with N_RENGL_C also
+            // nullable here.
+            this.Indexes.Add(new ModelIndex("IX_0")  { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" } });
+            // The column order matters: the index serves lookups by concept first, then by date.
+            this.Indexes.Add(new ModelIndex("IX_1")  { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CONCEP", "FECHA_MOV" } });
+            this.Indexes.Add(new ModelIndex("IX_2")  { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLASIF" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA47")  { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CPA47" } });
+        }
+    }
+}

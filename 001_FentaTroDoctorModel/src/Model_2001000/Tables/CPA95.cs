@@ -1,0 +1,140 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+     /// <summary>
+     /// Expected structure of CPA95, holding one row per payment order and supplier.
+     /// </summary>
+     public class CPA95 : ModelTable
+    {
+	
+	public CPA95() : base("CPA95")
+	{
+		// Cleared on company copy together with the other payment order tables.
+		CopiarEmpresaBorrar = true;
+		Columns.Add(new ModelColumn("CFONDO_PM")
+		{
+			SystemTypeId = 62,
+			MaxLength = 8,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("CFUNICA_PM")
+		{
+			SystemTypeId = 62,
+			MaxLength = 8,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("COD_CLASIF")
+		{
+			SystemTypeId = 167,
+			MaxLength = 6,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("COD_CLASIFICACION_CUENTA_DEBITAR_PM")
+		{
+			SystemTypeId = 167,
+			MaxLength = 6,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("COD_CLASIFICACION_FONDOS_PM")
+		{
+			SystemTypeId = 167,
+			MaxLength = 6,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("COD_PROVEE")
+		{
+			SystemTypeId = 167,
+			MaxLength = 6,
+			IsNullable = false
+		});
+		Columns.Add(new ModelColumn("FECHA_CHEQ")
+		{
+			SystemTypeId = 61,
+			MaxLength = 8,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("FILLER")
+		{
+			SystemTypeId = 167,
+			MaxLength = 20,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("ID_CPA95")
+		{
+			SystemTypeId = 56,
+			MaxLength = 4,
+			IsNullable = false
+		});
+		Columns.Add(new ModelColumn("ID_SBA11_CF")
+		{
+			SystemTypeId = 56,
+			MaxLength = 4,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("ID_SBA11_CU")
+		{
+			SystemTypeId = 56,
+			MaxLength = 4,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("LEYEN_CF")
+		{
+			SystemTypeId = 167,
+			MaxLength = 40,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("LEYEN_CU")
+		{
+			SystemTypeId = 167,
+			MaxLength = 40,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("N_CHEQUE")
+		{
+			SystemTypeId = 62,
+			MaxLength = 8,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("N_CHEQUERA")
+		{
+			SystemTypeId = 52,
+			MaxLength = 2,
+			IsNullable = true
+		});
+		Columns.Add(new ModelColumn("N_PAGO_M")
+		{
+			SystemTypeId = 62,
+			MaxLength = 8,
+			IsNullable = false
+		});
+		Columns.Add(new ModelColumn("PAGO_CHE")
+		{
+			SystemTypeId = 104,
+			MaxLength = 1,
+			IsNullable = true
+		});
+		// N_PAGO_M plus COD_PROVEE is unique, so an order has at most one row per supplier; both
+		// columns are non-nullable, so the key is always complete.
+		Indexes.Add(new ModelIndex("IX_0")
+		{
+			IsUnique = true,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>{
+				@"N_PAGO_M",
+				@"COD_PROVEE"
+				}
+		});
+		Indexes.Add(new ModelIndex("PK_CPA95")
+		{
+			IsUnique = true,
+			IsPrimaryKey = true,
+			IndexType = 1,
+			Columns = new List<string>{
+				@"ID_CPA95"
+				}
+		});
+	}
+}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Reference definition of the per-voucher tax table. It holds one amount per tax code for each
+    /// internal voucher.
+    /// </summary>
+    public class CTA06 : ModelTable
+    {
+        public CTA06() : base("CTA06")
+        {
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("COD_IMPUES"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId=167, MaxLength=6, IsNullable=false});
+            Columns.Add(new ModelColumn("COD_SII"){SystemTypeId=167, MaxLength=3, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_CONT"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CTA06"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+            Columns.Add(new ModelColumn("NCOMP_IN_C"){SystemTypeId=62, MaxLength=8, IsNullable=false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52, MaxLength=2, IsNullable=false});
+            Columns.Add(new ModelColumn("TCOMP_IN_C"){SystemTypeId=167, MaxLength=2, IsNullable=false});
+            // Supplier, branch and internal voucher key plus tax code are unique. The same tax
+            // code cannot appear twice on one voucher, while a NULL tax code is allowed once per
+            // voucher.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"NRO_SUCURS","COD_PROVEE","TCOMP_IN_C","NCOMP_IN_C","COD_IMPUES"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"NRO_SUCURS","COD_IMPUES","FECHA_CONT","TCOMP_IN_C"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"COD_IMPUES","FECHA_CONT","TCOMP_IN_C"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"COD_SII","COD_IMPUES","NRO_SUCURS"}});
+            // The primary key is the surrogate id alone, so the business uniqueness rule is
+            // enforced only through IX_0.
+            Indexes.Add(new ModelIndex("PK_CTA06"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>(){"ID_CTA06"}});
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+   /// <summary>
+   /// Tabla de relacionamientos de artículos
+   /// </summary>
+   public class CTA_ARTICULO_RIF: ModelTable
+   {
+      /// <summary>
+      /// Several indexes on this table overlap on CODE, IDRELATION and IDFOLDER. Each one is
+      /// compared on its own, so all of them must stay listed.
+      /// </summary>
+      public CTA_ARTICULO_RIF() : base("CTA_ARTICULO_RIF")
+      {
+         CopiarEmpresaBorrar = true; // CopiarEmpresa:true Borrar:true
+
+         Columns.Add(new ModelColumn("CODE"){ SystemTypeId=167, MaxLength=15, IsNullable=true  });
+         Columns.Add(new ModelColumn("FILLER"){ SystemTypeId=167, MaxLength=20, IsNullable=true  });
+         Columns.Add(new ModelColumn("ID_CTA_ARTICULO_RIF"){ SystemTypeId=56, MaxLength=4, IsNullable=false  });
+         Columns.Add(new ModelColumn("IDFOLDER"){ SystemTypeId=167, MaxLength=20, IsNullable=true  });
+         Columns.Add(new ModelColumn("IDRELATION"){ SystemTypeId=62, MaxLength=8, IsNullable=true  });
+
+         Indexes.Add(new ModelIndex("IX_0")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "CODE",
+               "IDRELATION"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("IX_1")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "IDFOLDER"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("IX_2")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "IDRELATION"
+            }
+         });
+
+         // Uniqueness covers the full triple. The same CODE and IDRELATION can repeat under
+         // different folders.
+         Indexes.Add(new ModelIndex("IX_3")
+         {
+            IsUnique = true,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "CODE",
+               "IDRELATION",
+               "IDFOLDER"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("PK_CTA_ARTICULO_RIF")
+         {
+            IsUnique = true,
+            IsPrimaryKey = true,
+            IndexType = 1,
+            Columns = new List<string>
+            {
+               "ID_CTA_ARTICULO_RIF"
+            }
+         });
+      }
+   }
+}

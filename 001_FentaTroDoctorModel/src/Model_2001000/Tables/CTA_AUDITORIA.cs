@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+   /// <summary>
+   /// Resultado de los procesos realizados por el Doctor.
+   /// </summary>
+   public class CTA_AUDITORIA: ModelTable
+   {
+      /// <summary>
+      /// Keys of type 36 are uniqueidentifier (16 bytes). The detail tables' ID_CTA_AUDITORIA
+      /// columns use the same type to refer back here.
+      /// </summary>
+      public CTA_AUDITORIA() : base("CTA_AUDITORIA")
+      {
+         CopiarEmpresaBorrar = true; // CopiarEmpresa:true Borrar:true
+
+         Columns.Add(new ModelColumn("CANTIDAD_ADVERTENCIAS"){ SystemTypeId=62, MaxLength=8, IsNullable=true  });
+         Columns.Add(new ModelColumn("CANTIDAD_IMPORTADOS"){ SystemTypeId=62, MaxLength=8, IsNullable=true  });
+         Columns.Add(new ModelColumn("CANTIDAD_RECHAZADOS"){ SystemTypeId=62, MaxLength=8, IsNullable=true  });
+         // MaxLength -1 marks a varchar(max) column.
+         Columns.Add(new ModelColumn("DETALLE"){ SystemTypeId=167, MaxLength=-1, IsNullable=true  });
+         Columns.Add(new ModelColumn("EMISOR"){ SystemTypeId=56, MaxLength=4, IsNullable=true  });
+         Columns.Add(new ModelColumn("FECHA"){ SystemTypeId=61, MaxLength=8, IsNullable=true  });
+         Columns.Add(new ModelColumn("FILLER"){ SystemTypeId=167, MaxLength=100, IsNullable=true  });
+         Columns.Add(new ModelColumn("ID_CTA_AUDITORIA"){ SystemTypeId=36, MaxLength=16, IsNullable=false  });
+         Columns.Add(new ModelColumn("ID_TAREA"){ SystemTypeId=36, MaxLength=16, IsNullable=true  });
+         Columns.Add(new ModelColumn("MODO_PROCESO"){ SystemTypeId=167, MaxLength=1, IsNullable=true  });
+         Columns.Add(new ModelColumn("RECEPTOR"){ SystemTypeId=56, MaxLength=4, IsNullable=true  });
+         Columns.Add(new ModelColumn("TIPO_TAREA"){ SystemTypeId=167, MaxLength=1, IsNullable=true  });
+
+         // This unique index repeats the primary key column. It is kept as a separate index
+         // definition so both are compared against the live database.
+         Indexes.Add(new ModelIndex("IX_0")
+         {
+            IsUnique = true,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "ID_CTA_AUDITORIA"
+            }
+         });
+
+         // Nonclustered single-column indexes support filtering audit rows by task type, date and
+         // process mode.
+         Indexes.Add(new ModelIndex("IX_1")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "TIPO_TAREA"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("IX_2")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "FECHA"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("IX_3")
+         {
+            IsUnique = false,
+            IsPrimaryKey = false,
+            IndexType = 2,
+            Columns = new List<string>
+            {
+               "MODO_PROCESO"
+            }
+         });
+
+         Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA")
+         {
+            IsUnique = true,
+            IsPrimaryKey = true,
+            IndexType = 1,
+            Columns = new List<string>
+            {
+               "ID_CTA_AUDITORIA"
+            }
+         });
+      }
+   }
+}

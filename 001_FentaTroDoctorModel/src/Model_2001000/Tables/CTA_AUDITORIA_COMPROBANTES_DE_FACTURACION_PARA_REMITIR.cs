@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+   /// <summary>
+   /// Auditoria comprobantes de facturación para remitir
+   /// </summary>
+   public class CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR: ModelTable
+   {
+      /// <summary>
+      /// Unlike the table for billing to collect, CONDICION_VENTA, LISTA and TALONARIO are int
+      /// columns here, not text.
+      /// </summary>
+      public CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR() : base("CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR")
+      {
+         CopiarEmpresaBorrar = true; // CopiarEmpresa:true Borrar:true
+
+         Columns.Add(new ModelColumn("CLIENTE"){ SystemTypeId=167, MaxLength=-1, IsNullable=true  });
+         Columns.Add(new ModelColumn("CONDICION_VENTA"){ SystemTypeId=56, MaxLength=4, IsNullable=true  });
+         Columns.Add(new ModelColumn("ID_CTA_AUDITORIA"){ SystemTypeId=36, MaxLength=16, IsNullable=true  });
+         Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR"){ SystemTypeId=56, MaxLength=4, IsNullable=false  });
+         Columns.Add(new ModelColumn("LISTA"){ SystemTypeId=56, MaxLength=4, IsNullable=true  });
+         Columns.Add(new ModelColumn("NUMERO_COMPROBANTE"){ SystemTypeId=167, MaxLength=-1, IsNullable=true  });
+         Columns.Add(new ModelColumn("RESULTADO"){ SystemTypeId=167, MaxLength=100, IsNullable=true  });
+         // SUCURSAL and TRANSPORTE hold 2-byte codes, not identifiers.
+         Columns.Add(new ModelColumn("SUCURSAL"){ SystemTypeId=167, MaxLength=2, IsNullable=true  });
+         Columns.Add(new ModelColumn("TALONARIO"){ SystemTypeId=56, MaxLength=4, IsNullable=true  });
+         Columns.Add(new ModelColumn("TIPO_COMPROBANTE"){ SystemTypeId=167, MaxLength=-1, IsNullable=true  });
+         Columns.Add(new ModelColumn("TRANSPORTE"){ SystemTypeId=167, MaxLength=2, IsNullable=true  });
+         // VALIDACION is the only required text column in this table.
+         Columns.Add(new ModelColumn("VALIDACION"){ SystemTypeId=167, MaxLength=-1, IsNullable=false  });
+
+         Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR")
+         {
+            IsUnique = true,
+            IsPrimaryKey = true,
+            IndexType = 1,
+            Columns = new List<string>
+            {
+               "ID_CTA_AUDITORIA_COMPROBANTES_DE_FACTURACION_PARA_REMITIR"
+            }
+         });
+      }
+   }
+}

@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    public class CTA_AUDITORIA_REMITOS_DE_COMPRAS : ModelTable
+    {		
+        public CTA_AUDITORIA_REMITOS_DE_COMPRAS() : base("CTA_AUDITORIA_REMITOS_DE_COMPRAS")
+        {
+            CopiarEmpresaBorrar = true;
+            // Every data column in this table is not null except RESULTADO and the parent audit
+            // id. Rows must supply all of them.
+            Columns.Add(new ModelColumn("ARTICULO") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("DEPOSITO") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = 36, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_REMITOS_DE_COMPRAS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // MEDIDA is varchar(MAX) and UNIDAD_MEDIDA is varchar(1000). Both exist side by side
+            // and are checked independently.
+            Columns.Add(new ModelColumn("MEDIDA") { SystemTypeId = 167, MaxLength = -1, IsNullable = false });
+            Columns.Add(new ModelColumn("NUMERO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("PARTIDAS") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("PERFIL") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("PROVEEDOR") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_MEDIDA") { SystemTypeId = 167, MaxLength = 1000, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_REMITOS_DE_COMPRAS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CTA_AUDITORIA_REMITOS_DE_COMPRAS"} });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_CONDICION_VENTA, keyed by a smallint code with an int surrogate
+    /// primary key.
+    /// </summary>
+    public class CTA_CONDICION_VENTA : ModelTable
+    {
+        public CTA_CONDICION_VENTA() : base("CTA_CONDICION_VENTA")
+        {
+            this.CopiarEmpresaBorrar = true;
+
+            this.Columns.Add(new ModelColumn("COD_CTA_CONDICION_VENTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_CTA_CONDICION_VENTA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CTA_CONDICION_VENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_CONDICION_VENTA" } });
+            // Non-unique, so two conditions may share a description; it only serves lookups by
+            // text.
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_CONDICION_VENTA" } });
+            // The primary key is the clustered index; IX_0 and IX_1 are nonclustered.
+            this.Indexes.Add(new ModelIndex("PK_CTA_CONDICION_VENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CONDICION_VENTA" } });
+        }
+    }
+}

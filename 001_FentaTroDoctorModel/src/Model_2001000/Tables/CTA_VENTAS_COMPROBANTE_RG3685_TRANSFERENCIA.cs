@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Datos para la RG3685 de comprobantes de venta
+    /// </summary>
+    public class CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA. The maintenance tool
+        /// compares each real company database against this definition, so the name passed to the
+        /// base must match the physical table name exactly.
+        /// </summary>
+        public CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA() : base("CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA")
+        {
+            // Set to true on all four RG tables in this model. Keep the same value here unless
+            // this table is meant to be handled differently from its siblings.
+            CopiarEmpresaBorrar = true;
+
+            #region Columns
+            // MaxLength is a storage size in bytes rather than a precision: INT is 4, SMALLINT 2,
+            // DATETIME 8. If you change a type, change its MaxLength with it, or the comparison
+            // will report a mismatch.
+            Columns.Add(new ModelColumn("CANTIDAD_ALICUOTAS_IVA") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = true });
+            // For VARCHAR and CHAR, MaxLength is the declared width. For example, CATEGORIA_IVA
+            // holds at most 3 characters.
+            Columns.Add(new ModelColumn("CATEGORIA_IVA") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_CODIGO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_N_CUIT") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_RAZ_SOC") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MONEDA_AFIP_EX") { SystemTypeId = (byte)SystemType.CHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_OPERACION_AFIP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = (byte)SystemType.DATETIME, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VENCIMIENTO") { SystemTypeId = (byte)SystemType.DATETIME, MaxLength = 8, IsNullable = true });
+            // The only non-nullable column in this table. It has to be NOT NULL because the
+            // clustered primary key below is built on it.
+            Columns.Add(new ModelColumn("ID_CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = false });
+            // A DECIMAL with a storage size of 13 bytes, which SQL Server uses for precisions 20
+            // to 28. Every DECIMAL amount in these four tables uses the same size.
+            Columns.Add(new ModelColumn("IMPORTE_EXENTO") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPINT") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPNOGR") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_OIMP") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCIB") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCM") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCN") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERNC") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_TOTAL") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LETRA_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_GVA12") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 14, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_HAS") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PUNTO_DE_VENTA") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_GVA12") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)SystemType.SMALLINT, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CAMBIO") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            #endregion
+
+            #region Indexes
+            // Only one row may exist per voucher type and number. Unlike the RG4597 base table,
+            // there is no ID_SUCURSAL column here, so this rule applies across the whole table
+            // rather than per branch. Both columns are nullable, and on SQL Server a unique index
+            // treats NULLs as equal, so only one row can have both of them NULL.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)IndexType.Nonclustered,
+                Columns = new List<string>
+                {
+                    "T_COMP_GVA12",
+                    "N_COMP_GVA12",
+                },
+            });
+            // The clustered primary key on the identifier column. This is the row identity, and
+            // IX_0 above is a separate uniqueness rule on the voucher. The PK name follows the
+            // pattern PK_ plus the table name, and the tool matches indexes by name.
+            Indexes.Add(new ModelIndex("PK_CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)IndexType.Clustered,
+                Columns = new List<string>
+                {
+                    "ID_CTA_VENTAS_COMPROBANTE_RG3685_TRANSFERENCIA",
+                },
+            });
+            #endregion
+        }
+    }
+}

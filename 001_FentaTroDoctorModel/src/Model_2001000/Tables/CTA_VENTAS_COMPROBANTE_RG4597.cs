@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Datos para la RG4597 de comprobantes de venta
+    /// </summary>
+    public class CTA_VENTAS_COMPROBANTE_RG4597 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of CTA_VENTAS_COMPROBANTE_RG4597. Unlike its _TRANSFERENCIA sibling,
+        /// this table belongs to a branch. It adds ID_SUCURSAL, includes that column in the unique
+        /// index, and has a foreign key to SUCURSAL.
+        /// </summary>
+        public CTA_VENTAS_COMPROBANTE_RG4597() : base("CTA_VENTAS_COMPROBANTE_RG4597")
+        {
+            // Same value as the other RG tables in this model.
+            CopiarEmpresaBorrar = true;
+
+            #region Columns
+            // MaxLength is a storage size in bytes for fixed-size types (INT 4, SMALLINT 2,
+            // DATETIME 8) and the declared width for VARCHAR and CHAR. Keep the type and its
+            // MaxLength in step.
+            Columns.Add(new ModelColumn("CANTIDAD_ALICUOTAS_IVA") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("CATEGORIA_IVA") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_CODIGO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_N_CUIT") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_RAZ_SOC") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MONEDA_AFIP_EX") { SystemTypeId = (byte)SystemType.CHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_OPERACION_AFIP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = (byte)SystemType.DATETIME, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VENCIMIENTO") { SystemTypeId = (byte)SystemType.DATETIME, MaxLength = 8, IsNullable = true });
+            // NOT NULL because the clustered primary key is built on it.
+            Columns.Add(new ModelColumn("ID_CTA_VENTAS_COMPROBANTE_RG4597") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = false });
+            // NOT NULL because every row must point to an existing branch through the foreign key
+            // below. It is also the leading column of IX_0.
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = false });
+            // A DECIMAL with a storage size of 13 bytes, which SQL Server uses for precisions 20
+            // to 28. It is the same size as the other DECIMAL amounts.
+            Columns.Add(new ModelColumn("IMPORTE_EXENTO") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPINT") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPNOGR") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_OIMP") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCIB") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCM") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCN") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERNC") { SystemTypeId = (byte)SystemType.INT, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_TOTAL") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LETRA_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_GVA12") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 14, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_HAS") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PUNTO_DE_VENTA") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_GVA12") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)SystemType.SMALLINT, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CAMBIO") { SystemTypeId = (byte)SystemType.DECIMAL, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP") { SystemTypeId = (byte)SystemType.VARCHAR, MaxLength = 3, IsNullable = true });
+            #endregion
+
+            #region Indexes
+            // Voucher type and number are unique per branch, not globally. For example, two
+            // branches may each store the same T_COMP_GVA12 and N_COMP_GVA12 pair. ID_SUCURSAL
+            // comes first in the key, so the index also serves lookups by branch alone.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)IndexType.Nonclustered,
+                Columns = new List<string>
+                {
+                    "ID_SUCURSAL",
+                    "T_COMP_GVA12",
+                    "N_COMP_GVA12",
+                },
+            });
+            // The clustered primary key on the row identifier, separate from the business
+            // uniqueness rule in IX_0.
+            Indexes.Add(new ModelIndex("PK_CTA_VENTAS_COMPROBANTE_RG4597")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)IndexType.Clustered,
+                Columns = new List<string>
+                {
+                    "ID_CTA_VENTAS_COMPROBANTE_RG4597",
+                },
+            });
+            #endregion
+
+            #region ForeignKeys
+            // Each row must belong to a SUCURSAL row. The foreign key pairs ID_SUCURSAL with the
+            // column of the same name in SUCURSAL, so that table must have a unique key or primary
+            // key on ID_SUCURSAL.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_VENTAS_COMPROBANTE_RG4597_SUCURSAL")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        // This column is the first column of IX_0, so the unique index can also
+                        // support the foreign-key check.
+                        ForeignKeyColumnName = "ID_SUCURSAL",
+                        ReferencedColumnName = "ID_SUCURSAL",
+                    },
+                },
+            });
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using FentaTro.Doctor.Model;
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    public class DATO_ADJUNTO_AFJP : ModelTable
+    {
+        public DATO_ADJUNTO_AFJP() : base("DATO_ADJUNTO_AFJP")
+        {
+            // Set to false, so AFJP attachments are kept on a company copy.
+            CopiarEmpresaBorrar = false;
+            // Type 34 is the legacy image type. MaxLength 16 is the size of the pointer, not of
+            // the file.
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = (Byte)34, MaxLength = (Int16)16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_AFJP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            // MODIFICADO and TAMANIO are required here, although DATO_ADJUNTO allows NULL in both.
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Indexes.Add(new ModelIndex("AFJP_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_AFJP" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            // Names are unique per AFJP. A NULL name still counts as a value in the unique index,
+            // so only one unnamed attachment fits per AFJP.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_AFJP_UK") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_AFJP", "NOMBRE_DATO_ADJUNTO" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_AFJP") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO_AFJP" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_AFJP_AFJP_DATO_ADJUNTO_AFJP") {
+                ReferencedTableName = "AFJP",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ReferencedColumnName = "ID_AFJP", ForeignKeyColumnName = "ID_AFJP" }
+                }
+            }
+            );
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using FentaTro.Doctor.Model;
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    public class DATO_ADJUNTO_ART : ModelTable
+    {
+        public DATO_ADJUNTO_ART() : base("DATO_ADJUNTO_ART")
+        {
+            // Set to false, so ART attachments are kept on a company copy.
+            CopiarEmpresaBorrar = false;
+            // Type 34 is the legacy image type; MaxLength 16 is the size of the pointer, not of
+            // the data.
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = (Byte)34, MaxLength = (Int16)16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ART") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_ART") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            // MODIFICADO and TAMANIO must be set on every insert.
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Indexes.Add(new ModelIndex("ART_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_ART" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            // Same uniqueness as the AFJP table, but with the name first; the column order must
+            // match the database for the index to compare equal.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_ART_UK") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "NOMBRE_DATO_ADJUNTO", "ID_ART" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_ART") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO_ART" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_ART_ART_DATO_ADJUNTO_ART") {
+                ReferencedTableName = "ART",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ReferencedColumnName = "ID_ART", ForeignKeyColumnName = "ID_ART" }
+                }
+            }
+            );
+        }
+    }
+}

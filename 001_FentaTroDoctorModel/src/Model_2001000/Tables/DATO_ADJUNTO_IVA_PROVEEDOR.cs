@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Sql.Model;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of DATO_ADJUNTO_IVA_PROVEEDOR in model 2001000.
+    /// </summary>
+    public class DATO_ADJUNTO_IVA_PROVEEDOR : ModelTable
+    {
+        public DATO_ADJUNTO_IVA_PROVEEDOR() : base("DATO_ADJUNTO_IVA_PROVEEDOR")
+        {
+            // Rows are kept when a company is copied.
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") {SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_IVA_PROVEEDOR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_PROVEEDOR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // MODIFICADO and TAMANIO are required, so inserts must supply both.
+            Columns.Add(new ModelColumn("MODIFICADO") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("TAMANIO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Attachment names are unique per IVA_PROVEEDOR row, with the name first in the key.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_IVA_PROVEEDOR_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOMBRE_DATO_ADJUNTO","ID_IVA_PROVEEDOR"}});
+            Indexes.Add(new ModelIndex("IVA_PROVEEDOR_DATO_ADJUNTO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_IVA_PROVEEDOR"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_IVA_PROVEEDOR") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_DATO_ADJUNTO_IVA_PROVEEDOR"}});
+            // The parent is IVA_PROVEEDOR. IndexType 1 marks the clustered primary key and 2 the
+            // secondary indexes, as in every table here.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_IVA_PROVEEDOR") {ReferencedTableName = "IVA_PROVEEDOR", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_IVA_PROVEEDOR", ReferencedColumnName = "ID_IVA_PROVEEDOR"}}});
+        }
+    }
+}

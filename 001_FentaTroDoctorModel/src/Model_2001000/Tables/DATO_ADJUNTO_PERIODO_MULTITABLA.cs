@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table hanging off PERIODO_MULTITABLA.
+    /// </summary>
+    public class DATO_ADJUNTO_PERIODO_MULTITABLA : ModelTable
+    {
+        public DATO_ADJUNTO_PERIODO_MULTITABLA()
+            : base("DATO_ADJUNTO_PERIODO_MULTITABLA")
+        {
+            // False keeps these rows when a company is copied.
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true, });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_PERIODO_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_PERIODO_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false, });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true, });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            // Name plus period row must be unique; a nullable name allows only one unnamed
+            // attachment per period row.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_PERIODO_MULTITABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE_DATO_ADJUNTO", "ID_PERIODO_MULTITABLA", }, });
+            // The index name is abbreviated, and the primary key below is cut short too, so both
+            // must be matched as written rather than derived from the table name.
+            Indexes.Add(new ModelIndex("PER_MULTITABLA_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PERIODO_MULTITABLA", }, });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_PERIODO_MULTIT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_DATO_ADJUNTO_PERIODO_MULTITABLA", }, });
+            // Attachments need an existing PERIODO_MULTITABLA row, so that parent is inserted
+            // first and deleted last.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_PERIO_PER_MULTITABLA_DATO_PERIODO_MULTITABLA") { ReferencedTableName = "PERIODO_MULTITABLA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PERIODO_MULTITABLA", ReferencedColumnName = "ID_PERIODO_MULTITABLA" }, }, });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for TIPO_CONTRATO rows.
+    /// </summary>
+    public class DATO_ADJUNTO_TIPO_CONTRATO : ModelTable
+    {
+        public DATO_ADJUNTO_TIPO_CONTRATO() : base("DATO_ADJUNTO_TIPO_CONTRATO")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_TIPO_CONTRATO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Required parent id, referenced by the foreign key to TIPO_CONTRATO.
+            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // One attachment per name for each TIPO_CONTRATO row.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_TIPO_CONTRATO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOMBRE_DATO_ADJUNTO", "ID_TIPO_CONTRATO", } });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TIPO_CONTRATO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_DATO_ADJUNTO_TIPO_CONTRATO", } });
+            // Nonclustered index on the parent id.
+            Indexes.Add(new ModelIndex("TIPO_CONTRATO_DATO_ADJUNTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TIPO_CONTRATO", } });
+            // The double underscores are part of the foreign key name; changing them would report
+            // this key as missing.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_TIPO__TIPO_CONTRATO_DATO__TIPO_CONTRATO"){ ReferencedTableName = "TIPO_CONTRATO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_TIPO_CONTRATO", ReferencedColumnName = "ID_TIPO_CONTRATO" }, } });
+        }
+    }
+}

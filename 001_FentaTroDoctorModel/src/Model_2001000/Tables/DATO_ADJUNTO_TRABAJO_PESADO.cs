@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for TRABAJO_PESADO rows.
+    /// </summary>
+    public class DATO_ADJUNTO_TRABAJO_PESADO : ModelTable
+    {
+        public DATO_ADJUNTO_TRABAJO_PESADO() : base("DATO_ADJUNTO_TRABAJO_PESADO")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_TRABAJO_PESADO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Required parent id, referenced by the foreign key to TRABAJO_PESADO.
+            Columns.Add(new ModelColumn("ID_TRABAJO_PESADO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Column order here is parent first, then name, unlike most sibling unique keys; index
+            // column order is compared as listed.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_TRABAJO_PESADO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TRABAJO_PESADO", "NOMBRE_DATO_ADJUNTO", } });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TRABAJO_PESADO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_DATO_ADJUNTO_TRABAJO_PESADO", } });
+            // Nonclustered index on the foreign key column.
+            Indexes.Add(new ModelIndex("TRABAJO_PESADO_DATO_ADJUNTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TRABAJO_PESADO", } });
+            // Foreign key linking each attachment to its TRABAJO_PESADO row.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_TRABA_TRABAJO_PESADO_DATO_TRABAJO_PESADO"){ ReferencedTableName = "TRABAJO_PESADO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_TRABAJO_PESADO", ReferencedColumnName = "ID_TRABAJO_PESADO" }, } });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Legacy;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for UBICACION_BIEN rows.
+    /// </summary>
+    public class DATO_ADJUNTO_UBICACION_BIEN : ModelTable
+    {
+        public DATO_ADJUNTO_UBICACION_BIEN() : base("DATO_ADJUNTO_UBICACION_BIEN")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_UBICACION_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Required parent id, referenced by the foreign key to UBICACION_BIEN.
+            Columns.Add(new ModelColumn("ID_UBICACION_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // One attachment per name for each location row.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_UBICACION_BIEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOMBRE_DATO_ADJUNTO", "ID_UBICACION_BIEN", } });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_UBICACION_BIEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_DATO_ADJUNTO_UBICACION_BIEN", } });
+            // The index name leaves out BIEN, unlike the table name; keep it as written so the
+            // comparison finds it.
+            Indexes.Add(new ModelIndex("UBICACION_DATO_ADJUNTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_UBICACION_BIEN", } });
+            // Foreign key to UBICACION_BIEN, matched by this shortened name.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_UBICACION_UBICACIO"){ ReferencedTableName = "UBICACION_BIEN", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_UBICACION_BIEN", ReferencedColumnName = "ID_UBICACION_BIEN" }, } });
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of GVA108. Type 104 is bit and 62 is float.
+	/// </summary>
+	public class GVA108 : ModelTable
+	{		
+		public GVA108() : base("GVA108")
+		{
+			// False keeps these rows when a company is copied.
+			CopiarEmpresaBorrar = false;
+			Columns.Add(new ModelColumn("ACTUALIZA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PANEL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_PANEL") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_GVA108") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("NAVEGA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("SINCRONIZA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("TECLAS") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_PANEL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			
+			// COD_PANEL is the unique business key, while ID_GVA108 stays the clustered primary
+			// key.
+			Indexes.Add(new ModelIndex("IX_0") 
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = false, 
+				IndexType = 2, 
+				Columns = new List<string>(){ "COD_PANEL" }
+			});
+			
+			Indexes.Add(new ModelIndex("IX_1") 
+			{ 
+				IsUnique = false, 
+				IsPrimaryKey = false, 
+				IndexType = 2, 
+				Columns = new List<string>(){ "DESC_PANEL" }
+			});
+			
+			// TECLAS is float, so this index only supports lookups on that numeric column. It does
+			// not enforce uniqueness.
+			Indexes.Add(new ModelIndex("IX_2") 
+			{ 
+				IsUnique = false, 
+				IsPrimaryKey = false, 
+				IndexType = 2, 
+				Columns = new List<string>(){ "TECLAS" }
+			});
+			
+			Indexes.Add(new ModelIndex("PK_GVA108") 
+			{ 
+				IsUnique = true, 
+				IsPrimaryKey = true, 
+				IndexType = 1, 
+				Columns = new List<string>(){ "ID_GVA108" }
+			});
+		}
+	}
+}

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of table GVA123: eleven columns and only the primary key, with no secondary
+    /// indexes.
+    /// </summary>
+    public class GVA123 : ModelTable
+    {
+        public GVA123() : base("GVA123")
+        {
+            // True, so this table's rows are cleared when a company is copied, unlike the tables
+            // above.
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("AUT_BASICA")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_GVA123")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            // PORT_HTTP and PORT_PROXY use different type ids (52 with length 2, 62 with length
+            // 8); each must match as declared, not as the other.
+            Columns.Add(new ModelColumn("PORT_HTTP")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PORT_PROXY")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("PROXY_CONT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 16,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("SERVIDOR")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("URL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 128,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("USER_CONT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("USER_PROXY")
+            {
+                SystemTypeId = 167,
+                MaxLength = 16,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("USER_RENTA")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            // The primary key is the only index the checker expects here.
+            Indexes.Add(new ModelIndex("PK_GVA123")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_GVA123" },
+            });
+        }
+    }
+}

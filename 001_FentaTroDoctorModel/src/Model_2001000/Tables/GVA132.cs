@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables {
+
+/// <summary>
+/// Layout of GVA132, which is cleared on a company copy.
+/// </summary>
+public class GVA132 : ModelTable {
+
+  public GVA132()
+  : base("GVA132") {
+    CopiarEmpresaBorrar = true;
+
+    Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+    Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+    Columns.Add(new ModelColumn("HORA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+    // ID_CFISCAL is 10 characters here but 20 in GVA130 and GVA131; each table is compared against
+    // its own length.
+    Columns.Add(new ModelColumn("ID_CFISCAL") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+    Columns.Add(new ModelColumn("ID_GVA132") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+    Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+    Columns.Add(new ModelColumn("NUMERO_Z") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+    Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+    Columns.Add(new ModelColumn("PTO_VTA") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+    // Type 35 is the legacy text type. Its 16-byte MaxLength is the pointer size, not the text
+    // length.
+    Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+    Columns.Add(new ModelColumn("TIPO_ACCIO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+    Columns.Add(new ModelColumn("TIPO_LOG") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+    Columns.Add(new ModelColumn("TIPO_TAREA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+    
+    // The unique key covers four nullable columns. ORDEN keeps apart rows that share the same
+    // station, task type and task.
+    Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CFISCAL", "TIPO_TAREA", "ID_TAREA", "ORDEN" } });
+    Indexes.Add(new ModelIndex("PK_GVA132") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA132" } });
+    
+  }
+
+}
+}

@@ -1,0 +1,28 @@
+using FentaTro.Sql;
+using System;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+  /// <summary>
+  /// Change-tracking rows for GVA43. There is no primary key, so duplicate rows are allowed.
+  /// </summary>
+  public class GVA43_DSYNC : ModelTable
+  {
+    public GVA43_DSYNC()
+      : base("GVA43_DSYNC")
+    {
+      // Set to true, unlike GVA43 itself.
+      this.CopiarEmpresaBorrar = new Nullable<Boolean>(true);
+      // DATE and ID are the NOT NULL columns here. ISDELETE and STATE accept nulls.
+      this.Columns.Add(new ModelColumn("DATE") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
+      this.Columns.Add(new ModelColumn("ID") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+      this.Columns.Add(new ModelColumn("ISDELETE") { SystemTypeId = (Byte)104, MaxLength = (Int16)1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("STATE") { SystemTypeId = (Byte)52, MaxLength = (Int16)2, IsNullable = true });
+      // Column order matters. Lookups filter on ISDELETE first, then range over DATE.
+      this.Indexes.Add(new ModelIndex("IX_GVA43_DSYNC") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+        "ISDELETE",
+        "DATE"
+      } });
+    }
+  }
+}

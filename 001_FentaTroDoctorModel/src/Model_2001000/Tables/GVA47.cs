@@ -1,0 +1,34 @@
+using FentaTro.Sql;
+using System;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+  /// <summary>
+  /// Expected layout of GVA47, holding due dates with amounts.
+  /// </summary>
+  public class GVA47 : ModelTable
+  {
+    public GVA47()
+      : base("GVA47")
+    {
+      this.CopiarEmpresaBorrar = new Nullable<Boolean>(true);
+      // Every column except ID_GVA47 is nullable.
+      this.Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int16)20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_GVA47") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+      // 106 is decimal. A length of 13 matches the amount columns in GVA46.
+      this.Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
+      this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (Byte)167, MaxLength = (Int16)14, IsNullable = true });
+      this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (Byte)167, MaxLength = (Int16)3, IsNullable = true });
+      // Same columns as GVA46.IX_0 but not unique, so repeated voucher/date rows are allowed here.
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+        "T_COMP",
+        "N_COMP",
+        "FECHA_VTO"
+      } });
+      this.Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+        "ID_GVA47"
+      } });
+    }
+  }
+}

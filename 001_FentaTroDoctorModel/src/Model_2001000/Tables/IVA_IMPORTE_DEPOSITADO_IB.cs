@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Amounts paid per province and month; CopiarEmpresaBorrar is true here, unlike the lookup
+    /// tables.
+    /// </summary>
+    public class IVA_IMPORTE_DEPOSITADO_IB : ModelTable
+    {
+
+        public IVA_IMPORTE_DEPOSITADO_IB()
+            : base("IVA_IMPORTE_DEPOSITADO_IB")
+        {
+
+            this.CopiarEmpresaBorrar = true;
+
+            // Year and month are smallint and both required, as they form the unique key with the
+            // province.
+            Columns.Add(new ModelColumn("ANIO")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_IVA_IMPORTE_DEPOSITADO_IB")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_PROVINCIA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMP_PAGADO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("MES")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+
+            // Index supporting the province foreign key, separate from the unique key which starts
+            // with ANIO.
+            Indexes.Add(new ModelIndex("IVA_IMPORTE_DEPOSITADO_IB_PROVINCIA_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ID_PROVINCIA"
+                },
+            });
+            // One paid amount per year, month and province.
+            Indexes.Add(new ModelIndex("IVA_IMPORTE_DEPOSITADO_IB_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ANIO","MES","ID_PROVINCIA"
+                },
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_IMPORTE_DEPOSITADO_IB")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_IVA_IMPORTE_DEPOSITADO_IB"
+                },
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_IMPORTE_DEPOSITADO_IB_PROVINCIA")
+            {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_PROVINCIA",
+                        ReferencedColumnName = "ID_PROVINCIA",
+                    },
+                },
+            });
+            
+        }
+
+    }
+
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected shape of IVA_TIPO_COMPROBANTE_IB. No foreign keys are declared, so it stands alone
+	/// in this model.
+	/// </summary>
+	public class IVA_TIPO_COMPROBANTE_IB : ModelTable
+	{
+		public IVA_TIPO_COMPROBANTE_IB() : base("IVA_TIPO_COMPROBANTE_IB")
+		{
+			this.CopiarEmpresaBorrar = false;
+			// DESC_COMP here is NOT NULL varchar(40). The column with the same name in
+			// IVA_TIPO_COMPROBANTE is nullable varchar(20).
+			this.Columns.Add(new ModelColumn("DESC_COMP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE_IB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO_IB") { SystemTypeId = 167, MaxLength = 7, IsNullable = false });
+			// T_COMP must be unique, so each code maps to one row.
+			this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.Type.NONCLUSTERED,
+				Columns = (ICollection<string>)new List<string>
+				{
+					"T_COMP"
+				}
+			});
+			this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.Type.CLUSTERED,
+				Columns = (ICollection<string>)new List<string>
+				{
+					"ID_IVA_TIPO_COMPROBANTE_IB"
+				}
+			});
+		}
+	}
+}

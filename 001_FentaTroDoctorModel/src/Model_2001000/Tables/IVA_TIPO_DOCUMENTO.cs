@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using FentaTro.Legacy;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected shape of IVA_TIPO_DOCUMENTO, the document-type lookup table.
+	/// </summary>
+	public class IVA_TIPO_DOCUMENTO : ModelTable
+	{
+		public IVA_TIPO_DOCUMENTO() : base("IVA_TIPO_DOCUMENTO")
+		{
+			this.CopiarEmpresaBorrar = false;
+			// smallint code (type 52, 2 bytes), made unique by IVA_TIPO_DOCUMENTO_UK.
+			this.Columns.Add(new ModelColumn("COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_IVA_TIPO_DOCUMENTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			// Nullable flag. Code that reads it has to handle NULL as well as the char values.
+			this.Columns.Add(new ModelColumn("HABILITADO_PARA_INGRESO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndex.Type.NONCLUSTERED,
+				Columns = (ICollection<string>)new List<string>
+				{
+					"COD_IVA_TIPO_DOCUMENTO"
+				}
+			});
+			this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndex.Type.CLUSTERED,
+				Columns = (ICollection<string>)new List<string>
+				{
+					"ID_IVA_TIPO_DOCUMENTO"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,68 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables {
+	using System.Collections.Generic;
+	public class LOTE_CN_GENERADO : ModelTable {
+		/// <summary>
+		/// Rows are cleared when a company is copied.
+		/// </summary>
+		public LOTE_CN_GENERADO() : base("LOTE_CN_GENERADO") {
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("ESTADO_LOTE_CN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_ORIGEN_EXPORTACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// The lot number must be unique within a branch, not across the whole table: branch 1
+			// and branch 2 can each have lot 5.
+			Columns.Add(new ModelColumn("NRO_LOTE_CN_GENERADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// TERMINAL_GENERACION and USUARIO_GENERACION are required. A longer terminal name (up
+			// to 255) or user name (up to 120) won't fit.
+			Columns.Add(new ModelColumn("TERMINAL_GENERACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = false });
+			Columns.Add(new ModelColumn("USUARIO_GENERACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = false });
+			Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string>() {
+					"ID_SUCURSAL",
+					"NRO_LOTE_CN_GENERADO"
+				}
+			});
+			Indexes.Add(new ModelIndex("MODULO_LOTE_CN_GENERADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string>() {
+					"COD_MODULO"
+				}
+			});
+			Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_LOTE_CN_GENERADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string>() {
+					"ID_ORIGEN_EXPORTACION"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+				Columns = new List<string>() {
+					"ID_LOTE_CN_GENERADO"
+				}
+			});
+			Indexes.Add(new ModelIndex("SUCURSAL_LOTE_CN_GENERADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string>() {
+					"ID_SUCURSAL"
+				}
+			});
+			// Each foreign key has a matching single-column index above, so the comparison expects
+			// both.
+			ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_ORIGEN_EXP") { ReferencedTableName = "ORIGEN_EXPORTACION", 
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ORIGEN_EXPORTACION", ReferencedColumnName = "ID_ORIGEN_EXPORTACION" }
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_MODULO") { ReferencedTableName = "MODULO", 
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn() { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" }
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_LOTE_CN_GENERADO") { ReferencedTableName = "SUCURSAL", 
+				Columns = new List<ModelForeignKeyColumn>() {
+					new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" }
+				}
+			});
+		}
+	}
+}

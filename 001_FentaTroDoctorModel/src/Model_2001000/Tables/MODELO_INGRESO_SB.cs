@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+using FentaTro.Sql.Model;
+using FentaTro.Sql.Model.Generic;
+using FentaTro.Sql.Model.Tables;
+using FentaTro.Sql.ModelDefinition.SystemTypes;
+using FentaTro.Sql.ModelDefinition.TypeDescriptors;
+
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// This is a wide settings table. Most columns are nullable length-1 flags of type 167. Only
+	/// the code, the id and the primary key are required.
+	/// </summary>
+	public class MODELO_INGRESO_SB : ModelTable
+	{
+		public MODELO_INGRESO_SB()
+			: base("MODELO_INGRESO_SB")
+		{
+			CopiarEmpresaBorrar = false;
+
+			Columns.Add(new ModelColumn("CANCELA_ASIENTO_INGRESO_COMP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// CLASE_COMP is type 52, a 2-byte integer. It is also indexed (IX_2), which the
+			// checker compares.
+			Columns.Add(new ModelColumn("CLASE_COMP") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE1_ACREDITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE1_IMPORTE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE1_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE2_DEBITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE2_IMPORTE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE2_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE3_ACREDITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE3_DEBITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE4_IMPORTE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE4_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE5_DEBITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE5_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE6_ACREDITA_OTRAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE6_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE7_IMPORTE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASE7_REPITE_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CPA01") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_GVA14") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MODELO_INGRESO_SB") {SystemTypeId = 167, MaxLength = 10});
+			Columns.Add(new ModelColumn("COD_OPERACION") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("CONCEPTO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_MODELO_INGRESO_SB") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_CLASIF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_CLASIF_RENGLON") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_COMP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_OPERACION") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_RELACION_RENGLON") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COD_RELACIONADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_CONCEPTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_COTIZ_EXTRANJERAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_CUENTA_PRINCIPAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_LEYENDA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDI_TIPO_RELACION") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDIT_COTIZ_OTRAS_MONEDAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_CUENTA_CN_ASIENTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("GENERA_ASIENTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CODIGO_RELACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			// ID_GVA81 and ID_GVA81_RENGLON are both nullable references.
+			Columns.Add(new ModelColumn("ID_GVA81") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA81_RENGLON") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB") {SystemTypeId = 56, MaxLength = 4});
+			Columns.Add(new ModelColumn("ID_SBA02") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("IMPRIME_ASIENTO_INGRESO_COMP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("MODIFICA_ASIENTO_INGRESO_COMP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_DEFINICION_MOVIMIENTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_COD_RELACIONADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+			// Only IX_0 is unique. IX_1 through IX_3 are plain lookup indexes.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IndexType = 2, Columns = new List<string> {"COD_MODELO_INGRESO_SB"}});
+			Indexes.Add(new ModelIndex("IX_1") {IndexType = 2, Columns = new List<string> {"DESC_MODELO_INGRESO_SB"}});
+			Indexes.Add(new ModelIndex("IX_2") {IndexType = 2, Columns = new List<string> {"CLASE_COMP"}});
+			// IX_3 indexes ID_SBA02, which is also the FK_MODELO_INGRESO_SB_SBA02 column.
+			Indexes.Add(new ModelIndex("IX_3") {IndexType = 2, Columns = new List<string> {"ID_SBA02"}});
+			Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_MODELO_INGRESO_SB"},});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CODIGO_RELACION")
+			{
+				ReferencedTableName = "CODIGO_RELACION",
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION" } },
+			});
+			// This constraint and FK_MODELO_INGRESO_SB_GVA81_RENGLON below both map ID_GVA81 to
+			// GVA81.ID_GVA81. Both entries are compared by name against the database.
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_GVA81")
+			{
+				ReferencedTableName = "GVA81",
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81" } },
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_GVA81_RENGLON")
+			{
+				ReferencedTableName = "GVA81",
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81" } },
+			});
+			// ID_SBA02 is nullable, so rows without a SBA02 reference are allowed.
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_SBA02")
+			{
+				ReferencedTableName = "SBA02",
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SBA02", ReferencedColumnName = "ID_SBA02" } },
+			});
+		}
+	}
+}

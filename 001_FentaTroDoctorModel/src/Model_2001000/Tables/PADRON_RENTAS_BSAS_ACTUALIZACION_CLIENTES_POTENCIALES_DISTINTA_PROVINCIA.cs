@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout for prospective customers in a different province. This is the smallest of
+    /// these tables: five columns and no index.
+    /// </summary>
+    public class PADRON_RENTAS_BSAS_ACTUALIZACION_CLIENTES_POTENCIALES_DISTINTA_PROVINCIA : ModelTable
+    {
+        public PADRON_RENTAS_BSAS_ACTUALIZACION_CLIENTES_POTENCIALES_DISTINTA_PROVINCIA()
+            : base("PADRON_RENTAS_BSAS_ACTUALIZACION_CLIENTES_POTENCIALES_DISTINTA_PROVINCIA")
+        {
+            // Cleared when a company is copied.
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 0xA7, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 0xA7, MaxLength = 11, IsNullable = true });
+            // Declared NOT NULL together with COD_CLIENT; the other columns are nullable.
+            Columns.Add(new ModelColumn("ID_PADRON_RENTAS_BSAS_ACTUALIZACION_CLIENTES_POTENCIALES_DISTINTA_PROVINCIA") { SystemTypeId = 0x38, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("INFORMO_PERCEPCIONES_ASIGNADAS") { SystemTypeId = 0x68, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 0xA7, MaxLength = 60, IsNullable = true });
+        }
+    }
+}

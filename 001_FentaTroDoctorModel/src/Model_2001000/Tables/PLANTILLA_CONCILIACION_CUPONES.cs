@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Named reconciliation templates for coupons.
+    /// </summary>
+    public class PLANTILLA_CONCILIACION_CUPONES : ModelTable
+    {
+        public PLANTILLA_CONCILIACION_CUPONES() : base("PLANTILLA_CONCILIACION_CUPONES")
+        {
+            CopiarEmpresaBorrar = false;
+
+            Columns.Add(new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // Type 35 is the legacy text type, reported with the 16-byte pointer size rather than
+            // the length of its content.
+            Columns.Add(new ModelColumn("PLANTILLA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "NOMBRE" }
+            });
+            // The primary key name is shorter than the table name.
+            Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_PLANTILLA_CONCILIACION_CUPONES" }
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the REA07 table, with one row per date.
+    /// </summary>
+    public class REA07 : ModelTable
+    {
+        public REA07() : base("REA07")
+        {
+            CopiarEmpresaBorrar = false;
+            // A datetime column reports MaxLength 8, its fixed storage size, not a character
+            // count.
+            Columns.Add(new ModelColumn("FECHA_FERI"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA07"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // The unique index on the date rejects a second row for the same day.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_FERI"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"MOTIVO"}});
+            // The clustered primary key sits on the int surrogate id.
+            Indexes.Add(new ModelIndex("PK_REA07"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA07"}});
+        }}
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the REA10 table: numbered bands per COD_HORARI and weekday.
+    /// </summary>
+    public class REA10 : ModelTable
+    {
+        public REA10() : base("REA10")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("COD_HORARI"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("DESDE_HORA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // Unlike REA09, DIA_SEMANA is NOT NULL here. Changing that would make a correct
+            // database report a nullability difference.
+            Columns.Add(new ModelColumn("DIA_SEMANA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA_HORA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA10"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("INTER"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // N_REN_EX is nullable and is part of the unique key. SQL Server treats NULLs as equal
+            // in unique indexes, so only one NULL band is allowed per code and day.
+            Columns.Add(new ModelColumn("N_REN_EX"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("T_EXTRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // The column order in IX_0 matters when indexes are compared.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI", "DIA_SEMANA", "N_REN_EX"}});
+            Indexes.Add(new ModelIndex("PK_REA10"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA10"}});
+        }}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of the REA11 table, which mirrors REA08 and adds F_COMIENZO and LONG_CICLO.
+    /// </summary>
+    public class REA11 : ModelTable
+    {
+        public REA11() : base("REA11")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("COD_HORARI"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_HORAR"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // F_COMIENZO is a nullable datetime (type 61, 8 bytes).
+            Columns.Add(new ModelColumn("F_COMIENZO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("F_ULT_ACT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA11"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // LONG_CICLO is a nullable smallint (type 52, 2 bytes).
+            Columns.Add(new ModelColumn("LONG_CICLO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // The tolerance columns are varchar(4), as in REA08. Keep both tables in step if one
+            // changes.
+            Columns.Add(new ModelColumn("TOL_ENTRA1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_ENTRA2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_SALE1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_SALE2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("TRABAJA_FE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // The unique index allows only one row per COD_HORARI within this table. It does not
+            // constrain codes in REA08.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"DESC_HORAR"}});
+            // The clustered primary key is on the surrogate id.
+            Indexes.Add(new ModelIndex("PK_REA11"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA11"}});
+        }}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected schema of REA32. Unlike REA29, all of its key columns are nullable and no secondary
+    /// index is unique.
+    /// </summary>
+    public class REA32 : ModelTable
+    {
+        public REA32() : base("REA32")
+        {
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_REA32") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // This index and IX_1 cover the same two columns in opposite order. Each order serves
+            // a search led by its first column, so neither one can replace the other.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, 	
+Columns = new List<string>(){"FECHA_RESU","COD_LEGAJO"} });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, 	
+Columns = new List<string>(){"COD_LEGAJO","FECHA_RESU"} });
+            // Three-column index led by FECHA_MODI, one column wider than IX_2 in REA29.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, 	
+Columns = new List<string>(){"FECHA_MODI","FECHA_RESU","COD_LEGAJO"} });
+            // Clustered primary key on the int id, the only unique index here.
+            Indexes.Add(new ModelIndex("PK_REA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, 	
+Columns = new List<string>(){"ID_REA32"} });
+        }
+    }
+}

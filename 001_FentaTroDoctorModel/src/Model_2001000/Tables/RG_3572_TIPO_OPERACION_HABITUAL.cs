@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+
+	/// <summary>
+	/// Lookup of codes with descriptions. It has no ROW_VERSION column, unlike the editable tables.
+	/// </summary>
+	public class RG_3572_TIPO_OPERACION_HABITUAL : ModelTable
+	{
+
+		public RG_3572_TIPO_OPERACION_HABITUAL() : base("RG_3572_TIPO_OPERACION_HABITUAL")
+		{
+			CopiarEmpresaBorrar = false;
+			Columns.Add(new ModelColumn("COD_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 167, MaxLength = 150, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_RG_3572_TIPO_OPERACION_HABITUAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// The two-character code must be unique; the description index is nonunique and only
+			// serves lookups.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_RG_3572_TIPO_OPERACION_HABITUAL" } });
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "DESC_RG_3572_TIPO_OPERACION_HABITUAL" } });
+			Indexes.Add(new ModelIndex("PK_RG_3572_TIPO_OPERACION_HABITUAL") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_RG_3572_TIPO_OPERACION_HABITUAL" } });
+		}
+	}
+}

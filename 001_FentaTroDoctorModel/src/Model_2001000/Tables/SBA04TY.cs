@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of table SBA04TY. It is keyed by ID_SBA04TY and holds at most one row per
+	/// COD_COMP, N_COMP, BARRA.
+	/// </summary>
+	public class SBA04TY : ModelTable
+	{
+		public SBA04TY() : base("SBA04TY")
+		{
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("BARRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA04TY") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 14, IsNullable = false });
+
+			// Unlike SBA04's IX_1 on the same three columns, this index is unique, and BARRA is
+			// non-nullable here.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA" } });
+			Indexes.Add(new ModelIndex("PK_SBA04TY") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA04TY" } });
+		}
+	}
+}

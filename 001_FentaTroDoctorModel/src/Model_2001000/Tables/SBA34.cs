@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// SBA34 table definition. Apart from ID_SBA34, every column here is nullable.
+	/// </summary>
+	public class SBA34: ModelTable
+	{
+		public SBA34(): base("SBA34")
+		{
+			// When a company is copied, this table is cleared.
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("COD_COSTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SBA34")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("NUMERO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("RENGLON")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("UNIDADES")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			// This is the only index in these tables that is not unique, so repeated (NUMERO,
+			// RENGLON) pairs are allowed. Changing IsUnique would make the checker report a
+			// mismatch against a live index that allows duplicates.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"NUMERO",
+					"RENGLON"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_SBA34")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_SBA34"
+				}
+			});
+		}
+	}
+}

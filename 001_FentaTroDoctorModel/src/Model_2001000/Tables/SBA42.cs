@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Sql;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of table SBA42, one row per payment medium code.
+    /// </summary>
+    public class SBA42 : ModelTable
+    {
+        public SBA42()
+            : base("SBA42")
+        {
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA42") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // A smallint code that must be unique through IX_0 below.
+            Columns.Add(new ModelColumn("MED_PAGO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "MED_PAGO" } });
+            Indexes.Add(new ModelIndex("PK_SBA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA42" } });
+        }
+    }
+}

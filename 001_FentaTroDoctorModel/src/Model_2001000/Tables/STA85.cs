@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of table STA85. Apart from ID_STA85, every column is nullable.
+	/// </summary>
+	public class STA85 : ModelTable
+	{
+		public STA85() : base("STA85")
+		{
+			// Rows are kept when a company is copied.
+			CopiarEmpresaBorrar = false;
+			// Type id 52 is smallint, stored in 2 bytes. Every DES_/HAS_ pair below uses it.
+			Columns.Add(new ModelColumn("CANT_DEC"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DES_ARTICU"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DES_CANTI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DES_DEPOSI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DES_PARTI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("DESDE_CANTIDAD_2"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HAS_ARTICU"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("HAS_CANTI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("HAS_DEPOSI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("HAS_PARTI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("HASTA_CANTIDAD_2"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			// Int surrogate key. The clustered primary key (IndexType 1) below is built on it, and
+			// it is the table's only index.
+			Columns.Add(new ModelColumn("ID_STA85"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("LONGITUD"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Indexes.Add(new ModelIndex("PK_STA85"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_STA85"}});
+		}
+	}
+}

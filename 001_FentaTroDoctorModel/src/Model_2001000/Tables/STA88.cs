@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of table STA88.
+	/// </summary>
+	public class STA88 : ModelTable
+	{
+		public STA88() : base("STA88")
+		{
+			// Rows are kept when a company is copied.
+			CopiarEmpresaBorrar = false;
+			Columns.Add(new ModelColumn("COD_ARTGEN"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA88"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Both orderings of the same column pair are indexed and unique. A missing or
+			// reordered pair counts as a mismatch.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ARTGEN", "COD_ARTICU"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ARTICU", "COD_ARTGEN"}});
+			Indexes.Add(new ModelIndex("PK_STA88"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_STA88"}});
+		}
+	}
+}

@@ -1,0 +1,56 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of the SUA55 table, with one row per NUM_LEG, GRUPO and BANCO combination.
+	/// </summary>
+	public class SUA55 : ModelTable
+	{
+		public SUA55() : base("SUA55")
+		{
+			CopiarEmpresaBorrar = false;
+			Columns.Add(new ModelColumn("BANCO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			// CBU is varchar(22), the widest account field across these tables.
+			Columns.Add(new ModelColumn("CBU") { SystemTypeId = 167, MaxLength = 22, IsNullable = true });
+			Columns.Add(new ModelColumn("DIGITO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			// GRUPO is smallint (52) and non-nullable because both unique indexes include it.
+			Columns.Add(new ModelColumn("GRUPO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUA55") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NUM_CTA") { SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("SUCURSAL") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_CTA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			// IX_0 and IX_1 enforce the same uniqueness over the same three columns in reverse
+			// order, which supports lookups from either end.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string> { "NUM_LEG", "GRUPO", "BANCO" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string> { "BANCO", "GRUPO", "NUM_LEG" }
+			});
+			// This index is not unique, so several rows may share the same account columns.
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string> { "BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO" }
+			});
+			Indexes.Add(new ModelIndex("PK_SUA55")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string> { "ID_SUA55" }
+			});
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Splits a fixed-asset entry line per subaccount. The key is the entry, the auxiliary and the
+    /// subaccount.
+    /// </summary>
+    public class SUBAUXILIAR_ASIENTO_AF : ModelTable 
+    {
+        public SUBAUXILIAR_ASIENTO_AF() : base("SUBAUXILIAR_ASIENTO_AF")
+        {
+            this.CopiarEmpresaBorrar = true;
+            this.Columns.Add(new ModelColumn("EDITA_APROPIACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_ASIENTO_AF") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            
+            this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_AF_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_AF", "ID_AUXILIAR" } });
+            // This primary key is clustered (type 1), unlike the analytic and summary tables,
+            // which use type 2.
+            this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ASIENTO_AF", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            // Supports the key to SUBAUXILIAR, because the primary key starts with ID_ASIENTO_AF
+            // and cannot serve lookups by subaccount.
+            this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_AF_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SUBAUXILIAR" } });
+
+            // The entry and the auxiliary must match an existing AUXILIAR_ASIENTO_AF row, in this
+            // column order.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUX_ASIENTO_AUXILIAR_AF")
+                { 
+                    ReferencedTableName = "AUXILIAR_ASIENTO_AF",
+                    Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_AF", ReferencedColumnName = "ID_ASIENTO_AF" },
+                        new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" }
+                    } 
+                });
+            
+            this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_ASIENTO_AF")
+                { 
+                    ReferencedTableName = "SUBAUXILIAR",
+                    Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUBAUXILIAR", ReferencedColumnName = "ID_SUBAUXILIAR" }
+                    } 
+                });
+            
+        }
+
+    }
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of SUBAUXILIAR_REGLA_ARTICULO_CT. It is like the item rule table but has no
+    /// ROW_VERSION column. It is kept when a company is copied.
+    /// </summary>
+    public class SUBAUXILIAR_REGLA_ARTICULO_CT : ModelTable
+    {
+        public SUBAUXILIAR_REGLA_ARTICULO_CT() :
+            base("SUBAUXILIAR_REGLA_ARTICULO_CT")
+        {
+            // This is set to false, so copying a company keeps these rows.
+            CopiarEmpresaBorrar = false;
+            Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_ARTICULO_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_ARTICULO_CT_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ID_AUXILIAR_REGLA_ARTICULO_CT",
+                }
+            });
+            // The PK name is truncated and ends in an underscore. It must be declared exactly like
+            // this to match the database.
+            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_REGLA_ARTICULO_")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_SUBAUXILIAR_REGLA_ARTICULO_CT",
+                }
+            });
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_ARTICULO_CT_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ID_SUBAUXILIAR",
+                }
+            });
+            // Each sub-ledger appears at most once per CT rule line.
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_ARTICULO_CT_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ID_AUXILIAR_REGLA_ARTICULO_CT",
+                    "ID_SUBAUXILIAR",
+                }
+            });
+            // Each row must point to an existing AUXILIAR_REGLA_ARTICULO_CT row.
+            ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_SUBAUXILIAR_ARTICULO_CT")
+            {
+                ReferencedTableName = "AUXILIAR_REGLA_ARTICULO_CT",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR_REGLA_ARTICULO_CT", ReferencedColumnName = "ID_AUXILIAR_REGLA_ARTICULO_CT" },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_REGLA_ARTICULO_CT")
+            {
+                ReferencedTableName = "SUBAUXILIAR",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUBAUXILIAR", ReferencedColumnName = "ID_SUBAUXILIAR" },
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.ModelConstants;
+namespace FentaTro.Doctor.Model.Model_2001000.Tables {
+	/// <summary>
+	/// Expected shape of TAREA_REALIZADA: one row per daily report, task and day/night shift.
+	/// </summary>
+	public class TAREA_REALIZADA : ModelTable {
+		public TAREA_REALIZADA() : base("TAREA_REALIZADA") {
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("DIURNA_NOCTURNA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("HS_REALES_TAREAS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_PARTE_DIARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Non-unique helper index on the leading key column; each foreign key column gets its
+			// own index.
+			Indexes.Add(new ModelIndex("PARTES_TAREAS_REALIZADAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_PARTE_DIARIO"}});
+			// The clustered primary key is composite, so the same task may appear twice in one
+			// daily report only when DIURNA_NOCTURNA differs.
+			Indexes.Add(new ModelIndex("PK_TAREA_REALIZADA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_PARTE_DIARIO", "ID_TAREA", "DIURNA_NOCTURNA"}});
+			Indexes.Add(new ModelIndex("TAREAS_TAREAS_REALIZADAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TAREA"}});
+			ForeignKeys.Add(new ModelForeignKey("FK_TAREA_REALIZADA_PARTES_TAREAS_REALI_PARTE_DIARIO") { ReferencedTableName = "PARTE_DIARIO", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PARTE_DIARIO", ReferencedColumnName = "ID_PARTE_DIARIO" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_TAREA_REALIZADA_TAREAS_TAREAS_REALI_TAREA") { ReferencedTableName = "TAREA", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TAREA", ReferencedColumnName = "ID_TAREA" }}});
+		}
+	}
+}

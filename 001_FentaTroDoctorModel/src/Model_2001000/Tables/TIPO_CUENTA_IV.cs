@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+using Zenletia.FentaTro;
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Tables;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_CUENTA_IV. The table has a single varchar(8) column, which is also
+	/// its clustered primary key.
+	/// </summary>
+	public class TIPO_CUENTA_IV : ModelTable
+	{
+		public TIPO_CUENTA_IV() : base("TIPO_CUENTA_IV")
+		{
+            this.CopiarEmpresaBorrar = false;
+			this.Columns.Add(new ModelColumn("TIPO_CUENTA_IV") {SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			this.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"TIPO_CUENTA_IV"}});
+		}
+
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+using Zenletia.FentaTro;
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Tables;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_DOCUMENTACION_DGI. It has an integer primary key and a unique
+	/// two-character code.
+	/// </summary>
+	public class TIPO_DOCUMENTACION_DGI : ModelTable
+	{
+		public TIPO_DOCUMENTACION_DGI() : base("TIPO_DOCUMENTACION_DGI")
+		{
+            // Kept when a company is copied.
+            this.CopiarEmpresaBorrar = false;
+			// The xml column for additional fields has no size limit and may be null.
+			this.Columns.Add(new ModelColumn("CAMPOS_ADICIONALES") {SystemTypeId = 241, MaxLength = -1, IsNullable = true});
+			this.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			this.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			this.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// The rowversion column is 8 bytes and not nullable. The server sets its value on
+			// every write.
+			this.Columns.Add(new ModelColumn("ROW_VERSION") {SystemTypeId = 189, MaxLength = 8, IsNullable = false});
+			this.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_DGI") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TIPO_DOCUMENTACION_DGI"}});
+			// The code must be unique even though the clustered key is the id.
+			this.Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_DGI_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_TIPO_DOCUMENTACION_DGI"}});
+		}
+
+	}
+}

@@ -1,0 +1,19 @@
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_EVOLUCION_SUELDO; no keys or indexes are declared, so every column
+    /// may be null and duplicate rows are allowed.
+    /// </summary>
+    public class TMP_EVOLUCION_SUELDO : ModelTable
+    {
+        public TMP_EVOLUCION_SUELDO() : base("TMP_EVOLUCION_SUELDO")
+        {
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HISTORIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_HISTORIAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        }
+    }
+}

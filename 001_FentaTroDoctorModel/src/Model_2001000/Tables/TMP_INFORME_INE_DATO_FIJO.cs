@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_INFORME_INE_DATO_FIJO: one row per ID_INF and ID_DATO_FIJO pair,
+    /// cleared on company copy.
+    /// </summary>
+    public class TMP_INFORME_INE_DATO_FIJO : ModelTable
+    {
+        public TMP_INFORME_INE_DATO_FIJO() : base("TMP_INFORME_INE_DATO_FIJO")
+        {
+            CopiarEmpresaBorrar = true;
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "ID_DATO_FIJO" } });
+        }
+    }
+}

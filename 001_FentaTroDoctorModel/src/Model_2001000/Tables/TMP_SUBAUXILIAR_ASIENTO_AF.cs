@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_SUBAUXILIAR_ASIENTO_AF. Every column except ID_ASIENTO_MODELO_AF and
+    /// ID_COMPROBANTE_AF is NOT NULL, because all of the other columns are either part of the key
+    /// or required amounts.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_AF : ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_AF() : base("TMP_SUBAUXILIAR_ASIENTO_AF")
+        { 
+            CopiarEmpresaBorrar = true;
+            // ASIENTO_ANULACION is char(1) and part of the primary key.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            	{SystemTypeId = 175, MaxLength = 1, IsNullable = false}); 
+            Columns.Add(new ModelColumn("CLASE_ASIENTO")
+            	{SystemTypeId = 167, MaxLength = 15, IsNullable = false}); 
+            Columns.Add(new ModelColumn("FECHA_ASIENTO")
+            	{SystemTypeId = 61, MaxLength = 8, IsNullable = false}); 
+            Columns.Add(new ModelColumn("FECHA_GENERACION")
+            	{SystemTypeId = 61, MaxLength = 8, IsNullable = false}); 
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = true}); 
+            Columns.Add(new ModelColumn("ID_AUXILIAR")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
+            Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = true}); 
+            Columns.Add(new ModelColumn("ID_INF")
+            	{SystemTypeId = 167, MaxLength = 40, IsNullable = false}); 
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF")
+            	{SystemTypeId = 60, MaxLength = 8, IsNullable = false}); 
+            Columns.Add(new ModelColumn("NRO_ASIENTO")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF")
+            	{SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
+            // PORC_APROPIACION is stored as money, which keeps 4 decimal places.
+            Columns.Add(new ModelColumn("PORC_APROPIACION")
+            	{SystemTypeId = 60, MaxLength = 8, IsNullable = false}); 
+            // The clustered primary key has 8 columns, in this order. A duplicate is rejected only
+            // when all 8 values match, so the same entry line can appear once for each subaccount,
+            // account and entry date.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF")
+            	{IsUnique = true, IsPrimaryKey = true, IndexType = 1
+                , Columns = new List<string>{ "ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected schema of TRA45.
+	/// </summary>
+	public class TRA45 : ModelTable
+	{
+		public TRA45() : base("TRA45")
+		{
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("ESTADO"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TRA45"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_COMP"){ SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_RENG"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("T_COMP"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			// IX_0 and IX_1 enforce the same uniqueness over four columns, each with a different
+			// leading column. Because N_COMP is nullable, SQL Server treats NULLs as equal in
+			// unique indexes, so only one NULL combination per key is allowed.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "NRO_RENG", "ID" } } );
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID", "T_COMP", "N_COMP", "NRO_RENG" } } );
+			Indexes.Add(new ModelIndex("PK_TRA45"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA45" } } );
+		}
+	}
+}

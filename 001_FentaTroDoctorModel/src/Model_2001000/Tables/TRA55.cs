@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Dbi = DbInformation;
+using Tools;
+
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+	/// <summary>
+	/// Expected layout of TRA55. It pairs a comanda with a table number, and both are required.
+	/// </summary>
+	public class TRA55: ModelTable
+	{
+		public TRA55(): base("TRA55")
+		{
+			CopiarEmpresaBorrar = true;
+			Columns.Add(new ModelColumn("DIVISION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+			Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false } );
+			Columns.Add(new ModelColumn("ID_TRA55") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false } );
+
+			// IX_0 and IX_1 are the same unique pair in both orders. A comanda/mesa combination
+			// can occur only once, searchable from either side.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_MESA","ID_COMANDA" } } );
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COMANDA","NRO_MESA" } } );
+			Indexes.Add(new ModelIndex("PK_TRA55") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA55" } } );
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using FentaTro.Legacy.Metadata.Enums;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of TS_ENVIAR_PEDIDO. It has the same columns and types as TS_ENVIAR_DELIVERY.
+    /// </summary>
+    public class TS_ENVIAR_PEDIDO : ModelTable
+    {
+        public TS_ENVIAR_PEDIDO()
+            : base("TS_ENVIAR_PEDIDO")
+        {
+            CopiarEmpresaBorrar = true;
+
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)SystemType.DateTime, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_ENVIAR_PEDIDO") { SystemTypeId = (byte)SystemType.Guid, MaxLength = 16 });
+            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REINTENTO") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 255, IsNullable = true });
+
+            // This primary key is declared NonClustered. A database where it is clustered will not
+            // match, even though the columns agree.
+            Indexes.Add(new ModelIndex("PK_TS_ENVIAR_PEDIDO") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)IndexType.NonClusteredIndex, Columns = new List<string>() { "ID_TS_ENVIAR_PEDIDO" } });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using FentaTro.Legacy.Metadata.Enums;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_2001000.Tables
+{
+    /// <summary>
+    /// Expected shape of TS_TABLERO_DATO_AJUSTE. The only index declared is the one on indicator
+    /// and date.
+    /// </summary>
+    public class TS_TABLERO_DATO_AJUSTE : ModelTable
+    {
+        public TS_TABLERO_DATO_AJUSTE()
+            : base("TS_TABLERO_DATO_AJUSTE")
+        {
+            CopiarEmpresaBorrar = true;
+
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)SystemType.DateTime, MaxLength = 8 });
+            // ID is bigint (8 bytes), the only 64-bit key in this set.
+            Columns.Add(new ModelColumn("ID") { SystemTypeId = (byte)SystemType.BigInt, MaxLength = 8 });
+            Columns.Add(new ModelColumn("IDTSTABLEROINDICADOR") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4 });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (byte)SystemType.Bit, MaxLength = 1 });
+            // A decimal stored in 9 bytes has a precision of 10 to 19 digits. The scale is not
+            // compared here.
+            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = (byte)SystemType.Decimal, MaxLength = 9 });
+
+            // IDTSTABLEROINDICADOR leads the index, so it fits reading one indicator's values over
+            // a date range.
+            Indexes.Add(new ModelIndex("IX_IDTSTABLEROINDICADOR_FECHA") { IsPrimaryKey = false, IsUnique = false, IndexType = (byte)IndexType.NonClusteredIndex, Columns = new List<string>() { "IDTSTABLEROINDICADOR", "FECHA" } });
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace FentaTro.Doctor.Model.Lanrilin.Tables
+{
+    /// <summary>
+    /// Expected layout of the CFA09 table.
+    /// </summary>
+    public class CFA09 : ModelTable
+    {
+        public CFA09()
+            : base("CFA09")
+        {
+
+            #region Columns
+
+            Columns.Add(new ModelColumn("FECHA")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = (bool?)true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = (bool?)true
+            });
+            Columns.Add(new ModelColumn("ID_CFA09")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = (bool?)false
+            });
+            Columns.Add(new ModelColumn("IMPORTE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = (bool?)true
+            });
+            Columns.Add(new ModelColumn("N_REPORTE")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = (bool?)false
+            });
+            // N_SECCION is non-null here but nullable in CFA11.
+            Columns.Add(new ModelColumn("N_SECCION")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = (bool?)false
+            });
+
+            #endregion
+
+            #region Indexes
+
+            // Unique on (N_REPORTE, N_SECCION, FECHA), so each section of a report has at most one
+            // amount per date; with FECHA nullable, only one undated row is allowed for each
+            // report and section.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool?)true,
+                IsPrimaryKey = (bool?)false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "N_REPORTE",
+                    "N_SECCION",
+                    "FECHA"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_CFA09")
+            {
+                IsUnique = (bool?)true,
+                IsPrimaryKey = (bool?)true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_CFA09"
+                }
+            });
+
+            #endregion
+
+            #region ForeignKeys
+
+            #endregion
+        }
+    }
+}

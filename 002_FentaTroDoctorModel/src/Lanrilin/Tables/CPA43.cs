@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Lanrilin.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA43 in the purchasing module, which the repair tool compares
+    /// against a real database. Every type, length, nullability flag and index column order here is
+    /// part of what gets compared.
+    /// </summary>
+    public class CPA43 : ModelTable
+    {
+        public CPA43() : base("CPA43")
+        {
+            Columns.Add(new ModelColumn("COD_LISTA") { SystemTypeId = SystemType.SmallInt, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LISTA") { SystemTypeId = SystemType.VarChar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SystemType.VarChar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA43") { SystemTypeId = SystemType.Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = SystemType.Bit, MaxLength = 1, IsNullable = true });
+
+            // COD_LISTA is unique through this nonclustered index, not through the key. PK_CPA43
+            // is on the surrogate ID_CPA43, so both must hold.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Doctor.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "COD_LISTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Doctor.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "DESC_LISTA" } });
+            Indexes.Add(new ModelIndex("PK_CPA43") { IsUnique = true, IsPrimaryKey = true, IndexType = Doctor.Model.ModelIndexType.Clustered, Columns = new List<string>() { "ID_CPA43"} });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Tools;
+
+namespace FentaTro.Doctor.Model.Lanrilin.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA82. Type id 52 is smallint, stored in 2 bytes.
+    /// </summary>
+    public class CPA82 : ModelTable
+    {
+        public CPA82() : base("CPA82")
+        {
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA82"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_AGENTE"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TALONARIO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+
+            // Unique on PROVINCIA alone, so there is at most one row per province code.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"PROVINCIA"}});
+            Indexes.Add(new ModelIndex("PK_CPA82") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA82"}});
+}
+    }
+}

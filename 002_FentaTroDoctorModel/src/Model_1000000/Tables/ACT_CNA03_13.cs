@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Tools.Dto;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Identical to the other ACT_CNA tables apart from the table name, ID_ACT_CNA03_13 and
+    /// PK_ACT_CNA03_13, which must all name this table.
+    /// </summary>
+    public class ACT_CNA03_13 : ModelTable
+    {
+        public ACT_CNA03_13()
+            : base("ACT_CNA03_13")
+        {
+            Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA03_13") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            // N_ASIENTO is non-nullable and unique, which allows one row per entry number at most.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO" } });
+            // The key order FECHA_AS, then N_ASIENTO, is part of this index's definition.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_AS", "N_ASIENTO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_VAL" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA03_13" } });
+
+        }
+    }
+}

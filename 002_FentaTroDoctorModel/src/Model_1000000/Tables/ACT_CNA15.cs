@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA15, with at most one row per period and account.
+    /// </summary>
+    public class ACT_CNA15 : ModelTable
+    {
+        public ACT_CNA15()
+            : base("ACT_CNA15")
+        {
+            // Float (type 62). The column is nullable, and a NULL still takes part in the
+            // uniqueness of IX_0.
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA15"){SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_PERIODO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // Decimal, type 106, with 13 storage bytes.
+            Columns.Add(new ModelColumn("SALDO_A_D"){SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_A_H"){SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // Unique per period and account. SQL Server treats a NULL account as equal to another
+            // NULL account, so one NULL account is allowed per period.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "N_PERIODO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA15"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ACT_CNA15" } });
+        }
+    }
+}

@@ -1,0 +1,128 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected layout of AJUSTE_REGISTRADO. It has no surrogate id; rows are keyed by legajo,
+	/// ajuste and date.
+	/// </summary>
+	public class AJUSTE_REGISTRADO : ModelTable
+	{
+		public AJUSTE_REGISTRADO() : base("AJUSTE_REGISTRADO")
+		{
+			Columns.Add(new ModelColumn("CANT_AJUSTE"){
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ESTADO_AJUSTE"){
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = true
+			});
+			// Part of the primary key, so it must stay NOT NULL. PER_AJUSTE, by contrast, is
+			// nullable.
+			Columns.Add(new ModelColumn("FECHA_AJUSTE"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_AJUSTE"){
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// Nullable foreign key to DATO_FIJO. A row may exist without one.
+			Columns.Add(new ModelColumn("ID_DATO_FIJO"){
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMP_LIQUIDADO"){
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("PER_AJUSTE"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("VALOR_AJUSTE"){
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Indexes.Add(new ModelIndex("AJUSTE_AJUSTE_REGISTRADO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_AJUSTE" }
+			});
+			Indexes.Add(new ModelIndex("DATO_FIJO_AJUSTE_REGISTRADO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_DATO_FIJO" }
+			});
+			Indexes.Add(new ModelIndex("LEGAJO_AJUSTE_REGISTRADO_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO" }
+			});
+			// A composite clustered key. One legajo can hold the same ajuste on different dates,
+			// but not twice on the same datetime. The column order is compared.
+			Indexes.Add(new ModelIndex("PK_AJUSTE_REGISTRADO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO", "ID_AJUSTE", "FECHA_AJUSTE" }
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_AJUSTE_AJ_AJUSTE")
+			{
+				ReferencedTableName = "AJUSTE",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_AJUSTE",
+						ReferencedColumnName = "ID_AJUSTE"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_DATO_FIJO_DATO_FIJ")
+			{
+				ReferencedTableName = "DATO_FIJO",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_DATO_FIJO",
+						ReferencedColumnName = "ID_DATO_FIJO"
+					}
+				}
+			});
+			// This references LEGAJO, whereas the ACUMULADO tables reference LEGAJO_SU.
+			ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_LEGAJO_AJ_LEGAJO")
+			{
+				ReferencedTableName = "LEGAJO",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_LEGAJO",
+						ReferencedColumnName = "ID_LEGAJO"
+					}
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,108 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected layout of ANORMALIDAD. Rows are keyed by the parte diario and the date and hour
+	/// range.
+	/// </summary>
+	public class ANORMALIDAD : ModelTable
+	{
+		public ANORMALIDAD() : base("ANORMALIDAD")
+		{
+			Columns.Add(new ModelColumn("ANORM_AUTORIZADA"){
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ANORM_PREVISTA"){
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			// Dates and hours are separate datetime columns, and all four are NOT NULL because
+			// they form the key.
+			Columns.Add(new ModelColumn("DESFE_ANORMALIDAD"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESHS_ANORMALIDAD"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("HASFE_ANORMALIDAD"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("HASHS_ANORMALIDAD"){
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION"){
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_PARTE_DIARIO"){
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ORIGEN_ANORMALIDAD"){
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("CONCEPTO_ANORMALIDADES_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_CONCEPTO_JUSTIFICACION" }
+			});
+			Indexes.Add(new ModelIndex("PARTES_ANORMALIDADES_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>() { "ID_PARTE_DIARIO" }
+			});
+			// A five-column clustered key. The same parte may hold several anomalies only if their
+			// ranges differ.
+			Indexes.Add(new ModelIndex("PK_ANORMALIDAD")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>() { "ID_PARTE_DIARIO", "DESFE_ANORMALIDAD", "HASFE_ANORMALIDAD", "DESHS_ANORMALIDAD", "HASHS_ANORMALIDAD" }
+			});
+			// The constraint name must match the live name exactly.
+			ForeignKeys.Add(new ModelForeignKey("FK_ANORMALIDAD_CONCEPTO_ANORMALIDA_CONCEPTO_JUSTIFICA")
+			{
+				ReferencedTableName = "CONCEPTO_JUSTIFICACION",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION",
+						ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_ANORMALIDAD_PARTES_ANORMALIDADE_PARTE_DIARIO")
+			{
+				ReferencedTableName = "PARTE_DIARIO",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_PARTE_DIARIO",
+						ReferencedColumnName = "ID_PARTE_DIARIO"
+					}
+				}
+			});
+		}
+	}
+}

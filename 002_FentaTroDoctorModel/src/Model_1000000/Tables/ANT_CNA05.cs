@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Exchange rate table, keyed by the type code TIPO_COTIZ.
+    /// </summary>
+    public class ANT_CNA05 : ModelTable
+    {
+        public ANT_CNA05() : base("ANT_CNA05")
+        {
+            Columns.Add(new ModelColumn("DESC_COTIZ"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA05"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            // TIPO_COTIZ is a non-null varchar(2). IX_0 makes each rate type appear once.
+            Columns.Add(new ModelColumn("TIPO_COTIZ"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+            // VAL_CIERRE is a nullable decimal of 13 storage bytes, the same size as COTIZ in the
+            // journal tables.
+            Columns.Add(new ModelColumn("VAL_CIERRE"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns = new List<string>{"TIPO_COTIZ"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA05"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns = new List<string>{"ID_ANT_CNA05"}});
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using xt.sqldoctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>C. ANT_CNA13 PERSONALIZADO CNA13: 013_SALDOS_ASIENTO</summary>
+    public class ANT_CNA13: xt.sqldoctor.Model.ModelTable
+    {
+        /// <summary>
+        /// This table has no secondary indexes, so only its clustered identity key is checked and
+        /// several rows may share the same COD_CTA.
+        /// </summary>
+        public ANT_CNA13 ()
+            : base("ANT_CNA13")
+        {
+        Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("COTIZ_AS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("COTIZ_ORIG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        // D_H is a one-character varchar, while the line tables name the same width DEBE_HABER.
+        Columns.Add(new ModelColumn("D_H") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_ANT_CNA13") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Indexes.Add(new ModelIndex("PK_ANT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA13"}});
+        }
+    }
+} 

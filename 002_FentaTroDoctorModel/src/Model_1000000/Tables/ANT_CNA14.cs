@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using xt.sqldoctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>C. ANT_CNA14 PERSONALIZADO CNA14: 014_PERIODOS</summary>
+    public class ANT_CNA14: xt.sqldoctor.Model.ModelTable
+    {
+        /// <summary>
+        /// N_PERIODO is non-nullable and uniquely indexed, so each period number occurs once.
+        /// </summary>
+        public ANT_CNA14 ()
+            : base("ANT_CNA14")
+        {
+        // Type 61 is datetime, stored in 8 bytes.
+        Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_ANT_CNA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){"N_PERIODO"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA14"}});
+        }
+    }
+} 

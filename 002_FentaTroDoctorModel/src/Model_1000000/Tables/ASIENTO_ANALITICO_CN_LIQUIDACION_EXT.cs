@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Denormalised payroll detail for an analytical entry. It holds NRO_LEGAJO instead of
+    /// ID_LEGAJO and has no foreign key to TOT_LIQUIDACION, only to ASIENTO_ANALITICO_CN.
+    /// </summary>
+    public class ASIENTO_ANALITICO_CN_LIQUIDACION_EXT : ModelTable
+    {
+        public ASIENTO_ANALITICO_CN_LIQUIDACION_EXT()
+            :base("ASIENTO_ANALITICO_CN_LIQUIDACION_EXT")
+        {
+            // APELLIDO and NOMBRE are limited to 20 characters each. Longer values do not fit the
+            // expected varchar size.
+            Columns.Add(new ModelColumn("APELLIDO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESC_PAGO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_LIQUIDACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_PAGO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_DATO_FIJO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOMBRE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NRO_LEGAJO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_RECIBO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            // PER_LIQUIDACION is stored as datetime, not as a text period. A mismatch in type id
+            // reports as a type difference.
+            Columns.Add(new ModelColumn("PER_LIQUIDACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            // The key is entry, employee number and data field. The same employee can therefore
+            // appear under several data fields of one entry.
+            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO" }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT") 
+            {
+                ReferencedTableName = "ASIENTO_ANALITICO_CN", 
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {
+                        ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN", 
+                        ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN"
+                    }
+                }
+            });
+        }
+    }
+}

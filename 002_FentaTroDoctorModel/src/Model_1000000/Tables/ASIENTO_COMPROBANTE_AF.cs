@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// The accounting entry header for a fixed-asset voucher. ASIENTO_AF lines refer to it through
+    /// ID_ASIENTO_COMPROBANTE_AF.
+    /// </summary>
+    public class ASIENTO_COMPROBANTE_AF : ModelTable
+    {
+        public ASIENTO_COMPROBANTE_AF()
+            :base("ASIENTO_COMPROBANTE_AF")
+        {
+            // char(1) flag columns. ASIENTO_ANULACION is part of the unique key below, so one
+            // voucher can have at most two entries: one per distinct flag value.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CONTABILIZADO")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            // The contabilization date, terminal and user are nullable. The CONTABILIZADO and
+            // TRANSFERIDO_CN flags are not.
+            Columns.Add(new ModelColumn("FECHA_CONTABILIZACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_AF")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TRANSFERIDO_CN")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+            // Unique on voucher plus cancellation flag. COMP_ASIENTO_AF_FK then indexes the
+            // voucher column alone for the foreign key.
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ID_COMPROBANTE_AF", "ASIENTO_ANULACION" }
+            });
+            Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ID_COMPROBANTE_AF" }
+            });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_ASIENTO_COMPROBANTE_AF" }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__COMP_ASIE_COMPROBA") 
+            {
+                ReferencedTableName = "COMPROBANTE_AF", 
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {
+                        ForeignKeyColumnName = "ID_COMPROBANTE_AF", 
+                        ReferencedColumnName = "ID_COMPROBANTE_AF"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// The sales counterpart of ASIENTO_COMPROBANTE_CP, keyed to the voucher through NCOMP_IN_V,
+    /// with no foreign key defined.
+    /// </summary>
+    public class ASIENTO_COMPROBANTE_GV : ModelTable
+    {
+        public ASIENTO_COMPROBANTE_GV()
+            :base("ASIENTO_COMPROBANTE_GV")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CONTABILIZADO")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_CONTABILIZACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_GV")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // A float voucher number, as in the purchase table.
+            Columns.Add(new ModelColumn("NCOMP_IN_V")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TRANSFERIDO_CN")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+            // Here the flag comes first and the voucher number second, the reverse of the purchase
+            // table's unique key. Column order is compared, so the two tables must not be made to
+            // match.
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ASIENTO_ANULACION", "NCOMP_IN_V" }
+            });
+            // A unique index on NCOMP_IN_V alone. One sales voucher maps to at most one entry row.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "NCOMP_IN_V" }
+            });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_ASIENTO_COMPROBANTE_GV" }
+            });
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of ASIENTO_SB, the entry lines linked to ASIENTO_COMPROBANTE_SB, CUENTA,
+    /// MONEDA and TIPO_COTIZACION.
+    /// </summary>
+    public class ASIENTO_SB : ModelTable
+    {
+        public ASIENTO_SB() : base("ASIENTO_SB")
+        {
+            // Decimal (type 106, 9 bytes), nullable. It sits together with the nullable ID_MONEDA
+            // and ID_TIPO_COTIZACION.
+            Columns.Add(new ModelColumn("COTIZACION_MONEDA"){SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("D_H"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_SB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_SB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Nullable, so the FK_MONEDA_ASIENTO_SB constraint only applies to rows where it is
+            // set. TIPO_COTIZACION below works the same way.
+            Columns.Add(new ModelColumn("ID_MONEDA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Type 60 is money, stored in 8 bytes. This foreign-currency amount may be null, while
+            // both the base and alternate amounts are required.
+            Columns.Add(new ModelColumn("IMPORTE_MONEDA_SB"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_SB"}});
+            // Uniqueness over line number, account and ID_ASIENTO_SB, in that order. Since
+            // ID_ASIENTO_SB alone is the primary key, any combination including it is already
+            // unique.
+            Indexes.Add(new ModelIndex("ASIENTO_SB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NRO_RENGLON_ASIENTO_SB", "ID_CUENTA", "ID_ASIENTO_SB"}});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("MONEDA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_MONEDA"}});
+            // Primary key on the single int column ID_ASIENTO_SB.
+            Indexes.Add(new ModelIndex("PK_ASIENTO_SB"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_SB"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
+
+            // Each line must reference an existing ASIENTO_COMPROBANTE_SB header through the
+            // non-null ID_ASIENTO_COMPROBANTE_SB.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_COMP_SB")
+            {
+                ReferencedTableName = "ASIENTO_COMPROBANTE_SB",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_SB", ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_SB" },
+                },
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_ASIENTO_SB")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" },
+                },
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_ASIENTO_SB")
+            {
+                ReferencedTableName = "MONEDA",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" },
+                },
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_ASIENTO_SB")
+            {
+                ReferencedTableName = "TIPO_COTIZACION",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_COTIZACION", ReferencedColumnName = "ID_TIPO_COTIZACION" },
+                },
+            });
+        }
+    }
+}

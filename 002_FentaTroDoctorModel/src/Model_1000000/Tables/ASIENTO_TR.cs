@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of ASIENTO_TR. It is similar to ASIENTO_SB but without the currency and
+    /// quote-type foreign keys, and it adds COD_TRA60.
+    /// </summary>
+    public class ASIENTO_TR : ModelTable
+    {
+        public ASIENTO_TR() : base("ASIENTO_TR")
+        {
+            Columns.Add(new ModelColumn("COD_TRA60"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            // Decimal with 9-byte storage, nullable, and with no currency foreign key in this
+            // table.
+            Columns.Add(new ModelColumn("COTIZACION_MONEDA"){SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("D_H"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Money, stored in 8 bytes, nullable. The two IMPORTE_RENGLON amounts below are
+            // required.
+            Columns.Add(new ModelColumn("IMPORTE_MONEDA_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}});
+            // Composite unique index that leads with ID_ASIENTO_TR, unlike ASIENTO_SB_UK, which
+            // leads with the line number. The order is compared as listed.
+            Indexes.Add(new ModelIndex("ASIENTO_TR_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_TR", "NRO_RENGLON_ASIENTO_TR", "ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_TR"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_TR"}});
+
+            // Each line must reference an existing ASIENTO_COMPROBANTE_TR through the non-null
+            // ID_ASIENTO_COMPROBANTE_TR.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_COMP_TR")
+            {
+                ReferencedTableName = "ASIENTO_COMPROBANTE_TR",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_TR", ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_TR" },
+                },
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_ASIENTO_TR")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" },
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of AUDI. Only ID_AUDI is required; every other column may be null.
+    /// </summary>
+    public class AUDI : ModelTable
+    {
+        public AUDI() : base("AUDI")
+        {
+            // Type 62 is float, stored in 8 bytes.
+            Columns.Add(new ModelColumn("CODIGO"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_AUDI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE"){SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PROBLEMA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+
+            // Non-unique index on NOMBRE, then FECHA. Both columns are nullable.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NOMBRE", "FECHA"}});
+            Indexes.Add(new ModelIndex("PK_AUDI"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_AUDI"}});
+        }
+    }
+}

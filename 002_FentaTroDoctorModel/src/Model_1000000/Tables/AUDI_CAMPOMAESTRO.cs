@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+    /// <summary>
+    /// Reference shape of the audit field-change table, one row per changed field of a master audit
+    /// record. Each change hangs off exactly one AUDI_REGISTROMAESTRO row.
+    /// </summary>
+    public class AUDI_CAMPOMAESTRO : ModelTable {
+        public AUDI_CAMPOMAESTRO() : base("AUDI_CAMPOMAESTRO") {
+            Columns.Add(new ModelColumn("ID_AUDI_CAMPOMAESTRO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUDI_REGISTROMAESTRO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IDCAMPOAUDITABLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Old and new values are both capped at 40 characters, so a longer field value cannot
+            // be stored whole here.
+            Columns.Add(new ModelColumn("NUEVOVALOR"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("VIEJOVALOR"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_AUDI_CAMPOMAESTRO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_AUDI_CAMPOMAESTRO"}});
+            Indexes.Add(new ModelIndex("REGISTROMAESTROCAMPOMAESTRO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_AUDI_REGISTROMAESTRO"}});
+            // Single-column key, matching the non-unique index on the same column above.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUDI_CAM_REGISTROM_AUDI_REG"){ReferencedTableName = "AUDI_REGISTROMAESTRO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_AUDI_REGISTROMAESTRO", ReferencedColumnName = "ID_AUDI_REGISTROMAESTRO"}}});
+        }
+    }
+}

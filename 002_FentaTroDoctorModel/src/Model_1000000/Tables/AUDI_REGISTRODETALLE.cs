@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+    /// <summary>
+    /// Detail record under a master audit record.
+    /// </summary>
+    public class AUDI_REGISTRODETALLE : ModelTable {
+        public AUDI_REGISTRODETALLE() : base("AUDI_REGISTRODETALLE") {
+            Columns.Add(new ModelColumn("ID_AUDI_REGISTRODETALLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUDI_REGISTROMAESTRO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Same 40-character limit as the field-change value columns.
+            Columns.Add(new ModelColumn("TITULODETALLE"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_AUDI_REGISTRODETALLE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_AUDI_REGISTRODETALLE"}});
+            Indexes.Add(new ModelIndex("REGISTROMAESTROREGISTRODETALLE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_AUDI_REGISTROMAESTRO"}});
+            // Single-column key to the master record, backed by the non-unique index above.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_REGISTROM_AUDI_REG"){ReferencedTableName = "AUDI_REGISTROMAESTRO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_AUDI_REGISTROMAESTRO", ReferencedColumnName = "ID_AUDI_REGISTROMAESTRO"}}});
+        }
+    }
+}

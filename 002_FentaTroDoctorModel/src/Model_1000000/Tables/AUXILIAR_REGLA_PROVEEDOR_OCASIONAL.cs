@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using FentaTro.Common;
+using FentaTro.Doctor.Model.Model_1000000.Database;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{	
+	/// <summary>
+	/// Reference shape of the rules that split an occasional supplier allocation across auxiliaries
+	/// by percentage.
+	/// </summary>
+	public class AUXILIAR_REGLA_PROVEEDOR_OCASIONAL : ModelTable
+	{
+		public AUXILIAR_REGLA_PROVEEDOR_OCASIONAL() : base("AUXILIAR_REGLA_PROVEEDOR_OCASIONAL")
+		{ 
+                // The non-nullable 4-byte integer keys require both parents for every rule row.
+                Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_OCASIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+                Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+                Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+                // A mandatory 8-byte money-typed percentage share.
+                Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false }); 
+
+                Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_PROVEEDOR_OCASIONAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_APROPIACION_PROVEEDOR_OCASIONAL" }}); 
+            	Indexes.Add(new ModelIndex("AUXILIAR_REGLA_PROVEEDOR_OCASIONAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" }}); 
+            	// A unique pair, allocation first and auxiliary second. An auxiliary may appear
+            	// only once per occasional allocation.
+            	Indexes.Add(new ModelIndex("AUXILIAR_REGLA_PROVEEDOR_OCASIONAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_APROPIACION_PROVEEDOR_OCASIONAL", "ID_AUXILIAR" }}); 
+            	// The primary key name is abbreviated. It still has to match the customer database
+            	// letter for letter.
+            	Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_PROVE_OCASIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL" }}); 
+
+                // Links each rule to APROPIACION_PROVEEDOR_OCASIONAL. The constraint name is
+                // shortened in the same way.
+                ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_PROVE_OCASIONAL") 
+                                                     { 
+                                                         ReferencedTableName = "APROPIACION_PROVEEDOR_OCASIONAL", 
+                                                         Columns = new List<ModelForeignKeyColumn>() 
+                                                                     { 
+                                                                         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_APROPIACION_PROVEEDOR_OCASIONAL", ReferencedColumnName = "ID_APROPIACION_PROVEEDOR_OCASIONAL" } 
+                                                                     }
+                                                      }); 
+
+                ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL") 
+                                                     { 
+                                                         ReferencedTableName = "AUXILIAR", 
+                                                         Columns = new List<ModelForeignKeyColumn>() 
+                                                                     { 
+                                                                         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } 
+                                                                     }
+                                                      }); 
+		}
+	}
+}

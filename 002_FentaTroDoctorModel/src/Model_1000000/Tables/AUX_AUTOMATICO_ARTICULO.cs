@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Common;
+using FentaTro.Doctor.Model.Model_1000000.Database;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{	
+	/// <summary>
+	/// Reference shape of the automatic auxiliary assignment for items, keyed by item code.
+	/// </summary>
+	public class AUX_AUTOMATICO_ARTICULO : ModelTable
+	{
+		public AUX_AUTOMATICO_ARTICULO() : base("AUX_AUTOMATICO_ARTICULO")
+		{ 
+                // A non-nullable item code of up to 17 characters. As the clustered primary key,
+                // it allows at most one automatic auxiliary per item.
+                Columns.Add(new ModelColumn("COD_STA11") { SystemTypeId = 167, MaxLength = 17, IsNullable = false }); 
+                Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+
+                // Many items may share one auxiliary, so this index is not unique.
+                Indexes.Add(new ModelIndex("AUX_AUTOMATICO_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" }}); 
+            	Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_STA11" }}); 
+
+                ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_ARTICULO") 
+                                                     { 
+                                                         ReferencedTableName = "AUXILIAR", 
+                                                         Columns = new List<ModelForeignKeyColumn>() 
+                                                                     { 
+                                                                         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } 
+                                                                     }
+                                                      }); 
+		}
+	}
+}

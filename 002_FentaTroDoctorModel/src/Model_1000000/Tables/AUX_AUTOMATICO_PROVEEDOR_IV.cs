@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Common;
+using FentaTro.Doctor.Model.Model_1000000.Database;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{	
+	/// <summary>
+	/// Reference shape of the automatic auxiliary assignment keyed by COD_IVA02.
+	/// </summary>
+	public class AUX_AUTOMATICO_PROVEEDOR_IV : ModelTable
+	{
+		public AUX_AUTOMATICO_PROVEEDOR_IV() : base("AUX_AUTOMATICO_PROVEEDOR_IV")
+		{ 
+                // A code of up to 10 characters that alone forms the clustered primary key, giving
+                // one auxiliary per code.
+                Columns.Add(new ModelColumn("COD_IVA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = false }); 
+                Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+
+                // A non-unique index backing the foreign key to AUXILIAR.
+                Indexes.Add(new ModelIndex("AUX_AUTOMATICO_PROVEEDOR_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" }}); 
+            	Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_PROVEEDOR_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_IVA02" }}); 
+
+                ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_PROVEEDOR_IV") 
+                                                     { 
+                                                         ReferencedTableName = "AUXILIAR", 
+                                                         Columns = new List<ModelForeignKeyColumn>() 
+                                                                     { 
+                                                                         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } 
+                                                                     }
+                                                      }); 
+		}
+	}
+}

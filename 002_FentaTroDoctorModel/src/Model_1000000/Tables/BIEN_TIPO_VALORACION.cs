@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+    /// <summary>
+    /// Expected shape of BIEN_TIPO_VALORACION. It holds one valuation setup per pair of BIEN and
+    /// TIPO_VALORACION, as enforced by the composite primary key.
+    /// </summary>
+    public class BIEN_TIPO_VALORACION : ModelTable {
+
+        public BIEN_TIPO_VALORACION() : base("BIEN_TIPO_VALORACION") {
+
+            // Single-character flags are stored as char(1) and cannot be null, unlike most of the
+            // numeric settings.
+            Columns.Add(new ModelColumn("AFECTA_AJUSTE_INFLACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("COTIZACION_TIPO_VALORACION") { SystemTypeId = 106, MaxLength = 9, IsNullable = true });
+            Columns.Add(new ModelColumn("CRITERIO_DEPRECIACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INDICE_AJUSTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            // VALOR_MERCADO and VALOR_RECUPERO are required money columns, while VALOR_ORIGEN and
+            // the accumulated depreciation may be null.
+            Columns.Add(new ModelColumn("VALOR_MERCADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("VALOR_ORIGEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RECUPERO") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // VIDA_UTIL is an int count. Its unit comes from ID_MEDIDA_VIDA_UTIL, not from the
+            // column itself.
+            Columns.Add(new ModelColumn("VIDA_UTIL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("VIDA_UTIL_RESIDUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            #region Indexes
+
+            Indexes.Add(new ModelIndex("BIEN_TIPO_VALORACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "ID_BIEN" }) });
+            // The depreciation criterion and frequency are varchar codes, not int ids. Their keys
+            // below therefore compare text against the referenced code columns.
+            Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "CRITERIO_DEPRECIACION" }) });
+            Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "FRECUENCIA_DEPRECIACION" }) });
+            Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "ID_INDICE_AJUSTE" }) });
+            Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "ID_MEDIDA_VIDA_UTIL" }) });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "ID_METODO_DEPRECIACION" }) });
+            // The composite primary key (ID_BIEN, ID_TIPO_VALORACION) is the clustered index. The
+            // separate ID_BIEN index duplicates its leading column.
+            Indexes.Add(new ModelIndex("PK_BIEN_TIPO_VALORACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] { "ID_BIEN", "ID_TIPO_VALORACION" }) });
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] { "ID_TIPO_VALORACION" }) });
+
+            #endregion Indexes
+
+            #region Foreign Keys
+
+            // There are seven foreign keys, one for each lookup. All but the BIEN and
+            // TIPO_VALORACION keys sit on nullable columns and apply only when a value is set.
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_BIEN_TIPO_BIEN") {
+                ReferencedTableName = "BIEN",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="ID_BIEN", ReferencedColumnName="ID_BIEN" }
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_CRITERIO__CRITERIO") {
+                ReferencedTableName = "CRITERIO_DEPRECIACION",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="CRITERIO_DEPRECIACION", ReferencedColumnName="CRITERIO_DEPRECIACION" }
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_FRECUENCI_FRECUENC") {
+                ReferencedTableName = "FRECUENCIA_DEPRECIACION",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="FRECUENCIA_DEPRECIACION", ReferencedColumnName="FRECUENCIA_DEPRECIACION" }
+                }
+            });
+
+            // The column name differs from the referenced one: ID_INDICE_AJUSTE points to
+            // INDICE.ID_INDICE.
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_INDICE_BI_INDICE") {
+                ReferencedTableName = "INDICE",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="ID_INDICE_AJUSTE", ReferencedColumnName="ID_INDICE" }
+                }
+            });
+
+            // ID_MEDIDA_VIDA_UTIL points to MEDIDA.ID_MEDIDA. A comparison by name alone would
+            // fail here.
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_MEDIDA_BI_MEDIDA") {
+                ReferencedTableName = "MEDIDA",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="ID_MEDIDA_VIDA_UTIL", ReferencedColumnName="ID_MEDIDA" }
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_METODO_DE_METODO_D") {
+                ReferencedTableName = "METODO_DEPRECIACION",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="ID_METODO_DEPRECIACION", ReferencedColumnName="ID_METODO_DEPRECIACION" }
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_TIPO_VALO_TIPO_VAL") {
+                ReferencedTableName = "TIPO_VALORACION",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn() {  ForeignKeyColumnName="ID_TIPO_VALORACION", ReferencedColumnName="ID_TIPO_VALORACION" }
+                }
+            });
+
+            #endregion Foreign Keys
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of COLUMNA_PREVIRED; every column is declared not nullable, so a nullable
+    /// live column is reported as a difference.
+    /// </summary>
+    public class COLUMNA_PREVIRED : ModelTable
+    {
+        public COLUMNA_PREVIRED() : base("COLUMNA_PREVIRED")
+        {
+			Columns.Add(new ModelColumn("CALCULO_COLUMNA_PREVIRED")
+			{ SystemTypeId = 167, MaxLength = 100, IsNullable = false });
+
+            Columns.Add(new ModelColumn("EDITA_COLUMNA_CALCULO")
+			{ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+
+            Columns.Add(new ModelColumn("ID_COLUMNA_PREVIRED")
+			{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Columns.Add(new ModelColumn("ID_SECCION_PREVIRED")
+			{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Columns.Add(new ModelColumn("LONGITUD")
+			{ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            Columns.Add(new ModelColumn("NRO_COLUMNA_PREVIRED")
+			{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Columns.Add(new ModelColumn("TIPO_DATO")
+			{ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+
+            Columns.Add(new ModelColumn("TITULO_COLUMNA_PREVIRED")
+			{ SystemTypeId = 167, MaxLength = 100, IsNullable = false });
+
+            // Unique but not the primary key, so no two rows may share a column number, even
+            // across sections.
+            Indexes.Add(new ModelIndex("NRO_COLUMNA_PREVIRED_UK")
+			{ IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+			Columns = new List<string>() {"NRO_COLUMNA_PREVIRED" }});
+
+            Indexes.Add(new ModelIndex("PK_COLUMNA_PREVIRED")
+			{ IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+			Columns = new List<string>() {"ID_COLUMNA_PREVIRED" }});
+
+            // Nonclustered index on the section link used by the foreign key below.
+            Indexes.Add(new ModelIndex("SECCION_COLUMNA_PREVIRED_FK")
+			{ IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+			Columns = new List<string>() {"ID_SECCION_PREVIRED" }});
+
+
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_PREVIRED_SECCION_COLUMNA_PRE_SECCION_PREVIRED")
+			{ ReferencedTableName = "SECCION_PREVIRED",
+			Columns = new List<ModelForeignKeyColumn>()
+				{ new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SECCION_PREVIRED",
+				ReferencedColumnName = "ID_SECCION_PREVIRED" }}});
+		}
+    }
+}

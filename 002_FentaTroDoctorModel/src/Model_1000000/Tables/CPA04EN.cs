@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+	/// <summary>
+	/// Expected shape of CPA04EN, one row per received envelope. Its NRO_RECEP is the value
+	/// referred to by CPA04DE.NRO_RECEP.
+	/// </summary>
+	public class CPA04EN : ModelTable { 
+        public CPA04EN () : base ("CPA04EN") {
+            Columns.Add (new ModelColumn ("DIG_EN_REC") { SystemTypeId = 167, MaxLength = 28, IsNullable = true });
+            Columns.Add (new ModelColumn ("EMAIL_ORI") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            Columns.Add (new ModelColumn ("EST_RE_ENV") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add (new ModelColumn ("FE_AVI_LEC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add (new ModelColumn ("FE_RECEP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add (new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add (new ModelColumn ("ID_CPA04EN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add (new ModelColumn ("ID_EN_REC") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            Columns.Add (new ModelColumn ("N_CUIT_DES") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add (new ModelColumn ("N_CUIT_PRO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add (new ModelColumn ("NOM_XML") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            // NRO_RECEP is NOT NULL, unlike in CPA04DE, because the unique index IX_3 below
+            // depends on it.
+            Columns.Add (new ModelColumn ("NRO_RECEP") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            // Type 35 is text. The 16 bytes is its pointer size, so envelopes of any length fit.
+            Columns.Add (new ModelColumn ("XML_ENV") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            // N_CUIT_PRO leads IX_0, so lookups by NOM_XML alone cannot use this index.
+            Indexes.Add (new ModelIndex ("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "N_CUIT_PRO", "NOM_XML" } });
+            Indexes.Add (new ModelIndex ("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "FE_RECEP" } });
+            Indexes.Add (new ModelIndex ("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "FE_AVI_LEC" } });
+            // Every envelope needs a distinct reception number. A duplicate NRO_RECEP breaks this
+            // unique index.
+            Indexes.Add (new ModelIndex ("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_RECEP" } });
+            Indexes.Add (new ModelIndex ("PK_CPA04EN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CPA04EN" } });
+        }
+    }
+ }

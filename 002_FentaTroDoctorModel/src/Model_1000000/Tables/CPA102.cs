@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+  using System.Collections.Generic;
+  using FentaTro.Doctor.Model;
+  
+  /// <summary>
+  /// Expected shape of CPA102, compared against the live table by the checking tool.
+  /// </summary>
+  public class CPA102 : ModelTable 
+  {
+    public CPA102() : base ("CPA102") 
+    {
+      Columns.Add(new ModelColumn ("ARCHIVOXML") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+      Columns.Add(new ModelColumn ("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+      Columns.Add(new ModelColumn ("ESTADO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+      // Code 61 is datetime, which always reports 8 bytes.
+      Columns.Add(new ModelColumn ("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+      Columns.Add(new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      Columns.Add(new ModelColumn ("HORA") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+      Columns.Add(new ModelColumn ("ID_CPA102") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn ("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+      Columns.Add(new ModelColumn ("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+      Columns.Add(new ModelColumn ("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+      
+      // FECHA, HORA and N_COMP are nullable members of a unique index, so SQL Server treats
+      // repeated NULL combinations as duplicates and allows only one such row per key.
+      Indexes.Add(new ModelIndex ("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_PROVEE", "T_COMP", "N_COMP", "FECHA", "HORA"} });
+      Indexes.Add(new ModelIndex ("PK_CPA102") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CPA102"} });
+    }
+  }
+}

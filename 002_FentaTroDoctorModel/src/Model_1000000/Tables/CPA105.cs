@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+  using System.Collections.Generic;
+  using FentaTro.Doctor.Model;
+  
+  /// <summary>
+  /// Expected shape of CPA105, pairing a COD_PER with a user.
+  /// </summary>
+  public class CPA105 : ModelTable 
+  {
+    public CPA105() : base ("CPA105") 
+    {
+      Columns.Add(new ModelColumn ("COD_PER") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+      Columns.Add(new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      Columns.Add(new ModelColumn ("ID_CPA105") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      // USUARIO is not nullable here, unlike in CPA102, because it is part of the unique key.
+      Columns.Add(new ModelColumn ("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+      
+      // The same user may appear under many COD_PER values, but each pair appears at most once.
+      Indexes.Add(new ModelIndex ("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_PER", "USUARIO"} });
+      Indexes.Add(new ModelIndex ("PK_CPA105") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CPA105"} });
+    }
+  }
+}

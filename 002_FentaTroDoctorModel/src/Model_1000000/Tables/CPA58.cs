@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of table CPA58.
+	/// </summary>
+	public class CPA58 : ModelTable
+	{
+		public CPA58() : base("CPA58")
+		{
+			// column
+			Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CPA58") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+
+			// indexes
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"TIPO_ASIEN", "RENGLON", "COD_COSTO"} });
+			// IX_0 is unique over three nullable columns, so SQL Server allows only one row with
+			// all three null.
+			Indexes.Add(new ModelIndex("PK_CPA58"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_CPA58"} });
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of table CTA06, which holds tax lines keyed by the internal number pair also
+	/// used in CTA05.
+	/// </summary>
+	public class CTA06 : ModelTable
+	{
+		public CTA06() : base("CTA06")
+		{
+			// COD_IMPUES is smallint and nullable here, but it still takes part in the unique
+			// index IX_0.
+			Columns.Add(new ModelColumn("COD_IMPUES"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_SII"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_CONT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA06"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// This float matches the type of CTA05.NCOMP_IN_C. There is no declared foreign key
+			// between the two tables.
+			Columns.Add(new ModelColumn("NCOMP_IN_C"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("TCOMP_IN_C"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			
+			// SQL Server treats NULLs as equal in a unique index, so each branch, supplier and
+			// internal number combination can hold only one row with a null COD_IMPUES.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_SUCURS", "COD_PROVEE", "TCOMP_IN_C", "NCOMP_IN_C", "COD_IMPUES"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_SUCURS", "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_SII", "COD_IMPUES", "NRO_SUCURS"}});
+			// A clustered primary key on the surrogate ID_CTA06.
+			Indexes.Add(new ModelIndex("PK_CTA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA06"}});
+
+		}
+	}
+}

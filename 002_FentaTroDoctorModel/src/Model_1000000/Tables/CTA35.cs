@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Model.Model_1000000.Misc;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+    /// <summary>
+    /// Expected shape of table CTA35, which pairs an original voucher with the voucher that
+    /// reverses it. All columns except FILLER are required.
+    /// </summary>
+    public class CTA35 : ModelTable {
+        public CTA35() : base("CTA35") {
+            Columns.Add(new ModelColumn("BARRA_ORI"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("BARRA_REV"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CTA35"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("N_COMP_ORI"){SystemTypeId=167,MaxLength=13,IsNullable=false});
+            Columns.Add(new ModelColumn("N_COMP_REV"){SystemTypeId=167,MaxLength=13,IsNullable=false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("T_COMP_ORI"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            Columns.Add(new ModelColumn("T_COMP_REV"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            // Both unique indexes include NRO_SUCURS. Within a branch, a voucher can therefore be
+            // reversed at most once, and it can act as a reversal at most once.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_REV","N_COMP_REV","BARRA_REV","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_ORI","N_COMP_ORI","BARRA_ORI","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("PK_CTA35"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA35"}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// 
+    /// Cta Cliente Por Sucursal
+    /// 
+    public class CTA_CLIENTE_POR_SUCURSAL : ModelTable
+    {
+        public CTA_CLIENTE_POR_SUCURSAL() : base("CTA_CLIENTE_POR_SUCURSAL")
+        {
+            // COD_GVA14 is a varchar(10) code. It is not linked by a foreign key in this layout.
+            Columns.Add(new ModelColumn("COD_GVA14"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_POR_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // A client code may appear once per branch. The same code under two branches is
+            // allowed because ID_SUCURSAL leads the unique key.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SUCURSAL", "COD_GVA14"}});
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_POR_SUCURSAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA_CLIENTE_POR_SUCURSAL"}});
+            // Only the branch side is constrained by a foreign key. Deleting a SUCURSAL row still
+            // referenced here would be rejected by SQL Server.
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_CLIENTE_POR_SUCURSAL"){ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"}}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// 
+    /// Cta Cliente Rif
+    /// 
+    public class CTA_CLIENTE_RIF : ModelTable
+    {
+        public CTA_CLIENTE_RIF() : base("CTA_CLIENTE_RIF")
+        {
+            // Every column except the primary key is nullable here, including CODE, IDFOLDER and
+            // IDRELATION. IDRELATION uses the same float type as in CTA_CLIENTE_REL.
+            Columns.Add(new ModelColumn("CODE"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_RIF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("IDRELATION"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            // IX_0 is a non-unique prefix of the unique IX_3. The comparison expects both, with
+            // keys in exactly this order.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CODE", "IDRELATION"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"IDFOLDER"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"IDRELATION"}});
+            // Because all three key columns allow nulls, SQL Server treats rows with the same CODE
+            // and IDRELATION and a null IDFOLDER as duplicates under this unique index.
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CODE", "IDRELATION", "IDFOLDER"}});
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_RIF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA_CLIENTE_RIF"}});
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_CONCEPTO, a code and description catalogue with an enable flag.
+	/// </summary>
+	public class CTA_CONCEPTO: ModelTable
+	{
+		public CTA_CONCEPTO() : base("CTA_CONCEPTO")
+		{
+			Columns.Add(new ModelColumn("COD_CONCEPTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("DESC_CONCEPTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_CTA_CONCEPTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// 104 is bit, so MaxLength is 1 here. Being nullable, it can hold NULL as well as 0
+			// and 1.
+			Columns.Add(new ModelColumn("INHABILITA")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			// The three-character COD_CONCEPTO must be unique, separately from the int primary
+			// key.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = IndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"COD_CONCEPTO"
+				}
+			});
+
+			Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = IndexType.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_CONCEPTO"
+				}
+			});
+		}
+	}
+}

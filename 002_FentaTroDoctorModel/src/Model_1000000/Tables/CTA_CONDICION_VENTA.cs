@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_CONDICION_VENTA. The code is a smallint (type 52, 2 bytes), so codes
+	/// range from -32768 to 32767.
+	/// </summary>
+	public class CTA_CONDICION_VENTA: ModelTable
+	{
+		public CTA_CONDICION_VENTA() : base("CTA_CONDICION_VENTA")
+		{
+			Columns.Add(new ModelColumn("COD_CTA_CONDICION_VENTA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("DESC_CTA_CONDICION_VENTA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 100,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_CTA_CONDICION_VENTA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = IndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"COD_CTA_CONDICION_VENTA"
+				}
+			});
+
+			// IX_1 is not unique, so two conditions may share a description. It is a lookup index
+			// only.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = IndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"DESC_CTA_CONDICION_VENTA"
+				}
+			});
+
+			// The primary key is clustered on the surrogate id, not on the code.
+			Indexes.Add(new ModelIndex("PK_CTA_CONDICION_VENTA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = IndexType.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_CONDICION_VENTA"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_CUENTA_TESORERIA_POR_SUCURSAL: per-branch settings for a treasury
+	/// account, keyed by ID_SBA01.
+	/// </summary>
+	public class CTA_CUENTA_TESORERIA_POR_SUCURSAL: ModelTable
+	{
+		public CTA_CUENTA_TESORERIA_POR_SUCURSAL() : base("CTA_CUENTA_TESORERIA_POR_SUCURSAL")
+		{
+			Columns.Add(new ModelColumn("COD_SHOPPING")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("EXPORTA")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 100,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// ID_SBA01 is NOT NULL and part of the unique key, but no foreign key is declared for
+			// it.
+			Columns.Add(new ModelColumn("ID_SBA01")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_SUCURSAL")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("MONTO_CTA")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("NRO_PAGO_CF")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			// PORC_CTA and MONTO_CTA are decimals stored in 13 bytes. PORC_MONTO is a single
+			// character beside them.
+			Columns.Add(new ModelColumn("PORC_CTA")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("PORC_MONTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TARJETA_SHOPPING")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+
+			// Allows one row per branch and ID_SBA01.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = IndexType.NonClustered,
+				Columns = new List<string>
+				{
+					"ID_SUCURSAL",
+					"ID_SBA01"
+				}
+			});
+
+			// The primary key name is shorter than the table name, so the comparison must use this
+			// exact string.
+			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA_POR_SU")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = IndexType.Clustered,
+				Columns = new List<string>
+				{
+					"ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_HORARIO, a schedule catalog with a short code and a description.
+    /// </summary>
+    public class CTA_HORARIO : ModelTable
+    {
+        public CTA_HORARIO() : base("CTA_HORARIO")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_HORARIO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_HORARIO"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_HORARIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The two-character code must be unique, which limits how many schedules can exist.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_CTA_HORARIO" } });
+            // The description is indexed for lookups only, so duplicate descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "DESC_CTA_HORARIO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_HORARIO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CTA_HORARIO" } });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_MEDIO_DE_PAGO, the payment method catalog.
+    /// </summary>
+    public class CTA_MEDIO_DE_PAGO : ModelTable
+    {
+        public CTA_MEDIO_DE_PAGO() : base("CTA_MEDIO_DE_PAGO")
+        {
+            // Unlike most codes in these tables, this one is smallint rather than varchar. It must
+            // be non-null and unique.
+            Columns.Add(new ModelColumn("COD_CTA_MEDIO_DE_PAGO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_MEDIO_DE_PAGO"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_CTA_MEDIO_DE_PAGO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "DESC_CTA_MEDIO_DE_PAGO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_MEDIO_DE_PAGO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CTA_MEDIO_DE_PAGO" } });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_PROVINCIA. It holds a two-character unique code and an optional link
+    /// to a country.
+    /// </summary>
+    public class CTA_PROVINCIA : ModelTable
+    {
+        public CTA_PROVINCIA() : base ("CTA_PROVINCIA")
+        {
+            // The code is varchar(2) and unique through IX_0, so each two-character value names at
+            // most one province.
+            Columns.Add(new ModelColumn("COD_CTA_PROVINCIA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            // ID_CTA_PAIS is nullable, so a province may exist without a country. The foreign key
+            // only constrains rows that have one.
+            Columns.Add(new ModelColumn("ID_CTA_PAIS"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_PROVINCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2,  Columns = new List<string>{"COD_CTA_PROVINCIA" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_CTA_PROVINCIA" }});
+            Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA_PROVINCIA" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_PROVINCIA_CTA_PAIS"){ReferencedTableName = "CTA_PAIS" , Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_CTA_PAIS", ReferencedColumnName = "ID_CTA_PAIS" }}});
+        }
+    }
+}

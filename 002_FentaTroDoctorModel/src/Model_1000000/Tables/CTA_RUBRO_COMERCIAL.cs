@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_RUBRO_COMERCIAL, a flat code table with no foreign keys.
+    /// </summary>
+    public class CTA_RUBRO_COMERCIAL : ModelTable
+    {
+        public CTA_RUBRO_COMERCIAL() : base("CTA_RUBRO_COMERCIAL")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_RUBRO_COMERCIAL") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_RUBRO_COMERCIAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_RUBRO_COMERCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // COD_CTA_RUBRO_COMERCIAL must be unique across the whole table, not per branch.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA_RUBRO_COMERCIAL" } });
+            // The description is indexed for lookups but may repeat, and since it is nullable
+            // several rows may leave it empty.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_CTA_RUBRO_COMERCIAL" } });
+            Indexes.Add(new ModelIndex("PK_CTA_RUBRO_COMERCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_RUBRO_COMERCIAL" } });
+        }
+    }
+}

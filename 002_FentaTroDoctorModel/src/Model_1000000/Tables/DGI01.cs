@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Lookup table whose surrogate key ID_DGI01 is the clustered primary key while COD_ACT must be
+    /// unique on its own.
+    /// </summary>
+    public class DGI01 : ModelTable
+    {
+        public DGI01() : base("DGI01")
+        {
+            #region Columns Definition
+
+            Columns.Add(new ModelColumn("APOR_DIF")
+                {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // 52 is smallint, 2 bytes; the unique index IX_0 relies on it being non-null.
+            Columns.Add(new ModelColumn("COD_ACT")
+                {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_ACTIV")
+                {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER")
+                {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DGI01")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            #endregion
+
+            #region Indexes Definition
+
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_ACT"}});
+            Indexes.Add(new ModelIndex("PK_DGI01") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_DGI01"}});
+
+            #endregion
+
+        }
+    }
+}

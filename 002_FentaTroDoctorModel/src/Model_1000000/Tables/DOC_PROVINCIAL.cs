@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Per-province entry for a document type with an optional two-character code.
+    /// </summary>
+    public class DOC_PROVINCIAL : ModelTable
+    {
+        public DOC_PROVINCIAL() : base("DOC_PROVINCIAL")
+        {
+            #region Columns Definition
+
+            Columns.Add(new ModelColumn("COD_ANSES")
+                {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_PROVINCIA")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO")
+                {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            #endregion
+
+            #region Indexes Definition
+
+            Indexes.Add(new ModelIndex("HER_TIPO_DOC_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_TIPO_DOCUMENTO"}});
+            // One row per province and document type; ID_PROVINCIA leads, so a lookup by type
+            // alone uses HER_TIPO_DOC_FK.
+            Indexes.Add(new ModelIndex("PK_DOC_PROVINCIAL") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_PROVINCIA","ID_TIPO_DOCUMENTO"}});
+
+            #endregion
+
+            #region ForeignKeys Definition
+
+            // Both foreign keys must exist in the live database with these exact names.
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_HER_TIPO_DOC2_TIPO_DOCUMENTO")
+                {ReferencedTableName = "TIPO_DOCUMENTO",
+                    Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_DOCUMENTO", ReferencedColumnName = "ID_TIPO_DOCUMENTO"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_PROVINCIA_DOC_PROVI_PROVINCIA")
+                {ReferencedTableName = "PROVINCIA",
+                    Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA"}}});
+
+            #endregion
+        }
+    }
+}

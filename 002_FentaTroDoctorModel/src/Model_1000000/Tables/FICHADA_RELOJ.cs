@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Subtype of FICHADA for punches read from a clock. It has a one-to-one key with FICHADA.
+    /// </summary>
+    public class FICHADA_RELOJ : ModelTable
+    {
+        public FICHADA_RELOJ() : base("FICHADA_RELOJ")
+        {
+            // The device code is stored as plain varchar(20) here, with no foreign key to FICHADOR
+            // in this definition.
+            Columns.Add(new ModelColumn("COD_FICHADOR"){ SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_FICHADA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_RELOJ"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The primary key is also the foreign key to FICHADA.
+            Indexes.Add(new ModelIndex("PK_FICHADA_RELOJ"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_FICHADA" }});
+            Indexes.Add(new ModelIndex("RELOJ_FICHADA_RELOJ_FK"){ IndexType = 2, Columns = new List<string>(){ "ID_RELOJ" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_RELOJ_HER_FICH2_FICHADA"){ ReferencedTableName = "FICHADA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_FICHADA", ReferencedColumnName = "ID_FICHADA"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_RELOJ_RELOJ_FICHADA_RELOJ_RELOJ"){ ReferencedTableName = "RELOJ", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_RELOJ", ReferencedColumnName = "ID_RELOJ"} }});
+        }
+    }
+}

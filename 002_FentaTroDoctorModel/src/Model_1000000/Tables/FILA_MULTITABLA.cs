@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Rows of a MULTITABLA, each with a surrogate id.
+    /// </summary>
+    public class FILA_MULTITABLA : ModelTable
+    {
+        public FILA_MULTITABLA() : base("FILA_MULTITABLA")
+        {
+            Columns.Add(new ModelColumn("COD_FILA_MULTITABLA"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_FILA_MULTITABLA"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_FILA_MULTITABLA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MULTITABLA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // NRO_FILA is tinyint (type id 48), so it holds 0 to 255. This differs from
+            // FILA_TABLA, where NRO_FILA is int.
+            Columns.Add(new ModelColumn("NRO_FILA"){ SystemTypeId = 48, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("UNIDAD_VALOR"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Indexes.Add(new ModelIndex("MULTITABLA_FILAS_FK"){ IndexType = 2, Columns = new List<string>(){ "ID_MULTITABLA" }});
+            // Only the surrogate id is unique. (ID_MULTITABLA, NRO_FILA) is not constrained here.
+            Indexes.Add(new ModelIndex("PK_FILA_MULTITABLA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_FILA_MULTITABLA" }});
+            ForeignKeys.Add(new ModelForeignKey("FK_FILA_MULTITABLA_MULTITABLA_FILAS_MULTITABLA"){ ReferencedTableName = "MULTITABLA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_MULTITABLA", ReferencedColumnName = "ID_MULTITABLA"} }});
+        }
+    }
+}

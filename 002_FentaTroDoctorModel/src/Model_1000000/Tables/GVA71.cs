@@ -1,0 +1,35 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+
+    #region Using directives
+
+    using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+    #endregion
+
+
+    /// <summary>
+    /// Expected shape of table GVA71.
+    /// </summary>
+    public class GVA71 : ModelTable
+    {
+
+        public GVA71()
+            : base("GVA71")
+        {
+            Columns.Add(new ModelColumn("ARCH_LOCAL"){SystemTypeId = 167, MaxLength = 30,IsNullable = true});
+            Columns.Add(new ModelColumn("ARCH_REMOT"){SystemTypeId = 167, MaxLength = 30,IsNullable = true});
+            // FILLER is varchar(100) here, while most tables in this set use 20.
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA71"){SystemTypeId = 56, MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_CLIENT"){SystemTypeId = 167, MaxLength = 12,IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_CONTRA"){SystemTypeId = 167, MaxLength = 10,IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_LOCAL"){SystemTypeId = 167, MaxLength = 10,IsNullable = true});
+            Columns.Add(new ModelColumn("RUBRO_LOCA"){SystemTypeId = 167, MaxLength = 4,IsNullable = true});
+            // The primary key is the only index. None of NRO_CLIENT, NRO_CONTRA or NRO_LOCAL is
+            // indexed or unique.
+            Indexes.Add(new ModelIndex("PK_GVA71"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() {"ID_GVA71"}});
+        }
+    }
+}

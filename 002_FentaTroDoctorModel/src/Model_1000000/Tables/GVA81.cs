@@ -1,0 +1,351 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA81. COD_CLASIF is unique through IX_0, while COD_GVA81 is required but
+    /// only indexed non-uniquely.
+    /// </summary>
+    public class GVA81 : ModelTable
+    {
+        public GVA81() : base("GVA81")
+        {
+            // Required, because the unique IX_0 is keyed on this column alone.
+            Columns.Add(new ModelColumn("COD_CLASIF")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = 6,
+                IsNullable = false,
+            });
+
+            // Required as well, but IX_3 on it is not unique, so repeated values are allowed.
+            Columns.Add(new ModelColumn("COD_GVA81")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = 10,
+                IsNullable = false,
+            });
+
+            // From here on, most short upper-case columns are nullable bit flags (type 104, length
+            // 1). Each one is compared on its own, so adding or dropping a flag changes the
+            // expected structure.
+            Columns.Add(new ModelColumn("COT")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("CRC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("CRE")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DBC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DEB")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DES")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // DESCRIP is varchar(40) with a non-unique IX_1, so duplicate descriptions are
+            // allowed.
+            Columns.Add(new ModelColumn("DESCRIP")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = 40,
+                IsNullable = true,
+            });
+
+            // DESDE_FE and HASTA_FE are both datetime (8 bytes) and nullable. Only DESDE_FE is
+            // indexed, through IX_2.
+            Columns.Add(new ModelColumn("DESDE_FE")
+            {
+                SystemTypeId = (byte)61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("DEV")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("EMB")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_BCOCAR")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_CAR")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_CHD")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_COBROS")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_DEPOSITO")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_MOVI")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_PAGOS")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_RCHP")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("F_RCHT")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FAC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FCC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // The 20-byte varchar FILLER recurs with the same definition in every table of this
+            // set.
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("HABIL_COMP")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("HABIL_FONDOS")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("HABIL_VENT")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("HASTA_FE")
+            {
+                SystemTypeId = (byte)61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_GVA81")
+            {
+                SystemTypeId = (byte)56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("IMP")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // At 1000 bytes, OBSERVAC is the widest varchar in this set. It is still within the
+            // 8000-byte limit of a sized varchar, below max.
+            Columns.Add(new ModelColumn("OBSERVAC")
+            {
+                SystemTypeId = (byte)167,
+                MaxLength = 1000,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("OPC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ORD")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("PED")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("REC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("REM")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("RMC")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("SOL")
+            {
+                SystemTypeId = (byte)104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // Unique on COD_CLASIF alone. A duplicate classification code in a live table
+            // conflicts with this index.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_CLASIF"
+                }
+            });
+
+            // Non-unique, so this index keeps no rule about descriptions.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "DESCRIP"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "DESDE_FE"
+                }
+            });
+
+            // Indexes COD_GVA81 without uniqueness, unlike COD_CLASIF in IX_0.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_GVA81"
+                }
+            });
+
+            // Clustered unique primary key on the int ID_GVA81.
+            Indexes.Add(new ModelIndex("PK_GVA81")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)1,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_GVA81"
+                }
+            });
+        }
+    }
+}

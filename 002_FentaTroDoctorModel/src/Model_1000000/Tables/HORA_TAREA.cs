@@ -1,0 +1,32 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// HORA_TAREA
+    /// </summary>
+    public class HORA_TAREA : ModelTable
+    {
+        /// <summary>
+        /// This table holds hours per task for a model. There is no hour-type column here; the task
+        /// takes its place.
+        /// </summary>
+        public HORA_TAREA() : base("HORA_TAREA") {
+            
+            Columns.Add(new ModelColumn("DIA_SEMANA_INTEG") {SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("DIURNA_NOCTURNA_INTEG") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_NOVEDAD") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TAREA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_CANT_INTEG") {SystemTypeId = 167, MaxLength = 5, IsNullable = false});
+            Indexes.Add(new ModelIndex("MOD_SUEL_HORAS_TAREAS_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_MODELO_INTEG_SU"}});
+            Indexes.Add(new ModelIndex("NOVEDAD_HORAS_TAREAS_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_NOVEDAD"}});
+            // The five-column key makes one row per task, model, weekday, day or night and
+            // quantity type. ID_NOVEDAD is referenced but not keyed.
+            Indexes.Add(new ModelIndex("PK_HORA_TAREA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_TAREA", "ID_MODELO_INTEG_SU", "DIA_SEMANA_INTEG", "DIURNA_NOCTURNA_INTEG", "TIPO_CANT_INTEG"}});
+            Indexes.Add(new ModelIndex("TAREA_HORAS_TAREAS_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_TAREA"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_MOD_SUEL_HORAS_TARE_MODELO_INTEG_SU") {ReferencedTableName = "MODELO_INTEG_SU", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_MODELO_INTEG_SU", ReferencedColumnName = "ID_MODELO_INTEG_SU"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_NOVEDAD_HORAS_TAREA_NOVEDAD") {ReferencedTableName = "NOVEDAD", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_NOVEDAD", ReferencedColumnName = "ID_NOVEDAD"}}});
+            // Each of the three foreign keys has a matching _FK index above.
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_TAREA_HORAS_TAREAS_TAREA") {ReferencedTableName = "TAREA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_TAREA", ReferencedColumnName = "ID_TAREA"}}});
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_EQUIVALENCIA_REPORTE: a code table with no foreign keys.
+    /// </summary>
+    public class IVA_EQUIVALENCIA_REPORTE : ModelTable
+    {
+        public IVA_EQUIVALENCIA_REPORTE()
+            : base("IVA_EQUIVALENCIA_REPORTE")
+        {
+            Columns.Add(new ModelColumn("COD_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_EQUIVALENCIA_REPORTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // The code is not nullable and unique, and the int ID is the clustered primary key.
+            Indexes.Add(new ModelIndex("IVA_EQUIVALENCIA_REPORTE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IVA_EQUIVALENCIA_REPORTE" } });
+            Indexes.Add(new ModelIndex("PK_IVA_EQUIVALENCIA_REPORTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_EQUIVALENCIA_REPORTE" } });
+        }
+    }
+}

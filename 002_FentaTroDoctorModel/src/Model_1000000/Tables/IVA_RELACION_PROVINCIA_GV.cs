@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Maps a two-character PROV_VTA code to an optional PROVINCIA row. This mirrors
+    /// IVA_RELACION_PROVINCIA_CP.
+    /// </summary>
+    public class IVA_RELACION_PROVINCIA_GV : ModelTable
+    {
+        public IVA_RELACION_PROVINCIA_GV()
+            : base("IVA_RELACION_PROVINCIA_GV")
+        {
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_PROVINCIA_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Nullable, so a code may remain unmapped. The foreign key checks only values that are
+            // present.
+            this.Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // Required and unique through IVA_RELACION_PROVINCIA_GV_UK.
+            this.Columns.Add(new ModelColumn("PROV_VTA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_GV_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{"PROV_VTA"}
+            });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_GV") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{"ID_IVA_RELACION_PROVINCIA_GV"}
+            });
+
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_RELACION_PCIA_GV") {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>{
+                    new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }
+                }
+            });
+
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Common.Extensions;
+using FentaTro.Doctor.Core.Data;
+using FentaTro.Doctor.Model.Serialization;
+
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of per-employee pay items, one row per pay item and employee.
+	/// </summary>
+	public class LEGAJO_SU_ITEM_SUELDO : ModelTable
+	{
+		public LEGAJO_SU_ITEM_SUELDO() : base("LEGAJO_SU_ITEM_SUELDO")
+		{
+			// Type 175 with length 1 is char(1), a single-character flag.
+			Columns.Add(new ModelColumn("AFECTA_ITEM_SUELDO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("CANT_ITEM_SUELDO"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+			// Type 61 is SQL Server datetime (8 bytes).
+			Columns.Add(new ModelColumn("FECHA_MODIFICACION"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			// Single-character flag, nullable, so rows may carry no enabled state.
+			Columns.Add(new ModelColumn("HABILITADO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_ITEM_SUELDO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Amount, quantity and percentage are all money (type 60) and all nullable. A row may
+			// set any subset of them.
+			Columns.Add(new ModelColumn("IMP_ITEM_SUELDO"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("PORC_ITEM_SUELDO"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+			Indexes.Add(new ModelIndex("ITEM_SUELDO_LEGAJO_SU_ITEM_SUELDO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_ITEM_SUELDO" } });
+			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_ITEM_SUELDO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_LEGAJO" } });
+			// The composite primary key forbids assigning the same pay item twice to one employee.
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_ITEM_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ITEM_SUELDO", "ID_LEGAJO" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_SUEL_ITEM_SUE"){ ReferencedTableName = "ITEM_SUELDO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ITEM_SUELDO", ReferencedColumnName = "ID_ITEM_SUELDO" } } });
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_LEGAJO_ITEM_SUELDO"){ ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+		}
+	}
+}
+#pragma warning restore 1591

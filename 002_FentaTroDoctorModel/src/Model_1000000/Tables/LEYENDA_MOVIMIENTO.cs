@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Common.Extensions;
+using FentaTro.Doctor.Core.Data;
+using FentaTro.Doctor.Model.Serialization;
+
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of movement legends, with a unique code and a required debit/credit marker.
+	/// </summary>
+	public class LEYENDA_MOVIMIENTO : ModelTable
+	{
+		public LEYENDA_MOVIMIENTO() : base("LEYENDA_MOVIMIENTO")
+		{
+			Columns.Add(new ModelColumn("COD_LEYENDA_MOVIMIENTO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			// D_H is a required char(1).
+			Columns.Add(new ModelColumn("D_H"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_LEYENDA_MOVIMIENTO"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_LEYENDA_MOVIMIENTO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// The unique code allows no duplicates even though the surrogate id is the primary
+			// key.
+			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "COD_LEYENDA_MOVIMIENTO" } });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_LEYENDA_MOVIMIENTO" } });
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,69 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Vouchers included in a generated batch. A row can exist only under an existing
+    /// LOTE_CN_GENERADO, through FK_LOTE_CN_GEN_COMP.
+    /// </summary>
+    public class LOTE_CN_GENERADO_COMPROBANTE : ModelTable
+    {
+        public LOTE_CN_GENERADO_COMPROBANTE()
+            : base("LOTE_CN_GENERADO_COMPROBANTE")
+        {
+
+            // SystemTypeId 175 is fixed-length char, so a one-character flag always takes exactly
+            // 1 byte.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION"){SystemTypeId=175,MaxLength=1, IsNullable =false } );
+            Columns.Add(new ModelColumn("CLASE_ASIENTO_COMP"){SystemTypeId=167,MaxLength=15, IsNullable =false } );
+            Columns.Add(new ModelColumn("ID_COMPROBANTE"){SystemTypeId=56,MaxLength=4, IsNullable =false } );
+            Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO"){SystemTypeId=56,MaxLength=4, IsNullable =false } );
+
+            // This index covers the same four columns as the primary key, in a different order.
+            // Both therefore enforce the same uniqueness: one voucher appears at most once per
+            // batch, entry class and reversal flag.
+            Indexes.Add(new ModelIndex("LOTE_CN_COMPROBANTE_GENERADO_UK"){IsUnique= true,IsPrimaryKey= false, IndexType = 2, 
+            Columns = 
+            new System.Collections.Generic.List<string> { 
+            "ID_LOTE_CN_GENERADO"
+            ,"ID_COMPROBANTE"
+            ,"CLASE_ASIENTO_COMP"
+            ,"ASIENTO_ANULACION"
+            }}
+            );
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_COMPROBANTE_FK"){IsUnique= false,IsPrimaryKey= false, IndexType = 2, 
+            Columns = 
+            new System.Collections.Generic.List<string> { 
+            "ID_LOTE_CN_GENERADO"
+            }}
+            );
+            // The key order is batch, class, reversal flag, voucher. Column order in the list
+            // matters to the schema comparison, so it must not be sorted to match the UK.
+            Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO_COMPROBANT"){IsUnique= true,IsPrimaryKey= true, IndexType = 1, 
+            Columns = 
+            new System.Collections.Generic.List<string> { 
+            "ID_LOTE_CN_GENERADO"
+            ,"CLASE_ASIENTO_COMP"
+            ,"ASIENTO_ANULACION"
+            ,"ID_COMPROBANTE"
+            }}
+            );
+
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_COMP")
+            {
+            ReferencedTableName = "LOTE_CN_GENERADO",
+            Columns = 
+            new System.Collections.Generic.List<ModelForeignKeyColumn>
+            { 
+                new ModelForeignKeyColumn{
+
+            ForeignKeyColumnName = "ID_LOTE_CN_GENERADO",
+            ReferencedColumnName = "ID_LOTE_CN_GENERADO"
+                }
+            }
+            }
+            );
+
+        }
+    }
+}

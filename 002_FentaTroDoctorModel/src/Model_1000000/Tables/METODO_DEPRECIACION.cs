@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of METODO_DEPRECIACION. Its internal method name is checked against
+    /// METODO_DEPRECIACION_INTERNO.
+    /// </summary>
+    public class METODO_DEPRECIACION : ModelTable
+    {
+        public METODO_DEPRECIACION() : base ("METODO_DEPRECIACION")
+        {
+            // The two char(1) flags in this table are declared NOT NULL, unlike most
+            // single-character columns in this model.
+            Columns.Add(new ModelColumn("AFECTA_DEPRECIACION_VTA_REEMPLAZO"){ SystemTypeId = 175, MaxLength =   1, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_METODO_DEPRECIACION"){ SystemTypeId = 167, MaxLength =  10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_METODO_DEPRECIACION"){ SystemTypeId = 167, MaxLength =  40, IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITADO"){ SystemTypeId = 175, MaxLength =   1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION"){ SystemTypeId =  56, MaxLength =   4, IsNullable = false});
+            Columns.Add(new ModelColumn("METODO_DEPRECIACION_INTERNO"){ SystemTypeId = 167, MaxLength =  50, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength =1000, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_INTERNO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"METODO_DEPRECIACION_INTERNO"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_METODO_DEPRECIACION"}});
+            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_METODO_DEPRECIACION" } });
+            
+            // The foreign key is on the varchar(50) name itself, not on an integer ID. The column
+            // must keep the same type and length as the primary key of
+            // METODO_DEPRECIACION_INTERNO.
+            ForeignKeys.Add(new ModelForeignKey("FK_METODO_D_METODO_DE_METODO_D"){ ReferencedTableName = "METODO_DEPRECIACION_INTERNO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "METODO_DEPRECIACION_INTERNO", ReferencedColumnName = "METODO_DEPRECIACION_INTERNO"} }});
+
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of MODELO_INGRESO_SB_CUENTAS: account lines of a MODELO_INGRESO_SB, ordered
+    /// by RENGLON.
+    /// </summary>
+    public class MODELO_INGRESO_SB_CUENTAS : ModelTable
+    {
+        public MODELO_INGRESO_SB_CUENTAS() : base ("MODELO_INGRESO_SB_CUENTAS")
+        {
+            Columns.Add(new ModelColumn("COD_CPA01"){ SystemTypeId = 167, MaxLength =  10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA14"){ SystemTypeId = 167, MaxLength =  10, IsNullable = true});
+            // D_H is a nullable single-character varchar.
+            Columns.Add(new ModelColumn("D_H"){ SystemTypeId = 167, MaxLength =   1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CODIGO_RELACION"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA81"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            // The parent ID is nullable although each row is a line of a model. Its foreign key is
+            // checked only when a value is present.
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_CUENTAS"){ SystemTypeId =  56, MaxLength =   4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA01"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA11"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA"){ SystemTypeId = 167, MaxLength =  40, IsNullable = true});
+            // RENGLON is a nullable int. Being in a non-unique index, the same line number may
+            // repeat within one model.
+            Columns.Add(new ModelColumn("RENGLON"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+
+            // IX_0 is a composite index with the parent ID first and then RENGLON, so column order
+            // is part of the comparison.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "RENGLON"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
+            
+            // Six foreign keys, each a single integer column whose name matches the referenced
+            // column. ID_LEGAJO is constrained here but not in the parent table.
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_MODELO_INGRESO_SB_CUENTAS"){ ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_CODIGO_RELACION"){ ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_GVA81"){ ReferencedTableName = "GVA81", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_MODELO_INGRESO_SB"){ ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA01"){ ReferencedTableName = "SBA01", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA01", ReferencedColumnName = "ID_SBA01"} }});
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA11"){ ReferencedTableName = "SBA11", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA11", ReferencedColumnName = "ID_SBA11"} }});
+
+        }
+    }
+}

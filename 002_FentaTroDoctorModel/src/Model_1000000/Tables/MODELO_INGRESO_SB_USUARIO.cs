@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of MODELO_INGRESO_SB_USUARIO, which links a MODELO_INGRESO_SB to user names.
+    /// </summary>
+    public class MODELO_INGRESO_SB_USUARIO : ModelTable
+    {
+        public MODELO_INGRESO_SB_USUARIO() : base ("MODELO_INGRESO_SB_USUARIO")
+        {
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB"){ SystemTypeId =  56, MaxLength =   4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_USUARIO"){ SystemTypeId =  56, MaxLength =   4, IsNullable = false});
+            // USUARIO is stored as varchar(120) text and has no foreign key to any user table.
+            Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+
+            // IX_0 is not unique, so the same user may be listed twice for one model. IX_1
+            // supports lookup by user alone.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "USUARIO"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"USUARIO"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_USUARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_USUARIO" } });
+            
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_USUARIO_MODELO_INGRESO_SB"){ ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB"} }});
+
+        }
+    }
+}

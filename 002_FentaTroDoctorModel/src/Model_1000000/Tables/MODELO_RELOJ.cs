@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of MODELO_RELOJ, a code table with no foreign keys.
+    /// </summary>
+    public class MODELO_RELOJ : ModelTable
+    {
+        public MODELO_RELOJ() : base ("MODELO_RELOJ")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_FICHADAS"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_MODELO_RELOJ"){ SystemTypeId = 167, MaxLength =  10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_MODELO_RELOJ"){ SystemTypeId = 167, MaxLength =  40, IsNullable = true});
+            // DISCRIMINA_E_S is a NOT NULL char(1) flag. TIPO_REGISTRO_FICHADA is a NOT NULL
+            // varchar(20).
+            Columns.Add(new ModelColumn("DISCRIMINA_E_S"){ SystemTypeId = 175, MaxLength =   1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MODELO_RELOJ"){ SystemTypeId =  56, MaxLength =   4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength =1000, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_REGISTRO_FICHADA"){ SystemTypeId = 167, MaxLength =  20, IsNullable = false});
+
+            // COD_MODELO_RELOJ is a unique business key. The integer ID stays the clustered
+            // primary key.
+            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MODELO_RELOJ"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
+            
+        }
+    }
+}

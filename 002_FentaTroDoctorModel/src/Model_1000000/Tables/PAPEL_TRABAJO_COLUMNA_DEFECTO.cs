@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of PAPEL_TRABAJO_COLUMNA_DEFECTO, the default-template counterpart of
+    /// PAPEL_TRABAJO_COLUMNA. It has the same structure, keyed to PAPEL_TRABAJO_DEFECTO.
+    /// </summary>
+    public class PAPEL_TRABAJO_COLUMNA_DEFECTO : ModelTable
+    {
+        public PAPEL_TRABAJO_COLUMNA_DEFECTO() : base("PAPEL_TRABAJO_COLUMNA_DEFECTO") 
+        { 
+            Columns.Add(new ModelColumn("COD_PAPEL_TRABAJO_COLUMNA_DEFECTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COLUMNA_EDITABLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // A null value means a top-level default column. Otherwise the parent is another row
+            // of this same table, not of PAPEL_TRABAJO_COLUMNA.
+            Columns.Add(new ModelColumn("ID_COLUMNA_PADRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PAPEL_TRABAJO_COLUMNA_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PAPEL_TRABAJO_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // This column is named TITULO_COLUMNA_DEFECTO, not TITULO_COLUMNA. The comparison is
+            // by name, so the two tables are not interchangeable.
+            Columns.Add(new ModelColumn("TITULO_COLUMNA_DEFECTO") { SystemTypeId = 167, MaxLength = 150, IsNullable = false });
+            Columns.Add(new ModelColumn("TOTALIZA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_COLUMNA_DEFECTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PAPEL_TRABAJO_DEFECTO" } });
+            // Sibling order is unique per default paper and parent. NULL parents count as equal,
+            // so top-level order numbers cannot repeat within one default paper.
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_COLUMNA_DEFECTO_NRO_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PAPEL_TRABAJO_DEFECTO", "NRO_ORDEN", "ID_COLUMNA_PADRE" } });
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_COLUMNA_DEFECTO_PADRE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COLUMNA_PADRE" } });
+            // Codes are unique within one default paper. The key columns are in code-then-paper
+            // order.
+            Indexes.Add(new ModelIndex("PAPEL_TRABAJO_COLUMNA_DEFECTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PAPEL_TRABAJO_COLUMNA_DEFECTO", "ID_PAPEL_TRABAJO_DEFECTO" } });
+            Indexes.Add(new ModelIndex("PK_PAPEL_TRABAJO_COLUMNA_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PAPEL_TRABAJO_COLUMNA_DEFECTO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_COLUMNA_DEFECTO") { ReferencedTableName = "PAPEL_TRABAJO_DEFECTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PAPEL_TRABAJO_DEFECTO", ReferencedColumnName = "ID_PAPEL_TRABAJO_DEFECTO" } } });
+            // This self-reference keeps default column trees inside this table.
+            ForeignKeys.Add(new ModelForeignKey("FK_PAPEL_TRABAJO_COLUMNA_DEFECTO_PADRE") { ReferencedTableName = "PAPEL_TRABAJO_COLUMNA_DEFECTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_COLUMNA_PADRE", ReferencedColumnName = "ID_PAPEL_TRABAJO_COLUMNA_DEFECTO" } } });
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Represents the physical PREV_AUSENCIA table.
+	/// </summary>
+	public class PREV_AUSENCIA : ModelTable
+	{
+		/// <summary>
+		/// Planned absences per employee over a date range, with a justification concept and a
+		/// required origin tag.
+		/// </summary>
+		public PREV_AUSENCIA() : base("PREV_AUSENCIA")
+		{
+			Columns.Add(new ModelColumn("DESFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("HASFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_PREV_AUSENCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// ORIGEN_PREV_AUSENCIA is a required varchar(10) that records where the absence came
+			// from.
+			Columns.Add(new ModelColumn("ORIGEN_PREV_AUSENCIA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("CONCEPTO_PREV_AUS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_CONCEPTO_JUSTIFICACION" } });
+			Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_AUS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO" } });
+			Indexes.Add(new ModelIndex("PK_PREV_AUSENCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_PREV_AUSENCIA" } });
+			// Rows sort by start date and then by employee. Including the row id keeps entries
+			// distinct whenever their ids differ, even when one employee has several absences
+			// starting the same day.
+			Indexes.Add(new ModelIndex("PREV_AUSENCIA_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "DESFE_PREV_AUSENCIA", "ID_LEGAJO", "ID_PREV_AUSENCIA" } });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_CONCEPTO_PREV_AUS_CONCEPTO_JUSTIFICA") { ReferencedTableName = "CONCEPTO_JUSTIFICACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION" } } });
+			// Like PREV_ANORMALIDAD, the employee key targets LEGAJO_RE.
+			ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_LEGAJO_RESU_PREV_AU_LEGAJO_RE") { ReferencedTableName = "LEGAJO_RE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+		}
+	}
+}

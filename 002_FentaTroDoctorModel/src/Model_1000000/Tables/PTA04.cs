@@ -1,0 +1,31 @@
+using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+using ModelForeignKey = FentaTro.Doctor.Model.ModelForeignKey;
+using ModelForeignKeyColumn = FentaTro.Doctor.Model.ModelForeignKeyColumn;
+using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+using ModelTable = FentaTro.Doctor.Model.ModelTable;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected layout of table PTA04, pairing COD_TAREA with COD_FRECU. Both columns are required.
+	/// </summary>
+	public class PTA04 : ModelTable
+	{
+		public PTA04() : base("PTA04")
+		{
+			Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_PTA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ULT_EJECU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("ULT_HEJECU") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+
+			// Two unique indexes cover the same pair in opposite column orders. Both must exist
+			// with the orders shown, because the column order is part of the comparison.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_TAREA", "COD_FRECU" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_FRECU", "COD_TAREA" } });
+			Indexes.Add(new ModelIndex("PK_PTA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_PTA04" } });
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+using ModelForeignKey = FentaTro.Doctor.Model.ModelForeignKey;
+using ModelForeignKeyColumn = FentaTro.Doctor.Model.ModelForeignKeyColumn;
+using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+using ModelTable = FentaTro.Doctor.Model.ModelTable;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected layout of table REA01. Only ID_REA01 is required, and there are no indexes other
+	/// than the primary key.
+	/// </summary>
+	public class REA01 : ModelTable
+	{
+		public REA01() : base("REA01")
+		{
+			Columns.Add(new ModelColumn("COD_RELOJ") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			// DESVIO, EXTRAS_1 and EXTRAS_2 are short varchar columns (4 and 6 bytes), not numeric
+			// types.
+			Columns.Add(new ModelColumn("DESVIO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("DETECTA_FI") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("DIRECTORIO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("EXTRAS_1") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("EXTRAS_2") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_REA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// INTERVALO is a smallint.
+			Columns.Add(new ModelColumn("INTERVALO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("NOM_EMPRES") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+
+			Indexes.Add(new ModelIndex("PK_REA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_REA01" } });
+		}
+	}
+}

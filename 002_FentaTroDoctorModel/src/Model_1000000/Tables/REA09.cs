@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enum;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+public class REA09 : ModelTable
+{
+    public REA09()
+        : base("REA09")
+    {
+        Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+        // 52 is smallint, stored in 2 bytes.
+        Columns.Add(new ModelColumn("DIA_SEMANA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_ENTR1") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_ENTR2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_SALE1") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_SALE2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_REA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        // One row per COD_HORARI and DIA_SEMANA pair. DIA_SEMANA is nullable here, and a SQL
+        // Server unique index admits only one NULL per COD_HORARI.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA" } });
+        Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA09" } });
+    }
+}
+}

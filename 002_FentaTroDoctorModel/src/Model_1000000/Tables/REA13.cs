@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enum;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+public class REA13 : ModelTable
+{
+    public REA13()
+        : base("REA13")
+    {
+        Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+        Columns.Add(new ModelColumn("DESDE_HORA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("HASTA_HORA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_REA13") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("INTER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+        // smallint and nullable, unlike N_RENGLON below.
+        Columns.Add(new ModelColumn("N_REN_EX") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+        // Not nullable, unlike N_RENGLON in REA12.
+        Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+        Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+        // Unique per COD_HORARI, N_RENGLON and N_REN_EX. A second row with N_REN_EX null for the
+        // same first two values is rejected.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_HORARI", "N_RENGLON", "N_REN_EX" } });
+        Indexes.Add(new ModelIndex("PK_REA13") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA13" } });
+    }
+}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enum;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+public class REA18 : ModelTable
+{
+    public REA18()
+        : base("REA18")
+    {
+        Columns.Add(new ModelColumn("COD_FICHAD") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+        Columns.Add(new ModelColumn("FECHA_FICH") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+        Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        // HORA_FICHA is varchar(4) and not nullable. It belongs to both unique keys below.
+        Columns.Add(new ModelColumn("HORA_FICHA") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("ID_REA18") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("ORIGEN_FIC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+        // IX_0 and IX_1 cover the same three columns, so either one alone keeps each COD_FICHAD,
+        // FECHA_FICH, HORA_FICHA triple unique. Their key order differs, and in SQL Server that
+        // order decides which leading column a seek can use.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_FICHAD", "FECHA_FICH", "HORA_FICHA" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "FECHA_FICH", "HORA_FICHA", "COD_FICHAD" } });
+        // Non-unique; it leads with COD_FICHAD like IX_0, then FECHA_RESU.
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_FICHAD", "FECHA_RESU" } });
+        Indexes.Add(new ModelIndex("PK_REA18") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA18" } });
+    }
+}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enum;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+public class REA19 : ModelTable
+{
+    public REA19()
+        : base("REA19")
+    {
+        Columns.Add(new ModelColumn("AFECTA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+        Columns.Add(new ModelColumn("COD_CENTRO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+        Columns.Add(new ModelColumn("COD_DEP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+        // Every column except ID_REA19 is nullable, including COD_LEGAJO, which REA17 and REA20
+        // declare not null.
+        Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+        Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FECHA_INGR") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_INGRE") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_REA19") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        // USUARIO is varchar(30), the widest text column in this table.
+        Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+        // IX_0 to IX_3 all lead with AFECTA and end with FECH_D_ESP, so each serves searches
+        // filtered on AFECTA. None of them is unique.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_LEGAJO", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_DEP", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_CENTRO", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "FECH_D_ESP" } });
+        // The other indexes lead with AFECTA, so searches on FECH_D_ESP alone rely on this one.
+        Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("PK_REA19") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA19" } });
+    }
+}
+}

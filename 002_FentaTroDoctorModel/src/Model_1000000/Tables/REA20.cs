@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enum;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+/// <summary>
+/// Same date, time, user and FILLER columns as REA19, with COD_CONCEP in place of AFECTA,
+/// COD_CENTRO and COD_DEP. COD_LEGAJO is not nullable here.
+/// </summary>
+public class REA20 : ModelTable
+{
+    public REA20()
+        : base("REA20")
+    {
+        Columns.Add(new ModelColumn("COD_CONCEP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+        Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+        Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FECHA_INGR") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_INGRE") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_REA20") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+        // At most one row per COD_LEGAJO and FECH_D_ESP. FECH_D_ESP is nullable, so each
+        // COD_LEGAJO can hold one row with it null.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_LEGAJO", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_CONCEP" } });
+        // IX_0 leads with COD_LEGAJO, so searches on FECH_D_ESP alone need this index.
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("PK_REA20") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA20" } });
+    }
+}
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// The expected shape of REA28, which has only an employee code, a date and padding.
+    /// </summary>
+    public class REA28 : ModelTable
+    {
+        public REA28()
+            : base("REA28")
+        {
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false, });
+Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+Columns.Add(new ModelColumn("ID_REA28"){SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+// Employee and date are unique together, but FECHA_RESU is nullable, so each employee can have at
+// most one row with no date.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_LEGAJO", "FECHA_RESU", }, });
+Indexes.Add(new ModelIndex("PK_REA28"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_REA28", }, });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using FentaTro.Doctor.Functions;
+using FentaTro.Sql.Objects.Enums;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Expected shape of REA39: seven nullable varchar columns keyed by an int surrogate. The
+	/// checker compares an installed table against exactly these names, types and lengths.
+	/// </summary>
+	public class REA39 : ModelTable
+	{
+		public REA39()
+			: base("REA39")
+		{
+			this.Columns.Add(new Model.ModelColumn("COD_LEGAJO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("DTO_JUS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("DTO_JUS_HS") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("EIS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new Model.ModelColumn("ID_REA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Non-unique, so several rows may share a legajo code and date.
+			this.Indexes.Add(new Model.ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<string>() { "COD_LEGAJO", "FECHA_RESU" } });
+			// The clustered primary key is the surrogate, not the legajo/date pair.
+			this.Indexes.Add(new Model.ModelIndex("PK_REA39") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<string>() { "ID_REA39" } });
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of RUBRO_BIEN. It has an int key and a unique code of up to 10 characters.
+    /// </summary>
+    public class RUBRO_BIEN : ModelTable
+    {
+        public RUBRO_BIEN() : base("RUBRO_BIEN")
+        {
+            Columns.Add(new ModelColumn("COD_RUBRO_BIEN") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_RUBRO_BIEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_RUBRO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Indexes.Add(new ModelIndex("PK_RUBRO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_RUBRO_BIEN" } });
+            // Codes must be unique and may not be null.
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_RUBRO_BIEN" } });
+        }
+    }
+}

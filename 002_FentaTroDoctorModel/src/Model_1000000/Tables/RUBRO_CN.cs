@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of RUBRO_CN, a tree of categories within a hierarchy. Several char(1)
+    /// columns act as flags or operators, and their values are not set here.
+    /// </summary>
+    public class RUBRO_CN : ModelTable
+    {
+        public RUBRO_CN() : base("RUBRO_CN")
+        {
+            Columns.Add(new ModelColumn("COD_RUBRO_CN") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("CUADRO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_RUBRO_CN") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            // ID_CUENTA may be null, so a category need not point to an account.
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_JERARQUIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RUBRO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // A null parent marks a top-level category. The self-referencing key below links a
+            // child to its parent.
+            Columns.Add(new ModelColumn("ID_RUBRO_PADRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPRIME_SALDO_CERO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_NIVEL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_POSICION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // Up to 160 characters, and not null. Together with ID_JERARQUIA it is indexed so that
+            // rows can be read in hierarchy order.
+            Columns.Add(new ModelColumn("ORDEN_JERARQUIA") { SystemTypeId = 167, MaxLength = 160, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_HABITUAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("SINCRONIZA_DESC_CUENTA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("SUMARIZACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("UBICACION_SUMARIZACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Indexes.Add(new ModelIndex("CUENTA_RUBRO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } });
+            Indexes.Add(new ModelIndex("JERARQUIA_RUBROS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_JERARQUIA" } });
+            // This index is not unique, so two categories may share an order value within one
+            // hierarchy.
+            Indexes.Add(new ModelIndex("ORDEN_JERARQUIA_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_JERARQUIA", "ORDEN_JERARQUIA" } });
+            Indexes.Add(new ModelIndex("PK_RUBRO_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_RUBRO_CN" } });
+            Indexes.Add(new ModelIndex("RUBRO_PADRE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RUBRO_PADRE" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_CN_CUENTA_RUBRO_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+            // The foreign key points back into RUBRO_CN itself. A parent cannot be deleted while
+            // it still has children.
+            ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_CN_RUBRO_PADRE_RUBRO_CN") { ReferencedTableName = "RUBRO_CN", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RUBRO_PADRE", ReferencedColumnName = "ID_RUBRO_CN" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_JERARQUIA") { ReferencedTableName = "JERARQUIA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_JERARQUIA", ReferencedColumnName = "ID_JERARQUIA" } } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// This is generated file for SQL Server that represents all tables fields, indexes and FK.
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of SBA01REL, the named relations. DESCRIP is non-nullable and unique through
+    /// IX_1, so two relations cannot share a description.
+    /// </summary>
+    public class SBA01REL : ModelTable
+    {
+        public SBA01REL() : base("SBA01REL") {
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA01REL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // IDRELATION is a float and is nullable. Its index is not unique, so several rows may
+            // share a relation id or leave it empty.
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("SHOW") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>(){
+                    "IDRELATION"
+                     }
+                });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>(){
+                    "DESCRIP"
+                     }
+                });
+            Indexes.Add(new ModelIndex("PK_SBA01REL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>(){
+                    "ID_SBA01REL"
+                     }
+                });
+        }
+    }
+}

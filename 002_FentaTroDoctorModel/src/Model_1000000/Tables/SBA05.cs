@@ -1,0 +1,245 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    using System.Collections.Generic;
+    ///<summary>DETALLES DE COMPROBANTES</summary>
+    public class SBA05 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of SBA05, the voucher lines. Each line is identified by COD_COMP,
+        /// N_COMP, BARRA and RENGLON.
+        /// </summary>
+        public SBA05()
+            : base("SBA05")
+        {
+            // BARRA is required because it is part of the unique key IX_0.
+            Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("CANT_MONE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CHEQUES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASE"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_CPA01"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            // COD_CTA is a required float (62). It leads several indexes (IX_1, IX_4, IX_6,
+            // IX_11), so its type and nullability affect all of them.
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_GVA14"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_OPERAC"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COMENTARIO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("COMENTARIO_EFT"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("CONC_EFTV"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CONCILIADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // Amounts and rates use decimal (106, 13 bytes), the same storage size as SBA04's
+            // totals.
+            Columns.Add(new ModelColumn("COTIZ_MONE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // D_H is a one-character varchar, as in SBA02, and is the last key of IX_5 and IX_7.
+            Columns.Add(new ModelColumn("D_H"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EFECTIVO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("F_CONC_EFT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_CONC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CODIGO_RELACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA81"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Each line must reference an account through FK_SBA05_SBA02.
+            Columns.Add(new ModelColumn("ID_SBA02"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA05"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA11"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("MONTO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            // RENGLON is a required int. With COD_COMP, N_COMP and BARRA it forms the unique line
+            // key, so two lines of a voucher cannot share a number.
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_COD_RELACIONADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("VA_DIRECTO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // Uniqueness per voucher line. Dropping RENGLON from this list would allow only one
+            // line per voucher.
+            Indexes.Add(new ModelIndex("IX_0")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_COMP", "N_COMP", "BARRA", "RENGLON"},
+                });
+            Indexes.Add(new ModelIndex("IX_1")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_CTA", "FECHA", "COD_COMP", "N_COMP", "BARRA"},
+                });
+            // Ordered N_COMP first. Reordering the Columns list makes it a different index to the
+            // comparison.
+            Indexes.Add(new ModelIndex("IX_10")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"N_COMP", "ID_SBA02", "BARRA", "ID_SBA05", "RENGLON"},
+                });
+            // IX_11 (COD_CTA, FECHA) and IX_2 (FECHA, COD_CTA) hold the same columns in opposite
+            // order, and both are expected.
+            Indexes.Add(new ModelIndex("IX_11")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_CTA", "FECHA"},
+                });
+            Indexes.Add(new ModelIndex("IX_12")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"FECHA"},
+                });
+            Indexes.Add(new ModelIndex("IX_2")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"FECHA", "COD_CTA"},
+                });
+            Indexes.Add(new ModelIndex("IX_3")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_OPERAC", "FECHA"},
+                });
+            // FECHA_CONC is nullable, so lines not yet reconciled still appear in this index with
+            // a null middle key.
+            Indexes.Add(new ModelIndex("IX_4")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_CTA", "FECHA_CONC", "FECHA"},
+                });
+            Indexes.Add(new ModelIndex("IX_5")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_COMP", "N_COMP", "BARRA", "D_H"},
+                });
+            Indexes.Add(new ModelIndex("IX_6")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"COD_CTA", "FECHA", "ID_SBA02", "N_COMP", "BARRA"},
+                });
+            Indexes.Add(new ModelIndex("IX_7")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"ID_SBA02", "N_COMP", "BARRA", "D_H"},
+                });
+            Indexes.Add(new ModelIndex("IX_8")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"ID_GVA81"},
+                });
+            // A separate single-column index on ID_SBA02 alongside the composite indexes that
+            // begin with it.
+            Indexes.Add(new ModelIndex("IX_9")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{"ID_SBA02"},
+                });
+
+            // Clustered primary key on ID_SBA05.
+            Indexes.Add(new ModelIndex("PK_SBA05")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>{"ID_SBA05"},
+                });
+                ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SBA05")
+                    {
+                        ReferencedTableName = "LEGAJO",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_LEGAJO",
+                                ReferencedColumnName = "ID_LEGAJO",
+                            },                    
+                        },
+                    });
+                ForeignKeys.Add(new ModelForeignKey("FK_SBA05_CODIGO_RELACION")
+                    {
+                        ReferencedTableName = "CODIGO_RELACION",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_CODIGO_RELACION",
+                                ReferencedColumnName = "ID_CODIGO_RELACION",
+                            },                    
+                        },
+                    });
+                // The constraint is named FK_SBA05_GV81 but references GVA81. The live name must
+                // match this string, not the table name.
+                ForeignKeys.Add(new ModelForeignKey("FK_SBA05_GV81")
+                    {
+                        ReferencedTableName = "GVA81",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_GVA81",
+                                ReferencedColumnName = "ID_GVA81",
+                            },                    
+                        },
+                    });
+                ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA02")
+                    {
+                        ReferencedTableName = "SBA02",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_SBA02",
+                                ReferencedColumnName = "ID_SBA02",
+                            },                    
+                        },
+                    });
+                // The only reference to SBA11. It is nullable, so lines without it are allowed.
+                ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA11")
+                    {
+                        ReferencedTableName = "SBA11",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_SBA11",
+                                ReferencedColumnName = "ID_SBA11",
+                            },                    
+                        },
+                    });
+                // Links the optional rate type. COTIZ_MONE holds the rate itself.
+                ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_SBA05")
+                    {
+                        ReferencedTableName = "TIPO_COTIZACION",                        
+                        Columns = new List<ModelForeignKeyColumn>
+                        {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_TIPO_COTIZACION",
+                                ReferencedColumnName = "ID_TIPO_COTIZACION",
+                            },                    
+                        },
+                    });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables {
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Expected layout of SBA10. It holds at most one row per FECHA.
+	/// </summary>
+	public class SBA10 : ModelTable {
+		public SBA10() : base("SBA10") { 
+			Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA10"){SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			// The unique index on the non-nullable FECHA column allows only a single entry for
+			// each datetime value.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+				"FECHA"
+			}});
+			Indexes.Add(new ModelIndex("PK_SBA10"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+				"ID_SBA10"
+			}});
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// ReSharper disable All
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of SBA36, which maps an account and state to a substate.
+    /// </summary>
+    public class SBA36 : ModelTable
+    {
+        public SBA36() : base("SBA36")
+        {
+            Columns.Add(new ModelColumn("COD_CUENTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ESTADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA36") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("SUBESTADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+
+            // Unique on COD_CUENTA and ESTADO. SUBESTADO is not part of the key, so each account
+            // and state pair has exactly one substate.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() { "COD_CUENTA", "ESTADO" }
+            });
+            Indexes.Add(new ModelIndex("PK_SBA36")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>() { "ID_SBA36" }
+            });
+        }
+    }
+}

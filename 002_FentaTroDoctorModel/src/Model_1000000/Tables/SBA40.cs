@@ -1,0 +1,49 @@
+// ReSharper disable All
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of SBA40, which links USUARIO values to SBA41 rows.
+    /// </summary>
+    public class SBA40 : ModelTable
+    {
+        public SBA40() : base("SBA40")
+        {
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA41") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+
+            // IX_0 and IX_1 cover the same two columns in opposite order, and both are unique.
+            // Both must exist in the database for the check to pass.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() { "ID_SBA41", "USUARIO" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() { "USUARIO", "ID_SBA41" }
+            });
+            Indexes.Add(new ModelIndex("PK_SBA40")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>() { "ID_SBA40" }
+            });
+
+
+            // Every row must reference an existing SBA41.ID_SBA41.
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA40_SBA41")
+            {
+                ReferencedTableName = "SBA41", 
+                Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA41", ReferencedColumnName = "ID_SBA41"} }
+            });
+
+
+        }
+    }
+}

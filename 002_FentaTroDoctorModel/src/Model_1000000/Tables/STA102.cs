@@ -1,0 +1,32 @@
+using FentaTro.Doctor.Model.Base;
+
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA102, which attaches a description to a voucher line.
+    /// </summary>
+    public class STA102 : ModelTable
+    {
+        public STA102()
+            : base("STA102")
+        {
+            
+            Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            // DESCRIPCIO is required here, while it is optional in the profile tables.
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA102") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            // The voucher columns are nullable here, unlike in STA09.
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+
+            // This index is unique on voucher type, number and line. Unlike IX_0 in STA09, it has
+            // no lot column.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (int)2, Columns = new System.Collections.Generic.List<string> { "TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S" } });
+            Indexes.Add(new ModelIndex("PK_STA102") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string> { "ID_STA102" } });
+
+        }
+    }
+}

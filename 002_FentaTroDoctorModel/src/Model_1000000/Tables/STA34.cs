@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of table STA34, keyed by COD_MODELO. T_COMP has the same varchar(3) shape as
+    /// in the other tables here.
+    /// </summary>
+    public class STA34 : ModelTable
+    {
+        public STA34() : base("STA34")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODEL") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA34") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 3, IsNullable = true });
+
+            // COD_MODELO is the unique key that STA35 rows carry. No foreign key between the two
+            // tables is declared.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "COD_MODELO" }, });
+            Indexes.Add(new ModelIndex("PK_STA34") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA34" }, });
+        }
+    }
+}

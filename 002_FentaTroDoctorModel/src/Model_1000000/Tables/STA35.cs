@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of table STA35, made of rows grouped under a COD_MODELO from STA34.
+    /// </summary>
+    public class STA35 : ModelTable
+    {
+        public STA35() : base("STA35")
+        {
+            Columns.Add(new ModelColumn("ARMA") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 1, IsNullable = true });
+            // Decimal columns are given MaxLength 13, which is a storage size in bytes and not a
+            // digit count. The expected precision and scale are not set here.
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DEP_DESDE") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DEP_HASTA") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA35") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
+            // NRO_ORDEN is a float, yet it takes part in the unique IX_0. Two rows that round to
+            // the same float value under one model would collide.
+            Columns.Add(new ModelColumn("NRO_ORDEN") { SystemTypeId = ModelSystemType.Id_Float, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_DESC") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_SAL") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 1, IsNullable = true });
+
+            // COD_MODELO plus NRO_ORDEN is unique. NRO_ORDEN is nullable, so on SQL Server only
+            // one row per model can leave it null.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "COD_MODELO", "NRO_ORDEN" }, });
+            Indexes.Add(new ModelIndex("PK_STA35") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA35" }, });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{   
+    /// <summary>
+    /// Expected layout of SUBAUXILIAR_REGLA_CLIENTE_IV, with the same shape as the customer table
+    /// but tied to AUXILIAR_REGLA_CLIENTE_IV.
+    /// </summary>
+    public class SUBAUXILIAR_REGLA_CLIENTE_IV : ModelTable
+    {
+        public SUBAUXILIAR_REGLA_CLIENTE_IV() : base("SUBAUXILIAR_REGLA_CLIENTE_IV")
+        {
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_CLIENTE_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			this.Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+			this.Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_CLIENTE_IV_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR_REGLA_CLIENTE_IV"}});
+			// The name is 30 characters long, ending in _I, and must be kept exactly as written
+			// rather than completed to _IV.
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_REGLA_CLIENTE_I") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUBAUXILIAR_REGLA_CLIENTE_IV"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_CLIENTE_IV_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_SUBAUXILIAR"}});
+			// ID_SUBAUXILIAR comes first in this unique pair, which makes each sub-auxiliary
+			// unique per IV rule.
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_CLIENTE_IV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_SUBAUXILIAR", "ID_AUXILIAR_REGLA_CLIENTE_IV"}});
+
+			// This key points at the _IV auxiliary table, not at the plain customer rule table.
+			this.ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_SUBAUXILIAR_CLIENTE_IV") {ReferencedTableName = "AUXILIAR_REGLA_CLIENTE_IV", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName="ID_AUXILIAR_REGLA_CLIENTE_IV", ReferencedColumnName="ID_AUXILIAR_REGLA_CLIENTE_IV" }}});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_REGLA_CLIENTE_IV") {ReferencedTableName = "SUBAUXILIAR", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName="ID_SUBAUXILIAR", ReferencedColumnName="ID_SUBAUXILIAR" }}});
+
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Tax-agency document types use an int surrogate key plus a unique two-character code.
+	/// </summary>
+	public class TIPO_DOCUMENTACION_DGI : ModelTable
+	{
+		public TIPO_DOCUMENTACION_DGI() : base ("TIPO_DOCUMENTACION_DGI")
+		{
+			// varchar(2) allows at most two characters per code.
+			Columns.Add ( new ModelColumn ( "COD_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 167, MaxLength = 2, IsNullable = false} );
+			Columns.Add ( new ModelColumn ( "DESC_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 167, MaxLength = 40, IsNullable = true} );
+			Columns.Add ( new ModelColumn ( "ID_TIPO_DOCUMENTACION_DGI") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+			Columns.Add ( new ModelColumn ( "OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true} );
+			Indexes.Add ( new ModelIndex ( "PK_TIPO_DOCUMENTACION_DGI") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_TIPO_DOCUMENTACION_DGI"}} );
+			// This unique index stops two rows from sharing a code even when their IDs differ.
+			Indexes.Add ( new ModelIndex ( "TIPO_DOCUMENTACION_DGI_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_TIPO_DOCUMENTACION_DGI"}} );
+			
+		}
+	}
+}

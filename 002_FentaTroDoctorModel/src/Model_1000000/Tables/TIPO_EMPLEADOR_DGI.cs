@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+	/// <summary>
+	/// Employer types follow the DGI pattern: an int key, a unique two-character code and optional
+	/// text columns.
+	/// </summary>
+	public class TIPO_EMPLEADOR_DGI : ModelTable
+	{
+		public TIPO_EMPLEADOR_DGI() : base ("TIPO_EMPLEADOR_DGI")
+		{
+			Columns.Add ( new ModelColumn ( "COD_TIPO_EMPLEADOR_DGI") {SystemTypeId = 167, MaxLength = 2, IsNullable = false} );
+			Columns.Add ( new ModelColumn ( "DESC_TIPO_EMPLEADOR_DGI") {SystemTypeId = 167, MaxLength = 100, IsNullable = true} );
+			Columns.Add ( new ModelColumn ( "FILLER") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true} );
+			Columns.Add ( new ModelColumn ( "ID_TIPO_EMPLEADOR_DGI") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+			Columns.Add ( new ModelColumn ( "OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true} );
+			Indexes.Add ( new ModelIndex ( "PK_TIPO_EMPLEADOR_DGI") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_TIPO_EMPLEADOR_DGI"}} );
+			// The unique code index is nonclustered. The clustered index stays on the ID.
+			Indexes.Add ( new ModelIndex ( "TIPO_EMPLEADOR_DGI_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_TIPO_EMPLEADOR_DGI"}} );
+			
+		}
+	}
+}

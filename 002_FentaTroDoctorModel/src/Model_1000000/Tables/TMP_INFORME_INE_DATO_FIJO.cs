@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_INFORME_INE_DATO_FIJO: a key-only table linking a report run to an
+    /// ID_DATO_FIJO.
+    /// </summary>
+    public class TMP_INFORME_INE_DATO_FIJO : ModelTable
+    {
+        public TMP_INFORME_INE_DATO_FIJO() : base("TMP_INFORME_INE_DATO_FIJO")
+        {
+             Columns.Add(new ModelColumn("ID_DATO_FIJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+ Columns.Add(new ModelColumn("ID_INF") {SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+ // Composite clustered key, so the same ID_DATO_FIJO can appear only once per ID_INF.
+ Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_INF", "ID_DATO_FIJO"}});
+        }
+    }
+}

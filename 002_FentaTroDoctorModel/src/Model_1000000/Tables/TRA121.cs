@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables{
+	/// <summary>
+	/// Reference layout of TRA121, whose rows pair one voucher line (COD_COMP, N_COMP, BARRA) with
+	/// a second one (the _R columns). Type ids follow SQL Server sys.types: 52 smallint, 56 int, 61
+	/// datetime, 62 float, 106 decimal, 167 varchar.
+	/// </summary>
+	public class TRA121 : ModelTable {  
+
+		public TRA121() : base("TRA121"){
+
+			Columns.Add(new ModelColumn("BARRA"){SystemTypeId=52, MaxLength=2, IsNullable=false});
+			Columns.Add(new ModelColumn("BARRA_R"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+			// For decimal columns MaxLength is the storage size in bytes as SQL Server reports it,
+			// not the precision; 13 bytes covers precision 20 to 28.
+			Columns.Add(new ModelColumn("CANT_MONE"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+			Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId=167, MaxLength=3, IsNullable=false});
+			Columns.Add(new ModelColumn("COD_COMP_R"){SystemTypeId=167, MaxLength=3, IsNullable=false});
+			Columns.Add(new ModelColumn("COTIZ_MONE"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+			Columns.Add(new ModelColumn("CTA_RESTO"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+			Columns.Add(new ModelColumn("D_H"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+			Columns.Add(new ModelColumn("FECHA_R"){SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TRA121"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("MONTO"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167, MaxLength=13, IsNullable=false});
+			Columns.Add(new ModelColumn("N_COMP_R"){SystemTypeId=167, MaxLength=13, IsNullable=false});
+			Columns.Add(new ModelColumn("RENGLON"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+			Columns.Add(new ModelColumn("SIGLA_MON"){SystemTypeId=167, MaxLength=3, IsNullable=true});
+			Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+
+
+			// IX_0 and IX_1 hold the same six columns in opposite key order, so lookups can start
+			// from either side of the pairing. Neither is unique, so the same pair may repeat.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_COMP_R", "N_COMP_R", "BARRA_R", "COD_COMP", "N_COMP", "BARRA" } } );
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_COMP", "N_COMP", "BARRA", "COD_COMP_R", "N_COMP_R", "BARRA_R" } } );
+			// IndexType follows sys.indexes: 1 is clustered and 2 is nonclustered. The primary key
+			// is the only clustered index here.
+			Indexes.Add(new ModelIndex("PK_TRA121"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>{ "ID_TRA121" } } );
+		}
+	
+	}
+
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables{
+	/// <summary>
+	/// Reference layout of TRA124, linking COD_MAPA codes to COD_SECTOR codes.
+	/// </summary>
+	public class TRA124 : ModelTable {  
+
+		public TRA124() : base("TRA124"){
+
+			Columns.Add(new ModelColumn("COD_MAPA"){SystemTypeId=167, MaxLength=3, IsNullable=false});
+			Columns.Add(new ModelColumn("COD_SECTOR"){SystemTypeId=167, MaxLength=2, IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TRA124"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+
+
+			// A sector may appear only once per map. The separate single-column indexes are
+			// non-unique and serve lookups from either side.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_MAPA", "COD_SECTOR" } } );
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_MAPA" } } );
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_SECTOR" } } );
+			Indexes.Add(new ModelIndex("PK_TRA124"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>{ "ID_TRA124" } } );
+		}
+	
+	}
+
+}

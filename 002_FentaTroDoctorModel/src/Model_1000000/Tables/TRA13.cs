@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables{
+	/// <summary>
+	/// Reference layout of TRA13, keyed by the pair of COD_SECTOR and COD_TRAMO.
+	/// </summary>
+	public class TRA13 : ModelTable {  
+
+		public TRA13() : base("TRA13"){
+
+			Columns.Add(new ModelColumn("COD_SECTOR"){SystemTypeId=167, MaxLength=2, IsNullable=false});
+			Columns.Add(new ModelColumn("COD_TRAMO"){SystemTypeId=167, MaxLength=2, IsNullable=false});
+			Columns.Add(new ModelColumn("CONTROL"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TRA13"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("LISTA_DEF"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+			Columns.Add(new ModelColumn("MONTO"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+
+
+			// IX_0 and IX_1 enforce the same uniqueness with the key order swapped, so seeks by
+			// either code alone can use a leading column. Removing one would still keep the pair
+			// unique.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_SECTOR", "COD_TRAMO" } } );
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "COD_TRAMO", "COD_SECTOR" } } );
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{ "LISTA_DEF" } } );
+			Indexes.Add(new ModelIndex("PK_TRA13"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>{ "ID_TRA13" } } );
+		}
+	
+	}
+
+}

@@ -1,0 +1,22 @@
+// ReSharper disable All
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Reference shape of table TRA43, which pairs COD_REPART with COD_ZONA.
+    /// </summary>
+    public class TRA43 : ModelTable
+    {
+        public TRA43() : base("TRA43")
+        {
+Columns.Add(new ModelColumn("COD_REPART"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+Columns.Add(new ModelColumn("COD_ZONA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+Columns.Add(new ModelColumn("ID_TRA43"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+// The pair is unique in both key orders, through IX_0 and IX_1.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_REPART","COD_ZONA" }});
+Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_ZONA","COD_REPART" }});
+Indexes.Add(new ModelIndex("PK_TRA43"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA43" }});
+        }
+    }
+}

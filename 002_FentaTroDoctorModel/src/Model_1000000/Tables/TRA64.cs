@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
+using FentaTro.Doctor.Model.Model_1000000.Functions;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA64, one row per caja and account pair.
+    /// </summary>
+    public class TRA64 : ModelTable
+    {
+        public TRA64() : base("TRA64")
+        {
+            // The three CAJA amounts are nullable decimals that store 13 bytes, so a row can exist
+            // before any amount is set.
+            Columns.Add(new ModelColumn("CAJA_CTE") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_EXT") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_MON") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (int)smallint, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (int)float_, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA64") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            // The same pair is indexed in both column orders, and both indexes are unique and
+            // compared separately.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_CTA", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_CAJA", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_TRA64") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>{ "ID_TRA64" } });
+        }
+    }
+}

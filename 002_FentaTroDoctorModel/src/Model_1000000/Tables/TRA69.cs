@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
+using FentaTro.Doctor.Model.Model_1000000.Functions;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA69, one COD_PERFIL for each TIPO and USUARIO pair.
+    /// </summary>
+    public class TRA69 : ModelTable
+    {
+        public TRA69() : base("TRA69")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (int)varchar, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA69") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (int)varchar, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (int)varchar, MaxLength = 30, IsNullable = false });
+            // The TIPO and USUARIO pair is unique in both orders. IX_2 is led by COD_PERFIL and is
+            // non-unique, so many users can share a profile.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "TIPO", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "USUARIO", "TIPO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_PERFIL", "TIPO", "USUARIO" } });
+            Indexes.Add(new ModelIndex("PK_TRA69") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>{ "ID_TRA69" } });
+        }
+    }
+}

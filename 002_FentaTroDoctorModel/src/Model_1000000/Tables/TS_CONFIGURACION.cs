@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{ 
+	/// <summary>
+	/// Holds the client configuration as a single unbounded text value per id.
+	/// </summary>
+	public class TS_CONFIGURACION : ModelTable
+	{
+		public TS_CONFIGURACION() : base("TS_CONFIGURACION")
+		{
+			Columns.Add(new ModelColumn("ID_TS_CONFIGURACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("XML_CLIENTE") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Indexes.Add(new ModelIndex("PK_TS_CONFIGURACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TS_CONFIGURACION" } });
+		}
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Reference layout of VARIABLE_COMPONENTE_CN, the same shape as VARIABLE_COMPONENTE with its
+    /// own key and index names.
+    /// </summary>
+    public class VARIABLE_COMPONENTE_CN:ModelTable
+    {
+        public VARIABLE_COMPONENTE_CN():base("VARIABLE_COMPONENTE_CN")
+        {
+			Columns.Add(new ModelColumn("CLASSGUID"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("CLASSSTRING"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_VARIABLE_COMPONENTE_CN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_COMPONENTE_CN"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{"ID_VARIABLE_COMPONENTE_CN"}});
+			// CLASSGUID is unique in this table on its own, independently of VARIABLE_COMPONENTE.
+			Indexes.Add(new ModelIndex("VARIABLE_COMPONENTE_CN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"CLASSGUID"}});
+
+        }
+    }
+}

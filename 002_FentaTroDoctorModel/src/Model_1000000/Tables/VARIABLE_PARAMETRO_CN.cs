@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Reference layout of VARIABLE_PARAMETRO_CN: the parameters of a VARIABLE_CN, mirroring
+    /// VARIABLE_PARAMETRO.
+    /// </summary>
+    public class VARIABLE_PARAMETRO_CN:ModelTable
+    {
+        public VARIABLE_PARAMETRO_CN():base("VARIABLE_PARAMETRO_CN")
+        {
+			Columns.Add(new ModelColumn("DESC_PARAMETRO"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_VARIABLE_CN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_VARIABLE_PARAMETRO_CN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ORDEN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("TIPO_PARAMETRO"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO_CN"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{"ID_VARIABLE_PARAMETRO_CN"}});
+			Indexes.Add(new ModelIndex("VARIABLE_PARAMETRO_CN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_VARIABLE_CN"}});
+			// The key is named FK_VARIABLE_PARAM_VARIABLE but references VARIABLE_CN, not
+			// VARIABLE; the name must stay as written to match.
+			ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_PARAM_VARIABLE")
+			{
+				ReferencedTableName = "VARIABLE_CN",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName="ID_VARIABLE_CN",
+						ReferencedColumnName="ID_VARIABLE_CN"					}
+				}
+			});
+
+        }
+    }
+}

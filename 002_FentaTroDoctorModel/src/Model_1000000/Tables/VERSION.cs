@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_1000000.Tables
+{
+    /// <summary>
+    /// Reference layout of VERSION: version records per module.
+    /// </summary>
+    public class VERSION:ModelTable
+    {
+        public VERSION():base("VERSION")
+        {
+			Columns.Add(new ModelColumn("FECHA"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_VERSION"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("MODULO"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+			Columns.Add(new ModelColumn("VERSION"){SystemTypeId=167,MaxLength=7,IsNullable=true});
+			// MODULO and VERSION are unique together, but VERSION is nullable, so this index alone
+			// does not force a version value on every row.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"MODULO","VERSION"}});
+			Indexes.Add(new ModelIndex("PK_VERSION"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{"ID_VERSION"}});
+
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Schema for ACT_CNA21, with one row per NUMERO.
+    /// </summary>
+    public class ACT_CNA21: ModelTable
+    {
+        public ACT_CNA21(): base("ACT_CNA21")
+        {
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // System type 61 is datetime. Its MaxLength of 8 is the storage size in bytes.
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA21") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NUMERO" } });
+            // The index duplicates the uniqueness of NUMERO under FECHA-first ordering. Dropping
+            // it would still leave NUMERO unique but would change what the checker expects.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA", "NUMERO" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA21") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA21" } });
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Schema for ACT_CNA39, identical in shape to ACT_CNA26. Each is checked separately.
+    /// </summary>
+    public class ACT_CNA39: ModelTable
+    {
+        public ACT_CNA39(): base("ACT_CNA39")
+        {
+            Columns.Add(new ModelColumn("COD_REGLA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_REGLA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_REGLA" } });
+            // Names may repeat because this index is not unique.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOM_REGLA" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA39") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA39" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of the exchange-rate type table, keyed by TIPO_COTIZ.
+    /// </summary>
+    public class ANT_CNA05 : ModelTable
+    {
+        public ANT_CNA05() : base("ANT_CNA05")
+        {
+            Columns.Add(new ModelColumn("DESC_COTIZ"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA05"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // TIPO_COTIZ is non-nullable so that the unique index IX_0 can identify each rate
+            // type.
+            Columns.Add(new ModelColumn("TIPO_COTIZ"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            // VAL_CIERRE uses the same type and length as the COTIZ column in the entry tables.
+            Columns.Add(new ModelColumn("VAL_CIERRE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"TIPO_COTIZ"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA05"}});
+        }
+    }
+}

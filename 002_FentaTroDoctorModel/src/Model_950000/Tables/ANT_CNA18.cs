@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Same shape as ANT_CNA15 with the SALDO_F pair in place of SALDO_A.
+    /// </summary>
+    public class ANT_CNA18 : ModelTable
+    {
+        public ANT_CNA18()
+            : base("ANT_CNA18")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA18"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_PERIODO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("SALDO_F_D"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_F_H"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Unique on N_PERIODO then COD_CTA.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_PERIODO", "COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA18"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA18"}});
+        }
+    }
+}

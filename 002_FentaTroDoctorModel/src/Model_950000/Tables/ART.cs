@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    public class ART : ModelTable
+    {
+        public ART() : base("ART")
+        {
+            // Type 167 is varchar, and MaxLength is the declared length in bytes, so this column
+            // is varchar(5).
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE"){SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ART"){SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PREVIRED") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL"){SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            // Type 60 is money, always 8 bytes; both commission columns are required, so a repair
+            // that adds them needs a value for existing rows.
+            Columns.Add(new ModelColumn("COMISION_FIJA"){SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("COMISION_VARIABLE"){SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ART") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            // ID_ART is the clustered primary key below (IndexType 1), while COD_ART carries the
+            // unique business code.
+            Columns.Add(new ModelColumn("ID_ART"){SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_COMUNA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROVINCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            // OBSERVACIONES is varchar(1000), the longest text column in this table.
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            // COD_ART is non-nullable and unique, so two ART rows never share a code.
+            Indexes.Add(new ModelIndex("ART_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_ART"}});
+            Indexes.Add(new ModelIndex("COMUNA_ART_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_COMUNA"}});
+            // IndexType 1 is a clustered index and 2 is nonclustered; only the primary key is
+            // clustered.
+            Indexes.Add(new ModelIndex("PK_ART"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ART"}});
+            Indexes.Add(new ModelIndex("PROVINCIA_ART_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_PROVINCIA"}});
+            // ID_COMUNA and ID_PROVINCIA are both nullable, so an ART row may exist without a
+            // comuna or provincia.
+            ForeignKeys.Add(new ModelForeignKey("FK_ART_COMUNA_ART_COMUNA")
+            {
+                ReferencedTableName = "COMUNA", 
+                Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn()
+                    {ForeignKeyColumnName = "ID_COMUNA", ReferencedColumnName = "ID_COMUNA"
+                }}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_ART_PROVINCIA_ART_PROVINCIA")
+            {
+                ReferencedTableName = "PROVINCIA", 
+                Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn()
+                    {ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA"
+                }}
+            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of the additional quantities and amounts kept per auxiliary on a summary
+    /// line, mirroring AUXILIAR_ADICIONAL_ANALITICO_CN.
+    /// </summary>
+    public class AUXILIAR_ADICIONAL_RESUMEN_CN : ModelTable
+    {
+        public AUXILIAR_ADICIONAL_RESUMEN_CN() : base("AUXILIAR_ADICIONAL_RESUMEN_CN")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD_ADICIONAL") {SystemTypeId = 106, MaxLength = 9, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_ADICIONAL") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            // The primary key is nonclustered, with the line id first and the auxiliary second.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ADICIONAL_RESUMEN_")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_RENGLON_IMPORTE_RESUMEN_CN", "ID_AUXILIAR", }
+            });
+            // The pair must already exist in AUXILIAR_RESUMEN_CN, so that parent row comes before
+            // this one.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ADIC_RESUMEN")
+            {
+                ReferencedTableName = "AUXILIAR_RESUMEN_CN", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}, new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN", ReferencedColumnName = "ID_RENGLON_IMPORTE_RESUMEN_CN"}}
+            });
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of the auxiliary allocation for ASIENTO_GV entries, with base and alternate
+    /// amounts.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_GV : ModelTable
+    {
+        public AUXILIAR_ASIENTO_GV() : base("AUXILIAR_ASIENTO_GV")
+        {
+            Columns.Add(new ModelColumn("EDITA_APROPIACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_GV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_GV") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_GV") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            // Supports lookups by entry, because the clustered key below leads with the auxiliary
+            // and not with the entry.
+            Indexes.Add(new ModelIndex("ASIENTO_GV_AUXILIAR_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_GV", }
+            });
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_GV_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+            });
+            // The key order here is auxiliary then entry, the reverse of the CP, IV and TR tables;
+            // the tool checks column order, so this layout is the expected one.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_GV")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_GV", }
+            });
+            // Each row must reference an existing ASIENTO_GV entry.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_GV_AUXILIAR")
+            {
+                ReferencedTableName = "ASIENTO_GV", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_ASIENTO_GV", ReferencedColumnName = "ID_ASIENTO_GV"}}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_GV")
+            {
+                ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}
+            });
+        }
+    }
+}

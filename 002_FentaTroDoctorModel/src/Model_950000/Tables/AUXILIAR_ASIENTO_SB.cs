@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of the auxiliary allocation for ASIENTO_SB entries, with base and alternate
+    /// amounts.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_SB : ModelTable
+    {
+        public AUXILIAR_ASIENTO_SB() : base("AUXILIAR_ASIENTO_SB")
+        {
+            Columns.Add(new ModelColumn("EDITA_APROPIACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_SB") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            // Supports lookups by entry, because the clustered key below leads with the auxiliary.
+            Indexes.Add(new ModelIndex("ASIENTO_SB_AUXILIAR_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_SB", }
+            });
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_SB_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+            });
+            // The key order is auxiliary then entry, the same as GV and reversed from CP, IV and
+            // TR; the tool checks this order as written.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_SB")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_SB", }
+            });
+            // Each row must reference an existing ASIENTO_SB entry.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_SB_AUXILIAR")
+            {
+                ReferencedTableName = "ASIENTO_SB", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_ASIENTO_SB", ReferencedColumnName = "ID_ASIENTO_SB"}}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_SB")
+            {
+                ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}
+            });
+        }
+    }
+}

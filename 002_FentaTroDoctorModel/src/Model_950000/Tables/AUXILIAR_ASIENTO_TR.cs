@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    public class AUXILIAR_ASIENTO_TR : ModelTable
+    {
+        /// <summary>
+        /// The constructor registers every column, index and foreign key in the expected ASIENTO_TR
+        /// layout.
+        /// </summary>
+        public AUXILIAR_ASIENTO_TR() : base("AUXILIAR_ASIENTO_TR")
+        {
+            Columns.Add(new ModelColumn("EDITA_APROPIACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_TR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Indexes.Add(new ModelIndex("ASIENTO_TR_AUXILIAR_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_TR", }
+            });
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_TR_FK")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+            });
+            // Clustered on entry then auxiliary; each auxiliary appears at most once per entry.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_TR")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_ASIENTO_TR", "ID_AUXILIAR", }
+            });
+            // Each row must reference an existing ASIENTO_TR entry.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TR_AUXILIAR")
+            {
+                ReferencedTableName = "ASIENTO_TR", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_ASIENTO_TR", ReferencedColumnName = "ID_ASIENTO_TR"}}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_TR")
+            {
+                ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}
+            });
+        }
+    }
+}

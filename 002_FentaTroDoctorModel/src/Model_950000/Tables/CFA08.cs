@@ -1,0 +1,28 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CFA08. N_REPORTE and N_COMPONEN are required, but COD_CTA may be
+    /// null.
+    /// </summary>
+    public class CFA08 : ModelTable
+    {
+        public CFA08() : base("CFA08")
+        {
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMPONEN") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("N_REPORTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+
+            // Unique over report, component and account, so an account appears once per report
+            // component. Putting the key columns in a different order counts as a different index.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CTA" } } );
+            // Clustered primary key on the surrogate id.
+            Indexes.Add(new ModelIndex("PK_CFA08") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA08" } } );
+        }
+    }
+}

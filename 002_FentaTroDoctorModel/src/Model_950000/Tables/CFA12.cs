@@ -1,0 +1,27 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CFA12. Every column except the id is nullable, including N_REPORTE,
+    /// which is required in CFA08 through CFA11.
+    /// </summary>
+    public class CFA12 : ModelTable
+    {
+        public CFA12() : base("CFA12")
+        {
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_REPORTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VA_SECCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+
+            // Non-unique, unlike the unique (COD_MODELO, COD_CTA) index in CFA03. One account may
+            // repeat within a report section.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "VA_SECCION" } } );
+            // Clustered primary key on the surrogate id.
+            Indexes.Add(new ModelIndex("PK_CFA12") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA12" } } );
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+   using System.Collections.Generic;
+
+   public partial class CLIENTE_POTENCIAL : ModelTable
+   {
+      /// <summary>
+      /// Expected shape of CLIENTE_POTENCIAL. It mirrors CLIENTE, keyed on COD_GVA19 instead of
+      /// COD_GVA14.
+      /// </summary>
+      public CLIENTE_POTENCIAL() : base ("CLIENTE_POTENCIAL")
+      {
+        
+         Columns.Add(new ModelColumn(@"COD_GVA19") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+         Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+         Columns.Add(new ModelColumn(@"ID_CLIENTE_POTENCIAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+         Columns.Add(new ModelColumn(@"ID_CUENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+
+        // This index is not unique, so several prospective customers may point to the same CUENTA
+        // row, or to none, since ID_CUENTA is nullable.
+        Indexes.Add(new ModelIndex(@"CLIENTE_POTENCIAL_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CUENTA" } });
+        // COD_GVA19 must be unique, so each code gives at most one row.
+        Indexes.Add(new ModelIndex(@"CLIENTE_POTENCIAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_GVA19" } });
+        Indexes.Add(new ModelIndex(@"PK_CLIENTE_POTENCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLIENTE_POTENCIAL" } });
+
+        ForeignKeys.Add(new ModelForeignKey(@"FK_CLIENTE_POTENCIAL_CUENTA") {ReferencedTableName = @"CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_CUENTA", ReferencedColumnName = @"ID_CUENTA"}} });
+
+      }
+   }
+}

@@ -1,0 +1,21 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of CONCEPTO_INE. The primary key is its only index, so COD_CONCEPTO_INE is
+	/// not kept unique by the database.
+	/// </summary>
+	public class CONCEPTO_INE : ModelTable
+	{
+		public CONCEPTO_INE() : base("CONCEPTO_INE")
+		{
+			Columns.Add(new ModelColumn("COD_CONCEPTO_INE") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CONCEPTO_INE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CONCEPTO_INE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+
+			Indexes.Add(new ModelIndex("PK_CONCEPTO_INE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> () { "ID_CONCEPTO_INE"}});
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of CONCEPTO_JUSTIFICACION. Its four one-character flags are all NOT NULL, so
+	/// every row must set each of them.
+	/// </summary>
+	public class CONCEPTO_JUSTIFICACION : ModelTable
+	{
+		public CONCEPTO_JUSTIFICACION() : base("CONCEPTO_JUSTIFICACION")
+		{
+			Columns.Add(new ModelColumn("AFECTA_AUSENTISMO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_CONCEPTO_JUSTIFICACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("COMPENSABLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CONCEPTO_JUSTIFICACION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("GENERA_HORAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("JUSTIFICADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+
+			// The unique key on COD_CONCEPTO_JUSTIFICACION rejects duplicate codes independently
+			// of the int primary key.
+			Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> () { "COD_CONCEPTO_JUSTIFICACION"}});
+			Indexes.Add(new ModelIndex("PK_CONCEPTO_JUSTIFICACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> () { "ID_CONCEPTO_JUSTIFICACION"}});
+		}
+	}
+}

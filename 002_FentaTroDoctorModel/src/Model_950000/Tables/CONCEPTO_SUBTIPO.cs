@@ -1,0 +1,27 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of CONCEPTO_SUBTIPO, which links concepts to subtypes many-to-many.
+	/// </summary>
+	public class CONCEPTO_SUBTIPO : ModelTable
+	{
+		public CONCEPTO_SUBTIPO() : base("CONCEPTO_SUBTIPO")
+		{
+			Columns.Add(new ModelColumn("COD_SUBTIPO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+			Indexes.Add(new ModelIndex("CONCEPTOS_SUBTIPOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> () { "COD_SUBTIPO"}});
+			Indexes.Add(new ModelIndex("CONCEPTOS_SUBTIPOS2_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> () { "ID_CONCEPTO"}});
+			// The key order ID_CONCEPTO then COD_SUBTIPO is the reverse of the separate
+			// single-column indexes above it.
+			Indexes.Add(new ModelIndex("PK_CONCEPTO_SUBTIPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> () { "ID_CONCEPTO", "COD_SUBTIPO"}});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_SUBTIPO_SUBTIPO") { ReferencedTableName = "CONCEPTO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> () { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO", ReferencedColumnName = "ID_CONCEPTO"}}});
+			// This foreign key joins on the varchar code COD_SUBTIPO rather than an int id.
+			// SUBTIPO must therefore hold that code as a key.
+			ForeignKeys.Add(new ModelForeignKey("FK_SUBTIPO_CONCEPTOS_SUBTIPOS") { ReferencedTableName = "SUBTIPO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> () { new ModelForeignKeyColumn() { ForeignKeyColumnName = "COD_SUBTIPO", ReferencedColumnName = "COD_SUBTIPO"}}});
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+   /// <summary>
+   /// Expected layout of CPA116, rows keyed by request talonario, request number, line and need
+   /// date.
+   /// </summary>
+   public class CPA116 : ModelTable
+   {
+     public CPA116() : base("CPA116")
+     {
+       Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId=106 ,MaxLength=13, IsNullable=true});
+       Columns.Add(new ModelColumn("FECHA_NEC") { SystemTypeId=61 ,MaxLength=8, IsNullable=false});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167 ,MaxLength=20, IsNullable=true});
+       Columns.Add(new ModelColumn("ID_CPA116") { SystemTypeId=56 ,MaxLength=4, IsNullable=false});
+       Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId=56 ,MaxLength=4, IsNullable=false});
+       Columns.Add(new ModelColumn("NRO_SOLIC") { SystemTypeId=167 ,MaxLength=13, IsNullable=false});
+       Columns.Add(new ModelColumn("TAL_SOLIC") { SystemTypeId=52 ,MaxLength=2, IsNullable=false});
+       // FECHA_NEC is part of the unique key, so one request line may hold several rows as long as
+       // each has a different date. The same four columns appear reordered in IX_1.
+       Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL", "FECHA_NEC"}});
+       Indexes.Add(new ModelIndex("IX_1") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>(){"FECHA_NEC", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
+       Indexes.Add(new ModelIndex("PK_CPA116") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>(){"ID_CPA116"}});
+     }
+   }
+}

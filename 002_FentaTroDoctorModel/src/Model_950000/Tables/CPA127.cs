@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_950000.Base;
+using FentaTro.Doctor.Model.Model_950000.Tables;
+using FentaTro.Doctor.Model.Model_950000.MetaData;
+using DataAccessHelper;
+using DataAccessHelper.PXDB;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of CPA127. Type ids follow SQL Server system type ids: 56 int, 52 smallint, 167
+/// varchar, 106 decimal.
+/// </summary>
+public class CPA127 : ModelTable
+{
+	public CPA127() : base ("CPA127")
+	{
+		// For decimal, MaxLength is the storage size in bytes, not the digit count. 13 bytes
+		// matches a precision between 20 and 28.
+		Columns.Add(new ModelColumn ("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+		Columns.Add(new ModelColumn ("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		// ID_CPA127 is the surrogate key. It is the only column in the primary key below.
+		Columns.Add(new ModelColumn ("ID_CPA127"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn ("N_ORDEN_CO"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+		Columns.Add(new ModelColumn ("N_RENGL_S"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn ("NCOMP_IN_S"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+		Columns.Add(new ModelColumn ("NRO_RENGL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn ("NRO_SOLIC"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+		Columns.Add(new ModelColumn ("RENGLON_OC"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn ("TAL_SOLIC"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+		Columns.Add(new ModelColumn ("TCOMP_IN_S"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+		// IX_0, IX_1 and IX_2 hold the same eight columns in three different orders. Uniqueness is
+		// therefore the same for all three. Each order serves lookups that start from a different
+		// leading group of columns, so the checker has to compare the column order, not just the
+		// set.
+		Indexes.Add(new ModelIndex ("IX_0"){IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL", "N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S"}});
+		Indexes.Add(new ModelIndex ("IX_1"){IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_ORDEN_CO", "RENGLON_OC", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
+		Indexes.Add(new ModelIndex ("IX_2"){IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
+		// IndexType 1 is a clustered index and 2 is nonclustered. The primary key is the only
+		// clustered index on the table.
+		Indexes.Add(new ModelIndex ("PK_CPA127"){IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA127"}});
+	}
+}
+}

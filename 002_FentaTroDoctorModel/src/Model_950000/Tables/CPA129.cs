@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_950000.Base;
+using FentaTro.Doctor.Model.Model_950000.Tables;
+using FentaTro.Doctor.Model.Model_950000.MetaData;
+using DataAccessHelper;
+using DataAccessHelper.PXDB;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of CPA129. The columns tie a COD_PERFIL to a USUARIO, and both are NOT NULL.
+/// </summary>
+public class CPA129 : ModelTable
+{
+	public CPA129() : base ("CPA129")
+	{
+		Columns.Add(new ModelColumn ("COD_PERFIL"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+		Columns.Add(new ModelColumn ("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		Columns.Add(new ModelColumn ("ID_CPA129"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn ("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+		// Unique on the pair, so the same profile and user can appear together only once.
+		Indexes.Add(new ModelIndex ("IX_0"){IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_PERFIL", "USUARIO"}});
+		// The same two columns in reverse order, not unique, for lookups that start from USUARIO.
+		Indexes.Add(new ModelIndex ("IX_1"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"USUARIO", "COD_PERFIL"}});
+		// The clustered primary key is on the surrogate ID_CPA129 only.
+		Indexes.Add(new ModelIndex ("PK_CPA129"){IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA129"}});
+	}
+}
+}

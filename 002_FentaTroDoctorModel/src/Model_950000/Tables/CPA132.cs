@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_950000.Base;
+using FentaTro.Doctor.Model.Model_950000.Tables;
+using FentaTro.Doctor.Model.Model_950000.MetaData;
+using DataAccessHelper;
+using DataAccessHelper.PXDB;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of CPA132. Type ids: 61 datetime, 62 float, 35 text, 167 varchar, 56 int.
+/// </summary>
+public class CPA132 : ModelTable
+{
+	public CPA132() : base ("CPA132")
+	{
+		Columns.Add(new ModelColumn ("FECHA_AUT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("FECHA_XML"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		// FOLIO_DES is a float and NOT NULL because it is part of the unique key IX_0. FOLIO_HAS
+		// is optional.
+		Columns.Add(new ModelColumn ("FOLIO_DES"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+		Columns.Add(new ModelColumn ("FOLIO_HAS"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("ID_CPA132"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// ID_CPA56 is stored as float, not int, so it differs from the int ID columns. No foreign
+		// key is declared for it.
+		Columns.Add(new ModelColumn ("ID_CPA56"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("T_DOC_DTE"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+		// For text, MaxLength 16 is the size of the pointer the catalog reports, not a limit on
+		// the content.
+		Columns.Add(new ModelColumn ("XML_FOLIO"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+		// T_DOC_DTE together with FOLIO_DES must be unique.
+		Indexes.Add(new ModelIndex ("IX_0"){IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"T_DOC_DTE", "FOLIO_DES"}});
+		Indexes.Add(new ModelIndex ("IX_1"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CPA56"}});
+		Indexes.Add(new ModelIndex ("PK_CPA132"){IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA132"}});
+	}
+}
+}

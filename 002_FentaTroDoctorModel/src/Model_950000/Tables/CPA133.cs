@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_950000.Base;
+using FentaTro.Doctor.Model.Model_950000.Tables;
+using FentaTro.Doctor.Model.Model_950000.MetaData;
+using DataAccessHelper;
+using DataAccessHelper.PXDB;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of CPA133. All columns except the surrogate ID_CPA133 are nullable.
+/// </summary>
+public class CPA133 : ModelTable
+{
+	public CPA133() : base ("CPA133")
+	{
+		Columns.Add(new ModelColumn ("ESTADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+		// The FECHA columns are datetime, with MaxLength 8 being the storage size.
+		Columns.Add(new ModelColumn ("FECHA_DES"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("FECHA_HAS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn ("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+		Columns.Add(new ModelColumn ("ID_CPA133"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// LIBROFINAL and TRACK_ID are float (type 62), stored in 8 bytes.
+		Columns.Add(new ModelColumn ("LIBROFINAL"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+		// MOTIVORECH allows up to 1000 bytes of varchar.
+		Columns.Add(new ModelColumn ("MOTIVORECH"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+		Columns.Add(new ModelColumn ("N_SEGMENTO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+		Columns.Add(new ModelColumn ("TIPO_ENVIO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+		Columns.Add(new ModelColumn ("TIPO_LIBRO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+		Columns.Add(new ModelColumn ("TRACK_ID"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+		// XML_LIBRO is text, and 16 is the pointer size the catalog reports.
+		Columns.Add(new ModelColumn ("XML_LIBRO"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+		Indexes.Add(new ModelIndex ("IX_0"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"LIBROFINAL"}});
+		// The names jump from IX_0 to IX_2 with no IX_1. The checker matches indexes by name, so
+		// these exact names are expected.
+		Indexes.Add(new ModelIndex ("IX_2"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_DES", "FECHA_HAS"}});
+		Indexes.Add(new ModelIndex ("IX_3"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TIPO_LIBRO"}});
+		Indexes.Add(new ModelIndex ("IX_4"){IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ESTADO"}});
+		// The clustered primary key is on ID_CPA133. None of the other indexes are unique.
+		Indexes.Add(new ModelIndex ("PK_CPA133"){IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA133"}});
+	}
+}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Repositories.Attributes;
+using FentaTro.Doctor.Model;
+using FentaTro.Repositories;
+using FentaTro.Repositories.Validations;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected shape of the CTA_CLIENTE_REL relation table.
+    /// </summary>
+    public class CTA_CLIENTE_REL : ModelTable
+    {
+        public CTA_CLIENTE_REL() : base("CTA_CLIENTE_REL")
+        {
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false, });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_REL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            // IDRELATION is a nullable float and is not unique, while DESCRIP is required and
+            // unique through IX_1.
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("SHOW") { SystemTypeId = 104, MaxLength = 1, IsNullable = true, });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDRELATION" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIP" } });
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_REL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_CLIENTE_REL" } });
+
+
+
+
+        }
+}
+}

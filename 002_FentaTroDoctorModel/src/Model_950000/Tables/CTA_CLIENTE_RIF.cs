@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using FentaTro.Repositories.Attributes;
+using FentaTro.Doctor.Model;
+using FentaTro.Repositories;
+using FentaTro.Repositories.Validations;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected shape of the CTA_CLIENTE_RIF table.
+    /// </summary>
+    public class CTA_CLIENTE_RIF : ModelTable
+    {
+        public CTA_CLIENTE_RIF() : base("CTA_CLIENTE_RIF")
+        {
+            // CODE, IDFOLDER and IDRELATION are all nullable, yet IX_3 makes the three of them
+            // together unique; how nulls count follows the database's unique index rules.
+            Columns.Add(new ModelColumn("CODE") { SystemTypeId = 167, MaxLength = 15, IsNullable = true, });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_RIF") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true, });
+
+            // IX_0 covers the leading pair of IX_3 but is not unique.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CODE","IDRELATION" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDRELATION" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CODE","IDRELATION","IDFOLDER" } });
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_RIF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_CLIENTE_RIF" } });
+
+
+
+
+        }
+}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Reference shape of CTA_CONCEPTO. The type ids follow SQL Server's sys.types numbering: 167
+    /// is varchar, 56 int and 104 bit.
+    /// </summary>
+    public class CTA_CONCEPTO : ModelTable
+    {
+        public CTA_CONCEPTO() : base("CTA_CONCEPTO")
+        {
+            Columns.Add(new ModelColumn("COD_CONCEPTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("INHABILITA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            // COD_CONCEPTO must be unique on its own, separate from the clustered surrogate key
+            // below.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CONCEPTO" } });
+            // IndexType 1 marks the clustered index and 2 a nonclustered one, as in sys.indexes.
+            Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CONCEPTO" } });
+        }
+    }
+}

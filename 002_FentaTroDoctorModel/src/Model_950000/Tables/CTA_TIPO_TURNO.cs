@@ -1,0 +1,29 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_TIPO_TURNO. It has the same layout as CTA_TIPO_COMPROBANTE, except the
+    /// description is limited to 30 bytes.
+    /// </summary>
+    public class CTA_TIPO_TURNO : ModelTable
+    {
+        public CTA_TIPO_TURNO() : base("CTA_TIPO_TURNO")
+        {
+
+            Columns.Add(new ModelColumn("COD_CTA_TIPO_TURNO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+
+            Columns.Add(new ModelColumn("DESC_CTA_TIPO_TURNO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+
+            Columns.Add(new ModelColumn("ID_CTA_TIPO_TURNO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            // Codes are unique. The smallint type bounds them to -32768..32767.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CTA_TIPO_TURNO"}});
+
+            // Non-unique, so two shift types may share a description.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESC_CTA_TIPO_TURNO"}});
+
+            Indexes.Add(new ModelIndex("PK_CTA_TIPO_TURNO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CTA_TIPO_TURNO"}});
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected schema of DATO_ADJUNTO_FAMILIAR, holding the attachments of a FAMILIAR row.
+    /// </summary>
+    public class DATO_ADJUNTO_FAMILIAR : ModelTable
+    {
+        public DATO_ADJUNTO_FAMILIAR() : base("DATO_ADJUNTO_FAMILIAR")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34,MaxLength = 16,IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 255,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_FAMILIAR"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_FAMILIAR"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // MODIFICADO is a required datetime (type 61) stored in 8 bytes.
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61,MaxLength = 8,IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 50,IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+
+            // The name plus ID_FAMILIAR is unique, so one family member cannot hold duplicate
+            // attachment names.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_FAMILIAR_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2, Columns = new List<string>(){ "NOMBRE_DATO_ADJUNTO","ID_FAMILIAR" }});
+            Indexes.Add(new ModelIndex("FAMILIAR_DATO_ADJUNTO_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2, Columns = new List<string>(){ "ID_FAMILIAR" }});
+            // The clustered primary key is on the attachment's own id, which is distinct from the
+            // nonclustered index on the parent id.
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_FAMILIAR"){IsUnique = true,IsPrimaryKey = true,IndexType = 1, Columns = new List<string>(){ "ID_DATO_ADJUNTO_FAMILIAR" }});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_FAMIL_FAMILIAR_DATO_ADJUN_FAMILIAR"){ReferencedTableName = "FAMILIAR",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_FAMILIAR", ReferencedColumnName = "ID_FAMILIAR" }}});
+
+        }
+    }
+}

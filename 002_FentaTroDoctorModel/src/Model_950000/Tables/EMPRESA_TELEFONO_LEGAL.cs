@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables {
+    /// <summary>
+    /// Legal-address counterpart of EMPRESA_TELEFONO, with the same layout and its own key column.
+    /// </summary>
+    public class EMPRESA_TELEFONO_LEGAL : ModelTable {
+        public EMPRESA_TELEFONO_LEGAL()
+        : base("EMPRESA_TELEFONO_LEGAL") {
+
+            Columns.Add(new ModelColumn("ID_EMPRESA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_EMPRESA_TELEFONO_LEGAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+
+
+            Indexes.Add(new ModelIndex("EMPRESA_TELEFONO_LEGAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_EMPRESA" } });
+            // Unique per (ID_EMPRESA, TIPO_TELEFONO), so a company keeps at most one legal phone
+            // of each type.
+            Indexes.Add(new ModelIndex("EMPRESA_TELEFONO_LEGAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_EMPRESA", "TIPO_TELEFONO" } });
+            Indexes.Add(new ModelIndex("PK_EMPRESA_TELEFONO_LEGAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_EMPRESA_TELEFONO_LEGAL" } });
+
+
+            ForeignKeys.Add(new ModelForeignKey("FK_EMPRESA_TEL_LEGAL_EMPRESA") {
+                ReferencedTableName = "EMPRESA",
+                Columns = new List<ModelForeignKeyColumn>(){
+                new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_EMPRESA", ReferencedColumnName = "ID_EMPRESA" }
+                }
+            });
+        }
+    }
+}

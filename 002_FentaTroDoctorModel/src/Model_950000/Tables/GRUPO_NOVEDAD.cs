@@ -1,0 +1,22 @@
+using FentaTro.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of GRUPO_NOVEDAD. It has the same shape as GRUPO_JERARQUICO, with a unique
+    /// 10-character code.
+    /// </summary>
+    public class GRUPO_NOVEDAD : ModelTable
+    {
+        public GRUPO_NOVEDAD() : base("GRUPO_NOVEDAD")
+        {
+            Columns.Add(new ModelColumn("COD_GRUPO_NOVEDAD") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_GRUPO_NOVEDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GRUPO_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // COD_GRUPO_NOVEDAD is unique and non-nullable.
+            Indexes.Add(new ModelIndex("GRUPO_NOVEDAD_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_GRUPO_NOVEDAD" } });
+            Indexes.Add(new ModelIndex("PK_GRUPO_NOVEDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_GRUPO_NOVEDAD" } });
+        }
+    }
+}

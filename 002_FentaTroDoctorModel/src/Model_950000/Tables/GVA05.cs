@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA05. It has two identifying columns, COD_ZONA and COD_GVA05, and only
+    /// COD_ZONA is unique.
+    /// </summary>
+    public class GVA05 : ModelTable
+    {
+        public GVA05()
+            : base("GVA05")
+        {
+            // COD_GVA05 is NOT NULL, but IX_2 over it is not unique, so repeated values pass the
+            // check.
+            Columns.Add(new ModelColumn("COD_GVA05"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_ZONA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("COMIS_ZONA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA05"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_ZON"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            // The unique index forbids duplicate COD_ZONA values. Because the column is also
+            // non-nullable, every row needs a distinct value.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_ZONA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOMBRE_ZON"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_GVA05"}});
+
+            Indexes.Add(new ModelIndex("PK_GVA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GVA05"}});
+        }
+    }
+}

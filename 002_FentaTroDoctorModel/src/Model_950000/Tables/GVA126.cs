@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// This table contains the indexing of the invoice orders when they are invoiced.
+    /// </summary>
+    public class GVA126: ModelTable
+    {
+        /// <summary>
+        /// Expected layout of GVA126. Two unique indexes cover the same four columns in different
+        /// orders.
+        /// </summary>
+        public GVA126() : base("GVA126")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD"){ SystemTypeId = (106), MaxLength = (13), IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_ENTREG"){ SystemTypeId = (61), MaxLength = (8), IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (167), MaxLength = (20), IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA126"){ SystemTypeId = (56), MaxLength = (4), IsNullable = false});
+            Columns.Add(new ModelColumn("N_RENGLON"){ SystemTypeId = (56), MaxLength = (4), IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_PEDIDO"){ SystemTypeId = (167), MaxLength = (13), IsNullable = true});
+            Columns.Add(new ModelColumn("TALON_PED"){ SystemTypeId = (52), MaxLength = (2), IsNullable = true});
+            // The combination of talon, order number, line and delivery date must be unique. Talon
+            // leads this index.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALON_PED", "NRO_PEDIDO", "N_RENGLON", "FEC_ENTREG"} });
+            // Same four columns as IX_0 but led by FEC_ENTREG. Both are expected, and the order
+            // inside each list is part of the definition.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FEC_ENTREG", "TALON_PED", "NRO_PEDIDO", "N_RENGLON"} });
+        /*
+        ID_GVA126 is the internal column to identify the row
+        */
+            Indexes.Add(new ModelIndex("PK_GVA126"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_GVA126"} });
+        }
+    }
+}

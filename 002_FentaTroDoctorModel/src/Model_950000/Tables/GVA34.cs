@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA34, whose codes are unique within each TIPO.
+    /// </summary>
+    public class GVA34 : ModelTable
+    {
+        public GVA34() : base("GVA34")
+        {
+            // COD_CLASIF is nullable, but it is still the second key of the unique IX_0. That
+            // allows one NULL code per TIPO.
+            Columns.Add(new ModelColumn("COD_CLASIF") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA34") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PEDI_AUTO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PERMITE_IM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // TIPO is non-nullable and leads IX_0, so a given code may repeat under different TIPO
+            // values.
+            Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"TIPO", "COD_CLASIF" }});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESCRIPCIO" }});
+            Indexes.Add(new ModelIndex("PK_GVA34") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GVA34" }});
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA40. Its only index is the clustered primary key.
+    /// </summary>
+    public class GVA40 : ModelTable
+    {
+        public GVA40() : base("GVA40")
+        {
+            Columns.Add(new ModelColumn("APLI_ENTER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ART_SINONI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("BAN_IMPORT") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("BAN_PESO") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // 104 is bit.
+            Columns.Add(new ModelColumn("CON_U_PESO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // D_ and H_ pairs are smallint columns stored in 2 bytes each.
+            Columns.Add(new ModelColumn("D_ARTICULO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("D_BANDERA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // 62 is float (8 bytes). It differs from the smallint D_ columns around it.
+            Columns.Add(new ModelColumn("D_IMP") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("D_IMP_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DECI_IMP") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DECI_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("H_ARTICULO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("H_BANDERA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("H_IMP_PESO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LONG_CBARR") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // 106 is decimal with a storage size of 13 bytes.
+            Columns.Add(new ModelColumn("M_PESO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // varchar(99). MaxLength counts bytes, which equals characters for varchar.
+            Columns.Add(new ModelColumn("MASCARA") {SystemTypeId = 167, MaxLength = 99, IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDAD_MED") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // No secondary indexes are expected, so any extra index on the live table would show
+            // up as a difference.
+            Indexes.Add(new ModelIndex("PK_GVA40") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_GVA40" }});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Work schedule definition; COD_HORARIO is a business code kept unique apart from the id key.
+	/// </summary>
+	public class HORARIO : ModelTable
+	{
+		public HORARIO() : base("HORARIO")
+		{
+			Columns.Add(new ModelColumn("COD_HORARIO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_HORARIO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("DESFE_CICLO_HORARIO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			// HORARIO_OCASIONAL and TRABAJA_FERIADO are required char(1) flags.
+			Columns.Add(new ModelColumn("HORARIO_OCASIONAL"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_HORARIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_HORARIO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("TRABAJA_FERIADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			// A unique nonclustered index, not a constraint-backed primary key, enforces one row
+			// per code.
+			Indexes.Add(new ModelIndex("HORARIO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<System.String>(){"COD_HORARIO"}});
+			Indexes.Add(new ModelIndex("PK_HORARIO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<System.String>(){"ID_HORARIO"}});
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using FentaTro.Model.Core;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of table IVA03. T_COMP and COD_IVA03 are both required and unique, so each can
+/// identify a row apart from ID_IVA03.
+/// </summary>
+public class IVA03 : ModelTable
+{
+	public IVA03() : base("IVA03")
+	{
+		Columns.Add(new ModelColumn("CLAS_SIFER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("CLASIF_HAB") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+		Columns.Add(new ModelColumn("COD_IVA03") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+		Columns.Add(new ModelColumn("CRE_DEB") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("DESC_COMP") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+		Columns.Add(new ModelColumn("IBRUTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("ID_IVA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("IVA_VTA_CO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("POR_LOTE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+		Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+		Columns.Add(new ModelColumn("VENT_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+		// T_COMP is non-nullable and unique, so a duplicate code in the live table would break
+		// this index when it is rebuilt.
+		Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "T_COMP" } });
+		Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_IVA03" } });
+		Indexes.Add(new ModelIndex("PK_IVA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA03" } });
+	}
+}
+}

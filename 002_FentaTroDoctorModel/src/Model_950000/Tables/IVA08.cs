@@ -1,0 +1,28 @@
+using FentaTro.Model.Core;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of table IVA08, with one row per N_T, which is required and unique.
+/// </summary>
+public class IVA08 : ModelTable
+{
+	public IVA08() : base("IVA08")
+	{
+		// COD_PROV is width 2 here but width 6 in IVA02 and IVA05, so values are not the same
+		// shape across these tables.
+		Columns.Add(new ModelColumn("COD_PROV") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+		Columns.Add(new ModelColumn("DESC_T") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+		// FORMULA_T is varchar(234), the same width as FORMULA_AR in IVA09.
+		Columns.Add(new ModelColumn("FORMULA_T") { SystemTypeId = 167, MaxLength = 234, IsNullable = true });
+		Columns.Add(new ModelColumn("ID_IVA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("N_T") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+		Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+		Columns.Add(new ModelColumn("TIPO_T") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+
+		Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "N_T" } });
+		Indexes.Add(new ModelIndex("PK_IVA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA08" } });
+	}
+}
+}

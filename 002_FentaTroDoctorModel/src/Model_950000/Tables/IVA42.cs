@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    public class IVA42 : ModelTable
+    {
+        /// <summary>
+        /// Expected shape of table IVA42. It pairs the float N_INTERNO with a smallint ORDEN_ASIE,
+        /// and CUENTA is also float.
+        /// </summary>
+        public IVA42()
+            : base("IVA42")
+        {
+            Columns.Add(new ModelColumn("CONC_CTA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("CUENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("D_H") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA42") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ORDEN_ASIE") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // Unique on the pair, so each N_INTERNO has at most one row per ORDEN_ASIE. Only one
+            // row per N_INTERNO may have a null ORDEN_ASIE.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_INTERNO", "ORDEN_ASIE" } });
+            Indexes.Add(new ModelIndex("PK_IVA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA42" } });
+        }
+    }
+}

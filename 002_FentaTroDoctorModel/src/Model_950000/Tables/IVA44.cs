@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    public class IVA44 : ModelTable
+    {
+        /// <summary>
+        /// Expected shape of table IVA44. Here N_INTERNO is nullable, unlike in IVA40, IVA42 and
+        /// IVA46.
+        /// </summary>
+        public IVA44()
+            : base("IVA44")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA44") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ORDEN_ASIE") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // Non-unique, so duplicates and nulls in N_INTERNO and ORDEN_ASIE are both accepted.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_INTERNO", "ORDEN_ASIE" } });
+            Indexes.Add(new ModelIndex("PK_IVA44") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA44" } });
+        }
+    }
+}

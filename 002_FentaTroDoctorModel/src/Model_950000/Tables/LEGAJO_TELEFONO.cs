@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of LEGAJO_TELEFONO. The unique index allows at most one phone number per
+    /// TIPO_TELEFONO for each LEGAJO.
+    /// </summary>
+    public class LEGAJO_TELEFONO : ModelTable
+    {
+        #region Constructor
+        public LEGAJO_TELEFONO()
+            : base("LEGAJO_TELEFONO")
+        {
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO_TELEFONO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TELEFONO"){SystemTypeId = 167, MaxLength = 25, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_TELEFONO"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_LEGAJO"}});
+            // Because of this unique index, adding a second number of the same type for one LEGAJO
+            // would violate it.
+            Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_LEGAJO", "TIPO_TELEFONO"}});
+            Indexes.Add(new ModelIndex("PK_LEGAJO_TELEFONO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_LEGAJO_TELEFONO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_TELEFONO_LEGAJO_TELEFONO_LEGAJO"){ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+        }
+        #endregion
+    }
+}

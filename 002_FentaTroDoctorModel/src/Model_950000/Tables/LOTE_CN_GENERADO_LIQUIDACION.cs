@@ -1,0 +1,80 @@
+using FentaTro.Core.Model;
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Links a generated batch to payroll totals, identified by the employee record and fixed-data
+    /// pair.
+    /// </summary>
+    public class LOTE_CN_GENERADO_LIQUIDACION : ModelTable
+    {
+        public LOTE_CN_GENERADO_LIQUIDACION() : base("LOTE_CN_GENERADO_LIQUIDACION")
+        {
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Unique key and primary key cover the same three columns in different orders; each
+            // order serves lookups starting from its first column.
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_LIQUIDACION_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"ID_LOTE_CN_GENERADO","ID_LEGAJO","ID_DATO_FIJO"}
+            });
+            Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_TOT_LIQUIDACION_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"ID_LOTE_CN_GENERADO"}
+            });
+            // The key name is cut short in the database and must stay as stored for the comparison
+            // to match.
+            Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO_LIQUIDACIO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>(){"ID_LEGAJO","ID_DATO_FIJO","ID_LOTE_CN_GENERADO"}
+            });
+            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_LOTE_CN_GENERADO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"ID_LEGAJO","ID_DATO_FIJO"}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_LIQ")
+            {
+                ReferencedTableName = "LOTE_CN_GENERADO",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_LOTE_CN_GENERADO",
+                        ReferencedColumnName = "ID_LOTE_CN_GENERADO"
+                    }
+                },
+            });
+            // Composite foreign key: both columns together must match one TOT_LIQUIDACION row, and
+            // the pair order here must agree with the live key.
+            ForeignKeys.Add(new ModelForeignKey("FK_TOT_LIQUIDACION_LOTE_CN_GENERADO")
+            {
+                ReferencedTableName = "TOT_LIQUIDACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_DATO_FIJO",
+                        ReferencedColumnName = "ID_DATO_FIJO"
+                    },
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_LEGAJO",
+                        ReferencedColumnName = "ID_LEGAJO"
+                    }
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using FentaTro.Core.Model;
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Received counterpart of LOTE_CN_GENERADO; the generation columns are nullable because an
+    /// imported batch may not carry them.
+    /// </summary>
+    public class LOTE_CN_RECIBIDO : ModelTable
+    {
+        public LOTE_CN_RECIBIDO() : base("LOTE_CN_RECIBIDO")
+        {
+            // Nullable here unlike the generated table, so a received batch with no module still
+            // satisfies the MODULO foreign key.
+            Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO_LOTE_CN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_IMPORTACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LOTE_CN_RECIBIDO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ORIGEN_EXPORTACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_LOTE_CN_GENERADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // The receiving side numbers batches with its own sequence, unique across all rows
+            // (see LOTE_CN_RECIBIDO_UK), independent of the sender's NRO_LOTE_CN_GENERADO.
+            Columns.Add(new ModelColumn("NRO_LOTE_CN_RECIBIDO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // Type 35 is the legacy text type, whose row entry is a 16-byte pointer, hence
+            // MaxLength 16 rather than the content size.
+            Columns.Add(new ModelColumn("RESULTADO_IMPORTACION") { SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("TERMINAL_GENERACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("TERMINAL_IMPORTACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO_GENERACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("USUARIO_IMPORTACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = false});
+            // Unlike generated batches, the received number is unique on its own rather than per
+            // branch.
+            Indexes.Add(new ModelIndex("LOTE_CN_RECIBIDO_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"NRO_LOTE_CN_RECIBIDO"}
+            });
+            Indexes.Add(new ModelIndex("MODULO_LOTE_CN_RECIBIDO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"COD_MODULO"}
+            });
+            Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_LOTE_CN_RECIBIDO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"ID_ORIGEN_EXPORTACION"}
+            });
+            Indexes.Add(new ModelIndex("PK_LOTE_CN_RECIBIDO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>(){"ID_LOTE_CN_RECIBIDO"}
+            });
+            Indexes.Add(new ModelIndex("SUCURSAL_LOTE_CN_RECIBIDO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>(){"ID_SUCURSAL"}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_ORIGEN_EXP")
+            {
+                ReferencedTableName = "ORIGEN_EXPORTACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_ORIGEN_EXPORTACION",
+                        ReferencedColumnName = "ID_ORIGEN_EXPORTACION"
+                    }
+                },
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_REC_MODULO")
+            {
+                ReferencedTableName = "MODULO",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "COD_MODULO",
+                        ReferencedColumnName = "COD_MODULO"
+                    }
+                },
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_LOTE_CN_RECIBIDO")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_SUCURSAL",
+                        ReferencedColumnName = "ID_SUCURSAL"
+                    }
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+#nullable enable
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// EXTERNAL MODEL : MODELO_ASIENTO_SU.
+    /// </summary>
+    public class MODELO_ASIENTO_SU : ModelTable
+    {
+        /// <summary>
+        /// EXTERNAL MODEL : MODELO_ASIENTO_SU.
+        /// </summary>
+        public MODELO_ASIENTO_SU() : base("MODELO_ASIENTO_SU")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO_ASIENTO_SU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODELO_ASIENTO_SU") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // The numeric id is the primary key; COD_MODELO_ASIENTO_SU is the unique user-facing
+            // code, at most 10 characters.
+            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
+            // ID_TIPO_ASIENTO is not nullable, so every template must point at an existing
+            // TIPO_ASIENTO row; this index backs that lookup.
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_ASIENTO" } });
+            // Foreign key name and column pairs must match the database constraint for the
+            // comparison to pass.
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO", } } });
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Reference shape of the alternative-currency table. It holds only currency ids, and each id
+	/// must exist in MONEDA and may appear once.
+	/// </summary>
+	public class MONEDA_ALTERNATIVA : ModelTable
+	{
+		public MONEDA_ALTERNATIVA() : base("MONEDA_ALTERNATIVA")
+		{
+			Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_MONEDA_ALTERNATIVA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_MONEDA"}});
+			ForeignKeys.Add(new ModelForeignKey("FK_MDA_ALTERNATIVA") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } }});
+		}
+	}
+}

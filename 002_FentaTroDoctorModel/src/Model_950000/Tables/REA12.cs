@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected layout of REA12, several rows per COD_HORARI, numbered by N_RENGLON.
+	/// </summary>
+	public class REA12 : ModelTable
+	{
+		public REA12()
+			: base("REA12")
+		{
+			Columns.Add(new ModelColumn("CANT_DIAS"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_HORARI"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_ENTR1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_ENTR2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_SALE1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_SALE2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_REA12"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// N_RENGLON is nullable but part of a unique index, so each COD_HORARI can have only
+			// one row with a NULL N_RENGLON.
+			Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_HORARI", "N_RENGLON"}});
+			Indexes.Add(new ModelIndex("PK_REA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_REA12"}});
+		}
+	}
+}

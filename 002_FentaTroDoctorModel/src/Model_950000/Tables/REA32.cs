@@ -1,0 +1,30 @@
+using FentaTro.Legacy.Model.Tables;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+  /// <summary>
+  /// All three secondary indexes of REA32 are non-unique, so the same COD_LEGAJO and FECHA_RESU
+  /// pair may repeat.
+  /// </summary>
+  public class REA32 : ModelTable
+  {
+    public REA32() : base("REA32")
+    {
+      Columns.Add(new ModelColumn("COD_LEGAJO" ) { SystemTypeId = 52,  MaxLength = 2,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECHA_MODI" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECHA_RESU" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FILLER" ) { SystemTypeId = 167,  MaxLength = 20,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("HORA_MODI" ) { SystemTypeId = 167,  MaxLength = 4,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("ID_REA32" ) { SystemTypeId = 56,  MaxLength = 4,  IsNullable = false  } );
+      Columns.Add(new ModelColumn("USUARIO" ) { SystemTypeId = 167,  MaxLength = 30,  IsNullable = true  } );
+      // IX_0 and IX_1 hold the same two columns in opposite order. Both are listed because order
+      // makes them distinct indexes.
+      Indexes.Add( new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA_RESU", "COD_LEGAJO"} });
+      Indexes.Add( new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_LEGAJO", "FECHA_RESU"} });
+      // IX_2 adds COD_LEGAJO as a third key, whereas REA29's IX_2 stops at FECHA_RESU.
+      Indexes.Add( new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA_MODI", "FECHA_RESU", "COD_LEGAJO"} });
+      Indexes.Add( new ModelIndex("PK_REA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_REA32"} });
+    }
+  }
+}

@@ -1,0 +1,36 @@
+using FentaTro.Legacy.Model.Tables;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+  /// <summary>
+  /// REA37 extends the REA35 layout with COD_HORARI and T_HORARIO. Every column except ID_REA37 is
+  /// nullable.
+  /// </summary>
+  public class REA37 : ModelTable
+  {
+    public REA37() : base("REA37")
+    {
+      Columns.Add(new ModelColumn("AFECTA" ) { SystemTypeId = 167,  MaxLength = 1,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("COD_CENTRO" ) { SystemTypeId = 167,  MaxLength = 2,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("COD_DEP" ) { SystemTypeId = 167,  MaxLength = 2,  IsNullable = true  } );
+      // COD_HORARI is varchar(8). Its MaxLength of 8 matches the datetime columns only by
+      // coincidence of number, not of type.
+      Columns.Add(new ModelColumn("COD_HORARI" ) { SystemTypeId = 167,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("COD_LEGAJO" ) { SystemTypeId = 52,  MaxLength = 2,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECH_D_ESP" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECH_H_ESP" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECHA_MODI" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FILLER" ) { SystemTypeId = 167,  MaxLength = 20,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("HORA_MODI" ) { SystemTypeId = 167,  MaxLength = 4,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("ID_REA37" ) { SystemTypeId = 56,  MaxLength = 4,  IsNullable = false  } );
+      Columns.Add(new ModelColumn("ORIUSUARIO" ) { SystemTypeId = 167,  MaxLength = 30,  IsNullable = true  } );
+      // T_HORARIO is varchar(1), not bit, so a database holding it as bit would be reported as a
+      // type mismatch.
+      Columns.Add(new ModelColumn("T_HORARIO" ) { SystemTypeId = 167,  MaxLength = 1,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("USUARIO" ) { SystemTypeId = 167,  MaxLength = 30,  IsNullable = true  } );
+      Indexes.Add( new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA_MODI"} });
+      Indexes.Add( new ModelIndex("PK_REA37") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_REA37"} });
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using FentaTro.Legacy.Model.Tables;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+  /// <summary>
+  /// REA38 holds the purge date DEPUROHAST with its modification audit columns (date, time and
+  /// user).
+  /// </summary>
+  public class REA38 : ModelTable
+  {
+    public REA38() : base("REA38")
+    {
+      // DEPUROHAST is a nullable datetime, so a row without a purge date is valid against this
+      // model.
+      Columns.Add(new ModelColumn("DEPUROHAST" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FECHA_MODI" ) { SystemTypeId = 61,  MaxLength = 8,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("FILLER" ) { SystemTypeId = 167,  MaxLength = 20,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("HORA_MODI" ) { SystemTypeId = 167,  MaxLength = 4,  IsNullable = true  } );
+      Columns.Add(new ModelColumn("ID_REA38" ) { SystemTypeId = 56,  MaxLength = 4,  IsNullable = false  } );
+      Columns.Add(new ModelColumn("USUARIO" ) { SystemTypeId = 167,  MaxLength = 30,  IsNullable = true  } );
+      // IX_0 is non-unique, so the model allows several rows with the same FECHA_MODI.
+      Indexes.Add( new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA_MODI"} });
+      Indexes.Add( new ModelIndex("PK_REA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_REA38"} });
+    }
+  }
+}

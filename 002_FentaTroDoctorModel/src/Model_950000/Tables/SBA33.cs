@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables {
+    /// <summary>
+    /// Table SBA33. A voucher line (COD_COMP, N_COMP, BARRA, RENGLON) may be split across centers,
+    /// but only once per center.
+    /// </summary>
+    public class SBA33: ModelTable {
+        public SBA33(): base("SBA33") {
+					// Smallint occupies 2 bytes.
+					Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+					Columns.Add(new ModelColumn("COD_CENTRO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+					Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+					Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+					// Required link to SBA02, so every row must point at an existing SBA02 row.
+					Columns.Add(new ModelColumn("ID_SBA02"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("ID_SBA33"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+					Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+					Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+					Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+					// A five-column unique key. All of these columns are non-nullable, so
+					// uniqueness is never weakened by null values.
+					Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"COD_COMP",
+							"N_COMP",
+							"BARRA",
+							"RENGLON",
+							"COD_CENTRO"
+						}});
+					Indexes.Add(new ModelIndex("PK_SBA33"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+							"ID_SBA33"
+						}});
+					ForeignKeys.Add(new ModelForeignKey("FK_SBA33_SBA02"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>(){
+							new ModelForeignKeyColumn() {
+								ForeignKeyColumnName = "ID_SBA02",
+								ReferencedColumnName = "ID_SBA02"
+							}
+						}});
+				}
+    }
+}

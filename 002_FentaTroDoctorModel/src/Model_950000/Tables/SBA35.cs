@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables {
+    /// <summary>
+    /// Table SBA35. It holds one row per account.
+    /// </summary>
+    public class SBA35: ModelTable {
+        public SBA35(): base("SBA35") {
+					// COD_CTA is float(53), not an integer type, even though it works as a code. A
+					// repair must not convert it to int.
+					Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+					Columns.Add(new ModelColumn("COD_SHOP"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+					Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+					Columns.Add(new ModelColumn("ID_SBA35"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("TARJ_SHOP"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+					// A unique key on COD_CTA alone enforces the one row per account rule.
+					Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"COD_CTA"
+						}});
+					Indexes.Add(new ModelIndex("PK_SBA35"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+							"ID_SBA35"
+						}});
+				}
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables {
+    public class SBA38: ModelTable {
+        /// <summary>
+        /// Table SBA38. Two independent unique keys are enforced, in addition to the primary key.
+        /// </summary>
+        public SBA38(): base("SBA38") {
+					Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+					Columns.Add(new ModelColumn("HIST_REST"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+					Columns.Add(new ModelColumn("ID_SBA38"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("NINT_GEST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+					Columns.Add(new ModelColumn("NINT_REST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+					Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+					// Within a branch, each NINT_REST value may appear once per HIST_REST value.
+					Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"NRO_SUCURS",
+							"NINT_REST",
+							"HIST_REST"
+						}});
+					// NINT_GEST must be unique across the whole table, not just within one branch.
+					Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"NINT_GEST"
+						}});
+					Indexes.Add(new ModelIndex("PK_SBA38"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+							"ID_SBA38"
+						}});
+				}
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables {
+    /// <summary>
+    /// Table SBA39. It holds one row per SBA41 entry and account.
+    /// </summary>
+    public class SBA39: ModelTable {
+        public SBA39(): base("SBA39") {
+					Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+					Columns.Add(new ModelColumn("CODOP_C"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+					Columns.Add(new ModelColumn("CODOP_CC"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+					Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+					Columns.Add(new ModelColumn("ID_SBA39"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("ID_SBA41"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+					Columns.Add(new ModelColumn("LEYENDA_C"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+					Columns.Add(new ModelColumn("LEYENDA_CC"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+					// A non-unique index on COD_CTA alone serves lookups by account. The same
+					// account may appear under many ID_SBA41 values.
+					Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"COD_CTA"
+						}});
+					// The composite unique key starts with ID_SBA41, so it also serves lookups by
+					// SBA41 entry alone.
+					Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+							"ID_SBA41",
+							"COD_CTA"
+						}});
+					Indexes.Add(new ModelIndex("PK_SBA39"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+							"ID_SBA39"
+						}});
+					// Every row must belong to an existing SBA41 row, because ID_SBA41 is
+					// non-nullable.
+					ForeignKeys.Add(new ModelForeignKey("FK_SBA39_SBA41"){ReferencedTableName = "SBA41", Columns = new List<ModelForeignKeyColumn>(){
+							new ModelForeignKeyColumn() {
+								ForeignKeyColumnName = "ID_SBA41",
+								ReferencedColumnName = "ID_SBA41"
+							}
+						}});
+				}
+    }
+}

@@ -1,0 +1,814 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of SBA90 as the checker compares it with the live database. SystemTypeId and
+	/// MaxLength follow SQL Server's sys.types ids and byte lengths: 167 varchar, 62 float (8
+	/// bytes), 56 int (4), 52 smallint (2), 61 datetime (8), 104 bit (1), 106 decimal. Changing
+	/// either value makes a matching real column count as different.
+	/// </summary>
+	public class SBA90 : ModelTable
+	{
+		public SBA90()
+			: base("SBA90")
+		{				
+			// MaxLength for varchar is the declared length in bytes, so 500 here means
+			// varchar(500).
+			Columns.Add(new ModelColumn("BUFFER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 500,
+				IsNullable = true,
+			});
+			// Float columns report 8 bytes, so MaxLength 8 is the storage size, not a digit count.
+			Columns.Add(new ModelColumn("CTA")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("CTAFINAL")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("DIA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("HORA_REC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			// ID_SBA90 is the only non-nullable column and the sole key of PK_SBA90. Making it
+			// nullable would not agree with a primary key.
+			Columns.Add(new ModelColumn("ID_SBA90")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("IDE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("LOTE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("NOM")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R14_N_INT")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R15_N_CHEQ")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			// Smallint reports MaxLength 2. Both parts of the IX_2 and IX_6 lookup carry this
+			// column, so its type must stay in step with R15_N_CHEQ's use there.
+			Columns.Add(new ModelColumn("R15_N_CHRA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4_ID_BANCO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4_N_INT_O")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4_N_SUCUR")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4BARRA_R2")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4BARRA_RE")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4BARRA_SA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4C_POSTAL")
+			{
+				SystemTypeId = 167,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CLEARING")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CLIENTE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CTA_CART")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CTA_DEST")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CUENTA_N")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4CUENTA_T")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4DIAS")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4ESTADO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			// Datetime columns report 8 bytes. All R4F_, R4FECHA_, R5F_, R5FECHA_ and TAFECHA
+			// columns share this type and length.
+			Columns.Add(new ModelColumn("R4F_EMISIO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4F_REGIST")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4FECHA_CH")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4FECHA_R2")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4FECHA_RE")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4FECHA_SA")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			// Bit columns report MaxLength 1. They are nullable, so each one holds three states:
+			// null, 0 or 1.
+			Columns.Add(new ModelColumn("R4HIST_RE2")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4HIST_REC")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4HIST_SAL")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			// Decimal reports storage bytes, not precision. 13 bytes is the size SQL Server uses
+			// for precisions 20 to 28, so the exact precision and scale are not checked here.
+			Columns.Add(new ModelColumn("R4IMPORTE_")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4N_COMP_2")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4N_COMP_R")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4N_COMP_S")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4N_CUIT")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4N_CHEQUE")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4PROVEEDO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4RAZON_EMIS")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4REGISTRA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4SUC_BANCO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4T_COMP_2")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4T_COMP_R")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4T_COMP_S")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4TIPO_CHE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4TIPO_SAL")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4ULT_BARR")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4ULT_N_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R4ULT_T_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5_ID_BANCO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5BARRA_EM")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5BARRA_PA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5BARRA_RE")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5CLEARING")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5CTA_BANC")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5CTA_EMIS")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5DIAS")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5ESTADO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5F_REGIST")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FECHA_CO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FECHA_CH")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FECHA_EM")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FECHA_PA")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FECHA_RE")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5HIST_EMI")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5HIST_PAS")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5HIST_REC")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5IMPORTE_")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5M_CONC_E")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5M_CONC_R")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5N_COMP_E")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5N_COMP_P")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5N_COMP_R")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5ORDEN")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5PROVEEDO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5T_COMP_E")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5T_COMP_P")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5T_COMP_R")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5TIPO_CHE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5ULT_BARR")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5ULT_N_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("R5ULT_T_CO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("RENGLON")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAANULADO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TACANTCUOT")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TACOEF_ACRED")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TACOEF_VENTA")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TACOMISION")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TACTA")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAFECHA")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			// TAFVTO is kept as varchar(6) rather than a date, so the checker expects text here.
+			Columns.Add(new ModelColumn("TAFVTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAID_PLAN_TARJETA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAID_PROMOCION_TARJETA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			// TAIMPORTE is varchar(11), unlike the decimal amount columns such as R4IMPORTE_. Keep
+			// it textual if the live table keeps it so.
+			Columns.Add(new ModelColumn("TAIMPORTE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 11,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TALOTE_ORIG")
+			{
+				SystemTypeId = 167,
+				MaxLength = 4,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANAUTORIZ")
+			{
+				SystemTypeId = 167,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANCUPON")
+			{
+				SystemTypeId = 167,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANDOC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 9,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANETO_TOT")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANOMBRE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TANROSUC")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAORIGEN")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TAPORC_DESC")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TARECNO")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TASELECCION")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TASOCIO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TATDOC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TATELEFONO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TATIPO_CUPON")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			// TER is the leading key of IX_0, so its length bounds the key width of that index.
+			Columns.Add(new ModelColumn("TER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 38,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TERM_ID")
+			{
+				SystemTypeId = 167,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("TIPOCHE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true,
+			});
+			// IndexType 2 is a nonclustered index in SQL Server's sys.indexes numbering. Column
+			// order matters: lookups must filter on TER first for this index to be seekable.
+			Indexes.Add(new ModelIndex("IX_0") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "TER","CTA","IDE","RENGLON" },
+			});
+			// IDE leads IX_1 to IX_3, so each of those indexes serves lookups that filter on IDE
+			// plus that group's own number columns.
+			Indexes.Add(new ModelIndex("IX_1") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "IDE","R14_N_INT" },
+			});
+			Indexes.Add(new ModelIndex("IX_2") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "IDE","R15_N_CHRA","R15_N_CHEQ" },
+			});
+			Indexes.Add(new ModelIndex("IX_3") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "IDE","TACTA","TANROSUC","TERM_ID","LOTE","TANCUPON" },
+			});
+			// The single-column indexes on R4_ID_BANCO and R5_ID_BANCO are plain lookups. No
+			// foreign key is declared for them in this model.
+			Indexes.Add(new ModelIndex("IX_4") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "R4_ID_BANCO" },
+			});
+			Indexes.Add(new ModelIndex("IX_5") { 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "R5_ID_BANCO" },
+			});
+			// IX_6 is the only unique index besides the key. Every listed column is nullable, and
+			// SQL Server treats nulls as equal in unique indexes. So two rows with the same
+			// values, nulls included, in all nine columns cannot coexist.
+			Indexes.Add(new ModelIndex("IX_6") { 
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "R14_N_INT","R5CTA_EMIS","R15_N_CHRA","R15_N_CHEQ","TACTA","TANROSUC","TERM_ID","LOTE","TANCUPON" },
+			});
+			// IndexType 1 is clustered. The primary key is the clustered index, so rows are stored
+			// in ID_SBA90 order.
+			Indexes.Add(new ModelIndex("PK_SBA90") { 
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() { "ID_SBA90" },
+			});
+		}
+	}
+}

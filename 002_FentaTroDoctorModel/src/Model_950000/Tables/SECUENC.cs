@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of SECUENC, one row per named numbering sequence.
+	/// </summary>
+	public class SECUENC : ModelTable
+	{
+		public SECUENC()
+			: base("SECUENC")
+		{				
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_SECUENC")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			// NRO is a nullable float, so a sequence row may exist before any number is stored.
+			Columns.Add(new ModelColumn("NRO")
+			{
+				SystemTypeId = 62,
+				MaxLength = 8,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("SECUENCIA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = false,
+			});
+			// SECUENCIA is non-nullable and unique, so each sequence name appears at most once and
+			// can be used to find its row.
+			Indexes.Add(new ModelIndex("IX_0") { 
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() { "SECUENCIA" },
+			});
+			Indexes.Add(new ModelIndex("PK_SECUENC") { 
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() { "ID_SECUENC" },
+			});
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using FentaTro.Core.Metadata.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA102. Rows are keyed by a voucher type, number and line triple.
+    /// </summary>
+    public class STA102 : ModelTable
+    {
+        public STA102() : base("STA102") 
+        { 
+            Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId =  167, MaxLength =  20, IsNullable = true }); 
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId =  167, MaxLength =  30, IsNullable = false }); 
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =  167, MaxLength =  20, IsNullable = true }); 
+            // The int identity column is the only member of the clustered primary key.
+            Columns.Add(new ModelColumn("ID_STA102") { SystemTypeId =  56, MaxLength =  4, IsNullable = false }); 
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId =  56, MaxLength =  4, IsNullable = true }); 
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId =  167, MaxLength =  8, IsNullable = true }); 
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId =  167, MaxLength =  2, IsNullable = true }); 
+            // All three columns in this unique index are nullable. Rows with the same NULLs still
+            // count as duplicates.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique =  true, IsPrimaryKey =  false, IndexType =  2, Columns = new List<string>()
+            {
+                "TCOMP_IN_S",
+                "NCOMP_IN_S",
+                "N_RENGL_S",
+            } }); 
+            // The primary key is clustered, IndexType 1.
+            Indexes.Add(new ModelIndex("PK_STA102") { IsUnique =  true, IsPrimaryKey =  true, IndexType =  1, Columns = new List<string>()
+            {
+                "ID_STA102",
+            } }); 
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using FentaTro.Core.Metadata.Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA107. It has the same shape as STA101 and STA104.
+    /// </summary>
+    public class STA107 : ModelTable
+    {
+        public STA107() : base("STA107") 
+        { 
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId =  167, MaxLength =  6, IsNullable = false }); 
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =  167, MaxLength =  20, IsNullable = true }); 
+            Columns.Add(new ModelColumn("ID_STA107") { SystemTypeId =  56, MaxLength =  4, IsNullable = false }); 
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId =  167, MaxLength =  30, IsNullable = true }); 
+            // Unique in both column orders. Only one NULL USUARIO is allowed for each profile.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique =  true, IsPrimaryKey =  false, IndexType =  2, Columns = new List<string>()
+            {
+                "COD_PERFIL",
+                "USUARIO",
+            } }); 
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique =  true, IsPrimaryKey =  false, IndexType =  2, Columns = new List<string>()
+            {
+                "USUARIO",
+                "COD_PERFIL",
+            } }); 
+            // The primary key is clustered, IndexType 1.
+            Indexes.Add(new ModelIndex("PK_STA107") { IsUnique =  true, IsPrimaryKey =  true, IndexType =  1, Columns = new List<string>()
+            {
+                "ID_STA107",
+            } }); 
+        }
+    }
+}

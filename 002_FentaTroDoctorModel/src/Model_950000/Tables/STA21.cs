@@ -1,0 +1,27 @@
+using FentaTro.Doctor.Model.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{ 
+	/// <summary>
+	/// Expected layout of STA21, which holds one row per article, year and month. ANIO and MES are
+	/// varchar columns of 4 and 2 bytes, not numbers.
+	/// </summary>
+	public class STA21 : ModelTable
+    {
+        public STA21() : base("STA21")
+        {
+			Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA21") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MES") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("PPP_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PPP_LO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// IX_0 and IX_1 enforce the same uniqueness but use a different column order. Each
+			// serves lookups that lead with its first column.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"ANIO", "MES", "COD_ARTICU"}});
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_ARTICU", "ANIO", "MES"}});
+			Indexes.Add(new ModelIndex("PK_STA21") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_STA21"}});
+        }
+    }
+}

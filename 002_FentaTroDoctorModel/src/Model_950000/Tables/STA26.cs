@@ -1,0 +1,68 @@
+using FentaTro.Doctor.Model.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{ 
+	/// <summary>
+	/// Expected layout of STA26, which holds one row per profile code. It mixes bit flags (type
+	/// 104) with one-character varchar flags (type 167, length 1). A column switched between these
+	/// two types will not match even though both hold a single value.
+	/// </summary>
+	public class STA26 : ModelTable
+    {
+        public STA26() : base("STA26")
+        {
+			// The bit columns are nullable, so a flag can be true, false or NULL.
+			Columns.Add(new ModelColumn("A_CONTEO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("A_DIFEREN") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ACTUALIZA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("AGRE_ARTIC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("AGREGA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("AJUSTA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ANULA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			// COD_PERFIL is the only required business column, and it is unique through IX_0.
+			Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("COMP_AJUST") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_INV") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_LEYE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_MONED") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_OBSER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_VALOR") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// The five D_LEY columns share the same varchar(60) layout. A change to one usually
+			// needs matching changes to the others.
+			Columns.Add(new ModelColumn("D_LEY1") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("D_LEY2") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("D_LEY3") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("D_LEY4") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("D_LEY5") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("DEFECT_AJU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("DEFECT_INV") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("DIFERENC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ELIM_ARTIC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// Despite their names, FECHA_AJU, FECHA_ANU and FECHA_INV are single-character varchar
+			// columns, not dates.
+			Columns.Add(new ModelColumn("FECHA_AJU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_ANU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_INV") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("GRILLA_AUT") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA26") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("IMPRIM_AJU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("INV_CIEGO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("LISTAR") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("MONEDA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			// Type 52 is smallint, stored in 2 bytes.
+			Columns.Add(new ModelColumn("NRO_LIS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("PROCESA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("SCOMP_AJU") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("SCOMP_INV") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("VALORI_POR") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// Each profile code is unique. DESCRIPCIO is indexed but may repeat.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_PERFIL"}});
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_STA26") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_STA26"}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Model.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{ 
+	/// <summary>
+	/// Expected layout of STA28. FECHA is a datetime, but HORA is a separate 4-character varchar,
+	/// so date and time are compared as different columns.
+	/// </summary>
+	public class STA28 : ModelTable
+    {
+        public STA28() : base("STA28")
+        {
+			Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_STA28") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			// The three non-unique indexes cover the same document and state columns in different
+			// leading orders, each for a different search path. None prevents duplicate rows.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"T_COMP", "N_COMP", "ESTADO", "FECHA", "HORA"}});
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"ESTADO", "T_COMP", "N_COMP", "FECHA", "HORA"}});
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"FECHA", "T_COMP", "N_COMP"}});
+			Indexes.Add(new ModelIndex("PK_STA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_STA28"}});
+        }
+    }
+}

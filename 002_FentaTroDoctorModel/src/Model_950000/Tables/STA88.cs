@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected structure of table STA88, which pairs COD_ARTGEN with COD_ARTICU.
+    /// </summary>
+    public class STA88 : ModelTable
+    {
+        public STA88()
+            : base("STA88") 
+        {
+            // Both code columns are varchar(15) and nullable.
+            Columns.Add(new ModelColumn("COD_ARTGEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA88") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            
+            // IX_0 and IX_1 hold the same two columns in opposite order and are both unique. The
+            // model expects both indexes to exist with these names.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTGEN", "COD_ARTICU" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "COD_ARTGEN" } });
+            // The clustered primary key is on ID_STA88.
+            Indexes.Add(new ModelIndex("PK_STA88") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA88" } });
+        }
+    }
+}

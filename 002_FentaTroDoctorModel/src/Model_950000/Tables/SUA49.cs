@@ -1,0 +1,48 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of table SUA49. Type 104 is bit, and the model gives it a MaxLength of 1.
+/// </summary>
+public class SUA49 : ModelTable 
+{
+    public SUA49() : base("SUA49")
+    {
+        Columns.Add(new ModelColumn("BANCO"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+        Columns.Add(new ModelColumn("CAN_DECIMA"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_CA"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_CC"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_CI"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_CM"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_DU"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_LC"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_LE"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        Columns.Add(new ModelColumn("COD_PA"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        // DECIMAL, FECHA and MIL are bit columns. Each has a separate one-character varchar
+        // column, SEPARA_DEC, SEPARA_FEC and SEPARA_MIL.
+        Columns.Add(new ModelColumn("DECIMAL"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("FECHA"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("ID_SUA49"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+        Columns.Add(new ModelColumn("MASC_FECHA"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+        Columns.Add(new ModelColumn("MASC_NUM"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("MIL"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        // SECCION1 through SECCION9 all share the same shape, varchar(20) and nullable. A change
+        // to one usually means checking the other eight too.
+        Columns.Add(new ModelColumn("SECCION1"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION2"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION3"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION4"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION5"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION6"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION7"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION8"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SECCION9"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("SEPARA_DEC"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("SEPARA_FEC"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("SEPARA_MIL"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+        // BANCO is unique on its own, so this table can hold at most one row per BANCO value.
+        Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"BANCO",}});
+        Indexes.Add(new ModelIndex("PK_SUA49"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_SUA49",}});
+    }
+}
+}

@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+/// <summary>
+/// Expected layout of table SUA78. FECHA_CESE is stored as varchar(4) rather than as a date type,
+/// so no date check happens at the column level.
+/// </summary>
+public class SUA78 : ModelTable 
+{
+    public SUA78() : base("SUA78")
+    {
+        Columns.Add(new ModelColumn("ANIO_PROC"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("CARACTER"){SystemTypeId=167,MaxLength=3,IsNullable=true});
+        // CONF_SEP is a bit column. It is the only non-character flag in this table.
+        Columns.Add(new ModelColumn("CONF_SEP"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+        Columns.Add(new ModelColumn("CUIT"){SystemTypeId=167,MaxLength=11,IsNullable=true});
+        Columns.Add(new ModelColumn("ESTADO"){SystemTypeId=167,MaxLength=2,IsNullable=true});
+        Columns.Add(new ModelColumn("FECHA_CESE"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+        Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+        Columns.Add(new ModelColumn("ID_SUA78"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+        Columns.Add(new ModelColumn("LOTE_FOLIO"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+        Columns.Add(new ModelColumn("NRO_ABON"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+        Columns.Add(new ModelColumn("NRO_CUENTA"){SystemTypeId=167,MaxLength=8,IsNullable=false});
+        Columns.Add(new ModelColumn("TELEDISC"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+        // NRO_CUENTA is non-nullable and unique, which makes it the natural key beside the
+        // surrogate key ID_SUA78.
+        Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"NRO_CUENTA",}});
+        Indexes.Add(new ModelIndex("PK_SUA78"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_SUA78",}});
+    }
+}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+  /// <summary>
+  /// Expected layout of TIPO_CONCEPTO. Unlike most of these tables, its key is the TIPO_CONCEPTO
+  /// column itself (type 52, length 2) rather than an ID_ column.
+  /// </summary>
+  public class TIPO_CONCEPTO : ModelTable
+  {
+    public TIPO_CONCEPTO() :
+        base("TIPO_CONCEPTO")
+        {
+            Columns.Add(new ModelColumn("APERTURA_SUBTIPOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // DES_NRO_CONCEPTO and HAS_NRO_CONCEPTO are both required integers of length 4.
+            Columns.Add(new ModelColumn("DES_NRO_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TIPO_CONCEPTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("HAS_NRO_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TIPO_CONCEPTO" } });
+        }
+  }
+}

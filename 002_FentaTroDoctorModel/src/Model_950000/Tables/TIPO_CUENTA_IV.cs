@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using Model;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+  /// <summary>
+  /// Expected layout of TIPO_CUENTA_IV. It has one column, which is the primary key, length 8.
+  /// </summary>
+  public class TIPO_CUENTA_IV : ModelTable
+  {
+    public TIPO_CUENTA_IV() :
+        base("TIPO_CUENTA_IV")
+        {
+            Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TIPO_CUENTA_IV" } });
+        }
+  }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_ASIENTO_MODELO_GV. It mirrors the CP template table, keyed only by
+    /// TIPO_ASIEN.
+    /// </summary>
+    public class TMP_ASIENTO_MODELO_GV : ModelTable
+    {
+        public TMP_ASIENTO_MODELO_GV() : base("TMP_ASIENTO_MODELO_GV")
+        {
+            Columns.Add(new ModelColumn("COD_GVA25") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+
+            // The clustered primary key is on TIPO_ASIEN alone, so duplicate entry types are
+            // rejected.
+            Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_MODELO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_ASIEN" } });
+        }
+    }
+}

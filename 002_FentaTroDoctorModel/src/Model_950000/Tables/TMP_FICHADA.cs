@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+
+{
+    /// <summary>
+    /// Expected shape of TMP_FICHADA, keyed by its own int identifier rather than by ID_INF.
+    /// </summary>
+    public class TMP_FICHADA : ModelTable
+    {
+
+        public TMP_FICHADA():base("TMP_FICHADA")
+        {
+			Columns.Add(new ModelColumn("COD_FICHADOR"){SystemTypeId=167,MaxLength=20,IsNullable=false});
+			Columns.Add(new ModelColumn("COD_RELOJ"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+			// CONNECTIONID is varchar(40), the same size as ID_INF in the other tables, but it is
+			// not part of any index here.
+			Columns.Add(new ModelColumn("CONNECTIONID"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_HORA"){SystemTypeId=61,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TMP_FICHADA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("TIPO_FICHADA"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+			// The clustered primary key covers only ID_TMP_FICHADA.
+			Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){IsUnique=true,IsPrimaryKey=true,IndexType = 1,
+				Columns=new List<string>(){"ID_TMP_FICHADA"}
+			});
+		}
+
+	}
+}

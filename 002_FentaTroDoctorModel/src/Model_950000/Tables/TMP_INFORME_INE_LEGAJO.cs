@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+
+{
+    /// <summary>
+    /// Expected shape of TMP_INFORME_INE_LEGAJO, a pure key table with both columns required.
+    /// </summary>
+    public class TMP_INFORME_INE_LEGAJO : ModelTable
+    {
+
+        public TMP_INFORME_INE_LEGAJO():base("TMP_INFORME_INE_LEGAJO")
+        {
+			Columns.Add(new ModelColumn("ID_INF"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// Clustered key with ID_INF first, then ID_LEGAJO.
+			Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO"){IsUnique=true,IsPrimaryKey=true,IndexType = 1,
+				Columns=new List<string>(){"ID_INF","ID_LEGAJO"}
+			});
+		}
+
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+
+{
+    /// <summary>
+    /// Expected shape of TMP_INF_TIPO_ASIENTO, a pure key table with both columns required.
+    /// </summary>
+    public class TMP_INF_TIPO_ASIENTO : ModelTable
+    {
+
+        public TMP_INF_TIPO_ASIENTO():base("TMP_INF_TIPO_ASIENTO")
+        {
+			Columns.Add(new ModelColumn("ID_INF"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// The primary key is nonclustered (IndexType 2), ordered ID_INF then ID_TIPO_ASIENTO.
+			Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO"){IsUnique=true,IsPrimaryKey=true,IndexType = 2,
+				Columns=new List<string>(){"ID_INF","ID_TIPO_ASIENTO"}
+			});
+		}
+
+	}
+}

@@ -1,0 +1,46 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_SUBAUXILIAR_ASIENTO_CP. It keeps base and alternate amounts
+    /// separately, unlike the AF variant.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_CP: ModelTable
+    {
+		public TMP_SUBAUXILIAR_ASIENTO_CP()
+			:base("TMP_SUBAUXILIAR_ASIENTO_CP")
+		{
+			// Type ids as in sys.types: 175 char, 167 varchar, 61 datetime, 56 int, 60 money.
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION") {SystemTypeId=175, MaxLength=1, IsNullable=false});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO") {SystemTypeId=167, MaxLength=15, IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO") {SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_GENERACION") {SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CP") {SystemTypeId=56, MaxLength=4, IsNullable=true});
+			Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_INF") {SystemTypeId=167, MaxLength=40, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			// NCOMP_IN_C is nullable and is not part of the key.
+			Columns.Add(new ModelColumn("NCOMP_IN_C") {SystemTypeId=56, MaxLength=4, IsNullable=true});
+			Columns.Add(new ModelColumn("NRO_ASIENTO") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_CP") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			
+			// The key order here differs from the AF table: FECHA_ASIENTO and CLASE_ASIENTO come
+			// right after NRO_ASIENTO, and ASIENTO_ANULACION is not part of the key. The list must
+			// match the live key column for column.
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP") 
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_INF","NRO_ASIENTO","FECHA_ASIENTO","CLASE_ASIENTO","NRO_RENGLON_ASIENTO_CP","ID_AUXILIAR","ID_SUBAUXILIAR"},
+			});
+		}
+
+    }
+}

@@ -1,0 +1,45 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_SUBAUXILIAR_ASIENTO_GV. It mirrors the CP table, with GV-suffixed
+    /// amount and line columns.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_GV: ModelTable
+    {
+		public TMP_SUBAUXILIAR_ASIENTO_GV()
+			:base("TMP_SUBAUXILIAR_ASIENTO_GV")
+		{
+			// Type ids as in sys.types: 175 char, 167 varchar, 61 datetime, 56 int, 60 money.
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION") {SystemTypeId=175, MaxLength=1, IsNullable=false});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO") {SystemTypeId=167, MaxLength=15, IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO") {SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_GENERACION") {SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") {SystemTypeId=56, MaxLength=4, IsNullable=true});
+			Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_INF") {SystemTypeId=167, MaxLength=40, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_GV") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_GV") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			// NCOMP_IN_V is nullable and stays outside the key.
+			Columns.Add(new ModelColumn("NCOMP_IN_V") {SystemTypeId=56, MaxLength=4, IsNullable=true});
+			Columns.Add(new ModelColumn("NRO_ASIENTO") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_GV") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId=60, MaxLength=8, IsNullable=false});
+			
+			// Same key shape as the CP table. ASIENTO_ANULACION is left out of the key, so two
+			// rows that differ only in that flag collide.
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV") 
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_INF","NRO_ASIENTO","FECHA_ASIENTO","CLASE_ASIENTO","NRO_RENGLON_ASIENTO_GV","ID_AUXILIAR","ID_SUBAUXILIAR"},
+			});
+		}
+
+    }
+}

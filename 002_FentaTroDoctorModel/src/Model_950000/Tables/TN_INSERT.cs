@@ -1,0 +1,38 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TN_INSERT. It has the same shape as TN_FINEXPORTACION.
+    /// </summary>
+    public class TN_INSERT: ModelTable
+    {
+		public TN_INSERT()
+			:base("TN_INSERT")
+		{
+			// Type 36 is a 16-byte uniqueidentifier.
+			Columns.Add(new ModelColumn("ID_TAREA") {SystemTypeId=36, MaxLength=16, IsNullable=false});
+			Columns.Add(new ModelColumn("ORDEN") {SystemTypeId=56, MaxLength=4, IsNullable=true});
+			Columns.Add(new ModelColumn("TN_INSERT") {SystemTypeId=167, MaxLength=-1, IsNullable=true});
+			
+			// This is a nonclustered, non-unique index on ORDEN, which is nullable.
+			Indexes.Add(new ModelIndex("IX_0") 
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>() {"ORDEN"},
+			});
+			Indexes.Add(new ModelIndex("PK_TN_INSERT") 
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>() {"ID_TAREA"},
+			});
+		}
+
+    }
+}

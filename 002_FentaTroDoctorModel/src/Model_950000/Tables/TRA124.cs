@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Reference shape of TRA124, which pairs COD_MAPA with COD_SECTOR.
+    /// </summary>
+    public class TRA124 : ModelTable
+    {
+        public TRA124() : base ("TRA124")
+        {
+            this.Columns.Add(new ModelColumn("COD_MAPA"){SystemTypeId  = 167, MaxLength  = 3, IsNullable  = false});
+            // COD_SECTOR is varchar(2), the same type and size as in TRA13.
+            this.Columns.Add(new ModelColumn("COD_SECTOR"){SystemTypeId  = 167, MaxLength  = 2, IsNullable  = false});
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId  = 167, MaxLength  = 20, IsNullable  = true});
+            this.Columns.Add(new ModelColumn("ID_TRA124"){SystemTypeId  = 56, MaxLength  = 4, IsNullable  = false});
+            // The unique pair is backed by separate single-column indexes, IX_1 and IX_2. All
+            // three must exist for the table to match.
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique  = true, IsPrimaryKey  = false, IndexType  = 2, Columns  = new List<string>() {"COD_MAPA","COD_SECTOR"}});
+            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique  = false, IsPrimaryKey  = false, IndexType  = 2, Columns  = new List<string>() {"COD_MAPA"}});
+            this.Indexes.Add(new ModelIndex("IX_2"){IsUnique  = false, IsPrimaryKey  = false, IndexType  = 2, Columns  = new List<string>() {"COD_SECTOR"}});
+            this.Indexes.Add(new ModelIndex("PK_TRA124"){IsUnique  = true, IsPrimaryKey  = true, IndexType  = 1, Columns  = new List<string>() {"ID_TRA124"}});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Net.Http.Headers;
+using FentaTro.Doctor.Model.Model_950000.Columns;
+using FentaTro.Doctor.Model.Model_950000.Indexes;
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA28, which has four columns and two indexes.
+    /// </summary>
+    public  class TRA28: ModelTable
+    {
+        public TRA28(): base("TRA28")
+        {
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId=61,MaxLength=8,IsNullable=false});        
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});        
+            Columns.Add(new ModelColumn("ID_TRA28"){SystemTypeId=56,MaxLength=4,IsNullable=false});        
+            Columns.Add(new ModelColumn("NOMBRE"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            
+            // FECHA is NOT NULL and unique through IX_0, so the table holds at most one row per
+            // date value.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"FECHA"}});
+            
+            Indexes.Add(new ModelIndex("PK_TRA28") { IsUnique=true , IsPrimaryKey = true , IndexType = 1, Columns = new List<string>(){"ID_TRA28"}});
+        }
+
+    }
+}

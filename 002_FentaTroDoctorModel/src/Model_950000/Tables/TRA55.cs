@@ -1,0 +1,52 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA55. It links table numbers (NRO_MESA) to comandas.
+    /// </summary>
+    public class TRA55 : ModelTable
+    {
+        public TRA55() : base("TRA55")
+        {
+            // DIVISION is nullable and not indexed, so it plays no part in uniqueness.
+            Columns.Add(new ModelColumn("DIVISION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});     
+            Columns.Add(new ModelColumn("ID_TRA55"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_MESA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            
+            // IX_0 and IX_1 hold the same pair in opposite orders. A mesa/comanda pair is unique,
+            // and either column can lead a lookup.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, 
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "NRO_MESA","ID_COMANDA"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_COMANDA","NRO_MESA"
+                }
+            });
+            // The primary key is ID_TRA55, not the mesa/comanda pair.
+            Indexes.Add(new ModelIndex("PK_TRA55")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true, 
+                IndexType = 1, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_TRA55"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA58. It links waiters (COD_MOZO) to groupings (COD_AGRUP).
+    /// </summary>
+    public class TRA58 : ModelTable
+    {
+        public TRA58() : base("TRA58")
+        {
+            Columns.Add(new ModelColumn("COD_AGRUP"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_MOZO"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA58"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});     
+            
+            // IX_0 and IX_1 are mirror orders of the same unique pair. A waiter/grouping link may
+            // exist only once, and either side can lead a lookup.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, 
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_MOZO","COD_AGRUP"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "COD_AGRUP","COD_MOZO"
+                }
+            });
+            // Primary key on ID_TRA58 rather than the link pair.
+            Indexes.Add(new ModelIndex("PK_TRA58")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true, 
+                IndexType = 1, 
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_TRA58"
+                }
+            });
+        }
+    }
+}

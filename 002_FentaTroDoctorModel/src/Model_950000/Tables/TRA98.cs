@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA98; a range table keyed by an upper bound, with the same layout as
+    /// TRA99.
+    /// </summary>
+    public class TRA98 : ModelTable
+    {
+        public TRA98() : base("TRA98")
+        {
+            Columns.Add(new ModelColumn("COLOR"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA98"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // HASTA is unique and non-nullable, so each upper bound appears at most once; two
+            // ranges ending on the same value would be rejected.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"HASTA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("PK_TRA98"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA98"}});
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA01. 104 is bit, so each weekday flag takes 1 byte and may be null.
+    /// </summary>
+    public class TRA01:ModelTable
+    {
+        public TRA01():base("TRA01") {
+            Columns.Add(new ModelColumn("COD_TRAMO"){SystemTypeId= 167, MaxLength= 2, IsNullable= false});
+            Columns.Add(new ModelColumn("CONTINUO"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("DOMINGO"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("FERIADOS"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId= 167, MaxLength= 20, IsNullable= true});
+            // Times are stored as 6-character varchar, not as a time type. IX_1 on HORA_DESDE
+            // therefore orders them as strings.
+            Columns.Add(new ModelColumn("HORA_DESDE"){SystemTypeId= 167, MaxLength= 6, IsNullable= true});
+            Columns.Add(new ModelColumn("HORA_HASTA"){SystemTypeId= 167, MaxLength= 6, IsNullable= true});
+            Columns.Add(new ModelColumn("ID_TRA01"){SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("JUEVES"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("LUNES"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("MARTES"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("MIERCOLES"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("NOM_TRAMO"){SystemTypeId= 167, MaxLength= 20, IsNullable= true});
+            Columns.Add(new ModelColumn("SABADO"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId= 167, MaxLength= 1, IsNullable= true});
+            Columns.Add(new ModelColumn("VIERNES"){SystemTypeId= 104, MaxLength= 1, IsNullable= true});
+                        // COD_TRAMO is unique apart from the identity key. Other tables refer to
+                        // it by code, for example TRA10.
+                        Indexes.Add(new ModelIndex("IX_0"){IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{"COD_TRAMO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{"HORA_DESDE"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{"NOM_TRAMO"}});
+            Indexes.Add(new ModelIndex("PK_TRA01"){IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns= new List<string>{"ID_TRA01"}});}
+    }
+}

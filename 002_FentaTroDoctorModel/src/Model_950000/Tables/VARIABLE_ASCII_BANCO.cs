@@ -1,0 +1,72 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_ASCII_BANCO. No foreign keys are listed, so it stands alone in
+	/// this model.
+	/// </summary>
+	public class VARIABLE_ASCII_BANCO : ModelTable
+	{
+		public VARIABLE_ASCII_BANCO() : base("VARIABLE_ASCII_BANCO")
+		{
+			Columns.Add(new ModelColumn("COD_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 500,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// 52 is smallint, stored in 2 bytes, which gives a range of -32768 to 32767.
+			Columns.Add(new ModelColumn("LONGITUD")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			// This is a fixed single character.
+			Columns.Add(new ModelColumn("TIPO_DATO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("TIPO_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_VARIABLE_ASCII_BANCO"
+				}
+			});
+			// The unique code is separate from the int surrogate key.
+			Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"COD_VARIABLE_ASCII_BANCO"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_COMPONENTE, which maps a class identifier string to an int key
+	/// that VARIABLE references.
+	/// </summary>
+	public class VARIABLE_COMPONENTE : ModelTable
+	{
+		public VARIABLE_COMPONENTE() : base("VARIABLE_COMPONENTE")
+		{
+			// CLASSGUID is stored as varchar(40), not as uniqueidentifier, so its uniqueness is
+			// compared as text.
+			Columns.Add(new ModelColumn("CLASSGUID")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("CLASSSTRING")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_VARIABLE_COMPONENTE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true
+			});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_COMPONENTE")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_VARIABLE_COMPONENTE"
+				}
+			});
+			// There is at most one component row per CLASSGUID. CLASSSTRING is required but not
+			// unique.
+			Indexes.Add(new ModelIndex("VARIABLE_COMPONENTE_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"CLASSGUID"
+				}
+			});
+		}
+	}
+}

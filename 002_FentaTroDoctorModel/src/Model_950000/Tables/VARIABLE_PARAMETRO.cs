@@ -1,0 +1,79 @@
+namespace FentaTro.Doctor.Model.Model_950000.Tables
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_PARAMETRO, the parameters of a variable, each with an ORDEN
+	/// position.
+	/// </summary>
+	public class VARIABLE_PARAMETRO : ModelTable
+	{
+		public VARIABLE_PARAMETRO() : base("VARIABLE_PARAMETRO")
+		{
+			Columns.Add(new ModelColumn("DESC_PARAMETRO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_VARIABLE")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_VARIABLE_PARAMETRO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// ORDEN is required, but no unique index covers ID_VARIABLE plus ORDEN, so the model
+			// allows repeated positions for one variable.
+			Columns.Add(new ModelColumn("ORDEN")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("TIPO_PARAMETRO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 15,
+				IsNullable = false
+			});
+			Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_VARIABLE_PARAMETRO"
+				}
+			});
+			Indexes.Add(new ModelIndex("VAR_VAR_PAR_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>
+				{
+					"ID_VARIABLE"
+				}
+			});
+			// Every parameter belongs to an existing VARIABLE row, because ID_VARIABLE is
+			// non-null.
+			ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_VARIABLE_PARAM")
+			{
+				ReferencedTableName = "VARIABLE",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_VARIABLE",
+						ReferencedColumnName = "ID_VARIABLE"
+					}
+				}
+			});
+		}
+	}
+}

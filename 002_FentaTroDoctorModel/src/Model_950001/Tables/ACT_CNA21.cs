@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA21. Both its unique indexes contain NUMERO, so NUMERO alone must
+    /// be unique.
+    /// </summary>
+    public class ACT_CNA21 : ModelTable
+    {
+        public ACT_CNA21() : base("ACT_CNA21")
+        {
+            Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            // Type 61 is datetime, 8 bytes.
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA21"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NUMERO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUMERO"}});
+            // This index is also unique, but uniqueness comes from NUMERO. It is listed so that a
+            // database missing it, or having it non-unique, is reported.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA", "NUMERO"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA21"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACT_CNA21"}});
+        }
+    }
+}

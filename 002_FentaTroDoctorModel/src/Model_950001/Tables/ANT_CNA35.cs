@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table ANT_CNA35. Each row pairs a COD_PERFIL with a USUARIO. No foreign
+    /// key to ANT_CNA34 is declared, so the pairing is not checked by the database.
+    /// </summary>
+    public class ANT_CNA35 : ModelTable
+    {
+        public ANT_CNA35() : base("ANT_CNA35")
+        {
+            //Columns
+
+            Columns.Add(new ModelColumn("COD_PERFIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ANT_CNA35")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = false
+            });
+
+            //Indexes
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "COD_PERFIL",
+                    "USUARIO"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "USUARIO",
+                    "COD_PERFIL"
+                }
+            });
+            // The clustered primary key is the int surrogate id.
+            Indexes.Add(new ModelIndex("PK_ANT_CNA35")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_ANT_CNA35"
+                }
+            });
+        }
+    }
+}

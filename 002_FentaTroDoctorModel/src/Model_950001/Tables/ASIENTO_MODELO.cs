@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected shape of the ASIENTO_MODELO template table. The single-character flag columns are
+	/// all nullable here, while the related summary table declares ASIENTO_EXTRACONTABLE as NOT
+	/// NULL.
+	/// </summary>
+	public class ASIENTO_MODELO : ModelTable
+	{
+		public ASIENTO_MODELO() : base("ASIENTO_MODELO")
+			{
+				Columns.Add(new ModelColumn("ASIENTO_CONTABLE"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+                Columns.Add(new ModelColumn("ASIENTO_EXTRACONTABLE"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+                Columns.Add(new ModelColumn("CLASE_ASIENTO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+                // COD_ASIENTO_MODELO is required and unique through ASIENTO_MODELO_UK. A varchar
+                // length of 10 means a code of up to 10 characters.
+                Columns.Add(new ModelColumn("COD_ASIENTO_MODELO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+                Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+                Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+                Columns.Add(new ModelColumn("GENERA_ASIENTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+                Columns.Add(new ModelColumn("GENERA_CONTRA_ASIENTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+                Columns.Add(new ModelColumn("GENERACION_MASIVA"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+                Columns.Add(new ModelColumn("ID_ASIENTO_MODELO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                // Optional currency. When it is set, FK_MODELO_ASIEN_MONEDA requires a matching
+                // MONEDA_CONTABLE.ID_MONEDA, and the column names differ on the two sides.
+                Columns.Add(new ModelColumn("ID_MONEDA_ASIENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+                Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                // varchar(1000), so MaxLength counts characters and bytes alike for this type.
+                Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+                Indexes.Add(new ModelIndex("ASIENTO_MODELO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ASIENTO_MODELO"}});
+                Indexes.Add(new ModelIndex("MONEDA_ASIENTO_MODELO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_MONEDA_ASIENTO"}});
+                Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ASIENTO_MODELO"}});
+                Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TIPO_ASIENTO"}});
+                ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_MODELO_TIPO_ASIENTO"){ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"}}});
+                // The referencing column ID_MONEDA_ASIENTO maps to ID_MONEDA. Matching by equal
+                // names would miss this key.
+                ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIEN_MONEDA"){ReferencedTableName = "MONEDA_CONTABLE", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_MONEDA_ASIENTO", ReferencedColumnName = "ID_MONEDA"}}});
+
+		}
+	}
+}

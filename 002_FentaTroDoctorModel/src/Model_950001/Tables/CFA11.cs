@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of CFA11, which gives section titles for each report.
+    /// </summary>
+    public class CFA11 : ModelTable
+    {
+        public CFA11() : base("CFA11")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA11") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_REPORTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("N_SECCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("NOM_COMODI") { SystemTypeId = 167, MaxLength = 23, IsNullable = true });
+            Columns.Add(new ModelColumn("TITULO_SEC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // N_SECCION is nullable, so under this unique index each report can have only one row
+            // with no section.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "N_REPORTE", "N_SECCION" } });
+            Indexes.Add(new ModelIndex("PK_CFA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CFA11" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected definition of table CLASE_INDICADOR_CONTABLE.
+    /// </summary>
+    public class CLASE_INDICADOR_CONTABLE : ModelTable
+    {
+        public CLASE_INDICADOR_CONTABLE() : base("CLASE_INDICADOR_CONTABLE")
+        {
+            // The description is required here, unlike the optional descriptions in the other
+            // catalogue tables.
+            Columns.Add(new ModelColumn("DESC_CLASE_INDICADOR_CONTABLE"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CLASE_INDICADOR_CONTABLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_CLASE_INDICADOR_CONTABLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // The unique key is the int number rather than the description. Two classes may share
+            // a description but never a number.
+            Indexes.Add(new ModelIndex("CLASE_INDICADOR_CONTABLE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_CLASE_INDICADOR_CONTABLE"}});
+            Indexes.Add(new ModelIndex("PK_CLASE_INDICADOR_CONTABLE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CLASE_INDICADOR_CONTABLE"}});
+        }
+    }
+}

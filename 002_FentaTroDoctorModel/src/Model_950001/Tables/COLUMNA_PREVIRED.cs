@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected definition of table COLUMNA_PREVIRED. Every column except the ids and the two
+    /// char(1) fields is a required varchar.
+    /// </summary>
+    public class COLUMNA_PREVIRED : ModelTable
+    {
+        public COLUMNA_PREVIRED() : base("COLUMNA_PREVIRED")
+        {
+            Columns.Add(new ModelColumn("CALCULO_COLUMNA_PREVIRED"){SystemTypeId = 167, MaxLength = 100, IsNullable = false});
+            // EDITA_COLUMNA_CALCULO is a required char(1) flag, stored in exactly one byte.
+            Columns.Add(new ModelColumn("EDITA_COLUMNA_CALCULO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_COLUMNA_PREVIRED"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SECCION_PREVIRED"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LONGITUD"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // NRO_COLUMNA_PREVIRED is unique across the whole table, not within each section, as
+            // NRO_COLUMNA_PREVIRED_UK shows.
+            Columns.Add(new ModelColumn("NRO_COLUMNA_PREVIRED"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_DATO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("TITULO_COLUMNA_PREVIRED"){SystemTypeId = 167, MaxLength = 100, IsNullable = false});
+            // Because this index is global, two sections can never reuse the same column number.
+            Indexes.Add(new ModelIndex("NRO_COLUMNA_PREVIRED_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_COLUMNA_PREVIRED"}});
+            Indexes.Add(new ModelIndex("PK_COLUMNA_PREVIRED"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_COLUMNA_PREVIRED"}});
+            Indexes.Add(new ModelIndex("SECCION_COLUMNA_PREVIRED_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SECCION_PREVIRED"}});
+            // ID_SECCION_PREVIRED is required and must reference an existing SECCION_PREVIRED row.
+            ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_PREVIRED_SECCION_COLUMNA_PRE_SECCION_PREVIRED"){ReferencedTableName = "SECCION_PREVIRED", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_SECCION_PREVIRED", ReferencedColumnName = "ID_SECCION_PREVIRED" }}});
+        }
+    }
+}

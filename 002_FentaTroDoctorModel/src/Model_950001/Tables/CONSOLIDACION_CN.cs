@@ -1,0 +1,60 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of CONSOLIDACION_CN; almost every column is a required char(1) flag and only
+    /// the descriptions, notes and the three integer links may be NULL.
+    /// </summary>
+    public class CONSOLIDACION_CN : ModelTable
+    {
+        public CONSOLIDACION_CN() : base("CONSOLIDACION_CN")
+        {
+            // The varchar fields ANALITICO_RESUMEN, IMPRIME, NOMENCLATURA, ORDEN and
+            // TIPO_CONSOLIDACION are required, so the row always stores a value for each and never
+            // leaves it NULL.
+            Columns.Add(new ModelColumn("ANALITICO_RESUMEN"){SystemTypeId=167, MaxLength=10, IsNullable=false});
+            Columns.Add(new ModelColumn("ASIENTOS_AJUSTE"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ASIENTOS_CIERRE"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ASIENTOS_CONTABLES"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ASIENTOS_EXTRACONTABLES"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("AUXILIARES"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("COD_CONSOLIDACION_CN"){SystemTypeId=167, MaxLength=10, IsNullable=false});
+            Columns.Add(new ModelColumn("CUENTAS_EVALUADAS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("CUENTAS_OTRAS_EMPRESAS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("CUENTAS_SALDO_CERO"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("CUENTAS_SIN_MOVIMIENTOS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("DESC_CONSOLIDACION_CN"){SystemTypeId=167, MaxLength=40, IsNullable=true});
+            Columns.Add(new ModelColumn("DIVIDE_DEBITOS_CREDITOS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ESTADO_BORRADOR"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ESTADO_INGRESADO"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ESTADO_REGISTRADO"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ID_CONSOLIDACION_CN"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            // ID_JERARQUIA and ID_MONEDA are nullable, so a consolidation may lack a hierarchy or
+            // a currency; their foreign keys only check the values that are present.
+            Columns.Add(new ModelColumn("ID_JERARQUIA"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_MONEDA"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("IMPRIME"){SystemTypeId=167, MaxLength=25, IsNullable=false});
+            // NIVEL_ANALISIS is a nullable int with no foreign key, so any number is accepted.
+            Columns.Add(new ModelColumn("NIVEL_ANALISIS"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("NOMENCLATURA"){SystemTypeId=167, MaxLength=10, IsNullable=false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167, MaxLength=1000, IsNullable=true});
+            Columns.Add(new ModelColumn("ORDEN"){SystemTypeId=167, MaxLength=15, IsNullable=false});
+            Columns.Add(new ModelColumn("RUBROS_OTRAS_EMPRESAS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("SALDO_INICIAL"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("SALDO_NO_HABITUAL"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("SALDO_VALORES_ABSOLUTOS"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("SUBAUXILIARES"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("SUBTOTAL"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("TIPO_CONSOLIDACION"){SystemTypeId=167, MaxLength=30, IsNullable=false});
+            // COD_CONSOLIDACION_CN is a unique code next to the surrogate ID.
+            Indexes.Add(new ModelIndex("CONSOLIDACION_CN_UK"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new System.Collections.Generic.List<string>{"COD_CONSOLIDACION_CN"}});
+            Indexes.Add(new ModelIndex("JERARQUIA_CONSOLIDACION_CN_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new System.Collections.Generic.List<string>{"ID_JERARQUIA"}});
+            // Each nullable foreign key column gets its own nonclustered index, named after its
+            // relation.
+            Indexes.Add(new ModelIndex("MDA_CONTABLE_CONSOLIDACION_CN_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new System.Collections.Generic.List<string>{"ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("PK_CONSOLIDACION_CN"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new System.Collections.Generic.List<string>{"ID_CONSOLIDACION_CN"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_CONSOLIDACION_CN_JERARQUIA_CONSOLIDA_JERARQUIA"){ReferencedTableName = "JERARQUIA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_JERARQUIA",  ReferencedColumnName = "ID_JERARQUIA"}}});
+            // The referenced table is MONEDA_CONTABLE and the join is on ID_MONEDA.
+            ForeignKeys.Add(new ModelForeignKey("FK_CONSOLIDACION_CN_MDA_CONTABLE_CONSOL_MONEDA_CONTABLE"){ReferencedTableName = "MONEDA_CONTABLE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MONEDA",  ReferencedColumnName = "ID_MONEDA"}}});
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of CONSOLIDACION_CN_EMPRESA, with one row per company inside a
+    /// consolidation.
+    /// </summary>
+    public class CONSOLIDACION_CN_EMPRESA : ModelTable
+    {
+        public CONSOLIDACION_CN_EMPRESA() : base("CONSOLIDACION_CN_EMPRESA")
+        {
+            Columns.Add(new ModelColumn("CONSOLIDA"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ID_CONSOLIDACION_CN"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("NOMBRE_EMPRESA"){SystemTypeId=167, MaxLength=120, IsNullable=false});
+            // Type 60 is money, stored in 8 bytes; the percentage is required.
+            Columns.Add(new ModelColumn("PORC_CONSOLIDACION_CN"){SystemTypeId=60, MaxLength=8, IsNullable=false});
+            Indexes.Add(new ModelIndex("CONSOLIDACION_CN_EMPRESA_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new System.Collections.Generic.List<string>{"ID_CONSOLIDACION_CN"}});
+            // The key includes the company name, up to 120 characters, so a name may appear only
+            // once per consolidation.
+            Indexes.Add(new ModelIndex("PK_CONSOLIDACION_CN_EMPRESA"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new System.Collections.Generic.List<string>{"ID_CONSOLIDACION_CN", "NOMBRE_EMPRESA"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_CONSOLIDACION_EMPRESA"){ReferencedTableName = "CONSOLIDACION_CN", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CONSOLIDACION_CN",  ReferencedColumnName = "ID_CONSOLIDACION_CN"}}});
+        }
+    }
+}

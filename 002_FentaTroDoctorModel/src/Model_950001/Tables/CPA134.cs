@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA134. Its ID_CPA133 is a float (type 62), while CPA133.ID_CPA133 is an
+    /// int, and no foreign key links the two.
+    /// </summary>
+    public class CPA134 : ModelTable
+    {
+        public CPA134() : base("CPA134")
+        {
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CORRECCION"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA133"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA134"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            // All four columns of the unique IX_0 are nullable. How rows with nulls in these
+            // columns are treated depends on the database's rules for unique indexes.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_CPA133","T_COMP","N_COMP","COD_PROVEE"}});
+            // IX_1 holds the same columns as IX_0 without ID_CPA133, and is non-unique.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"T_COMP","N_COMP","COD_PROVEE"}});
+            Indexes.Add(new ModelIndex("PK_CPA134"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_CPA134"}});
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA50.
+	/// </summary>
+	public class CPA50 : ModelTable
+	{
+		public CPA50() : base("CPA50")
+		{
+			// Non-nullable because it is the sole column of unique index IX_0.
+			Columns.Add(new ModelColumn("COD_COMPRA"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("E_MAIL"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CPA50"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NOM_COMPRA"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+			// Each COD_COMPRA value may appear only once.
+			Indexes.Add(new ModelIndex("IX_0")
+			{ 
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2, 
+				Columns = new List<string>(){ "COD_COMPRA" }
+			});
+
+			// NOM_COMPRA may repeat, so this index is not unique.
+			Indexes.Add(new ModelIndex("IX_1")
+			{ 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2, 
+				Columns = new List<string>(){ "NOM_COMPRA" }
+			});
+
+			Indexes.Add(new ModelIndex("PK_CPA50")
+			{ 
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1, 
+				Columns = new List<string>(){ "ID_CPA50" }
+			});
+		}
+	}
+}

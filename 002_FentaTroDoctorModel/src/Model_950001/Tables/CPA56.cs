@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA56. TALONARIO and ID_CPA56 are its only required columns.
+	/// </summary>
+	public class CPA56 : ModelTable
+	{
+		public CPA56() : base("CPA56")
+		{
+			Columns.Add(new ModelColumn("DESCRIPCIO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("DESTINO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			// DI_IMG_TYP has the longest length declared in this table, 255.
+			Columns.Add(new ModelColumn("DI_IMG_TYP"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			Columns.Add(new ModelColumn("DOC_ELECTR"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("EDITA_NRO"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CPA56"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMP_DE"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("MET_CON_DE"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("N_TYP"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			// NRO_DESDE, NRO_HASTA and PROXIMO share type id 167 and length 8. Change all three
+			// together if one changes.
+			Columns.Add(new ModelColumn("NRO_DESDE"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_HASTA"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("PROXIMO"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("RENGLONES"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("SUCURSAL"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("T_DOC_DTE"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			// Non-nullable because it is the sole column of unique IX_0.
+			Columns.Add(new ModelColumn("TALONARIO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_COMP"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+			// One row per TALONARIO value.
+			Indexes.Add(new ModelIndex("IX_0")
+			{ 
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2, 
+				Columns = new List<string>(){ "TALONARIO" }
+			});
+
+			Indexes.Add(new ModelIndex("IX_1")
+			{ 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2, 
+				Columns = new List<string>(){ "DESCRIPCIO" }
+			});
+
+			// T_DOC_DTE is nullable and this index is not unique, so rows with no value are
+			// allowed and may repeat.
+			Indexes.Add(new ModelIndex("IX_2")
+			{ 
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2, 
+				Columns = new List<string>(){ "T_DOC_DTE" }
+			});
+
+			// Primary key on ID_CPA56, declared last like in every table here.
+			Indexes.Add(new ModelIndex("PK_CPA56")
+			{ 
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1, 
+				Columns = new List<string>(){ "ID_CPA56" }
+			});
+		}
+	}
+}

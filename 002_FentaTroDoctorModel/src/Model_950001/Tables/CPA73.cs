@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA73, holding numbered rows per ID_CARPETA.
+    /// </summary>
+    public class CPA73 : ModelTable
+    {
+        public CPA73() : base("CPA73")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId = 167, MaxLength = 12, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CPA73"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("REN_TEX_CA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+// Unique per (ID_CARPETA, REN_TEX_CA). REN_TEX_CA is nullable and is the only column
+// distinguishing rows of one ID_CARPETA.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CARPETA", "REN_TEX_CA"}});
+Indexes.Add(new ModelIndex("PK_CPA73"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CPA73"}});
+        }
+    }
+}

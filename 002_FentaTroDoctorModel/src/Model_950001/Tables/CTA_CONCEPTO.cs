@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of the CTA_CONCEPTO table; the checker compares the customer's database
+    /// against these columns and indexes.
+    /// </summary>
+    public class CTA_CONCEPTO: ModelTable
+    {
+        public CTA_CONCEPTO()
+            : base("CTA_CONCEPTO")
+        {
+            Columns.Add(new ModelColumn("COD_CONCEPTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false }); // varchar(3)
+            Columns.Add(new ModelColumn("DESC_CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true }); // varchar(30)
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true }); // varchar(20)
+            Columns.Add(new ModelColumn("ID_CTA_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); // int
+            Columns.Add(new ModelColumn("INHABILITA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true }); // bit
+            // COD_CONCEPTO is unique even though the primary key is ID_CTA_CONCEPTO, so two rows
+            // cannot share a code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CONCEPTO"} });
+            Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA_CONCEPTO"} });
+        }
+    }
+}

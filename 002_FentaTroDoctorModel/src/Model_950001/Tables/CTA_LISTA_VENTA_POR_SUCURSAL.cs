@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Links branches to ID_GVA10 entries. Each pair can appear only once.
+	/// </summary>
+	public class CTA_LISTA_VENTA_POR_SUCURSAL : ModelTable
+	{
+		public CTA_LISTA_VENTA_POR_SUCURSAL()
+			: base("CTA_LISTA_VENTA_POR_SUCURSAL")
+		{
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_LISTA_VENTA_POR_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_GVA10") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// A branch may list a given ID_GVA10 only once. One ID_GVA10 may still be shared by
+			// many branches.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_SUCURSAL", "ID_GVA10"}});
+			// This primary key name is cut short and differs from the table name. The check
+			// expects it exactly as written.
+			Indexes.Add(new ModelIndex("PK_CTA_LISTA_VENTA_POR_SUCURSA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CTA_LISTA_VENTA_POR_SUCURSAL"}});
+		}
+	}
+}

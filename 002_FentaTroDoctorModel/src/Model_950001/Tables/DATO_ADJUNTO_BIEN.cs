@@ -1,0 +1,45 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of DATO_ADJUNTO_BIEN: files attached to a BIEN record.
+    /// </summary>
+    public class DATO_ADJUNTO_BIEN : ModelTable
+    {
+        public DATO_ADJUNTO_BIEN()
+           : base("DATO_ADJUNTO_BIEN")
+        {
+            // image type with the fixed reported length of 16.
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            // Required owner reference, checked by FK_DATO_ADJ_BIEN_DATO_BIEN.
+            Columns.Add(new ModelColumn("ID_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+            // int byte count, with a maximum of 2147483647.
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("BIEN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_BIEN" } });
+            // The name comes before the owner in this unique key. The checker compares this order.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRE_DATO_ADJUNTO", "ID_BIEN" } });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DATO_ADJUNTO_BIEN" } });
+
+
+			// This key uses a short name that does not follow the pattern of the sibling tables.
+			// It must stay as written to match the database.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_BIEN_DATO_BIEN")
+			{
+				ReferencedTableName = "BIEN",
+				Columns = new List<ModelForeignKeyColumn>() {
+						new ModelForeignKeyColumn()
+						{
+							ForeignKeyColumnName = "ID_BIEN",
+							ReferencedColumnName = "ID_BIEN"
+						}
+				}
+			});
+		}
+    }
+}

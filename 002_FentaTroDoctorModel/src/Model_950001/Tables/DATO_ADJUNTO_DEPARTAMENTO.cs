@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for DEPARTAMENTO rows. Each row points to exactly
+    /// one department through a non-null ID_DEPARTAMENTO.
+    /// </summary>
+    public class DATO_ADJUNTO_DEPARTAMENTO : ModelTable
+    {
+        public DATO_ADJUNTO_DEPARTAMENTO() : base("DATO_ADJUNTO_DEPARTAMENTO")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34,MaxLength = 16,IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 255,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_DEPARTAMENTO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61,MaxLength = 8,IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 50,IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // The unique key is on the name plus department, in that order. Duplicate names are
+            // allowed only under different departments.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_DEPARTAMENTO_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"NOMBRE_DATO_ADJUNTO","ID_DEPARTAMENTO"}});
+            Indexes.Add(new ModelIndex("DEPARTAMENTO_DATO_ADJUNTO_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"ID_DEPARTAMENTO"}});
+            // The clustered primary key is on the attachment's own id, not on the owner.
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_DEPARTAMENTO"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_DATO_ADJUNTO_DEPARTAMENTO"}});
+            // The foreign key name is shortened in segments to match the stored name. Keep it
+            // verbatim.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_DEPAR_DEPARTAMENTO_DATO_A_DEPARTAMENTO"){ReferencedTableName = "DEPARTAMENTO",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_DEPARTAMENTO",ReferencedColumnName = "ID_DEPARTAMENTO"},}});
+        }
+    }
+}

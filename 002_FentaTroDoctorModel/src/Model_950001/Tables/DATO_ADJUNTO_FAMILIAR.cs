@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for FAMILIAR rows. Each attachment belongs to one
+    /// family-member row.
+    /// </summary>
+    public class DATO_ADJUNTO_FAMILIAR : ModelTable
+    {
+        public DATO_ADJUNTO_FAMILIAR() : base("DATO_ADJUNTO_FAMILIAR")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34,MaxLength = 16,IsNullable = true});
+            // The description allows up to 255 varchar characters and may be null. The name is
+            // limited to 50 characters and is required.
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 255,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_FAMILIAR"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_FAMILIAR"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61,MaxLength = 8,IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167,MaxLength = 50,IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // The unique key is name then ID_FAMILIAR. Only one attachment per name is allowed for
+            // each family member.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_FAMILIAR_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"NOMBRE_DATO_ADJUNTO","ID_FAMILIAR"}});
+            Indexes.Add(new ModelIndex("FAMILIAR_DATO_ADJUNTO_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"ID_FAMILIAR"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_FAMILIAR"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_DATO_ADJUNTO_FAMILIAR"}});
+            // The foreign key name is stored in segmented, truncated form and must be kept exactly
+            // as written.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_FAMIL_FAMILIAR_DATO_ADJUN_FAMILIAR"){ReferencedTableName = "FAMILIAR",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_FAMILIAR",ReferencedColumnName = "ID_FAMILIAR"},}});
+        }
+    }
+}

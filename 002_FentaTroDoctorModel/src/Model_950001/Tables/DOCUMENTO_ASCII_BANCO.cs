@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table DOCUMENTO_ASCII_BANCO. It pairs a bank parameter set with a document
+    /// type and gives that pair a bank code of up to 3 characters.
+    /// </summary>
+    public class DOCUMENTO_ASCII_BANCO : ModelTable
+    {
+        public DOCUMENTO_ASCII_BANCO() : base("DOCUMENTO_ASCII_BANCO")
+        {
+            Columns.Add(new ModelColumn("COD_DOCUMENTO_ASCII_BANCO"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_PARAMETRO_ASCII_BANCO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(
+            new ModelIndex("PARAM_ASCII_BANCO_DOCUM_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ID_PARAMETRO_ASCII_BANCO" }
+            });
+
+            // The composite primary key leads with ID_PARAMETRO_ASCII_BANCO. This allows one code
+            // per document type for each parameter set.
+            Indexes.Add(
+            new ModelIndex("PK_DOCUMENTO_ASCII_BANCO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_PARAMETRO_ASCII_BANCO", "ID_TIPO_DOCUMENTO" }
+            });
+
+            // Because ID_TIPO_DOCUMENTO is the second key column, the primary key cannot serve
+            // lookups by document type alone, hence this index.
+            Indexes.Add(
+            new ModelIndex("TIPOS_DOCUM_ASCII_BANCO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ID_TIPO_DOCUMENTO" }
+            });
+
+            // Both columns of the key are also foreign keys. A row can exist only while its
+            // PARAMETRO_ASCII_BANCO and TIPO_DOCUMENTO rows exist.
+            ForeignKeys.Add(
+            new ModelForeignKey("FK_DOCUMENTO_ASCII_BA_PARAM_ASCII_BANCO_D_PARAMETRO_ASCII_BA")
+            {
+                ReferencedTableName = "PARAMETRO_ASCII_BANCO",
+                Columns = new List<ModelForeignKeyColumn>
+            {
+                new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_PARAMETRO_ASCII_BANCO",
+                    ReferencedColumnName = "ID_PARAMETRO_ASCII_BANCO"
+                }
+            }
+            });
+
+            ForeignKeys.Add(
+            new ModelForeignKey("FK_DOCUMENTO_ASCII_BA_TIPOS_DOCUM_ASCII_B_TIPO_DOCUMENTO")
+            {
+                ReferencedTableName = "TIPO_DOCUMENTO",
+                Columns = new List<ModelForeignKeyColumn>
+            {
+                new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_TIPO_DOCUMENTO",
+                    ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+                }
+            }
+            });
+
+        }
+    }
+}

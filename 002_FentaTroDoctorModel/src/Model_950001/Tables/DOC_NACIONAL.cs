@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table DOC_NACIONAL. Its primary key is also a foreign key, so it holds at
+    /// most one row per TIPO_DOCUMENTO.
+    /// </summary>
+    public class DOC_NACIONAL : ModelTable
+    {
+        public DOC_NACIONAL() : base("DOC_NACIONAL")
+        {
+            Columns.Add(new ModelColumn("COD_ANSES"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(
+            new ModelIndex("PK_DOC_NACIONAL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TIPO_DOCUMENTO" }
+            });
+
+            // Deleting a TIPO_DOCUMENTO row is blocked while a DOC_NACIONAL row still refers to
+            // it.
+            ForeignKeys.Add(
+            new ModelForeignKey("FK_DOC_NACIONAL_HER_TIPO_DOC_TIPO_DOCUMENTO")
+            {
+                ReferencedTableName = "TIPO_DOCUMENTO",
+                Columns = new List<ModelForeignKeyColumn>
+            {
+                new ModelForeignKeyColumn
+                {
+                    ForeignKeyColumnName = "ID_TIPO_DOCUMENTO",
+                    ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+                }
+            }
+            });
+
+        }
+    }
+}

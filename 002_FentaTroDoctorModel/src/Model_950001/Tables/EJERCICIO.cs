@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table EJERCICIO. The start and end dates, DESFE_EJERCICIO and
+    /// HASFE_EJERCICIO, are required datetimes.
+    /// </summary>
+    public class EJERCICIO : ModelTable
+    {
+        public EJERCICIO() : base("EJERCICIO")
+        {
+            Columns.Add(new ModelColumn("DESFE_EJERCICIO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            // The single-character flags use char(1) (type 175) and are all required.
+            Columns.Add(new ModelColumn("EDITA_NUMERACION_ASIENTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ESTADO_EJERCICIO"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("HASFE_EJERCICIO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_EJERCICIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // This is a decimal (type 106) whose storage length is 9 bytes, not an int like the
+            // other numbers in this table.
+            Columns.Add(new ModelColumn("NRO_ASIENTO_DESDE"){SystemTypeId = 106, MaxLength = 9, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_EJERCICIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("RESERVA_PRIMER_NUMERO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_NUMERACION_ASIENTOS"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+
+            // NRO_EJERCICIO must be unique apart from the surrogate ID_EJERCICIO, so no two fiscal
+            // years may share a number.
+            Indexes.Add(
+            new ModelIndex("EJERCICIO_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "NRO_EJERCICIO" }
+            });
+
+            Indexes.Add(
+            new ModelIndex("PK_EJERCICIO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_EJERCICIO" }
+            });
+
+        }
+    }
+}

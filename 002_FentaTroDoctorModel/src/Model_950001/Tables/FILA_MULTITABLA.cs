@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of FILA_MULTITABLA, the rows of a MULTITABLA.
+    /// </summary>
+    public class FILA_MULTITABLA : ModelTable 
+    {
+        public FILA_MULTITABLA() : base("FILA_MULTITABLA") 
+        {
+            Columns.Add(new ModelColumn("COD_FILA_MULTITABLA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_FILA_MULTITABLA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_FILA_MULTITABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MULTITABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // SystemTypeId 48 is tinyint, 1 byte, so values run from 0 to 255. Unlike FILA_TABLA,
+            // no unique index covers row number or code within a table.
+            Columns.Add(new ModelColumn("NRO_FILA"){SystemTypeId = 48, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("UNIDAD_VALOR"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("MULTITABLA_FILAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_MULTITABLA"}});
+            // Keyed on a surrogate id, not on (ID_MULTITABLA, NRO_FILA).
+            Indexes.Add(new ModelIndex("PK_FILA_MULTITABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_FILA_MULTITABLA"}});
+            
+            ForeignKeys.Add(new ModelForeignKey("FK_FILA_MULTITABLA_MULTITABLA_FILAS_MULTITABLA") 
+            { 
+                Columns = new List<ModelForeignKeyColumn>() 
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MULTITABLA", ReferencedColumnName = "ID_MULTITABLA" },
+                }, 
+                ReferencedTableName = "MULTITABLA" 
+            });
+        }
+    }
+    }

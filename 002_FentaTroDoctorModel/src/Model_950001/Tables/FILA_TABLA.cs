@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of FILA_TABLA, the rows of a TABLA, keyed by position within that table.
+    /// </summary>
+    public class FILA_TABLA : ModelTable 
+    {
+        public FILA_TABLA() : base("FILA_TABLA") 
+        {
+            Columns.Add(new ModelColumn("COD_FILA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_FILA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_FILA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // SystemTypeId 106 is decimal. The 13 bytes are SQL Server's storage size for a
+            // precision of 20 to 28, not a digit count. VALOR1 is required and VALOR2 is optional.
+            Columns.Add(new ModelColumn("VALOR1"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("VALOR2"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            // Within one table, each row code must be unique as well as each row number.
+            Indexes.Add(new ModelIndex("FILA_TABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TABLA","COD_FILA"}});
+            Indexes.Add(new ModelIndex("PK_FILA_TABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TABLA","NRO_FILA"}});
+            Indexes.Add(new ModelIndex("TABLA_FILAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TABLA"}});
+            
+            ForeignKeys.Add(new ModelForeignKey("FK_FILA_TABLA_TABLA_FILAS_TABLA") 
+            { 
+                Columns = new List<ModelForeignKeyColumn>() 
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TABLA", ReferencedColumnName = "ID_TABLA" },
+                }, 
+                ReferencedTableName = "TABLA" 
+            });
+        }
+    }
+    }

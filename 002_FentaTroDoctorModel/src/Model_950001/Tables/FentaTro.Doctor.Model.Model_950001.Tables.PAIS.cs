@@ -1,0 +1,22 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// PAIS has a surrogate int key, and the country name is also unique.
+    /// </summary>
+    public class PAIS : ModelTable
+    {
+        public PAIS() : base ("PAIS")
+        {
+            Columns.Add(new ModelColumn ("COD_AREA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn ("COD_DGI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn ("ID_PAIS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The unique PAIS_UK index covers this column, so two rows cannot share a country
+            // name.
+            Columns.Add(new ModelColumn ("PAIS") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
+            Indexes.Add (new ModelIndex ("PAIS_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "PAIS" } });
+            Indexes.Add (new ModelIndex ("PK_PAIS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PAIS" } });
+        }
+    }
+}

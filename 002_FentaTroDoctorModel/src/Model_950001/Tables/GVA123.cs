@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Reference shape of table GVA123. It has no secondary indexes, so the primary key is the only
+    /// index the comparison should expect.
+    /// </summary>
+    public class GVA123 : ModelTable
+    {
+        public GVA123() : base("GVA123")
+        {
+			Columns.Add(new ModelColumn("AUT_BASICA"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA123"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// The port columns are smallints of 2 bytes, whose positive range tops out at 32767.
+			Columns.Add(new ModelColumn("PORT_HTTP"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("PORT_PROXY"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("PROXY_CONT"){ SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+			Columns.Add(new ModelColumn("SERVIDOR"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("URL"){ SystemTypeId = 167, MaxLength = 128, IsNullable = true});
+			Columns.Add(new ModelColumn("USER_CONT"){ SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("USER_PROXY"){ SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+			// A float of 8 bytes, unlike USER_CONT, which is a varchar of 6.
+			Columns.Add(new ModelColumn("USER_RENTA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Indexes.Add(new ModelIndex("PK_GVA123"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA123" } });
+        }
+    }
+}

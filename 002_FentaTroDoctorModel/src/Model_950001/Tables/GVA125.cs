@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Reference shape of table GVA125. RENTA_PROD is non-nullable and unique, serving as the
+    /// natural key alongside the identity key.
+    /// </summary>
+    public class GVA125 : ModelTable
+    {
+        public GVA125() : base("GVA125")
+        {
+			// The three additional description columns and DESCRIPCIO all share a 255-character
+			// varchar limit.
+			Columns.Add(new ModelColumn("DESCADIC1"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC2"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC3"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPCIO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA125"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("RENTA_PROD"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("UNI_MEDIDA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "RENTA_PROD" } });
+			// This is a non-unique index over a 255-character column, so duplicate descriptions
+			// are allowed.
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" } });
+			Indexes.Add(new ModelIndex("PK_GVA125"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA125" } });
+        }
+    }
+}

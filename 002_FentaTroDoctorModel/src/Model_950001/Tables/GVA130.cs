@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Reference shape of table GVA130. Its only secondary index is non-unique, so repeated
+    /// (ID_CFISCAL, NUMERO_Z) pairs are allowed.
+    /// </summary>
+    public class GVA130 : ModelTable
+    {
+        public GVA130() : base("GVA130")
+        {
+			// Date and time are split: FECHA is a datetime, while HORA is a separate 6-character
+			// string.
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA"){ SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFISCAL"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA130"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// The range bounds are varchar(13), not numbers, so any ordering between them is by
+			// text.
+			Columns.Add(new ModelColumn("NRO_DESDE"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("NRO_HASTA"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("NUMERO_Z"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("PTO_VTA"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			// A non-nullable single character. It is the only required column besides the key.
+			Columns.Add(new ModelColumn("TIPO_COMP"){ SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CFISCAL", "NUMERO_Z" } });
+			Indexes.Add(new ModelIndex("PK_GVA130"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA130" } });
+        }
+    }
+}

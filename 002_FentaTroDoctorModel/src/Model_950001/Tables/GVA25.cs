@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA25. Rows are identified by TIPO_ASIEN plus RENGLON, as enforced by
+    /// IX_0.
+    /// </summary>
+    public class GVA25 : ModelTable
+    {
+        public GVA25() : base("GVA25")
+        {
+            // COD_CUENTA uses a type id that appears only here and not in the other tables.
+            // Copying another column's id onto it would create a mismatch.
+            Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CONC_ASI") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("CONC_MOV") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("DEBE") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HABER") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA25") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+
+            // Uniqueness covers the pair, so the same RENGLON may repeat under a different
+            // TIPO_ASIEN. Both columns are nullable.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_ASIEN", "RENGLON" } });
+            // CONC_ASI comes first in IX_1. Swapping the order would count as a different index.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CONC_ASI", "TIPO_ASIEN" } });
+            Indexes.Add(new ModelIndex("PK_GVA25") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA25" } });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_950001.Tables;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table GVA39: additional descriptions per quote line.
+    /// </summary>
+    public class GVA39 : ModelTable
+    {
+        public GVA39():base("GVA39")
+        {
+            Columns.Add(new ModelColumn("DESC_ADIC") {SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA39") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COTIZ") {SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_RENGLON") {SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // Unlike most IX_0 indexes this one is not unique, so one quote line can carry several
+            // description rows, and every key column is nullable.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" });
+            Indexes.Add(new ModelIndex("PK_GVA39") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
+            Indexes["PK_GVA39"].Columns.AddRange(new List<string>() { "ID_GVA39" });
+            
+        }
+    }
+}

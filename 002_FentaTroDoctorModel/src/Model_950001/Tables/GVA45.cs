@@ -1,0 +1,130 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of table GVA45, one row per line N_RENGLON of a T_COMP/N_COMP within a
+	/// TALONARIO.
+	/// </summary>
+	public class GVA45 : ModelTable
+	{
+		public GVA45() : base("GVA45")
+		{
+			Columns.Add
+			(new ModelColumn("COD_MODELO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("DESC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("DESC_ADIC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("ID_GVA45")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add
+			(new ModelColumn("N_COMP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("N_RENGLON")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("T_COMP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 3,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("TALONARIO")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			// IX_0 and IX_2 list the same four columns in the same order, differing only in
+			// uniqueness. Both are expected in the live database.
+			Indexes.Add
+			(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"TALONARIO",
+					"T_COMP",
+					"N_COMP",
+					"N_RENGLON"
+				}
+			});
+			// Leads with COD_MODELO, the 6-character code that is unique in GVA48.
+			Indexes.Add
+			(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"COD_MODELO",
+					"N_RENGLON"
+				}
+			});
+			Indexes.Add
+			(new ModelIndex("IX_2")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"TALONARIO",
+					"T_COMP",
+					"N_COMP",
+					"N_RENGLON"
+				}
+			});
+			Indexes.Add
+			(new ModelIndex("PK_GVA45")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"ID_GVA45"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,274 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of table GVA48, the only table in this set with a foreign key.
+	/// </summary>
+	public class GVA48 : ModelTable
+	{
+		public GVA48() : base("GVA48")
+		{
+			Columns.Add
+			(new ModelColumn("BONIFICACI")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("COD_CLASIF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = true
+			});
+			// COD_MODELO is non-nullable and unique via IX_0. GVA45, GVA49 and GVA50 carry the
+			// same 6-character column.
+			Columns.Add
+			(new ModelColumn("COD_MODELO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 6,
+				IsNullable = false
+			});
+			Columns.Add
+			(new ModelColumn("COD_SUCURS")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("COD_TRANSP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("COD_VENDED")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("COND_VTA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("COND_VTA_C")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			// DESC_MODEL is 50 characters and indexed by IX_1. Changing its length affects the
+			// index entry size.
+			Columns.Add
+			(new ModelColumn("DESC_MODEL")
+			{
+				SystemTypeId = 167,
+				MaxLength = 50,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("DIAS_PLAN")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			// Nullable int that backs FK_GVA48_ASIENTO_MODELO. A NULL value means no referenced
+			// row is required.
+			Columns.Add
+			(new ModelColumn("ID_ASIENTO_MODELO_GV")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("ID_GVA48")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// LEYENDA_1 to LEYENDA_5 share one shape, 60-character nullable varchar. Keep them
+			// identical.
+			Columns.Add
+			(new ModelColumn("LEYENDA_1")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("LEYENDA_2")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("LEYENDA_3")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("LEYENDA_4")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("LEYENDA_5")
+			{
+				SystemTypeId = 167,
+				MaxLength = 60,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("LISTA_PREC")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("MON_CTE")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("N_LISTA")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			// Decimal, 13 bytes, the same storage size as the amount columns in the other tables.
+			Columns.Add
+			(new ModelColumn("PORC_DESC")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("TALON_PED")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			// TALONARI_A, TALONARI_B and TALON_PED are smallint, the same type as TALONARIO in
+			// GVA43.
+			Columns.Add
+			(new ModelColumn("TALONARI_A")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("TALONARI_B")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("TIPO_ASIEN")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("TRANSPORTE")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("USA_BON_CL")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add
+			(new ModelColumn("VENDEDOR_C")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Indexes.Add
+			(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"COD_MODELO"
+				}
+			});
+			Indexes.Add
+			(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"DESC_MODEL"
+				}
+			});
+			Indexes.Add
+			(new ModelIndex("PK_GVA48")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string>()
+				{
+					"ID_GVA48"
+				}
+			});
+			// The referenced table ASIENTO_MODELO_GV must exist with an ID_ASIENTO_MODELO_GV
+			// column of a matching type for this key to be valid.
+			ForeignKeys.Add
+			(new ModelForeignKey("FK_GVA48_ASIENTO_MODELO")
+			{
+				ReferencedTableName = "ASIENTO_MODELO_GV",
+				Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV",
+						ReferencedColumnName = "ID_ASIENTO_MODELO_GV"
+					}
+				}
+			});
+		}
+	}
+}

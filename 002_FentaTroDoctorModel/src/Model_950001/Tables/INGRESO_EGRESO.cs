@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of INGRESO_EGRESO: hire and leave periods for each LEGAJO_RESU.
+    /// </summary>
+    public class INGRESO_EGRESO: ModelTable
+    {
+        public INGRESO_EGRESO() : base("INGRESO_EGRESO")
+        {
+            Columns.Add(new ModelColumn("AFECTA_ANTIGUEDAD", 175, 1, false));
+            Columns.Add(new ModelColumn("CARACTER_SERVICIOS", 167, 30, true));
+            // A null FECHA_EGRESO marks a period that is still open.
+            Columns.Add(new ModelColumn("FECHA_EGRESO", 61, 8, true));
+            Columns.Add(new ModelColumn("FECHA_INGRESO", 61, 8, false));
+            Columns.Add(new ModelColumn("FECHA_TELEGRAMA", 61, 8, true));
+            Columns.Add(new ModelColumn("ID_LEGAJO", 56, 4, false));
+            // Nullable because a leaving reason only exists once the employee has left.
+            Columns.Add(new ModelColumn("ID_MOTIVO_EGRESO", 56, 4, true));
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_ENG_EGR_FK", false, false, ModelIndex.IndexTypes.NonClustered, new List<string>() { "ID_LEGAJO" }));
+            Indexes.Add(new ModelIndex("MOTIVO_EGR_ING_EGR_FK", false, false, ModelIndex.IndexTypes.NonClustered, new List<string>() { "ID_MOTIVO_EGRESO" }));
+            // Keyed by employee and hire date, so one employee may have several periods but never
+            // two starting on the same day.
+            Indexes.Add(new ModelIndex("PK_INGRESO_EGRESO", true, true, ModelIndex.IndexTypes.Clustered, new List<string>() { "ID_LEGAJO", "FECHA_INGRESO" }));
+            // References LEGAJO_RESU, not a table named LEGAJO.
+            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_LEGAJO_RESU_ENG_EGR_LEGAJO_RESU", "LEGAJO_RESU", new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } }));
+            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_MOTIVO_EGR_ING_EGR_MOTIVO_EGRESO", "MOTIVO_EGRESO", new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MOTIVO_EGRESO", ReferencedColumnName = "ID_MOTIVO_EGRESO" } }));
+        }
+    }
+}

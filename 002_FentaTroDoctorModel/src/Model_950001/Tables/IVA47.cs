@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Reference shape of table IVA47. N_T is a required smallint here.
+    /// </summary>
+    public class IVA47 : ModelTable
+    {
+        public IVA47()
+             : base("IVA47")
+        {
+            Columns.Add(new ModelColumn("CLAS_CITI") { SystemTypeId = 167, MaxLength = 7, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA47") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_T") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // Unique on N_T then CLAS_CITI. A nullable CLAS_CITI allows one NULL per N_T.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_T", "CLAS_CITI" } });
+            Indexes.Add(new ModelIndex("PK_IVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA47" } });
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Describes the expected layout of LEGAJO_RE. Like LEGAJO_EVENTUAL, it is keyed one-to-one on
+    /// ID_LEGAJO through LEGAJO_RESU, so a row here needs its LEGAJO_RESU row to exist first.
+    /// </summary>
+    public class LEGAJO_RE : ModelTable
+    {
+        public LEGAJO_RE() : base("LEGAJO_RE")
+        {
+            // Most single-character char columns are NOT NULL. Restoring them on a table that
+            // holds rows requires a value for every existing row.
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AUT_SALIR") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") {SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // 61 is datetime (8 bytes). DESHS_NOCTURNO and HASHS_NOCTURNO are the only nullable
+            // non-key columns besides the two ID links.
+            Columns.Add(new ModelColumn("DESHS_NOCTURNO") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FICHA_INTERVALO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FRAC_DESCUENTO") {SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+            // 52 is smallint, with a MaxLength of 2 bytes. A value outside -32768 to 32767 needs a
+            // type change, not a length change.
+            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("HABILITADO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("HASHS_NOCTURNO") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // ID_HORARIO and ID_MODELO_INTEG_SU each keep a matching index and foreign key.
+            // Column, index and key must change together.
+            Columns.Add(new ModelColumn("ID_HORARIO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("PER_COMPENSACION") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("HORARIO_LEGAJO_RE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_HORARIO"}});
+            Indexes.Add(new ModelIndex("MODELO_INTEG_LEGAJO_RE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_MODELO_INTEG_SU"}});
+            // The clustered primary key on ID_LEGAJO also serves the LEGAJO_RESU foreign key.
+            Indexes.Add(new ModelIndex("PK_LEGAJO_RE") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_LEGAJO"}});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RE_HER_LEG_RESU_LEGAJO_RESU") {ReferencedTableName = "LEGAJO_RESU", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RE_HORARIO_LEGAJO_RE_HORARIO") {ReferencedTableName = "HORARIO", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RE_MODELO_INTEG_LEGAJO_MODELO_INTEG_SU") {ReferencedTableName = "MODELO_INTEG_SU", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MODELO_INTEG_SU", ReferencedColumnName = "ID_MODELO_INTEG_SU"}}});
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Reference shape of LOTE_CN_GENERADO that the checker compares against the live table. Every
+	/// column is required except OBSERVACIONES.
+	/// </summary>
+	public class LOTE_CN_GENERADO : ModelTable
+	{
+		
+		public LOTE_CN_GENERADO() : base("LOTE_CN_GENERADO")
+		{
+			Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId=167, MaxLength=3, IsNullable=false});
+			Columns.Add(new ModelColumn("ESTADO_LOTE_CN") { SystemTypeId=167, MaxLength=15, IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId=61, MaxLength=8, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO") { SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_ORIGEN_EXPORTACION") { SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("NRO_LOTE_CN_GENERADO") { SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId=167, MaxLength=1000, IsNullable=true});
+			Columns.Add(new ModelColumn("TERMINAL_GENERACION") { SystemTypeId=167, MaxLength=255, IsNullable=false});
+			Columns.Add(new ModelColumn("USUARIO_GENERACION") { SystemTypeId=167, MaxLength=120, IsNullable=false});
+			// Batch numbers are unique only within a branch, so the same NRO_LOTE_CN_GENERADO may
+			// appear once in each ID_SUCURSAL.
+			Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"ID_SUCURSAL","NRO_LOTE_CN_GENERADO"}});
+			Indexes.Add(new ModelIndex("MODULO_LOTE_CN_GENERADO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"COD_MODULO"}});
+			Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_LOTE_CN_GENERADO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"ID_ORIGEN_EXPORTACION"}});
+			// IndexType 1 marks the clustered primary key; every other index here uses 2.
+			Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO") {IsUnique = true, IsPrimaryKey = true, IndexType=1, Columns=new System.Collections.Generic.List<string>(){"ID_LOTE_CN_GENERADO"}});
+			Indexes.Add(new ModelIndex("SUCURSAL_LOTE_CN_GENERADO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"ID_SUCURSAL"}});
+			// Each foreign key here has a matching non-unique index declared above, and the
+			// checker expects both of them.
+			ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_ORIGEN_EXP") { ReferencedTableName="ORIGEN_EXPORTACION" , Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName="ID_ORIGEN_EXPORTACION", ReferencedColumnName="ID_ORIGEN_EXPORTACION" } }});
+			ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_MODULO") { ReferencedTableName="MODULO" , Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName="COD_MODULO", ReferencedColumnName="COD_MODULO" } }});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_LOTE_CN_GENERADO") { ReferencedTableName="SUCURSAL" , Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName="ID_SUCURSAL", ReferencedColumnName="ID_SUCURSAL" } }});
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Reference definition of MODELO_INTEG_SU, with a surrogate ID and a unique code.
+    /// </summary>
+    public class MODELO_INTEG_SU : ModelTable
+	{
+        public MODELO_INTEG_SU() : base("MODELO_INTEG_SU")
+		{
+			Columns.Add(new ModelColumn("COD_MODELO_INTEG_SU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_MODELO_INTEG_SU") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+			// The index name uses SUELDOS in place of the table's SU suffix. It is given exactly
+			// as written here.
+			Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK") {
+				IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
+				Columns = new System.Collections.Generic.List<string>{"COD_MODELO_INTEG_SU"}
+			});
+			
+			Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU") {
+				IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
+				Columns = new System.Collections.Generic.List<string>{"ID_MODELO_INTEG_SU"}
+			});
+		}
+	}
+}

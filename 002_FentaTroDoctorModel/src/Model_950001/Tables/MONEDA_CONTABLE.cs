@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of MONEDA_CONTABLE. It has the same one-column shape as MONEDA_ALTERNATIVA:
+    /// each ID_MONEDA appears at most once and must exist in MONEDA.
+    /// </summary>
+    public class MONEDA_CONTABLE : ModelTable
+    {
+        public MONEDA_CONTABLE()
+            : base("MONEDA_CONTABLE")
+        {
+            Columns.Add(new ModelColumn("ID_MONEDA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Indexes.Add(new ModelIndex("PK_MONEDA_CONTABLE")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_MONEDA",
+                },
+            });
+
+            // The constraint name is the same as the table name.
+            ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_CONTABLE")
+            {
+                ReferencedTableName = "MONEDA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_MONEDA",
+                        ReferencedColumnName = "ID_MONEDA",
+                    },
+                },
+            });
+        }
+    }
+}

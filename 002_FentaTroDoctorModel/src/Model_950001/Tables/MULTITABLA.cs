@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Conversion;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of MULTITABLA.
+	/// </summary>
+	public class MULTITABLA : ModelTable
+	{
+		public MULTITABLA() : base("MULTITABLA")
+		{
+			Columns.Add(new ModelColumn("COD_MULTITABLA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_MULTITABLA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			// COD_MULTITABLA must be unique in addition to the surrogate primary key
+			// ID_MULTITABLA.
+			Indexes.Add(new ModelIndex("MULTITABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MULTITABLA" } });
+			Indexes.Add(new ModelIndex("PK_MULTITABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_MULTITABLA" } });
+		}
+	}
+}

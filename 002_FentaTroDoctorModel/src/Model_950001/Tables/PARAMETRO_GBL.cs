@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of PARAMETRO_GBL, the global settings table. Every column in its three
+    /// "habitual" references is nullable.
+    /// </summary>
+    public class PARAMETRO_GBL : ModelTable
+    {
+        public PARAMETRO_GBL() : base("PARAMETRO_GBL")
+        {
+            // Each varchar length is in bytes. For example, MaxLength 40 on the account mask
+            // allows 40 characters with a single-byte collation.
+            Columns.Add(new ModelColumn("CODIGO_CTA_SINCRONIZACION") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ELIMINA_ZIP") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_JERARQUIA_HABITUAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MONEDA_ALTERNATIVA_HABITUAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_PARAMETRO_GBL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_HABITUAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("MASCARA_CUENTA") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("PARAM_CONT_ARTICULO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PARAM_CONT_CLIENTE") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PARAM_CONT_CONCEPTO_CP") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PARAM_CONT_CUENTA_SB") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PARAM_CONT_PROVEEDOR") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PROXIMO_NRO_LOTE_CN") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // This separator and SINCRONIZA_PLAN_CTA_ONLINE are char(1) like the other flags, but
+            // unlike them they allow null.
+            Columns.Add(new ModelColumn("SEPARADOR_MASCARA_CUENTA") {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SINCRONIZA_PLAN_CTA_ONLINE") {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("UBICACION_CARACTERES") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("ULTIMO_NRO_FOLIADOR") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("UTILIZA_MASCARA_CUENTA") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("VISUALIZA_PROCESOS_TANGO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+
+
+            // There is one nonclustered index for each of the three foreign key columns. Removing
+            // an index entry would make the tool report the real index as extra.
+            Indexes.Add(new ModelIndex("JERARQUIA_PARAMETRO_GBL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_JERARQUIA_HABITUAL" }});
+            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_HABITUAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA_ALTERNATIVA_HABITUAL" }});
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_GBL") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PARAMETRO_GBL" }});
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_PARAMETRO_GBL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_AUXILIAR_HABITUAL" }});
+
+
+            // Constraint names are compared as written, including truncated ones such as this one,
+            // so renaming one here would cause a mismatch.
+            ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_JERARQUIA_JERARQUI"){ReferencedTableName = "JERARQUIA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_JERARQUIA_HABITUAL", ReferencedColumnName = "ID_JERARQUIA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_TIPO_AUXI_TIPO_AUX"){ReferencedTableName = "TIPO_AUXILIAR",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_TIPO_AUXILIAR_HABITUAL", ReferencedColumnName = "ID_TIPO_AUXILIAR"}}});
+            // This links the alternative currency column to MONEDA. Its index is named
+            // MONEDA_ALTERNATIVA_HABITUAL_FK, which does not follow the table-name pattern used by
+            // the other indexes.
+            ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_GBL_MONEDA_ALTERNATIVA__MONEDA"){ReferencedTableName = "MONEDA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MONEDA_ALTERNATIVA_HABITUAL", ReferencedColumnName = "ID_MONEDA"}}});
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+  /// <summary>
+  /// Expected layout of PTA05, which holds one row per COD_TTARE value. IX_0 keeps that value
+  /// unique.
+  /// </summary>
+  public class PTA05 : ModelTable
+  {
+    public PTA05() : base("PTA05")
+    {
+      Columns.Add(new ModelColumn("COD_TTARE"){SystemTypeId = 167,MaxLength = 38,IsNullable = false});
+      // DESC_TTARE is an optional description, up to 100 characters.
+      Columns.Add(new ModelColumn("DESC_TTARE"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+      Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+      Columns.Add(new ModelColumn("ID_PTA05"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+      Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"COD_TTARE"}});
+      Indexes.Add(new ModelIndex("PK_PTA05"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_PTA05"}});
+    }
+  }
+}

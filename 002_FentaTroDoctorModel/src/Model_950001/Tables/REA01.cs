@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+  /// <summary>
+  /// Expected layout of REA01. It has only a surrogate primary key and no other indexes or foreign
+  /// keys, so every row is identified by ID_REA01.
+  /// </summary>
+  public class REA01 : ModelTable
+  {
+    public REA01() : base("REA01")
+    {
+      Columns.Add(new ModelColumn("COD_RELOJ"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+      Columns.Add(new ModelColumn("DESVIO"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+      // DETECTA_FI is a nullable bit.
+      Columns.Add(new ModelColumn("DETECTA_FI"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+      Columns.Add(new ModelColumn("DIRECTORIO"){SystemTypeId = 167,MaxLength = 60,IsNullable = true});
+      // EXTRAS_1 and EXTRAS_2 are six-character strings, the same width as the time strings in the
+      // PTA tables.
+      Columns.Add(new ModelColumn("EXTRAS_1"){SystemTypeId = 167,MaxLength = 6,IsNullable = true});
+      Columns.Add(new ModelColumn("EXTRAS_2"){SystemTypeId = 167,MaxLength = 6,IsNullable = true});
+      Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+      Columns.Add(new ModelColumn("ID_REA01"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+      // INTERVALO is a nullable smallint (2 bytes).
+      Columns.Add(new ModelColumn("INTERVALO"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+      Columns.Add(new ModelColumn("NOM_EMPRES"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+      Indexes.Add(new ModelIndex("PK_REA01"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_REA01"}});
+    }
+  }
+}

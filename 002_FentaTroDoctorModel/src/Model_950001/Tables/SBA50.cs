@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table SBA50. None of its secondary indexes is unique, so repeated card or
+    /// terminal values are allowed.
+    /// </summary>
+    public class SBA50 : ModelTable
+    {
+        public SBA50()
+            : base("SBA50")
+        {
+            Columns.Add(new ModelColumn("COD_HOST") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("CUOTAS_MAX") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA50") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // ID_TERMINAL_POS is nullable here, unlike the ID_SBA50 key, so rows may exist without
+            // a terminal.
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TARJ_POS") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TARJETA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+           
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> { "TARJ_POS" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> { "TARJETA" }});
+            // The column order in composite indexes is part of the definition. Listing TARJ_POS
+            // before ID_TERMINAL_POS would count as a different index.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> { "ID_TERMINAL_POS", "TARJ_POS" }});
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> { "COD_HOST", "TARJ_POS" }});
+            // The primary key on ID_SBA50 uses IndexType 1; secondary indexes use 2.
+            Indexes.Add(new ModelIndex("PK_SBA50") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> { "ID_SBA50" }});
+        }
+    }
+}

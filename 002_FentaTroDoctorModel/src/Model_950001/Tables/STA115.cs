@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables {
+    /// <summary>
+    /// Expected layout of STA115: one row per COD_PLANTI, with a description and two ESCALA codes.
+    /// </summary>
+    public class STA115 : ModelTable {
+        public STA115() : base("STA115") {
+            Columns.Add(new ModelColumn("COD_PLANTI"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_PLANTI"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("ESCALA_1"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ESCALA_2"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA115"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // COD_PLANTI is nullable but unique, so SQL Server accepts only one row with a null
+            // code.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_PLANTI"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "DES_PLANTI"}});
+            Indexes.Add(new ModelIndex("PK_STA115"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA115"}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables {
+    /// <summary>
+    /// Expected layout of STA12: one row per COD_ARTICU, holding the last-purchase supplier and
+    /// date and several decimal price columns.
+    /// </summary>
+    public class STA12 : ModelTable {
+        public STA12() : base("STA12") {
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_PROV_U"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_ULC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA12"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MON_CTE_UC"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_REP"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_S_E"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_S_L"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_U_E"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_U_L"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // This unique index on COD_ARTICU is what keeps the table to one row per article. The
+            // identity column ID_STA12 carries the primary key.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_STA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA12"}});
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    public class STA29 : ModelTable
+    {
+        public STA29()
+            : base("STA29")
+        {
+            Columns.Add(new ModelColumn("COD_AGR") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA29") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // NOM_AGR is indexed without uniqueness, so duplicate names are allowed, while COD_AGR
+            // must be unique.
+            Columns.Add(new ModelColumn("NOM_AGR") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new() { "COD_AGR" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new() { "NOM_AGR" } });
+            Indexes.Add(new ModelIndex("PK_STA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new() { "ID_STA29" } });
+        }
+
+    }
+}

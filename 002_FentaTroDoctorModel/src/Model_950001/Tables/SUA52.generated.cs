@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of table SUA52.
+    /// </summary>
+    public class SUA52 : ModelTable
+    {
+        public SUA52() : base("SUA52")
+        {
+            
+            // COD_CONTRA is required and unique through IX_0. DESC_CONTR gets a non-unique index,
+            // so duplicate descriptions are allowed.
+            Columns.Add(new ModelColumn("COD_CONTRA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+    
+            Columns.Add(new ModelColumn("DESC_CONTR") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+    
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+    
+            Columns.Add(new ModelColumn("ID_SUA52") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+    
+            // REBAJA_PRO is a nullable smallint.
+            Columns.Add(new ModelColumn("REBAJA_PRO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+    
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() { "COD_CONTRA" } });
+    
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>() { "DESC_CONTR" } });
+    
+            // The clustered primary key is on the int id column, not on COD_CONTRA.
+            Indexes.Add(new ModelIndex("PK_SUA52") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>() { "ID_SUA52" } });
+            }
+    }
+}

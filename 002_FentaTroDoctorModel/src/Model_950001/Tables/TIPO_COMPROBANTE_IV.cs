@@ -1,0 +1,33 @@
+using FentaTro.Doctor.Model.Model_950001.Constraint;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_COMPROBANTE_IV. SystemTypeId and MaxLength follow SQL Server catalog
+    /// values: 167 is varchar, 175 is char, 56 is int. MaxLength is in bytes, so int is always 4.
+    /// </summary>
+    public class TIPO_COMPROBANTE_IV : ModelTable
+    {
+        public TIPO_COMPROBANTE_IV() : base("TIPO_COMPROBANTE_IV")
+        {
+            Columns.Add(new ModelColumn("COD_IVA03") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            // The char(1) flag columns are NOT NULL, so every row must carry a value for both.
+            Columns.Add(new ModelColumn("EDITA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // ID_TIPO_ASIENTO is NOT NULL here, so each row must point at an existing TIPO_ASIENTO
+            // row through FK_TIPO_ASIENTO_HABITUAL_IV.
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // IndexType 1 is a clustered index and 2 is nonclustered, as in sys.indexes. The table
+            // can hold only one clustered index, so only the primary key uses 1.
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TIPO_COMPROBANTE_IV" } });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" } });
+            // COD_IVA03 must be unique, so no two rows may share a code.
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_IV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_IVA03" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_HABITUAL_IV") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO" } } });
+        }
+    }
+}

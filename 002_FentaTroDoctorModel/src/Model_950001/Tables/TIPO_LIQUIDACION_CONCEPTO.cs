@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Link table between CONCEPTO and TIPO_LIQUIDACION; each pair may appear only once.
+	/// </summary>
+	public class TIPO_LIQUIDACION_CONCEPTO : ModelTable
+	{
+		public TIPO_LIQUIDACION_CONCEPTO() : base("TIPO_LIQUIDACION_CONCEPTO")
+		{
+			Columns.Add(new ModelColumn("ID_CONCEPTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO_LIQUIDACION"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+
+			Indexes.Add(new ModelIndex("CONCEPTO_TIPO_LIQUIDACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO" } });
+			// The composite key starts with ID_CONCEPTO, so the separate TIPO_LIQUIDACION index
+			// covers lookups by the second column alone.
+			Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_CONCEPTO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CONCEPTO", "TIPO_LIQUIDACION" } });
+			Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_CONCEPTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_LIQUIDACION" } });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_LIQUIDACION_C_CONCEPTO_TIPO_LIQUI_CONCEPTO"){ReferencedTableName = "CONCEPTO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CONCEPTO", ReferencedColumnName = "ID_CONCEPTO"}}});
+			// Column type and size must match TIPO_LIQUIDACION.TIPO_LIQUIDACION for this reference
+			// to hold.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_LIQUIDACION_C_TIPO_LIQUIDACION_CO_TIPO_LIQUIDACION"){ReferencedTableName = "TIPO_LIQUIDACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "TIPO_LIQUIDACION", ReferencedColumnName = "TIPO_LIQUIDACION"}}});
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_SUBAUXILIAR_ASIENTO_GV. The columns match the CP table apart from the
+    /// _GV suffixes and NCOMP_IN_V in place of NCOMP_IN_C.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_GV : ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_GV() : base("TMP_SUBAUXILIAR_ASIENTO_GV")
+        {
+            // ASIENTO_ANULACION is char(1) and not null, yet it is absent from this primary key,
+            // just as in the CP table.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            // ID_ASIENTO_MODELO_GV and NCOMP_IN_V are the only nullable columns, and both lie
+            // outside the key.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Base and alternate amounts are money and both are required.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_GV") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_GV") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NCOMP_IN_V") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+
+            // The key order matches the CP table: ID_INF, NRO_ASIENTO, FECHA_ASIENTO,
+            // CLASE_ASIENTO, the line number, then the auxiliary and subauxiliary ids.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR", "ID_SUBAUXILIAR" }
+            });
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected shape of TN_INSERT. It has the same layout as the other TN_ task-text tables.
+    /// </summary>
+    public class TN_INSERT : ModelTable
+    {
+        public TN_INSERT() : base("TN_INSERT")
+        {
+            Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            // ORDEN is nullable and not unique.
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TN_INSERT") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+
+            // Nonclustered, non-unique index on ORDEN.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ORDEN" }
+            });
+            // The clustered key on ID_TAREA allows only one row per task.
+            Indexes.Add(new ModelIndex("PK_TN_INSERT")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TAREA" }
+            });
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA09. It has the same shape as TRA07, with COD_REPART where TRA07 has
+    /// COD_MOZO.
+    /// </summary>
+    public class TRA09 : ModelTable
+    {
+
+        public TRA09() : base("TRA09")
+        {
+
+
+                                
+
+            // COD_CAJA and ID_CIERRE can both be null, and IX_1 still indexes rows that have null
+            // values in them.
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("COD_REPART") { SystemTypeId = 167, MaxLength = 2 , IsNullable = false });
+
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("ID_TRA09") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
+
+            Columns.Add(new ModelColumn("IMPORT_CAN") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13 , IsNullable = true });
+
+            Columns.Add(new ModelColumn("PROPINA") { SystemTypeId = 106, MaxLength = 13 , IsNullable = true });
+
+            // T_COMP can't be null, while N_COMP can. Both are part of the unique IX_0.
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3 , IsNullable = false });
+
+            // A voucher type and number pair can't repeat for the same COD_REPART.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2, //NONCLUSTERED
+                Columns = new List<string>()
+                {
+                    
+                    "COD_REPART","T_COMP","N_COMP"
+                    
+                    
+                }
+                
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2, //NONCLUSTERED
+                Columns = new List<string>()
+                {
+                    
+                    "COD_CAJA","ID_CIERRE"
+                    
+                    
+                }
+                
+            });
+
+            Indexes.Add(new ModelIndex("PK_TRA09")
+            {
+                
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1, //CLUSTERED
+                Columns = new List<string>()
+                {
+                    
+                    "ID_TRA09"
+                    
+                }
+                
+            });
+
+
+        }
+    }
+}

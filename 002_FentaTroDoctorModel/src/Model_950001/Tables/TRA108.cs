@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA108. It relates terminals to registers.
+    /// </summary>
+    public class TRA108 : ModelTable
+    {
+        public TRA108()
+            : base("TRA108")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA108") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // OCURRENCIA is smallint and NOT NULL, so every row must carry a value.
+            Columns.Add(new ModelColumn("OCURRENCIA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            // Both secondary indexes are non-unique. A terminal may appear with several registers,
+            // and a register with several terminals or TIPO values.
+            Indexes.Add(new ModelIndex("IX_0") {   IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "TERMINAL",
+            }});
+            Indexes.Add(new ModelIndex("IX_1") {   IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "COD_CAJA",
+            }});
+            // Only the surrogate ID_TRA108 is unique. Duplicate terminal and register pairs are
+            // therefore not blocked by this model.
+            Indexes.Add(new ModelIndex("PK_TRA108") {   IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                "ID_TRA108",
+            }});
+        }
+    }
+}

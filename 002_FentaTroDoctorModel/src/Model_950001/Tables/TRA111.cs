@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA111. It relates an ID_TURNO to an ID_TURNOH.
+    /// </summary>
+    public class TRA111 : ModelTable
+    {
+        public TRA111()
+            : base("TRA111")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA111") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Both ids are float and NOT NULL, so every link row must name both sides.
+            Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TURNOH") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            // The unique pair blocks repeating the same link. One ID_TURNO may still link to
+            // several ID_TURNOH values.
+            Indexes.Add(new ModelIndex("IX_0") {   IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "ID_TURNO",
+                "ID_TURNOH",
+            }});
+            Indexes.Add(new ModelIndex("PK_TRA111") {   IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                "ID_TRA111",
+            }});
+        }
+    }
+}

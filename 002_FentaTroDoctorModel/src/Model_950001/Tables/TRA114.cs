@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA114. Rows belong to a closing, ID_CIERRE, on a register.
+    /// </summary>
+    public class TRA114 : ModelTable
+    {
+        public TRA114()
+            : base("TRA114")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            // ID_TICKET is nullable inside the unique IX_1. Because NULLs compare equal there, a
+            // register and closing may hold only one row without a ticket.
+            Columns.Add(new ModelColumn("ID_TICKET") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA114") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // IMPORTE and NUMERO are nullable. A row can exist before an amount or number is
+            // known.
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            // IX_0 is non-unique, so one account may repeat within a closing.
+            Indexes.Add(new ModelIndex("IX_0") {   IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "COD_CAJA",
+                "ID_CIERRE",
+                "COD_CTA",
+            }});
+            Indexes.Add(new ModelIndex("IX_1") {   IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "COD_CAJA",
+                "ID_CIERRE",
+                "ID_TICKET",
+            }});
+            // IX_2 leads with ID_CIERRE, serving lookups by closing across registers.
+            Indexes.Add(new ModelIndex("IX_2") {   IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                "ID_CIERRE",
+                "COD_CAJA",
+            }});
+            Indexes.Add(new ModelIndex("PK_TRA114") {   IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                "ID_TRA114",
+            }});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected layout of TRA117, keyed by voucher code, number and BARRA.
+	/// </summary>
+	public class TRA117 : ModelTable
+	{
+		public TRA117() : base("TRA117")
+		{
+			Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_ASIG"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA117"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("LOTE_PASAJ"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+			// Unique on COD_COMP, N_COMP, BARRA, so a voucher can be listed only once; BARRA is
+			// nullable here, unlike in TRA118 and TRA121.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_COMP", "N_COMP", "BARRA"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "LOTE_PASAJ"}});
+			// IX_2 and IX_3 repeat the voucher columns after FECHA_ASIG and LOTE_PASAJ; column
+			// order matters, so a reordered live index will not match.
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FECHA_ASIG", "COD_COMP", "N_COMP", "BARRA"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "LOTE_PASAJ", "FECHA_ASIG", "COD_COMP", "N_COMP", "BARRA"}});
+			Indexes.Add(new ModelIndex("PK_TRA117"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_TRA117"}});
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA38, where COD_TRAMO and NRO_LISTA are both non-nullable.
+    /// </summary>
+    public class TRA38 : ModelTable
+    {
+        public TRA38() : base("TRA38")
+        {
+            Columns.Add(new ModelColumn("COD_TRAMO"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("DEFECTO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_TRA38"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("NRO_LISTA"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+            
+            // IX_0 and IX_2 are both unique over the same two columns in opposite orders. Each
+            // must exist with its own order, so neither can stand in for the other.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_TRAMO","NRO_LISTA",}});
+            // DEFECTO is a 1-character flag. IX_1 is non-unique, so nothing here stops two rows of
+            // one COD_TRAMO from both carrying it.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_TRAMO","DEFECTO",}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"NRO_LISTA","COD_TRAMO",}});
+            Indexes.Add(new ModelIndex("PK_TRA38"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TRA38",}});
+
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA40. It has only the unique code index and the primary key, with no
+    /// index on the description.
+    /// </summary>
+    public class TRA40 : ModelTable
+    {
+        public TRA40() : base("TRA40")
+        {
+            Columns.Add(new ModelColumn("COD_DEST"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            // DESTINO allows 60 bytes, twice the size of DESCRIPCIO, and is nullable.
+            Columns.Add(new ModelColumn("DESTINO"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_TRA40"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            
+            // COD_DEST must be unique and non-null.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_DEST",}});
+            Indexes.Add(new ModelIndex("PK_TRA40"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TRA40",}});
+
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA64, one row per COD_CTA and COD_CAJA pair.
+    /// </summary>
+    public class TRA64 : ModelTable
+    {
+        public TRA64() : base("TRA64")
+        {
+            // The three CAJA amounts are nullable 13-byte decimals.
+            Columns.Add(new ModelColumn("CAJA_CTE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CAJA_EXT")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CAJA_MON")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_CAJA")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            // COD_CTA is a float here, the same as in TRA61 and TRA62.
+            Columns.Add(new ModelColumn("COD_CTA")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TRA64")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // IX_0 and IX_1 are the same unique pair in both orders, so the pair can be looked up
+            // from either the account or the register.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>
+                {
+                    "COD_CTA","COD_CAJA",
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>
+                {
+                    "COD_CAJA","COD_CTA",
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA64")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<String>
+                {
+                    "ID_TRA64",
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,82 @@
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA99. Its shape is identical to TRA98 apart from the table and key
+    /// names, so a change to one usually needs checking against the other.
+    /// </summary>
+    public class TRA99 : ModelTable
+    {
+        public TRA99() : base("TRA99")
+        {
+            Columns.Add(new ModelColumn("COLOR")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("DESCRIPCIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("HASTA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("ID_TRA99")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // Unique and nonclustered on HASTA. Duplicate HASTA values in the database would
+            // prevent this index from being created during repair.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "HASTA"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "DESCRIPCIO"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("PK_TRA99")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>()
+                {
+                    "ID_TRA99"
+                }
+            });
+        }
+    }
+}

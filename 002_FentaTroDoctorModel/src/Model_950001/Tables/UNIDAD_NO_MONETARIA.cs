@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected shape of UNIDAD_NO_MONETARIA. Like UNIDAD_MONETARIA, it is keyed by ID_CUENTA
+	/// alone, giving one row per CUENTA_COTIZABLE account.
+	/// </summary>
+	public class UNIDAD_NO_MONETARIA : ModelTable
+	{
+		public UNIDAD_NO_MONETARIA()
+			: base("UNIDAD_NO_MONETARIA")
+		{
+				Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				Columns.Add(new ModelColumn("ID_UNIDAD_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				// Supports the UNIDAD_ADICIONAL foreign key on ID_UNIDAD_ADICIONAL.
+				Indexes.Add(new ModelIndex("ADICIONAL_UNIDAD_NO_MONETARIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_UNIDAD_ADICIONAL" } });
+				Indexes.Add(new ModelIndex("PK_UNIDAD_NO_MONETARIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CUENTA" } });
+				ForeignKeys.Add(new ModelForeignKey("FK_UNI_NO_MONETARIA_TIPO_CO") { ReferencedTableName = "CUENTA_COTIZABLE", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+				// The name is longer than the other keys here, and the checker compares names as
+				// written, so it must match the live constraint exactly.
+				ForeignKeys.Add(new ModelForeignKey("FK_UNIDAD_NO_MONETARI_ADICIONAL_UNIDAD_NO_UNIDAD_ADICIONAL") { ReferencedTableName = "UNIDAD_ADICIONAL", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_UNIDAD_ADICIONAL", ReferencedColumnName = "ID_UNIDAD_ADICIONAL" } } });
+		}
+	}
+
+}

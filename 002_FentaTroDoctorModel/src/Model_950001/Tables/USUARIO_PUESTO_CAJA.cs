@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected shape of USUARIO_PUESTO_CAJA. The table declares no foreign keys, so the checker
+	/// will not expect any on ID_PUESTO_CAJA.
+	/// </summary>
+	public class USUARIO_PUESTO_CAJA : ModelTable
+	{
+		public USUARIO_PUESTO_CAJA()
+			: base("USUARIO_PUESTO_CAJA")
+		{
+				Columns.Add(new ModelColumn("ID_PUESTO_CAJA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				Columns.Add(new ModelColumn("ID_USUARIO_PUESTO_CAJA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+				Indexes.Add(new ModelIndex("PK_USUARIO_PUESTO_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_USUARIO_PUESTO_CAJA" } });
+				// Both unique indexes cover the same pair of columns in opposite order. Either one
+				// alone rejects a duplicate (USUARIO, ID_PUESTO_CAJA); the second serves lookups
+				// that lead with ID_PUESTO_CAJA.
+				Indexes.Add(new ModelIndex("USUARIO_PUESTO_CAJA_USUARIO_ID_PUESTOS_CAJA") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "USUARIO", "ID_PUESTO_CAJA" } });
+				Indexes.Add(new ModelIndex("USUARIOS_PUESTOS_CAJA_ID_PUESTOS_CAJA_USUARIO") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PUESTO_CAJA", "USUARIO" } });
+		}
+	}
+
+}

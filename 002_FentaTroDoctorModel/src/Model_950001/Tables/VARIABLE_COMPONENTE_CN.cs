@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_COMPONENTE_CN, the same layout as VARIABLE_COMPONENTE. It is
+	/// referenced by VARIABLE_CN.
+	/// </summary>
+	public class VARIABLE_COMPONENTE_CN : ModelTable
+	{
+		public VARIABLE_COMPONENTE_CN()
+			: base("VARIABLE_COMPONENTE_CN")
+		{
+				Columns.Add(new ModelColumn("CLASSGUID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+				Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+				Columns.Add(new ModelColumn("ID_VARIABLE_COMPONENTE_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+				Indexes.Add(new ModelIndex("PK_VARIABLE_COMPONENTE_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_VARIABLE_COMPONENTE_CN" } });
+				// CLASSGUID is unique within this table only. The same value may also appear in
+				// VARIABLE_COMPONENTE.
+				Indexes.Add(new ModelIndex("VARIABLE_COMPONENTE_CN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CLASSGUID" } });
+		}
+	}
+
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950001.Tables
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_GRUPO_CN. Unlike VARIABLE_GRUPO, its name column is nullable.
+	/// </summary>
+	public class VARIABLE_GRUPO_CN : ModelTable
+	{
+		public VARIABLE_GRUPO_CN()
+			: base("VARIABLE_GRUPO_CN")
+		{
+				Columns.Add(new ModelColumn("ID_VARIABLE_GRUPO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+				Columns.Add(new ModelColumn("VARIABLE_GRUPO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+				Indexes.Add(new ModelIndex("PK_VARIABLE_GRUPO_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_VARIABLE_GRUPO_CN" } });
+				// The unique index sits on a nullable column. In SQL Server, such an index accepts
+				// only one row whose VARIABLE_GRUPO is NULL.
+				Indexes.Add(new ModelIndex("VARIABLE_GRUPO_CN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "VARIABLE_GRUPO" } });
+		}
+	}
+
+}

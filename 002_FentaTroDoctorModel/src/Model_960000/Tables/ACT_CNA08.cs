@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of table ACT_CNA08, keyed by T_INDICE, ANIO_IND and MES_IND through a unique
+    /// index.
+    /// </summary>
+    public class ACT_CNA08 : ModelTable
+    {
+        public ACT_CNA08()
+            : base("ACT_CNA08")
+        {
+            Columns.Add(new ModelColumn("ANIO_IND") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("INDICE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // MES_IND is nullable even though it is part of the unique IX_0, unlike T_INDICE and
+            // ANIO_IND.
+            Columns.Add(new ModelColumn("MES_IND") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+            // Column order matters for a composite index. T_INDICE leads here, while IX_1 below
+            // starts at ANIO_IND.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_INDICE", "ANIO_IND", "MES_IND" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ANIO_IND", "MES_IND" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ACT_CNA08" } });
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA14, with one row per N_PERIODO.
+    /// </summary>
+    public class ACT_CNA14 : ModelTable
+    {
+        #region Constructor
+        public ACT_CNA14()
+            : base("ACT_CNA14")
+        {
+            // Type 61 is datetime, eight bytes.
+            Columns.Add(new ModelColumn("F_DESDE"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("F_HASTA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA14"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Not nullable, because the unique IX_0 is built on this column alone.
+            Columns.Add(new ModelColumn("N_PERIODO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // Unique: a second row with the same period number breaks this index.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_PERIODO" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA14"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA14" } });
+        }
+        #endregion
+    }
+}

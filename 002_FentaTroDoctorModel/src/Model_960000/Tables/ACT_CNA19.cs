@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA19. Unlike the ACT_CNA11 tables, COD_CTA and N_ASIENTO are
+    /// required here, and uniqueness spans three columns.
+    /// </summary>
+    public class ACT_CNA19 : ModelTable
+    {
+        #region Constructor
+        public ACT_CNA19()
+            : base("ACT_CNA19")
+        {
+            // Not nullable, as a member of the unique IX_0 and the sole column of IX_1.
+            Columns.Add(new ModelColumn("COD_CTA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("COTIZ"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("DEBE_HABER"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA19"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Not nullable, the leading column of IX_0.
+            Columns.Add(new ModelColumn("N_ASIENTO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            // RENGLON stays nullable even though it belongs to the unique IX_0.
+            Columns.Add(new ModelColumn("RENGLON"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_ORIG"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // Unique across the entry, account and line, so one entry may repeat an account on
+            // different lines.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "COD_CTA", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA19"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA19" } });
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using FentaTro.Common.Model;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+  /// <summary>
+  /// Expected shape of table ACT_CNA26. It has the same layout as ACT_CNA39.
+  /// </summary>
+  public class ACT_CNA26 : ModelTable
+  {
+    public ACT_CNA26() : base("ACT_CNA26")
+    {
+      // Varchar(2). It must stay NOT NULL because it is the sole key of unique IX_0.
+      Columns.Add(new ModelColumn("COD_REGLA")
+      {
+        SystemTypeId = 167, MaxLength = 2, IsNullable = false
+      });
+      Columns.Add(new ModelColumn("FILLER")
+      {
+        SystemTypeId = 167, MaxLength = 20, IsNullable = true
+      });
+      Columns.Add(new ModelColumn("ID_ACT_CNA26")
+      {
+        SystemTypeId = 56, MaxLength = 4, IsNullable = false
+      });
+      Columns.Add(new ModelColumn("NOM_REGLA")
+      {
+        SystemTypeId = 167, MaxLength = 30, IsNullable = true
+      });
+      // At most one row per COD_REGLA.
+      Indexes.Add(new ModelIndex("IX_0")
+      {
+        IsUnique = true,
+        IsPrimaryKey = false,
+        IndexType = 2,
+        Columns = new List<string>
+        {
+          "COD_REGLA"
+        }
+      });
+      // Non-unique, so several rules may share a name.
+      Indexes.Add(new ModelIndex("IX_1")
+      {
+        IsUnique = false,
+        IsPrimaryKey = false,
+        IndexType = 2,
+        Columns = new List<string>
+        {
+          "NOM_REGLA"
+        }
+      });
+      Indexes.Add(new ModelIndex("PK_ACT_CNA26")
+      {
+        IsUnique = true,
+        IsPrimaryKey = true,
+        IndexType = 1,
+        Columns = new List<string>
+        {
+          "ID_ACT_CNA26"
+        }
+      });
+    }
+  }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Expected layout of the exchange rates table.
+	/// </summary>
+	public class ANT_CNA05 : ModelTable
+	{	
+		public ANT_CNA05(): base("ANT_CNA05")
+		{
+			Columns.Add(new ModelColumn("DESC_COTIZ") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ANT_CNA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Two-character key, not nullable; ANT_CNA06.TIPO_COTIZ has the same type and length
+			// but may be null there.
+			Columns.Add(new ModelColumn("TIPO_COTIZ") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("VAL_CIERRE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+			// Unique, so each rate type has exactly one row and one closing value.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType = 2, Columns = new List<string> { "TIPO_COTIZ" } });
+			Indexes.Add(new ModelIndex("PK_ANT_CNA05") { IsUnique=true, IsPrimaryKey=true, IndexType = 1, Columns = new List<string> { "ID_ANT_CNA05" } });
+
+		}
+	}
+}

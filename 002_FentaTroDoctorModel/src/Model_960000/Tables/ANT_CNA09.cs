@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Expected layout of the journal entry lines table.
+	/// </summary>
+	public class ANT_CNA09 : ModelTable
+	{	
+		public ANT_CNA09(): base("ANT_CNA09")
+		{
+			// Nullable columns here, including N_ASIENTO and COD_CTA, even though they match the
+			// required key columns of the entry and account tables.
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ANT_CNA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MONTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+			// Not unique, so one entry may post to the same account on several lines.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique=false, IsPrimaryKey=false, IndexType = 2, Columns = new List<string> { "N_ASIENTO","COD_CTA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
+			// Unique pair, so RENGLON numbers the lines within one entry and may not repeat inside
+			// it.
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique=true, IsPrimaryKey=false, IndexType = 2, Columns = new List<string> { "N_ASIENTO","RENGLON" } });
+			Indexes.Add(new ModelIndex("PK_ANT_CNA09") { IsUnique=true, IsPrimaryKey=true, IndexType = 1, Columns = new List<string> { "ID_ANT_CNA09" } });
+
+		}
+	}
+}

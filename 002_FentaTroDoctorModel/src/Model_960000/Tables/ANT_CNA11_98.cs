@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using SharpModeling;
+
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables;
+/// <summary>
+/// Transacciones Manuales por Programa
+/// </summary>
+public class ANT_CNA11_98 : ModelTable
+{
+    /// <summary>
+    /// Same layout as ANT_CNA11_97 and ANT_CNA11_99. Only the table, ID column and primary key
+    /// names change.
+    /// </summary>
+    public ANT_CNA11_98() : base("ANT_CNA11_98")
+    {
+        Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+        Columns.Add(new ModelColumn("CONCEPTO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+        Columns.Add(new ModelColumn("DEBE_HABER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+        Columns.Add(new ModelColumn("ID_ANT_CNA11_98") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+        Columns.Add(new ModelColumn("MONTO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("N_ASIENTO") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+        Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+        Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"N_ASIENTO","COD_CTA"}});
+        Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CTA"}});
+        // One row per N_ASIENTO and RENGLON pair. Changing IsUnique would change which existing
+        // data counts as valid.
+        Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"N_ASIENTO","RENGLON"}});
+        // The primary key name embeds the table name, so it must follow any rename of the table.
+        Indexes.Add(new ModelIndex("PK_ANT_CNA11_98") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA11_98"}});
+    }
+}

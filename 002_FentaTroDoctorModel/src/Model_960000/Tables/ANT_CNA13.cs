@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using SharpModeling;
+
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables;
+/// <summary>
+/// Asientos del Plan de Cuentas
+/// </summary>
+public class ANT_CNA13 : ModelTable
+{
+    /// <summary>
+    /// Unlike most tables here, this one has no secondary index, only the clustered primary key.
+    /// </summary>
+    public ANT_CNA13() : base("ANT_CNA13")
+    {
+        Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+        // The four decimal columns use 13 storage bytes each. A different precision would change
+        // MaxLength and fail the check.
+        Columns.Add(new ModelColumn("COTIZ_AS") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("COTIZ_ORIG") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("D_H") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+        Columns.Add(new ModelColumn("ID_ANT_CNA13") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+        Columns.Add(new ModelColumn("SALDO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("VALOR_ORIG") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA13") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA13"}});
+    }
+}

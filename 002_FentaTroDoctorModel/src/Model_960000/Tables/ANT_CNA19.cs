@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using SharpModeling;
+
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables;
+/// <summary>
+/// TRansacciones del Plan de Cuentas
+/// </summary>
+public class ANT_CNA19 : ModelTable
+{
+    /// <summary>
+    /// Unlike ANT_CNA11_*, COD_CTA and N_ASIENTO are required here. Only RENGLON may be null.
+    /// </summary>
+    public ANT_CNA19() : base("ANT_CNA19")
+    {
+        Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+        Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("DEBE_HABER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+        Columns.Add(new ModelColumn("ID_ANT_CNA19") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+        // N_ASIENTO is a float, the same type as COD_CTA, so keys are compared as floating-point
+        // values.
+        Columns.Add(new ModelColumn("N_ASIENTO") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+        Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+        Columns.Add(new ModelColumn("VALOR_ORIG") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        // Unique over entry, account and line together. The same line number may therefore repeat
+        // under different accounts.
+        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"N_ASIENTO","COD_CTA","RENGLON"}});
+        Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CTA"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA19") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA19"}});
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using SharpModeling;
+
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables;
+/// <summary>
+/// Cuerpos de Modelos CONTABLES
+/// </summary>
+public class ANT_CNA24 : ModelTable
+{
+    /// <summary>
+    /// Template lines keyed by COD_MODELO from ANT_CNA23. The type and length must match that
+    /// table's column.
+    /// </summary>
+    public ANT_CNA24() : base("ANT_CNA24")
+    {
+        Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+        Columns.Add(new ModelColumn("COD_MODELO") {SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+        Columns.Add(new ModelColumn("DEBE_HABER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+        Columns.Add(new ModelColumn("ID_ANT_CNA24") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+        Columns.Add(new ModelColumn("LEYENDA") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+        Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+        // Unique per template and line. RENGLON is nullable, so one null line is allowed per
+        // template.
+        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_MODELO","RENGLON"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA24") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ANT_CNA24"}});
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Lookup table of codes with an optional description.
+    /// </summary>
+    public class APLICA_PORC_SOBRE : ModelTable
+    {
+        public APLICA_PORC_SOBRE() : base("APLICA_PORC_SOBRE")
+        {
+            Columns.Add(new ModelColumn("APLICA_PORC_SOBRE"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_APLICA_PORC_SOBRE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            // The natural code itself is the key; this table has no int surrogate.
+            Indexes.Add(new ModelIndex("PK_APLICA_PORC_SOBRE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "APLICA_PORC_SOBRE" } });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using SqlDoctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    public class ASIENTO_COMPROBANTE_GV : ModelTable
+    {
+        /// <summary>
+        /// Reference definition of the entry header for a sales voucher, keyed by NCOMP_IN_V.
+        /// </summary>
+        public ASIENTO_COMPROBANTE_GV() : base("ASIENTO_COMPROBANTE_GV")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CONTABILIZADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_CONTABILIZACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NCOMP_IN_V") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TRANSFERIDO_CN") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+
+            // The column order here is void flag first. The comparison must respect this order,
+            // which differs from the purchases table.
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ASIENTO_ANULACION", "NCOMP_IN_V"} });
+            // This index is unique on NCOMP_IN_V alone, limiting the table to one entry per sales
+            // voucher regardless of the void flag.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NCOMP_IN_V"} });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ASIENTO_COMPROBANTE_GV"} });
+
+
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor;
+using SqlDoctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    public class ASIENTO_COMPROBANTE_IV : ModelTable
+    {
+        /// <summary>
+        /// Reference definition of the entry header for an inventory voucher.
+        /// </summary>
+        public ASIENTO_COMPROBANTE_IV() : base("ASIENTO_COMPROBANTE_IV")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CONTABILIZADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_CONTABILIZACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // N_INTERNO is nullable here, while it is non-nullable in the treasury tables. There
+            // is no single-column unique index, so only the pair with ASIENTO_ANULACION is unique.
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TRANSFERIDO_CN") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+
+            // The unique pair allows one normal and one void entry per internal number.
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_IV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ASIENTO_ANULACION", "N_INTERNO"} });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ASIENTO_COMPROBANTE_IV"} });
+
+
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Records at most one row per ID_LEGAJO per FECHA_PARTE, as enforced by the composite primary
+    /// key.
+    /// </summary>
+    public class AUSENTE_POR_SU_HORARIO : ModelTable
+    {
+        public AUSENTE_POR_SU_HORARIO() : base("AUSENTE_POR_SU_HORARIO")
+        {
+            Columns.Add(new ModelColumn("FECHA_PARTE"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("LEGAJO_RE_AUS_POR_HORARIO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new []{"ID_LEGAJO"})});
+            Indexes.Add(new ModelIndex("PK_AUSENTE_POR_SU_HORARIO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new []{"ID_LEGAJO", "FECHA_PARTE"})});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUSENTE_POR_SU_HOR_LEGAJO_RE_AUS_POR_H_LEGAJO_RE"){ReferencedTableName = "LEGAJO_RE", Columns = new List<ModelForeignKeyColumn>(new []{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}})});
+        }
+    }
+}

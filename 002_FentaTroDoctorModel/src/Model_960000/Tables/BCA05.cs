@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	using SqlTypeId = Services.SqlServerTypeId;
+	
+    /// <summary>
+    /// Provides table BCA05 definition
+    /// </summary>
+    public class BCA05 : ModelTable
+    {
+        /// <summary>
+        /// Accounting period definitions. COD_PERIOD is unique and is the code used as the leading
+        /// key column in the other BCA tables.
+        /// </summary>
+        public BCA05()
+            : base("BCA05")
+        {
+            // Single-character flag, indexed non-uniquely by IX_1. Several periods may hold the
+            // same value.
+            Columns.Add(new ModelColumn("ACTIVO")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("COD_PERIOD")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("COTIZ")
+            {
+                SystemTypeId = SqlTypeId.Decimal,
+                MaxLength = 13,
+                IsNullable = true
+            });
+
+            // Float of 8 bytes, with the same sizing as the other float account codes in these
+            // tables.
+            Columns.Add(new ModelColumn("CTA_REFUND")
+            {
+                SystemTypeId = SqlTypeId.Float,
+                MaxLength = 8,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("DESC_PERIO")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 30,
+                IsNullable = true
+            });
+
+            // A datetime column is 8 bytes. FECHA_DESD and FECHA_HAST are both nullable, so the
+            // model does not require any date range.
+            Columns.Add(new ModelColumn("FECHA_DESD")
+            {
+                SystemTypeId = SqlTypeId.DateTime,
+                MaxLength = 8,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("FECHA_HAST")
+            {
+                SystemTypeId = SqlTypeId.DateTime,
+                MaxLength = 8,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 20,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("ID_BCA05")
+            {
+                SystemTypeId = SqlTypeId.Int,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // Six 2-byte smallint level lengths, LONG_NIV1 to LONG_NIV6, all nullable. Each one
+            // must stay smallint to match the database.
+            Columns.Add(new ModelColumn("LONG_NIV1")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV2")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV3")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV4")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV5")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("LONG_NIV6")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("METOD_EOAF")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("METOD_EVCC")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("N_EJERCICI")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("OBSERV")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 30,
+                IsNullable = true
+            });
+
+            // Unique on COD_PERIOD alone. Since the column is NOT NULL, every period row has
+            // exactly one distinct code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_PERIOD" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "ACTIVO" }
+            });
+
+            // Non-unique, so two periods may share a description.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "DESC_PERIO" }
+            });
+
+            Indexes.Add(new ModelIndex("PK_BCA05")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_BCA05" }
+            });
+            
+
+
+        }
+    }
+}

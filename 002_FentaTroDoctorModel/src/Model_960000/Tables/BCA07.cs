@@ -1,0 +1,134 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	using SqlTypeId = Services.SqlServerTypeId;
+	
+    /// <summary>
+    /// Provides table BCA07 definition
+    /// </summary>
+    public class BCA07 : ModelTable
+    {
+        /// <summary>
+        /// Report column definitions. It mirrors BCA02, with COD_COLUMN in place of COD_FILA.
+        /// </summary>
+        public BCA07()
+            : base("BCA07")
+        {
+            Columns.Add(new ModelColumn("BORRABLE")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            // smallint, nullable. Within the unique index IX_0, only one row per period and report
+            // can have it NULL.
+            Columns.Add(new ModelColumn("COD_COLUMN")
+            {
+                SystemTypeId = SqlTypeId.SmallInt,
+                MaxLength = 2,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("COD_JERARQ")
+            {
+                SystemTypeId = SqlTypeId.Float,
+                MaxLength = 8,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("COD_PERIOD")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("COD_REPORT")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 5,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("DESC_COLUM")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 50,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 20,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("ID_BCA07")
+            {
+                SystemTypeId = SqlTypeId.Int,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("IMP_HIJOS")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("IMP_TITULO")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("IMP_TOTAL")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("SALDO_HABI")
+            {
+                SystemTypeId = SqlTypeId.VarChar,
+                MaxLength = 1,
+                IsNullable = true
+            });
+
+            // Unique on (COD_PERIOD, COD_REPORT, COD_COLUMN), in that order.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" }
+            });
+
+            // COD_JERARQ is also unique per period and report, independently of the column number.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" }
+            });
+
+            Indexes.Add(new ModelIndex("PK_BCA07")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_BCA07" }
+            });
+            
+
+
+        }
+    }
+}

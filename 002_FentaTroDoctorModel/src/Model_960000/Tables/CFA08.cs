@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CFA08. SystemTypeId 52 is smallint, which is 2 bytes.
+    /// </summary>
+    public class CFA08 : ModelTable
+    {
+		public CFA08():base("CFA08")
+		{
+			Columns.Add(new ModelColumn("COD_CTA") {  SystemTypeId=62,MaxLength = 8,   IsNullable =true });
+			Columns.Add(new ModelColumn("FILLER") {  SystemTypeId=167,MaxLength = 20,   IsNullable =true });
+			Columns.Add(new ModelColumn("ID_CFA08") {  SystemTypeId=56,MaxLength = 4,   IsNullable =false });
+			Columns.Add(new ModelColumn("IMPORTE") {  SystemTypeId=106,MaxLength = 13,   IsNullable =true });
+			Columns.Add(new ModelColumn("N_COMPONEN") {  SystemTypeId=52,MaxLength = 2,   IsNullable =false });
+			Columns.Add(new ModelColumn("N_REPORTE") {  SystemTypeId=62,MaxLength = 8,   IsNullable =false });
+		
+			// Report, component and account together must be unique. With COD_CTA nullable, only
+			// one null account per report component passes this index.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique=true,IsPrimaryKey=false,  IndexType =2,Columns = new List<string>() {"N_REPORTE","N_COMPONEN","COD_CTA"}});
+			Indexes.Add(new ModelIndex("PK_CFA08") { IsUnique=true,IsPrimaryKey=true,  IndexType =1,Columns = new List<string>() {"ID_CFA08"}});
+		}
+
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CLASE_CUENTA, with a natural code and a surrogate int key.
+    /// </summary>
+    public class CLASE_CUENTA : ModelTable
+    {
+        public CLASE_CUENTA() : base("CLASE_CUENTA")
+        {
+            // SystemTypeId 175 is fixed-length char, so values are blank-padded to 2 characters.
+            Columns.Add(new ModelColumn("COD_CLASE_CUENTA")
+            {
+                SystemTypeId = 175,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_CLASE_CUENTA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CLASE_CUENTA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+            // Unique key on the code keeps each class code single even though the primary key is
+            // the surrogate ID.
+            Indexes.Add(new ModelIndex("CLASE_CUENTA_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CLASE_CUENTA"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_CLASE_CUENTA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_CLASE_CUENTA"
+                }
+            });
+        }
+    }
+}

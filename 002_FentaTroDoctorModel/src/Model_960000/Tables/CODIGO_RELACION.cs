@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CODIGO_RELACION, with a unique code and an indexed description.
+    /// </summary>
+    public class CODIGO_RELACION : ModelTable
+    {
+        public CODIGO_RELACION() : base("CODIGO_RELACION")
+        {
+            Columns.Add(new ModelColumn("COD_RELACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_CODIGO_RELACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CODIGO_RELACION")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // SystemTypeId 35 is the legacy text type; MaxLength 16 is the size of its pointer,
+            // not a limit on content.
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 35,
+                MaxLength = 16,
+                IsNullable = true
+            });
+            // Unique on the code, so a repeated COD_RELACION fails on insert.
+            Indexes.Add(new ModelIndex("CODIGO_RELACION_COD_RELACION")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_RELACION"
+                }
+            });
+            // Nonunique, so several codes may share a description; it only speeds lookups by
+            // description.
+            Indexes.Add(new ModelIndex("CODIGO_RELACION_DESC_CODIGOS")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "DESC_CODIGO_RELACION"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_CODIGO_RELACION")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_CODIGO_RELACION"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables {
+    /// <summary>
+    /// Expected layout of CONCEPTO, the payroll concept with its flags and references to formula,
+    /// type and CONCEPTO_INE.
+    /// </summary>
+    public class CONCEPTO : ModelTable {
+        public CONCEPTO() : base("CONCEPTO") {
+            // Nullability differs among the AFECTA flags: these first three and the SIJP ones are
+            // required, the RI series and AFECTA_PAGO may be null.
+            Columns.Add(new ModelColumn("AFECTA_GANANCIAS"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AFECTA_HABITUAL_SUELDO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AFECTA_MEJOR_SUELDO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AFECTA_PAGO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI1"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI2"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI3"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI4"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI5"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI6"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI7"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_RI8"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AFECTA_SIJP"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AFECTA_SIJP_DTO788"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("AJUSTE"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ANTICIPO_HABER"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("APLICABLE_A_TODOS"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // char of length 2, a fixed two-character code, unlike the one-character flags.
+            Columns.Add(new ModelColumn("CLASIFICACION_SIJP"){SystemTypeId = 175, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_CONCEPTO"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CONCEPTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CONCEPTO_INE"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Required, so every concept must reference an existing FORMULA row.
+            Columns.Add(new ModelColumn("ID_FORMULA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // SystemTypeId 60 is money, always 8 bytes.
+            Columns.Add(new ModelColumn("IMP_CONCEPTO"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_CONCEPTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_CONCEPTO"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            // smallint matching TIPO_CONCEPTO in the referenced table, which the foreign key below
+            // requires to share its type.
+            Columns.Add(new ModelColumn("TIPO_CONCEPTO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_GANANCIAS"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_SIJP"){SystemTypeId = 175, MaxLength = 2, IsNullable = true});
+            Indexes.Add(new ModelIndex("CONCEPTO_INE_CONCEPTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CONCEPTO_INE"}});
+            // NRO_CONCEPTO is the user-facing number and must be unique, while ID_CONCEPTO remains
+            // the key.
+            Indexes.Add(new ModelIndex("CONCEPTO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_CONCEPTO"}});
+            Indexes.Add(new ModelIndex("FORMULA_CONCEPTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_FORMULA"}});
+            Indexes.Add(new ModelIndex("PK_CONCEPTO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CONCEPTO"}});
+            Indexes.Add(new ModelIndex("TIPO_CONCEPTO_CONCEPTOS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TIPO_CONCEPTO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_CONCEPTO_INE_CONCEP_CONCEPTO_INE"){ReferencedTableName = "CONCEPTO_INE", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CONCEPTO_INE", ReferencedColumnName = "ID_CONCEPTO_INE"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_FORMULA_CONCEPTO_FORMULA"){ReferencedTableName = "FORMULA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_FORMULA", ReferencedColumnName = "ID_FORMULA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_TIPO_CONCEPTO_CONCE_TIPO_CONCEPTO"){ReferencedTableName = "TIPO_CONCEPTO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "TIPO_CONCEPTO", ReferencedColumnName = "TIPO_CONCEPTO"}}});
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables {
+    /// <summary>
+    /// Expected layout of CONCEPTO_COMPROBANTE_AF; concepts are looked up by a unique ten-character
+    /// code besides the integer id.
+    /// </summary>
+    public class CONCEPTO_COMPROBANTE_AF : ModelTable {
+        public CONCEPTO_COMPROBANTE_AF() : base("CONCEPTO_COMPROBANTE_AF") {
+            Columns.Add(new ModelColumn("COD_CONCEPTO_COMPROBANTE_AF"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_CONCEPTO_COMPROBANTE_AF"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // Duplicate codes are rejected even though the primary key is
+            // ID_CONCEPTO_COMPROBANTE_AF.
+            Indexes.Add(new ModelIndex("CONCEPTO_COMPROBANTE_AF_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CONCEPTO_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("PK_CONCEPTO_COMPROBANTE_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CONCEPTO_COMPROBANTE_AF"}});
+        }
+    }
+}

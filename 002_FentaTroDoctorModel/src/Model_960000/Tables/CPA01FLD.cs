@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+/* DISCLAIMERS:
+*   THIS CODE IS GENERATED AUTOMATICALLY.
+*   THE CONTENT OF THIS FILE AND THE CLASS AND FUNCTION NAMES
+*   MAY CHANGE BETWEEN UPGRADES TO THE TOOLSET WITHOUT WARNINGS
+*/
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Reference shape of the CPA01FLD table, a folder tree where IDPARENT holds another row's
+    /// IDFOLDER. No foreign key enforces that link.
+    /// </summary>
+    public class CPA01FLD : ModelTable
+    {
+        public CPA01FLD() : base("CPA01FLD")
+        {
+            //CPA01FLD
+            // Columns
+            this.Columns.Add(new ModelColumn("CLASIFMU") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+            this.Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = true } );
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+            this.Columns.Add(new ModelColumn("ID_CPA01FLD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            // IDFOLDER is non-nullable and unique through IX_0, so each folder id appears at most
+            // once.
+            this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false } );
+            this.Columns.Add(new ModelColumn("IDFOLDER_OLD") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+            // IDPARENT is nullable, so a row can have no parent. IX_1 indexes it for lookups of
+            // child folders.
+            this.Columns.Add(new ModelColumn("IDPARENT") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+            this.Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+            this.Columns.Add(new ModelColumn("MODULES") { SystemTypeId = 167, MaxLength = 40, IsNullable = true } );
+            // Indexes 
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"IDFOLDER" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"IDPARENT" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESCRIP" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA01FLD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CPA01FLD" } });
+            // Foreign Keys
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables {
+    /// <summary>
+    /// Expected layout of table CPA109.
+    /// </summary>
+    public class CPA109 : ModelTable {
+        public CPA109() : base("CPA109") {
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_VTO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA109"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            // SystemTypeId 62 with length 8 is an eight-byte float, used here and for NCOMP_INT
+            // and COD_CTA.
+            Columns.Add(new ModelColumn("N_PAGO_M"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            // SystemTypeId 52 with length 2 is a two-byte integer.
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId = 167, MaxLength = 250, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            // This index is not unique, so repeated supplier and document entries are expected.
+            // T_COMP is nullable here, while in CPA102 it is not.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{"COD_PROVEE", "T_COMP", "N_COMP", "FECHA_VTO"}});
+            // N_PAGO_M is indexed on its own and is not unique.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{"N_PAGO_M"}});
+            Indexes.Add(new ModelIndex("PK_CPA109"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>{"ID_CPA109"}});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    public class CPA119 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of CPA119, keyed per order line by N_ORDEN_CO and N_RENGL_OC.
+        /// </summary>
+        public CPA119() : base("CPA119")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // FEC_RECEPC is non-nullable because it completes the unique key. A line may have
+            // several receipt dates, but at most one row for each date.
+            Columns.Add(new ModelColumn("FEC_RECEPC") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA119") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_ORDEN_CO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("N_RENGL_OC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = 
+                new List<string> { "N_ORDEN_CO", "N_RENGL_OC", "FEC_RECEPC" } });
+            Indexes.Add(new ModelIndex("PK_CPA119") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = 
+                new List<string> { "ID_CPA119" } });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    public class CPA121 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of CPA121, with rows per order and, optionally, per line.
+        /// </summary>
+        public CPA121() : base("CPA121")
+        {
+            Columns.Add(new ModelColumn("DESC_ADICI") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA121") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_ORDEN_CO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            // N_RENGL_OC is nullable here, unlike in CPA118 and CPA119. A row may therefore relate
+            // to the whole order rather than to one line.
+            Columns.Add(new ModelColumn("N_RENGL_OC") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // This index is not unique, so several rows may share the same order and line.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = 
+                new List<string> { "N_ORDEN_CO", "N_RENGL_OC" } });
+            Indexes.Add(new ModelIndex("PK_CPA121") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = 
+                new List<string> { "ID_CPA121" } });
+        }
+    }
+}

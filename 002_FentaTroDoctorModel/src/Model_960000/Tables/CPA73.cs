@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA73, folder text lines numbered by REN_TEX_CA.
+    /// </summary>
+    public class CPA73 : ModelTable
+    {
+        public CPA73() : base("CPA73")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId = 167, MaxLength = 12, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CPA73"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("REN_TEX_CA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Uniqueness is per folder and text-line number. The nullable REN_TEX_CA allows at
+            // most one NULL per folder.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CARPETA","REN_TEX_CA"}});
+            Indexes.Add(new ModelIndex("PK_CPA73"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CPA73"}});
+        }
+    }
+}

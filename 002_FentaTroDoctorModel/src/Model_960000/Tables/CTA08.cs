@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA08. It has the same line-key layout as CTA07 but holds concept amounts
+    /// instead of articles.
+    /// </summary>
+    public class CTA08 : ModelTable
+    {
+        public CTA08() : base("CTA08")
+        {
+            Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId = 167,MaxLength = 6,IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_MOV"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            // The clustered primary key column, so it must stay non-nullable.
+            Columns.Add(new ModelColumn("ID_CTA08"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_NETO"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_NETO_P"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_PA"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            // N_RENGL_C is nullable inside unique IX_0, the same as in CTA07. Only one NULL line
+            // number is allowed per document.
+            Columns.Add(new ModelColumn("N_RENGL_C"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("NCOMP_IN_C"){SystemTypeId = 62,MaxLength = 8,IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52,MaxLength = 2,IsNullable = false});
+            Columns.Add(new ModelColumn("TCOMP_IN_C"){SystemTypeId = 167,MaxLength = 2,IsNullable = false});
+
+            // This key must keep the same column order as CTA07 IX_0.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(
+                    new [] { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" })
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(
+                    new [] { "FECHA_MOV", "COD_CONCEP" })
+            });
+            Indexes.Add(new ModelIndex("PK_CTA08")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(
+                    new [] { "ID_CTA08" })
+            });
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    using System.Collections.Generic;
+    using FentaTro.Common;
+
+    /// <summary>
+    /// The class <c>CTA13</c> presents the model definition for the table with the same name.
+    /// </summary>
+    public class CTA13 : ModelTable
+    {
+        /// <summary>
+        /// The class constructor includes all available columns and indexes for this version of Ax.
+        /// </summary>
+        public CTA13()
+            : base("CTA13")
+        {
+            // COD_CLIENT, FECHA_PASA, LOTE and NRO_SUCURS are all not nullable because each
+            // appears in an index below.
+            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_PASA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA13") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_CC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_CC_U") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_DOC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_FC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // IX_0 is non-unique and leads with the client, while IX_1 is unique and leads with
+            // the branch and batch. The same columns in a different order and uniqueness are
+            // expected as two indexes.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLIENT", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_SUCURS", "LOTE", "COD_CLIENT" } });
+            // The primary key uses IndexType 1.
+            Indexes.Add(new ModelIndex("PK_CTA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA13" } });
+        }
+    }
+}

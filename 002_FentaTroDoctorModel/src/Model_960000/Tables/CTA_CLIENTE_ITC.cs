@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_CLIENTE_ITC, which pairs a CODE with an IDFOLDER.
+    /// </summary>
+    public class CTA_CLIENTE_ITC : ModelTable
+    {
+        public CTA_CLIENTE_ITC() : base("CTA_CLIENTE_ITC")
+        {
+            Columns.Add(new ModelColumn("CODE") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("CODEA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_ITC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            // IX_0 and IX_1 cover the same two columns in opposite order; both are unique, so a
+            // pair may appear only once, and removing either changes what the checker expects.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "IDFOLDER","CODE" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "CODE","IDFOLDER" }
+            });
+            // Non-unique index on IDFOLDER alone, declared alongside the composite ones above.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "IDFOLDER" }
+            });
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "CODEA" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_ITC")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CTA_CLIENTE_ITC" }
+            });
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using FentaTro.Interface.Models;
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Currency catalog that also stores its exchange rate.
+    /// </summary>
+    public class CTA_MONEDA : ModelTable
+    {
+        public CTA_MONEDA() : base("CTA_MONEDA")
+        {
+            // The 3-character code is the unique business key.
+            Columns.Add(new ModelColumn("COD_CTA_MONEDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            // Nullable, so a currency row may exist with no rate; readers must handle that.
+            Columns.Add(new ModelColumn("COTIZACION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESC_CTA_MONEDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CTA_MONEDA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // The symbol is not indexed or unique, so two currencies may share one.
+            Columns.Add(new ModelColumn("SIGLA_MONEDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TIPO_MONEDA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            // The code is unique and the description only indexed, the same pattern as the other
+            // catalogs.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_CTA_MONEDA" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "DESC_CTA_MONEDA" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_MONEDA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CTA_MONEDA" }
+            });
+        }
+    }
+}

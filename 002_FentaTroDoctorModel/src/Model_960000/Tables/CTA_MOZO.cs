@@ -1,0 +1,82 @@
+using FentaTro.Interface.Models;
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Waiter catalog with two codes, each unique on its own.
+    /// </summary>
+    public class CTA_MOZO : ModelTable
+    {
+        public CTA_MOZO() : base("CTA_MOZO")
+        {
+            // Four-character code, unique through IX_2.
+            Columns.Add(new ModelColumn("COD_CTA_MOZO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Two-character code, unique on its own through IX_1, so either code identifies a
+            // waiter.
+            Columns.Add(new ModelColumn("COD_MOZO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("COMISION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CTA_MOZO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOMBRE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            // Names may repeat; this index is not unique.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "NOMBRE" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_MOZO" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_CTA_MOZO" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_MOZO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CTA_MOZO" }
+            });
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_SALDO_CUENTA_RESTO, restaurant account balances per branch and date.
+    /// </summary>
+    public class CTA_SALDO_CUENTA_RESTO : ModelTable
+    {
+        public CTA_SALDO_CUENTA_RESTO() : base("CTA_SALDO_CUENTA_RESTO")
+        {
+            // Here FECHA is nullable and FECHA_IMPORTACION is not, the reverse of the other
+            // balance tables.
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_IMPORTACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA_SALDO_CUENTA_RESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_CORRIENTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_MONEDA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // IX_0 is a non-unique lookup on branch and account; IX_1 adds FECHA and is unique,
+            // with branch first.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SUCURSAL", "ID_CTA_CUENTA_RESTO" }});
+            // Because FECHA is nullable, this unique index allows only one row per branch and
+            // account with a null date.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SUCURSAL", "FECHA", "ID_CTA_CUENTA_RESTO" }});
+            Indexes.Add(new ModelIndex("PK_CTA_SALDO_CUENTA_RESTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_SALDO_CUENTA_RESTO" }});
+            // The name ends with a trailing space; matching by exact name would treat it as
+            // different from the same name without it.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_RESTO_CTA_CUENTA_RESTO ")
+            {
+                ReferencedTableName = "CTA_CUENTA_RESTO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CTA_CUENTA_RESTO", ReferencedColumnName = "ID_CTA_CUENTA_RESTO" }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_CUENTA_RESTO")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" }
+                }
+            });
+        }
+    }
+}

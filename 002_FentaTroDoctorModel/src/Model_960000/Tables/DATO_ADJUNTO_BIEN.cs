@@ -1,0 +1,27 @@
+using FentaTro.Doctor.Model.Model_960000;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables {
+	/// <summary>
+	/// Expected shape of DATO_ADJUNTO_BIEN, the files attached to a BIEN row.
+	/// </summary>
+	public class DATO_ADJUNTO_BIEN : ModelTable {
+		public DATO_ADJUNTO_BIEN() : base("DATO_ADJUNTO_BIEN") {
+			// image column, which may be null. Its max_length of 16 is the size of the pointer.
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Indexes.Add(new ModelIndex("BIEN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "ID_BIEN" } });
+			// Name-first unique key, so an attachment name may appear only once for each BIEN.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "NOMBRE_DATO_ADJUNTO", "ID_BIEN" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new List<string> { "ID_DATO_ADJUNTO_BIEN" } });
+			// This foreign key has a short name, unlike its sibling tables. It must be matched as
+			// written.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_BIEN_DATO_BIEN") { ReferencedTableName = "BIEN", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN" } } });
+		}
+	}
+}

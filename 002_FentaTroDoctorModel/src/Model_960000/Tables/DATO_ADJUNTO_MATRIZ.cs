@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachments table for matriz records.
+    /// </summary>
+    public class DATO_ADJUNTO_MATRIZ : ModelTable
+    {
+        public DATO_ADJUNTO_MATRIZ()
+            :
+            base("DATO_ADJUNTO_MATRIZ")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            // Row key. It must stay in step with the primary key index, which names this column.
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_MATRIZ"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MATRIZ"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            // The same attachment name is allowed once per matriz.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_MATRIZ_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NOMBRE_DATO_ADJUNTO", "ID_MATRIZ"}});
+            // Non-unique index on the parent column. It exists alongside the unique pair, which
+            // puts the name first.
+            Indexes.Add(new ModelIndex("MATRIZ_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_MATRIZ"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_MATRIZ"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_DATO_ADJUNTO_MATRIZ"}});
+            // References MATRIZ through a single column of the same name.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_MATRI_MATRIZ_DATO_ADJUNTO_MATRIZ"){ReferencedTableName = "MATRIZ", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MATRIZ", ReferencedColumnName = "ID_MATRIZ"}}});
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachments table for obra social records.
+    /// </summary>
+    public class DATO_ADJUNTO_OBRA_SOCIAL : ModelTable
+    {
+        public DATO_ADJUNTO_OBRA_SOCIAL()
+            :
+            base("DATO_ADJUNTO_OBRA_SOCIAL")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_OBRA_SOCIAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            // Name length is capped by this value, and the name is required. The description
+            // allows more and may be null.
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            // One attachment of a given name per obra social.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_OBRA_SOCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NOMBRE_DATO_ADJUNTO", "ID_OBRA_SOCIAL"}});
+            // Non-unique index backing the parent reference.
+            Indexes.Add(new ModelIndex("OBRA_SOCIAL_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_OBRA_SOCIAL"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_OBRA_SOCIAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_DATO_ADJUNTO_OBRA_SOCIAL"}});
+            // The constraint name contains a double underscore that must be kept exactly, since
+            // names are compared as strings.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_OBRA__OBRA_SOCIAL_DATO_AD_OBRA_SOCIAL"){ReferencedTableName = "OBRA_SOCIAL", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_OBRA_SOCIAL", ReferencedColumnName = "ID_OBRA_SOCIAL"}}});
+        }
+    }
+}

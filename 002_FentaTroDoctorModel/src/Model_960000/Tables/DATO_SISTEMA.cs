@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Has a single column, which is also its primary key, so each VERSION_SISTEMA value can appear
+    /// only once.
+    /// </summary>
+    public class DATO_SISTEMA : ModelTable
+    {
+        public DATO_SISTEMA() : base("DATO_SISTEMA")
+        {
+            Columns.Add(new ModelColumn("VERSION_SISTEMA") { SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("PK_DATO_SISTEMA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"VERSION_SISTEMA"}});
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Summary class of the table SUA79.
+    /// </summary>
+    public class SUA79 : ModelTable
+    {
+    	/// <summary>
+    	/// Expected layout of SUA79, one row per NUM_LEG.
+    	/// </summary>
+    	public SUA79() : base("SUA79")
+    	{
+    		this.Columns.Add(new ModelColumn("APE_NOM"){SystemTypeId = 167, MaxLength = 24, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("COD_POS"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("CONFIDEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("DIR_CALLE"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("DIR_DEPTO"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("DIR_NRO"){SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("DIR_PISO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("FAMILIARES"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+    		// FECHA_NAC is a six-character string rather than a date type, and the comparison
+    		// checks it that way.
+    		this.Columns.Add(new ModelColumn("FECHA_NAC"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("ID_SUA79"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+    		this.Columns.Add(new ModelColumn("LOCALIDAD"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("NACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("NUM_DOC"){SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+    		// NUM_LEG here uses type id 167 with length 4, not type id 52 as in SUA46, SUA54 and
+    		// SUA55, so the same name does not imply the same column type.
+    		this.Columns.Add(new ModelColumn("NUM_LEG"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+    		this.Columns.Add(new ModelColumn("OBRA_SOC"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("PROV_DOC"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("SEXO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("TIP_DOC"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+    		this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NUM_LEG" }});
+    		// IX_1 on APE_NOM is non-unique, so repeated names are allowed.
+    		this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "APE_NOM" }});
+    		this.Indexes.Add(new ModelIndex("PK_SUA79"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_SUA79" }});
+    	}
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Summary class of the table SUA78.
+    /// </summary>
+    public class SUA78 : ModelTable
+    {
+    	/// <summary>
+    	/// Expected layout of SUA78, one row per NRO_CUENTA.
+    	/// </summary>
+    	public SUA78() : base("SUA78")
+    	{
+    		this.Columns.Add(new ModelColumn("ANIO_PROC"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("CARACTER"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("CONF_SEP"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("CUIT"){SystemTypeId = 167, MaxLength = 11, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+    		// FECHA_CESE is stored as four characters rather than as a date type, and the
+    		// comparison checks it that way.
+    		this.Columns.Add(new ModelColumn("FECHA_CESE"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("ID_SUA78"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+    		this.Columns.Add(new ModelColumn("LOTE_FOLIO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("NRO_ABON"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+    		this.Columns.Add(new ModelColumn("NRO_CUENTA"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+    		this.Columns.Add(new ModelColumn("TELEDISC"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+    		// NRO_CUENTA is the only non-nullable column besides the identity column, and it is
+    		// unique.
+    		this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NRO_CUENTA" }});
+    		this.Indexes.Add(new ModelIndex("PK_SUA78"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_SUA78" }});
+    	}
+    }
+}

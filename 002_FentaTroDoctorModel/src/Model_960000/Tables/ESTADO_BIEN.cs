@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of the ESTADO_BIEN table, which holds asset states. It has a numeric
+    /// surrogate key and a unique text code.
+    /// </summary>
+    public class ESTADO_BIEN : ModelTable
+    {
+        public ESTADO_BIEN() : base("ESTADO_BIEN")
+        {
+            // COD_ESTADO_BIEN is required and unique, enforced by ESTADO_BIEN_UK. No two states
+            // can share a code.
+            Columns.Add(new ModelColumn("COD_ESTADO_BIEN") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // Decimal with 9 bytes of storage, which means a precision from 10 to 19. It is
+            // nullable.
+            Columns.Add(new ModelColumn("COEF_VALOR_RECUPERO") { SystemTypeId = 106, MaxLength = 9, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ESTADO_BIEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ESTADO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_ESTADO_BIEN" } });
+            Indexes.Add(new ModelIndex("PK_ESTADO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ESTADO_BIEN" } });
+        }
+    }
+}

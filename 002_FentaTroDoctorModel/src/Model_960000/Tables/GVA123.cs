@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA123. It has no secondary indexes, so only the clustered primary key is
+    /// compared.
+    /// </summary>
+    public class GVA123 : ModelTable
+    {
+        public GVA123() : base("GVA123")
+        {
+            Columns.Add(new ModelColumn("AUT_BASICA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA123"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Ports are smallint, which tops out at 32767, so larger port numbers cannot be
+            // stored.
+            Columns.Add(new ModelColumn("PORT_HTTP"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("PORT_PROXY"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("PROXY_CONT"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("SERVIDOR"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            // varchar MaxLength is in bytes; 128 means up to 128 single-byte characters.
+            Columns.Add(new ModelColumn("URL"){SystemTypeId = 167, MaxLength = 128, IsNullable = true});
+            Columns.Add(new ModelColumn("USER_CONT"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("USER_PROXY"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+            // Float column, 8 bytes.
+            Columns.Add(new ModelColumn("USER_RENTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_GVA123"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_GVA123"}});
+        }
+    }
+}

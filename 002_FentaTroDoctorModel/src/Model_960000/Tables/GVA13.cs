@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA13.
+    /// </summary>
+    public class GVA13 : ModelTable
+    {
+        public GVA13() : base("GVA13")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_CLIENT"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA13"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // All three columns of the unique keys are non-nullable, so NULLs never affect
+            // uniqueness here.
+            Columns.Add(new ModelColumn("NRO_LISTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Each client, list and article combination is unique.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CLIENT", "NRO_LISTA", "COD_ARTICU"}});
+            // Same columns with the article leading. A second index, not a duplicate of IX_0.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "NRO_LISTA", "COD_CLIENT"}});
+            Indexes.Add(new ModelIndex("PK_GVA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_GVA13"}});
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA67. Lines are keyed by voucher type, number and line.
+    /// </summary>
+    public class GVA67 : ModelTable
+    {
+        public GVA67() : base("GVA67")
+        {
+            Columns.Add(new ModelColumn("COD_PROV") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_RET") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            // 61 is datetime, with a fixed 8-byte storage size.
+            Columns.Add(new ModelColumn("FECHA_CONT") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RET") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA67") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // 106 is decimal. 13 bytes is the storage size for precisions 20 to 28, so a length
+            // change here means the precision changed.
+            Columns.Add(new ModelColumn("IMPORTE_RE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CERT_REL") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            // N_RENGLON is a nullable smallint even though it is part of the unique key IX_0, so
+            // nullability must be compared exactly as declared.
+            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_CERTIF") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("T_RET_CPR") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            // A voucher's type, number and line must be unique together. Several lines can share a
+            // voucher.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "T_COMP",
+                    "N_COMP",
+                    "N_RENGLON"
+                }
+            });
+            // IX_1 and IX_2 hold the same four columns in a different leading order. Each is a
+            // distinct index and both are expected.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "COD_RET",
+                    "FECHA_CONT",
+                    "T_COMP",
+                    "N_COMP"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "FECHA_CONT",
+                    "COD_RET",
+                    "T_COMP",
+                    "N_COMP"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_GVA67")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_GVA67"
+                }
+            });
+        }
+    }
+}

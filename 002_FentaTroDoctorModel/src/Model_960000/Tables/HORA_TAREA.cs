@@ -1,0 +1,35 @@
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    public class HORA_TAREA : ModelTable
+    {
+        /// <summary>
+        /// Hours per task within a model. This table has no hour type, computation type or
+        /// non-worked type columns.
+        /// </summary>
+        public HORA_TAREA() : base("HORA_TAREA")
+        {
+            Columns.Add(new ModelColumn("DIA_SEMANA_INTEG"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("DIURNA_NOCTURNA_INTEG"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_NOVEDAD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // int column leading the primary key and referencing TAREA.
+            Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_CANT_INTEG"){SystemTypeId = 167, MaxLength = 5, IsNullable = false});
+            Indexes.Add(new ModelIndex("MOD_SUEL_HORAS_TAREAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_MODELO_INTEG_SU" }});
+            Indexes.Add(new ModelIndex("NOVEDAD_HORAS_TAREAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_NOVEDAD" }});
+            // Five-column clustered key: task, model, weekday, day/night, quantity type.
+            // ID_NOVEDAD is outside it.
+            Indexes.Add(new ModelIndex("PK_HORA_TAREA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TAREA", "ID_MODELO_INTEG_SU", "DIA_SEMANA_INTEG", "DIURNA_NOCTURNA_INTEG", "TIPO_CANT_INTEG" }});
+            // Nonclustered index backing the TAREA foreign key, separate from the primary key even
+            // though ID_TAREA leads it.
+            Indexes.Add(new ModelIndex("TAREA_HORAS_TAREAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_TAREA" }});
+            // Three foreign keys, each paired with one of the nonclustered *_FK indexes above on
+            // the same column.
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_MOD_SUEL_HORAS_TARE_MODELO_INTEG_SU"){ReferencedTableName = "MODELO_INTEG_SU", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MODELO_INTEG_SU", ReferencedColumnName = "ID_MODELO_INTEG_SU" }}});
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_NOVEDAD_HORAS_TAREA_NOVEDAD"){ReferencedTableName = "NOVEDAD", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_NOVEDAD", ReferencedColumnName = "ID_NOVEDAD" }}});
+            ForeignKeys.Add(new ModelForeignKey("FK_HORA_TAREA_TAREA_HORAS_TAREAS_TAREA"){ReferencedTableName = "TAREA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_TAREA", ReferencedColumnName = "ID_TAREA" }}});
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of IVA03. T_COMP and COD_IVA03 are both unique, so each row is addressable
+    /// by either one or by ID_IVA03.
+    /// </summary>
+    public class IVA03 : ModelTable
+    {
+        public IVA03() : base("IVA03")
+        {
+            Columns.Add(new ModelColumn("CLAS_SIFER")                  {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            Columns.Add(new ModelColumn("CLASIF_HAB")                  {  SystemTypeId = 167,  MaxLength = 3,   IsNullable = true     });
+            // Non-nullable because IX_1 enforces uniqueness on COD_IVA03.
+            Columns.Add(new ModelColumn("COD_IVA03")                   {  SystemTypeId = 167,  MaxLength = 10,  IsNullable = false    });
+            Columns.Add(new ModelColumn("CRE_DEB")                     {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            Columns.Add(new ModelColumn("DESC_COMP")                   {  SystemTypeId = 167,  MaxLength = 20,  IsNullable = true     });
+            Columns.Add(new ModelColumn("FILLER")                      {  SystemTypeId = 167,  MaxLength = 20,  IsNullable = true     });
+            Columns.Add(new ModelColumn("IBRUTO")                      {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            // ID_IVA03 is the only column in PK_IVA03 and must be non-nullable.
+            Columns.Add(new ModelColumn("ID_IVA03")                    {  SystemTypeId = 56,   MaxLength = 4,   IsNullable = false    });
+            Columns.Add(new ModelColumn("IVA_VTA_CO")                  {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            Columns.Add(new ModelColumn("POR_LOTE")                    {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            // T_COMP is non-nullable and three characters long. IVA05 has a T_COMP column of the
+            // same type and length, and their values can only be matched while the two shapes
+            // agree.
+            Columns.Add(new ModelColumn("T_COMP")                      {  SystemTypeId = 167,  MaxLength = 3,   IsNullable = false    });
+            Columns.Add(new ModelColumn("TIPO")                        {  SystemTypeId = 52,   MaxLength = 2,   IsNullable = true     });
+            Columns.Add(new ModelColumn("VENT_COMP")                   {  SystemTypeId = 167,  MaxLength = 1,   IsNullable = true     });
+            
+            // One row per T_COMP. Existing duplicates would have to be removed before this index
+            // can be created.
+            Indexes.Add(new ModelIndex("IX_0")                         { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "T_COMP" } });
+            Indexes.Add(new ModelIndex("IX_1")                         { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_IVA03" } });
+            // The primary key uses IndexType 1, while every secondary index uses 2.
+            Indexes.Add(new ModelIndex("PK_IVA03")                     { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA03" } });
+        }
+    }
+}

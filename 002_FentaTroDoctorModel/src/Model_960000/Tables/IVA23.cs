@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of IVA23. T_COMP is NOT NULL here and unique through IX_0, unlike the
+    /// nullable T_COMP columns in IVA13 and IVA21.
+    /// </summary>
+    public class IVA23 : ModelTable
+    {
+        public IVA23() : base("IVA23")
+        {
+            Columns.Add(new ModelColumn("DESC_COMP"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA23"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_IB"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"T_COMP"}});
+            Indexes.Add(new ModelIndex("PK_IVA23"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_IVA23"}});
+        }
+    }
+}

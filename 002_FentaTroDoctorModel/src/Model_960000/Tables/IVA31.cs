@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table IVA31, used as the reference the installed schema is compared
+    /// against. Each value must match the database exactly, or the check reports a difference.
+    /// </summary>
+    public  class IVA31 : ModelTable
+    {
+        public IVA31() : base("IVA31")
+		{
+			Columns.Add(new ModelColumn("CONCEPTO_V"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_IVA31"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_T"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+
+			// CONCEPTO_V may appear only once, while N_T below may repeat across rows.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CONCEPTO_V"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_T"}});
+			Indexes.Add(new ModelIndex("PK_IVA31"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_IVA31"}});
+		}
+	}
+}

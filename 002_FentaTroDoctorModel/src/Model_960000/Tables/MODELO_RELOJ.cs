@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using global::System.Globalization;
+using global::System.Threading;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_RELOJ, the time-clock model.
+    /// </summary>
+    public class MODELO_RELOJ : ModelTable
+    {
+        public MODELO_RELOJ() : base("MODELO_RELOJ")
+        {
+            // ARCHIVO_FICHADAS is nullable varchar(255). A model may therefore be defined without
+            // a punch file.
+            Columns.Add(new ModelColumn("ARCHIVO_FICHADAS") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MODELO_RELOJ") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODELO_RELOJ") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // DISCRIMINA_E_S is char(1) NOT NULL, so every model must state this flag.
+            Columns.Add(new ModelColumn("DISCRIMINA_E_S") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // This register type is mandatory varchar(20). A NULL is rejected by the database.
+            Columns.Add(new ModelColumn("TIPO_REGISTRO_FICHADA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+			
+            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_RELOJ", } });
+            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_RELOJ", } });
+        }
+    }
+}

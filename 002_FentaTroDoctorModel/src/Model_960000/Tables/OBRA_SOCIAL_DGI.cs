@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	#region *OBRA_SOCIAL_DGI*
+	
+	/// <summary>
+	/// Expected shape of OBRA_SOCIAL_DGI, the catalogue OBRA_SOCIAL refers to.
+	/// </summary>
+	public class OBRA_SOCIAL_DGI : ModelTable
+	{
+		#region Constructor
+		public OBRA_SOCIAL_DGI() : base("OBRA_SOCIAL_DGI")
+		{
+			// Columnas
+			Columns.Add(new ModelColumn("COD_OBRA_SOCIAL_DGI"){SystemTypeId = 175,MaxLength = 6,IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_OBRA_SOCIAL_DGI"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+			Columns.Add(new ModelColumn("ID_OBRA_SOCIAL_DGI"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+
+			// Indices
+			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>()
+				{
+					"COD_OBRA_SOCIAL_DGI", 
+				}
+			}); 		
+			// OBRA_SOCIAL.ID_OBRA_SOCIAL_DGI points at this key, not at the code.
+			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>()
+				{
+					"ID_OBRA_SOCIAL_DGI", 
+				}
+			}); 
+		}
+		#endregion
+	}
+	
+	#endregion
+}

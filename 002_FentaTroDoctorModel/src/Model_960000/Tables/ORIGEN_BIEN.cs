@@ -1,0 +1,15 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+  /// <summary>
+  /// Same pattern as ORIGEN_ASIENTO, but values are limited to 15 characters.
+  /// </summary>
+  public class ORIGEN_BIEN : ModelTable
+  {
+    public ORIGEN_BIEN()
+      : base("ORIGEN_BIEN")
+    {
+      Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+      Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{ "ORIGEN_BIEN" }});
+    }
+  }
+}

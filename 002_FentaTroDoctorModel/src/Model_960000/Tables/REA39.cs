@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table REA39, which holds rows per COD_LEGAJO and FECHA_RESU.
+    /// </summary>
+    public class REA39 : ModelTable
+    {
+        public REA39() : base("REA39")
+        {
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("DTO_JUS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DTO_JUS_HS"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EIS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA39"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            
+            // Column order in a composite index matters. The index leads with COD_LEGAJO, so
+            // swapping the two names gives a different index. It is not unique, so one COD_LEGAJO
+            // and date pair may repeat.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LEGAJO", "FECHA_RESU"}});
+            Indexes.Add(new ModelIndex("PK_REA39"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_REA39"}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Asset category catalogue with a surrogate ID and a unique business code.
+	/// </summary>
+	public class RUBRO_BIEN : ModelTable
+	{
+		public RUBRO_BIEN() : base("RUBRO_BIEN")
+		{
+
+			Columns.Add(new ModelColumn("COD_RUBRO_BIEN"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+			Columns.Add(new ModelColumn("DESC_RUBRO_BIEN"){SystemTypeId=167,MaxLength=40,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_RUBRO_BIEN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
+
+
+			Indexes.Add(new ModelIndex("PK_RUBRO_BIEN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) ModelIndexType.Clustered, Columns  =  new List<string>(){ "ID_RUBRO_BIEN"}});
+			// COD_RUBRO_BIEN must be unique across the whole table and cannot be null.
+			Indexes.Add(new ModelIndex("RUBRO_BIEN_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "COD_RUBRO_BIEN"}});
+		}
+  }
+
+
+}

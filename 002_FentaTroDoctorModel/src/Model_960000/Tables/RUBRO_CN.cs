@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Report item tree: each row sits in one JERARQUIA and may point to a parent row in this same
+	/// table.
+	/// </summary>
+	public class RUBRO_CN : ModelTable
+	{
+		public RUBRO_CN() : base("RUBRO_CN")
+		{
+
+			Columns.Add(new ModelColumn("COD_RUBRO_CN"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("CUADRO"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+			Columns.Add(new ModelColumn("DESC_RUBRO_CN"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_JERARQUIA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_RUBRO_CN"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// Nullable, so root items have no parent.
+			Columns.Add(new ModelColumn("ID_RUBRO_PADRE"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("IMPRIME_SALDO_CERO"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+			Columns.Add(new ModelColumn("NRO_NIVEL"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("NRO_POSICION"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("OPERACION"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+			// ORDEN_JERARQUIA is non-nullable and indexed together with ID_JERARQUIA, so items of
+			// one hierarchy can be read in stored order.
+			Columns.Add(new ModelColumn("ORDEN_JERARQUIA"){SystemTypeId=167,MaxLength=160,IsNullable=false});
+			Columns.Add(new ModelColumn("SALDO_HABITUAL"){SystemTypeId=167,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("SUMARIZACION"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+			Columns.Add(new ModelColumn("UBICACION_SUMARIZACION"){SystemTypeId=167,MaxLength=15,IsNullable=true});
+
+
+			Indexes.Add(new ModelIndex("CUENTA_RUBRO_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "ID_CUENTA"}});
+			Indexes.Add(new ModelIndex("JERARQUIA_RUBROS_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "ID_JERARQUIA"}});
+			Indexes.Add(new ModelIndex("ORDEN_JERARQUIA_IDX"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "ID_JERARQUIA", "ORDEN_JERARQUIA"}});
+			Indexes.Add(new ModelIndex("PK_RUBRO_CN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) ModelIndexType.Clustered, Columns  =  new List<string>(){ "ID_RUBRO_CN"}});
+			Indexes.Add(new ModelIndex("RUBRO_PADRE_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "ID_RUBRO_PADRE"}});
+			// Codes are unique only within a hierarchy; the same COD_RUBRO_CN may appear in two
+			// different hierarchies.
+			Indexes.Add(new ModelIndex("RUBRO_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  (byte) ModelIndexType.NonClustered, Columns  =  new List<string>(){ "ID_JERARQUIA", "COD_RUBRO_CN"}});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_CN_CUENTA_RUBRO_CUENTA"){ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"}}});
+			// Self-reference: a parent must already exist in RUBRO_CN before a child can point to
+			// it.
+			ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_CN_RUBRO_PADRE_RUBRO_CN"){ReferencedTableName = "RUBRO_CN", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_RUBRO_PADRE", ReferencedColumnName = "ID_RUBRO_CN"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_JERARQUIA"){ReferencedTableName = "JERARQUIA", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_JERARQUIA", ReferencedColumnName = "ID_JERARQUIA"}}});
+		}
+  }
+
+
+}

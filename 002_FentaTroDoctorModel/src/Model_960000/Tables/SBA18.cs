@@ -1,0 +1,70 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+
+    /// <summary>
+    /// Expected shape of SBA18, the issued cheques. Step columns are grouped by suffix: EMI for
+    /// issue, PAS or PASAJ for the pass step, RCH or RECH for rejection.
+    /// </summary>
+    public class SBA18 : ModelTable
+    {
+        public SBA18() : base("SBA18")
+        {
+            Columns.Add(new ModelColumn("BARRA_EMI"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("BARRA_PASA"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("BARRA_RECH"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("CLEARING"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("COD_BANCO"){SystemTypeId = 167,MaxLength = 10,IsNullable = true});
+            // Type 167 with MaxLength 255 is varchar(255); the checker reports a width difference
+            // if the live column is narrower or wider.
+            Columns.Add(new ModelColumn("COMENTARIO"){SystemTypeId = 167,MaxLength = 255,IsNullable = true});
+            Columns.Add(new ModelColumn("COMENTARIO_RECH"){SystemTypeId = 167,MaxLength = 255,IsNullable = true});
+            Columns.Add(new ModelColumn("CONCILIADO"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("CONCILIADO_RECH"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("CTA_BANCO"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("CTA_EMISIO"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("DIAS"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("F_REGISTRO"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_CHEQ"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_CONC"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_EMI"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_EXTRACTO_RECH"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_PASA"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_RECH"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            Columns.Add(new ModelColumn("HIST_EMI"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("HIST_PASAJ"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("HIST_RECH"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA18"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // Type 106 is decimal; 13 is the stored byte size, not the precision.
+            Columns.Add(new ModelColumn("IMPORTE_CH"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("M_CONC_EMI"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("M_CONC_RCH"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("N_CHEQUE"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("N_CHEQUERA"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP_EMI"){SystemTypeId = 167,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP_PAS"){SystemTypeId = 167,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP_RCH"){SystemTypeId = 167,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 167,MaxLength = 30,IsNullable = true});
+            Columns.Add(new ModelColumn("PROVEEDOR"){SystemTypeId = 167,MaxLength = 6,IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON_EMI"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP_EMI"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP_PAS"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP_RCH"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_CHEQU"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("ULT_BARRA"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("ULT_N_COMP"){SystemTypeId = 167,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("ULT_RENGLON"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ULT_T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+            // Leads with CTA_BANCO, then chequebook, then cheque number. It is not unique, so the
+            // same cheque number may be stored twice and nothing here rejects it.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","N_CHEQUERA","N_CHEQUE"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"FECHA_CHEQ"}});
+            // Kept separate from IX_1 because a lookup by bank account and date range needs
+            // CTA_BANCO first; IX_1 serves lookups by date alone.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","FECHA_CHEQ"}});
+            // No foreign keys are declared for this table.
+            Indexes.Add(new ModelIndex("PK_SBA18"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA18"}});
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected structure of table SBA24, one row per card coupon instalment.
+    /// </summary>
+    public class SBA24 : ModelTable
+    {
+        public SBA24() : base("SBA24")
+        {
+Columns.Add(new ModelColumn("BARRA_DEP"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+Columns.Add(new ModelColumn("BARRA_REC"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+Columns.Add(new ModelColumn("CANT_CUOTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+// COD_CTA is float (62) across these tables, yet it forms part of unique keys here and in SBA29
+// and SBA30.
+Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+Columns.Add(new ModelColumn("COD_HOST"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+Columns.Add(new ModelColumn("COD_PLAN_TARJETA"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+Columns.Add(new ModelColumn("COD_PROMOCION_TARJETA"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+Columns.Add(new ModelColumn("COD_SBA22"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+Columns.Add(new ModelColumn("COEF_ACRED"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("COEF_VENTA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("COMISION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+// CUOTA is not nullable and closes the unique key in IX_0, so each instalment of a coupon is a
+// separate row.
+Columns.Add(new ModelColumn("CUOTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("EXPORTADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("F_VTO_TARJ"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+Columns.Add(new ModelColumn("FECHA_ACRE"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("FECHA_CUPO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+Columns.Add(new ModelColumn("FECHA_DEP"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("FECHA_REC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+// HORA_REC allows 8 characters, unlike the 4-character HORA fields elsewhere.
+Columns.Add(new ModelColumn("HORA_REC"){SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("ID_SBA24"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+Columns.Add(new ModelColumn("IMPOR_CUOT"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("IMPORTE_TO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("LOTE"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+Columns.Add(new ModelColumn("MANUAL"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("MONEDA_EX"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("N_AUTORIZA"){SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("N_COMP_DEP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("N_COMP_REC"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("N_CUPON"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+Columns.Add(new ModelColumn("N_DOC"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+Columns.Add(new ModelColumn("N_SOCIO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+Columns.Add(new ModelColumn("NETO_TOT"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("NOMBRE_SOC"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+// OBSERVACIONES is varchar(1000) here but text in SBA21 and SBA22. The expected type is specific
+// to each table.
+Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+Columns.Add(new ModelColumn("ORIGEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("PORC_DESC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+Columns.Add(new ModelColumn("RENGLON_DEP"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+Columns.Add(new ModelColumn("RENGLON_REC"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+Columns.Add(new ModelColumn("T_COMP_DEP"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+Columns.Add(new ModelColumn("T_COMP_REC"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+Columns.Add(new ModelColumn("T_DOC"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+Columns.Add(new ModelColumn("TELEFONO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+Columns.Add(new ModelColumn("TERM_ID"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+Columns.Add(new ModelColumn("TIPO_CUPON"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+Columns.Add(new ModelColumn("VERSION_ANT"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+// Six-column uniqueness: account, coupon date, terminal, batch, coupon number and instalment.
+// Every column in it is declared not nullable.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_CTA","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA" }});
+Indexes.Add(new ModelIndex("PK_SBA24"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA24" }});
+        }
+    }
+}

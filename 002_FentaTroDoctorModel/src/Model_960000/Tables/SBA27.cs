@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected structure of table SBA27, pairing an original voucher (_ORI) with its reversal
+    /// (_REV). Every column except FILLER is required.
+    /// </summary>
+    public class SBA27 : ModelTable
+    {
+        public SBA27() : base("SBA27")
+        {
+Columns.Add(new ModelColumn("BARRA_ORI"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+Columns.Add(new ModelColumn("BARRA_REV"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+Columns.Add(new ModelColumn("ID_SBA02_ORI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+Columns.Add(new ModelColumn("ID_SBA02_REV"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+Columns.Add(new ModelColumn("ID_SBA27"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+Columns.Add(new ModelColumn("N_COMP_ORI"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+Columns.Add(new ModelColumn("N_COMP_REV"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+Columns.Add(new ModelColumn("T_COMP_ORI"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+Columns.Add(new ModelColumn("T_COMP_REV"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+// IX_0 and IX_1 are both unique, so a voucher can be reversed at most once and can appear as a
+// reversal at most once.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_COMP_REV","N_COMP_REV","BARRA_REV" }});
+Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_COMP_ORI","N_COMP_ORI","BARRA_ORI" }});
+Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_SBA02_REV","N_COMP_REV","BARRA_REV" }});
+Indexes.Add(new ModelIndex("PK_SBA27"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA27" }});
+// Both the original and the reversal point at SBA02 through distinct keys, which are named
+// separately so each can be compared.
+ForeignKeys.Add(new ModelForeignKey("FK_SBA27_SBA02_ORI"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_SBA02_ORI", ReferencedColumnName = "ID_SBA02"} }});
+ForeignKeys.Add(new ModelForeignKey("FK_SBA27_SBA02_REV"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_SBA02_REV", ReferencedColumnName = "ID_SBA02"} }});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Base;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA38: maps a branch's internal number to a second internal number.
+    /// </summary>
+    public class SBA38 : ModelTable
+    {
+        public SBA38() : base("SBA38")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HIST_REST"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA38"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NINT_GEST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NINT_REST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // Unique on (NRO_SUCURS, NINT_REST, HIST_REST), while IX_1 makes NINT_GEST unique by
+            // itself, so the mapping holds one-to-one in both directions.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_SUCURS", "NINT_REST", "HIST_REST"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NINT_GEST"}});
+            Indexes.Add(new ModelIndex("PK_SBA38"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA38"}});
+        }
+    }
+}

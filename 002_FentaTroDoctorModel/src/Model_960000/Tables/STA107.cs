@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables {
+    using System.Collections.Generic;
+
+    using FentaTro.Doctor.Model;
+    using FentaTro.Doctor.Model.Model_960000;
+
+    /// <summary>
+    /// Expected layout of STA107, assigning users to adjustment profiles. It is identical in shape
+    /// to STA101 and STA104.
+    /// </summary>
+    public class STA107 : ModelTable {
+        public STA107() : base("STA107") {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA107") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            // The profile-and-user pair is unique in both column orders. USUARIO may be null.
+            Indexes.Add(
+                new ModelIndex("IX_0") { 
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
+                    Columns = new List<string>{
+                        "COD_PERFIL", "USUARIO"} } );
+
+            Indexes.Add(
+                new ModelIndex("IX_1") { 
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
+                    Columns = new List<string>{
+                        "USUARIO", "COD_PERFIL"} } );
+
+            // The clustered primary key is on the surrogate ID.
+            Indexes.Add(
+                new ModelIndex("PK_STA107") { 
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
+                    Columns = new List<string>{
+                        "ID_STA107"} } );
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA11RIF, which relates CODE, IDRELATION and IDFOLDER.
+    /// </summary>
+    public class STA11RIF : ModelTable
+    {
+		public STA11RIF() : base("STA11RIF")
+		{
+			Columns.Add(new ModelColumn("CODE"){SystemTypeId = 167,MaxLength = 15,IsNullable = true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true}); 
+			Columns.Add(new ModelColumn("ID_STA11RIF"){SystemTypeId = 56,MaxLength = 4,IsNullable = false}); 
+			Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true}); 
+			Columns.Add(new ModelColumn("IDRELATION"){SystemTypeId = 62,MaxLength = 8,IsNullable = true}); 
+			// Only the three-column IX_3 is unique. The two-column IX_0 on CODE and IDRELATION
+			// allows repeats across folders, and every column here is nullable.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"CODE","IDRELATION"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"IDFOLDER"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"IDRELATION"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"CODE","IDRELATION","IDFOLDER"}});
+			Indexes.Add(new ModelIndex("PK_STA11RIF"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_STA11RIF"}});
+		}
+    }
+}
+#pragma warning restore 1591

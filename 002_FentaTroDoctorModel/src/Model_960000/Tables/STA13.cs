@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of STA13, with one row for each voucher type T_COMP.
+    /// </summary>
+    public class STA13 : ModelTable
+    {
+		public STA13() : base("STA13")
+		{
+			Columns.Add(new ModelColumn("ACT_PPP"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			Columns.Add(new ModelColumn("ACT_PREC_U"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			Columns.Add(new ModelColumn("ACT_REPOSI"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167,MaxLength = 20,IsNullable = true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true}); 
+			Columns.Add(new ModelColumn("GEN_COSTOS"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			Columns.Add(new ModelColumn("ID_STA13"){SystemTypeId = 56,MaxLength = 4,IsNullable = false}); 
+			Columns.Add(new ModelColumn("REIN_SERIE"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			// T_COMP and T_MOVIM must be non-null here, although STA114 lets the same columns be
+			// null.
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = false}); 
+			Columns.Add(new ModelColumn("T_MOVIM"){SystemTypeId = 167,MaxLength = 1,IsNullable = false}); 
+			// TALONARIO is a nullable smallint, SystemTypeId 52.
+			Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52,MaxLength = 2,IsNullable = true}); 
+			Columns.Add(new ModelColumn("VALORIZADO"){SystemTypeId = 104,MaxLength = 1,IsNullable = true}); 
+			// T_COMP alone is unique, so one voucher type maps to exactly one T_MOVIM. IX_1 is
+			// therefore not unique even though it contains T_COMP.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"T_COMP"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"T_MOVIM","T_COMP"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_STA13"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_STA13"}});
+		}
+    }
+}
+#pragma warning restore 1591

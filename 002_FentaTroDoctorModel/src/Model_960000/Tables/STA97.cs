@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table STA97, built like STA96 but without COD_ARTICU.
+    /// </summary>
+    public class STA97 : ModelTable
+    {
+        public STA97() : base("STA97")
+        {
+            Columns.Add(new ModelColumn("CLA_IMP_CL") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA97") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+
+            // Without COD_ARTICU, the unique key shrinks to three columns, so a tax code, rate and
+            // class combination may appear only once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL" } });
+            // The primary key is the non-nullable integer ID_STA97, not the composite key.
+            Indexes.Add(new ModelIndex("PK_STA97") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_STA97" } });
+        }
+    }
+}

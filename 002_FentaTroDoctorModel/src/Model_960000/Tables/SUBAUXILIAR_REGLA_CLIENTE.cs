@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of SUBAUXILIAR_REGLA_CLIENTE, the per-sub-account percentage split for a
+    /// customer allocation rule. Every column is non-nullable, and the key is the table's own id.
+    /// </summary>
+    public class SUBAUXILIAR_REGLA_CLIENTE : ModelTable
+    {
+        public SUBAUXILIAR_REGLA_CLIENTE() : base("SUBAUXILIAR_REGLA_CLIENTE")
+		{
+			Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_CLIENTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_CLIENTE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_AUXILIAR_REGLA_CLIENTE"}});
+			Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_REGLA_CLIENTE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_SUBAUXILIAR_REGLA_CLIENTE"}});
+			Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_CLIENTE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_SUBAUXILIAR"}});
+			// Unique pair of sub-account and rule. Here the sub-account column comes first, the
+			// reverse of the article tables, and the order is kept as listed.
+			Indexes.Add(new ModelIndex("SUBAUXILIAR_REGLA_CLIENTE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_SUBAUXILIAR","ID_AUXILIAR_REGLA_CLIENTE"}});
+			// Each row must point to an existing AUXILIAR_REGLA_CLIENTE rule. The next key ties it
+			// to an existing SUBAUXILIAR.
+			ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_SUBAUXILIAR_CLIENTE"){ReferencedTableName = "AUXILIAR_REGLA_CLIENTE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_AUXILIAR_REGLA_CLIENTE", ReferencedColumnName = "ID_AUXILIAR_REGLA_CLIENTE"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUBAUXILIAR_REGLA_CLIENTE"){ReferencedTableName = "SUBAUXILIAR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SUBAUXILIAR", ReferencedColumnName = "ID_SUBAUXILIAR"}}});
+		}
+    }
+}

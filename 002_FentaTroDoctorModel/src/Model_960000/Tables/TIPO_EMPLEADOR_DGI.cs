@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Has both FILLER and OBSERVACIONES, each as nullable varchar(1000).
+    /// </summary>
+    public class TIPO_EMPLEADOR_DGI : ModelTable
+    {
+        public TIPO_EMPLEADOR_DGI()
+        : base("TIPO_EMPLEADOR_DGI")
+        {
+            // Two-character varchar code, made unique by TIPO_EMPLEADOR_DGI_UK.
+            Columns.Add(new ModelColumn("COD_TIPO_EMPLEADOR_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_TIPO_EMPLEADOR_DGI"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_EMPLEADOR_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_TIPO_EMPLEADOR_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_EMPLEADOR_DGI"}});
+            Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_TIPO_EMPLEADOR_DGI"}});
+        }
+    }
+}

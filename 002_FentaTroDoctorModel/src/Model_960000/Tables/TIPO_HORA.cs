@@ -1,0 +1,32 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Self-referencing table; ID_TIPO_HORA_FER points back to another row of TIPO_HORA.
+    /// </summary>
+    public class TIPO_HORA : ModelTable
+    {
+        public TIPO_HORA()
+        : base("TIPO_HORA")
+        {
+            Columns.Add(new ModelColumn("AFECTA_COMPENSACION"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_TIPO_HORA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            // Non-nullable int holding a color value.
+            Columns.Add(new ModelColumn("COLOR_TIPO_HORA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_TIPO_HORA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_HORA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Nullable, so rows without a linked hour type are allowed and the self-reference
+            // check is skipped for them.
+            Columns.Add(new ModelColumn("ID_TIPO_HORA_FER"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NORMAL_EXTRA"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // Smallint priority, non-nullable.
+            Columns.Add(new ModelColumn("PRIORIDAD_TIPO_HORA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Indexes.Add(new ModelIndex("PK_TIPO_HORA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_HORA"}});
+            Indexes.Add(new ModelIndex("TIPO_HORA_FER_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_HORA_FER"}});
+            Indexes.Add(new ModelIndex("TIPO_HORA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_TIPO_HORA"}});
+            // The foreign key references its own table, so the primary key must exist before this
+            // constraint is added.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_HOR_TIPO_HORA_TIPO_HOR"){ReferencedTableName = "TIPO_HORA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_TIPO_HORA_FER", ReferencedColumnName = "ID_TIPO_HORA"}}});
+        }
+    }
+}

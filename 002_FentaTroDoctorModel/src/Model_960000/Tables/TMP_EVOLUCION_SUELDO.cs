@@ -1,0 +1,18 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_EVOLUCION_SUELDO. No index or key is declared, so the checker expects
+    /// none and duplicate rows are allowed.
+    /// </summary>
+    public class TMP_EVOLUCION_SUELDO : ModelTable
+    {
+        public TMP_EVOLUCION_SUELDO() : base("TMP_EVOLUCION_SUELDO")
+        {
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HISTORIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_HISTORIAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_INFORME_INE_LEGAJO. It is a pure key table holding a set of ID_LEGAJO
+    /// values per report run.
+    /// </summary>
+    public class TMP_INFORME_INE_LEGAJO : ModelTable
+    {
+        public TMP_INFORME_INE_LEGAJO() : base("TMP_INFORME_INE_LEGAJO")
+        {
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The clustered key on ID_INF and ID_LEGAJO rejects a repeated value within a single
+            // run.
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_INF", "ID_LEGAJO" } });
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Enum;
+using System.Collections.Generic;
+using FentaTro.BAL;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Reference layout of TMP_SUBAUXILIAR_ASIENTO_IV. It adds COD_IVA03 as a nullable varchar(10)
+	/// and ORIGEN_COMP as a non-nullable varchar(1).
+	/// </summary>
+	public class TMP_SUBAUXILIAR_ASIENTO_IV : ModelTable
+	{
+		public TMP_SUBAUXILIAR_ASIENTO_IV() : base("TMP_SUBAUXILIAR_ASIENTO_IV")
+		{
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_IVA03"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_GENERACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_INF"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_IV"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_IV"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("N_INTERNO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("NRO_ASIENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_IV"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// ORIGEN_COMP is varchar with id 167, not char like ASIENTO_ANULACION with id 175,
+			// even though both hold one byte. The type id has to match as well as the length.
+			Columns.Add(new ModelColumn("ORIGEN_COMP"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+			// This key includes ASIENTO_ANULACION but not FECHA_ASIENTO, so the same entry number
+			// and class cannot repeat across dates within one ID_INF.
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
+		}
+	}
+}

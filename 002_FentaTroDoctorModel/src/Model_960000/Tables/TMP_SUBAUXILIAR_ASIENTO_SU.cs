@@ -1,0 +1,31 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Enum;
+using System.Collections.Generic;
+using FentaTro.BAL;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Reference layout of TMP_SUBAUXILIAR_ASIENTO_SU. Unlike its siblings it has no entry number,
+	/// date, class or annulment column, and only a single amount column.
+	/// </summary>
+	public class TMP_SUBAUXILIAR_ASIENTO_SU : ModelTable
+	{
+		public TMP_SUBAUXILIAR_ASIENTO_SU() : base("TMP_SUBAUXILIAR_ASIENTO_SU")
+		{
+			Columns.Add(new ModelColumn("FECHA_GENERACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_INF"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+			// The six-column clustered key begins ID_INF, ID_AUXILIAR, ID_SUBAUXILIAR.
+			// ID_DATO_FIJO and ID_LEGAJO are part of the key, so both must stay non-nullable.
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "ID_AUXILIAR", "ID_SUBAUXILIAR", "NRO_RENGLON_ASIENTO_SU", "ID_DATO_FIJO", "ID_LEGAJO"}});
+		}
+	}
+}

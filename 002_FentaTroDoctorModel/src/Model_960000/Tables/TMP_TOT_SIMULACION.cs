@@ -1,0 +1,35 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Enum;
+using System.Collections.Generic;
+using FentaTro.BAL;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Reference layout of TMP_TOT_SIMULACION, with one row per simulation keyed by a single int
+	/// id.
+	/// </summary>
+	public class TMP_TOT_SIMULACION : ModelTable
+	{
+		public TMP_TOT_SIMULACION() : base("TMP_TOT_SIMULACION")
+		{
+			Columns.Add(new ModelColumn("FECHA_SIMULACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TMP_TOT_SIMULACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Defined as varchar(1000) rather than MAX, so MaxLength is a real 1000 bytes and not
+			// -1.
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("PER_SIMULACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			// Type id 52 is smallint, which is why the length is 2 bytes.
+			Columns.Add(new ModelColumn("TIPO_LIQUIDACION"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_APORTES"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_ASIGNACIONES"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_HABERES"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_NETO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TOT_RETENCIONES"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+			Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TMP_TOT_SIMULACION"}});
+		}
+	}
+}

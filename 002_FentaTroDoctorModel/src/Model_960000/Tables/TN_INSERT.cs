@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Enum;
+using System.Collections.Generic;
+using FentaTro.BAL;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Reference layout of TN_INSERT. It has the same three-column shape as TN_FINEXPORTACION,
+	/// keyed by the uniqueidentifier ID_TAREA.
+	/// </summary>
+	public class TN_INSERT : ModelTable
+	{
+		public TN_INSERT() : base("TN_INSERT")
+		{
+			Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId = 36, MaxLength = 16, IsNullable = false});
+			Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("TN_INSERT"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+
+			// IX_0 is non-unique on the nullable ORDEN, so several rows may share an ORDEN value
+			// or leave it null.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"ORDEN"}});
+			Indexes.Add(new ModelIndex("PK_TN_INSERT"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TAREA"}});
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Enum;
+using System.Collections.Generic;
+using FentaTro.BAL;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Reference layout of TN_MODULO, a lookup table keyed by a uniqueidentifier.
+	/// </summary>
+	public class TN_MODULO : ModelTable
+	{
+		public TN_MODULO() : base("TN_MODULO")
+		{
+			Columns.Add(new ModelColumn("DESC_TN_MODULO"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TN_MODULO"){SystemTypeId = 36, MaxLength = 16, IsNullable = false});
+
+			// The index on the description is non-unique, so duplicate or null descriptions are
+			// still allowed.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"DESC_TN_MODULO"}});
+			Indexes.Add(new ModelIndex("PK_TN_MODULO"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TN_MODULO"}});
+		}
+	}
+}

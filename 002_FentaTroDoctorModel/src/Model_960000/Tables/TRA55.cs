@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Repository;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA55, where each row ties a NRO_MESA to an ID_COMANDA.
+    /// </summary>
+    public class TRA55 : ModelTable
+    {
+        public TRA55() : base("TRA55")
+        {
+            Columns.Add(new ModelColumn("DIVISION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA55") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // The pair is unique in both orders. The two indexes differ only in leading column, so
+            // lookups work from either the table number or the order id.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"NRO_MESA", "ID_COMANDA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"ID_COMANDA", "NRO_MESA"}});
+            Indexes.Add(new ModelIndex("PK_TRA55") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_TRA55"}});
+        }
+    }
+}

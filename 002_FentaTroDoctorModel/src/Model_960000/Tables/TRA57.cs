@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Repository;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA57, with one row per COD_AGRUP as enforced by IX_0.
+    /// </summary>
+    public class TRA57 : ModelTable
+    {
+        public TRA57() : base("TRA57")
+        {
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCRIPC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA57") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"COD_AGRUP"}});
+            // DESCRIPC may repeat or be NULL, so this index is only for lookup.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"DESCRIPC"}});
+            Indexes.Add(new ModelIndex("PK_TRA57") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_TRA57"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Repository;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA67, with one row per ESTADO value.
+    /// </summary>
+    public class TRA67 : ModelTable
+    {
+        public TRA67() : base("TRA67")
+        {
+            // COLOR is float (type 62, 8 bytes) and nullable.
+            Columns.Add(new ModelColumn("COLOR") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA67") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ESTADO is a single required character and unique, so the table holds at most one row
+            // per state code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"ESTADO"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>{"COLOR"}});
+            Indexes.Add(new ModelIndex("PK_TRA67") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>{"ID_TRA67"}});
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA80: messages or items tied to MESA, MOZO and CODIGO. No unique index
+    /// other than the primary key, so duplicates of any business column are allowed.
+    /// </summary>
+    public class TRA80 : ModelTable
+    {
+        public TRA80() : base(nameof(TRA80))
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // CODIGO here is 15 characters, unlike the 2-character CODIGO in TRA78.
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("DET_PROMO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA80") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Widest text column in this table at 100 characters.
+            Columns.Add(new ModelColumn("MENSAJE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("MOZO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "TIPO" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "MOZO" }});
+            // Composite on MESA then CODIGO; both nullable and not unique.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "MESA", "CODIGO" }});
+            Indexes.Add(new ModelIndex("PK_TRA80") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_TRA80" }});
+        }
+    }
+}

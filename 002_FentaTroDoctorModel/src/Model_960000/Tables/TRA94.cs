@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA94, holding per-article limits for each COD_CATPV. TOPE and
+    /// TOPE_MIN are nullable decimals.
+    /// </summary>
+    public class TRA94 : ModelTable
+    {
+        public TRA94() : base("TRA94")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CATPV") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("CONTROLA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA94") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TOPE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_MIN") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // At most one row may exist per article and COD_CATPV pair. Both column orders are
+            // declared as separate unique indexes.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "COD_CATPV" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CATPV", "COD_ARTICU" } });
+            // Clustered primary key on the surrogate ID_TRA94.
+            Indexes.Add(new ModelIndex("PK_TRA94") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA94" } });
+        }
+    }
+}

@@ -1,0 +1,138 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+	/// <summary>
+	/// Expected shape of table TRA97 as the repair tool compares it against a live database. Each
+	/// value here is what the live schema must match, so editing one changes what gets reported or
+	/// repaired.
+	/// </summary>
+	public class TRA97 : ModelTable
+	{
+		public TRA97() : base("TRA97")
+		{
+			// SystemTypeId values follow SQL Server's sys.types ids: 167 is varchar, 52 smallint,
+			// 56 int, 62 float, 106 decimal, 104 bit, 61 datetime. For varchar MaxLength is the
+			// character length; for fixed types it is the storage size in bytes.
+			Columns.Add(new ModelColumn("AUTORIZA"){SystemTypeId = 167, MaxLength = 30,IsNullable = true});
+			Columns.Add(new ModelColumn("CAJA_AFEC"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("CANT_IMP"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			// For decimal, 13 is the storage size in bytes, not the precision, so it must match
+			// max_length as the live database reports it.
+			Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CAJA"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CLIENTE"){SystemTypeId = 167, MaxLength = 6,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MOZO"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_SECTOR"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("COMANDAS"){SystemTypeId = 167, MaxLength = 60,IsNullable = true});
+			Columns.Add(new ModelColumn("DEP_DESDE"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("DESCUENTO"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("FALLIDO"){SystemTypeId = 104, MaxLength = 1,IsNullable = true});
+			// The four date columns from here are NOT NULL, unlike most of the table, so a
+			// nullable column in the live database counts as a difference.
+			Columns.Add(new ModelColumn("FECH_ANT"){SystemTypeId = 61, MaxLength = 8,IsNullable = false});
+			Columns.Add(new ModelColumn("FECH_C_ANT"){SystemTypeId = 61, MaxLength = 8,IsNullable = false});
+			Columns.Add(new ModelColumn("FECH_C_NEW"){SystemTypeId = 61, MaxLength = 8,IsNullable = false});
+			Columns.Add(new ModelColumn("FECH_NEW"){SystemTypeId = 61, MaxLength = 8,IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_DESD"){SystemTypeId = 61, MaxLength = 8,IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_MODI"){SystemTypeId = 61, MaxLength = 8,IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20,IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_DESDE"){SystemTypeId = 167, MaxLength = 6,IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_MODIF"){SystemTypeId = 167, MaxLength = 6,IsNullable = true});
+			// A float id column takes 8 bytes, which matches MaxLength here.
+			Columns.Add(new ModelColumn("ID_COMANDA"){SystemTypeId = 62, MaxLength = 8,IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA97"){SystemTypeId = 56, MaxLength = 4,IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TURNO"){SystemTypeId = 62, MaxLength = 8,IsNullable = true});
+			Columns.Add(new ModelColumn("LISTA_NUEV"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("LISTA_ORIG"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("MESA"){SystemTypeId = 52, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("MESA_ORIG"){SystemTypeId = 167, MaxLength = 60,IsNullable = true});
+			Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 30,IsNullable = true});
+			Columns.Add(new ModelColumn("MOZO"){SystemTypeId = 104, MaxLength = 1,IsNullable = true});
+			Columns.Add(new ModelColumn("MOZO_ORIG"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO_NUE"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("PROPINA"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("RECARGO"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("RENGL_DEVU"){SystemTypeId = 56, MaxLength = 4,IsNullable = true});
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3,IsNullable = true});
+			Columns.Add(new ModelColumn("TERMINAL"){SystemTypeId = 167, MaxLength = 20,IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 2,IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_PEDI"){SystemTypeId = 167, MaxLength = 1,IsNullable = true});
+			Columns.Add(new ModelColumn("TOTAL"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("TOTAL_ANT"){SystemTypeId = 106, MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("TURNO_ANT"){SystemTypeId = 52, MaxLength = 2,IsNullable = false});
+			Columns.Add(new ModelColumn("TURNO_NEW"){SystemTypeId = 52, MaxLength = 2,IsNullable = false});
+			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30,IsNullable = true});
+			// IndexType 2 is a nonclustered index and 1 a clustered one, as in sys.indexes. Column
+			// order inside each list matters: "COD_CAJA", "FECHA_MODI", "HORA_MODIF" is a
+			// different index from the same columns in another order.
+			Indexes.Add(new ModelIndex("IX_0"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"COD_CAJA", "FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_1"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"USUARIO", "FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_2"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"AUTORIZA", "FECHA_MODI", "HORA_MODIF"}
+			});
+			// IX_3 and IX_5 hold the same two columns in opposite orders and count as distinct
+			// definitions.
+			Indexes.Add(new ModelIndex("IX_3"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"FECHA_MODI", "TIPO"}
+			});
+			Indexes.Add(new ModelIndex("IX_4"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"USUARIO", "TIPO", "FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_5"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"TIPO", "FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_6"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"ID_COMANDA", "FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_7"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"FECHA_MODI", "HORA_MODIF"}
+			});
+			Indexes.Add(new ModelIndex("IX_8"){
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"ID_TURNO"}
+			});
+			// The primary key is the only clustered index and sits on the int identifier ID_TRA97.
+			Indexes.Add(new ModelIndex("PK_TRA97"){
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string> {"ID_TRA97"}
+			});
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_960000.Tables
+{
+    /// <summary>
+    /// Expected layout of UNIDAD_NO_MONETARIA. Like UNIDAD_MONETARIA, it keys on ID_CUENTA into
+    /// CUENTA_COTIZABLE. It links the account to a UNIDAD_ADICIONAL instead of a currency.
+    /// </summary>
+    public class UNIDAD_NO_MONETARIA : ModelTable
+    {
+        public UNIDAD_NO_MONETARIA()
+        : base("UNIDAD_NO_MONETARIA")
+        {
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_UNIDAD_ADICIONAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("ADICIONAL_UNIDAD_NO_MONETARIA_FK")
+            {
+            	IsUnique = false, 
+            	IsPrimaryKey = false, 
+            	IndexType = 2, 
+            	Columns = new List<string>{"ID_UNIDAD_ADICIONAL"}
+            });
+            // Because ID_CUENTA alone is the primary key, an account holds at most one additional
+            // unit.
+            Indexes.Add(new ModelIndex("PK_UNIDAD_NO_MONETARIA")
+            {
+            	IsUnique = true, 
+            	IsPrimaryKey = true, 
+            	IndexType = 1, 
+            	Columns = new List<string>{"ID_CUENTA"}
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_UNI_NO_MONETARIA_TIPO_CO")
+            {
+            	ReferencedTableName = "CUENTA_COTIZABLE",
+            	Columns = new List<ModelForeignKeyColumn>
+            	{
+            		new ModelForeignKeyColumn()
+            		{
+            			ForeignKeyColumnName = "ID_CUENTA",
+            			ReferencedColumnName = "ID_CUENTA"
+            		},
+            	}
+            });
+            // ID_UNIDAD_ADICIONAL is non-null, so every row must reference an existing
+            // UNIDAD_ADICIONAL.
+            ForeignKeys.Add(new ModelForeignKey("FK_UNIDAD_NO_MONETARI_ADICIONAL_UNIDAD_NO_UNIDAD_ADICIONAL")
+            {
+            	ReferencedTableName = "UNIDAD_ADICIONAL",
+            	Columns = new List<ModelForeignKeyColumn>
+            	{
+            		new ModelForeignKeyColumn()
+            		{
+            			ForeignKeyColumnName = "ID_UNIDAD_ADICIONAL",
+            			ReferencedColumnName = "ID_UNIDAD_ADICIONAL"
+            		},
+            	}
+            });
+        }
+    }
+}

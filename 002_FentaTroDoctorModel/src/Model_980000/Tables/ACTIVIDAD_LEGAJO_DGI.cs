@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Actividades Legajo DGI
+	/// </summary>
+	public class ACTIVIDAD_LEGAJO_DGI : ModelTable
+	{
+		public ACTIVIDAD_LEGAJO_DGI() : base("ACTIVIDAD_LEGAJO_DGI") 
+		{
+			// 175 is fixed-length char, so a non-null flag here always takes exactly one byte.
+			Columns.Add(new ModelColumn("ADMINISTRACION_PUBLICA"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+			// Unlike ADMINISTRACION_PUBLICA, this flag is declared NOT NULL, so a nullable live
+			// column would not match.
+			Columns.Add(new ModelColumn("APORTE_DIFERENCIAL"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// Code uniqueness comes from this nonclustered index, while the clustered primary key
+			// is the int ID.
+			Indexes.Add(new ModelIndex("ACTIVIDAD_LEGAJO_DGI_UK"){
+                    IsUnique = true, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"COD_ACTIVIDAD_LEGAJO_DGI"},
+                });
+			Indexes.Add(new ModelIndex("PK_ACTIVIDAD_LEGAJO_DGI"){
+                    IsUnique = true, 
+                    IsPrimaryKey = true, 
+                    IndexType = 1, 
+                    Columns = new List<string> {"ID_ACTIVIDAD_LEGAJO_DGI"},
+                });
+		}
+	}
+}

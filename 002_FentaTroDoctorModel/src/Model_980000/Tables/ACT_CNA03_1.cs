@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// One of the numbered ACT_CNA03 tables, laid out exactly like ACT_CNA03.
+	/// </summary>
+	public class ACT_CNA03_1 : ModelTable
+	{
+		public ACT_CNA03_1() : base("ACT_CNA03_1") 
+		{
+			Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			// MaxLength 13 on a decimal (106) is bytes, not digits: precision 20 to 28.
+			Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			// FILLER is varchar(20), byte-counted like the other 167 columns.
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ACT_CNA03_1"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// Unique on N_ASIENTO alone and nonclustered; IX_1 repeats N_ASIENTO after FECHA_AS
+			// with the date leading the key.
+			Indexes.Add(new ModelIndex("IX_0"){
+                    IsUnique = true, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"N_ASIENTO"},
+                });
+			Indexes.Add(new ModelIndex("IX_1"){
+                    IsUnique = false, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"FECHA_AS", "N_ASIENTO"},
+                });
+			Indexes.Add(new ModelIndex("IX_2"){
+                    IsUnique = false, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"FECHA_VAL"},
+                });
+			// Clustered (1) primary key on the int ID.
+			Indexes.Add(new ModelIndex("PK_ACT_CNA03_1"){
+                    IsUnique = true, 
+                    IsPrimaryKey = true, 
+                    IndexType = 1, 
+                    Columns = new List<string> {"ID_ACT_CNA03_1"},
+                });
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Same columns and indexes as ACT_CNA01 and the other ACT_CNA03_n tables.
+	/// </summary>
+	public class ACT_CNA03_10 : ModelTable
+	{
+		public ACT_CNA03_10() : base("ACT_CNA03_10") 
+		{
+			Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			// Decimal (106): 13 is the byte size, matching precision 20 to 28.
+			Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// 104 is bit; CTE and MON_CTE each take one byte.
+			Columns.Add(new ModelColumn("CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ACT_CNA03_10"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			// Float (62, 8 bytes) and NOT NULL, unlike every other column except the ID.
+			Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){
+                    IsUnique = true, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"N_ASIENTO"},
+                });
+			// FECHA_AS first, N_ASIENTO second; key column order is part of the index.
+			Indexes.Add(new ModelIndex("IX_1"){
+                    IsUnique = false, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"FECHA_AS", "N_ASIENTO"},
+                });
+			Indexes.Add(new ModelIndex("IX_2"){
+                    IsUnique = false, 
+                    IsPrimaryKey = false, 
+                    IndexType = 2, 
+                    Columns = new List<string> {"FECHA_VAL"},
+                });
+			Indexes.Add(new ModelIndex("PK_ACT_CNA03_10"){
+                    IsUnique = true, 
+                    IsPrimaryKey = true, 
+                    IndexType = 1, 
+                    Columns = new List<string> {"ID_ACT_CNA03_10"},
+                });
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// ACT_CNA04
+    /// </summary>
+    public class ACT_CNA04 : ModelTable
+    {
+        public ACT_CNA04()
+            : base("ACT_CNA04")
+        {
+            //Columns
+            Columns.Add(new ModelColumn("COD_AGRUPA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // Int (56, 4 bytes); this column alone forms the clustered primary key, with IndexType
+            // 1.
+            Columns.Add(new ModelColumn("ID_ACT_CNA04"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_AGRUPA"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+            //Indexes
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_AGRUPA" }});
+            // Nonunique, so duplicate NOM_AGRUPA values are allowed; only COD_AGRUPA is kept
+            // unique, through IX_0.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NOM_AGRUPA" }});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA04"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_ACT_CNA04" }});
+        }
+    }
+}

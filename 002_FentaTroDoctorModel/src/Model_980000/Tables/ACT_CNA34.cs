@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA34. The five flag columns use SystemTypeId 104 with length 1 and
+    /// are all nullable.
+    /// </summary>
+    public class ACT_CNA34 : ModelTable
+    {
+        public ACT_CNA34() : base("ACT_CNA34")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA34") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // JERAR_EXPA and the V_ columns that follow are all SystemTypeId 104, length 1,
+            // nullable. Changing one without the others breaks the comparison for that column
+            // only.
+            Columns.Add(new ModelColumn("JERAR_EXPA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_AJUSTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_HISTORIC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_MENS_PER") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_UNID_ADI") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+
+            // COD_PERFIL is unique here, and ACT_CNA35 carries the same name with the same type
+            // and length 6.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERFIL" } });
+            // Non-unique, so descriptions may repeat.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ACT_CNA34" } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of table ANT_CNA39, one row per rule code.
+    /// </summary>
+    public class ANT_CNA39: ModelTable
+    {
+        public ANT_CNA39() : base("ANT_CNA39")
+        {
+            Columns.Add(new ModelColumn ("COD_REGLA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn ("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn ("ID_ANT_CNA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn ("NOM_REGLA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // COD_REGLA is unique and not null, so it works as the rule key.
+            Indexes.Add(new ModelIndex ("IX_0") {
+                IsUnique = true, 
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new List<string> {"COD_REGLA"}
+            });
+            // Non-unique lookup by rule name, which is nullable.
+            Indexes.Add(new ModelIndex ("IX_1") {
+                IsUnique = false, 
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new List<string> {"NOM_REGLA"}
+            });
+            Indexes.Add(new ModelIndex ("PK_ANT_CNA39") {
+                IsUnique = true, 
+                IsPrimaryKey = true, 
+                IndexType = 1, 
+                Columns = new List<string> {"ID_ANT_CNA39"}
+            });
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of ASIENTO_AF, the lines of a fixed-asset voucher entry.
+    /// </summary>
+    public class ASIENTO_AF : ModelTable
+    {
+        public ASIENTO_AF() : base("ASIENTO_AF")
+        {
+            // SystemTypeId 175 is char, so char(1): always exactly one byte, padded if needed.
+            Columns.Add(new ModelColumn("D_H"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // money amount for the line, non-nullable.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("CUENTA_DIARIO_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"}});
+            // The unique key includes the primary key ID_ASIENTO_AF, so it never rejects a row the
+            // primary key accepts; it exists as a separate index the comparison must find.
+            Indexes.Add(new ModelIndex("DETALLE_ASIENTO_AF_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA", "ID_ASIENTO_AF", "NRO_RENGLON_ASIENTO_AF"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_AF"}});
+
+            // These names are truncated forms and must be kept exactly as written for the live
+            // constraints to match.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__ASIENTO_C_ASIENTO_"){ReferencedTableName = "ASIENTO_COMPROBANTE_AF", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_AF", ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_AF"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__CUENTA_DI_CUENTA"){ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"}}});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of AUDITORIA_INTERNA_PROCESO. FECHA_PROCESO and NOMBRE_PROCESO are required,
+    /// while user and terminal may be null.
+    /// </summary>
+    public class AUDITORIA_INTERNA_PROCESO : ModelTable
+    {
+        public AUDITORIA_INTERNA_PROCESO() : base("AUDITORIA_INTERNA_PROCESO")
+        {
+            Columns.Add(new ModelColumn("DETALLE_PROCESO") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_PROCESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUDITORIA_INTERNA_PROCESO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_PROCESO") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+            // This primary key declares IndexType 2, unlike the other tables' primary keys, which
+            // use 1. The comparison expects the value as written.
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO") { IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string> { "ID_AUDITORIA_INTERNA_PROCESO" } });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Overtime authorisation for an employee record over a date range.
+    /// </summary>
+    public class AUTORIZACION_HORA_EXTRA : ModelTable
+    {
+        public AUTORIZACION_HORA_EXTRA()
+            : base(@"AUTORIZACION_HORA_EXTRA")
+        {
+            // 175 is char, so this column is a fixed single character.
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // Both range bounds are required datetimes. Nothing in this definition enforces that
+            // the start date falls before the end date.
+            Columns.Add(new ModelColumn("DESFE_AUT_HORA_EXTRA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_AUT_HORA_EXTRA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUTORIZACION_HORA_EXTRA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // A unique, nonclustered index that leads with the start date. It is unique only
+            // because the primary key id is included as a column.
+            Indexes.Add(new ModelIndex("AUTORIZA_HORA_EXTRA_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESFE_AUT_HORA_EXTRA", "ID_LEGAJO", "ID_AUTORIZACION_HORA_EXTRA" } });
+            Indexes.Add(new ModelIndex("LEGAJO_RE_AUT_EXTRAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO" } });
+            // The surrogate id is the clustered primary key. The date-ordered index above is a
+            // separate structure.
+            Indexes.Add(new ModelIndex("PK_AUTORIZACION_HORA_EXTRA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_AUTORIZACION_HORA_EXTRA" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUTORIZACION_HORA__LEGAJO_RE_AUT_EXTRA_LEGAJO_RE") { ReferencedTableName = "LEGAJO_RE", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+
+    /// <summary>
+    /// The SU entry has no single id. Each row is addressed by legajo, fixed datum and line number,
+    /// and there is no alternate amount.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_SU : ModelTable
+    {
+
+	public AUXILIAR_ASIENTO_SU()
+		: base("AUXILIAR_ASIENTO_SU")
+	{
+
+		Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+		Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+		// Covers the three columns of the composite key to ASIENTO_SU, in the same order the
+		// primary key starts with.
+		this.Indexes.Add(new ModelIndex("ASIENTO_SU_AUXILIAR_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO",  "ID_DATO_FIJO",  "NRO_RENGLON_ASIENTO_SU"}});
+		this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_SU_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR"}});
+		// The four-column key allows one row per SU line and auxiliary. Adding the same auxiliary
+		// twice to a line breaks uniqueness.
+		this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_SU") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LEGAJO",  "ID_DATO_FIJO",  "NRO_RENGLON_ASIENTO_SU",  "ID_AUXILIAR"}});
+
+		// A composite foreign key. The three pairs must match, column by column, the key of
+		// ASIENTO_SU. They are listed here in a different order from the index.
+		ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_S_ASIENTO_SU_AUXILIAR_ASIENTO_SU") { ReferencedTableName = "ASIENTO_SU", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_DATO_FIJO", ReferencedColumnName = "ID_DATO_FIJO"}, new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}, new ModelForeignKeyColumn {ForeignKeyColumnName = "NRO_RENGLON_ASIENTO_SU", ReferencedColumnName = "NRO_RENGLON_ASIENTO_SU"}}});
+		ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_SU") { ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}});
+	}
+}
+}

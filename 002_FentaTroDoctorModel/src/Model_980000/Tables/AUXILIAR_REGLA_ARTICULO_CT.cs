@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+
+    /// <summary>
+    /// The CT variant of the item apportionment, pointing to APROPIACION_ARTICULO_CT instead of
+    /// APROPIACION_ARTICULO.
+    /// </summary>
+    public class AUXILIAR_REGLA_ARTICULO_CT : ModelTable
+    {
+
+	public AUXILIAR_REGLA_ARTICULO_CT()
+		: base("AUXILIAR_REGLA_ARTICULO_CT")
+	{
+
+		Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO_CT"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// money; the schema imposes no check that percentages add up per apportionment.
+		Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+		this.Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_APROPIACION_ARTICULO_CT"}});
+		this.Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR"}});
+		// The apportionment comes first here, unlike in AUXILIAR_REGLA_ARTICULO_UK. Keep each
+		// order as declared.
+		this.Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_APROPIACION_ARTICULO_CT",  "ID_AUXILIAR"}});
+		this.Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO_CT") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_AUXILIAR_REGLA_ARTICULO_CT"}});
+
+		// It references the CT apportionment table, not APROPIACION_ARTICULO.
+		ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_ARTICULO_CT") { ReferencedTableName = "APROPIACION_ARTICULO_CT", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_APROPIACION_ARTICULO_CT", ReferencedColumnName = "ID_APROPIACION_ARTICULO_CT"}}});
+		ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_REGLA_ARTICULO_CT") { ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}});
+	}
+}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CLIENTE_CUENTA_IV. It holds one account per customer code and
+    /// account type.
+    /// </summary>
+    public class CLIENTE_CUENTA_IV : ModelTable
+    {
+        public CLIENTE_CUENTA_IV() : base("CLIENTE_CUENTA_IV")
+        {
+            Columns.Add(new ModelColumn("COD_IVA01") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CLIENTE_CUENTA_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("CLIENTE_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CUENTA" } });
+            // The composite key allows a code to appear once per TIPO_CUENTA_IV value. Neither
+            // column is nullable, so NULL plays no part.
+            Indexes.Add(new ModelIndex("CLIENTE_CUENTA_IV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IVA01", "TIPO_CUENTA_IV" } });
+            // This covers the TIPO_CUENTA_IV foreign key, in the same way the ID_CUENTA index
+            // covers the other one.
+            Indexes.Add(new ModelIndex("CLIENTE_TIPO_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_CUENTA_IV" } });
+            Indexes.Add(new ModelIndex("PK_CLIENTE_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLIENTE_CUENTA_IV" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_CUENTA_IV") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+            // The referenced column shares the name TIPO_CUENTA_IV with its table. Both ends are a
+            // varchar(8) code rather than an int id.
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_TIPO_CUEMTA_IV") { ReferencedTableName = "TIPO_CUENTA_IV", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = "TIPO_CUENTA_IV", ReferencedColumnName = "TIPO_CUENTA_IV" } } });
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CLIENTE_POTENCIAL. It mirrors CLIENTE but keys on COD_GVA19 instead
+    /// of COD_GVA14.
+    /// </summary>
+    public class CLIENTE_POTENCIAL : ModelTable
+    {
+        public CLIENTE_POTENCIAL() : base("CLIENTE_POTENCIAL")
+        {
+            Columns.Add(new ModelColumn("COD_GVA19") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // This is a plain index backing the nullable foreign key to CUENTA.
+            Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CUENTA" } });
+            // Each prospect code is unique, so it links to at most one account.
+            Indexes.Add(new ModelIndex("CLIENTE_POTENCIAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_GVA19" } });
+            Indexes.Add(new ModelIndex("PK_CLIENTE_POTENCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLIENTE_POTENCIAL" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_POTENCIAL_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } });
+        }
+    }
+}

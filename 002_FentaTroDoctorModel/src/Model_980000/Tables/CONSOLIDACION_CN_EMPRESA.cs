@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+
+	/// <summary>
+	/// Lists the companies taking part in a consolidation, with one row per company name inside a
+	/// consolidation.
+	/// </summary>
+	public class CONSOLIDACION_CN_EMPRESA : ModelTable {
+
+		public CONSOLIDACION_CN_EMPRESA() : base("CONSOLIDACION_CN_EMPRESA") {
+
+			Columns.Add(new ModelColumn("CONSOLIDA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CONSOLIDACION_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_EMPRESA") { SystemTypeId = 167, MaxLength = 120, IsNullable = false });
+			// Type 60 is money, stored in 8 bytes.
+			Columns.Add(new ModelColumn("PORC_CONSOLIDACION_CN") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+
+
+			Indexes.Add(new ModelIndex("CONSOLIDACION_CN_EMPRESA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONSOLIDACION_CN" } });
+			// The composite primary key makes a company name unique within one consolidation. The
+			// same name may still appear under different consolidations.
+			Indexes.Add(new ModelIndex("PK_CONSOLIDACION_CN_EMPRESA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CONSOLIDACION_CN", "NOMBRE_EMPRESA" } });
+
+			// The referenced table is CONSOLIDACION_CN, so deleting a consolidation depends on its
+			// company rows.
+			ForeignKeys.Add(new ModelForeignKey("FK_CONSOLIDACION_EMPRESA") { ReferencedTableName = "CONSOLIDACION_CN", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONSOLIDACION_CN", ReferencedColumnName = "ID_CONSOLIDACION_CN" } } });
+
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA115, linking users to profiles; a user may appear once per profile
+    /// code.
+    /// </summary>
+    public class CPA115 : ModelTable
+    {
+        public CPA115() : base("CPA115")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId=167, MaxLength=6, IsNullable=false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_CPA115") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId=167, MaxLength=30, IsNullable=false });
+            // IX_0 and IX_1 are both unique over the same pair in opposite orders, so lookups lead
+            // by either profile or user; the check expects both to exist.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>() { "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>() { "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_CPA115") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>() { "ID_CPA115" } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA133, the electronic books. Apart from the ID, every column is
+    /// nullable.
+    /// </summary>
+    public class CPA133 : ModelTable
+    {
+        public CPA133() : base("CPA133")
+        {
+            Columns.Add(new ModelColumn("ESTADO"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_DES"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_HAS"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CPA133"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            // LIBROFINAL and TRACK_ID are floats. LIBROFINAL is indexed on its own by IX_0.
+            Columns.Add(new ModelColumn("LIBROFINAL"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("MOTIVORECH"){SystemTypeId=167, MaxLength=1000, IsNullable=true});
+            Columns.Add(new ModelColumn("N_SEGMENTO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_ENVIO"){SystemTypeId=167, MaxLength=10, IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_LIBRO"){SystemTypeId=167, MaxLength=10, IsNullable=true});
+            Columns.Add(new ModelColumn("TRACK_ID"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            // XML_LIBRO uses text like XML_FOLIO, so it also reports a MaxLength of 16.
+            Columns.Add(new ModelColumn("XML_LIBRO"){SystemTypeId=35, MaxLength=16, IsNullable=true});
+            // IX_1 is absent from this list, so the index names here jump from IX_0 to IX_2. The
+            // diagnostic matches indexes by name, so do not renumber them.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"LIBROFINAL"} } );
+            // The date range is indexed as a pair, with FECHA_DES first, so filters on the start
+            // date can use it.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"FECHA_DES","FECHA_HAS"} } );
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"TIPO_LIBRO"} } );
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"ESTADO"} } );
+            Indexes.Add(new ModelIndex("PK_CPA133"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new System.Collections.Generic.List<string>(){"ID_CPA133"} } );
+        }
+    }
+}

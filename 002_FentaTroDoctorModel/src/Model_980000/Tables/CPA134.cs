@@ -1,0 +1,29 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA134, which lists the documents contained in each CPA133 book.
+    /// </summary>
+    public class CPA134 : ModelTable
+    {
+        public CPA134() : base("CPA134")
+        {
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+            Columns.Add(new ModelColumn("CORRECCION"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            // ID_CPA133 is a float here, while CPA133 defines ID_CPA133 as an int. No foreign key
+            // is declared, so the diagnostic does not link the two.
+            Columns.Add(new ModelColumn("ID_CPA133"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CPA134"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167, MaxLength=13, IsNullable=true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167, MaxLength=3, IsNullable=true});
+            // Unique per book, document type, number and supplier, so a document appears only once
+            // in a given book. Every column involved is nullable.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"ID_CPA133","T_COMP","N_COMP","COD_PROVEE"} } );
+            // IX_1 drops the book column so a document can be found across all books.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){"T_COMP","N_COMP","COD_PROVEE"} } );
+            Indexes.Add(new ModelIndex("PK_CPA134"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new System.Collections.Generic.List<string>(){"ID_CPA134"} } );
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Reference shape of table CPA54. Its key columns match CPA55, but here they are non-null and
+    /// unique.
+    /// </summary>
+    public class CPA54 : ModelTable
+    {
+        public CPA54() : base("CPA54")
+        {
+            Columns.Add(new ModelColumn("COD_PROVEE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ESTADO_AUT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ESTADO_VTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_VTO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA54")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORT_VTO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            // N_COMP is varchar(13) and T_COMP is varchar(3). Both are non-null because they are
+            // part of the unique IX_0.
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            // Unique by provider, document and due date. FECHA_VTO is nullable, so only one row
+            // per document may have no due date.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "COD_PROVEE",
+                    "T_COMP",
+                    "N_COMP",
+                    "FECHA_VTO"
+                }
+            });
+            // The clustered primary key is on ID_CPA54.
+            Indexes.Add(new ModelIndex("PK_CPA54")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_CPA54"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,168 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Reference shape of table CPA56. Each row is identified by a unique smallint TALONARIO.
+    /// </summary>
+    public class CPA56 : ModelTable
+    {
+        public CPA56() : base("CPA56")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESTINO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // DI_IMG_TYP is varchar(255), the widest text column in this table.
+            Columns.Add(new ModelColumn("DI_IMG_TYP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            // DOC_ELECTR, EDITA_NRO and IMP_DE are bit flags that allow nulls.
+            Columns.Add(new ModelColumn("DOC_ELECTR")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("EDITA_NRO")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA56")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMP_DE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("MET_CON_DE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_TYP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 5,
+                IsNullable = true
+            });
+            // NRO_DESDE, NRO_HASTA and PROXIMO are varchar(8), so they compare as text, not as
+            // numbers. For example, "9" sorts after "10".
+            Columns.Add(new ModelColumn("NRO_DESDE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NRO_HASTA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("PROXIMO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            // Type 56 is int, 4 bytes.
+            Columns.Add(new ModelColumn("RENGLONES")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("SUCURSAL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("T_DOC_DTE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            // TALONARIO is a non-null smallint and is unique through IX_0.
+            Columns.Add(new ModelColumn("TALONARIO")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TIPO_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "TALONARIO"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "DESCRIPCIO"
+                }
+            });
+            // A non-unique index, so many rows may share a T_DOC_DTE value or have it null.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "T_DOC_DTE"
+                }
+            });
+            // The clustered primary key is on ID_CPA56.
+            Indexes.Add(new ModelIndex("PK_CPA56")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_CPA56"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table CTA30, which holds cost-centre splits of voucher lines.
+    /// </summary>
+    public class CTA30 : ModelTable
+    {
+        public CTA30()  : base("CTA30")
+        {
+            Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52,MaxLength = 2, IsNullable =  false});
+            // COD_CENTRO is nullable but ends the unique IX_0. Only one split without a centre is
+            // possible per voucher line.
+            Columns.Add(new ModelColumn("COD_CENTRO"){SystemTypeId = 167,MaxLength = 10, IsNullable =  true});
+            Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId = 167,MaxLength = 3, IsNullable =  false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20, IsNullable =  true});
+            Columns.Add(new ModelColumn("ID_CTA30"){SystemTypeId = 56,MaxLength = 4, IsNullable =  false});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106,MaxLength = 13, IsNullable =  true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167,MaxLength = 13, IsNullable =  false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52,MaxLength = 2, IsNullable =  false});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52,MaxLength = 2, IsNullable =  false});
+            Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106,MaxLength = 13, IsNullable =  true});
+
+            // This index uses the voucher-line key of CTA29 extended by the cost centre, so one
+            // centre appears once per line.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_COMP","N_COMP","BARRA","NRO_SUCURS","RENGLON","COD_CENTRO",}});
+            Indexes.Add(new ModelIndex("PK_CTA30") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA30",}});
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Destination entries per item code and branch.
+    /// </summary>
+    public class CTA_ARTICULO_DESTINO : ModelTable
+    {
+        public CTA_ARTICULO_DESTINO()
+            : base("CTA_ARTICULO_DESTINO")
+        {
+            // Same 17-character width as COD_CTA_ARTICULO in CTA_ARTICULO.
+            Columns.Add(new ModelColumn("COD_STA11") { SystemTypeId = 167, MaxLength = 17, IsNullable = false });
+            Columns.Add(new ModelColumn("DESTINO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO_DESTINO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            // The four-column combination must be unique. IX_2 holds the same columns, led by
+            // branch, for lookups by ID_SUCURSAL.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"COD_STA11", "ID_SUCURSAL", "DESTINO", "TIPO"} });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"ID_SUCURSAL", "COD_STA11", "DESTINO", "TIPO"} });
+            Indexes.Add(new ModelIndex("PK_CTA_ARTICULO_DESTINO") { IsUnique = true , IsPrimaryKey = true , IndexType = 1, Columns= new List<string>(){"ID_CTA_ARTICULO_DESTINO"} });
+            // Only the branch is a foreign key; COD_STA11 is not enforced against any table here.
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_ARTICULO_DESTINO") { ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" } } });
+
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Bank accounts with their codes.
+    /// </summary>
+    public class CTA_BANCO : ModelTable
+    {
+        public CTA_BANCO()
+            : base("CTA_BANCO")
+        {
+            Columns.Add(new ModelColumn("COD_BANCO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA_BANCO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_BANCO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Each account code appears once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"COD_CTA_BANCO"} });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"DESC_CTA_BANCO"} });
+            // COD_BANCO is unique too, which allows only one account row per bank code.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true , IsPrimaryKey = false , IndexType = 2, Columns = new List<string>(){"COD_BANCO"} });
+            Indexes.Add(new ModelIndex("PK_CTA_BANCO") { IsUnique = true , IsPrimaryKey = true , IndexType = 1, Columns= new List<string>(){"ID_CTA_BANCO"} });
+
+        }
+    }
+}

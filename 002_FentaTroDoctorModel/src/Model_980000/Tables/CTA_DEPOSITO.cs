@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Reference layout for the deposit type catalogue.
+    /// </summary>
+    public class CTA_DEPOSITO : ModelTable
+    {
+
+		public CTA_DEPOSITO() : base("CTA_DEPOSITO")
+        {
+			Columns.Add(new ModelColumn("COD_CTA_DEPOSITO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CTA_DEPOSITO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_DEPOSITO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// COD_CTA_DEPOSITO is unique and holds at most two characters. This caps how many
+			// distinct codes can exist, and no two rows may share a code.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CTA_DEPOSITO"}});
+			// The description index is not unique, so repeated descriptions are allowed.
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_CTA_DEPOSITO"}});
+			Indexes.Add(new ModelIndex("PK_CTA_DEPOSITO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA_DEPOSITO"}});        
+        }
+    }
+}

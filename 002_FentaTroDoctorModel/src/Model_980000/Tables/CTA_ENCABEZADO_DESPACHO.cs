@@ -1,0 +1,178 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_ENCABEZADO_DESPACHO as the checker compares it against a live
+	/// database: columns, then indexes, then foreign keys.
+	/// </summary>
+	public class CTA_ENCABEZADO_DESPACHO : ModelTable
+	{
+		public CTA_ENCABEZADO_DESPACHO ()
+			: base("CTA_ENCABEZADO_DESPACHO")
+		{
+		// SystemTypeId values are SQL Server type ids: 106 is decimal, 167 is varchar, 61 is
+		// datetime, 52 smallint, 56 int, 62 float. MaxLength is the storage size in bytes, so
+		// every decimal here is declared at 13 bytes.
+		Columns.Add(new ModelColumn("BONIFICACION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("COTIZACION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("ESTADO") { SystemTypeId=167, MaxLength=3, IsNullable=true });
+		Columns.Add(new ModelColumn("ESTADO_MOVIMIENTO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+		Columns.Add(new ModelColumn("FECHA") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+		Columns.Add(new ModelColumn("FECHA_ANULACION") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+		// FECHA_COMERCIAL is the only non-null date and leads every secondary index, so a row
+		// without it could not be located by any of them.
+		Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId=61, MaxLength=8, IsNullable=false });
+		Columns.Add(new ModelColumn("FECHA_COMERCIAL_ANULACION") { SystemTypeId=61, MaxLength=8, IsNullable=true });
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+		Columns.Add(new ModelColumn("HORA") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_CTA_CIERRE_CAJA") { SystemTypeId=56, MaxLength=4, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_CTA_CLIENTE") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_CTA_CONDICION_VENTA") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_COMANDA") { SystemTypeId=56, MaxLength=4, IsNullable=true });
+		// Surrogate key; the clustered primary key below is built on this column alone.
+		Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_DESPACHO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_CTA_PUESTO_CAJA") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_CTA_TIPO_TURNO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		// Nullable because only voided dispatches carry a voiding shift; its foreign key points at
+		// CTA_TIPO_TURNO just like ID_CTA_TIPO_TURNO does.
+		Columns.Add(new ModelColumn("ID_CTA_TIPO_TURNO_ANULACION") { SystemTypeId=56, MaxLength=4, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("NRO_DESPACHO") { SystemTypeId=167, MaxLength=13, IsNullable=false });
+		Columns.Add(new ModelColumn("PORC_BONIFICACION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("PORC_PROPINA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("PORC_RECARGO") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("PROPINA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("PROPINA_EXENTA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("RECARGO") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("TIPO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+		Columns.Add(new ModelColumn("TOTAL") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+
+
+
+		// IndexType 2 marks a nonclustered index and 1 the clustered primary key; all IX_ indexes
+		// here are nonclustered.
+		Indexes.Add(new ModelIndex("IX_0")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL" }
+		});
+		Indexes.Add(new ModelIndex("IX_1")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL" }
+		});
+		Indexes.Add(new ModelIndex("IX_2")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_PUESTO_CAJA" }
+		});
+		Indexes.Add(new ModelIndex("IX_3")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CLIENTE" }
+		});
+		Indexes.Add(new ModelIndex("IX_4")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO" }
+		});
+		Indexes.Add(new ModelIndex("IX_5")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CONDICION_VENTA" }
+		});
+		// Three-column index whose first two columns match IX_4; the checker compares each index
+		// by name and column order, so they are not merged.
+		Indexes.Add(new ModelIndex("IX_6")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO", "ID_SUCURSAL" }
+		});
+		Indexes.Add(new ModelIndex("IX_7")
+		{
+			IsUnique = false,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CIERRE_CAJA" }
+		});
+		// Dispatch numbers only need to be unique per branch and business date: the same
+		// NRO_DESPACHO may appear again on another day or at another branch.
+		Indexes.Add(new ModelIndex("IX_8")
+		{
+			IsUnique = true,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "NRO_DESPACHO", "ID_SUCURSAL", "FECHA_COMERCIAL" }
+		});
+		Indexes.Add(new ModelIndex("PK_CTA_ENCABEZADO_DESPACHO")
+		{
+			IsUnique = true,
+			IsPrimaryKey = true,
+			IndexType = 1,
+			Columns = new List<string>() { "ID_CTA_ENCABEZADO_DESPACHO" }
+		});
+
+
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_CIERRE_CAJA")
+		{
+			ReferencedTableName = "CTA_CIERRE_CAJA",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_CIERRE_CAJA", ReferencedColumnName = "ID_CTA_CIERRE_CAJA" } }
+		});
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_CLIENTE")
+		{
+			ReferencedTableName = "CTA_CLIENTE",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_CLIENTE", ReferencedColumnName = "ID_CTA_CLIENTE" } }
+		});
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_CONDICION_VENTA")
+		{
+			ReferencedTableName = "CTA_CONDICION_VENTA",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_CONDICION_VENTA", ReferencedColumnName = "ID_CTA_CONDICION_VENTA" } }
+		});
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_ENCABEZADO_COMANDA")
+		{
+			ReferencedTableName = "CTA_ENCABEZADO_COMANDA",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_ENCABEZADO_COMANDA", ReferencedColumnName = "ID_CTA_ENCABEZADO_COMANDA" } }
+		});
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_PUESTO_CAJA")
+		{
+			ReferencedTableName = "CTA_PUESTO_CAJA",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_PUESTO_CAJA", ReferencedColumnName = "ID_CTA_PUESTO_CAJA" } }
+		});
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_TIPO_TURNO")
+		{
+			ReferencedTableName = "CTA_TIPO_TURNO",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_TIPO_TURNO", ReferencedColumnName = "ID_CTA_TIPO_TURNO" } }
+		});
+		// Second foreign key into CTA_TIPO_TURNO, where the column names on the two sides differ.
+		ForeignKeys.Add(new ModelForeignKey("FK_CTA_ENCABEZADO_DESPACHO_CTA_TIPO_TURNO_ANULACION")
+		{
+			ReferencedTableName = "CTA_TIPO_TURNO",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_TIPO_TURNO_ANULACION", ReferencedColumnName = "ID_CTA_TIPO_TURNO" } }
+		});
+		// This constraint name puts the referenced table first, unlike the others in this class,
+		// and has to match the live name exactly.
+		ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_ENCABEZADO_DESPACHO")
+		{
+			ReferencedTableName = "SUCURSAL",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" } }
+		});
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_LISTA_COMPRA_POR_SUCURSAL, which links branches to purchase price
+	/// lists.
+	/// </summary>
+	public class CTA_LISTA_COMPRA_POR_SUCURSAL : ModelTable
+	{
+		public CTA_LISTA_COMPRA_POR_SUCURSAL ()
+			: base("CTA_LISTA_COMPRA_POR_SUCURSAL")
+		{
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_CPA43") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_CTA_LISTA_COMPRA_POR_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+
+
+
+		// Each branch can have a given ID_CPA43 list only once. The model declares no foreign keys
+		// for this table.
+		Indexes.Add(new ModelIndex("IX_0")
+		{
+			IsUnique = true,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "ID_SUCURSAL", "ID_CPA43" }
+		});
+		// This name is cut short of the table name and must match the live constraint name as
+		// written.
+		Indexes.Add(new ModelIndex("PK_CTA_LISTA_COMPRA_POR_SUCURS")
+		{
+			IsUnique = true,
+			IsPrimaryKey = true,
+			IndexType = 1,
+			Columns = new List<string>() { "ID_CTA_LISTA_COMPRA_POR_SUCURSAL" }
+		});
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of CTA_MOZO_RESTO_POR_SUCURSAL, which holds per-branch waiter rows.
+	/// </summary>
+	public class CTA_MOZO_RESTO_POR_SUCURSAL : ModelTable
+	{
+		public CTA_MOZO_RESTO_POR_SUCURSAL ()
+			: base("CTA_MOZO_RESTO_POR_SUCURSAL")
+		{
+		// This table has no IX_0, and its only secondary index is IX_1; the checker matches
+		// indexes by name, so renumbering would show up as a mismatch.
+		Columns.Add(new ModelColumn("COD_SHOPPING") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+		Columns.Add(new ModelColumn("COD_TRA46") { SystemTypeId=167, MaxLength=4, IsNullable=true });
+		Columns.Add(new ModelColumn("COMISION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+		Columns.Add(new ModelColumn("ESTADO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+		Columns.Add(new ModelColumn("ID_CTA_MOZO_RESTO_POR_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+		Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+
+
+
+		// COD_TRA46 is nullable, so within a branch only one row can lack it under this unique
+		// index.
+		Indexes.Add(new ModelIndex("IX_1")
+		{
+			IsUnique = true,
+			IsPrimaryKey = false,
+			IndexType = 2,
+			Columns = new List<string>() { "ID_SUCURSAL", "COD_TRA46" }
+		});
+		Indexes.Add(new ModelIndex("PK_CTA_MOZO_RESTO_POR_SUCURSAL")
+		{
+			IsUnique = true,
+			IsPrimaryKey = true,
+			IndexType = 1,
+			Columns = new List<string>() { "ID_CTA_MOZO_RESTO_POR_SUCURSAL" }
+		});
+
+
+		// The only foreign key here ties each row to SUCURSAL; COD_TRA46 and COD_SHOPPING have no
+		// declared reference.
+		ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_MOZO_RESTO_POR_SUCURSAL")
+		{
+			ReferencedTableName = "SUCURSAL",
+			Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" } }
+		});
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// One-to-one extension of CUENTA for accounts that take currency conversion; ID_CUENTA is both
+	/// primary key and foreign key.
+	/// </summary>
+	public class CUENTA_CONVERTIBLE : ModelTable
+	{
+		public CUENTA_CONVERTIBLE() : base("CUENTA_CONVERTIBLE")
+		{
+			Columns.Add(new ModelColumn("ID_CUENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CUENTA_CONVERSION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CUENTA_TRASLACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CONVERSION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			// TIPO_CONVERSION is required while every reference column is nullable, so a row can
+			// state a conversion type without naming its accounts, entry type or quote type.
+			Columns.Add(new ModelColumn("TIPO_CONVERSION") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Indexes.Add(new ModelIndex("CUENTA_CONVERSION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CUENTA_CONVERSION" }});
+			Indexes.Add(new ModelIndex("CUENTA_TRASLACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CUENTA_TRASLACION" }});
+			Indexes.Add(new ModelIndex("PK_CUENTA_CONVERTIBLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CUENTA" }});
+			// Every nullable reference column has its own _FK index; ID_CUENTA relies on the
+			// clustered primary key instead.
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_CONVERSION_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_ASIENTO_CONVERSION" }});
+			Indexes.Add(new ModelIndex("TIPO_COTIZACION_CONVERSION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_COTIZACION" }});
+			// The key names differ in style (FK_CTA_CONV_CUENTAS2 against the long
+			// FK_CUENTA_CONVERTIBLE_ forms); the names must match the database exactly for the
+			// comparison to find them.
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_CONV_CUENTAS2") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_CUENTA", ReferencedColumnName="ID_CUENTA" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_CONVERTIBLE_CUENTA_CONVERSION_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_CUENTA_CONVERSION", ReferencedColumnName="ID_CUENTA" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_CONVERTIBLE_CUENTA_TRASLACION_CUENTA") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_CUENTA_TRASLACION", ReferencedColumnName="ID_CUENTA" }}});
+			// Points at TIPO_ASIENTO.ID_TIPO_ASIENTO, a different column name from the local
+			// ID_TIPO_ASIENTO_CONVERSION.
+			ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_CONVERTIBLE_TIPO_ASIENTO_CONVER_TIPO_ASIENTO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_TIPO_ASIENTO_CONVERSION", ReferencedColumnName="ID_TIPO_ASIENTO" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_CONVERTIBLE_TIPO_COTIZACION_CON_TIPO_COTIZACION") { ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_TIPO_COTIZACION", ReferencedColumnName="ID_TIPO_COTIZACION" }}});
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Core.Models;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+    /// <summary>
+    /// Reference shape of DATO_ADJUNTO_FAMILIAR for this schema version. Every attachment row
+    /// belongs to exactly one FAMILIAR row.
+    /// </summary>
+    public class DATO_ADJUNTO_FAMILIAR : ModelTable {
+        public DATO_ADJUNTO_FAMILIAR() : base("DATO_ADJUNTO_FAMILIAR") {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId=34, MaxLength=16, IsNullable=true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId=167, MaxLength=255, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_FAMILIAR") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("ID_FAMILIAR") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId=61, MaxLength=8, IsNullable=false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId=167, MaxLength=50, IsNullable=false });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            // Attachment names must be unique within one FAMILIAR row. The name column comes first
+            // in this unique index.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_FAMILIAR_UK") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{"NOMBRE_DATO_ADJUNTO","ID_FAMILIAR"} });
+            // This index covers the parent key alone and is kept separate from the composite
+            // unique index.
+            Indexes.Add(new ModelIndex("FAMILIAR_DATO_ADJUNTO_FK") { IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns = new List<string>{"ID_FAMILIAR"} });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_FAMILIAR") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns = new List<string>{"ID_DATO_ADJUNTO_FAMILIAR"} });
+            // The constraint name is abbreviated and must be kept as written. It references
+            // ID_FAMILIAR in FAMILIAR.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_FAMIL_FAMILIAR_DATO_ADJUN_FAMILIAR") { ReferencedTableName="FAMILIAR", Columns =  new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName= "ID_FAMILIAR", ReferencedColumnName="ID_FAMILIAR" } } });
+        }
+    }
+}  // namespace FentaTro.Doctor.Model.Model_980000.Tables

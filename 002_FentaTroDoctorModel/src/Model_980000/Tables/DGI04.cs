@@ -1,0 +1,20 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+    /// <summary>
+    /// Expected shape of DGI04, keyed by ID_DGI04 with NACIONALID as a unique code.
+    /// </summary>
+    public class DGI04 : ModelTable {
+        public DGI04()
+            : base("DGI04") {
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DGI04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NACIONALID") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // NACIONALID is non-nullable and unique, so each value appears on exactly one row.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NACIONALID" } });
+            Indexes.Add(new ModelIndex("PK_DGI04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DGI04" } });
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+    /// <summary>
+    /// Expected shape of DGI07, keyed by ID_DGI07 with COD_CONDIC as a unique code.
+    /// </summary>
+    public class DGI07 : ModelTable {
+        public DGI07()
+            : base("DGI07") {
+            Columns.Add(new ModelColumn("COD_CONDIC") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CONDI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DGI07") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // COD_CONDIC is a non-nullable smallint that may appear only once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CONDIC" } });
+            Indexes.Add(new ModelIndex("PK_DGI07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DGI07" } });
+        }
+    }
+}

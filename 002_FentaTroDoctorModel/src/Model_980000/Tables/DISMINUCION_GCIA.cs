@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+    /// <summary>
+    /// Expected shape of DISMINUCION_GCIA, ranges of DESDE_NETA to HASTA_NETA with a PORC_APLICA,
+    /// grouped by PER_DISMINUCION.
+    /// </summary>
+    public class DISMINUCION_GCIA : ModelTable {
+        public DISMINUCION_GCIA()
+            : base("DISMINUCION_GCIA") {
+            // SystemTypeId 60 is money, eight bytes.
+            Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // Nullable, so a range may have no upper bound.
+            Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DISMINUCION_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PER_DISMINUCION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APLICA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            // Within one PER_DISMINUCION, each DESDE_NETA may start only one range.
+            Indexes.Add(new ModelIndex("DISMINUCION_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "PER_DISMINUCION", "DESDE_NETA" } });
+            Indexes.Add(new ModelIndex("PK_DISMINUCION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DISMINUCION_GCIA" } });
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables {
+    /// <summary>
+    /// Expected shape of DOC_NACIONAL, whose key is also a foreign key to TIPO_DOCUMENTO, giving at
+    /// most one row per document type.
+    /// </summary>
+    public class DOC_NACIONAL : ModelTable {
+        public DOC_NACIONAL()
+            : base("DOC_NACIONAL") {
+            // COD_ANSES is nullable, so a document type may have no code.
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_DOC_NACIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_DOCUMENTO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_DOC_NACIONAL_HER_TIPO_DOC_TIPO_DOCUMENTO") { ReferencedTableName = "TIPO_DOCUMENTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_DOCUMENTO", ReferencedColumnName = "ID_TIPO_DOCUMENTO" } } });
+        }
+    }
+}

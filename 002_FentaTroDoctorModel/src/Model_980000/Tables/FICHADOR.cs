@@ -1,0 +1,54 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+/// <summary>
+/// Expected shape of FICHADOR, which maps a reader code to an employee.
+/// </summary>
+public class FICHADOR
+: ModelTable
+{
+public FICHADOR()
+: base("FICHADOR")
+{
+Columns.Add(new ModelColumn("COD_FICHADOR")
+{
+SystemTypeId = 167,
+MaxLength = 20,
+IsNullable = false
+});
+Columns.Add(new ModelColumn("ID_LEGAJO")
+{
+SystemTypeId = 56,
+MaxLength = 4,
+IsNullable = false
+});
+
+Indexes.Add(new ModelIndex("LEGAJO_RE_FICHADOR_FK")
+{
+IsUnique = false,
+IsPrimaryKey = false,
+IndexType = 2,
+Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO" }
+});
+// The code is the key. One code maps to one employee, but one employee may own several codes,
+// since the ID_LEGAJO index is non-unique.
+Indexes.Add(new ModelIndex("PK_FICHADOR")
+{
+IsUnique = true,
+IsPrimaryKey = true,
+IndexType = 1,
+Columns = new System.Collections.Generic.List<string>() { "COD_FICHADOR" }
+});
+ForeignKeys.Add(new ModelForeignKey("FK_FICHADOR_LEGAJO_RE_FICHADOR_LEGAJO_RE")
+{
+ReferencedTableName = "LEGAJO_RE",
+Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+{
+new ModelForeignKeyColumn
+{
+ForeignKeyColumnName = "ID_LEGAJO",
+ReferencedColumnName = "ID_LEGAJO" 
+}
+}});
+}
+}
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Data.SqlTypes;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using Artinsoft.VB6.Reflection;
+using Artinsoft.VB6;
+using Artinsoft.VB6.DB;
+
+
+using FentaTro.Model;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Salary matrix. Its decimal-place counts are nullable, and it has no range decimal count,
+	/// unlike MATRIZ.
+	/// </summary>
+	public class MATRIZ_SUELDO : ModelTable
+	{
+		public MATRIZ_SUELDO()
+			: base("MATRIZ_SUELDO")
+		{
+			Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR1") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MATRIZ") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_MATRIZ") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MATRIZ_SUELDO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("INTERVALO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("UNIDAD_DESDE_RANGO") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			// Required here, while the same column in MATRIZ is nullable.
+			Columns.Add(new ModelColumn("UNIDAD_HASTA_RANGO") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("UNIDAD_VALOR1") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("UNIDAD_VALOR2") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			// COD_MATRIZ is unique within this table only. Nothing declared here ties it to
+			// MATRIZ.COD_MATRIZ.
+			Indexes.Add(new ModelIndex("MATRIZ_SUELDO_UK") {IsUnique = true,IsPrimaryKey = false,IndexType = 2, Columns = new List<string>() {"COD_MATRIZ",}});
+			Indexes.Add(new ModelIndex("PK_MATRIZ_SUELDO") {IsUnique = true,IsPrimaryKey = true,IndexType = 1, Columns = new List<string>() {"ID_MATRIZ_SUELDO",}});
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA113. ELECTRONIC uses type 104, bit, which the catalog reports as 1
+    /// byte.
+    /// </summary>
+    public class GVA113 : ModelTable
+    {
+        public GVA113() : base("GVA113")
+        {
+            Columns.Add(new ModelColumn("DESC_DTE") { SystemTypeId = 167, MaxLength = 30, IsNullable =  true });
+            Columns.Add(new ModelColumn("ELECTRONIC") { SystemTypeId = 104, MaxLength = 1, IsNullable =  true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable =  true });
+            Columns.Add(new ModelColumn("ID_GVA113") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = 167, MaxLength = 3, IsNullable =  true });
+            
+            // T_DOC_DTE must be unique, while DESC_DTE under IX_1 may repeat. Swapping the
+            // IsUnique flags would report a false difference.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_DOC_DTE" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_DTE" }});
+            Indexes.Add(new ModelIndex("PK_GVA113") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA113" }});
+        }
+    }
+}

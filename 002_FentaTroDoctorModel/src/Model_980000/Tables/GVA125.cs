@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of GVA125. The four description columns each allow up to 255 characters.
+	/// </summary>
+	public class GVA125 : ModelTable
+	{
+		public GVA125() : base("GVA125")
+		{
+			Columns.Add(new ModelColumn("DESCADIC1"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC2"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC3"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA125"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// RENTA_PROD is non-nullable and is the unique key in IX_0. Each row therefore needs
+			// its own non-empty code.
+			Columns.Add(new ModelColumn("RENTA_PROD"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("UNI_MEDIDA"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"RENTA_PROD"}});
+			// The index key is a varchar(255) of up to 255 bytes. That is within SQL Server's
+			// nonclustered key limit of 1700 bytes.
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_GVA125"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA125"}});
+		}
+	}
+}

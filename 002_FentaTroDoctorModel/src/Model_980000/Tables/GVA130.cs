@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of GVA130. Date and time are stored apart: FECHA is a datetime and HORA is a
+	/// 6-character varchar.
+	/// </summary>
+	public class GVA130 : ModelTable
+	{
+		public GVA130() : base("GVA130")
+		{
+			Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFISCAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA130"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_DESDE"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("NRO_HASTA"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			// NUMERO_Z is float, so any integer count held here is exact only up to 2^53.
+			Columns.Add(new ModelColumn("NUMERO_Z"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("PTO_VTA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			// TIPO_COMP is the only non-nullable column besides the ID. It is a single character.
+			Columns.Add(new ModelColumn("TIPO_COMP"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			// The index is non-unique, so the same ID_CFISCAL and NUMERO_Z pair may repeat. It is
+			// not a uniqueness rule.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_CFISCAL", "NUMERO_Z"}});
+			Indexes.Add(new ModelIndex("PK_GVA130"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA130"}});
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Expected shape of GVA131. It shares ID_CFISCAL, NUMERO_Z, PTO_VTA and USUARIO with GVA130,
+	/// with the same types and lengths.
+	/// </summary>
+	public class GVA131 : ModelTable
+	{
+		public GVA131() : base("GVA131")
+		{
+			Columns.Add(new ModelColumn("ESTAD_BASE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ESTADO_CF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA_EMIS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("HORA_EMIS"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFISCAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA131"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Unlike in GVA12DE, N_COMP is nullable here. It is also 13 characters long.
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("NUMERO_Z"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("PTO_VTA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_COMP"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			// The key is unique over ID_CFISCAL, TIPO_COMP and N_COMP. Two nullable columns take
+			// part, so rows whose NULLs match collide. For example, two rows with a NULL
+			// ID_CFISCAL, the same TIPO_COMP and a NULL N_COMP cannot both exist.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_CFISCAL", "TIPO_COMP", "N_COMP"}});
+			Indexes.Add(new ModelIndex("PK_GVA131"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA131"}});
+		}
+	}
+}

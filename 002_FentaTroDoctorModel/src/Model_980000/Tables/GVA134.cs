@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    public class GVA134 : ModelTable
+    {
+        public GVA134()
+            : base("GVA134")
+        {
+            Columns.Add(new ModelColumn("DESDE") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA134") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 106 is decimal, and 13 bytes of storage means a declared precision between 20
+            // and 28.
+            Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // Each range is keyed by its lower bound alone. Two brackets may not start at the same
+            // DESDE value, while HASTA is not checked for overlap.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESDE" } });
+            Indexes.Add(new ModelIndex("PK_GVA134") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA134" } });
+        }
+    }
+}

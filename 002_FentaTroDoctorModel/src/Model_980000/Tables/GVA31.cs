@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA31: a text code with its description, keyed by ID_GVA31.
+    /// </summary>
+    public class GVA31 : ModelTable
+    {
+        public GVA31() : base("GVA31")
+        {
+            // COD_TEXTO is three bytes and non-null, matching GVA32.COD_TEXTO. The unique index
+            // IX_0 allows each code only once.
+            Columns.Add(new ModelColumn("COD_TEXTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TEXTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA31") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+                        "COD_TEXTO"}
+                });
+            // Non-unique, so several codes may share a description.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
+                        "DESC_TEXTO"}
+                });
+            Indexes.Add(new ModelIndex("PK_GVA31") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
+                        "ID_GVA31"}
+                });
+        }
+    }
+}

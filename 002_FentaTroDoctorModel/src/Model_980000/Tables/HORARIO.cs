@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of HORARIO, a schedule. It has a surrogate ID plus a unique business code.
+    /// </summary>
+    public class HORARIO : ModelTable
+    {
+        public HORARIO() : base("HORARIO")
+        {
+            Columns.Add(new ModelColumn("COD_HORARIO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_HORARIO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESFE_CICLO_HORARIO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            // These single-character char(1) flags are non-nullable, so every schedule must set
+            // them.
+            Columns.Add(new ModelColumn("HORARIO_OCASIONAL"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_HORARIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_HORARIO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("TRABAJA_FERIADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // COD_HORARIO must be unique and non-null. This is separate from the clustered ID
+            // primary key.
+            Indexes.Add(new ModelIndex("HORARIO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARIO"}});
+            Indexes.Add(new ModelIndex("PK_HORARIO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_HORARIO"}});
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected structure of IDENTIFICACION_ADICIONAL. It has a surrogate key and a unique number.
+    /// </summary>
+    public class IDENTIFICACION_ADICIONAL : ModelTable
+    {
+        public IDENTIFICACION_ADICIONAL()
+            : base("IDENTIFICACION_ADICIONAL")
+        {
+            Columns.Add(new ModelColumn("DESC_IDENTIFICACION_ADICIONAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });    // varchar
+            Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });    // int
+            Columns.Add(new ModelColumn("NRO_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });    // int
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });    // varchar
+
+            // NRO_IDENTIFICACION_ADICIONAL must be unique, in addition to the ID primary key.
+            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_IDENTIFICACION_ADICIONAL" } });
+            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IDENTIFICACION_ADICIONAL" } });
+        }
+    }
+}

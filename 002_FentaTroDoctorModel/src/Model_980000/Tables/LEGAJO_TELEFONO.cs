@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Reference shape of employee phone numbers, with a surrogate key plus a natural unique key.
+    /// </summary>
+    public class LEGAJO_TELEFONO : ModelTable
+    {
+        public LEGAJO_TELEFONO()
+            : base("LEGAJO_TELEFONO") 
+        {
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO_TELEFONO"){SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
+            // varchar(25), and NOT NULL for both the number and its type.
+            Columns.Add(new ModelColumn("TELEFONO"){SystemTypeId = 167, MaxLength = 25 , IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO"){SystemTypeId = 167, MaxLength = 15 , IsNullable = false });
+            
+            Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO"}});
+            // Allows at most one phone per legajo and type. A second number of the same type would
+            // violate this index.
+            Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO","TIPO_TELEFONO"}});
+            // The clustered primary key is on the surrogate id, not on the unique pair.
+            Indexes.Add(new ModelIndex("PK_LEGAJO_TELEFONO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_LEGAJO_TELEFONO"}});
+            
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_TELEFONO_LEGAJO_TELEFONO_LEGAJO") { ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"},}});
+        }
+    }
+}

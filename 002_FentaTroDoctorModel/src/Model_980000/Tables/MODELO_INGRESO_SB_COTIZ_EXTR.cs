@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_INGRESO_SB_COTIZ_EXTR, holding per-model rows keyed by currency
+    /// and quote type.
+    /// </summary>
+    public class MODELO_INGRESO_SB_COTIZ_EXTR : ModelTable
+    {
+        public MODELO_INGRESO_SB_COTIZ_EXTR() : base("MODELO_INGRESO_SB_COTIZ_EXTR")
+        {
+            Columns.Add(new ModelColumn("FILLER")						            { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB")           	    { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_COTIZ_EXTR")	    { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MONEDA")						        { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")				        { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // Composite index in the order model, currency, quote type; it is not unique, so the
+            // same combination may appear more than once.
+            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "ID_MONEDA", "ID_TIPO_COTIZACION" } });
+            // The primary key name is shortened (COTIZ_EXT) while the column and table keep
+            // COTIZ_EXTR; the checker matches by name, so the spelling must stay as written.
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_COTIZ_EXT")                { IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_INGRESO_SB_COTIZ_EXTR" } });
+
+            // The parent link is nullable, so a row may exist without a model.
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_COTIZ_EXTR_MODELO_INGRESO_SB")    { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_MODELO_INGRESO_SB_COTIZ_EXTR")               { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_MODELO_INGRESO_SB_COTIZ_EXTR")     { ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_COTIZACION", ReferencedColumnName = "ID_TIPO_COTIZACION" } } });
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_INGRESO_SB_CUENTAS, one row per account line of a
+    /// MODELO_INGRESO_SB model.
+    /// </summary>
+    public class MODELO_INGRESO_SB_CUENTAS : ModelTable
+    {
+        public MODELO_INGRESO_SB_CUENTAS() : base("MODELO_INGRESO_SB_CUENTAS")
+        {
+            // COD_CPA01 and COD_GVA14 are varchar(10) codes with no foreign key, unlike the id
+            // columns below.
+            Columns.Add(new ModelColumn("COD_CPA01")					            { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_GVA14")					            { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            // D_H is a one-character varchar and nullable, so the layout puts no rule on its
+            // value.
+            Columns.Add(new ModelColumn("D_H")						            { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER")						            { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CODIGO_RELACION")			            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA81")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB")		            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_CUENTAS")           { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA01")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA11")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA")					            { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // RENGLON is nullable and appears only in the non-unique IX_0, so line numbers within
+            // a model may repeat or be missing.
+            Columns.Add(new ModelColumn("RENGLON")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            // Ordered model first, then RENGLON, matching lookup of a model's lines in order.
+            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS")  { IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
+
+            // Six foreign keys, all on nullable columns; each link is enforced only when its
+            // column holds a value.
+            ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_MODELO_INGRESO_SB_CUENTAS") { ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_CODIGO_RELACION") { ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_GVA81") { ReferencedTableName = "GVA81", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_MODELO_INGRESO_SB") { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA01") { ReferencedTableName = "SBA01", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA01", ReferencedColumnName = "ID_SBA01" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA11") { ReferencedTableName = "SBA11", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SBA11", ReferencedColumnName = "ID_SBA11" } } });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_INGRESO_SB_USUARIO, linking models to user names.
+    /// </summary>
+    public class MODELO_INGRESO_SB_USUARIO : ModelTable
+    {
+        public MODELO_INGRESO_SB_USUARIO() : base("MODELO_INGRESO_SB_USUARIO")
+        {
+            Columns.Add(new ModelColumn("FILLER")                              		{ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB")                       { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_USUARIO")               { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // USUARIO is varchar(120) and nullable.
+            Columns.Add(new ModelColumn("USUARIO")                                    { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+
+            // The model and user pair is not unique, so the same user may be listed twice for one
+            // model.
+            Indexes.Add(new ModelIndex("IX_0")										        { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "USUARIO" } });
+            // Separate index on USUARIO alone, since IX_0 leads with the model id.
+            Indexes.Add(new ModelIndex("IX_1")									        	{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "USUARIO" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_USUARIO")						{ IsUnique = true,  IsPrimaryKey = true,  IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_USUARIO" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_USUARIO_MODELO_INGRESO_SB") { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });
+        }
+    }
+}

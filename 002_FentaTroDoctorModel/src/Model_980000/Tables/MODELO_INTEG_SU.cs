@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of MODELO_INTEG_SU.
+    /// </summary>
+    public class MODELO_INTEG_SU : ModelTable
+    {
+        public MODELO_INTEG_SU() : base("MODELO_INTEG_SU")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO_INTEG_SU")    { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODELO_INTEG_SU")   { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU")     { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES")          { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            // The unique index name says SUELDOS while the table says SU; the checker compares by
+            // name, so it must stay as written.
+            Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK")       { IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_MODELO_INTEG_SU" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU")            { IsUnique = true  , IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_INTEG_SU" } });
+        }
+    }
+}

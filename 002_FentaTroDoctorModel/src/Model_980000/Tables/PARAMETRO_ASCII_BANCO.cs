@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Definition for table PARAMETRO_ASCII_BANCO
+    /// </summary>
+    public class PARAMETRO_ASCII_BANCO : ModelTable
+    {
+        /// <summary>
+        /// Definition for table PARAMETRO_ASCII_BANCO
+        /// </summary>
+        public PARAMETRO_ASCII_BANCO() : base("PARAMETRO_ASCII_BANCO")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BANCO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            // CANT_DECIMAL is tinyint (type 48, one byte), so it holds 0 to 255.
+            Columns.Add(new ModelColumn("CANT_DECIMAL"){SystemTypeId = 48, MaxLength = 1, IsNullable = false});
+            // Savings and current account codes are required; the other three-character codes are
+            // nullable.
+            Columns.Add(new ModelColumn("COD_CAJA_AHORRO"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_CH"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CTA_CTE"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_DB"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_VV_CORREO"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_VV_EMPRESA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_VV_MESON"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BANCO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_PARAMETRO_ASCII_BANCO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Masks are stored as text: up to 10 characters for dates and 11 for numbers.
+            Columns.Add(new ModelColumn("MASCARA_FECHA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("MASCARA_NUMERO"){SystemTypeId = 167, MaxLength = 11, IsNullable = false});
+            // Each SEPARA_ flag is required, while its matching SIMBOLO_ character is nullable, so
+            // a symbol may be missing when separation is off.
+            Columns.Add(new ModelColumn("SEPARA_DECIMAL"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("SEPARA_FECHA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("SEPARA_MIL"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("SIMBOLO_DECIMAL"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOLO_FECHA"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIMBOLO_MIL"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Indexes.Add(new ModelIndex("BANCO_PARAMETRO_ASCII_BANCO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_BANCO"}});
+            // Despite the PK suffix this is a unique nonclustered index, not the primary key. It
+            // covers ID_BANCO plus the row id, so it can serve lookups by bank.
+            Indexes.Add(new ModelIndex("PARAMETRO_ASCII_BANCO_PK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_BANCO", "ID_PARAMETRO_ASCII_BANCO"}});
+            // The real primary key is the clustered index on ID_PARAMETRO_ASCII_BANCO alone.
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_ASCII_BANCO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_PARAMETRO_ASCII_BANCO"}});
+            // Each row belongs to exactly one bank, because ID_BANCO is required and references
+            // BANCO.
+            ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_ASCII_BA_BANCO_PARAMETRO_ASC_BANCO"){ReferencedTableName = "BANCO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO"}}});
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using FentaTro.Common; 
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of PLANTILLA_CONCILIACION_CUPONES.
+    /// </summary>
+    public class PLANTILLA_CONCILIACION_CUPONES : ModelTable
+    {
+        public PLANTILLA_CONCILIACION_CUPONES(): base("PLANTILLA_CONCILIACION_CUPONES")
+        {
+
+            #region Columns 
+
+            Columns.Add(new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("NOMBRE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+
+            // Type 35 is the legacy text type; MaxLength 16 is the pointer size SQL Server
+            // reports, not the content limit.
+            Columns.Add(new ModelColumn("PLANTILLA")
+            {
+                SystemTypeId = 35,
+                MaxLength = 16,
+                IsNullable = true
+            });
+            #endregion // Columns 
+            
+            #region Indexes 
+
+            
+            // NOMBRE is indexed but not unique, so two templates may share a name.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "NOMBRE" }
+            });
+            
+            Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_PLANTILLA_CONCILIACION_CUPONES" }
+            });
+            #endregion // Indexes 
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Reference shape of PROXIMO_NUMERO, one row per (TABLA, CAMPO) pair.
+    /// </summary>
+    public class PROXIMO_NUMERO : ModelTable
+    {
+        public PROXIMO_NUMERO() : base("PROXIMO_NUMERO")
+        {
+            Columns.Add(new ModelColumn("CAMPO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
+            Columns.Add(new ModelColumn("ID_PROXIMO_NUMERO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            // Type 62 is float, stored in 8 bytes. PROXIMO_TEXTO sits beside it as varchar(13),
+            // and both are nullable.
+            Columns.Add(new ModelColumn("PROXIMO_NUMERO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true } );
+            Columns.Add(new ModelColumn("PROXIMO_TEXTO") { SystemTypeId = 167, MaxLength = 13, IsNullable = true } );
+            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
+
+            // (TABLA, CAMPO) is unique, but both columns are nullable. How SQL Server unique
+            // indexes treat nulls therefore limits rows where either column is null.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"TABLA","CAMPO"} } );
+            Indexes.Add(new ModelIndex("PK_PROXIMO_NUMERO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_PROXIMO_NUMERO"} } );
+        }
+    }
+}

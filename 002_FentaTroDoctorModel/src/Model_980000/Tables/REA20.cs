@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table REA20. COD_LEGAJO is required, unlike in REA19 and REA21.
+    /// </summary>
+    public class REA20 : ModelTable
+    {
+        public REA20() : base(@"REA20")
+        {
+            Columns.Add(new ModelColumn(@"COD_CONCEP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn(@"COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn(@"FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FECHA_INGR") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn(@"HORA_INGRE") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn(@"ID_REA20") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn(@"USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+
+            // This unique key includes the nullable FECH_D_ESP. Each employee can therefore have
+            // at most one row without a start date, and start dates cannot repeat for the same
+            // employee.
+            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_LEGAJO", @"FECH_D_ESP" } });
+            Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_CONCEP" } });
+            // This index leads with the date alone, so it serves date-range scans across all
+            // employees.
+            Indexes.Add(new ModelIndex(@"IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"FECH_D_ESP" } });
+            Indexes.Add(new ModelIndex(@"PK_REA20") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_REA20" } });
+        }
+    }
+}

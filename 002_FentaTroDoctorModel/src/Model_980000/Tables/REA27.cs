@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table REA27. Unlike REA26, every column except the ID is nullable, and
+    /// neither of its indexes is unique. Duplicate rows are therefore allowed at the database
+    /// level.
+    /// </summary>
+    public class REA27 : ModelTable
+    {
+        public REA27() : base(@"REA27")
+        {
+            Columns.Add(new ModelColumn(@"APLICADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn(@"BORRADONUE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn(@"COD_CONCEP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn(@"COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn(@"DESH") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn(@"HASH") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn(@"ID_REA27") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // This index has the same employee-then-date column order as REA23's IX_0, but it is
+            // not unique. Many rows may exist per employee and date.
+            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_LEGAJO", @"FECHA_RESU" } });
+            Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_CONCEP" } });
+            Indexes.Add(new ModelIndex(@"PK_REA27") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_REA27" } });
+        }
+    }
+}

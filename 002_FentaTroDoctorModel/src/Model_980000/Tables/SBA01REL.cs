@@ -1,0 +1,34 @@
+#nullable disable
+
+using System.Collections.Generic;
+using FentaTro.Common.Model.Abstractions;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// SBA01REL Table Definition
+    /// </summary>
+    public class SBA01REL : ModelTable
+    {
+        /// <summary>
+        /// Constructor of SBA01REL
+        /// </summary>
+        public SBA01REL() : base ("SBA01REL")
+        {
+            // DESCRIP is non-nullable and unique through IX_1, so it acts as the relation's
+            // natural key.
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA01REL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // IDRELATION is a float (type 62, 8 bytes), the same type used for IDRELATION in
+            // SBA01RIF.
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("SHOW") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDRELATION" } });
+            // Because of this unique index, two relations cannot share a description.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIP" } });
+            Indexes.Add(new ModelIndex("PK_SBA01REL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA01REL" } });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table SUA20, one row per NUM_LEG with five description and amount pairs.
+    /// </summary>
+    public class SUA20 : ModelTable
+    {
+        public SUA20() : base("SUA20")
+        {
+            // DESC1 to DESC5 pair with IMPORT1 to IMPORT5 by their number suffix. Keep the two
+            // groups the same size, five each, when editing.
+            Columns.Add(new ModelColumn("DESC1"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC2"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC3"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC4"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC5"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA20"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The amounts use type id 106 with length 13, the same as the other monetary columns
+            // in these tables.
+            Columns.Add(new ModelColumn("IMPORT1"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT2"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT3"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT4"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT5"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // IX_0 is unique on NUM_LEG, so a second row for the same record would be rejected.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NUM_LEG" } });
+            Indexes.Add(new ModelIndex("PK_SUA20"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_SUA20" } });
+        }
+    }
+}

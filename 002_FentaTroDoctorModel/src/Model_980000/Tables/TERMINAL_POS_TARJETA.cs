@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Which cards (ID_SBA22) a POS terminal accepts, optionally through a host.
+    /// </summary>
+    public class TERMINAL_POS_TARJETA : ModelTable
+    {
+        public TERMINAL_POS_TARJETA() : base("TERMINAL_POS_TARJETA")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            // ID_HOST is nullable and has no foreign key here, so it is not checked against HOST.
+            Columns.Add(new ModelColumn("ID_HOST") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Four-character codes; both may be null.
+            Columns.Add(new ModelColumn("TARJETA_POS") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL_POS_TARJETA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            // A card can be set once per terminal.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TERMINAL_POS", "ID_SBA22" } });
+            // Separate index for lookups by card alone, which IX_0 cannot serve since it leads
+            // with the terminal.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SBA22" } });
+            Indexes.Add(new ModelIndex("PK_TERMINAL_POS_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TERMINAL_POS_TARJETA" } });
+            // Card and terminal must both exist before a row is added.
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_POS_TARJETA_SBA22") { ReferencedTableName = "SBA22", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SBA22", ReferencedColumnName = "ID_SBA22" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_POS_TARJETA_TERMINAL_POS") { ReferencedTableName = "TERMINAL_POS", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TERMINAL_POS", ReferencedColumnName = "ID_TERMINAL_POS" } } });
+        }
+    }
+}

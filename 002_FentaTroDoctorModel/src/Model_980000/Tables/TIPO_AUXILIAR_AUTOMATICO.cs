@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_AUXILIAR_AUTOMATICO, referenced from TIPO_AUXILIAR.
+    /// </summary>
+    public class TIPO_AUXILIAR_AUTOMATICO : ModelTable
+    {
+        public TIPO_AUXILIAR_AUTOMATICO() : base("TIPO_AUXILIAR_AUTOMATICO")
+        {
+            Columns.Add(new ModelColumn("COD_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // Unlike the description in TIPO_AUXILIAR, this description is required.
+            Columns.Add(new ModelColumn("DESC_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_AUTOMATICO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TIPO_AUXILIAR_AUTOMATICO"} });
+            // The code must be unique besides the integer primary key.
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_AUTOMATICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_TIPO_AUXILIAR_AUTOMATICO"} });
+        }
+
+    }
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Clase que representa la tabla TIPO_COMPROBANTE_AF del modelo de la aplicación.
+    /// </summary>
+   public class TIPO_COMPROBANTE_AF : ModelTable
+   {
+        /// <summary>
+        /// Registers the shape of the fixed-asset voucher type table. The 175 flags are char(1) and
+        /// non-null, so each flag must always be set.
+        /// </summary>
+        public TIPO_COMPROBANTE_AF() : base("TIPO_COMPROBANTE_AF")
+        { 
+           Columns.Add(new ModelColumn("CLASE_ASIENTO_TENENCIA"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+           Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_AF"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+           // This is required and is varchar(6), matching the primary key of
+           // TIPO_COMPROBANTE_INTERNO. It also takes part in the two composite foreign keys below.
+           Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+           Columns.Add(new ModelColumn("DESC_TIPO_COMPROBANTE_AF"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+           Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+           // This is a varchar code, not an id. It references
+           // ESTADO_COMPROBANTE_AF.ESTADO_COMPROBANTE_AF.
+           Columns.Add(new ModelColumn("ESTADO_INICIAL_COMPROBANTE"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+           Columns.Add(new ModelColumn("GENERA_ASIENTO_AF"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+           Columns.Add(new ModelColumn("HABILITADO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+           Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+           Columns.Add(new ModelColumn("ID_CONCEPTO_HABITUAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+           Columns.Add(new ModelColumn("ID_TALONARIO_HABITUAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+           Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_AF"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+           Columns.Add(new ModelColumn("ID_TIPO_COTIZACION_HABITUAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+           Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+           Indexes.Add(new ModelIndex("ASIENTO_MODELO_TIPO_COMPROBANTE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_ASIENTO_MODELO_HABITUAL" } });
+           // This index lists the id before the code. The matching foreign key lists the code
+           // first, so the column order is not the same in both.
+           Indexes.Add(new ModelIndex("CONCEPTO_HABITUAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CONCEPTO_HABITUAL", "COD_TIPO_COMPROBANTE_INTERNO" } });
+           Indexes.Add(new ModelIndex("ESTADO_INICIAL_COMPROBANTE_AF_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ESTADO_INICIAL_COMPROBANTE" } });
+           Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AF"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_TIPO_COMPROBANTE_AF" } });
+           // This index has the same id-then-code ordering as CONCEPTO_HABITUAL_FK.
+           Indexes.Add(new ModelIndex("TALONARIO_HABITUAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TALONARIO_HABITUAL", "COD_TIPO_COMPROBANTE_INTERNO" } });
+           Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AF_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_TIPO_COMPROBANTE_AF" } });
+           Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_INTERNO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_TIPO_COMPROBANTE_INTERNO" } });
+           Indexes.Add(new ModelIndex("TIPO_COTIZACION_HABITUAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_COTIZACION_HABITUAL" } });
+
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_ASIENTO_M_ASIENTO_"){ ReferencedTableName = "ASIENTO_MODELO_AF", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_AF" }} });
+           // This composite key ties the usual concept to the same internal voucher type as this
+           // row. A concept from another type therefore fails. When ID_CONCEPTO_HABITUAL is null,
+           // SQL Server does not check the key.
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_CONCEPTO__CONCEPTO"){ ReferencedTableName = "CONCEPTO_COMPROBANTE_INTERNO_AF", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "COD_TIPO_COMPROBANTE_INTERNO", ReferencedColumnName = "COD_TIPO_COMPROBANTE_INTERNO" }, new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_CONCEPTO_HABITUAL", ReferencedColumnName = "ID_CONCEPTO_COMPROBANTE_AF" }} });
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_ESTADO_IN_ESTADO_C"){ ReferencedTableName = "ESTADO_COMPROBANTE_AF", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ESTADO_INICIAL_COMPROBANTE", ReferencedColumnName = "ESTADO_COMPROBANTE_AF" }} });
+           // The usual voucher book must belong to the same internal voucher type. A null
+           // ID_TALONARIO_HABITUAL leaves the key unchecked.
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_TALONARIO_TALONARI"){ ReferencedTableName = "TALONARIO_COMPROBANTE_INTERNO_AF", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "COD_TIPO_COMPROBANTE_INTERNO", ReferencedColumnName = "COD_TIPO_COMPROBANTE_INTERNO" }, new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_TALONARIO_HABITUAL", ReferencedColumnName = "ID_TALONARIO_AF" }} });
+           // The same code column is also constrained here on its own, so it must always exist in
+           // TIPO_COMPROBANTE_INTERNO.
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_TIPO_COMP_TIPO_COM"){ ReferencedTableName = "TIPO_COMPROBANTE_INTERNO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "COD_TIPO_COMPROBANTE_INTERNO", ReferencedColumnName = "COD_TIPO_COMPROBANTE_INTERNO" }} });
+           ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COM_TIPO_COTI_TIPO_COT"){ ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_TIPO_COTIZACION_HABITUAL", ReferencedColumnName = "ID_TIPO_COTIZACION" }} });
+        }
+   }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_AUXILIAR_ASIENTO_GV. It mirrors the _CP table with GV-suffixed columns
+    /// and NCOMP_IN_V.
+    /// </summary>
+    public class TMP_AUXILIAR_ASIENTO_GV : ModelTable
+    {
+        public TMP_AUXILIAR_ASIENTO_GV() : base("TMP_AUXILIAR_ASIENTO_GV")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_GENERACION") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            // A nullable int reference to the model entry, outside the key.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_INF") {SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_GV") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_GV") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NCOMP_IN_V") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_ASIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_GV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // A required money percentage of 8 bytes. Every auxiliary line must have one.
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+            // The key order is ID_INF, entry number, flag, class, line, then auxiliary. It must
+            // match the live index order.
+            Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_GV")
+            {
+                IsUnique = true, 
+                IsPrimaryKey = true, 
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_INF",
+                    "NRO_ASIENTO",
+                    "ASIENTO_ANULACION",
+                    "CLASE_ASIENTO",
+                    "NRO_RENGLON_ASIENTO_GV",
+                    "ID_AUXILIAR"
+                }
+            });
+        }
+    }
+}

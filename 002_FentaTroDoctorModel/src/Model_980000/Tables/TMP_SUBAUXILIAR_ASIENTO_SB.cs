@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Modelo de la tabla TMP_SUBAUXILIAR_ASIENTO_SB.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_SB : ModelTable
+    {
+        /// <summary>
+        /// Modelo de la tabla TMP_SUBAUXILIAR_ASIENTO_SB.
+        /// </summary>
+        public TMP_SUBAUXILIAR_ASIENTO_SB()
+            : base(nameof(TMP_SUBAUXILIAR_ASIENTO_SB))
+        { 
+            // Same structure as the IV table, with COD_SBA02 in place of COD_IVA03 and no
+            // ORIGEN_COMP column.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_SBA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // N_INTERNO stays nullable because it is outside the key; adding it to the key would
+            // require making it non-nullable first.
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // Keep the key in this order: ID_INF, then NRO_ASIENTO, CLASE_ASIENTO,
+            // ASIENTO_ANULACION, then the line, auxiliar and subauxiliar ids.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_SB", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA107. It pairs a register with a sector, without a shift.
+    /// </summary>
+    public class TRA107: ModelTable
+    {
+        public TRA107(): base("TRA107")
+        {
+            Columns.Add(new ModelColumn("CAJA_MOZO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                MaxLength = 2,
+                IsNullable = (bool) false
+            });
+            // IX_0 makes each register and sector pair unique. Unlike TRA105, the shift is not
+            // part of that key.
+            Columns.Add(new ModelColumn("COD_CAJA")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                MaxLength = 2,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("COD_SECTOR")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 2,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 20,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ID_TRA107")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                MaxLength = 4,
+                IsNullable = (bool) false
+            });
+            // A single unique index is enough here, because it has only two columns and they
+            // always lead in register order.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CAJA",
+                    "COD_SECTOR"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA107")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TRA107"
+                }
+            });
+        }
+    }
+}

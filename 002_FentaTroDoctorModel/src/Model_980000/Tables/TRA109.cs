@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA109, holding per-shift totals that may be tied to a client.
+    /// </summary>
+    public class TRA109: ModelTable
+    {
+        public TRA109(): base("TRA109")
+        {
+            // CANT_MAYOR and CANT_MENOR are decimal, while CANTIDAD is a float. Values moved
+            // between them may not round the same way.
+            Columns.Add(new ModelColumn("CANT_MAYOR")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("CANT_MENOR")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("CANTIDAD")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("COD_CLIENT")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 6,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ESTADO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 1,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 20,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ID_TRA109")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                MaxLength = 4,
+                IsNullable = (bool) false
+            });
+            // ID_TURNO is a float key, the same type used in TRA110 and TRA111.
+            Columns.Add(new ModelColumn("ID_TURNO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("TOTAL")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) false
+            });
+            // Not unique. A shift can have several rows for the same state and client, and
+            // COD_CLIENT may be null.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool) false,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_TURNO",
+                    "ESTADO",
+                    "COD_CLIENT"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA109")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TRA109"
+                }
+            });
+        }
+    }
+}

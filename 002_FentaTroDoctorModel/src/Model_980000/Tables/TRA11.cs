@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA11, a many-to-many link between COD_TRAMO and COD_RUBRO.
+    /// </summary>
+    public class TRA11: ModelTable
+    {
+        public TRA11(): base("TRA11")
+        {
+            // COD_RUBRO is a required float.
+            Columns.Add(new ModelColumn("COD_RUBRO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("COD_TRAMO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 2,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 20,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ID_TRA11")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                MaxLength = 4,
+                IsNullable = (bool) false
+            });
+            // IX_0 and IX_1 both enforce one row per pair. They differ only in which column leads,
+            // so each side can be looked up directly.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_TRAMO",
+                    "COD_RUBRO"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_RUBRO",
+                    "COD_TRAMO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA11")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TRA11"
+                }
+            });
+        }
+    }
+}

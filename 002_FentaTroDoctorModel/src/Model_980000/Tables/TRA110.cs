@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA110, holding balances per shift and account.
+    /// </summary>
+    public class TRA110: ModelTable
+    {
+        public TRA110(): base("TRA110")
+        {
+            // The three CAJA amounts and SALDO_ANT are required decimals. An insert with no amount
+            // must pass 0 rather than null.
+            Columns.Add(new ModelColumn("CAJA_CTE")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("CAJA_EXT")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("CAJA_MON")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("COD_CTA")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 20,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ID_TRA110")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                MaxLength = 4,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("ID_TURNO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("MODIFICADO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                MaxLength = 1,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("SALDO_ANT")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                MaxLength = 13,
+                IsNullable = (bool) false
+            });
+            // One row per shift and account. IX_1 enforces the same pair in reverse order for
+            // lookups by account.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_TURNO",
+                    "COD_CTA"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CTA",
+                    "ID_TURNO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA110")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TRA110"
+                }
+            });
+        }
+    }
+}

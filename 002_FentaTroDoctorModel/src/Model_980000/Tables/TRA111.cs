@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA111. It is a pure link between two float shift identifiers.
+    /// </summary>
+    public class TRA111: ModelTable
+    {
+        public TRA111(): base("TRA111")
+        {
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                MaxLength = 20,
+                IsNullable = (bool) true
+            });
+            Columns.Add(new ModelColumn("ID_TRA111")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                MaxLength = 4,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("ID_TURNO")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            Columns.Add(new ModelColumn("ID_TURNOH")
+            {
+                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                MaxLength = 8,
+                IsNullable = (bool) false
+            });
+            // Unique on the ordered pair. A row linking B to A is still allowed alongside one
+            // linking A to B, because the order of the columns matters.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_TURNO",
+                    "ID_TURNOH"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_TRA111")
+            {
+                IsUnique = (bool) true,
+                IsPrimaryKey = (bool) true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TRA111"
+                }
+            });
+        }
+    }
+}

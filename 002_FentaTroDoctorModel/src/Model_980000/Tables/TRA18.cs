@@ -1,0 +1,146 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// TRA18 reference schema for user permission profiles. Most permission flags are varchar(1)
+    /// (167, length 1), but the type is not uniform. GENERA_COM, MOD_CIERRE, MOD_CONTAB and
+    /// MOD_EXPORT are bit (104), and MODIFICA_COMP_CONTABILIZADO and MODIFICA_COMP_TRANSFERIDO are
+    /// char(1) (175). A comparison by SystemTypeId reports a mismatch if any of these are declared
+    /// with the common flag type. Keep each type as it is listed here.
+    /// </summary>
+    public class TRA18 : ModelTable
+    {
+        public TRA18() : base("TRA18")
+        {
+            // Columns are listed in alphabetical order. Index definitions refer to them by name
+            // only, so a renamed column must also be renamed in every index column list below.
+            Columns.Add(new ModelColumn("ABRIR_CAJA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ABRIR_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ACTIVA_DESACTIVA_IMPRESION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AGREGA_INVITACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AGREGA_PREFERENCIA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AGRUPA_COM"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ALTA_CLI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ANULA_CAJA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ANULA_COM"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ASIG_PUEST"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ASIGNA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ASIGNA_CLIENTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // CAJA_AFECT, CAJA_MODI and DIAS_MODI are smallint (52, 2 bytes) rather than flags.
+            // They sit among the flags only because of the alphabetical listing.
+            Columns.Add(new ModelColumn("CAJA_AFECT"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CAJA_MODI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CAMBIA_CON"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CAMBIO_MOZ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CERRAR_CAJ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CIER_CUENT"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CIER_TURNO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CIERRA_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLIENTE_DESCUENTO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLIENTE_RECARGO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COBRA_CLI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COBRA_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // COD_PERFIL is the only non-nullable business column in this table. It is the leading
+            // key of the unique index IX_0 and is limited to 6 characters.
+            Columns.Add(new ModelColumn("COD_PERFIL"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("CON_FISCAL"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CONF_ORDEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CONFIG_TEC"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTROL_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("D_ABRE_CAJ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("D_FECH_CAJ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("D_FECHA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DELIVERY"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("DEVOLUCION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DIAS_MODI"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIV_CUENTA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_BON"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CANT"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CONFIGURACION_PREFERENCIA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_DEP"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_PREC"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_PRO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_REC"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EGRESO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ELIMINA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ELIMINA_PREFERENCIA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ENV_CTACTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_CLI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_DELIV"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_MESA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_TICKET"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FUERA_MENU"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // Type 104 is bit in sys.types, and SQL Server reports its max_length as 1 byte. A
+            // length of 1 here therefore matches a bit column and is not a character width.
+            Columns.Add(new ModelColumn("GENERA_COM"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // ID_TRA18 is the int surrogate key (56, 4 bytes) that backs the clustered primary key
+            // PK_TRA18.
+            Columns.Add(new ModelColumn("ID_TRA18"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("INF_DIARIO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INF_VTAS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INGR_ITEMS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INGRESO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("JUNTAR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LAPSO_MODI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LIBERA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LIM_CRED"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LIQ_MOZO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LIQ_REP"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LISTA_DEL"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LISTA_SAL"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_CIERRE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_CONTAB"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_DESVIO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_EXPORT"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_PAGO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // MOD_PROPIO is the only flag-named column with length 2. A two-character value would
+            // be truncated or rejected if this were shortened to match its neighbours.
+            Columns.Add(new ModelColumn("MOD_PROPIO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_TURNO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MODI_AFECT"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MODI_DESDE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MODIFICA_CLIENTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // Type 175 is fixed-length char, so these two columns are space-padded, unlike the
+            // varchar(1) flags around them.
+            Columns.Add(new ModelColumn("MODIFICA_COMP_CONTABILIZADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MODIFICA_COMP_TRANSFERIDO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOSTRADOR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("NCREDITO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ORDEN_ITEM"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PENDIENTES"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PREC_PROMO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO_FAC"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PREMIOS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REAB_TURNO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REABRIR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REALIZA_INVITACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REALIZA_INVITACION_COMANDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REIMPRIME"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REN_MOZO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REN_REP"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RESERVA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RESTAB_COM"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RESTABLECE_ESTADO_COMANDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RESU_CAJA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("S_ABRE_CAJ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("S_FECH_CAJ"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("S_FECHA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TRANSFIERE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_EXP"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // The pair COD_PERFIL, TIPO is unique. TIPO is nullable, and SQL Server counts NULLs
+            // as equal in a unique index, so a profile code can have at most one row with a NULL
+            // TIPO.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_PERFIL", "TIPO"}});
+            // DESCRIPCIO gets a non-unique index, so two profiles may share the same description.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
+            // The clustered primary key is on the surrogate ID_TRA18, not on the unique
+            // COD_PERFIL/TIPO pair.
+            Indexes.Add(new ModelIndex("PK_TRA18"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA18"}});
+        }
+    }
+}

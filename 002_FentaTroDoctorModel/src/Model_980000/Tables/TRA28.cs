@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+
+	/// <summary>
+	/// Expected layout of table TRA28. FECHA is non-null and unique through IX_0, so each date
+	/// appears at most once.
+	/// </summary>
+	public class TRA28 : ModelTable
+	{
+		/// <summary>
+		/// Types use the SQL Server ids as in TRA26: 61 is datetime, 167 is varchar and 56 is int.
+		/// </summary>
+		public TRA28()
+			: base("TRA28")
+		{
+			Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});;
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});;
+			Columns.Add(new ModelColumn("ID_TRA28") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});;
+			Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});;
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA" }});;
+			Indexes.Add(new ModelIndex("PK_TRA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA28" }});;
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA42, which pairs COD_ARTICU with COD_ESPEC. Both are required.
+    /// </summary>
+    public class TRA42 : ModelTable
+    {
+        public TRA42() : base("TRA42")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_ESPEC"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA42"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Each article and COD_ESPEC pair is stored only once.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_ARTICU", "COD_ESPEC"}});
+            // The reverse-order twin of IX_0, also unique. It lets lookups lead with COD_ESPEC.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_ESPEC", "COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_TRA42"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA42"}});
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA44. PUNTAJE is a required float and the only indexed column
+    /// besides the key.
+    /// </summary>
+    public class TRA44 : ModelTable
+    {
+        public TRA44() : base("TRA44")
+        {
+            Columns.Add(new ModelColumn("ARTICULO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA44"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("PUNTAJE"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            // Unique on a float, so two rows can never hold exactly the same PUNTAJE.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"PUNTAJE"}});
+            Indexes.Add(new ModelIndex("PK_TRA44"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA44"}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Abstraction.Models;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Reference shape of TRA55. Each row links an ID_COMANDA to an NRO_MESA.
+	/// </summary>
+	public class TRA55 : ModelTable
+	{
+		public TRA55() : base("TRA55")
+		{
+			// DIVISION is optional and sits outside every index.
+			Columns.Add(new ModelColumn("DIVISION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_COMANDA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TRA55"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_MESA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+
+			// IX_0 and IX_1 are the same pair in reverse order. A given table and comanda
+			// combination may occur only once.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NRO_MESA", "ID_COMANDA"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_COMANDA", "NRO_MESA"}});
+			Indexes.Add(new ModelIndex("PK_TRA55"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA55"}});
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Abstraction.Models;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Reference shape of TRA62, with one row per COD_CTA.
+	/// </summary>
+	public class TRA62 : ModelTable
+	{
+		public TRA62() : base("TRA62")
+		{
+			// BMP is the widest text column in these tables, at 60 characters.
+			Columns.Add(new ModelColumn("BMP"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA62"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+			// COD_CTA is unique here, so an account can have one ORDEN and one BMP at most.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CTA"}});
+			Indexes.Add(new ModelIndex("PK_TRA62"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TRA62"}});
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Components;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA68, which holds at most one address row per ID_COMANDA.
+    /// </summary>
+    public class TRA68 : ModelTable
+    {
+        public TRA68() : base("TRA68")
+        {
+            Columns.Add(new ModelColumn("CALLE"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("CALLE2_ENV"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPTO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // ID_COMANDA is a float (type 62) and must match the type of ID_COMANDA in TRA76 and
+            // TRA77. It is non-nullable because the unique IX_0 depends on it.
+            Columns.Add(new ModelColumn("ID_COMANDA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA68"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LOCALIDAD"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("NUMERO"){SystemTypeId = 167, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("PARTIDOENV"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("PISO"){SystemTypeId = 167, MaxLength = 12, IsNullable = true});
+            // PROVINCIA and ZONA are two-byte codes, so wider values fail the length comparison.
+            Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ZONA"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+
+            // Only ID_COMANDA is unique. The address fields are not indexed.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_COMANDA"}});
+            Indexes.Add(new ModelIndex("PK_TRA68"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA68"}});
+        }
+    }
+}

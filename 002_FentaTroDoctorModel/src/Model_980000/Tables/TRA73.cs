@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Components;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA73. Each COD_CTA appears once and maps to an optional NRO_PAGO.
+    /// </summary>
+    public class TRA73 : ModelTable
+    {
+        public TRA73() : base("TRA73")
+        {
+            // In this table COD_CTA is a float (type 62). In TRA76 and TRA77 it is a smallint
+            // instead.
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA73"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_PAGO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+            // COD_CTA is unique. NRO_PAGO is not unique, so several accounts may share one payment
+            // number.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CTA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_PAGO"}});
+            Indexes.Add(new ModelIndex("PK_TRA73"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA73"}});
+        }
+    }
+}

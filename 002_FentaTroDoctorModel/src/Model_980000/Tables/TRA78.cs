@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Components;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA78, which holds the voucher balances for a register closing.
+    /// </summary>
+    public class TRA78 : ModelTable
+    {
+        public TRA78() : base("TRA78")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("CODIGO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CIERRE"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA78"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // N_COMP is nullable but part of the unique IX_0. Rows that differ only by a null
+            // N_COMP can therefore collide, depending on how the server treats nulls in unique
+            // indexes.
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+
+            // The key is COD_CAJA, ID_CIERRE, T_COMP, N_COMP. TIPO is not part of it, so a single
+            // voucher cannot hold two TIPO values.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CAJA", "ID_CIERRE", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CIERRE", "COD_CAJA"}});
+            // IX_2 adds TIPO between ID_CIERRE and T_COMP but is non-unique.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CAJA", "ID_CIERRE", "TIPO", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("PK_TRA78"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA78"}});
+        }
+    }
+}

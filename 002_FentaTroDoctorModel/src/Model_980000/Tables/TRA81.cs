@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Components;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA81. Every column except ID_TRA81 is nullable, and only the primary key
+    /// is unique.
+    /// </summary>
+    public class TRA81 : ModelTable
+    {
+        public TRA81() : base("TRA81")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // CUB_MAYOR and CUB_MENOR are floats (type 62). They are not range checked against
+            // each other.
+            Columns.Add(new ModelColumn("CUB_MAYOR"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CUB_MENOR"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CUENTA"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA81"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // MON_CUENTA is a three-byte varchar code, next to its UNI_CUENTA amount.
+            Columns.Add(new ModelColumn("MON_CUENTA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            // ORIGEN and TIPO are single-character varchar flags.
+            Columns.Add(new ModelColumn("ORIGEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // UNI_CUENTA, like CANTIDAD and IMPORTE, is a 13-byte decimal.
+            Columns.Add(new ModelColumn("UNI_CUENTA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            // IX_0 and IX_1 are single-column, non-unique indexes. Many rows sharing an ORIGEN or
+            // TIPO value is normal.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ORIGEN"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TIPO"}});
+            Indexes.Add(new ModelIndex("PK_TRA81"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA81"}});
+        }
+    }
+}

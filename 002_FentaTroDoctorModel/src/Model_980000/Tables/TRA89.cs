@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA89, which pairs sectors with destinations. Both key columns are
+    /// non-nullable.
+    /// </summary>
+    public class TRA89 : ModelTable
+    {
+        public TRA89() : base("TRA89")
+        {
+            Columns.Add(new ModelColumn("COD_SECTOR")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESTINO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            // HABITUAL is a nullable one-character column that is not indexed.
+            Columns.Add(new ModelColumn("HABITUAL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TRA89")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Both directions of the COD_SECTOR/DESTINO pair are indexed as unique. Each pair may
+            // occur once, and lookups by either column use a leading-column index.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{@"COD_SECTOR", @"DESTINO"}
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{@"DESTINO", @"COD_SECTOR"}
+            });
+            Indexes.Add(new ModelIndex("PK_TRA89")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{@"ID_TRA89"}
+            });
+        }
+    }
+}

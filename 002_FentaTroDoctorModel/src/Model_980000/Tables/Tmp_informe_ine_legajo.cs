@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+    /// <summary>
+    /// Expected layout of TMP_INFORME_INE_LEGAJO, linking a report id to the employee files it
+    /// covers.
+    /// </summary>
+    public class TMP_INFORME_INE_LEGAJO : ModelTable
+    {
+        public TMP_INFORME_INE_LEGAJO(): base("TMP_INFORME_INE_LEGAJO")
+        {
+            Columns.Add(new ModelColumn("ID_INF"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Clustered composite key. A given ID_LEGAJO appears at most once per ID_INF.
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_INF", 
+                    "ID_LEGAJO"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+//<summary>
+///Table UNIDAD_MONETARIA
+///</summary>
+public class UNIDAD_MONETARIA : ModelTable
+{
+	/// <summary>
+	/// UNIDAD_MONETARIA keys on ID_CUENTA, which is also a foreign key to CUENTA_COTIZABLE, so each
+	/// quotable account has at most one row here.
+	/// </summary>
+	public UNIDAD_MONETARIA() : base("UNIDAD_MONETARIA")
+	{
+		Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// Many accounts may share one currency, so the ID_MONEDA index is not unique.
+		Columns.Add(new ModelColumn("ID_MONEDA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		Indexes.Add(new ModelIndex("MONEDA_UNIDAD_TIPO_MONETARIA_FK"){IsUnique= false, IsPrimaryKey= false, IndexType=2, Columns = new List<string>() {"ID_MONEDA"}});
+		Indexes.Add(new ModelIndex("PK_UNIDAD_MONETARIA"){IsUnique= true, IsPrimaryKey= true, IndexType=1, Columns = new List<string>() {"ID_CUENTA"}});
+		ForeignKeys.Add(new ModelForeignKey("FK_UNI_MDA_MONEDA_UNI"){ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"}}});
+		ForeignKeys.Add(new ModelForeignKey("FK_UNI_MDA_TIPO_COTIZ"){ReferencedTableName = "CUENTA_COTIZABLE", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"}}});
+	}
+}}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+//<summary>
+///Table VALOR_ADICIONAL_GCIA
+///</summary>
+public class VALOR_ADICIONAL_GCIA : ModelTable
+{
+	/// <summary>
+	/// One row per other-employment record and period; the composite key on ID_OTRO_EMPLEO_GCIA and
+	/// PER_ADICIONAL enforces that.
+	/// </summary>
+	public VALOR_ADICIONAL_GCIA() : base("VALOR_ADICIONAL_GCIA")
+	{
+		Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// The period is stored as a full datetime and is part of the key, so two dates that differ
+		// only in time are two separate rows.
+		Columns.Add(new ModelColumn("PER_ADICIONAL"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+		// The totals are money columns of eight bytes and nullable, so a row may hold a period
+		// with no amounts.
+		Columns.Add(new ModelColumn("TOT_DEVOLUCION_GANANCIAS"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn("TOT_IMPUESTO_GANANCIAS"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_GANANCIAS"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn("TOT_REMUNERATIVO_GANANCIAS"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+		Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+		Indexes.Add(new ModelIndex("OTROS_EMPLEOS_VALORES_ADIC_GCIAS_FK"){IsUnique= false, IsPrimaryKey= false, IndexType=2, Columns = new List<string>() {"ID_OTRO_EMPLEO_GCIA"}});
+		Indexes.Add(new ModelIndex("PK_VALOR_ADICIONAL_GCIA"){IsUnique= true, IsPrimaryKey= true, IndexType=1, Columns = new List<string>() {"ID_OTRO_EMPLEO_GCIA", "PER_ADICIONAL"}});
+		ForeignKeys.Add(new ModelForeignKey("FK_VALOR_ADICIONAL_GC_OTROS_EMPLEOS_VALOR_OTRO_EMPLEO_GCIA"){ReferencedTableName = "OTRO_EMPLEO_GCIA", Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_OTRO_EMPLEO_GCIA", ReferencedColumnName = "ID_OTRO_EMPLEO_GCIA"}}});
+	}
+}}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+//<summary>
+///Table VARIABLE_ASCII_BANCO
+///</summary>
+public class VARIABLE_ASCII_BANCO : ModelTable
+{
+	/// <summary>
+	/// Expected shape of VARIABLE_ASCII_BANCO, with a surrogate clustered key and a unique code.
+	/// </summary>
+	public VARIABLE_ASCII_BANCO() : base("VARIABLE_ASCII_BANCO")
+	{
+		Columns.Add(new ModelColumn("COD_VARIABLE_ASCII_BANCO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+		Columns.Add(new ModelColumn("DESC_VARIABLE_ASCII_BANCO"){SystemTypeId = 167, MaxLength = 500, IsNullable = false});
+		Columns.Add(new ModelColumn("ID_VARIABLE_ASCII_BANCO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+		// LONGITUD is a two-byte integer, so a field length above 32767 cannot be stored.
+		Columns.Add(new ModelColumn("LONGITUD"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+		// TIPO_DATO is a single required fixed character.
+		Columns.Add(new ModelColumn("TIPO_DATO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+		Columns.Add(new ModelColumn("TIPO_VARIABLE_ASCII_BANCO"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+		Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO"){IsUnique= true, IsPrimaryKey= true, IndexType=1, Columns = new List<string>() {"ID_VARIABLE_ASCII_BANCO"}});
+		Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK"){IsUnique= true, IsPrimaryKey= false, IndexType=2, Columns = new List<string>() {"COD_VARIABLE_ASCII_BANCO"}});
+	}
+}}

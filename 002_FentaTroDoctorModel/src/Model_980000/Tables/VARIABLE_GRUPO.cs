@@ -1,0 +1,18 @@
+namespace FentaTro.Doctor.Model.Model_980000.Tables
+{
+	/// <summary>
+	/// Group names for variables; each name may appear only once.
+	/// </summary>
+	public class VARIABLE_GRUPO : ModelTable
+	{
+		public VARIABLE_GRUPO() : base("VARIABLE_GRUPO")
+		{
+            Columns.Add(new ModelColumn("ID_VARIABLE_GRUPO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The column shares the table's name; both are required, non-null and limited to 40
+            // bytes.
+            Columns.Add(new ModelColumn("VARIABLE_GRUPO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_VARIABLE_GRUPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{ "ID_VARIABLE_GRUPO" } });
+            Indexes.Add(new ModelIndex("VARIABLE_GRUPO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{ "VARIABLE_GRUPO" } });
+        }
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using TordeRio.FentaTro.Models;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// The _15 copy of the ACT_CNA01 layout. Each copy is its own class, so a change here is not
+    /// shared.
+    /// </summary>
+    public class ACT_CNA03_15 : ModelTable
+    {
+        public ACT_CNA03_15() : base("ACT_CNA03_15")
+        {
+            Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            // FECHA_VAL is a nullable datetime (61, 8 bytes), indexed alone by IX_2.
+            Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA03_15"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            // TIPO is varchar(1), not char: type 167 rather than 175.
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_VAL"}});
+            // Clustered primary key on the int ID. Only one clustered index per table is allowed,
+            // so the others stay NonClustered.
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_15"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACT_CNA03_15"}});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA29, amounts and units per entry line and cost code.
+    /// </summary>
+    public class ACT_CNA29 : ModelTable
+    {
+        public ACT_CNA29() : base("ACT_CNA29")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA29") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // A cost code appears once per entry line; N_ASIENTO and RENGLON are required,
+            // COD_COSTO is not.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "RENGLON", "COD_COSTO" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA29" } });
+        }
+    }
+}

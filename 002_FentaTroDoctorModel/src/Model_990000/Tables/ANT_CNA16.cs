@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+  /// <summary>
+  /// UNIDADES Y DEBE/HABER
+  /// </summary>
+  public class ANT_CNA16 : ModelTable
+  {
+    /// <summary>
+    /// Shares the N_PERIODO and COD_CTA key of ANT_CNA15 and ANT_CNA18, but holds two _D/_H pairs
+    /// instead of one.
+    /// </summary>
+    public ANT_CNA16() : base("ANT_CNA16")
+    {
+      Columns.Add(new ModelColumn(@"COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+      Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      Columns.Add(new ModelColumn(@"ID_ANT_CNA16") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn(@"N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+      // Four amount columns, all nullable, with type 106 and length 13.
+      Columns.Add(new ModelColumn(@"SALDO_H_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+      Columns.Add(new ModelColumn(@"SALDO_H_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+      Columns.Add(new ModelColumn(@"SALDO_U_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+      Columns.Add(new ModelColumn(@"SALDO_U_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+      // Unique, so a second row for the same N_PERIODO and COD_CTA is rejected.
+      Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"N_PERIODO", @"COD_CTA" } });
+      Indexes.Add(new ModelIndex(@"PK_ANT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_ANT_CNA16" } });
+    }
+  }
+}

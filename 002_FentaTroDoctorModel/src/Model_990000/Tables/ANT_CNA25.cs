@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+  /// <summary>
+  /// COSTOS
+  /// </summary>
+  public class ANT_CNA25 : ModelTable
+  {
+    public ANT_CNA25() : base("ANT_CNA25")
+    {
+      // Required text of length 10, unique through IX_0.
+      Columns.Add(new ModelColumn(@"COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+      Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      Columns.Add(new ModelColumn(@"ID_ANT_CNA25") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      Columns.Add(new ModelColumn(@"NOM_COSTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_COSTO" } });
+      // Not unique, so several COD_COSTO rows may share one NOM_COSTO. NOM_COSTO is also nullable.
+      Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"NOM_COSTO" } });
+      Indexes.Add(new ModelIndex(@"PK_ANT_CNA25") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_ANT_CNA25" } });
+    }
+  }
+}

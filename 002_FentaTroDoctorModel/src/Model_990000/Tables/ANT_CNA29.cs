@@ -1,0 +1,37 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    public class ANT_CNA29 : ModelTable
+    {
+        public ANT_CNA29()
+            : base("ANT_CNA29")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA29"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // N_ASIENTO and RENGLON are both required, but COD_COSTO in the same unique index is
+            // nullable.
+            Columns.Add(new ModelColumn("N_ASIENTO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("RENGLON"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("UNIDADES"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            // One cost code per entry line. The order N_ASIENTO, RENGLON, COD_COSTO must match the
+            // live index for it to count as equal.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "N_ASIENTO", "RENGLON", "COD_COSTO" }
+            });
+            // The primary key is the surrogate ID, so IX_0 alone enforces the entry, line and cost
+            // rule.
+            Indexes.Add(new ModelIndex("PK_ANT_CNA29")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_ANT_CNA29" }
+            });
+        }
+    }
+}

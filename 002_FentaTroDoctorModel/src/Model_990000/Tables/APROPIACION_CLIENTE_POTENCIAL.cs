@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables 
+{
+	/// <summary>
+	/// Expected layout of APROPIACION_CLIENTE_POTENCIAL, which links prospective customers to
+	/// allocation rules.
+	/// </summary>
+	public class APROPIACION_CLIENTE_POTENCIAL : ModelTable
+	{
+		public APROPIACION_CLIENTE_POTENCIAL() : base("APROPIACION_CLIENTE_POTENCIAL") {
+			this.Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_POTENCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_POTENCIAL_FK") {
+				IsUnique = false,
+				IsPrimaryKey = false, /* PK_APROPIACION_CLIENTE_POTENCI is primary key */
+				IndexType = 2,
+				Columns = new List<string>(){"ID_CLIENTE_POTENCIAL"},
+			});
+			// There is one rule link per auxiliary type and prospective customer, with the
+			// auxiliary type leading.
+			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_POTENCIAL_UK") {
+				IsUnique = true,
+				IsPrimaryKey = false, /* PK_APROPIACION_CLIENTE_POTENCI is primary key */
+				IndexType = 2,
+				Columns = new List<string>(){"ID_TIPO_AUXILIAR","ID_CLIENTE_POTENCIAL"},
+			});
+			// The primary key name is shortened to PK_APROPIACION_CLIENTE_POTENCI. Matching relies
+			// on this exact text, not on the table name.
+			this.Indexes.Add(new ModelIndex("PK_APROPIACION_CLIENTE_POTENCI") {
+				IsUnique = true,
+				IsPrimaryKey = true, /* PK_APROPIACION_CLIENTE_POTENCI is primary key */
+				IndexType = 1,
+				Columns = new List<string>(){"ID_APROPIACION_CLIENTE_POTENCIAL"},
+			});
+			this.Indexes.Add(new ModelIndex("REGLA_APROPIACION_CLIENTE_POTENCIAL_FK") {
+				IsUnique = false,
+				IsPrimaryKey = false, /* PK_APROPIACION_CLIENTE_POTENCI is primary key */
+				IndexType = 2,
+				Columns = new List<string>(){"ID_REGLA_APROPIACION"},
+			});
+			// The index and foreign-key names abbreviate APROPIACION to APROP. Keep them as
+			// written so the names match the live database.
+			this.Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROP_CLIENTE_POTENCIAL_FK") {
+				IsUnique = false,
+				IsPrimaryKey = false, /* PK_APROPIACION_CLIENTE_POTENCI is primary key */
+				IndexType = 2,
+				Columns = new List<string>(){"ID_TIPO_AUXILIAR"},
+			});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_CLIENTE_POTENCIAL") {
+				ReferencedTableName = "CLIENTE_POTENCIAL",
+				Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CLIENTE_POTENCIAL", ReferencedColumnName = "ID_CLIENTE_POTENCIAL" }},
+			});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_CLIENTE_POTENCIAL") {
+				ReferencedTableName = "REGLA_APROPIACION",
+				Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION" }},
+			});
+			this.ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_APROP_CLIENTE_POTENCIAL") {
+				ReferencedTableName = "TIPO_AUXILIAR",
+				Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR" }},
+			});
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Represents the APROPIACION_PROVEEDOR_IV table
+    /// </summary>
+    public class APROPIACION_PROVEEDOR_IV : ModelTable
+    {
+        /// <summary>
+        /// This follows the same pattern as APROPIACION_PROVEEDOR, but rows are keyed by provider
+        /// account and account type instead of by provider.
+        /// </summary>
+        public APROPIACION_PROVEEDOR_IV()
+            :base("APROPIACION_PROVEEDOR_IV")
+        {
+			Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// TIPO_CUENTA_IV is a varchar(8) code, not an int id, and it is itself the key of
+			// TIPO_CUENTA_IV. Its length must stay equal to that referenced column.
+			Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_IV_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_PROVEEDOR_CUENTA_IV" }
+				});
+			// Uniqueness spans three columns. One provider account can carry the same auxiliary
+			// type once per TIPO_CUENTA_IV value.
+			Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_IV_UK")
+				{IsUnique=true, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_TIPO_AUXILIAR", "ID_PROVEEDOR_CUENTA_IV", "TIPO_CUENTA_IV" }
+				});
+			Indexes.Add(new ModelIndex("PK_APROPIACION_PROVEEDOR_IV")
+				{IsUnique=true, IsPrimaryKey=true, IndexType=1, 
+				Columns = new List<string> { "ID_APROPIACION_PROVEEDOR_IV" }
+				});
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_PROVEEDOR_IV_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_REGLA_APROPIACION" }
+				});
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROPIACION_PROVEEDOR_IV_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_TIPO_AUXILIAR" }
+				});
+			Indexes.Add(new ModelIndex("TIPO_CUENTA_PROVEEDOR_IV_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "TIPO_CUENTA_IV" }
+				});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_PROVEEDOR_IV")
+				{
+				ReferencedTableName = "PROVEEDOR_CUENTA_IV",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_PROVEEDOR_CUENTA_IV", ReferencedColumnName = "ID_PROVEEDOR_CUENTA_IV"}}
+				});
+			ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_PROVEEDOR_IV")
+				{
+				ReferencedTableName = "REGLA_APROPIACION",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION"}}
+				});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_APROP_PROVEEDOR_IV")
+				{
+				ReferencedTableName = "TIPO_AUXILIAR",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR"}}
+				});
+			// This key joins on a text code, so the referenced column must have the same type and
+			// length.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_CUENTA_PROVEEDOR_IV")
+				{
+				ReferencedTableName = "TIPO_CUENTA_IV",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "TIPO_CUENTA_IV", ReferencedColumnName = "TIPO_CUENTA_IV"}}
+				});
+        }
+    }
+}

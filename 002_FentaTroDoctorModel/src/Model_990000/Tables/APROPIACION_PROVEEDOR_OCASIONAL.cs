@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Represents the APROPIACION_PROVEEDOR_OCASIONAL table
+    /// </summary>
+    public class APROPIACION_PROVEEDOR_OCASIONAL : ModelTable
+    {
+        /// <summary>
+        /// This follows the same pattern as APROPIACION_PROVEEDOR, but each row hangs off an
+        /// occasional-provider voucher.
+        /// </summary>
+        public APROPIACION_PROVEEDOR_OCASIONAL()
+            :base("APROPIACION_PROVEEDOR_OCASIONAL")
+        {
+			Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_OCASIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_COMPROBANTE_PROVEEDOR_OCASIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_OCASIONAL_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_COMPROBANTE_PROVEEDOR_OCASIONAL" }
+				});
+			// A voucher can have at most one row per auxiliary type. Here the auxiliary type comes
+			// first in the key, the reverse of APROPIACION_PROVEEDOR_UK.
+			Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_OCASIONAL_UK")
+				{IsUnique=true, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_TIPO_AUXILIAR", "ID_COMPROBANTE_PROVEEDOR_OCASIONAL" }
+				});
+			// The primary key name is shortened, so it does not follow the table name. A check
+			// that looks it up by name must use this exact text.
+			Indexes.Add(new ModelIndex("PK_APROPIACION_PROVEEDOR_OCASI")
+				{IsUnique=true, IsPrimaryKey=true, IndexType=1, 
+				Columns = new List<string> { "ID_APROPIACION_PROVEEDOR_OCASIONAL" }
+				});
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_PROVEEDOR_OCASIONAL_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_REGLA_APROPIACION" }
+				});
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROP_PROVEEDOR_OCASIONAL_FK")
+				{IsUnique=false, IsPrimaryKey=false, IndexType=2, 
+				Columns = new List<string> { "ID_TIPO_AUXILIAR" }
+				});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_PROVEEDOR_OCASIONAL")
+				{
+				ReferencedTableName = "COMPROBANTE_PROVEEDOR_OCASIONAL",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_COMPROBANTE_PROVEEDOR_OCASIONAL", ReferencedColumnName = "ID_COMPROBANTE_PROVEEDOR_OCASIONAL"}}
+				});
+			// The foreign key names are also shortened and differ from the matching index names.
+			// Keep each one exactly as the database holds it.
+			ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_PROVE_OCASIONAL")
+				{
+				ReferencedTableName = "REGLA_APROPIACION",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION"}}
+				});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_APROP_PROVE_OCASIONAL")
+				{
+				ReferencedTableName = "TIPO_AUXILIAR",
+				Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR"}}
+				});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables {
+	/// <summary>
+	/// Expected layout of AUDI_CAMPODETALLE. Old and new values are stored as varchar(40) whatever
+	/// the audited field's type.
+	/// </summary>
+	public class AUDI_CAMPODETALLE : ModelTable {
+		public AUDI_CAMPODETALLE () : base ("AUDI_CAMPODETALLE") {
+			Columns.Add (new ModelColumn ("ID_AUDI_CAMPODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add (new ModelColumn ("ID_AUDI_REGISTRODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add (new ModelColumn ("IDCAMPOAUDITABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add (new ModelColumn ("NUEVOVALOR") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			// REGISTRODETALLE is required because it is the second column of the composite foreign
+			// key below.
+			Columns.Add (new ModelColumn ("REGISTRODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add (new ModelColumn ("VIEJOVALOR") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Indexes.Add (new ModelIndex ("PK_AUDI_CAMPODETALLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_AUDI_CAMPODETALLE" } });
+			Indexes.Add (new ModelIndex ("RLDCAMPODETALLE_FK") { IsUnique = false, IndexType = 2, Columns = new List<string> { "ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE" } });
+			// Both columns must match one AUDI_REGISTROLOGICODETALLE row. The column order of the
+			// foreign key matches the backing index RLDCAMPODETALLE_FK.
+			ForeignKeys.Add (new ModelForeignKey ("FK_AUDI_CAM_RLDCAMPOD_AUDI_REG") { ReferencedTableName = "AUDI_REGISTROLOGICODETALLE", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn () { ForeignKeyColumnName = "ID_AUDI_REGISTRODETALLE", ReferencedColumnName = "ID_AUDI_REGISTRODETALLE" }, new ModelForeignKeyColumn () { ForeignKeyColumnName = "REGISTRODETALLE", ReferencedColumnName = "REGISTRODETALLE" } } });
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+   /// <summary>
+   /// Expected shape of BCA08. Only COD_PERIOD and ID_BCA08 are non-nullable.
+   /// </summary>
+   public class BCA08 : ModelTable
+   {
+      public BCA08()
+         : base("BCA08")
+      {
+         Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+         Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+         Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("COD_PUNTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+         // COD_REPORT is nullable here, unlike in BCA04 and BCA07. IX_1 to IX_3 lead with it after
+         // COD_PERIOD.
+         Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+         Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+         // Unique per period and COD_PUNTER. COD_PUNTER is a nullable float.
+         Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_PUNTER" } });
+         Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_FILA" } });
+         Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } });
+         // IX_3 overlaps IX_1 and IX_2 in its leading columns. All three must exist in the live
+         // database to match.
+         Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN" } });
+         Indexes.Add(new ModelIndex("PK_BCA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_BCA08" } });
+      }
+   }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables;
+
+/// <summary>
+/// Expected layout of CONCEPTO_JUSTIFICACION; the four single-character flags are non-nullable, so
+/// each row must set every one of them.
+/// </summary>
+public class CONCEPTO_JUSTIFICACION : ModelTable {
+    public CONCEPTO_JUSTIFICACION() : base("CONCEPTO_JUSTIFICACION") {
+        Columns.Add(new ModelColumn("AFECTA_AUSENTISMO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+        Columns.Add(new ModelColumn("COD_CONCEPTO_JUSTIFICACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+        Columns.Add(new ModelColumn("COMPENSABLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+        Columns.Add(new ModelColumn("DESC_CONCEPTO_JUSTIFICACION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+        Columns.Add(new ModelColumn("GENERA_HORAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+        Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("JUSTIFICADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+        Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+        // The code is a unique alternate key beside the int primary key.
+        Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new() { "COD_CONCEPTO_JUSTIFICACION" } });
+        Indexes.Add(new ModelIndex("PK_CONCEPTO_JUSTIFICACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new() { "ID_CONCEPTO_JUSTIFICACION" } });
+    }
+}

@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Log-style table. It declares no indexes or foreign keys, so only the columns are compared.
+	/// </summary>
+	public class CONTABILIDAD_UTILIZADA : ModelTable
+	{
+		public CONTABILIDAD_UTILIZADA() : base("CONTABILIDAD_UTILIZADA")
+		{
+			Columns.Add(new ModelColumn("CONTABILIDAD_SELECCIONADA"){SystemTypeId=167,MaxLength=30,IsNullable=false});
+			// MaxLength -1 is how SQL Server reports varchar(max).
+			Columns.Add(new ModelColumn("DETALLE"){SystemTypeId=167,MaxLength=-1,IsNullable=false});
+			// SystemTypeId 61 is datetime, 8 bytes.
+			Columns.Add(new ModelColumn("FECHA"){SystemTypeId=61,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_CONTABILIDAD_UTILIZADA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("TERMINAL"){SystemTypeId=167,MaxLength=200,IsNullable=false});
+			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167,MaxLength=100,IsNullable=false});
+		}
+	}
+}

@@ -1,0 +1,76 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Reference definition of table CPA131. Each COD_SOLIC code is unique.
+    /// </summary>
+    public class CPA131 : ModelTable
+    {
+        public CPA131() : base("CPA131")
+        {
+            Columns.Add(new ModelColumn("COD_SOLIC")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false,
+            });
+            // varchar(60) and nullable.
+            Columns.Add(new ModelColumn("E_MAIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 60,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_CPA131")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            Columns.Add(new ModelColumn("NOM_SOLIC")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+            // COD_SOLIC is non-null and unique, so there is exactly one row per code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "COD_SOLIC",
+                },
+            });
+            // Non-unique lookup on the nullable name.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "NOM_SOLIC",
+                },
+            });
+            // Clustered primary key on ID_CPA131.
+            Indexes.Add(new ModelIndex("PK_CPA131")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Clustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_CPA131",
+                },
+            });
+        }
+    }
+}

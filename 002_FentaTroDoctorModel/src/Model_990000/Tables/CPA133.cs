@@ -1,0 +1,144 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Reference definition of table CPA133. All of its secondary indexes are non-unique single
+    /// lookups or range lookups.
+    /// </summary>
+    public class CPA133 : ModelTable
+    {
+        public CPA133() : base("CPA133")
+        {
+            Columns.Add(new ModelColumn("ESTADO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+            // FECHA_DES and FECHA_HAS are nullable datetime values, indexed together in IX_2.
+            Columns.Add(new ModelColumn("FECHA_DES")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FECHA_HAS")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("ID_CPA133")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+            // float, 8 bytes.
+            Columns.Add(new ModelColumn("LIBROFINAL")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            // varchar(1000).
+            Columns.Add(new ModelColumn("MOTIVORECH")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("N_SEGMENTO")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TIPO_ENVIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true,
+            });
+            Columns.Add(new ModelColumn("TIPO_LIBRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true,
+            });
+            // float, 8 bytes.
+            Columns.Add(new ModelColumn("TRACK_ID")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+            // text, with a 16-byte pointer length.
+            Columns.Add(new ModelColumn("XML_LIBRO")
+            {
+                SystemTypeId = 35,
+                MaxLength = 16,
+                IsNullable = true,
+            });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "LIBROFINAL",
+                },
+            });
+            // The name skips IX_1. The checker matches indexes by name, so keep IX_2, IX_3 and
+            // IX_4 as named.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "FECHA_DES",
+                    "FECHA_HAS",
+                },
+            });
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "TIPO_LIBRO",
+                },
+            });
+            Indexes.Add(new ModelIndex("IX_4")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Nonclustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ESTADO",
+                },
+            });
+            // Clustered primary key on ID_CPA133.
+            Indexes.Add(new ModelIndex("PK_CPA133")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = (byte)ModelIndex.IndexTypeEnum.Clustered,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_CPA133",
+                },
+            });
+        }
+    }
+}

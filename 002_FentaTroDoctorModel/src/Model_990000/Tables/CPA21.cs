@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CPA21, with one row per voucher type. T_COMP and COD_CPA21 are each
+	/// unique on their own.
+	/// </summary>
+	public class CPA21 : ModelTable
+	{
+		public CPA21() : base("CPA21")
+		{
+			Columns.Add(new ModelColumn("ACT_PPP"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("AFECTA_STK"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			// This is char(3), fixed length, so shorter values are stored padded with spaces.
+			Columns.Add(new ModelColumn("CLASE_OPERACION"){SystemTypeId = 175,MaxLength =3,IsNullable =true,});
+			Columns.Add(new ModelColumn("COD_CPA21"){SystemTypeId = 167,MaxLength =10,IsNullable =false,});
+			Columns.Add(new ModelColumn("CRE_DEB"){SystemTypeId = 167,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("DESC_COMP"){SystemTypeId = 167,MaxLength =20,IsNullable =true,});
+			Columns.Add(new ModelColumn("DIF_CAMBIO"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength =20,IsNullable =true,});
+			Columns.Add(new ModelColumn("ID_CPA21"){SystemTypeId = 56,MaxLength =4,IsNullable =false,});
+			// This column is NOT NULL. Adding it to a table that already has rows needs a default
+			// or a value for those rows.
+			Columns.Add(new ModelColumn("IMPRIME_ETIQUETA_INGRESO"){SystemTypeId = 167,MaxLength =1,IsNullable =false,});
+			Columns.Add(new ModelColumn("IVA_COM"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("RANK_CANTI"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("RANK_VALOR"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			Columns.Add(new ModelColumn("RET_IVA"){SystemTypeId = 104,MaxLength =1,IsNullable =true,});
+			// T_COMP is NOT NULL and unique through IX_0, so every row needs a distinct
+			// three-character code.
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167,MaxLength =3,IsNullable =false,});
+			Columns.Add(new ModelColumn("TIPO_ASIEN"){SystemTypeId = 167,MaxLength =2,IsNullable =true,});
+
+
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"T_COMP"}});	
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"DESC_COMP"}});	
+			// COD_CPA21 is a second unique business key, independent of T_COMP.
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"COD_CPA21"}});	
+			Indexes.Add(new ModelIndex("PK_CPA21"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_CPA21"}});	
+
+		}
+	}
+}

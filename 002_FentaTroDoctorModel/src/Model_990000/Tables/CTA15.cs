@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CTA15, holding a balance per article and deposit per branch, keyed
+    /// by ID_CTA15.
+    /// </summary>
+    public class CTA15 : ModelTable
+    {
+       public CTA15() : base("CTA15")
+       {
+           Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+           Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId=167,MaxLength=2,IsNullable=true});
+           Columns.Add(new ModelColumn("FECHA_SALD"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+           Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+           Columns.Add(new ModelColumn("ID_CTA15"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+           Columns.Add(new ModelColumn("LOTE"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+           Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+           Columns.Add(new ModelColumn("SALDO_ANT"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+           Columns.Add(new ModelColumn("SALDO_ANT_CANT_2"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+
+           // Unique over article, branch and deposit; COD_DEPOSI is nullable, so one row per
+           // article and branch can have no deposit.
+           Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey=false,IndexType=2,Columns = new System.Collections.Generic.List<string>(){"COD_ARTICU","NRO_SUCURS","COD_DEPOSI"}});
+           // LOTE is not unique here, unlike CTA13 and CTA14, so many articles can share a branch
+           // and LOTE.
+           Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey=false,IndexType=2,Columns = new System.Collections.Generic.List<string>(){"NRO_SUCURS","LOTE"}});
+           Indexes.Add(new ModelIndex("PK_CTA15"){IsUnique = true,IsPrimaryKey=true,IndexType=1,Columns = new System.Collections.Generic.List<string>(){"ID_CTA15"}});
+       }
+    }
+}

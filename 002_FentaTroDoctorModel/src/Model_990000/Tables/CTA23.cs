@@ -1,0 +1,89 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA23. It has the same shape as CTA22, but is keyed on the type and
+	/// number of the sales voucher.
+	/// </summary>
+	public class CTA23 : ModelTable
+	{
+		public CTA23() : base("CTA23")
+		{
+			Columns.Add(new ModelColumn("CLASIF_SIA")
+			{
+				SystemTypeId = 167,  
+				MaxLength = 3,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,  
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CTA23")
+			{
+				SystemTypeId = 56,  
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE")
+			{
+				SystemTypeId = 106,  
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("N_COMP_V")
+			{
+				SystemTypeId = 167,  
+				MaxLength = 13,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_SUCURS")
+			{
+				SystemTypeId = 52,  
+				MaxLength = 2,
+				IsNullable = false
+			});
+			// PORC_ALICU is a float here, while in CTA22 it is a decimal. Rate values in this key
+			// compare as floating point.
+			Columns.Add(new ModelColumn("PORC_ALICU")
+			{
+				SystemTypeId = 62,  
+				MaxLength = 8,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("T_COMP_V")
+			{
+				SystemTypeId = 167,  
+				MaxLength = 3,
+				IsNullable = false
+			});
+			// This index is unique per branch, voucher, classification and rate, in that column
+			// order.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new	System.Collections.Generic.List<string>()
+				{
+					"NRO_SUCURS",
+					"T_COMP_V",
+					"N_COMP_V",
+					"CLASIF_SIA",
+					"PORC_ALICU"
+				}
+			});
+			Indexes.Add(new ModelIndex("PK_CTA23")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new	System.Collections.Generic.List<string>()
+				{
+					"ID_CTA23"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables {
+	/// <summary>
+	/// Reference shape of table CTA97, one row per serial number on a voucher line.
+	/// </summary>
+	public class CTA97 : ModelTable {
+		
+		public CTA97() : base("CTA97") {
+
+			Columns.Add(new ModelColumn("COD_ARTICU") {  SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_DEPENT") {  SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_DEPOSI") {  SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC1") {  SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC2") {  SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("ENTRA_SALE") {  SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") {  SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA97") {  SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Unlike CTA96, the line number and voucher type are non-nullable here, because they
+			// form part of the unique key IX_0.
+			Columns.Add(new ModelColumn("N_RENGL_S") {  SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_SERIE") {  SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NCOMP_IN_S") {  SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_SUCURS") {  SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("TCOMP_IN_S") {  SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+
+			// N_SERIE is nullable yet sits inside this unique key, so two rows differing only by a
+			// null serial collide as equal.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_SERIE", "NRO_SUCURS" } });
+			// IX_1 to IX_3 hold the same three columns in different leading order, and each
+			// ordering is expected separately.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU", "N_SERIE", "COD_DEPOSI" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "N_SERIE", "COD_ARTICU", "COD_DEPOSI" } });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_DEPOSI", "N_SERIE", "COD_ARTICU" } });
+			Indexes.Add(new ModelIndex("PK_CTA97") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA97" } });
+
+		} // CTA97()
+
+	} // class CTA97
+
+
+} // namespace FentaTro.Doctor.Model.Model_990000.Tables

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using FentaTro.Model;
+using FentaTro.Model.SqlObjects;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>Represents a model of the SQL-Server table CTA_CUENTA_RESTO</summary>
+    public class CTA_CUENTA_RESTO : ModelTable
+    {
+        /// <summary>
+        /// COD_CTA_CUENTA_RESTO is a float (type 62) and is still the unique business code through
+        /// IX_0.
+        /// </summary>
+        public CTA_CUENTA_RESTO() : base("CTA_CUENTA_RESTO")
+        {
+            this.Columns.Add(new ModelColumn("COD_CTA_CUENTA_RESTO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("DESC_CTA_CUENTA_RESTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // Payment method and currency are both required and checked by foreign keys.
+            this.Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("ID_CTA_MONEDA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // TIPO is a nullable one-character varchar.
+            this.Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "COD_CTA_CUENTA_RESTO" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "DESC_CTA_CUENTA_RESTO" }
+            });
+            this.Indexes.Add(new ModelIndex("PK_CTA_CUENTA_RESTO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{ "ID_CTA_CUENTA_RESTO" }
+            });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_CUENTA_RESTO_CTA_MEDIO_DE_PAGO")
+            {
+                ReferencedTableName = "CTA_MEDIO_DE_PAGO",
+                Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn()
+                {
+                    ForeignKeyColumnName = "ID_CTA_MEDIO_DE_PAGO",
+                    ReferencedColumnName = "ID_CTA_MEDIO_DE_PAGO"
+                }
+                }
+            });
+            this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_CUENTA_RESTO_CTA_MONEDA")
+            {
+                ReferencedTableName = "CTA_MONEDA",
+                Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn()
+                {
+                    ForeignKeyColumnName = "ID_CTA_MONEDA",
+                    ReferencedColumnName = "ID_CTA_MONEDA"
+                }
+                }
+            });
+        }
+    }
+}

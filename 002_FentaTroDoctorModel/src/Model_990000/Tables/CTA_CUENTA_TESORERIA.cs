@@ -1,0 +1,126 @@
+using System.Collections.Generic;
+using FentaTro.Model;
+using FentaTro.Model.SqlObjects;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>Represents a model of the SQL-Server table CTA_CUENTA_TESORERIA</summary>
+    public class CTA_CUENTA_TESORERIA : ModelTable
+    {
+        /// <summary>
+        /// COD_CTA_CUENTA_TESORERIA is a unique float code beside the int primary key.
+        /// </summary>
+        public CTA_CUENTA_TESORERIA() : base("CTA_CUENTA_TESORERIA")
+        {
+            this.Columns.Add(new ModelColumn("AGRUP")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("CC_CA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("COD_CTA_CUENTA_TESORERIA")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            this.Columns.Add(new ModelColumn("DESC_CONT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("DESC_CTA_CUENTA_TESORERIA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            // The HABIL_ bit flags are nullable, so each can hold 0, 1 or null.
+            this.Columns.Add(new ModelColumn("FONDO")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("HABIL_COMP")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("HABIL_FOND")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("HABIL_VENT")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // ID_MONEDA is a nullable int with no foreign key declared, unlike ID_CTA_MONEDA in
+            // CTA_CUENTA_RESTO.
+            this.Columns.Add(new ModelColumn("ID_MONEDA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            // IMPUTACION is a nullable float.
+            this.Columns.Add(new ModelColumn("IMPUTACION")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            this.Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            this.Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "COD_CTA_CUENTA_TESORERIA" }
+            });
+            this.Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>{ "DESC_CTA_CUENTA_TESORERIA" }
+            });
+            this.Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{ "ID_CTA_CUENTA_TESORERIA" }
+            });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+/// <summary>
+/// Expected layout of CTA_MEDIDA, the units table.
+/// </summary>
+public class CTA_MEDIDA : ModelTable
+{
+    #region Constructors
+
+    public CTA_MEDIDA() : base("CTA_MEDIDA")
+    {
+        // COD_CTA_MEDIDA is nullable yet has a unique index, so under SQL Server rules at most one
+        // row may leave it null.
+        Columns.Add(new ModelColumn("COD_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+        Columns.Add(new ModelColumn("DESC_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_CTA_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Columns.Add(new ModelColumn("SIGLA_MEDIDA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+        // Uniqueness here covers the code alone. SIGLA_MEDIDA has no index.
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA_MEDIDA"} });
+        Indexes.Add(new ModelIndex("PK_CTA_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA_MEDIDA"} });
+    }
+
+    #endregion Constructors
+}
+}

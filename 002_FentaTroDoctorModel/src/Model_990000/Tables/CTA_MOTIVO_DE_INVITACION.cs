@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+/// <summary>
+/// Expected layout of CTA_MOTIVO_DE_INVITACION, the invitation reasons table.
+/// </summary>
+public class CTA_MOTIVO_DE_INVITACION : ModelTable
+{
+    #region Constructors
+
+    public CTA_MOTIVO_DE_INVITACION() : base("CTA_MOTIVO_DE_INVITACION")
+    {
+        // The code is required and unique through IX_0, with at most 10 characters.
+        Columns.Add(new ModelColumn("COD_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+        Columns.Add(new ModelColumn("DESC_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+        // ESTADO is a single nullable character. It is not indexed and not limited to any set of
+        // values by this model.
+        Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+        Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA_MOTIVO_DE_INVITACION"} });
+        // The description index is not unique, so two reasons may share a description.
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_CTA_MOTIVO_DE_INVITACION"} });
+        Indexes.Add(new ModelIndex("PK_CTA_MOTIVO_DE_INVITACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA_MOTIVO_DE_INVITACION"} });
+    }
+
+    #endregion Constructors
+}
+}

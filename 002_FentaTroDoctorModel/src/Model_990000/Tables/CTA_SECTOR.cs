@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	
+	/// <summary>
+	/// Código y descripción de sectores
+	/// </summary>
+	public class CTA_SECTOR : ModelTable
+	{
+
+		/// <summary>
+		/// Declares the expected shape of CTA_SECTOR. Both COD_SECTOR (2 bytes) and COD_CTA_SECTOR
+		/// (4 bytes) are required and unique, so either one identifies a sector.
+		/// </summary>
+		public CTA_SECTOR()
+			: base("CTA_SECTOR")
+		{
+		
+			Columns.Add(new ModelColumn("COD_CTA_SECTOR") { SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CTA_SECTOR") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_SECTOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			
+			// Descriptions may repeat because this index is not unique.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "DESC_CTA_SECTOR" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_SECTOR" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA_SECTOR" } });
+			Indexes.Add(new ModelIndex("PK_CTA_SECTOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_CTA_SECTOR" } });
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using FentaTro.Compiler;
+using FentaTro.Doctor.Model.Base;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of the seller table. Its FILLER is 20 characters long, not the 100 used by
+    /// the other tables.
+    /// </summary>
+    public class CTA_VENDEDOR : ModelTable
+    {
+        public CTA_VENDEDOR() : base("CTA_VENDEDOR")
+        {
+            Columns.Add(new ModelColumn(@"COD_VENDEDOR") { SystemTypeId=167, MaxLength=10, IsNullable=false });
+            Columns.Add(new ModelColumn(@"DESC_VENDEDOR") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+            Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn(@"ID_CTA_VENDEDOR") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            // Seller codes are unique and required.
+            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new System.Collections.Generic.List<string>(){@"COD_VENDEDOR"}});
+            Indexes.Add(new ModelIndex(@"PK_CTA_VENDEDOR") { IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new System.Collections.Generic.List<string>(){@"ID_CTA_VENDEDOR"} });
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for TABLA.
+    /// </summary>
+    public class DATO_ADJUNTO_TABLA : ModelTable
+    {
+        public DATO_ADJUNTO_TABLA()
+            :base("DATO_ADJUNTO_TABLA")
+        {
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO")            { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")          { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			// Surrogate key, int, backed by the clustered primary key.
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_TABLA")      { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TABLA")                   { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MODIFICADO")                 { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")        { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+			Columns.Add(new ModelColumn("TAMANIO")                    { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Attachment names must be unique per TABLA row. The name comes first.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TABLA_UK")       { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRE_DATO_ADJUNTO", "ID_TABLA" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TABLA")       { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DATO_ADJUNTO_TABLA" } });
+			// This nonclustered index on the parent id supports the foreign key.
+			Indexes.Add(new ModelIndex("TABLA_DATO_ADJUNTO_FK")       { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TABLA" } });
+			// ID_TABLA is not nullable, so every attachment must reference an existing TABLA row.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_TABLA_TABLA_DATO_ADJUNTO_TABLA") { ReferencedTableName = "TABLA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TABLA", ReferencedColumnName = "ID_TABLA" } } });
+        }
+    }
+}

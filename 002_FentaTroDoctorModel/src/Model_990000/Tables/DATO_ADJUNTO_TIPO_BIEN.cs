@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of the attachment table for TIPO_BIEN.
+    /// </summary>
+    public class DATO_ADJUNTO_TIPO_BIEN : ModelTable
+    {
+        public DATO_ADJUNTO_TIPO_BIEN()
+            :base("DATO_ADJUNTO_TIPO_BIEN")
+        {
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO")            { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")          { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			// Surrogate key, int, backed by the clustered primary key.
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_TIPO_BIEN")  { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TIPO_BIEN")               { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MODIFICADO")                 { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")        { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+			Columns.Add(new ModelColumn("TAMANIO")                    { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// Each TIPO_BIEN row allows only one attachment with a given name. The name leads the
+			// key.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TIPO_BIEN_UK")   { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRE_DATO_ADJUNTO", "ID_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TIPO_BIEN")   { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_DATO_ADJUNTO_TIPO_BIEN" } });
+			// This nonclustered index on the parent id supports the foreign key.
+			Indexes.Add(new ModelIndex("TIPO_BIEN_DATO_ADJUNTO_FK")   { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_BIEN" } });
+			// The constraint name is shortened, so comparison must use this exact name.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_TIPO_BIEN_TIPO_BIE") { ReferencedTableName = "TIPO_BIEN", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_BIEN", ReferencedColumnName = "ID_TIPO_BIEN" } } });
+        }
+    }
+}

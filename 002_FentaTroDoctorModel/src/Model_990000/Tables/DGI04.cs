@@ -1,0 +1,21 @@
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of DGI04. NACIONALID is required and unique, and COD_ANSES is optional.
+	/// </summary>
+	public class DGI04 : ModelTable
+	{
+		public DGI04() : base("DGI04")
+		{
+			Columns.Add(new ModelColumn("COD_ANSES"){SystemTypeId= 167, MaxLength= 3, IsNullable= true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId= 167, MaxLength= 20, IsNullable= true});
+			Columns.Add(new ModelColumn("ID_DGI04"){SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+			Columns.Add(new ModelColumn("NACIONALID"){SystemTypeId= 167, MaxLength= 10, IsNullable= false});
+			// Rejects duplicate NACIONALID values, so each value maps to one row.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns= new System.Collections.Generic.List<string>{"NACIONALID"}});
+			Indexes.Add(new ModelIndex("PK_DGI04"){IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns= new System.Collections.Generic.List<string>{"ID_DGI04"}});
+		}
+	}
+}

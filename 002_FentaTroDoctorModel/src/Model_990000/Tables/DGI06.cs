@@ -1,0 +1,21 @@
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of DGI06. COD_SITUAC is a required, unique code alongside the ID_DGI06 key.
+	/// </summary>
+	public class DGI06 : ModelTable
+	{
+		public DGI06() : base("DGI06")
+		{
+			Columns.Add(new ModelColumn("COD_SITUAC"){SystemTypeId= 52, MaxLength= 2, IsNullable= false});
+			Columns.Add(new ModelColumn("DESC_SITUA"){SystemTypeId= 167, MaxLength= 40, IsNullable= true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId= 167, MaxLength= 20, IsNullable= true});
+			Columns.Add(new ModelColumn("ID_DGI06"){SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+			// Rejects duplicate COD_SITUAC values. DESC_SITUA may be null.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns= new System.Collections.Generic.List<string>{"COD_SITUAC"}});
+			Indexes.Add(new ModelIndex("PK_DGI06"){IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns= new System.Collections.Generic.List<string>{"ID_DGI06"}});
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    
+    /// <summary>
+    /// Expected shape of ENCABEZADO_EXTRACTO, the bank statement header table.
+    /// </summary>
+    public class ENCABEZADO_EXTRACTO : ModelTable
+    {
+        public ENCABEZADO_EXTRACTO():base("ENCABEZADO_EXTRACTO")
+        {
+            Columns.Add(new ModelColumn("DESC_ENCABEZADO_EXTRACTO"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ENCABEZADO_EXTRACTO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // The link to PARAMETRO_CONCILIACION_CUENTA is nullable, so a header may exist without
+            // one.
+            Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CUENTA"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167,MaxLength = 10,IsNullable = true});
+            // IX_0 is a unique non-clustered index on the same column as the primary key. The
+            // checker expects it as a separate index, not as part of PK_ENCABEZADO_EXTRACTO.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"ID_ENCABEZADO_EXTRACTO"}});
+            // IX_1 covers the only foreign key column. Index names like IX_0 also appear in
+            // ETIQUETA, so names are only meaningful within one table.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"ID_PARAMETRO_CONCILIACION_CUENTA"}});
+            Indexes.Add(new ModelIndex("PK_ENCABEZADO_EXTRACTO"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_ENCABEZADO_EXTRACTO"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_ENCABEZADO_EXTRACTO_PARAMETRO_CONCILIACION_CUENTA"){ReferencedTableName = "PARAMETRO_CONCILIACION_CUENTA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_PARAMETRO_CONCILIACION_CUENTA",ReferencedColumnName = "ID_PARAMETRO_CONCILIACION_CUENTA"}}});
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    
+    /// <summary>
+    /// Expected shape of ESTADO_BIEN, the asset state table.
+    /// </summary>
+    public class ESTADO_BIEN : ModelTable
+    {
+        public ESTADO_BIEN():base("ESTADO_BIEN")
+        {
+            Columns.Add(new ModelColumn("COD_ESTADO_BIEN"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            // COEF_VALOR_RECUPERO uses the same decimal type and 9-byte size as EMPRESA.NRO_ANSES.
+            Columns.Add(new ModelColumn("COEF_VALOR_RECUPERO"){SystemTypeId = 106,MaxLength = 9,IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_ESTADO_BIEN"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ESTADO_BIEN"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            // COD_ESTADO_BIEN is unique apart from the numeric key, so each code identifies
+            // exactly one state.
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"COD_ESTADO_BIEN"}});
+            Indexes.Add(new ModelIndex("PK_ESTADO_BIEN"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_ESTADO_BIEN"}});
+        }
+    }
+}

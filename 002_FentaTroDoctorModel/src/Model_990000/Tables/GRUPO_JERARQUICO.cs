@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using FentaTro.Model;
+
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of GRUPO_JERARQUICO, a code and description lookup with optional notes of up
+	/// to 1000 characters.
+	/// </summary>
+	public class GRUPO_JERARQUICO : ModelTable
+	{
+		public GRUPO_JERARQUICO() : base("GRUPO_JERARQUICO")
+		{
+			Columns.Add(new ModelColumn("COD_GRUPO_JERARQUICO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("DESC_GRUPO_JERARQUICO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true,
+			});
+			Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+			Columns.Add(new ModelColumn("OBSERVACIONES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1000,
+				IsNullable = true,
+			});
+			
+			// Unique code, so two hierarchical groups can never share COD_GRUPO_JERARQUICO.
+			Indexes.Add(new ModelIndex("GRUPO_JERARQUICO_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>()
+				{
+					"COD_GRUPO_JERARQUICO",
+				},
+			});
+			Indexes.Add(new ModelIndex("PK_GRUPO_JERARQUICO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>()
+				{
+					"ID_GRUPO_JERARQUICO",
+				},
+			});
+			
+
+		}
+	}
+
+}
+#pragma warning restore 1591

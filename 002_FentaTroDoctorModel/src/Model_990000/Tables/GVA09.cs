@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+ 
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of table GVA09, the line rows that share TALONARIO and N_COTIZ with GVA08.
+	/// </summary>
+	public class GVA09 : ModelTable
+	{
+		public GVA09() : base("GVA09") 
+		{
+			Columns.Add(new ModelColumn("CANT_PEND") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("CANT_PEND_2") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("CANT_TOTAL") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("CANT_TOTAL_2") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("EQUIVAL_VE") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 52, MaxLength = 2,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true }); 
+			// ID_GVA09 is the clustered primary key; the business key is the unique IX_0.
+			Columns.Add(new ModelColumn("ID_GVA09") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false }); 
+			Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") { SystemTypeId = 56, MaxLength = 4,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") { SystemTypeId = 56, MaxLength = 4,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS") { SystemTypeId = 56, MaxLength = 4,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13,  IsNullable = false }); 
+			// NRO_RENGL is nullable even though it is the third column of the unique index IX_0,
+			// so only one row per TALONARIO and N_COTIZ can leave it null.
+			Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = 56, MaxLength = 4,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("PORC_DTO") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2,  IsNullable = false }); 
+			// 175 is fixed-length char, unlike the varchar (167) text columns elsewhere in this
+			// table.
+			Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA") { SystemTypeId = 175, MaxLength = 1,  IsNullable = true }); 
+
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string> { "TALONARIO", "N_COTIZ", "NRO_RENGL" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string> { "COD_ARTICU" }
+			});
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string> { "COD_CLASIF" }
+			});
+			Indexes.Add(new ModelIndex("PK_GVA09")
+			{
+				IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+				Columns = new List<string> { "ID_GVA09" }
+			});
+
+			// All three foreign keys point to ID_MEDIDA in MEDIDA. Their columns are nullable, so
+			// rows with no unit of measure still satisfy them.
+			ForeignKeys.Add(new ModelForeignKey("FK_GVA09_ID_MEDIDA_STOCK")
+			{
+				ReferencedTableName = "MEDIDA",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_MEDIDA_STOCK",
+						ReferencedColumnName = "ID_MEDIDA"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_GVA09_ID_MEDIDA_STOCK_2")
+			{
+				ReferencedTableName = "MEDIDA",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_MEDIDA_STOCK_2",
+						ReferencedColumnName = "ID_MEDIDA"
+					}
+				}
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_GVA09_ID_MEDIDA_VENTAS")
+			{
+				ReferencedTableName = "MEDIDA",
+				Columns = new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_MEDIDA_VENTAS",
+						ReferencedColumnName = "ID_MEDIDA"
+					}
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+ 
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of table GVA103, pairing a T_COMP_V/N_COMP_V document with a
+	/// T_COMP_SEN/N_COMP_SEN document.
+	/// </summary>
+	public class GVA103 : ModelTable
+	{
+		public GVA103() : base("GVA103") 
+		{
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("ID_GVA103") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false }); 
+			// All the link columns are nullable and neither index is unique, so the same pair may
+			// appear more than once, and either side may be missing.
+			Columns.Add(new ModelColumn("N_COMP_SEN") { SystemTypeId = 167, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("N_COMP_V") { SystemTypeId = 167, MaxLength = 13,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("T_COMP_SEN") { SystemTypeId = 167, MaxLength = 3,  IsNullable = true }); 
+			Columns.Add(new ModelColumn("T_COMP_V") { SystemTypeId = 167, MaxLength = 3,  IsNullable = true }); 
+
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string> { "T_COMP_V", "N_COMP_V" }
+			});
+			// Each pair of columns has its own index, so the link can be followed from either
+			// side.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false, IsPrimaryKey = false, IndexType = 2,
+				Columns = new List<string> { "T_COMP_SEN", "N_COMP_SEN" }
+			});
+			Indexes.Add(new ModelIndex("PK_GVA103")
+			{
+				IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+				Columns = new List<string> { "ID_GVA103" }
+			});
+		}
+	}
+}

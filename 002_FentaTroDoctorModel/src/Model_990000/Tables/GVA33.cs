@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA33: text lines attached to one quotation, identified by booklet and
+    /// number.
+    /// </summary>
+    public  class GVA33 : ModelTable
+    {
+        public GVA33() : base("GVA33")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA33"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COTIZ"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("RENG_TEXTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // Smallint booklet plus a 13-character number make up the quotation identity. Both are
+            // non-nullable.
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("TEXTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            // This is unique per booklet, quotation and line. Because RENG_TEXTO is nullable, only
+            // one line per quotation can omit its number.
+            Indexes.Add(new ModelIndex("IX_0")
+                {
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                    Columns = new List<string>
+                    {"TALONARIO", "N_COTIZ", "RENG_TEXTO"}
+                });
+            Indexes.Add(new ModelIndex("PK_GVA33")
+                {
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                    Columns = new List<string>
+                    {"ID_GVA33"}
+                });
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    public class GVA67 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of table GVA67. Rows are identified by document type, document number
+        /// and line number.
+        /// </summary>
+        public GVA67() : base("GVA67")
+        {
+            Columns.Add(new ModelColumn("COD_PROV"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_RET"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // Type 61 is datetime, stored in 8 bytes.
+            Columns.Add(new ModelColumn("FECHA_CONT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_RET"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA67"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_CERT_REL"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            // N_RENGLON is a nullable smallint, yet it is part of the unique key IX_0. At most one
+            // row per T_COMP and N_COMP can hold NULL there.
+            Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_CERTIF"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("T_RET_CPR"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+
+            // The key order T_COMP, N_COMP, N_RENGLON must be kept. Several other tables repeat
+            // the T_COMP and N_COMP prefix.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+            "T_COMP",
+            "N_COMP",
+            "N_RENGLON",}});
+            // IX_1 and IX_2 hold the same four columns, but their first two are swapped. They
+            // count as two distinct indexes and both must exist.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+            "COD_RET",
+            "FECHA_CONT",
+            "T_COMP",
+            "N_COMP",}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+            "FECHA_CONT",
+            "COD_RET",
+            "T_COMP",
+            "N_COMP",}});
+            Indexes.Add(new ModelIndex("PK_GVA67") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+            "ID_GVA67",}});
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    public class GVA69 : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of table GVA69. It pairs a document with another document given by
+        /// TCOMP_CANC and NCOMP_CANC.
+        /// </summary>
+        public GVA69() : base("GVA69")
+        {
+            Columns.Add(new ModelColumn("FECHA_CANC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA69"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_CANC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_CANC_U"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_UNI"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            // NCOMP_CANC is nullable, while TCOMP_CANC on the next line is not. Both take part in
+            // the unique key IX_0.
+            Columns.Add(new ModelColumn("NCOMP_CANC"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("TCOMP_CANC"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+
+            // The unique key spans both document pairs in this order. The same T_COMP and N_COMP
+            // may repeat as long as the second pair differs.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+            "T_COMP",
+            "N_COMP",
+            "TCOMP_CANC",
+            "NCOMP_CANC",}});
+            // IX_1 starts with the second pair, so it is a separate index from IX_0 and must not
+            // be merged into it.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+            "TCOMP_CANC",
+            "NCOMP_CANC",}});
+            Indexes.Add(new ModelIndex("PK_GVA69") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+            "ID_GVA69",}});
+        }
+    }
+}

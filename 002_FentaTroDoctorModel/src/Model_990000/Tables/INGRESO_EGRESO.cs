@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of INGRESO_EGRESO: one row per hire of a LEGAJO_RESU entry. 175 is char, so
+    /// AFECTA_ANTIGUEDAD is a fixed single character.
+    /// </summary>
+    public class INGRESO_EGRESO : ModelTable
+    {
+		public INGRESO_EGRESO() : base("INGRESO_EGRESO")
+		{
+			Columns.Add(new ModelColumn("AFECTA_ANTIGUEDAD"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+			Columns.Add(new ModelColumn("CARACTER_SERVICIOS"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+			// This column can be null, while FECHA_INGRESO cannot. The row can exist before any
+			// exit date is known.
+			Columns.Add(new ModelColumn("FECHA_EGRESO"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("FECHA_INGRESO"){SystemTypeId=61,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("FECHA_TELEGRAMA"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// This column is nullable, so the foreign key to MOTIVO_EGRESO only applies when a
+			// reason is set.
+			Columns.Add(new ModelColumn("ID_MOTIVO_EGRESO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+
+			Indexes.Add(new ModelIndex("LEGAJO_RESU_ENG_EGR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(new [] { "ID_LEGAJO" })});
+			Indexes.Add(new ModelIndex("MOTIVO_EGR_ING_EGR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(new [] { "ID_MOTIVO_EGRESO" })});
+			// There is no surrogate id here. The clustered primary key is ID_LEGAJO plus
+			// FECHA_INGRESO, so the same person cannot have two hires on one date.
+			Indexes.Add(new ModelIndex("PK_INGRESO_EGRESO"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(new [] { "ID_LEGAJO", "FECHA_INGRESO" })});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_LEGAJO_RESU_ENG_EGR_LEGAJO_RESU"){ReferencedTableName="LEGAJO_RESU",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(new[]{new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_LEGAJO",ReferencedColumnName="ID_LEGAJO"}})});
+			ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_MOTIVO_EGR_ING_EGR_MOTIVO_EGRESO"){ReferencedTableName="MOTIVO_EGRESO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(new[]{new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_MOTIVO_EGRESO",ReferencedColumnName="ID_MOTIVO_EGRESO"}})});
+		}
+    }
+}

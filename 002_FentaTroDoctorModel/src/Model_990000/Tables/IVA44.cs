@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA44. It has the same columns as IVA42's detail, but N_INTERNO here may
+    /// be null.
+    /// </summary>
+    public class IVA44 : ModelTable
+    {
+		public IVA44() : base("IVA44")
+		{
+			Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_IVA44"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+			Columns.Add(new ModelColumn("N_INTERNO"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("ORDEN_ASIE"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+
+			// This pair is not unique here, whereas the same pair in IVA42 is unique. The flag
+			// must match the live index exactly.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(new [] { "N_INTERNO", "ORDEN_ASIE" })});
+			Indexes.Add(new ModelIndex("PK_IVA44"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(new [] { "ID_IVA44" })});
+		}
+    }
+}

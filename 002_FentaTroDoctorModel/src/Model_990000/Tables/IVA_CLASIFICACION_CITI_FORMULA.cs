@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of IVA_CLASIFICACION_CITI_FORMULA, a link table between formulas and CITI
+    /// sales classifications.
+    /// </summary>
+    public class IVA_CLASIFICACION_CITI_FORMULA : ModelTable
+    {
+        public IVA_CLASIFICACION_CITI_FORMULA() : base("IVA_CLASIFICACION_CITI_FORMULA")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // A formula can be tied to a given sales classification only once. The formula comes
+            // first in the key even though it is listed last among the columns.
+            Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_FORMULA_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_IVA_FORMULA",
+                    "ID_IVA_CLASIFICACION_CITI_VENTAS"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_CITI_FORMULA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_IVA_CLASIFICACION_CITI_FORMULA"
+                }
+            });
+
+            // The constraint named after this table references the sales classification table, not
+            // IVA_CLASIFICACION_CITI.
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_CLASIFICACION_CITI_FORMULA")
+            {
+                ReferencedTableName = "IVA_CLASIFICACION_CITI_VENTAS",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_IVA_CLASIFICACION_CITI_VENTAS", ReferencedColumnName = "ID_IVA_CLASIFICACION_CITI_VENTAS"},
+                }
+            });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_CLASIFICACION_CITI")
+            {
+                ReferencedTableName = "IVA_FORMULA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA"},
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+#nullable enable
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Same layout as IVA_RELACION_CONCEPTO_CP, keyed by the concept code CONCEPTO_V and without
+    /// the PERCEPCION column.
+    /// </summary>
+    public class IVA_RELACION_CONCEPTO_GV : ModelTable
+    {
+        public IVA_RELACION_CONCEPTO_GV()
+            : base("IVA_RELACION_CONCEPTO_GV")
+        {
+            // CONCEPTO_V is required, at most 4 bytes, and unique through
+            // IVA_RELACION_CONCEPTO_GV_UK.
+            Columns.Add(new ModelColumn("CONCEPTO_V") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_ORIGEN") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // The formula link is optional. A NULL here passes the foreign key
+            // FK_IVA_FORMULA_RELACION_CONCEPTO_GV.
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+
+            Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_GV_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "CONCEPTO_V" }
+            });
+            Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_GV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_IVA_RELACION_CONCEPTO_GV" }
+            });
+
+
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_GV")
+            {
+                ReferencedTableName = "IVA_FORMULA",
+                Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA" } }
+            });
+
+
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Document-type lookup. HABILITADO_PARA_INGRESO is the only nullable column.
+    /// </summary>
+    public class IVA_TIPO_DOCUMENTO : ModelTable
+    {
+        public IVA_TIPO_DOCUMENTO() : base("IVA_TIPO_DOCUMENTO")
+        {
+            Columns.Add(new ModelColumn("COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_TIPO_DOCUMENTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("HABILITADO_PARA_INGRESO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_TIPO_DOCUMENTO" } });
+        }
+    }
+}

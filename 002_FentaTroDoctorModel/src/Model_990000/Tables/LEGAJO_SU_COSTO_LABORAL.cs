@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of LEGAJO_SU_COSTO_LABORAL, one row per cost item per legajo; the checker
+    /// compares a live database against these definitions.
+    /// </summary>
+    public class LEGAJO_SU_COSTO_LABORAL : ModelTable
+    {
+        public LEGAJO_SU_COSTO_LABORAL() : base("LEGAJO_SU_COSTO_LABORAL")
+        {
+			Columns.Add(new ModelColumn("ID_ITEM_COSTO_LABORAL") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			// SystemTypeId 60 with MaxLength 8 is the eight-byte money type; only the amount may
+			// be null.
+			Columns.Add(new ModelColumn("IMP_COSTO_LABORAL") { SystemTypeId = 60, MaxLength = 8,  IsNullable = true });
+
+			Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL"} });
+			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			// The composite key makes each ID_ITEM_COSTO_LABORAL and ID_LEGAJO pair unique, so a
+			// legajo holds at most one amount per cost item.
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL", "ID_LEGAJO"} });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_COST_ITEM_COS")
+			{
+				 ReferencedTableName = "ITEM_COSTO_LABORAL",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_ITEM_COSTO_LABORAL", ReferencedColumnName = "ID_ITEM_COSTO_LABORAL"}
+				 }
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_LEGAJO_LE_LEGAJO")
+			{
+				 ReferencedTableName = "LEGAJO",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}
+				 }
+			});
+		}
+    }
+}

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of LEGAJO_SU_CUENTA_BANCARIA, keyed by its own surrogate id rather than by
+    /// legajo and bank.
+    /// </summary>
+    public class LEGAJO_SU_CUENTA_BANCARIA : ModelTable
+    {
+        public LEGAJO_SU_CUENTA_BANCARIA() : base("LEGAJO_SU_CUENTA_BANCARIA")
+        {
+			// SystemTypeId 167 is varchar, so MaxLength counts bytes: 22 here for CBU.
+			Columns.Add(new ModelColumn("CBU") { SystemTypeId = 167, MaxLength = 22,  IsNullable = true });
+			// SystemTypeId 48 is tinyint, one byte, so the check digit holds 0 to 255.
+			Columns.Add(new ModelColumn("DIGITO_CUENTA") { SystemTypeId = 48, MaxLength = 1,  IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BANCO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO_SU_CUENTA_BANCARIA") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_CUENTA") { SystemTypeId = 167, MaxLength = 15,  IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_ORDEN") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("SUCURSAL_CUENTA") { SystemTypeId = 167, MaxLength = 4,  IsNullable = true });
+			// SystemTypeId 175 is fixed-length char; two characters, and it must match the
+			// TIPO_CUENTA key it references.
+			Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = 175, MaxLength = 2,  IsNullable = false });
+
+			Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_CTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_BANCO"} });
+			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			// Seven-column unique key over the full account identity; SUCURSAL_CUENTA and
+			// DIGITO_CUENTA are nullable, so rows differing only by null in those columns are
+			// still compared under the database's own null rules for unique indexes.
+			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO", "ID_BANCO", "NRO_ORDEN", "SUCURSAL_CUENTA", "TIPO_CUENTA", "NRO_CUENTA", "DIGITO_CUENTA"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_CUENTA_BANCARIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEGAJO_SU_CUENTA_BANCARIA"} });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SU_CTA_BANCARIA_BANCO")
+			{
+				 ReferencedTableName = "BANCO",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO"}
+				 }
+			});
+			// References LEGAJO_SU, not LEGAJO, unlike the sibling LEGAJO_SU tables in this model.
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SU_CUENTA_B_LEGAJO_SU_CUENTA_BA_LEGAJO_SU")
+			{
+				 ReferencedTableName = "LEGAJO_SU",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}
+				 }
+			});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SU_CUENTA_BANCARIA")
+			{
+				 ReferencedTableName = "TIPO_CUENTA",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "TIPO_CUENTA", ReferencedColumnName = "TIPO_CUENTA"}
+				 }
+			});
+		}
+    }
+}

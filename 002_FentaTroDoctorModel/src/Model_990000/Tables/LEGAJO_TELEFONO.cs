@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of LEGAJO_TELEFONO with a surrogate key per phone row.
+    /// </summary>
+    public class LEGAJO_TELEFONO : ModelTable
+    {
+        public LEGAJO_TELEFONO() : base("LEGAJO_TELEFONO")
+        {
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			Columns.Add(new ModelColumn("ID_LEGAJO_TELEFONO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+			// Both text columns are required; TELEFONO holds up to 25 bytes.
+			Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25,  IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_TELEFONO") { SystemTypeId = 167, MaxLength = 15,  IsNullable = false });
+
+			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			// Unique on legajo and phone type, so each legajo keeps at most one number per type; a
+			// second one of the same type would violate this index.
+			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO", "TIPO_TELEFONO"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_TELEFONO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEGAJO_TELEFONO"} });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_TELEFONO_LEGAJO_TELEFONO_LEGAJO")
+			{
+				 ReferencedTableName = "LEGAJO",
+				 Columns = new List<ModelForeignKeyColumn>
+				 {
+					new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}
+				 }
+			});
+		}
+    }
+}

@@ -1,0 +1,317 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of LUGAR_TRABAJO. Apart from the keys, the code, DDJJ_TRABAJO and
+	/// NRO_LUGAR_TRABAJO, every column is nullable.
+	/// </summary>
+	public class LUGAR_TRABAJO : ModelTable
+	{
+		public LUGAR_TRABAJO() : base("LUGAR_TRABAJO")
+		{		
+				Columns.Add(new ModelColumn("BLOQUE")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 5,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("CALLE")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 30,
+		  	  		  IsNullable = true
+		  	 	});
+				// Work locations are looked up by this code, which is unique (see
+				// LUGAR_TRABAJO_UK). A varchar(10) limits it to 10 bytes.
+				Columns.Add(new ModelColumn("COD_LUGAR_TRABAJO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 10,
+		  	  		  IsNullable = false
+		  	 	});
+				Columns.Add(new ModelColumn("CODIGO_POSTAL")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 8,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("CONTACTO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 40,
+		  	  		  IsNullable = true
+		  	 	});
+				// This is a fixed char(2) and NOT NULL. Any matching column must be char, not
+				// varchar.
+				Columns.Add(new ModelColumn("DDJJ_TRABAJO")
+			  	{	
+		  			  SystemTypeId = 175, 
+		  	  		  MaxLength = 2,
+		  	  		  IsNullable = false
+		  	 	});
+				Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 10,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("DESC_LUGAR_TRABAJO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 40,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("EMAIL")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 80,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("FECHA_DDJJ")
+			  	{	
+		  			  SystemTypeId = 61, 
+		  	  		  MaxLength = 8,
+		  	  		  IsNullable = true
+		  	 	});
+				// ID_ACTIVIDAD_DGI, ID_COMUNA, ID_LOCALIDAD_DGI, ID_PROVINCIA and ID_ZONA_DGI are
+				// nullable, so a location may leave any of them unset. Each one that is set must
+				// exist in its referenced table.
+				Columns.Add(new ModelColumn("ID_ACTIVIDAD_DGI")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("ID_COMUNA")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = true
+		  	 	});
+				// This is the clustered primary key. Both this id and NRO_LUGAR_TRABAJO are
+				// required, but only this id and COD_LUGAR_TRABAJO are unique.
+				Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = false
+		  	 	});
+				// ID_PROVINCIA has a foreign key below but no supporting index listed. A live
+				// index on it would not be part of the expected set.
+				Columns.Add(new ModelColumn("ID_PROVINCIA")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("ID_ZONA_DGI")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("LOCALIDAD")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 40,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("NRO_DOMIC")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 10,
+		  	  		  IsNullable = true
+		  	 	});
+				// NRO_LUGAR_TRABAJO has no unique index, so duplicate numbers are allowed by this
+				// schema.
+				Columns.Add(new ModelColumn("NRO_LUGAR_TRABAJO")
+			  	{	
+		  			  SystemTypeId = 56, 
+		  	  		  MaxLength = 4,
+		  	  		  IsNullable = false
+		  	 	});
+				Columns.Add(new ModelColumn("OBSERVACIONES")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 1000,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("PISO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 10,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TELEFONO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 25,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TELEFONO2")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 25,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TIPO_DOMICILIO")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 15,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TIPO_TELEFONO1")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 15,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TIPO_TELEFONO2")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 15,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("TORRE")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 5,
+		  	  		  IsNullable = true
+		  	 	});
+				Columns.Add(new ModelColumn("WEB_SITE")
+			  	{	
+		  			  SystemTypeId = 167, 
+		  	  		  MaxLength = 80,
+		  	  		  IsNullable = true
+		  	 	});
+					// The nonclustered indexes are listed alphabetically by name, not by column
+					// position.
+					Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LUGAR_TRABAJO_FK")
+			 		{ 
+						IsUnique = false,  
+						IsPrimaryKey = false,   
+				        IndexType = 2,
+				        Columns = new List<string>{
+							"ID_ACTIVIDAD_DGI"
+						}     
+			       });		
+					Indexes.Add(new ModelIndex("COMUNA_LUGAR_TRABAJO_FK")
+			 		{ 
+						IsUnique = false,  
+						IsPrimaryKey = false,   
+				        IndexType = 2,
+				        Columns = new List<string>{
+							"ID_COMUNA"
+						}     
+			       });		
+					Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LUGAR_TRABAJO_FK")
+			 		{ 
+						IsUnique = false,  
+						IsPrimaryKey = false,   
+				        IndexType = 2,
+				        Columns = new List<string>{
+							"ID_LOCALIDAD_DGI"
+						}     
+			       });		
+					// Only the code is unique. DESC_LUGAR_TRABAJO may repeat or be NULL.
+					Indexes.Add(new ModelIndex("LUGAR_TRABAJO_UK")
+			 		{ 
+						IsUnique = true,  
+						IsPrimaryKey = false,   
+				        IndexType = 2,
+				        Columns = new List<string>{
+							"COD_LUGAR_TRABAJO"
+						}     
+			       });		
+					Indexes.Add(new ModelIndex("PK_LUGAR_TRABAJO")
+			 		{ 
+						IsUnique = true,  
+						IsPrimaryKey = true,   
+				        IndexType = 1,
+				        Columns = new List<string>{
+							"ID_LUGAR_TRABAJO"
+						}     
+			       });		
+					Indexes.Add(new ModelIndex("ZONA_DGI_LUGAR_TRABAJO_FK")
+			 		{ 
+						IsUnique = false,  
+						IsPrimaryKey = false,   
+				        IndexType = 2,
+				        Columns = new List<string>{
+							"ID_ZONA_DGI"
+						}     
+			       });		
+			// The foreign key names are long generated names and must match exactly. The
+			// referenced column has the same name in each parent table.
+			ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_ACTIVIDAD_DGI_LUGAR_ACTIVIDAD_DGI" )
+            {    
+				ReferencedTableName = "ACTIVIDAD_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+						ForeignKeyColumnName = "ID_ACTIVIDAD_DGI",
+                        ReferencedColumnName = "ID_ACTIVIDAD_DGI"    
+                    }
+                }
+            });
+			ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_COMUNA_LUGAR_TRABAJ_COMUNA" )
+            {    
+				ReferencedTableName = "COMUNA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+						ForeignKeyColumnName = "ID_COMUNA",
+                        ReferencedColumnName = "ID_COMUNA"    
+                    }
+                }
+            });
+			ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_LOCALIDAD_DGI_LUGAR_LOCALIDAD_DGI" )
+            {    
+				ReferencedTableName = "LOCALIDAD_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+						ForeignKeyColumnName = "ID_LOCALIDAD_DGI",
+                        ReferencedColumnName = "ID_LOCALIDAD_DGI"    
+                    }
+                }
+            });
+			// This is the only foreign key here without a matching index declared above.
+			ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_PROVINCIA_LUGAR_TRA_PROVINCIA" )
+            {    
+				ReferencedTableName = "PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+						ForeignKeyColumnName = "ID_PROVINCIA",
+                        ReferencedColumnName = "ID_PROVINCIA"    
+                    }
+                }
+            });
+			ForeignKeys.Add(new ModelForeignKey("FK_LUGAR_TRABAJO_ZONA_DGI_LUGAR_TRAB_ZONA_DGI" )
+            {    
+				ReferencedTableName = "ZONA_DGI",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+						ForeignKeyColumnName = "ID_ZONA_DGI",
+                        ReferencedColumnName = "ID_ZONA_DGI"    
+                    }
+                }
+            });
+		
+		}
+	}
+}

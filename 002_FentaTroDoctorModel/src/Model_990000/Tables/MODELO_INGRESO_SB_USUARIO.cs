@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of MODELO_INGRESO_SB_USUARIO, which links MODELO_INGRESO_SB templates to user
+    /// names.
+    /// </summary>
+    public class MODELO_INGRESO_SB_USUARIO : ModelTable
+    {
+        public MODELO_INGRESO_SB_USUARIO() : base("MODELO_INGRESO_SB_USUARIO")
+        {
+            #region definición de campos
+
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_USUARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // USUARIO is a plain varchar(120) with no foreign key, so its values are not checked
+            // against any user table.
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+            #endregion
+
+            #region definición de indices
+
+            // This index is not unique, so the same user may be linked to one template more than
+            // once. IX_1 lets lookups run by user alone.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { {"ID_MODELO_INGRESO_SB"}, {"USUARIO"} } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { {"USUARIO"} } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_USUARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { {"ID_MODELO_INGRESO_SB_USUARIO"} } });
+            #endregion
+            #region definición de llaves foraneas
+
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_USUARIO_MODELO_INGRESO_SB") { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of MODELO_RELOJ, with a unique code and a clustered primary key on the
+    /// numeric id.
+    /// </summary>
+    public class MODELO_RELOJ : ModelTable
+    {
+        public MODELO_RELOJ() : base("MODELO_RELOJ")
+        {
+            #region definición de campos
+
+            // Up to 255 characters, which is enough for a file path. The column is nullable, so a
+            // model may have no file set.
+            Columns.Add(new ModelColumn("ARCHIVO_FICHADAS") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MODELO_RELOJ") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODELO_RELOJ") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // Required char(1) flag, and TIPO_REGISTRO_FICHADA below is also required. Both must
+            // be filled when a row is inserted.
+            Columns.Add(new ModelColumn("DISCRIMINA_E_S") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_REGISTRO_FICHADA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            #endregion
+
+            #region definición de indices
+
+            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { {"COD_MODELO_RELOJ"} } });
+            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { {"ID_MODELO_RELOJ"} } });
+            #endregion
+        }
+    }
+}

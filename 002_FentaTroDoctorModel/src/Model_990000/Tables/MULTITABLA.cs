@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of MULTITABLA: integer ID as clustered primary key and a unique short code.
+	/// </summary>
+	public class MULTITABLA : ModelTable
+	{
+		public MULTITABLA() : base("MULTITABLA")
+		{
+			Columns.Add(new ModelColumn("COD_MULTITABLA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_MULTITABLA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MULTITABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// Keeps COD_MULTITABLA unique apart from the surrogate ID.
+			Indexes.Add(new ModelIndex("MULTITABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_MULTITABLA"}});
+			Indexes.Add(new ModelIndex("PK_MULTITABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_MULTITABLA"}});
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+  /// <summary>
+  /// Expected shape of table CTA42, transfer rows with an outgoing and an incoming account.
+  /// </summary>
+  public class CTA42: ModelTable
+  {
+    /// <summary>
+    /// The base name must match the database table name.
+    /// </summary>
+    public CTA42(): base("CTA42")
+    {
+      Columns.Add(new ModelColumn("BARRA_TRA") { SystemTypeId =              52, MaxLength =         2, IsNullable = false  });       
+      // CTA_ENTRA and CTA_SALE are both nullable floats, so a row may name only one side or
+      // neither.
+      Columns.Add(new ModelColumn("CTA_ENTRA") { SystemTypeId =              62, MaxLength =         8, IsNullable = true  });        
+      Columns.Add(new ModelColumn("CTA_SALE") { SystemTypeId =              62, MaxLength =         8, IsNullable = true  });        
+      Columns.Add(new ModelColumn("FECHA") { SystemTypeId =              61, MaxLength =         8, IsNullable = true  });        
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId =             167, MaxLength =        20, IsNullable = true  });        
+      Columns.Add(new ModelColumn("ID_CTA42") { SystemTypeId =              56, MaxLength =         4, IsNullable = false  });       
+      Columns.Add(new ModelColumn("N_COMP_TRA") { SystemTypeId =             167, MaxLength =        13, IsNullable = false  });       
+      // N_INTERNO is required and leads the unique index, ahead of the voucher columns.
+      Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId =              62, MaxLength =         8, IsNullable = false  });       
+      Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId =              52, MaxLength =         2, IsNullable = false  });       
+      Columns.Add(new ModelColumn("T_COMP_TRA") { SystemTypeId =             167, MaxLength =         3, IsNullable = false  });       
+
+
+      // IX_0 allows one row per internal number, voucher type, number, bar and branch. All five
+      // columns are required, so null does not occur in this index.
+      Indexes.Add(new ModelIndex("IX_0") 
+      {
+        IsUnique = true,
+        IsPrimaryKey = false,
+        IndexType = IndexTypeEnum.Noncluster,
+        Columns = new List<string> { "N_INTERNO", "T_COMP_TRA", "N_COMP_TRA", "BARRA_TRA", "NRO_SUCURS" }
+      }); 
+       
+      // The only clustered index on the table.
+      Indexes.Add(new ModelIndex("PK_CTA42") 
+      {
+        IsUnique = true,
+        IsPrimaryKey = true,
+        IndexType = IndexTypeEnum.Cluster
+, Columns = new List<string> { "ID_CTA42" }
+      }); 
+
+    }
+  }
+
+}

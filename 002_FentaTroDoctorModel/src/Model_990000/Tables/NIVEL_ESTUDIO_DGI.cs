@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of NIVEL_ESTUDIO_DGI: integer ID as primary key and a unique code.
+	/// </summary>
+	public class NIVEL_ESTUDIO_DGI : ModelTable
+	{
+		public NIVEL_ESTUDIO_DGI() : base("NIVEL_ESTUDIO_DGI")
+		{
+			// The code is at most 2 bytes, shorter than the 10-byte codes of sibling tables.
+			Columns.Add(new ModelColumn("COD_NIVEL_ESTUDIO_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_NIVEL_ESTUDIO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_NIVEL_ESTUDIO_DGI"}});
+			Indexes.Add(new ModelIndex("PK_NIVEL_ESTUDIO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NIVEL_ESTUDIO_DGI"}});
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of OBRA_SOCIAL_DGI, the table OBRA_SOCIAL.ID_OBRA_SOCIAL_DGI refers to.
+	/// </summary>
+	public class OBRA_SOCIAL_DGI : ModelTable
+	{
+		public OBRA_SOCIAL_DGI() : base("OBRA_SOCIAL_DGI")
+		{
+			// Fixed-length char(6), so shorter codes are padded with spaces; a varchar column in
+			// the live database would count as a mismatch.
+			Columns.Add(new ModelColumn("COD_OBRA_SOCIAL_DGI"){SystemTypeId = 175, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_OBRA_SOCIAL_DGI"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_OBRA_SOCIAL_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// The unique key is on the padded char code.
+			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_OBRA_SOCIAL_DGI"}});
+			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_OBRA_SOCIAL_DGI"}});
+		}
+	}
+}

@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Single-column lookup table keyed by its own 15-character value.
+    /// </summary>
+    public class ORIGEN_BIEN : ModelTable 
+    { 
+        public ORIGEN_BIEN() 
+            : base("ORIGEN_BIEN") 
+        {
+                Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ORIGEN_BIEN" } }); 
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using FentaTro.DatabaseModel;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected structure of PLAN_OS, the plans offered by an OBRA_SOCIAL.
+    /// </summary>
+    public class PLAN_OS : ModelTable
+    {
+        public PLAN_OS() : base("PLAN_OS")
+        {
+            Columns.Add(new ModelColumn("COD_PLAN_OS") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_PLAN_OS") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PLAN_OS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 60 is money (8 bytes). Both IMP_PLAN_OS and UF_PLAN_OS are required.
+            Columns.Add(new ModelColumn("IMP_PLAN_OS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("UF_PLAN_OS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL" } });
+            Indexes.Add(new ModelIndex("PK_PLAN_OS") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_PLAN_OS" } });
+            // COD_PLAN_OS is unique only within its OBRA_SOCIAL. The same code may repeat under
+            // another one.
+            Indexes.Add(new ModelIndex("PLAN_OS_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL", "COD_PLAN_OS" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_PLAN_OS_OSOCIAL_PLANES_OBRA_SOCIAL")
+            {
+                ReferencedTableName = "OBRA_SOCIAL",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_OBRA_SOCIAL", ReferencedColumnName = "ID_OBRA_SOCIAL" }
+                }
+            });
+        }
+    }
+}

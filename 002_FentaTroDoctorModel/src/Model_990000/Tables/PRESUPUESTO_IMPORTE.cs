@@ -1,0 +1,162 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    
+    /// <summary>
+    /// Expected shape of the budgeted amounts per period and account.
+    /// </summary>
+    public class PRESUPUESTO_IMPORTE: ModelTable
+    {
+    
+        public PRESUPUESTO_IMPORTE ()
+        : base("PRESUPUESTO_IMPORTE")
+        {
+        
+            // Type 60 is money: 8 bytes with four decimal places. All six amount columns are
+            // non-null, so rows must store zero rather than null.
+            Columns.Add(new ModelColumn("CREDITO_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("DEBITO_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("DESC_LEYENDA") {
+                SystemTypeId = 167, 
+                MaxLength = 100, 
+                IsNullable = true
+            });
+
+            
+            Columns.Add(new ModelColumn("ID_CUENTA") {
+                SystemTypeId = 56, 
+                MaxLength = 4, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("ID_PRESUPUESTO_IMPORTE") {
+                SystemTypeId = 56, 
+                MaxLength = 4, 
+                IsNullable = false
+            });
+
+            
+            // Links the amount to a period rather than directly to the budget. The budget is
+            // reached through PRESUPUESTO_PERIODO.
+            Columns.Add(new ModelColumn("ID_PRESUPUESTO_PERIODO") {
+                SystemTypeId = 56, 
+                MaxLength = 4, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("SALDO_ACREEDOR_ACUMULADO_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("SALDO_ACREEDOR_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("SALDO_DEUDOR_ACUMULADO_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            Columns.Add(new ModelColumn("SALDO_DEUDOR_PRESUPUESTO") {
+                SystemTypeId = 60, 
+                MaxLength = 8, 
+                IsNullable = false
+            });
+
+            
+            // Index backing the CUENTA foreign key declared below.
+            Indexes.Add(new ModelIndex("CTA_PRESUP_IMPORTE_FK") {
+                IsUnique = false,
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new List<string>() { 
+                    "ID_CUENTA"
+                }
+            }); 
+
+            
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_IMPORTE") {
+                IsUnique = true,
+                IsPrimaryKey = true, 
+                IndexType = 1, 
+                Columns = new List<string>() { 
+                    "ID_PRESUPUESTO_IMPORTE"
+                }
+            }); 
+
+            
+            // Single-column index on the period. The unique index below also leads with this
+            // column.
+            Indexes.Add(new ModelIndex("PRESUPUESTO_PER_IMP_FK") {
+                IsUnique = false,
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new List<string>() { 
+                    "ID_PRESUPUESTO_PERIODO"
+                }
+            }); 
+
+            
+            // At most one amount row per period and account. Column order is period first, then
+            // account.
+            Indexes.Add(new ModelIndex("PRESUPUESTO_RUBRO_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false, 
+                IndexType = 2, 
+                Columns = new List<string>() { 
+                    "ID_PRESUPUESTO_PERIODO", 
+                    "ID_CUENTA"
+                }
+            }); 
+
+            
+            // Short generated name. It must match the live key name exactly, or the key shows up
+            // as a difference.
+            ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUE_PERIODO") {
+                ReferencedTableName = "PRESUPUESTO_PERIODO", 
+                Columns = new List<ModelForeignKeyColumn> { 
+                    new ModelForeignKeyColumn() {
+                        ForeignKeyColumnName = "ID_PRESUPUESTO_PERIODO", 
+                        ReferencedColumnName = "ID_PRESUPUESTO_PERIODO"
+                    }
+                }
+            });
+
+            
+            // ID_CUENTA must exist in CUENTA.ID_CUENTA.
+            ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUESTO_IMPORT_CTA_PRESUP_IMPORTE_CUENTA") {
+                ReferencedTableName = "CUENTA", 
+                Columns = new List<ModelForeignKeyColumn> { 
+                    new ModelForeignKeyColumn() {
+                        ForeignKeyColumnName = "ID_CUENTA", 
+                        ReferencedColumnName = "ID_CUENTA"
+                    }
+                }
+            });
+
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of table REA16. Every column except the key is nullable.
+    /// </summary>
+    public class REA16 : ModelTable
+    {
+        public REA16() : base("REA16")
+        {
+            Columns.Add(new ModelColumn("COD_BASICO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GRUPO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA16"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 104 is bit, with a MaxLength of 1 byte.
+            Columns.Add(new ModelColumn("INTEGRA_FA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INTEGRA_HS"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INTEGRA_TA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            
+            // This index is not unique, so the same COD_GRUPO, COD_CONCEP and COD_BASICO
+            // combination may repeat. IX_1 covers COD_CONCEP on its own, because COD_CONCEP is not
+            // the leading column of IX_0.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_GRUPO","COD_CONCEP","COD_BASICO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CONCEP"}});
+            Indexes.Add(new ModelIndex("PK_REA16"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_REA16"}});
+        }
+    }
+}

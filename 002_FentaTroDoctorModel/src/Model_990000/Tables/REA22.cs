@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of table REA22. There is one row per COD_LEGAJO and FECHA_RESU, and both are
+    /// non-null.
+    /// </summary>
+    public class REA22 : ModelTable
+    {
+        public REA22() : base("REA22")
+        {
+            // Types here are 104 bit, 167 varchar, 52 smallint and 61 datetime.
+            Columns.Add(new ModelColumn("AUSENTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CON_AU"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // The hour quantity columns are varchar(4), not numeric. Their length must stay 4 to
+            // match the other four-character time columns, such as HORA_FICHA in REA18.
+            Columns.Add(new ModelColumn("DESCUENTO1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCUENTO2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ESPERADA_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_1_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_1_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_2_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_2_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // FECHA_RESU is required because it is part of both unique indexes below.
+            Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HS_JUST_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("HS_JUST_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA22"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NORMALES_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NORMALES_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // AUSENTE, PRE_SIN_PE and PROCESADO are nullable bit columns, so each can hold null as
+            // well as 0 or 1.
+            Columns.Add(new ModelColumn("PRE_SIN_PE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PROCESADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_EX1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_EX2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_NOR"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_EX1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_EX2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_NOR"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // REVISADO is varchar(1), not bit, unlike the other flags in this table.
+            Columns.Add(new ModelColumn("REVISADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            
+            // IX_0 and IX_1 enforce the same uniqueness on FECHA_RESU and COD_LEGAJO in opposite
+            // column orders. One serves lookups by date, the other by COD_LEGAJO. Both key columns
+            // are non-null, so there is no special treatment of NULLs here.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA_RESU","COD_LEGAJO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_LEGAJO","FECHA_RESU"}});
+            Indexes.Add(new ModelIndex("PK_REA22"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_REA22"}});
+        }
+    }
+}

@@ -1,0 +1,31 @@
+#nullable enable
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of REA39. Unlike REA35 to REA38, it has no modification audit columns.
+	/// </summary>
+	public class REA39 : ModelTable
+	{
+		public REA39() : base("REA39")
+		{
+			// Here COD_LEGAJO is varchar(4), not the smallint used in REA35 to REA37.
+			Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+			Columns.Add(new ModelColumn("DTO_JUS"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+			Columns.Add(new ModelColumn("DTO_JUS_HS"){SystemTypeId=167,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("EIS"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+			Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_REA39"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// A composite, non-unique index. Column order matters: COD_LEGAJO comes first, so
+			// lookups by FECHA_RESU alone do not lead with it.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns= new List<string>(){"COD_LEGAJO", "FECHA_RESU"}});
+			Indexes.Add(new ModelIndex("PK_REA39"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns= new List<string>(){"ID_REA39"}});
+		}
+
+	}
+}
+#nullable restore

@@ -1,0 +1,26 @@
+#nullable enable
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of REGISTRO_COMPONENTE_EXTERNO. It has at most one row per MODELO_RELOJ,
+	/// because the foreign key column is also the whole primary key.
+	/// </summary>
+	public class REGISTRO_COMPONENTE_EXTERNO : ModelTable
+	{
+		public REGISTRO_COMPONENTE_EXTERNO() : base("REGISTRO_COMPONENTE_EXTERNO")
+		{
+			// Both class columns are required varchar(40).
+			Columns.Add(new ModelColumn("CLASSID"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("CLASSSTRING"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_MODELO_RELOJ"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Indexes.Add(new ModelIndex("PK_REGISTRO_COMPONENTE_EXTERNO"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns= new List<string>(){"ID_MODELO_RELOJ"}});
+			// Each row must point at an existing MODELO_RELOJ through ID_MODELO_RELOJ.
+			ForeignKeys.Add(new ModelForeignKey("FK_REGISTRO_COMPONENT_HER_REG3_MODELO_RELOJ"){ReferencedTableName="MODELO_RELOJ",Columns= new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_MODELO_RELOJ",ReferencedColumnName="ID_MODELO_RELOJ"}}});
+		}
+
+	}
+}
+#nullable restore

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+/// <summary>
+/// Resumen de pagos efectuados por el administrador para Visa, MasterCard y otras entidades
+/// </summary>
+public class RESUMEN_TARJETA : ModelTable
+{
+	/// <summary>
+	/// Each instance describes the expected shape of the RESUMEN_TARJETA table: its columns,
+	/// indexes and foreign keys.
+	/// </summary>
+	public RESUMEN_TARJETA()
+	 : base("RESUMEN_TARJETA")
+	{
+		Columns.Add(new ModelColumn("BARRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+		Columns.Add(new ModelColumn("COTIZACION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("FECHA_RESUMEN") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+		// ID_RESUMEN_TARJETA is the primary key column, and RESUMEN_TARJETA_CONCEPTO_DESCUENTO
+		// references it.
+		Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("ID_SBA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+		Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_ACREDITADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_ARANCEL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_DESCUENTO_PROMOCION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_LIQUIDADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_OTROS_GASTOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_RECARGO_FINANCIERO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_RECHAZADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("IMP_REINTEGRO_PROMOCION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Columns.Add(new ModelColumn("INGRESADO_A_BANCOS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("INGRESADO_A_COMPRAS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+		Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+		// NRO_RESUMEN is not nullable because it is part of the unique IX_0 key together with
+		// FECHA_RESUMEN.
+		Columns.Add(new ModelColumn("NRO_RESUMEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+		// Uniqueness covers the number and date pair, so the same summary number can repeat on
+		// different dates, but not twice on the same date.
+		Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_RESUMEN","FECHA_RESUMEN" } });
+		Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_RESUMEN" } });
+		Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_RESUMEN_TARJETA" } });
+		// Only ID_SBA02 has a declared foreign key; ID_SBA22 has none, so a check against this
+		// model will not expect a constraint on it.
+		ForeignKeys.Add(new ModelForeignKey("FK_RESUMEN_TARJETA_SBA02") { ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>() { 
+				new ModelForeignKeyColumn() { 
+					ForeignKeyColumnName = "ID_SBA02",
+					ReferencedColumnName = "ID_SBA02"
+				}
+			}
+		});
+    }
+}
+}

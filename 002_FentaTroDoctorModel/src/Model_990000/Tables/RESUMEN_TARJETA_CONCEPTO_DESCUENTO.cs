@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+/// <summary>
+/// Ingreso de los descuentos aplicados en el resumen de Tarjeta de Crédito
+/// </summary>
+public class RESUMEN_TARJETA_CONCEPTO_DESCUENTO : ModelTable
+{
+	/// <summary>
+	/// Each instance describes the table of discount lines applied to a card summary, linking a
+	/// summary to a discount concept.
+	/// </summary>
+	public RESUMEN_TARJETA_CONCEPTO_DESCUENTO()
+	 : base("RESUMEN_TARJETA_CONCEPTO_DESCUENTO")
+	{
+		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+		// Both link columns are not nullable, so every discount line must name a concept and a
+		// summary.
+		Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA_CONCEPTO_DESCUENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("IMP_DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+		Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RESUMEN_TARJETA" } });
+		Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_DESCUENTO_TARJETA" } });
+		// The primary key name is shorter than the column name; a comparison goes by this exact
+		// index name.
+		Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA_CONCEPTO_DE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_RESUMEN_TARJETA_CONCEPTO_DESCUENTO" } });
+		ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_DESCUENTO_TARJETA") { ReferencedTableName = "CONCEPTO_DESCUENTO_TARJETA", Columns = new List<ModelForeignKeyColumn>() { 
+				new ModelForeignKeyColumn() { 
+					ForeignKeyColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA",
+					ReferencedColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA"
+				}
+			}
+		});
+		// This key points to ID_RESUMEN_TARJETA, the primary key declared in the RESUMEN_TARJETA
+		// model.
+		ForeignKeys.Add(new ModelForeignKey("FK_RESUMEN_TARJETA") { ReferencedTableName = "RESUMEN_TARJETA", Columns = new List<ModelForeignKeyColumn>() { 
+				new ModelForeignKeyColumn() { 
+					ForeignKeyColumnName = "ID_RESUMEN_TARJETA",
+					ReferencedColumnName = "ID_RESUMEN_TARJETA"
+				}
+			}
+		});
+    }
+}
+}

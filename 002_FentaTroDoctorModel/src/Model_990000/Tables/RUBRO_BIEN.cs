@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+/// <summary>
+/// RUBRO_BIEN tabla de definición de rubros de bienes. 
+/// </summary>
+public class RUBRO_BIEN : ModelTable
+{
+	/// <summary>
+	/// Each instance describes the asset category table.
+	/// </summary>
+	public RUBRO_BIEN()
+	 : base("RUBRO_BIEN")
+	{
+		// COD_RUBRO_BIEN is not nullable and is kept unique by RUBRO_BIEN_UK, so it is an
+		// alternate key beside the numeric ID_RUBRO_BIEN.
+		Columns.Add(new ModelColumn("COD_RUBRO_BIEN") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+		Columns.Add(new ModelColumn("DESC_RUBRO_BIEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+		Columns.Add(new ModelColumn("ID_RUBRO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+		Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+		Indexes.Add(new ModelIndex("PK_RUBRO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_RUBRO_BIEN" } });
+		Indexes.Add(new ModelIndex("RUBRO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_RUBRO_BIEN" } });
+    }
+}
+}

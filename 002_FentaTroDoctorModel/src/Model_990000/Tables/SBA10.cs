@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_990000.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SBA10.
+    /// </summary>
+    public class SBA10 : ModelTable
+    {
+        public SBA10() : base("SBA10")
+        {
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA10"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // Unique on FECHA, so there is at most one row per datetime value. Two values on the
+            // same day with different times count as distinct.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA"}});
+            Indexes.Add(new ModelIndex("PK_SBA10"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA10"}});
+
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of table STA104: assigns users to profile codes with the same shape as
+    /// STA101.
+    /// </summary>
+    public class STA104 : ModelTable
+    {
+        public STA104()
+            : base("STA104")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL")
+            {
+                SystemTypeId = 167, MaxLength = 6, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167, MaxLength = 20, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_STA104")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            // USUARIO is nullable and part of both unique indexes. Because of that, each profile
+            // can have at most one row with no user.
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167, MaxLength = 30, IsNullable = true
+            });
+
+            // Uniqueness on the pair is declared in both column orders. Lookups can start from the
+            // profile or from the user, and both enforce one row per pair.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "COD_PERFIL", "USUARIO"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "USUARIO", "COD_PERFIL"
+                }
+            });
+
+            Indexes.Add(new ModelIndex("PK_STA104")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_STA104"
+                }
+            });
+        }
+    }
+}

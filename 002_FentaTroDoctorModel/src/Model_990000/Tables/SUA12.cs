@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected structure of SUA12: an ID key plus a VALOR column that must be unique and not null.
+    /// </summary>
+    public class SUA12 : ModelTable
+    {
+        public SUA12() : base("SUA12")
+        {
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SUA12") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("VALOR") {SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+
+            // Being unique and not nullable, VALOR admits each value in at most one row.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "VALOR"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_SUA12")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_SUA12"
+                }
+            });
+        }
+    }
+}

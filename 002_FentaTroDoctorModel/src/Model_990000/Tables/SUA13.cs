@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected structure of SUA13, with several overlapping unique indexes over NUM_LEG and
+    /// FEC_LIQ.
+    /// </summary>
+    public class SUA13 : ModelTable
+    {
+        public SUA13() : base("SUA13")
+        {
+            Columns.Add(new ModelColumn("ANIO_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // FEC_LIQ and NUM_LEG are both not nullable, as the unique indexes that include them
+            // require.
+            Columns.Add(new ModelColumn("FEC_LIQ") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SUA13") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MES_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("NUM_LEG") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("TIP_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_APO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_ASI") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_DED") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_DEP") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_DES") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_HAB") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_NET") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_NRE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TOT_RET") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            // IX_0 and IX_1 hold the same two columns in opposite order; the order is part of the
+            // expected structure, so both must be present and neither can be merged away.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "NUM_LEG",
+                    "FEC_LIQ"
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "FEC_LIQ",
+                    "NUM_LEG"
+                }
+            });
+            // IX_2 adds ANIO_LIQ and MES_LIQ around the same pair, and since NUM_LEG with FEC_LIQ
+            // is already unique, this index is unique as well.
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "NUM_LEG",
+                    "ANIO_LIQ",
+                    "MES_LIQ",
+                    "FEC_LIQ"
+                }
+            });
+            // IX_3 is non-unique, because one year and month can hold several rows for the same
+            // NUM_LEG when FEC_LIQ differs.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                {
+                    "ANIO_LIQ",
+                    "MES_LIQ",
+                    "NUM_LEG"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_SUA13")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                {
+                    "ID_SUA13"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Helpers.Security;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of a talonario, a number series with a lower bound, an upper bound and a next
+    /// number.
+    /// </summary>
+    public class TALONARIO_AF : ModelTable
+    {
+        
+        public TALONARIO_AF(): base("TALONARIO_AF")
+        {
+            Columns.Add(new ModelColumn("COD_TALONARIO_AF"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_TALONARIO_AF"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            // DESDE_NUMERO, HASTA_NUMERO and PROXIMO_NUMERO are varchar(20), not numbers. Any
+            // ordering between them compares text, so "9" sorts after "10".
+            Columns.Add(new ModelColumn("DESDE_NUMERO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false});
+            // Single-character char(1) flags, both required.
+            Columns.Add(new ModelColumn("EDITA_NUMERO_COMPROBANTE"){SystemTypeId = 175,MaxLength = 1,IsNullable = false});
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175,MaxLength = 1,IsNullable = false});
+            Columns.Add(new ModelColumn("HASTA_NUMERO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TALONARIO_AF"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            Columns.Add(new ModelColumn("PROXIMO_NUMERO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false});
+            // Rows are keyed by the int ID_TALONARIO_AF, and the code is kept unique separately.
+            Indexes.Add(new ModelIndex("PK_TALONARIO_AF"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TALONARIO_AF"}});
+            Indexes.Add(new ModelIndex("TALONARIO_AF_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_TALONARIO_AF"}});
+        }
+    }
+}

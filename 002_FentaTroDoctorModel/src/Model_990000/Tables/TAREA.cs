@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Helpers.Security;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of the task catalogue. It has an int surrogate key and a unique code, like
+    /// TABLA.
+    /// </summary>
+    public class TAREA : ModelTable
+    {
+        
+        public TAREA(): base("TAREA")
+        {
+            Columns.Add(new ModelColumn("COD_TAREA"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_TAREA"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_TAREA"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TAREA"}});
+            // TAREA_REALIZADA links to ID_TAREA, not to this code, so codes can change without
+            // touching completed tasks.
+            Indexes.Add(new ModelIndex("TAREA_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_TAREA"}});
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Helpers.Security;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of the link between discount concepts and SBA22. Only the concept side has a
+    /// foreign key.
+    /// </summary>
+    public class TARJETA_CONCEPTO_DESCUENTO_TARJETA : ModelTable
+    {
+        
+        public TARJETA_CONCEPTO_DESCUENTO_TARJETA(): base("TARJETA_CONCEPTO_DESCUENTO_TARJETA")
+        {
+            // This HABILITADO flag is nullable here, unlike the required flags on the talonario
+            // tables.
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA22"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TARJETA_CONCEPTO_DESCUENTO_TARJETA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // IX_0 and IX_1 cover the same pair in both column orders. Each one serves lookups
+            // from its leading side, and both enforce the same uniqueness.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_CONCEPTO_DESCUENTO_TARJETA","ID_SBA22"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_SBA22","ID_CONCEPTO_DESCUENTO_TARJETA"}});
+            Indexes.Add(new ModelIndex("PK_TARJETA_CONCEPTO_DESCUENTO_"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TARJETA_CONCEPTO_DESCUENTO_TARJETA"}});
+            // The foreign key name is longer than the cut-short primary key name, so the two
+            // limits on name length differ.
+            ForeignKeys.Add(new ModelForeignKey("FK_TARJETA_CONCEPTO_DESCUENTO_TARJETA_CONCEPTO_DESCUENTO_TARJETA"){ReferencedTableName = "CONCEPTO_DESCUENTO_TARJETA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA",ReferencedColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA"}}});
+        }
+    }
+}

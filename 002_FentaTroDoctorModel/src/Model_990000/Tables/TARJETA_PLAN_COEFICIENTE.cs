@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Helpers.Security;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of the sale and accreditation coefficients for each SBA21 plan and
+    /// instalment.
+    /// </summary>
+    public class TARJETA_PLAN_COEFICIENTE : ModelTable
+    {
+        
+        public TARJETA_PLAN_COEFICIENTE(): base("TARJETA_PLAN_COEFICIENTE")
+        {
+            // Both coefficients are nullable decimal columns of 13 bytes, so a plan row may exist
+            // before its values are filled in.
+            Columns.Add(new ModelColumn("COEFICIENTE_ACREDITACION"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("COEFICIENTE_VENTA"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("CUOTA"){SystemTypeId = 52,MaxLength = 2,IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA21"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TARJETA_PLAN_COEFICIENTE"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // Each SBA21 plan has at most one row per CUOTA.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_SBA21","CUOTA"}});
+            Indexes.Add(new ModelIndex("PK_TARJETA_PLAN_COEFICIENTE"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TARJETA_PLAN_COEFICIENTE"}});
+            // SBA21 must exist with an ID_SBA21 key for this constraint to resolve.
+            ForeignKeys.Add(new ModelForeignKey("FK_TARJETA_PLAN_COEFICIENTE_SBA21"){ReferencedTableName = "SBA21",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA21",ReferencedColumnName = "ID_SBA21"}}});
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Helpers.Security;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of the cards each terminal accepts, with the host that handles them and the
+    /// card codes used on the POS.
+    /// </summary>
+    public class TERMINAL_POS_TARJETA : ModelTable
+    {
+        
+        public TERMINAL_POS_TARJETA(): base("TERMINAL_POS_TARJETA")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175,MaxLength = 1,IsNullable = true});
+            // ID_HOST is nullable and has no foreign key here, unlike in TERMINAL_POS_HOST. The
+            // link to a host is optional and not enforced in this table.
+            Columns.Add(new ModelColumn("ID_HOST"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA22"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS_TARJETA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            // Both POS codes are varchar(4) and nullable, so a card may be linked before its codes
+            // are set.
+            Columns.Add(new ModelColumn("TARJETA_POS"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("TERMINAL_POS_TARJETA"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+            // Each terminal lists a card only once. IX_1 covers lookups by card without the
+            // terminal.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_TERMINAL_POS","ID_SBA22"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_SBA22"}});
+            Indexes.Add(new ModelIndex("PK_TERMINAL_POS_TARJETA"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TERMINAL_POS_TARJETA"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_POS_TARJETA_SBA22"){ReferencedTableName = "SBA22",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA22",ReferencedColumnName = "ID_SBA22"}}});
+            // Both foreign keys point at required columns, so every row needs an existing terminal
+            // and an existing SBA22 row.
+            ForeignKeys.Add(new ModelForeignKey("FK_TERMINAL_POS_TARJETA_TERMINAL_POS"){ReferencedTableName = "TERMINAL_POS",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TERMINAL_POS",ReferencedColumnName = "ID_TERMINAL_POS"}}});
+        }
+    }
+}

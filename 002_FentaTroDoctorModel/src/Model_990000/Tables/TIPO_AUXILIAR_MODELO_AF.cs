@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+	/// <summary>
+	/// Expected shape of TIPO_AUXILIAR_MODELO_AF, the counterpart of TIPO_AUXILIAR_MODELO for
+	/// RENGLON_MODELO_AF lines. It has no account column.
+	/// </summary>
+	public class TIPO_AUXILIAR_MODELO_AF : ModelTable
+	{
+		public TIPO_AUXILIAR_MODELO_AF() : base("TIPO_AUXILIAR_MODELO_AF")
+		{
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_RENGLON_MODELO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_MODELO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// This is the clustered primary key on the surrogate id. The remaining indexes are
+			// nonclustered.
+			Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_MODELO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TIPO_AUXILIAR_MODELO_AF"}});
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_MODELO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_REGLA_APROPIACION"}});
+			Indexes.Add(new ModelIndex("RENGLON_MODELO_REGLA_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_RENGLON_MODELO_AF"}});
+			// This allows each auxiliary type at most once per model line.
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_AF_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_RENGLON_MODELO_AF", "ID_TIPO_AUXILIAR"}});
+			Indexes.Add(new ModelIndex("TIPO_AUXILIAR_REGLA_MODELO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_TIPO_AUXILIAR"}});
+			// All three foreign keys are on non-nullable columns, so every row must point to an
+			// existing rule, line and auxiliary type.
+			ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_MODELO") {ReferencedTableName = "REGLA_APROPIACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION" } }});
+			ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_MODELO_REGLA") {ReferencedTableName = "RENGLON_MODELO_AF", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RENGLON_MODELO_AF", ReferencedColumnName = "ID_RENGLON_MODELO_AF" } }});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_REGLA_MODELO") {ReferencedTableName = "TIPO_AUXILIAR", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR" } }});
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of TIPO_CUENTA_IV. It has a single varchar(8) column that serves as the
+    /// clustered primary key.
+    /// </summary>
+    public class TIPO_CUENTA_IV : ModelTable
+    {
+        public TIPO_CUENTA_IV()
+            : base("TIPO_CUENTA_IV")
+        {
+            this.Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            this.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"TIPO_CUENTA_IV" }});
+        }
+    }
+}

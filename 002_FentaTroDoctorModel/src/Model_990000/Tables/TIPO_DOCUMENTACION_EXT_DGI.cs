@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of TIPO_DOCUMENTACION_EXT_DGI. It has the same shape as
+    /// TIPO_DOCUMENTACION_DGI, with EXT in every column name.
+    /// </summary>
+    public class TIPO_DOCUMENTACION_EXT_DGI : ModelTable
+    {
+        public TIPO_DOCUMENTACION_EXT_DGI()
+            : base("TIPO_DOCUMENTACION_EXT_DGI")
+        {
+            // At most two characters, not null and unique through TIPO_DOCUMENTACION_EXT_DGI_UK.
+            this.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            this.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_EXT_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            this.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_EXT_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TIPO_DOCUMENTACION_EXT_DGI" }});
+            this.Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_EXT_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_TIPO_DOCUMENTACION_EXT_DGI" }});
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// This table holds only a key pair and works as a list of fixed-data ids per report. The key
+    /// order (ID_INF, ID_DATO_FIJO) groups rows by report.
+    /// </summary>
+    public class TMP_INFORME_INE_DATO_FIJO : ModelTable
+    {
+        public TMP_INFORME_INE_DATO_FIJO() : base("TMP_INFORME_INE_DATO_FIJO")
+        {
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{"ID_INF", "ID_DATO_FIJO"}
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// This table lists personnel files per report; the key (ID_INF, ID_LEGAJO) allows each file
+    /// only once per report.
+    /// </summary>
+    public class TMP_INFORME_INE_LEGAJO : ModelTable
+    {
+        public TMP_INFORME_INE_LEGAJO() : base("TMP_INFORME_INE_LEGAJO")
+        {
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>{"ID_INF", "ID_LEGAJO"}
+            });
+        }
+    }
+}

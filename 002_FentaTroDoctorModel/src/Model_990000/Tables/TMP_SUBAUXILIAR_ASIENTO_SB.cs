@@ -1,0 +1,28 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    public class TMP_SUBAUXILIAR_ASIENTO_SB : ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_SB()
+            : base("TMP_SUBAUXILIAR_ASIENTO_SB")
+        {
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength =      1, IsNullable = false });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = 167, MaxLength =     15, IsNullable = false });
+            // Optional code and internal number, not part of the key.
+            Columns.Add(new ModelColumn("COD_SBA02") { SystemTypeId = 167, MaxLength =     10, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = 61, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength =     40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 56, MaxLength =      4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
+            // The key includes the annulment flag but not the date, the same set as IV. A row
+            // differing only by FECHA_ASIENTO violates the key.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)sqlserver_index_type.SqlServerIndexTypeClustered, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"CLASE_ASIENTO"  ,"ASIENTO_ANULACION"  ,"NRO_RENGLON_ASIENTO_SB"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+        }
+    }
+}

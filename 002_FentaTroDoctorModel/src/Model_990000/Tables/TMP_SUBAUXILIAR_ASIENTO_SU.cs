@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    public class TMP_SUBAUXILIAR_ASIENTO_SU : ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_SU()
+            : base("TMP_SUBAUXILIAR_ASIENTO_SU")
+        {
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength =     40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            // There is a single amount column, unlike the base and alternate pair in the other
+            // ledgers.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU") { SystemTypeId = 56, MaxLength =      4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
+            // The key has no entry number, date or class. Rows are identified by report, auxiliary
+            // pair, line, fixed datum and employee file.
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)sqlserver_index_type.SqlServerIndexTypeClustered, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,"NRO_RENGLON_ASIENTO_SU"  ,"ID_DATO_FIJO"  ,"ID_LEGAJO"  ,} });
+        }
+    }
+}

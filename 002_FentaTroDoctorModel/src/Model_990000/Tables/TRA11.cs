@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA11, pairing COD_TRAMO with COD_RUBRO, in the same pattern as
+    /// TRA10.
+    /// </summary>
+    public class TRA11 : ModelTable
+    {
+        public TRA11() : base("TRA11")
+        {
+            // COD_RUBRO is a float here, matching the type of COD_RUBRO in TRA08.
+            Columns.Add(new ModelColumn("COD_RUBRO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_TRAMO"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA11"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Both orderings of the pair are unique indexes and are checked separately.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_TRAMO", "COD_RUBRO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_RUBRO", "COD_TRAMO"}});
+            Indexes.Add(new ModelIndex("PK_TRA11"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA11"}});
+        }
+    }
+}

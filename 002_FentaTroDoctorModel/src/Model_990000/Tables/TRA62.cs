@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA62, one row per COD_CTA as the unique IX_0 requires.
+    /// </summary>
+    public class TRA62 : ModelTable
+    {
+        public TRA62() : base("TRA62")
+        {
+            // BMP is a nullable varchar of 60; ORDEN is a nullable smallint.
+            Columns.Add(new ModelColumn("BMP") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA62") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_TRA62") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA62" } });
+        }
+    }
+
+}

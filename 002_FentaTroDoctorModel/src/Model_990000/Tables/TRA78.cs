@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_990000.Tables {
+    /// <summary>
+    /// Expected shape of TRA78. It is unique by COD_CAJA, ID_CIERRE, T_COMP and N_COMP.
+    /// </summary>
+    public class TRA78 : ModelTable {
+
+        public TRA78() : base("TRA78") {
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TRA78") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // N_COMP is nullable yet sits inside the unique IX_0, so rows with an empty N_COMP
+            // also fall under that unique index.
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            // Unique key of four columns. IX_2 repeats it with TIPO inserted and is non-unique.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CAJA", "ID_CIERRE", "T_COMP", "N_COMP"} });
+            // Non-unique. It leads with ID_CIERRE for lookups that start from that column.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_CIERRE", "COD_CAJA"} });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CAJA", "ID_CIERRE", "TIPO", "T_COMP", "N_COMP"} });
+            Indexes.Add(new ModelIndex("PK_TRA78") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TRA78"} });
+        }
+    }
+
+}

@@ -1,0 +1,29 @@
+namespace FentaTro.Doctor.Model.Model_990000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA86. It pairs a document (T_COMP, N_COMP) with another document in the
+    /// _CAN columns.
+    /// </summary>
+    public class TRA86 : ModelTable
+    {
+        public TRA86() : base("TRA86")
+        {
+            Columns.Add(new ModelColumn("F_COMP_CAN") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA86") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORT_CAN") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP_CAN") {SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP_CAN") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            // The _CAN columns are nullable. Under SQL Server's unique rules, a document can have
+            // only one row whose _CAN pair is entirely NULL in IX_1.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_COMP_CAN", "N_COMP_CAN"}});
+            // This is a four-column unique key. The document pair and the _CAN pair must stay in
+            // this order.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_COMP", "N_COMP", "T_COMP_CAN", "N_COMP_CAN"}});
+            Indexes.Add(new ModelIndex("PK_TRA86") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TRA86"}});
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA34. COD_MOTIVO is the unique business key, and DESCRIPC has a
+    /// non-unique index for lookups by text.
+    /// </summary>
+    public class TRA34 : ModelTable
+    {
+        public TRA34()
+            :
+            base("TRA34")
+        {
+            Columns.Add(new ModelColumn("COD_MOTIVO"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("CODIGO_DEPOSITO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIPC"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA34"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// The three one-character flags are nullable, so rows may leave them unset.
+			Columns.Add(new ModelColumn("INSUMO_RECETA"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("MODIFICA_ESTADO_REVERSION"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("REVIERTE_STOCK"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MOTIVO",}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESCRIPC",}});
+            // The primary key is on the int identity-style column ID_TRA34, not on COD_MOTIVO.
+            Indexes.Add(new ModelIndex("PK_TRA34") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA34",}});
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA37. Type 106 is decimal. MaxLength 13 is its storage size in bytes,
+    /// not its precision.
+    /// </summary>
+    public class TRA37 : ModelTable
+    {
+        public TRA37()
+            :
+            base("TRA37")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("CODIGO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CIERRE"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_COMANDA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA37"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MEDIO_PAGO"){ SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+			Columns.Add(new ModelColumn("N_COMP"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_PRO"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("T_COMP"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			// TIPO is non-null here, while the column of the same name in TRA39 is nullable.
+			Columns.Add(new ModelColumn("TIPO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            // Uniqueness covers COD_CAJA, ID_CIERRE and ID_COMANDA together. ID_COMANDA is
+            // nullable, so rows with a null ID_COMANDA also take part in this unique key.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CAJA","ID_CIERRE","ID_COMANDA",}});
+            // IX_1 and IX_2 repeat columns of IX_0 in other orders. Each is compared as its own
+            // index, and column order counts.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CIERRE","COD_CAJA",}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CAJA","ID_CIERRE","TIPO","ID_COMANDA",}});
+            Indexes.Add(new ModelIndex("PK_TRA37") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA37",}});
+        }
+    }
+}

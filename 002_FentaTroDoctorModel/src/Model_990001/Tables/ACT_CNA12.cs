@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Single ledger settings layout. It has no secondary indexes, only the primary key.
+    /// </summary>
+    public class ACT_CNA12 : ModelTable
+    {
+        public ACT_CNA12() : base("ACT_CNA12")
+        {
+            
+            // ALTACUENTA and CTRL_COSTO share a one-byte type id distinct from the one-character
+            // text columns PASE and TIPO, so the two groups must not be swapped.
+            Columns.Add(new ModelColumn("ALTACUENTA"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APERTURA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_AJUSTE"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_MERCADO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_PAT"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_RES"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CTRL_COSTO"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // The key column is the only non-nullable one. Every setting column may be null.
+            Columns.Add(new ModelColumn("ID_ACT_CNA12"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // LONG_NIV1 through LONG_NIV6 form six parallel columns of one type. Adding or
+            // dropping a level means another column the check will expect or report.
+            Columns.Add(new ModelColumn("LONG_NIV1"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV2"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV3"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV4"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV5"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV6"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("N_AS"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PASE"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA12"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ACT_CNA12"}});
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model_990000.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA26. Its columns and indexes are identical to ACT_CNA39.
+    /// </summary>
+    public class ACT_CNA26 : ModelTable
+    {
+		public ACT_CNA26() : base("ACT_CNA26")
+        {
+            // COD_REGLA is varchar(2) and is referenced by name from ACT_CNA27 and ACT_CNA40. If
+            // the length changes, change it in all three.
+            Columns.Add( new ModelColumn("COD_REGLA") {SystemTypeId = 167, MaxLength = 2, IsNullable = false} );
+		    Columns.Add( new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+		    Columns.Add( new ModelColumn("ID_ACT_CNA26") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+		    Columns.Add( new ModelColumn("NOM_REGLA") {SystemTypeId = 167, MaxLength = 30, IsNullable = true} );
+
+            Indexes.Add( new ModelIndex("IX_0")
+			    {
+				    IsUnique = true,
+				    IsPrimaryKey = false,
+				    IndexType = 2,
+				    Columns = new List<string> { "COD_REGLA" }
+			    } );
+            // NOM_REGLA may repeat, so this index is non-unique.
+            Indexes.Add( new ModelIndex("IX_1")
+			    {
+				    IsUnique = false,
+				    IsPrimaryKey = false,
+				    IndexType = 2,
+				    Columns = new List<string> { "NOM_REGLA" }
+			    } );
+            // This is the clustered primary key on the surrogate ID.
+            Indexes.Add( new ModelIndex("PK_ACT_CNA26")
+			    {
+				    IsUnique = true,
+				    IsPrimaryKey = true,
+				    IndexType = 1,
+				    Columns = new List<string> { "ID_ACT_CNA26" }
+			    } );
+        }
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model_990000.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA27. It matches ACT_CNA40 column for column.
+    /// </summary>
+    public class ACT_CNA27 : ModelTable
+    {
+		public ACT_CNA27() : base("ACT_CNA27")
+        {
+            Columns.Add( new ModelColumn("COD_COSTO") {SystemTypeId = 167, MaxLength = 10, IsNullable = true} );
+		    Columns.Add( new ModelColumn("COD_REGLA") {SystemTypeId = 167, MaxLength = 2, IsNullable = false} );
+		    Columns.Add( new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+		    Columns.Add( new ModelColumn("ID_ACT_CNA27") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+		    // PORC_COSTO is type 106 (decimal) with 13 bytes of storage.
+		    Columns.Add( new ModelColumn("PORC_COSTO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true} );
+
+            // COD_COSTO is nullable, so each COD_REGLA may have only one row with a NULL
+            // COD_COSTO.
+            Indexes.Add( new ModelIndex("IX_0")
+			    {
+				    IsUnique = true,
+				    IsPrimaryKey = false,
+				    IndexType = 2,
+				    Columns = new List<string> { "COD_REGLA", "COD_COSTO" }
+			    } );
+            // This is the clustered primary key on the surrogate ID.
+            Indexes.Add( new ModelIndex("PK_ACT_CNA27")
+			    {
+				    IsUnique = true,
+				    IsPrimaryKey = true,
+				    IndexType = 1,
+				    Columns = new List<string> { "ID_ACT_CNA27" }
+			    } );
+        }
+	}
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model_990000.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA38. It has one nullable bit column and no index other than the
+    /// primary key.
+    /// </summary>
+    public class ACT_CNA38 : ModelTable
+    {
+		public ACT_CNA38() : base("ACT_CNA38")
+        {
+            Columns.Add( new ModelColumn("CN_TANGO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true} );
+		    Columns.Add( new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+		    Columns.Add( new ModelColumn("ID_ACT_CNA38") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+
+            // This is the clustered primary key. It is the only index expected on this table.
+            Indexes.Add( new ModelIndex("PK_ACT_CNA38")
+			    {
+				    IsUnique = true,
+				    IsPrimaryKey = true,
+				    IndexType = 1,
+				    Columns = new List<string> { "ID_ACT_CNA38" }
+			    } );
+        }
+	}
+}

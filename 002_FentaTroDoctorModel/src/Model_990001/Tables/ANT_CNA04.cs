@@ -1,0 +1,21 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables {
+	/// <summary>
+	/// Expected schema of the account grouping table, keyed by a two-character group code.
+	/// </summary>
+	public class ANT_CNA04 : ModelTable{
+		public ANT_CNA04() : base("ANT_CNA04"){
+            // Non-nullable and unique through IX_0; its length of 2 matches COD_AGRUPA in
+            // ANT_CNA06, so the two should be changed together.
+            Columns.Add(new ModelColumn("COD_AGRUPA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_AGRUPA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_AGRUPA" } });
+            // Non-unique, so two groups may carry the same name.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "NOM_AGRUPA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_ANT_CNA04" } });
+		}
+	}
+}

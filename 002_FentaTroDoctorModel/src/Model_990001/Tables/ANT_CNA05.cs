@@ -1,0 +1,22 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables {
+	/// <summary>
+	/// Expected schema of the exchange rate types, one row per two-character type code.
+	/// </summary>
+	public class ANT_CNA05 : ModelTable{
+		public ANT_CNA05() : base("ANT_CNA05"){
+            Columns.Add(new ModelColumn("DESC_COTIZ") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Non-nullable and unique through IX_0; its length of 2 matches TIPO_COTIZ in
+            // ANT_CNA06.
+            Columns.Add(new ModelColumn("TIPO_COTIZ") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            // Uses the same type and length as the other amount columns, such as COTIZ in the
+            // yearly tables.
+            Columns.Add(new ModelColumn("VAL_CIERRE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TIPO_COTIZ" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_ANT_CNA05" } });
+		}
+	}
+}

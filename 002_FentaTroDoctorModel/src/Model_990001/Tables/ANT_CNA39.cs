@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of ANT_CNA39. Its columns and indexes are identical to ANT_CNA26's.
+	/// </summary>
+	public class ANT_CNA39 : ModelTable 
+	{
+		public ANT_CNA39() :
+			base("ANT_CNA39")
+		{
+			Columns.Add(new ModelColumn(@"COD_REGLA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 2,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn(@"FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true,
+			});
+
+			Columns.Add(new ModelColumn(@"ID_ANT_CNA39")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false,
+			});
+
+			Columns.Add(new ModelColumn(@"NOM_REGLA")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true,
+			});
+			
+			// COD_REGLA is unique, so each code appears once.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> { "COD_REGLA" },
+			});
+			
+			// NOM_REGLA is indexed without uniqueness.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> { "NOM_REGLA" },
+			});
+			
+			Indexes.Add(new ModelIndex("PK_ANT_CNA39")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string> { "ID_ANT_CNA39" },
+			});
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of AUDITORIA_INTERNA_PROCESO. Only the process name and date are required.
+    /// </summary>
+    public class AUDITORIA_INTERNA_PROCESO : ModelTable
+    {
+        public AUDITORIA_INTERNA_PROCESO() : base("AUDITORIA_INTERNA_PROCESO")
+        {
+            Columns.Add(new ModelColumn("DETALLE_PROCESO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+
+            Columns.Add(new ModelColumn("FECHA_PROCESO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("ID_AUDITORIA_INTERNA_PROCESO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // Required varchar(100).
+            Columns.Add(new ModelColumn("NOMBRE_PROCESO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = false
+            });
+
+            Columns.Add(new ModelColumn("TERMINAL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+
+            // USUARIO and TERMINAL use the same sizes as the intake columns in ASIENTO_RESUMEN_CN:
+            // 120 and 255 bytes.
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+
+            // The only index is the clustered primary key, with no foreign keys.
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_AUDITORIA_INTERNA_PROCESO" }
+            });
+        }
+    }
+}

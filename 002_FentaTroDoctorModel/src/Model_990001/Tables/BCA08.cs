@@ -1,0 +1,34 @@
+using FentaTro.Doctor.Model.ProjectSchemas.Tables;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of BCA08. Here COD_REPORT is nullable, unlike in BCA02, BCA04 and BCA07.
+    /// </summary>
+    public class BCA08 : ModelTable
+    {
+        public BCA08() : base ("BCA08")
+        {
+            Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            // COD_PUNTER is float (type 62) and nullable, yet it is part of the unique key.
+            Columns.Add(new ModelColumn("COD_PUNTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Uniqueness is per period and COD_PUNTER only, so the same row and column may repeat
+            // across pointers.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_PUNTER" } });
+            // IX_1 and IX_2 are the row-only and column-only prefixes. IX_3 combines them. All
+            // three are non-unique and must exist separately, each with its column order
+            // preserved.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_FILA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN" } });
+            // The clustered primary key is the int surrogate id.
+            Indexes.Add(new ModelIndex("PK_BCA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_BCA08" } });
+        }
+    }
+}

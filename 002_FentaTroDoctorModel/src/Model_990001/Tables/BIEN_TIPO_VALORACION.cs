@@ -1,0 +1,126 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Per-asset settings for each valuation type: whether and how it depreciates, its useful life
+    /// and its values.
+    /// </summary>
+    public class BIEN_TIPO_VALORACION : ModelTable
+    {
+        public BIEN_TIPO_VALORACION() : base("BIEN_TIPO_VALORACION")
+        {
+            // SystemTypeId 175 is a fixed char; with MaxLength 1 it holds a single-character flag.
+            Columns.Add(new ModelColumn("AFECTA_AJUSTE_INFLACION")
+            { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("COTIZACION_TIPO_VALORACION")
+            { SystemTypeId = 106, MaxLength = 9, IsNullable = true });
+            // SystemTypeId 167 is varchar. This column is both the value and the foreign key to
+            // CRITERIO_DEPRECIACION, so the referenced table's key must be a matching text code.
+            Columns.Add(new ModelColumn("CRITERIO_DEPRECIACION")
+            { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPRECIA")
+            { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA")
+            { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION")
+            { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BIEN")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INDICE_AJUSTE")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION")
+            { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            // VALOR_MERCADO and VALOR_RECUPERO are the only money columns here that must always be
+            // filled.
+            Columns.Add(new ModelColumn("VALOR_MERCADO")
+            { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("VALOR_ORIGEN")
+            { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_RECUPERO")
+            { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // SystemTypeId 56 is int (4 bytes). The unit of VIDA_UTIL comes from
+            // ID_MEDIDA_VIDA_UTIL.
+            Columns.Add(new ModelColumn("VIDA_UTIL")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("VIDA_UTIL_RESIDUAL")
+            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Indexes.Add(new ModelIndex("BIEN_TIPO_VALORACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_BIEN" } });
+            Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "CRITERIO_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FRECUENCIA_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_INDICE_AJUSTE" } });
+            Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_MEDIDA_VIDA_UTIL" } });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_METODO_DEPRECIACION" } });
+            // The composite key allows exactly one row per asset and valuation type, so adding a
+            // second valuation means a new ID_TIPO_VALORACION, not a second row.
+            Indexes.Add(new ModelIndex("PK_BIEN_TIPO_VALORACION")
+            { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_BIEN", "ID_TIPO_VALORACION" } });
+            // The key leads with ID_BIEN, so lookups by ID_TIPO_VALORACION alone need this
+            // separate index.
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_BIEN_FK")
+            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_TIPO_VALORACION" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_BIEN_TIPO_BIEN")
+            {
+                ReferencedTableName = "BIEN",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_CRITERIO__CRITERIO")
+            {
+                ReferencedTableName = "CRITERIO_DEPRECIACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "CRITERIO_DEPRECIACION", ReferencedColumnName = "CRITERIO_DEPRECIACION"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_FRECUENCI_FRECUENC")
+            {
+                ReferencedTableName = "FRECUENCIA_DEPRECIACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "FRECUENCIA_DEPRECIACION", ReferencedColumnName = "FRECUENCIA_DEPRECIACION"}
+                }
+            });
+            // The column name differs from the referenced one: ID_INDICE_AJUSTE points at
+            // INDICE.ID_INDICE.
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_INDICE_BI_INDICE")
+            {
+                ReferencedTableName = "INDICE",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_INDICE_AJUSTE", ReferencedColumnName = "ID_INDICE"}
+                }
+            });
+            // ID_MEDIDA_VIDA_UTIL points at MEDIDA.ID_MEDIDA.
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_MEDIDA_BI_MEDIDA")
+            {
+                ReferencedTableName = "MEDIDA",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MEDIDA_VIDA_UTIL", ReferencedColumnName = "ID_MEDIDA"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_METODO_DE_METODO_D")
+            {
+                ReferencedTableName = "METODO_DEPRECIACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_METODO_DEPRECIACION", ReferencedColumnName = "ID_METODO_DEPRECIACION"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_TIPO_VALO_TIPO_VAL")
+            {
+                ReferencedTableName = "TIPO_VALORACION",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_VALORACION", ReferencedColumnName = "ID_TIPO_VALORACION"}
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of CANTIDAD_FAMILIAR. Because ID_LEGAJO alone is the primary key, there is
+    /// at most one row per LEGAJO_SU record.
+    /// </summary>
+    public class CANTIDAD_FAMILIAR : ModelTable
+    {
+        public CANTIDAD_FAMILIAR() : base("CANTIDAD_FAMILIAR")
+        {
+            // SystemTypeId 48 is tinyint, which is 1 byte and holds 0 to 255. The columns are
+            // listed in string order, so FAMILIAR10 comes before FAMILIAR2.
+            Columns.Add(new ModelColumn("FAMILIAR1"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR10"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR11"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR12"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR13"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR14"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR2"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR3"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR4"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR5"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR6"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR7"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR8"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAMILIAR9"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // PER_FAMILIARES is a non-nullable datetime.
+            Columns.Add(new ModelColumn("PER_FAMILIARES"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Indexes.Add(new ModelIndex("PK_CANTIDAD_FAMILIAR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new [] {"ID_LEGAJO"})});
+            // ID_LEGAJO is both the primary key and the foreign key to LEGAJO_SU. This makes the
+            // relation one to zero-or-one.
+            ForeignKeys.Add(new ModelForeignKey("FK_CANTIDAD_FAMILIAR_LEGSU_CANTIDAD_FAMI_LEGAJO_SU"){ReferencedTableName = "LEGAJO_SU", Columns = new List<ModelForeignKeyColumn>(new[] { new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"},})});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected layout of CFA03. COD_CTA uses type 62 (float, 8 bytes) rather than an int, so a
+	/// database storing it as an int would be reported as different.
+	/// </summary>
+	public class CFA03 : ModelTable
+	{
+		public CFA03():base("CFA03")
+		{
+			Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFA03"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("VA_SECCION"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			// Unique on COD_MODELO plus COD_CTA. Because COD_CTA is nullable, a second null
+			// COD_CTA under the same COD_MODELO breaks this index.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","COD_CTA"}});
+			// Not unique, so many rows may share one COD_MODELO and VA_SECCION pair.
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","VA_SECCION"}});
+			Indexes.Add(new ModelIndex("PK_CFA03"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CFA03"}});
+		}
+	}
+}

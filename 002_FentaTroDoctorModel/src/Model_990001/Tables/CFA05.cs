@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected layout of CFA05. Every column except the key is nullable. FECHA is type 61
+	/// (datetime, 8 bytes), and IMPORTE is type 106 (decimal), whose 13-byte storage fits a
+	/// precision of 20 to 28 digits.
+	/// </summary>
+	public class CFA05 : ModelTable
+	{
+		public CFA05():base("CFA05")
+		{
+			Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CFA05"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("MONEDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			// IX_0 and IX_1 hold the same two columns in opposite order. Both are needed, because
+			// each one only supports lookups on its own leading column.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CONCEP","FECHA"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"FECHA","COD_CONCEP"}});
+			Indexes.Add(new ModelIndex("PK_CFA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CFA05"}});
+		}
+	}
+}

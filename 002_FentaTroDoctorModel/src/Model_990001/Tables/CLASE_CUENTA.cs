@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference shape of CLASE_CUENTA. 175 is fixed-length char, so codes are padded to 2
+    /// characters.
+    /// </summary>
+    public class CLASE_CUENTA : ModelTable
+    {
+        public CLASE_CUENTA() : base("CLASE_CUENTA")
+        {
+            Columns.Add(new ModelColumn("COD_CLASE_CUENTA"){SystemTypeId=175,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("DESC_CLASE_CUENTA"){SystemTypeId=167,MaxLength=40,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CLASE_CUENTA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
+            // The business code is unique apart from the int surrogate key, and both must hold for
+            // a repair to succeed.
+            Indexes.Add(new ModelIndex("CLASE_CUENTA_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_CLASE_CUENTA"}});
+            Indexes.Add(new ModelIndex("PK_CLASE_CUENTA"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_CLASE_CUENTA"}});
+        }
+    }
+}

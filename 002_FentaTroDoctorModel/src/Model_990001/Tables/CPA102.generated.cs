@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+/// <summary>
+/// Expected shape of CPA102. Type 61 is datetime, and for that type MaxLength is the 8-byte storage
+/// size.
+/// </summary>
+public class CPA102 : ModelTable
+{
+	public CPA102() :
+		base("CPA102")
+	{
+		Columns.Add(new ModelColumn("ARCHIVOXML"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId=167, MaxLength=6, IsNullable=false});
+		Columns.Add(new ModelColumn("ESTADO"){SystemTypeId=167, MaxLength=2, IsNullable=true});
+		Columns.Add(new ModelColumn("FECHA"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+		Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+		Columns.Add(new ModelColumn("HORA"){SystemTypeId=167, MaxLength=8, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_CPA102"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+		Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167, MaxLength=3, IsNullable=false});
+		Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+		// FECHA, HORA and N_COMP are nullable but still part of this unique key. SQL Server counts
+		// NULLs as equal in a unique index, so rows that differ only by NULLs collide.
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROVEE","T_COMP","N_COMP","FECHA","HORA"}});
+		// The surrogate ID_CPA102 is the clustered primary key.
+		Indexes.Add(new ModelIndex("PK_CPA102"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA102"}});
+	}
+}
+}

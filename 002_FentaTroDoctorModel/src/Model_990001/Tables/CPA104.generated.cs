@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+/// <summary>
+/// Expected shape of CPA104. Type 104 is bit, so ANUL_DTE and PROC_DTE hold only 0, 1 or NULL.
+/// </summary>
+public class CPA104 : ModelTable
+{
+	public CPA104() :
+		base("CPA104")
+	{
+		Columns.Add(new ModelColumn("ANUL_DTE"){SystemTypeId=104, MaxLength=1, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_PER"){SystemTypeId=167, MaxLength=6, IsNullable=false});
+		Columns.Add(new ModelColumn("DESC_PER"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+		Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_CPA104"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+		Columns.Add(new ModelColumn("PROC_DTE"){SystemTypeId=104, MaxLength=1, IsNullable=true});
+		// COD_PER is unique on its own. CPA105 repeats this code per user.
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PER"}});
+		// The surrogate ID_CPA104 is the clustered primary key.
+		Indexes.Add(new ModelIndex("PK_CPA104"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA104"}});
+	}
+}
+}

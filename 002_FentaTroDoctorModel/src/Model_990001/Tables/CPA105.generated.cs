@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+/// <summary>
+/// Expected shape of CPA105, pairing a COD_PER code with a USUARIO.
+/// </summary>
+public class CPA105 : ModelTable
+{
+	public CPA105() :
+		base("CPA105")
+	{
+		Columns.Add(new ModelColumn("COD_PER"){SystemTypeId=167, MaxLength=6, IsNullable=false});
+		Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_CPA105"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+		Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=false});
+		// A given COD_PER and USUARIO pair may appear only once. Both columns are non-nullable, so
+		// no NULL collisions occur.
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PER","USUARIO"}});
+		Indexes.Add(new ModelIndex("PK_CPA105"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA105"}});
+	}
+}
+}

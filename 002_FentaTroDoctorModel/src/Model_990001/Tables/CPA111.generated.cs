@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+/// <summary>
+/// Expected shape of CPA111. Each line belongs to a CPA110 request through TAL_SOLIC and NRO_SOLIC,
+/// and NRO_RENGL numbers the line within it.
+/// </summary>
+public class CPA111 : ModelTable
+{
+	public CPA111() :
+		base("CPA111")
+	{
+		// Each quantity column has a _2 twin with the same decimal type. The check treats each
+		// twin as an independent column.
+		Columns.Add(new ModelColumn("CANT_AUT"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_AUT_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_CER"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_CER_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_DES"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_DES_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_MAX"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_MAX_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_MIN"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_MIN_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_OC"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_OC_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_PED"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_PED_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_REC"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_REC_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_STK"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CANT_STK_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CERR_OC"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("CERR_OC_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=167, MaxLength=15, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+		// Three provider slots, 1 to 3, each have their own code, price and text observation
+		// column. IX_4 to IX_6 index each code slot.
+		Columns.Add(new ModelColumn("COD_PROV1"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_PROV2"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+		Columns.Add(new ModelColumn("COD_PROV3"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+		Columns.Add(new ModelColumn("EQUIVALENC"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("ESTADO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+		Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_CPA111"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+		// These int measure ids are nullable. A NULL skips the MEDIDA foreign key check, while a
+		// non-NULL value must exist in MEDIDA.ID_MEDIDA.
+		Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_MEDIDA_STOCK"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+		Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2"){SystemTypeId=56, MaxLength=4, IsNullable=true});
+		Columns.Add(new ModelColumn("IMP_RENGL"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("NRO_RENGL"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+		Columns.Add(new ModelColumn("NRO_SOLIC"){SystemTypeId=167, MaxLength=13, IsNullable=false});
+		// These columns use the text type 35, whose MaxLength 16 is pointer size, not the content
+		// limit.
+		Columns.Add(new ModelColumn("OBS_PROV1"){SystemTypeId=35, MaxLength=16, IsNullable=true});
+		Columns.Add(new ModelColumn("OBS_PROV2"){SystemTypeId=35, MaxLength=16, IsNullable=true});
+		Columns.Add(new ModelColumn("OBS_PROV3"){SystemTypeId=35, MaxLength=16, IsNullable=true});
+		Columns.Add(new ModelColumn("OBSERVAC"){SystemTypeId=35, MaxLength=16, IsNullable=true});
+		Columns.Add(new ModelColumn("PEND_OC"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PEND_OC_2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PREC_PROV1"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PREC_PROV2"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PREC_PROV3"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PRECIO_MAX"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("PRECIO_SUG"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		Columns.Add(new ModelColumn("TAL_SOLIC"){SystemTypeId=52, MaxLength=2, IsNullable=false});
+		// TIPO_ARTI is a 1-character varchar.
+		Columns.Add(new ModelColumn("TIPO_ARTI"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+		Columns.Add(new ModelColumn("UNI_RENGL"){SystemTypeId=106, MaxLength=13, IsNullable=true});
+		// UNIDAD_MEDIDA_SELECCIONADA uses fixed-width char (type 175), not varchar. A type check
+		// must tell these apart.
+		Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA"){SystemTypeId=175, MaxLength=1, IsNullable=true});
+		// A line number may appear only once per request. All three key columns are non-nullable.
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC","NRO_RENGL"}});
+		// IX_1 and IX_2 cover the same two columns in opposite order. Both are expected, since
+		// order changes which column leads a seek.
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_ARTICU","TIPO_ARTI"}});
+		Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"TIPO_ARTI","COD_ARTICU"}});
+		// Each of these indexes pairs a filter column with COD_ARTICU, for article lookups within
+		// a state or provider slot.
+		Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"ESTADO","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV1","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV2","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV3","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_CLASIF"}});
+		// The surrogate ID_CPA111 is the clustered primary key.
+		Indexes.Add(new ModelIndex("PK_CPA111"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA111"}});
+		// Three separate foreign keys point at the same MEDIDA.ID_MEDIDA column. Each is named
+		// after its source column, so renaming a column also changes which key name the check
+		// expects.
+		ForeignKeys.Add(new ModelForeignKey("FK_CPA111_ID_MEDIDA_COMPRA"){ReferencedTableName="MEDIDA", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_MEDIDA_COMPRA", ReferencedColumnName="ID_MEDIDA"}}});
+		ForeignKeys.Add(new ModelForeignKey("FK_CPA111_ID_MEDIDA_STOCK"){ReferencedTableName="MEDIDA", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_MEDIDA_STOCK", ReferencedColumnName="ID_MEDIDA"}}});
+		ForeignKeys.Add(new ModelForeignKey("FK_CPA111_ID_MEDIDA_STOCK_2"){ReferencedTableName="MEDIDA", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_MEDIDA_STOCK_2", ReferencedColumnName="ID_MEDIDA"}}});
+	}
+}
+}

@@ -1,0 +1,38 @@
+using FentaTro.Doctor.Shared.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+/// <summary>
+/// Expected layout of table CPA127. It links a key from each of three groups, with three columns
+/// per group.
+/// </summary>
+public class CPA127 : ModelTable
+	{
+		public CPA127() 
+        : base("CPA127")
+    	{
+			Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("CANTIDAD_2"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CPA127"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_ORDEN_CO"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+			Columns.Add(new ModelColumn("N_RENGL_S"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Declared lengths here must match the columns of the same name elsewhere. For
+			// example, NRO_SOLIC is varchar(13) in CPA123, CPA124 and here.
+			Columns.Add(new ModelColumn("NCOMP_IN_S"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_RENGL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_SOLIC"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+			Columns.Add(new ModelColumn("RENGLON_OC"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("TAL_SOLIC"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("TCOMP_IN_S"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			// The three unique indexes each cover the same eight columns. Each one leads with a
+			// different group, so a lookup from any group uses an index. Adding a column to one
+			// list without the others makes the three uniqueness rules differ.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"TAL_SOLIC","NRO_SOLIC","NRO_RENGL","N_ORDEN_CO","RENGLON_OC","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","N_ORDEN_CO","RENGLON_OC","TAL_SOLIC","NRO_SOLIC","NRO_RENGL"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"N_ORDEN_CO","RENGLON_OC","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","TAL_SOLIC","NRO_SOLIC","NRO_RENGL"}});
+			// The clustered primary key is the int surrogate, not the eight-column key.
+			Indexes.Add(new ModelIndex("PK_CPA127"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CPA127"}});
+		}
+	}
+}

@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+        /// <summary>
+        /// Expected shape of table CPA38, text headers keyed by COD_TEXTO.
+        /// </summary>
+        public class CPA38 : ModelTable
+        {
+                public CPA38() : base("CPA38")
+                {
+                        // Required 3-character code, unique through IX_0. CPA39 carries the same
+                        // column with the same width.
+                        Columns.Add(new ModelColumn("COD_TEXTO") 
+                                { SystemTypeId = 167, MaxLength = 3, IsNullable = false }); 
+                        Columns.Add(new ModelColumn("DESC_TEXTO") 
+                                { SystemTypeId = 167, MaxLength = 30, IsNullable = true }); 
+                        Columns.Add(new ModelColumn("FILLER") 
+                                { SystemTypeId = 167, MaxLength = 20, IsNullable = true }); 
+                        Columns.Add(new ModelColumn("ID_CPA38") 
+                                { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+                        Columns.Add(new ModelColumn("TIPO_COMP") 
+                                { SystemTypeId = 167, MaxLength = 1, IsNullable = true }); 
+                        // Each text code appears at most once.
+                        Indexes.Add(new ModelIndex("IX_0") 
+                                { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_TEXTO"} }); 
+                        // Non-unique lookup by description.
+                        Indexes.Add(new ModelIndex("IX_1") 
+                                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESC_TEXTO"} }); 
+                        // Clustered primary key on the surrogate id.
+                        Indexes.Add(new ModelIndex("PK_CPA38") 
+                                { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CPA38"} }); 
+                }
+        }
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected layout of CPA60. UNIDADES and IMPORTE share the decimal type with 13-byte storage.
+	/// </summary>
+	public class CPA60 : ModelTable
+	{
+		public CPA60() : base("CPA60")
+		{
+			Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CPA60"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("NUMERO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// NUMERO plus RENGLON is indexed but not unique. The only uniqueness on this table
+			// comes from the primary key ID_CPA60.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NUMERO", "RENGLON"}});
+			Indexes.Add(new ModelIndex("PK_CPA60"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CPA60"}});
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA74, which holds rows under an ID_DISTRIB by article and lot.
+    /// </summary>
+    public class CPA74: ModelTable
+    {
+        public CPA74()
+            : base("CPA74")
+        {
+Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167,MaxLength = 15,IsNullable = true});
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+Columns.Add(new ModelColumn("ID_CPA74"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+Columns.Add(new ModelColumn("ID_DISTRIB"){SystemTypeId = 62,MaxLength = 8,IsNullable = false});
+Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+Columns.Add(new ModelColumn("N_PARTIDA"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+
+// IX_0 and IX_1 hold the same two columns in opposite order. Each one serves lookups led by a
+// different column.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"N_PARTIDA","COD_ARTICU"}});
+Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_ARTICU","N_PARTIDA"}});
+// COD_ARTICU and N_PARTIDA are nullable. NULLs are treated as equal, so one distribution cannot
+// repeat an article with no lot.
+Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_DISTRIB","N_PARTIDA","COD_ARTICU"}});
+Indexes.Add(new ModelIndex("PK_CPA74"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_CPA74"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA77, which holds the amount per folder and voucher.
+    /// </summary>
+    public class CPA77: ModelTable
+    {
+        public CPA77()
+            : base("CPA77")
+        {
+Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId = 167,MaxLength = 12,IsNullable = false});
+Columns.Add(new ModelColumn("ID_CPA77"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+Columns.Add(new ModelColumn("IMP_CARPET"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+// NCOMP_IN_C is float (62) here, the same as in CPA71.
+Columns.Add(new ModelColumn("NCOMP_IN_C"){SystemTypeId = 62,MaxLength = 8,IsNullable = false});
+Columns.Add(new ModelColumn("TCOMP_IN_C"){SystemTypeId = 167,MaxLength = 2,IsNullable = false});
+
+// IX_0 and IX_1 are unique over the same three columns in different orders. They enforce the same
+// rule, and both must exist to match the database.
+Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"TCOMP_IN_C","NCOMP_IN_C","ID_CARPETA"}});
+Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_CARPETA","TCOMP_IN_C","NCOMP_IN_C"}});
+Indexes.Add(new ModelIndex("PK_CPA77"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_CPA77"}});
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.Model;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Index;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Table;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of table CTA14, keyed by supplier code. Its columns and indexes match CTA13
+    /// apart from COD_PROVEE.
+    /// </summary>
+    public class CTA14:ModelTable
+    {
+		
+		public CTA14()
+			:base("CTA14")
+        {
+
+            #region Columns
+
+            // COD_PROVEE, FECHA_PASA, LOTE and NRO_SUCURS are non-nullable because they are keys
+            // in IX_0 and IX_1.
+            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA_PASA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("SALDO_CC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_CC_U") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_DOC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_FC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            #endregion 
+
+            #region Indexes
+
+            // Non-unique; it only orders by supplier, branch, date and LOTE.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PROVEE", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+			// Unique key: at most one row per branch, LOTE and supplier.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_SUCURS", "LOTE", "COD_PROVEE" } });
+            Indexes.Add(new ModelIndex("PK_CTA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA14" } });
+
+#endregion Indexes
+		}
+		
+	}
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.Model;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Index;
+using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Table;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of table CTA15. Type 106 is decimal, 61 datetime, 167 varchar, 56 int, 62
+    /// float and 52 smallint.
+    /// </summary>
+    public class CTA15:ModelTable
+    {
+		
+		public CTA15()
+			:base("CTA15")
+        {
+
+            #region Columns
+
+            // Non-nullable because it leads the unique key IX_0.
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_SALD") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA15") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("SALDO_ANT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_ANT_CANT_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            #endregion 
+
+            #region Indexes
+
+            // COD_DEPOSI is nullable but part of this unique key, so each article and branch can
+            // have only one row with a null COD_DEPOSI.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU", "NRO_SUCURS", "COD_DEPOSI" } });
+			// Non-unique, so many rows may share a branch and LOTE.
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_SUCURS", "LOTE" } });
+            Indexes.Add(new ModelIndex("PK_CTA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA15" } });
+
+#endregion Indexes
+		}
+		
+	}
+}

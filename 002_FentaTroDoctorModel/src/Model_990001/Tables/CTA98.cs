@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA98, a table of customs lots with dispatch, country and expiry data.
+    /// </summary>
+    public class CTA98 : ModelTable
+    {
+
+        public CTA98() : base("CTA98")
+        {
+
+            #region Columns
+
+            Columns.Add(new ModelColumn("ADUANA") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_PROVEE") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COMENTARIO") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA") 
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_VTO") 
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CARPETA") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 12,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_CTA98") 
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("N_COMP") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_DESPACHO") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 25,
+                IsNullable = true
+            });
+            // Type 62 is float (8 bytes). N_PARTIDA is the unique lot number, so it must stay
+            // non-nullable.
+            Columns.Add(new ModelColumn("N_PARTIDA") 
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("PAIS") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            // Type 104 is bit, stored in one byte.
+            Columns.Add(new ModelColumn("PART_NUEVA") 
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("T_COMP") 
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+
+            #endregion
+
+            #region Indexes
+
+            // Uniqueness applies to N_PARTIDA alone. IX_1 repeats it after ID_CARPETA only for
+            // lookup, without being unique.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>() { "N_PARTIDA" }
+            });
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>() { "ID_CARPETA", "N_PARTIDA" }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>() { "N_DESPACHO" }
+            });
+            // The clustered primary key is the surrogate ID_CTA98.
+            Indexes.Add(new ModelIndex("PK_CTA98")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<String>() { "ID_CTA98" }
+            });
+
+            #endregion
+
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Concept catalogue: a three-character code, unique through IX_0.
+	/// </summary>
+	public class CTA_CONCEPTO : ModelTable
+	{
+		public CTA_CONCEPTO() : base("CTA_CONCEPTO")
+		{
+			// COD_CONCEPTO is varchar(3), so codes longer than three characters cannot be stored.
+			Columns.Add(new ModelColumn("COD_CONCEPTO"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CONCEPTO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_CONCEPTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// INHABILITA is a nullable bit. Null and 0 are distinct values in the column.
+			Columns.Add(new ModelColumn("INHABILITA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"COD_CONCEPTO"})});
+			Indexes.Add(new ModelIndex("PK_CTA_CONCEPTO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_CTA_CONCEPTO"})});
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// This table holds costs per item and branch. IX_0 allows at most one row for each
+	/// (ID_SUCURSAL, ID_CTA_ARTICULO) pair.
+	/// </summary>
+	public class CTA_COSTOS_POR_SUCURSAL : ModelTable
+	{
+		public CTA_COSTOS_POR_SUCURSAL() : base("CTA_COSTOS_POR_SUCURSAL")
+		{
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CTA_COSTOS_POR_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Two nullable bits mark the currency of the standard and last-purchase prices.
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE_ULT_COMPRA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			// 106 is decimal in sys.types. A storage size of 13 bytes corresponds to a precision
+			// between 20 and 28, and the scale is not part of this layout.
+			Columns.Add(new ModelColumn("PRECIO_REPOSICION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO_STAND_EXTRANJERA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO_STAND_LOCAL"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO_ULT_EXTRANJERA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PRECIO_ULT_LOCAL"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// ID_SUCURSAL leads the composite index, so lookups by branch alone can use it, but
+			// lookups by item alone cannot.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"ID_SUCURSAL","ID_CTA_ARTICULO"})});
+			Indexes.Add(new ModelIndex("PK_CTA_COSTOS_POR_SUCURSAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_CTA_COSTOS_POR_SUCURSAL"})});
+			// Both parents, CTA_ARTICULO and SUCURSAL, must hold the referenced ids before a cost
+			// row can exist.
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_COSTOS_POR_SUCURSAL_CTA_ARTICULO"){ReferencedTableName = "CTA_ARTICULO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_CTA_ARTICULO", ReferencedColumnName = "ID_CTA_ARTICULO"  } }});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_COSTOS_POR_SUCURSAL"){ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"  } }});
+		}
+	}
+}

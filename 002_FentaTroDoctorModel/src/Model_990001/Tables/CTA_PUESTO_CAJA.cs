@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of cash points. The code is a number here, not text.
+    /// </summary>
+    public class CTA_PUESTO_CAJA : ModelTable
+    {
+        public CTA_PUESTO_CAJA() : base("CTA_PUESTO_CAJA")
+        {
+            // Type 52 is smallint (2 bytes). IX_0 makes each code unique.
+            Columns.Add(new ModelColumn("COD_CTA_PUESTO_CAJA")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            // Only 30 bytes wide, shorter than the 100-byte descriptions of other lookup tables.
+            Columns.Add(new ModelColumn("DESC_CTA_PUESTO_CAJA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CTA_PUESTO_CAJA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = ModelIndexType.Nonclustered,
+                Columns = new List<string> { "COD_CTA_PUESTO_CAJA" }
+            });
+            // Non-unique, so several cash points may share a description.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = ModelIndexType.Nonclustered,
+                Columns = new List<string> { "DESC_CTA_PUESTO_CAJA" }
+            });
+            Indexes.Add(new ModelIndex("PK_CTA_PUESTO_CAJA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = ModelIndexType.Clustered,
+                Columns = new List<string> { "ID_CTA_PUESTO_CAJA" }
+            });
+        }
+    }
+}

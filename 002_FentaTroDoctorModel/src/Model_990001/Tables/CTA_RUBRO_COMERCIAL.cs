@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    public class CTA_RUBRO_COMERCIAL : ModelTable
+    {
+
+        public CTA_RUBRO_COMERCIAL()
+            : base("CTA_RUBRO_COMERCIAL")
+        {
+
+            // Code is the unique business key; the numeric id stays the primary key.
+            Columns.Add(new ModelColumn("COD_CTA_RUBRO_COMERCIAL") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_RUBRO_COMERCIAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_RUBRO_COMERCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_RUBRO_COMERCIAL" } });
+            // Non-unique, so two categories may share a description; it only speeds lookups by
+            // text.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_RUBRO_COMERCIAL" } });
+            // IndexType 1 marks the clustered primary key and 2 the secondary indexes, as in every
+            // table here.
+            Indexes.Add(new ModelIndex("PK_CTA_RUBRO_COMERCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_RUBRO_COMERCIAL" } });
+
+        }
+
+    }
+}

@@ -1,0 +1,37 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    ///<summary>
+    /// Datos adjuntos a Rubro Bien de Depreciación Contable.
+    ///</summary>
+    public class DATO_ADJUNTO_RUBRO_BIEN: ModelTable
+    {
+        /// <summary>
+        /// Unlike most sibling tables, this one lets an attachment have no owning record.
+        /// </summary>
+        public DATO_ADJUNTO_RUBRO_BIEN(): base("DATO_ADJUNTO_RUBRO_BIEN")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_RUBRO_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Nullable here, so both the foreign key and the unique index below must cope with
+            // NULL.
+            Columns.Add(new ModelColumn("ID_RUBRO_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+            Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+    
+            // SQL Server treats NULLs as equal in a unique index, so only one attachment with a
+            // given name can have a NULL ID_RUBRO_BIEN.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_RUBRO_BIEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NOMBRE_DATO_ADJUNTO", "ID_RUBRO_BIEN"}});
+            // Index type 1 is clustered and is the primary key.
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RUBRO_BIEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_DATO_ADJUNTO_RUBRO_BIEN"}});
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_DATO_ADJUNTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_RUBRO_BIEN"}});
+    
+            // The foreign key is checked only when ID_RUBRO_BIEN is not NULL.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_RUBRO_BIE_RUBRO_BI"){ ReferencedTableName = "RUBRO_BIEN", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RUBRO_BIEN", ReferencedColumnName = "ID_RUBRO_BIEN" } }});
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    ///<summary>
+    /// Datos adjuntos a SBA04.
+    ///</summary>
+    public class DATO_ADJUNTO_SBA04: ModelTable
+    {
+        /// <summary>
+        /// This table has no foreign key, so ID_SBA04 values are not checked against any parent.
+        /// </summary>
+        public DATO_ADJUNTO_SBA04(): base("DATO_ADJUNTO_SBA04")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_SBA04"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA04"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // MODIFICADO and TAMANIO are nullable here, while most sibling tables require them.
+            Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+            Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+    
+            // Generic index names; the comparison matches them by name, so they must stay as
+            // written.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SBA04"}});
+            // Owner first, then name; together they stay unique per SBA04 record.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SBA04", "NOMBRE_DATO_ADJUNTO"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SBA04"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_DATO_ADJUNTO_SBA04"}});
+        }
+    }
+}

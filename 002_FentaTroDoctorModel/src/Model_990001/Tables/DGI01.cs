@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DGI01 table. Rows are looked up by COD_ACT, with ID_DGI01 as the
+	/// surrogate key.
+	/// </summary>
+	public class DGI01 : ModelTable
+	{
+		public DGI01()
+			: base("DGI01")
+		{
+		 
+			Columns.Add(new ModelColumn("APOR_DIF") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ACT") { SystemTypeId = (int)SystemTypeIds.INT, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI01") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+		 
+			// COD_ACT must be unique across the table, so it can serve as a second key next to
+			// ID_DGI01.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true
+				, IsPrimaryKey = false
+				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, Columns = new List<string> 
+				{"COD_ACT"}
+			});
+			Indexes.Add(new ModelIndex("PK_DGI01")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_DGI01"}
+			});
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DGI02 table, a code list keyed by ID_DGI02.
+	/// </summary>
+	public class DGI02 : ModelTable
+	{
+		public DGI02()
+			: base("DGI02")
+		{
+		 
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI02") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 50, IsNullable = true});
+		 
+			// CODIGO is unique and not nullable, so every row has exactly one distinct code of at
+			// most 6 characters.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true
+				, IsPrimaryKey = false
+				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, Columns = new List<string> 
+				{"CODIGO"}
+			});
+			Indexes.Add(new ModelIndex("PK_DGI02")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_DGI02"}
+			});
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DGI04 table, keyed by ID_DGI04 and unique on NACIONALID.
+	/// </summary>
+	public class DGI04 : ModelTable
+	{
+		public DGI04()
+			: base("DGI04")
+		{
+		 
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI04") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NACIONALID") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 10, IsNullable = false});
+		 
+			// NACIONALID is unique and not nullable. COD_ANSES, by contrast, may be null or repeat
+			// across rows.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true
+				, IsPrimaryKey = false
+				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, Columns = new List<string> 
+				{"NACIONALID"}
+			});
+			Indexes.Add(new ModelIndex("PK_DGI04")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_DGI04"}
+			});
+		}
+	}
+}

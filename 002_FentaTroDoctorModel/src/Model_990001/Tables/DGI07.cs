@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DGI07 table, keyed by ID_DGI07 and unique on COD_CONDIC.
+	/// </summary>
+	public class DGI07 : ModelTable
+	{
+		public DGI07()
+			: base("DGI07")
+		{
+		 
+			Columns.Add(new ModelColumn("COD_CONDIC") { SystemTypeId = (int)SystemTypeIds.INT, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_CONDI") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI07") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+		 
+			// COD_CONDIC is unique and required, so each code maps to at most one description.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true
+				, IsPrimaryKey = false
+				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, Columns = new List<string> 
+				{"COD_CONDIC"}
+			});
+			Indexes.Add(new ModelIndex("PK_DGI07")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_DGI07"}
+			});
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DOC_NACIONAL table. Its primary key is also a foreign key, so each
+	/// TIPO_DOCUMENTO row has at most one DOC_NACIONAL row.
+	/// </summary>
+	public class DOC_NACIONAL : ModelTable
+	{
+		public DOC_NACIONAL()
+			: base("DOC_NACIONAL")
+		{
+		 
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+		 
+			Indexes.Add(new ModelIndex("PK_DOC_NACIONAL")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_TIPO_DOCUMENTO"}
+			});
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_DOC_NACIONAL_HER_TIPO_DOC_TIPO_DOCUMENTO")
+			{
+				ReferencedTableName = "TIPO_DOCUMENTO",
+				Columns = new List<ModelForeignKeyColumn> 
+				{
+					new ModelForeignKeyColumn{ 
+						ForeignKeyColumnName = "ID_TIPO_DOCUMENTO"
+						, ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+					} 
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Expected shape of the DOC_PROVINCIAL table, which holds one row per province and document
+	/// type.
+	/// </summary>
+	public class DOC_PROVINCIAL : ModelTable
+	{
+		public DOC_PROVINCIAL()
+			: base("DOC_PROVINCIAL")
+		{
+		 
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+		 
+			// Indexes ID_TIPO_DOCUMENTO alone, because it is the second column of the composite
+			// key.
+			Indexes.Add(new ModelIndex("HER_TIPO_DOC_FK")
+			{
+				IsUnique = false
+				, IsPrimaryKey = false
+				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, Columns = new List<string> 
+				{"ID_TIPO_DOCUMENTO"}
+			});
+			// A pair of ID_PROVINCIA and ID_TIPO_DOCUMENTO may appear only once.
+			Indexes.Add(new ModelIndex("PK_DOC_PROVINCIAL")
+			{
+				IsUnique = true
+				, IsPrimaryKey = true
+				, IndexType = (int)IndexTypes.CLUSTERED
+				, Columns = new List<string> 
+				{"ID_PROVINCIA"
+, "ID_TIPO_DOCUMENTO"}
+			});
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_HER_TIPO_DOC2_TIPO_DOCUMENTO")
+			{
+				ReferencedTableName = "TIPO_DOCUMENTO",
+				Columns = new List<ModelForeignKeyColumn> 
+				{
+					new ModelForeignKeyColumn{ 
+						ForeignKeyColumnName = "ID_TIPO_DOCUMENTO"
+						, ReferencedColumnName = "ID_TIPO_DOCUMENTO"
+					} 
+				}
+			});
+			
+			ForeignKeys.Add(new ModelForeignKey("FK_DOC_PROVINCIAL_PROVINCIA_DOC_PROVI_PROVINCIA")
+			{
+				ReferencedTableName = "PROVINCIA",
+				Columns = new List<ModelForeignKeyColumn> 
+				{
+					new ModelForeignKeyColumn{ 
+						ForeignKeyColumnName = "ID_PROVINCIA"
+						, ReferencedColumnName = "ID_PROVINCIA"
+					} 
+				}
+			});
+		}
+	}
+}

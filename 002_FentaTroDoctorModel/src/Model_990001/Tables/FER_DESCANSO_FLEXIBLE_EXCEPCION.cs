@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Reference layout for FER_DESCANSO_FLEXIBLE_EXCEPCION; the tool compares a live database
+	/// against these column, index and foreign key entries, so any change here changes what counts
+	/// as a difference.
+	/// </summary>
+	public class FER_DESCANSO_FLEXIBLE_EXCEPCION : ModelTable
+	{
+		public FER_DESCANSO_FLEXIBLE_EXCEPCION() : base("FER_DESCANSO_FLEXIBLE_EXCEPCION")
+		{
+			// SystemTypeId values are SQL Server type ids: 61 is datetime (8 bytes), 56 is int (4
+			// bytes). MaxLength is the storage size in bytes.
+			Columns.Add(new ModelColumn("DESFEHS_DESCANSO_FLEXIBLE"){SystemTypeId = 61,MaxLength = 8,IsNullable = false });
+			Columns.Add(new ModelColumn("DIA_HORARIO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+			Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+			Columns.Add(new ModelColumn("HASFEHS_DESCANSO_FLEXIBLE"){SystemTypeId = 61,MaxLength = 8,IsNullable = false });
+			Columns.Add(new ModelColumn("ID_HORARIO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+			Columns.Add(new ModelColumn("TIEMPO_DESCANSO"){SystemTypeId = 61,MaxLength = 8,IsNullable = false });
+			Columns.Add(new ModelColumn("TOLERANCIA_ENTRADA"){SystemTypeId = 61,MaxLength = 8,IsNullable = true });
+			Columns.Add(new ModelColumn("TOLERANCIA_SALIDA"){SystemTypeId = 61,MaxLength = 8,IsNullable = true });
+			// Covers the three columns of the foreign key to JORNADA_LABORAL_EXCEPCION, in the
+			// same leading order as the primary key.
+			Indexes.Add(new ModelIndex("JORLAB_DESFLEX_EXCEP_FER_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){ "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" } });
+			// Every period on a given exception day must start at a distinct time, because the
+			// start time completes the key. IndexType 1 is clustered and 2 is nonclustered.
+			Indexes.Add(new ModelIndex("PK_FER_DESCANSO_FLEXIBLE_EXCEP") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){ "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION", "DESFEHS_DESCANSO_FLEXIBLE" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_FER_DESC_JORLAB_DE_JORNADA_") {ReferencedTableName = "JORNADA_LABORAL_EXCEPCION",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName = "DIA_HORARIO",ReferencedColumnName = "DIA_HORARIO" },new ModelForeignKeyColumn() {ForeignKeyColumnName = "DIA_HORARIO_EXCEPCION",ReferencedColumnName = "DIA_HORARIO_EXCEPCION" },new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_HORARIO",ReferencedColumnName = "ID_HORARIO" },} });
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Stores punches that could not be matched. The codes are kept as raw text, and only the clock
+	/// model is a foreign key.
+	/// </summary>
+	public class FICHADA_INVALIDA : ModelTable
+	{
+		public FICHADA_INVALIDA() : base("FICHADA_INVALIDA")
+		{
+			// These are plain varchar values with no foreign key, so unknown badge or clock codes
+			// can be stored as read.
+			Columns.Add(new ModelColumn("COD_FICHADOR_INVALIDO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false });
+			Columns.Add(new ModelColumn("COD_FUNCION_INVALIDO"){SystemTypeId = 167,MaxLength = 10,IsNullable = true });
+			Columns.Add(new ModelColumn("COD_RELOJ_INVALIDO"){SystemTypeId = 167,MaxLength = 10,IsNullable = false });
+			Columns.Add(new ModelColumn("FICHADA_INVALIDA"){SystemTypeId = 61,MaxLength = 8,IsNullable = false });
+			Columns.Add(new ModelColumn("ID_FICHADA_INVALIDA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+			Columns.Add(new ModelColumn("ID_MODELO_RELOJ"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+			Columns.Add(new ModelColumn("MOTIVO_FICHADA_INVALIDA"){SystemTypeId = 167,MaxLength = 20,IsNullable = false });
+			Indexes.Add(new ModelIndex("MOD_RELOJ_FICHADAS_INVALIDA_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){ "ID_MODELO_RELOJ" } });
+			Indexes.Add(new ModelIndex("PK_FICHADA_INVALIDA") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){ "ID_FICHADA_INVALIDA" } });
+			// ID_MODELO_RELOJ is required, so a rejected punch must still name a known clock
+			// model.
+			ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_INVALIDA_MOD_RELOJ_FICHADAS__MODELO_RELOJ") {ReferencedTableName = "MODELO_RELOJ",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_MODELO_RELOJ",ReferencedColumnName = "ID_MODELO_RELOJ" },} });
+		}
+	}
+}

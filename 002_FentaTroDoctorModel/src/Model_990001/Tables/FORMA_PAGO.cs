@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Lookup table whose natural key is the payment form code itself, up to 20 characters.
+	/// </summary>
+	public class FORMA_PAGO : ModelTable
+	{
+		public FORMA_PAGO() : base("FORMA_PAGO")
+		{
+			Columns.Add(new ModelColumn("DESC_FORMA_PAGO"){SystemTypeId = 167,MaxLength = 40,IsNullable = true });
+			Columns.Add(new ModelColumn("FORMA_PAGO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_FORMA_PAGO") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){ "FORMA_PAGO" } });
+		}
+	}
+}

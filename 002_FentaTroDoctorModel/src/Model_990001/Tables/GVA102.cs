@@ -1,0 +1,38 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    using FentaTro.Doctor.Model.Entities.CoreEntities;
+
+    /// <summary>
+    /// Expected shape of GVA102, with one row per N_RENGLON within T_COMP and N_COMP.
+    /// </summary>
+    public class GVA102 : ModelTable
+    {
+        public GVA102()
+            :base("GVA102")
+        {
+            // CAN_EQUI_V, CANTIDAD, IMP_RENG and PRECIO_PAN are required, while the secondary and
+            // external amounts are nullable.
+            Columns.Add(new ModelColumn("CAN_EQUI_V") { SystemTypeId = 106, MaxLength = 13, IsNullable = false } );
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = false } );
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false } );
+            Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+            Columns.Add(new ModelColumn("ID_GVA102") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            Columns.Add(new ModelColumn("IMP_REN_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+            Columns.Add(new ModelColumn("IMP_RENG") { SystemTypeId = 106, MaxLength = 13, IsNullable = false } );
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false } );
+            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            Columns.Add(new ModelColumn("PORC_DTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+            Columns.Add(new ModelColumn("PRE_PAN_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+            Columns.Add(new ModelColumn("PRECIO_PAN") { SystemTypeId = 106, MaxLength = 13, IsNullable = false } );
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false } );
+            // All three key columns are non-null, so uniqueness here has no special case for
+            // nulls.
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new System.Collections.Generic.List<string>(){ "T_COMP","N_COMP","N_RENGLON" }, IsUnique = true, IsPrimaryKey = false, IndexType = 2 } );
+            Indexes.Add(new ModelIndex("IX_1") { Columns = new System.Collections.Generic.List<string>(){ "COD_ARTICU" }, IsUnique = false, IsPrimaryKey = false, IndexType = 2 } );
+            Indexes.Add(new ModelIndex("IX_2") { Columns = new System.Collections.Generic.List<string>(){ "COD_CLASIF" }, IsUnique = false, IsPrimaryKey = false, IndexType = 2 } );
+            Indexes.Add(new ModelIndex("PK_GVA102") { Columns = new System.Collections.Generic.List<string>(){ "ID_GVA102" }, IsUnique = true, IsPrimaryKey = true, IndexType = 1 } );
+        }
+    }
+}

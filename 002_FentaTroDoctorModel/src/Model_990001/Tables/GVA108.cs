@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA108. Type 104 is bit and 62 is float, so IDRELATION and TECLAS are
+    /// floating-point values.
+    /// </summary>
+    public class GVA108 : ModelTable
+    {
+        public GVA108() : base("GVA108")
+        {
+       // A bit column reports MaxLength 1 even though several bit columns can share one byte.
+       Columns.Add(new ModelColumn("ACTUALIZA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_PANEL") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false});
+       Columns.Add(new ModelColumn("DESC_PANEL") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA108") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+       Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
+       Columns.Add(new ModelColumn("NAVEGA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
+       Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
+       Columns.Add(new ModelColumn("SINCRONIZA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
+       Columns.Add(new ModelColumn("TECLAS") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
+       Columns.Add(new ModelColumn("TIPO_PANEL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
+       // COD_PANEL is both non-nullable and unique, so it acts as the natural key beside
+       // ID_GVA108.
+       Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PANEL" } });
+       Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_PANEL" } });
+       // TECLAS is a nullable float, so this nonunique index can hold many NULL rows.
+       Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TECLAS" } });
+       // IndexType 1 means clustered; the primary key is the surrogate id.
+       Indexes.Add(new ModelIndex("PK_GVA108") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA108" } });
+        }
+    }
+}

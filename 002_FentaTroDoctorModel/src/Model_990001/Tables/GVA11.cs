@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA11, with one row per pair of COD_ARTICU and COD_CLIENT.
+    /// </summary>
+    public class GVA11 : ModelTable
+    {
+        public GVA11() : base("GVA11")
+        {
+       Columns.Add(new ModelColumn("BONIF") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false});
+       Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false});
+       // Nullable and outside every index, so it plays no part in uniqueness.
+       Columns.Add(new ModelColumn("COD_GVA14_CLIENTE") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
+       Columns.Add(new ModelColumn("DESC_SINON") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA11") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+       Columns.Add(new ModelColumn("SINONIMO") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true});
+       // Unique on the article and client pair; IX_1 holds the same two columns in reverse order
+       // to seek by client first.
+       Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU","COD_CLIENT" } });
+       Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLIENT","COD_ARTICU" } });
+       // Nonunique, so the same SINONIMO may repeat for one client.
+       Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLIENT","SINONIMO" } });
+       // IndexType 1 means clustered.
+       Indexes.Add(new ModelIndex("PK_GVA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA11" } });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of GVA113.
+    /// </summary>
+    public class GVA113 : ModelTable
+    {
+        public GVA113() : base("GVA113")
+        {
+       Columns.Add(new ModelColumn("DESC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
+       // Type 104 is bit, reported as 1 byte.
+       Columns.Add(new ModelColumn("ELECTRONIC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA113") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+       Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true});
+       // Unique on nullable T_DOC_DTE, so only one row may leave it NULL.
+       Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_DOC_DTE" } });
+       Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_DTE" } });
+       // IndexType 1 means clustered.
+       Indexes.Add(new ModelIndex("PK_GVA113") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA113" } });
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    using System.Collections.Generic;
+
+ 
+	#region CODE
+
+	/// <summary>
+	/// Reference shape of GVA132; a live table is compared against these columns and indexes, so
+	/// any name, type id, length or nullability change here changes what counts as a mismatch.
+	/// </summary>
+	public class GVA132 : ModelTable
+    {
+        public GVA132() : base("GVA132")
+        {
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CFISCAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA132"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("NUMERO_Z"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("PTO_VTA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // Type 35 is SQL Server text, whose max_length is the 16-byte pointer size, not the
+            // text's length.
+            Columns.Add(new ModelColumn("TEXTO"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_ACCIO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_LOG"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_TAREA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            
+            // Unique across four columns, so one ID_CFISCAL, TIPO_TAREA and ID_TAREA may repeat
+            // only with different ORDEN values.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_CFISCAL", "TIPO_TAREA", "ID_TAREA", "ORDEN" }});
+            // IndexType 1 is clustered, 2 nonclustered, matching sys.indexes.type.
+            Indexes.Add(new ModelIndex("PK_GVA132"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_GVA132" }});
+        }
+    }
+
+	#endregion
+
+}

@@ -1,0 +1,35 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    using System.Collections.Generic;
+
+ 
+	#region CODE
+
+	public class GVA133 : ModelTable
+    {
+        /// <summary>
+        /// Column order is irrelevant to the comparison; names are matched, listed here
+        /// alphabetically.
+        /// </summary>
+        public GVA133() : base("GVA133")
+        {
+            Columns.Add(new ModelColumn("COD_AFIP"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PAIS"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIT_FISIC"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIT_JURID"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA133"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_PAIS"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            
+            // COD_PAIS is unique, yet nullable, so SQL Server allows only one row with a null
+            // code.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_PAIS" }});
+            // NOM_PAIS is indexed for lookup only; duplicate names are allowed.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOM_PAIS" }});
+            Indexes.Add(new ModelIndex("PK_GVA133"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_GVA133" }});
+        }
+    }
+
+	#endregion
+
+}

@@ -1,0 +1,32 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Tabla GVA69: Saldos iniciales de cuentas corrientes que no provienen de cuentas contables.
+    /// </summary>
+    public class GVA69 : ModelTable
+    {
+        public GVA69() : base("GVA69")
+        {
+            // Each amount has two decimal columns. The pairs without and with the _U suffix are
+            // checked independently.
+            Columns.Add(new ModelColumn("FECHA_CANC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA69"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_CANC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_CANC_U"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_UNI"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("NCOMP_CANC"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            // TCOMP_CANC is required while NCOMP_CANC is nullable. Both sit in the unique key, so
+            // an opening balance may hold only one row per document with no cancelling number.
+            Columns.Add(new ModelColumn("TCOMP_CANC"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_COMP", "N_COMP", "TCOMP_CANC", "NCOMP_CANC"}});
+            // IX_1 covers the cancelling document alone, for lookups from the cancelling side. It
+            // is not unique, because one cancelling document may settle several balances.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"TCOMP_CANC", "NCOMP_CANC"}});
+            Indexes.Add(new ModelIndex("PK_GVA69"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_GVA69"}});
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of IVA_CABECERA_FORMULA. It has only the key and a nullable FILLER column,
+    /// and no foreign keys or unique indexes.
+    /// </summary>
+    public class IVA_CABECERA_FORMULA : ModelTable
+    {
+        public IVA_CABECERA_FORMULA() : base("IVA_CABECERA_FORMULA")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_CABECERA_FORMULA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("PK_IVA_CABECERA_FORMULA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_IVA_CABECERA_FORMULA"}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Class that represents the IVA_EQUIVALENCIA_REPORTE table
+    /// </summary>
+    public class IVA_EQUIVALENCIA_REPORTE : ModelTable
+    {
+        /// <summary>
+        /// Expected layout of a report-equivalence lookup. Rows are keyed by an int identity and
+        /// must have a unique, non-null code.
+        /// </summary>
+        public IVA_EQUIVALENCIA_REPORTE()
+            : base("IVA_EQUIVALENCIA_REPORTE")
+        {
+			this.Columns.Add(new ModelColumn("COD_IVA_EQUIVALENCIA_REPORTE"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			this.Columns.Add(new ModelColumn("DESC_IVA_EQUIVALENCIA_REPORTE"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			this.Columns.Add(new ModelColumn("ID_IVA_EQUIVALENCIA_REPORTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// The code is the natural key. Its 10-byte varchar limit is checked together with its
+			// uniqueness.
+			this.Indexes.Add(new ModelIndex("IVA_EQUIVALENCIA_REPORTE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_IVA_EQUIVALENCIA_REPORTE"}});
+			this.Indexes.Add(new ModelIndex("PK_IVA_EQUIVALENCIA_REPORTE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA_EQUIVALENCIA_REPORTE"}});
+        }
+    }
+}

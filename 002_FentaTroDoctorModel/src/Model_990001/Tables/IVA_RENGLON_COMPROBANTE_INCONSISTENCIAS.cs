@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Same columns as IVA_RENGLON_COMPROBANTE but with no indexes or foreign keys, so duplicate or
+    /// orphan lines can be stored here.
+    /// </summary>
+    public class IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS : ModelTable
+    {
+
+        public IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS() : base("IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true}); //varchar(20)
+            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //int
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //int
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //int
+            Columns.Add(new ModelColumn("ID_PROVINCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true}); //int
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true}); //numeric
+        }
+    }
+}

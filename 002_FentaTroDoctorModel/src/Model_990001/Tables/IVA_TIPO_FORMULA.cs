@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_TIPO_FORMULA. COD_TIPO_FORMULA is char(2), fixed width, so
+    /// one-character codes are stored space-padded.
+    /// </summary>
+    public class IVA_TIPO_FORMULA : ModelTable
+    {
+       public IVA_TIPO_FORMULA() : base("IVA_TIPO_FORMULA")
+       {
+          Columns.Add (new ModelColumn("COD_TIPO_FORMULA") { SystemTypeId = 175, MaxLength = 2, IsNullable = false});
+          Columns.Add (new ModelColumn("DESC_TIPO_FORMULA") { SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+          Columns.Add (new ModelColumn("ID_IVA_TIPO_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+          // The formula code is unique alongside the surrogate primary key.
+          Indexes.Add(new ModelIndex("IVA_TIPO_FORMULA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TIPO_FORMULA"}});
+          Indexes.Add(new ModelIndex("PK_IVA_TIPO_FORMULA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_TIPO_FORMULA"}});
+       }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    public class LOTE_CN_GENERADO_COMPROBANTE : ModelTable
+    {
+         
+        /// <summary>
+        /// Links a generated batch to the vouchers it carries.
+        /// </summary>
+        public  LOTE_CN_GENERADO_COMPROBANTE() : base("LOTE_CN_GENERADO_COMPROBANTE") {
+					// Fixed one-character column; a voucher can appear once as a normal entry and
+					// once as a reversal in the same batch.
+					Columns.Add(new ModelColumn("ASIENTO_ANULACION"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+		Columns.Add(new ModelColumn("CLASE_ASIENTO_COMP"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+		Columns.Add(new ModelColumn("ID_COMPROBANTE"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+		Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+
+			// Same four columns as the primary key in a different order, so both indexes enforce
+			// one row per batch, voucher, entry class and reversal flag.
+			Indexes.Add(new ModelIndex("LOTE_CN_COMPROBANTE_GENERADO_UK")  { IsUnique= true , IsPrimaryKey = false, IndexType= 2, Columns=new List<string>(){"ID_LOTE_CN_GENERADO", "ID_COMPROBANTE", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION"}});
+		Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_COMPROBANTE_FK")  { IsUnique= false , IsPrimaryKey = false, IndexType= 2, Columns=new List<string>(){"ID_LOTE_CN_GENERADO"}});
+		Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO_COMPROBANT")  { IsUnique= true , IsPrimaryKey = true, IndexType= 1, Columns=new List<string>(){"ID_LOTE_CN_GENERADO", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION", "ID_COMPROBANTE"}});
+
+
+		// Only the batch side is declared as a foreign key; ID_COMPROBANTE has no declared
+		// reference in this table.
+		ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_COMP"){
+				ReferencedTableName = "LOTE_CN_GENERADO", 
+				Columns = new List<ModelForeignKeyColumn>(){
+    				new ModelForeignKeyColumn{ ForeignKeyColumnName= "ID_LOTE_CN_GENERADO", ReferencedColumnName = "ID_LOTE_CN_GENERADO"}
+    				}
+			});
+
+
+        }
+    }
+}

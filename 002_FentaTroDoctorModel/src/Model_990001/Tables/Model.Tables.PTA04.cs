@@ -1,0 +1,95 @@
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Links tasks to frequencies and records the last run date and time for each pair.
+    /// </summary>
+    public class PTA04 : ModelTable
+    {
+        public PTA04()
+            : base("PTA04")
+        {
+            Columns.Add(new ModelColumn("COD_FRECU")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_TAREA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 38,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_PTA04")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            // The last run is split into a datetime date column and the 6-byte varchar ULT_HEJECU
+            // time column.
+            Columns.Add(new ModelColumn("ULT_EJECU")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ULT_HEJECU")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true,
+            });
+
+
+            // IX_0 and IX_1 both enforce uniqueness of the COD_TAREA/COD_FRECU pair, with the key
+            // columns in opposite order.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                    {
+                    "COD_TAREA",
+                    "COD_FRECU",
+                    }
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                    {
+                    "COD_FRECU",
+                    "COD_TAREA",
+                    }
+            });
+
+            Indexes.Add(new ModelIndex("PK_PTA04")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                    {
+                    "ID_PTA04",
+                    }
+            });
+
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// This is a single-column lookup table. The origin text itself is the clustered primary key,
+    /// so values are unique and never null.
+    /// </summary>
+    public class ORIGEN_ASIENTO : ModelTable
+    {
+        public ORIGEN_ASIENTO() : base("ORIGEN_ASIENTO")
+        {
+            Columns.Add(new ModelColumn("ORIGEN_ASIENTO")
+                {SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Indexes.Add(new ModelIndex("PK_ORIGEN_ASIENTO")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ORIGEN_ASIENTO"}
+            });
+        }
+    }
+}

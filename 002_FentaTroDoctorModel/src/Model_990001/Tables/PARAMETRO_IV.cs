@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Parámetros para interfase Facturacion/Recibos
+    /// </summary>
+    public class PARAMETRO_IV : ModelTable
+    {
+        /// <summary>
+        /// The smallest parameter table: four required char(1) flags, an optional note and the id.
+        /// Only the clustered primary key is declared.
+        /// </summary>
+        public PARAMETRO_IV() : base("PARAMETRO_IV")
+        {
+            Columns.Add(new ModelColumn("GENERA_ASIENTO_INGRESO_COMP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PARAMETRO_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPRIME_ASIENTO_INGRESO_COMP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // This column is RESPETA_DEFINICION_MODELO_INGRESO, not the ..._ASIENTO name used in
+            // PARAMETRO_CP and PARAMETRO_GV.
+            Columns.Add(new ModelColumn("RESPETA_DEFINICION_MODELO_INGRESO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PARAMETRO_IV" } });
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of table REA21. It has the same shape and indexes as REA19, plus a schedule
+    /// reference in COD_HORARI and T_HORARIO.
+    /// </summary>
+    public class REA21 : ModelTable
+    {
+        public REA21() : base("REA21")
+        {
+            Columns.Add(new ModelColumn("AFECTA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CENTRO") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_DEP") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // COD_HORARI matches REA13's COD_HORARI in type and length, varchar(8). There it is
+            // required; here it is nullable.
+            Columns.Add(new ModelColumn("COD_HORARI") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_LEGAJO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FECH_D_ESP") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECH_H_ESP") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_INGR") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA_INGRE") {SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA21") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // T_HORARIO is a single character and leads IX_5, so lookups filter by this type
+            // before COD_HORARI.
+            Columns.Add(new ModelColumn("T_HORARIO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            // IX_0 through IX_4 copy the same index list as REA19. Keep the two tables in step if
+            // one is changed.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"AFECTA", "COD_LEGAJO", "FECH_D_ESP"}
+            });
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"AFECTA", "COD_DEP", "FECH_D_ESP"}});
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"AFECTA", "COD_CENTRO", "FECH_D_ESP"}
+            });
+            Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"AFECTA", "FECH_D_ESP"}});
+            Indexes.Add(new ModelIndex("IX_4") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"FECH_D_ESP"}});
+            // IX_5 puts T_HORARIO first. A lookup by COD_HORARI alone cannot seek on this index.
+            Indexes.Add(new ModelIndex("IX_5")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"T_HORARIO", "COD_HORARI"}
+            });
+            Indexes.Add(new ModelIndex("PK_REA21") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_REA21"}});
+        }
+    }
+}

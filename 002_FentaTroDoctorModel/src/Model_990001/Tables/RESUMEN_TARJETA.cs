@@ -1,0 +1,47 @@
+using NortaNo.Tools.DataAccess.DatabaseSchema;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of the card settlement statement table. Columns are listed alphabetically
+    /// rather than in table order, so add new ones by name.
+    /// </summary>
+    public class RESUMEN_TARJETA : ModelTable
+    {
+        public RESUMEN_TARJETA() : base("RESUMEN_TARJETA")
+        {
+            Columns.Add(new ModelColumn("BARRA")                          { SystemTypeId = 52  , MaxLength = 2    , IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZACION")                     { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RESUMEN")                  { SystemTypeId = 61  , MaxLength = 8    , IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER")                         { SystemTypeId = 167 , MaxLength = 100  , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA")             { SystemTypeId = 56  , MaxLength = 4    , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA02")                       { SystemTypeId = 56  , MaxLength = 4    , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA22")                       { SystemTypeId = 56  , MaxLength = 4    , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_ACREDITADO")                 { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_ARANCEL")                    { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_DESCUENTO_PROMOCION")        { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_LIQUIDADO")                  { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_OTROS_GASTOS")               { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_RECARGO_FINANCIERO")         { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_RECHAZADO")                  { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_REINTEGRO_PROMOCION")        { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("INGRESADO_A_BANCOS")             { SystemTypeId = 167 , MaxLength = 1    , IsNullable = true });
+            Columns.Add(new ModelColumn("INGRESADO_A_COMPRAS")            { SystemTypeId = 167 , MaxLength = 1    , IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP")                         { SystemTypeId = 167 , MaxLength = 13   , IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_RESUMEN")                    { SystemTypeId = 167 , MaxLength = 15   , IsNullable = false });
+
+            // A statement number may repeat across dates but not on the same date. Both key
+            // columns are non-nullable, so every row takes part in this uniqueness rule.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_RESUMEN","FECHA_RESUMEN" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "FECHA_RESUMEN" } });
+            // The surrogate ID is the primary key and the only index here with IndexType 1. The
+            // other indexes use 2.
+            Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_RESUMEN_TARJETA" } });
+
+            // ID_SBA02 is nullable, so a statement may exist without this link. ID_SBA22 is
+            // declared with no foreign key.
+            ForeignKeys.Add(new ModelForeignKey("FK_RESUMEN_TARJETA_SBA02") { ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_SBA02", ReferencedColumnName = "ID_SBA02" } } });        
+        }
+    }
+}

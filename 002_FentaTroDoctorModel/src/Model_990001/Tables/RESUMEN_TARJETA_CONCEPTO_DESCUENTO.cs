@@ -1,0 +1,35 @@
+using NortaNo.Tools.DataAccess.DatabaseSchema;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Discount lines of a card statement. Each row holds one amount for one discount concept on
+    /// one statement.
+    /// </summary>
+    public class RESUMEN_TARJETA_CONCEPTO_DESCUENTO : ModelTable
+    {
+        public RESUMEN_TARJETA_CONCEPTO_DESCUENTO() : base("RESUMEN_TARJETA_CONCEPTO_DESCUENTO")
+        {
+            Columns.Add(new ModelColumn("FILLER")                         { SystemTypeId = 167 , MaxLength = 100  , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")  { SystemTypeId = 56  , MaxLength = 4    , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA")             { SystemTypeId = 56  , MaxLength = 4    , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA_CONCEPTO_DESCUENTO") { SystemTypeId = 56  , MaxLength = 4    , IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_DESCUENTO")                  { SystemTypeId = 106 , MaxLength = 13   , IsNullable = true });
+
+            // Each foreign key column has its own non-unique index. No uniqueness is set on the
+            // pair, so one concept may appear more than once on a statement.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_RESUMEN_TARJETA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_CONCEPTO_DESCUENTO_TARJETA" } });
+            // Keep this index name exactly as written, even though it is shorter than the table
+            // name.
+            Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA_CONCEPTO_DE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_RESUMEN_TARJETA_CONCEPTO_DESCUENTO" } });
+
+            ForeignKeys.Add(new ModelForeignKey("FK_CONCEPTO_DESCUENTO_TARJETA") { ReferencedTableName = "CONCEPTO_DESCUENTO_TARJETA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA", ReferencedColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA" } } });
+            // Both referencing columns are non-nullable. Every line must therefore point to an
+            // existing statement and an existing concept.
+            ForeignKeys.Add(new ModelForeignKey("FK_RESUMEN_TARJETA")                  { ReferencedTableName = "RESUMEN_TARJETA",                  Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RESUMEN_TARJETA",              ReferencedColumnName = "ID_RESUMEN_TARJETA" } } });
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference layout of SBA38, which has two independent unique keys besides the primary key.
+    /// </summary>
+    public class SBA38 : ModelTable
+    {
+        public SBA38() : base("SBA38")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HIST_REST"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA38"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NINT_GEST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NINT_REST"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // The three-part key (branch, NINT_REST, HIST_REST) is unique, and so is NINT_GEST on
+            // its own in IX_1. Both must hold for every row.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_SUCURS", "NINT_REST", "HIST_REST"}});
+            // A NINT_GEST value may appear in at most one row.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NINT_GEST"}});
+            Indexes.Add(new ModelIndex("PK_SBA38"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA38"}});
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference layout of SBA43, with one row per currency type code.
+    /// </summary>
+    public class SBA43 : ModelTable
+    {
+        public SBA43() : base("SBA43")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA43"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // This must stay non-nullable. As the only column of a unique index, it would
+            // otherwise allow just one null.
+            Columns.Add(new ModelColumn("TIPO_MONE"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "TIPO_MONE"}});
+            Indexes.Add(new ModelIndex("PK_SBA43"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA43"}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference layout of SBA51, holding card plans per card and terminal.
+    /// </summary>
+    public class SBA51 : ModelTable
+    {
+        public SBA51() : base("SBA51")
+        {
+            Columns.Add(new ModelColumn("COD_PLAN"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA51"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NOM_PLAN"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("TARJ_POS"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // Three overlapping nonunique indexes end or start with COD_PLAN. Each is expected
+            // separately and none enforces uniqueness of a plan.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "TARJ_POS", "COD_PLAN"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_PLAN"}});
+            // The widest form: terminal, then card, then plan.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TERMINAL_POS", "TARJ_POS", "COD_PLAN"}});
+            Indexes.Add(new ModelIndex("PK_SBA51"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA51"}});
+        }
+    }
+}

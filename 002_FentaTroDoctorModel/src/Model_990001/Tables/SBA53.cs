@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Attributes;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference layout of SBA53, with one row per COD_FECHA.
+    /// </summary>
+    public class SBA53 : ModelTable
+    {
+        public SBA53() : base("SBA53")
+        {
+            // Non-nullable and unique through IX_0, so every row carries a distinct 4-character
+            // code.
+            Columns.Add(new ModelColumn("COD_FECHA"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            // The longest varchar in this table, at 100 bytes.
+            Columns.Add(new ModelColumn("DESC_FECHA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA53"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_FECHA"}});
+            Indexes.Add(new ModelIndex("PK_SBA53"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SBA53"}});
+        }
+    }
+}

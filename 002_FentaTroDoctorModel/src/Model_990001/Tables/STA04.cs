@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference layout of table STA04, which holds cost codes with a name and a one-character
+    /// currency flag.
+    /// </summary>
+    public class STA04 : ModelTable
+    {
+        public STA04() : base("STA04")
+        {
+            // A non-nullable varchar(3) that is made unique by IX_0.
+            Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId=167, MaxLength=3, IsNullable=false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_STA04"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            // A single nullable character stored as varchar(1), not char.
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("NOMBRE_COS"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+            
+            // Cost codes must be unique.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique=true,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns=new List<string>
+                {
+                    "COD_COSTO"
+                }
+            });
+            // Names are indexed without uniqueness, so two codes may share a name.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique=false,
+                IsPrimaryKey=false,
+                IndexType=2,
+                Columns=new List<string>
+                {
+                    "NOMBRE_COS"
+                }
+            });
+            // The clustered primary key is on the int identifier.
+            Indexes.Add(new ModelIndex("PK_STA04")
+            {
+                IsUnique=true,
+                IsPrimaryKey=true,
+                IndexType=1,
+                Columns=new List<string>
+                {
+                    "ID_STA04"
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+  /// <summary>
+  /// Expected layout of STA14, whose columns are listed alphabetically. Index names sort as text,
+  /// which is why IX_10 to IX_12 sit between IX_1 and IX_2.
+  /// </summary>
+  public class STA14 : ModelTable
+  {
+    public STA14() : base ("STA14")
+    {
+      Columns.Add(new ModelColumn("AUDIT_IMP"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("CANTIDAD_KILOS"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId=167,MaxLength=6, IsNullable=true });
+      Columns.Add(new ModelColumn("COD_PRO_CL"){SystemTypeId=167,MaxLength=6, IsNullable=true });
+      Columns.Add(new ModelColumn("COD_TRANSP"){SystemTypeId=167,MaxLength=10, IsNullable=true });
+      Columns.Add(new ModelColumn("COTIZ"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("DCTO_CLIEN"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("DIFERENCIA"){SystemTypeId=167,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("DOC_ELECTR"){SystemTypeId=104,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("ESTADO_MOV"){SystemTypeId=167,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("EXP_STOCK"){SystemTypeId=104,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("EXPORTADO"){SystemTypeId=104,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("FECHA_ANU"){SystemTypeId=61,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("FECHA_INGRESO"){SystemTypeId=61,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("FECHA_MOV"){SystemTypeId=61,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20, IsNullable=true });
+      Columns.Add(new ModelColumn("HORA"){SystemTypeId=167,MaxLength=4, IsNullable=true });
+      Columns.Add(new ModelColumn("HORA_COMP"){SystemTypeId=167,MaxLength=6, IsNullable=true });
+      Columns.Add(new ModelColumn("HORA_INGRESO"){SystemTypeId=167,MaxLength=6, IsNullable=true });
+      // 62 is float at 8 bytes, used here for identifiers and batch numbers (LOTE, LOTE_ANU)
+      // rather than int.
+      Columns.Add(new ModelColumn("ID_A_RENTA"){SystemTypeId=62,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId=167,MaxLength=12, IsNullable=true });
+      // ID_STA14 and TCOMP_IN_S are the only NOT NULL columns in this table.
+      Columns.Add(new ModelColumn("ID_STA14"){SystemTypeId=56,MaxLength=4, IsNullable=false });
+      Columns.Add(new ModelColumn("IMP_IVA"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("IMP_OTIMP"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("IMPORTE_BO"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("IMPORTE_TO"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("IMPORTE_TOTAL_CON_IMPUESTOS"){SystemTypeId=106,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("LEYENDA1"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("LEYENDA2"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("LEYENDA3"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("LEYENDA4"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("LEYENDA5"){SystemTypeId=167,MaxLength=60, IsNullable=true });
+      Columns.Add(new ModelColumn("LISTA_REM"){SystemTypeId=52,MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("LOTE"){SystemTypeId=62,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("LOTE_ANU"){SystemTypeId=62,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId=104,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("MOTIVO_REM"){SystemTypeId=167,MaxLength=1, IsNullable=true });
+      Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("N_INT_ORI"){SystemTypeId=167,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("N_REMITO"){SystemTypeId=167,MaxLength=13, IsNullable=true });
+      // NCOMP_IN_S is varchar(8) and nullable, yet it is the second column of the unique IX_0.
+      // Rows with the same TCOMP_IN_S and a NULL here still collide under SQL Server's unique
+      // index rules.
+      Columns.Add(new ModelColumn("NCOMP_IN_S"){SystemTypeId=167,MaxLength=8, IsNullable=true });
+      Columns.Add(new ModelColumn("NCOMP_ORIG"){SystemTypeId=167,MaxLength=13, IsNullable=true });
+      Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52,MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId=167,MaxLength=30, IsNullable=true });
+      Columns.Add(new ModelColumn("SUC_DESTIN"){SystemTypeId=52,MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("SUC_ORIG"){SystemTypeId=52,MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167,MaxLength=3, IsNullable=true });
+      Columns.Add(new ModelColumn("T_DOC_DTE"){SystemTypeId=167,MaxLength=3, IsNullable=true });
+      Columns.Add(new ModelColumn("T_INT_ORI"){SystemTypeId=167,MaxLength=2, IsNullable=true });
+      Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId=52,MaxLength=2, IsNullable=true });
+      // TCOMP_IN_S is two characters wide, while T_COMP and TCOMP_ORIG are three. These are
+      // separate columns and are never resized together.
+      Columns.Add(new ModelColumn("TCOMP_IN_S"){SystemTypeId=167,MaxLength=2, IsNullable=false });
+      Columns.Add(new ModelColumn("TCOMP_ORIG"){SystemTypeId=167,MaxLength=3, IsNullable=true });
+      // TERMINAL_INGRESO at 255 and USUARIO_INGRESO at 120 are the widest varchar columns in these
+      // tables. A live nvarchar column would show double these byte counts.
+      Columns.Add(new ModelColumn("TERMINAL_INGRESO"){SystemTypeId=167,MaxLength=255, IsNullable=true });
+      Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167,MaxLength=30, IsNullable=true });
+      Columns.Add(new ModelColumn("USUARIO_INGRESO"){SystemTypeId=167,MaxLength=120, IsNullable=true });
+      // This is the only unique index apart from the key. The pair TCOMP_IN_S and NCOMP_IN_S
+      // identifies a movement.
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_S", "NCOMP_IN_S" } });
+      Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PRO_CL", "T_COMP", "N_COMP" } });
+      Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLASIF" } });
+      Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_DOC_DTE" } });
+      // IX_12 lists eleven key columns in this exact order, starting with ESTADO_MOV and including
+      // ID_STA14. Any reordering or added column in the live index counts as a different index.
+      Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ESTADO_MOV", "ID_STA14", "COD_PRO_CL", "COTIZ", "FECHA_MOV", "MON_CTE", "MOTIVO_REM", "N_COMP", "NCOMP_IN_S", "T_COMP", "TCOMP_IN_S" } });
+      Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_MOV" } });
+      Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_COMP", "N_COMP" } });
+      // IX_4 extends the columns of IX_1 by leading with TCOMP_IN_S. The two are compared as
+      // separate indexes, not as prefixes of each other.
+      Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_S", "COD_PRO_CL", "T_COMP", "N_COMP" } });
+      Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "SUC_ORIG", "TCOMP_ORIG", "NCOMP_ORIG" } });
+      // IX_6 starts with FECHA_ANU, so it does not cover lookups by LOTE_ANU alone. That is why
+      // IX_7 defines that column on its own.
+      Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_ANU", "LOTE_ANU" } });
+      Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "LOTE_ANU" } });
+      Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "LOTE", "NRO_SUCURS" } });
+      Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PRO_CL", "FECHA_MOV" } });
+      // The clustered primary key is on the int identifier.
+      Indexes.Add(new ModelIndex("PK_STA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_STA14" } });
+    }
+  }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference shape of STA24, holding lot data per voucher line.
+    /// </summary>
+    public class STA24 : ModelTable
+    {
+        public STA24() : base("STA24")
+        {
+            Columns.Add(new ModelColumn("ADUANA") {SystemTypeId= 167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId= 106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("CANTIDAD_2") {SystemTypeId= 106,MaxLength=13,IsNullable=true});
+            // FECHA_VTO is datetime (type id 61) and NUM_PARTI is float (type id 62). Both report
+            // 8 bytes.
+            Columns.Add(new ModelColumn("FECHA_VTO") {SystemTypeId= 61,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId= 167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_STA24") {SystemTypeId= 56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("N_COMP") {SystemTypeId= 167,MaxLength=13,IsNullable=false});
+            Columns.Add(new ModelColumn("N_DESPACHO") {SystemTypeId= 167,MaxLength=25,IsNullable=true});
+            Columns.Add(new ModelColumn("NUM_PARTI") {SystemTypeId= 62,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("PAIS") {SystemTypeId= 167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("RENGLON") {SystemTypeId= 56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("T_COMP") {SystemTypeId= 167,MaxLength=3,IsNullable=false});
+            // Each lot number appears once per voucher line. This mirrors STA23, with NUM_PARTI in
+            // place of NUM_SERIE.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns = new List<string> {
+"T_COMP",
+"N_COMP",
+"RENGLON",
+"NUM_PARTI",
+}});
+            Indexes.Add(new ModelIndex("PK_STA24") {IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns = new List<string> {
+"ID_STA24",
+}});
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference shape of STA27. Every column is nullable except ID_STA27.
+    /// </summary>
+    public class STA27 : ModelTable
+    {
+        public STA27() : base("STA27")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId= 106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("CANTIDAD_2") {SystemTypeId= 106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("COD_ARTICU") {SystemTypeId= 167,MaxLength=15,IsNullable=true});
+            Columns.Add(new ModelColumn("COD_DEPOSI") {SystemTypeId= 167,MaxLength=2,IsNullable=true});
+            Columns.Add(new ModelColumn("DEPOSI_DDE") {SystemTypeId= 167,MaxLength=2,IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_MOV") {SystemTypeId= 61,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId= 167,MaxLength=20,IsNullable=true});
+            // Only the stock units appear here, not the purchase or sales units. Each has a
+            // foreign key to MEDIDA further down.
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") {SystemTypeId= 56,MaxLength=4,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") {SystemTypeId= 56,MaxLength=4,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_STA27") {SystemTypeId= 56,MaxLength=4,IsNullable=false});
+            // N_COMP and T_COMP have the same sizes as in STA23 and STA24 (13 and 3), but here
+            // both are nullable.
+            Columns.Add(new ModelColumn("N_COMP") {SystemTypeId= 167,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("PRECIO") {SystemTypeId= 106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("T_COMP") {SystemTypeId= 167,MaxLength=3,IsNullable=true});
+            Columns.Add(new ModelColumn("TCOMP_IN_S") {SystemTypeId= 167,MaxLength=2,IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_MOV") {SystemTypeId= 167,MaxLength=1,IsNullable=true});
+            // Both secondary indexes cover a single column and are non-unique, so repeated
+            // articles and dates are expected.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns = new List<string> {
+"COD_ARTICU",
+}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns = new List<string> {
+"FECHA_MOV",
+}});
+            Indexes.Add(new ModelIndex("PK_STA27") {IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns = new List<string> {
+"ID_STA27",
+}});
+            // Both foreign keys are single-column and reference MEDIDA.ID_MEDIDA.
+            ForeignKeys.Add(new ModelForeignKey("FK_STA27_ID_MEDIDA_STOCK") {ReferencedTableName = "MEDIDA",Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MEDIDA_STOCK", ReferencedColumnName = "ID_MEDIDA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_STA27_ID_MEDIDA_STOCK_2") {ReferencedTableName = "MEDIDA",Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MEDIDA_STOCK_2", ReferencedColumnName = "ID_MEDIDA"}}});
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Reference shape of STA29, holding groupings by code and name.
+    /// </summary>
+    public class STA29 : ModelTable
+    {
+        public STA29() : base("STA29")
+        {
+            Columns.Add(new ModelColumn("COD_AGR") {SystemTypeId= 167,MaxLength=15,IsNullable=false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId= 167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_STA29") {SystemTypeId= 56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("NOM_AGR") {SystemTypeId= 167,MaxLength=30,IsNullable=true});
+            // COD_AGR is unique and required. NOM_AGR is indexed but may repeat or be null.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns = new List<string> {
+"COD_AGR",
+}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns = new List<string> {
+"NOM_AGR",
+}});
+            Indexes.Add(new ModelIndex("PK_STA29") {IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns = new List<string> {
+"ID_STA29",
+}});
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of the voucher type table keyed by COD_CPA21, with an optional usual model
+    /// entry.
+    /// </summary>
+    public class TIPO_COMPROBANTE_CP : ModelTable
+    {
+        public TIPO_COMPROBANTE_CP() : base("TIPO_COMPROBANTE_CP")
+        {
+            // Not nullable and unique through TIPO_COMPROBANTE_CP_UK, so each code maps to exactly
+            // one voucher type.
+            Columns.Add(new ModelColumn("COD_CPA21") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+            Columns.Add(new ModelColumn("EDITA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+            Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            // Nullable: a voucher type may have no usual model entry; when set it must exist in
+            // ASIENTO_MODELO_CP.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>()
+                {"ID_ASIENTO_MODELO_HABITUAL"}
+            });
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<String>()
+                {"ID_TIPO_COMPROBANTE_CP"}
+            });
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>()
+                {"COD_CPA21"}
+            });
+            // The referenced column has a different name from the local one, so the mapping must
+            // be stated explicitly.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL")
+            {
+                ReferencedTableName = "ASIENTO_MODELO_CP",
+                Columns = new List<ModelForeignKeyColumn>()
+                {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" }}
+            });
+        }
+    }
+}

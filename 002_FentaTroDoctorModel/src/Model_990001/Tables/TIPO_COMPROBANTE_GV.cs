@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of the voucher type table keyed by COD_GVA15, mirroring TIPO_COMPROBANTE_CP
+    /// but pointing at ASIENTO_MODELO_GV.
+    /// </summary>
+    public class TIPO_COMPROBANTE_GV : ModelTable
+    {
+        public TIPO_COMPROBANTE_GV() : base("TIPO_COMPROBANTE_GV")
+        {
+            // Not nullable and unique through TIPO_COMPROBANTE_GV_UK, so each code maps to exactly
+            // one voucher type.
+            Columns.Add(new ModelColumn("COD_GVA15") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+            Columns.Add(new ModelColumn("EDITA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+            Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+            // Nullable: a voucher type may have no usual model entry; when set it must exist in
+            // ASIENTO_MODELO_GV.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_GV_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>()
+                {"ID_ASIENTO_MODELO_HABITUAL"}
+            });
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_GV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<String>()
+                {"ID_TIPO_COMPROBANTE_GV"}
+            });
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<String>()
+                {"COD_GVA15"}
+            });
+            // The local column ID_ASIENTO_MODELO_HABITUAL maps to ID_ASIENTO_MODELO_GV, not to a
+            // column of the same name.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_MODELO_HABITUAL_GV")
+            {
+                ReferencedTableName = "ASIENTO_MODELO_GV",
+                Columns = new List<ModelForeignKeyColumn>()
+                {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" }}
+            });
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_990001;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Same shape as TIPO_DOCUMENTACION_DGI under its own names. Codes are unique only within this
+    /// table.
+    /// </summary>
+    public class TIPO_DOCUMENTACION_EXT_DGI : ModelTable
+    {
+        public TIPO_DOCUMENTACION_EXT_DGI() : base("TIPO_DOCUMENTACION_EXT_DGI")
+        {
+            this.Columns.Add(new ModelColumn(@"COD_TIPO_DOCUMENTACION_EXT_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            this.Columns.Add(new ModelColumn(@"DESC_TIPO_DOCUMENTACION_EXT_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            this.Columns.Add(new ModelColumn(@"ID_TIPO_DOCUMENTACION_EXT_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn(@"OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            
+            this.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_EXT_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<String>(){"ID_TIPO_DOCUMENTACION_EXT_DGI"}});
+            // The unique key on the 2-byte code means at most one row per code value in this
+            // table.
+            this.Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_EXT_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<String>(){"COD_TIPO_DOCUMENTACION_EXT_DGI"}});
+        }
+    }
+}

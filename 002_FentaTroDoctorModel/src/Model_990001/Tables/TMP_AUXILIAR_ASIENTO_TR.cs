@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// This table holds the auxiliary split of TR entry lines. It keeps COD_TRA22 and N_INTERNO
+    /// from TMP_ASIENTO_TR.
+    /// </summary>
+    public class TMP_AUXILIAR_ASIENTO_TR : ModelTable
+    {
+        public TMP_AUXILIAR_ASIENTO_TR()
+            : base("TMP_AUXILIAR_ASIENTO_TR")
+        {
+            // 175 is char, 167 varchar, 61 datetime, 56 int and 60 money. MaxLength is the byte
+            // size.
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION") {MaxLength = 1, SystemTypeId = 175, IsNullable = false});
+            Columns.Add(new ModelColumn("CLASE_ASIENTO") {MaxLength = 15, SystemTypeId = 167, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_TRA22") {MaxLength = 10, SystemTypeId = 167, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_ASIENTO") {MaxLength = 8, SystemTypeId = 61, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_GENERACION") {MaxLength = 8, SystemTypeId = 61, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR") {MaxLength = 4, SystemTypeId = 56, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_INF") {MaxLength = 40, SystemTypeId = 167, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR") {MaxLength = 8, SystemTypeId = 60, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR") {MaxLength = 8, SystemTypeId = 60, IsNullable = false});
+            Columns.Add(new ModelColumn("N_INTERNO") {MaxLength = 4, SystemTypeId = 56, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_ASIENTO") {MaxLength = 4, SystemTypeId = 56, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_TR") {MaxLength = 4, SystemTypeId = 56, IsNullable = false});
+            // Money, 8 bytes, and required. The table does not constrain its range.
+            Columns.Add(new ModelColumn("PORC_APROPIACION") {MaxLength = 8, SystemTypeId = 60, IsNullable = false});
+            
+            // The key order matches the other auxiliary tables, ending with ID_AUXILIAR.
+            Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_TR") 
+                            {
+                                IsUnique = true,
+                                IsPrimaryKey = true,
+                                IndexType = 1,
+                                Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_TR", "ID_AUXILIAR" }
+                            }
+            );
+            
+        }
+    }
+}

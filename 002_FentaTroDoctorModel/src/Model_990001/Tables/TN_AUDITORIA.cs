@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using DBSync2.Core.Databases.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Task audit table keyed by a uniqueidentifier, type 36, sixteen bytes.
+	/// </summary>
+	public class TN_AUDITORIA : ModelTable
+	{
+		public TN_AUDITORIA() : base("TN_AUDITORIA")
+		{
+			// MaxLength -1 means varchar(max), with no fixed upper limit.
+			Columns.Add(new ModelColumn("CAMPOS") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+			Columns.Add(new ModelColumn("TN_AUDITORIA") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Columns.Add(new ModelColumn("TN_RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Indexes.Add(new ModelIndex("PK_TN_AUDITORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TAREA" } });
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using DBSync2.Core.Databases.Model;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+	/// <summary>
+	/// Same layout as TN_FINEXPORTACION: a uniqueidentifier key, an optional order and varchar(max)
+	/// text.
+	/// </summary>
+	public class TN_INSERT : ModelTable
+	{
+		public TN_INSERT() : base("TN_INSERT")
+		{
+			Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+			Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("TN_INSERT") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			// Non-unique nonclustered index on ORDEN; this index name is also used in
+			// TN_FINEXPORTACION.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ORDEN" } });
+			Indexes.Add(new ModelIndex("PK_TN_INSERT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TAREA" } });
+		}
+	}
+}

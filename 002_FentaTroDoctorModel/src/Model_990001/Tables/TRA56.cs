@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+    {
+    /// <summary>
+    /// Expected shape of table TRA56.
+    /// </summary>
+    public class TRA56 : ModelTable
+        {
+        public TRA56() : base("TRA56")
+            {
+            #region columns
+            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId=167, MaxLength = 2, IsNullable = false});
+            // Type 61 is datetime, which is 8 bytes. The time-of-day part is held separately as a
+            // 6-character string in HORA_HASTA.
+            Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId=61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId=167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TRA56") { SystemTypeId=56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId=52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId=167, MaxLength = 1, IsNullable = false});
+            #endregion
+
+            #region indexes
+            // None of these indexes is unique, so TRA56 can hold several rows with identical
+            // sector, type and date values.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_SECTOR"}});
+            // Column order matters for comparison: TIPO, COD_SECTOR, FECHA_HAST, HORA_HASTA.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TIPO", "COD_SECTOR", "FECHA_HAST", "HORA_HASTA"}});
+            // This leads with FECHA_HAST, so date-range searches can seek without a TIPO or sector
+            // value.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_HAST", "HORA_HASTA"}});
+            Indexes.Add(new ModelIndex("PK_TRA56") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA56"}});
+            #endregion
+
+            }
+        }
+    }

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+    {
+    /// <summary>
+    /// Expected shape of table TRA57.
+    /// </summary>
+    public class TRA57 : ModelTable
+        {
+        public TRA57() : base("TRA57")
+            {
+            #region columns
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId=167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCRIPC") { SystemTypeId=167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA57") { SystemTypeId=56, MaxLength = 4, IsNullable = false});
+            #endregion
+
+            #region indexes
+            // One row per COD_AGRUP. DESCRIPC is indexed non-unique, so descriptions may repeat or
+            // be NULL.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_AGRUP"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESCRIPC"}});
+            Indexes.Add(new ModelIndex("PK_TRA57") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA57"}});
+            #endregion
+
+            }
+        }
+    }

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+    {
+    /// <summary>
+    /// Expected shape of table TRA58. Each row pairs one COD_MOZO with one COD_AGRUP.
+    /// </summary>
+    public class TRA58 : ModelTable
+        {
+        public TRA58() : base("TRA58")
+            {
+            #region columns
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId=167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId=167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId=56, MaxLength = 4, IsNullable = false});
+            #endregion
+
+            #region indexes
+            // The pair is enforced unique twice, once with each column leading, so both directions
+            // of lookup can seek.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_MOZO", "COD_AGRUP"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_AGRUP", "COD_MOZO"}});
+            Indexes.Add(new ModelIndex("PK_TRA58") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA58"}});
+            #endregion
+
+            }
+        }
+    }

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA66. Unlike TRA65, only the pair of USUARIO and COD_CAJA must be
+    /// unique, so one user may hold several cash boxes.
+    /// </summary>
+    public class TRA66 : ModelTable
+    {
+        public TRA66() : base("TRA66")
+        {
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA66") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "USUARIO", "COD_CAJA" },
+            });
+
+            // Reverse key order of IX_0; it is expected as a separate index with the same
+            // uniqueness.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_CAJA", "USUARIO" },
+            });
+
+            Indexes.Add(new ModelIndex("PK_TRA66")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TRA66" },
+            });
+
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA79. It links a dispatch number to a voucher made of type, number
+    /// and bar. All four are required and unique as a set.
+    /// </summary>
+    public class TRA79 : ModelTable
+    {
+        public TRA79() : base("TRA79")
+        {
+            // BARRA_C is a two-byte integer that is part of the voucher key.
+            Columns.Add(new ModelColumn("BARRA_C") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA79") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP_C") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_DESP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("T_COMP_C") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "NRO_DESP", "T_COMP_C", "N_COMP_C", "BARRA_C" },
+            });
+
+            // The same four columns as IX_0, starting with the voucher so that lookups by voucher
+            // work without the dispatch number.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "T_COMP_C", "N_COMP_C", "BARRA_C", "NRO_DESP" },
+            });
+
+            Indexes.Add(new ModelIndex("PK_TRA79")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_TRA79" },
+            });
+
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990001.Tables
+{
+    /// <summary>
+    /// Expected layout of TYPS. It has a surrogate key, and NOMBRE_TYP is kept unique through IX_0.
+    /// </summary>
+    public class TYPS : ModelTable
+    {
+        public TYPS() : base("TYPS")
+        {
+            Columns.Add(new ModelColumn("DESC_TYPS"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            // This is smallint here, while TYP.ID_PROCESO is int. Both are compared as declared.
+            Columns.Add(new ModelColumn("ID_PROCESO"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TYPS"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("MEMO_TYP"){SystemTypeId = 35,MaxLength = 16,IsNullable = true});
+            Columns.Add(new ModelColumn("NOMBRE_TYP"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            // IX_0 is a nonclustered unique index. Duplicate names would fail when the index is
+            // created.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"NOMBRE_TYP"}});
+            Indexes.Add(new ModelIndex("PK_TYPS"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TYPS"}});
+        }
+    }
+}

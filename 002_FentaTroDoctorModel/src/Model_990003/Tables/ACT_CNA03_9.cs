@@ -1,0 +1,36 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Class ACT_CNA03_9.
+    /// </summary>
+    public class ACT_CNA03_9: ModelTable
+    {
+        /// <summary>
+        /// Same layout as the other ACT_CNA03 tables. Its table name, ID column and primary key
+        /// name must agree, since each of them carries the table name.
+        /// </summary>
+        public ACT_CNA03_9() 
+            : base("ACT_CNA03_9") 
+        {
+Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+Columns.Add(new ModelColumn("ID_ACT_CNA03_9") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+// Required, and unique through IX_0, so each N_ASIENTO value may appear only once in this table.
+Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO" } });
+// FECHA_AS comes first here, so swapping the list order describes a different index.
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_AS" , "N_ASIENTO" } });
+Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_VAL" } });
+Indexes.Add(new ModelIndex("PK_ACT_CNA03_9") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA03_9" } });
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Class ACT_CNA03_90.
+    /// </summary>
+    public class ACT_CNA03_90: ModelTable
+    {
+        /// <summary>
+        /// Copy of the shared ACT_CNA03 layout. When deriving another table from it, rename the
+        /// table, the ID column and the primary key together.
+        /// </summary>
+        public ACT_CNA03_90() 
+            : base("ACT_CNA03_90") 
+        {
+Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+Columns.Add(new ModelColumn("ID_ACT_CNA03_90") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+// Not nullable, and IX_0 holds it unique, so a duplicate N_ASIENTO breaks the expected layout.
+Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO" } });
+// Order in the list is part of the index: FECHA_AS first, then N_ASIENTO.
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_AS" , "N_ASIENTO" } });
+Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_VAL" } });
+Indexes.Add(new ModelIndex("PK_ACT_CNA03_90") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA03_90" } });
+        }
+    }
+}

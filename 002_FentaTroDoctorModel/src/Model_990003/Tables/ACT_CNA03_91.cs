@@ -1,0 +1,36 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Class ACT_CNA03_91.
+    /// </summary>
+    public class ACT_CNA03_91: ModelTable
+    {
+        /// <summary>
+        /// Follows the common ACT_CNA03 layout. Only the table name, the ID column and the primary
+        /// key name differ from the other tables of the series.
+        /// </summary>
+        public ACT_CNA03_91() 
+            : base("ACT_CNA03_91") 
+        {
+Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+Columns.Add(new ModelColumn("ID_ACT_CNA03_91") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+// IX_0 keeps this required column unique, so repeated N_ASIENTO values do not fit the model.
+Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO" } });
+// Composite index whose order is fixed: it sorts by FECHA_AS, then by N_ASIENTO.
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_AS" , "N_ASIENTO" } });
+Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_VAL" } });
+Indexes.Add(new ModelIndex("PK_ACT_CNA03_91") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA03_91" } });
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Company header table. Its only index is the primary key, so nothing stops several rows from
+	/// existing.
+	/// </summary>
+	public class ACT_CNA07 : ModelTable
+	{
+		public ACT_CNA07() : base("ACT_CNA07")
+		{
+			Columns.Add(new ModelColumn("ACTIVIDAD") {SystemTypeId=167, MaxLength=40, IsNullable=true});
+			Columns.Add(new ModelColumn("CUIT") {SystemTypeId=167, MaxLength=20, IsNullable=true});
+			Columns.Add(new ModelColumn("CUIT_REP") {SystemTypeId=167, MaxLength=20, IsNullable=true});
+			Columns.Add(new ModelColumn("DENOMINACI") {SystemTypeId=167, MaxLength=40, IsNullable=true});
+			Columns.Add(new ModelColumn("DIRECCION") {SystemTypeId=167, MaxLength=55, IsNullable=true});
+			Columns.Add(new ModelColumn("EMPRESA") {SystemTypeId=167, MaxLength=40, IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId=167, MaxLength=20, IsNullable=true});
+			// This non-null int identity column is the single primary-key column of the clustered
+			// index.
+			Columns.Add(new ModelColumn("ID_ACT_CNA07") {SystemTypeId=56, MaxLength=4, IsNullable=false});
+			Columns.Add(new ModelColumn("LOCALIDAD") {SystemTypeId=167, MaxLength=25, IsNullable=true});
+			Columns.Add(new ModelColumn("NRO_EJER") {SystemTypeId=52, MaxLength=2, IsNullable=true});
+			// 61 is datetime, stored in 8 bytes. Both date columns are nullable, so an empty
+			// header is still valid.
+			Columns.Add(new ModelColumn("PRIMER_FEC") {SystemTypeId=61, MaxLength=8, IsNullable=true});
+			Columns.Add(new ModelColumn("REPRES_LEG") {SystemTypeId=167, MaxLength=30, IsNullable=true});
+			Columns.Add(new ModelColumn("TELEFONO_1") {SystemTypeId=167, MaxLength=30, IsNullable=true});
+			Columns.Add(new ModelColumn("TELEFONO_2") {SystemTypeId=167, MaxLength=30, IsNullable=true});
+			Columns.Add(new ModelColumn("TITULO_1") {SystemTypeId=167, MaxLength=30, IsNullable=true});
+			Columns.Add(new ModelColumn("ULTIMA_FEC") {SystemTypeId=61, MaxLength=8, IsNullable=true});
+
+			// Clustered primary key on the id. No other uniqueness rule is declared for this
+			// table.
+			Indexes.Add(new ModelIndex("PK_ACT_CNA07")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new System.Collections.Generic.List<string> { "ID_ACT_CNA07", },
+			});
+		}
+	}
+}

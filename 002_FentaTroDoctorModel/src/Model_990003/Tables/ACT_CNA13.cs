@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Balance table with no index but the primary key, so the same account code may appear on
+    /// several rows.
+    /// </summary>
+    public class ACT_CNA13 : ModelTable
+    {
+        public ACT_CNA13()
+            : base("ACT_CNA13")
+        {
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZ_AS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZ_ORIG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("D_H") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // Only the surrogate ID is required. COD_CTA may be null here, unlike in ACT_CNA19.
+            Columns.Add(new ModelColumn("ID_ACT_CNA13") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("PK_ACT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_ACT_CNA13" } });
+        }
+    }
+}

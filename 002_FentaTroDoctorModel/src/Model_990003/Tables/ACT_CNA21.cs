@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of table ACT_CNA21. NUMERO is unique on its own (IX_0) and also leads
+    /// nothing, because IX_1 starts with FECHA.
+    /// </summary>
+    public class ACT_CNA21 : ModelTable
+    {
+        public ACT_CNA21() : base("ACT_CNA21")
+        {
+            Columns.Add(new ModelColumn("CONCEPTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            // SystemTypeId 61 is datetime, which takes 8 bytes.
+            Columns.Add(new ModelColumn("FECHA")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ACT_CNA21")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NUMERO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "NUMERO" }
+            });
+            // IX_1 is unique even though NUMERO alone already is. Both indexes must exist, with
+            // these flags, for the table to match.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA", "NUMERO" }
+            });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA21")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_ACT_CNA21" }
+            });
+        }
+    }
+}

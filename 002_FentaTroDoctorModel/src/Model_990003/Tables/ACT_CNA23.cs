@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of table ACT_CNA23. COD_MODELO is a varchar(8) natural key, enforced unique
+    /// by IX_0.
+    /// </summary>
+    public class ACT_CNA23 : ModelTable
+    {
+        public ACT_CNA23() : base("ACT_CNA23")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CONCEP_AS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESCRIPCIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ACT_CNA23")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // TIPO is a single-character varchar (167 is varchar).
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "COD_MODELO" }
+            });
+            // IX_1 on DESCRIPCIO is non-unique, so duplicate descriptions are allowed.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "DESCRIPCIO" }
+            });
+            // The clustered primary key uses the surrogate int ID (56 is int, 4 bytes).
+            Indexes.Add(new ModelIndex("PK_ACT_CNA23")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_ACT_CNA23" }
+            });
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of ACUMULADO_FIJO: one fixed set of money totals per ID_LEGAJO and period.
+    /// </summary>
+    public class ACUMULADO_FIJO : ModelTable
+    {
+        public ACUMULADO_FIJO() : base("ACUMULADO_FIJO")
+        {
+            // SystemTypeId values are SQL Server type ids: 56 int, 60 money, 61 datetime, 167
+            // varchar, 175 char.
+            Columns.Add(new ModelColumn("ID_ACUMULADO_FIJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
+            Columns.Add(new ModelColumn("PER_ACUMULADO"){SystemTypeId=61,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_APORTES"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_ASIGNACIONES"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_DEVOLUCION_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_HABERES"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_HABITUAL_SUELDO"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_IMPUESTO_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_MEJOR_SUELDO"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_NO_REM_PROP_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_REM_PROP_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_RET_PROP_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_RETENCIONES"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TOT_SAC"){SystemTypeId=60,MaxLength=8,IsNullable=false});
+
+            // Unique on PER_ACUMULADO then ID_ACUMULADO_FIJO; because the id is already unique,
+            // this index gives ordering by period, not extra uniqueness.
+            Indexes.Add(new ModelIndex("ACUMULADO_FIJO_ORDEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"PER_ACUMULADO", "ID_ACUMULADO_FIJO"}});
+            // Only one row per ID_LEGAJO and PER_ACUMULADO, so totals for a period must be updated
+            // in place rather than added again.
+            Indexes.Add(new ModelIndex("ACUMULADO_FIJO_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"ID_LEGAJO", "PER_ACUMULADO"}});
+            Indexes.Add(new ModelIndex("LEGSU_ACFIJO_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"ID_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_ACUMULADO_FIJO"){IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_ACUMULADO_FIJO"}});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_ACUMULADO_FIJO_LEGSU_ACFIJO_LEGAJO_SU"){ReferencedTableName="LEGAJO_SU", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_LEGAJO",ReferencedColumnName="ID_LEGAJO"}}});
+        }
+    }
+}

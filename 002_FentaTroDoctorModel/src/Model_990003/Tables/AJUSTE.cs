@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of AJUSTE; each adjustment has a unique code and may link to a CONCEPTO.
+    /// </summary>
+    public class AJUSTE : ModelTable
+    {
+        public AJUSTE() : base("AJUSTE")
+        {
+            Columns.Add(new ModelColumn("COD_AJUSTE"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+            Columns.Add(new ModelColumn("DESC_AJUSTE"){SystemTypeId=167,MaxLength=40,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_AJUSTE"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            // Nullable, so an adjustment may exist without a concept; the foreign key then does
+            // not apply.
+            Columns.Add(new ModelColumn("ID_CONCEPTO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            // IMPORTE_MEJOR_SUELDO is varchar 35, not money, so a live money column here would
+            // count as a mismatch.
+            Columns.Add(new ModelColumn("IMPORTE_MEJOR_SUELDO"){SystemTypeId=167,MaxLength=35,IsNullable=true});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_IMPORTE"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+
+            Indexes.Add(new ModelIndex("AJUSTE_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"COD_AJUSTE"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_AJUSTE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"ID_CONCEPTO"}});
+            Indexes.Add(new ModelIndex("PK_AJUSTE"){IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_AJUSTE"}});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_CONCEPTO__CONCEPTO"){ReferencedTableName="CONCEPTO", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_CONCEPTO",ReferencedColumnName="ID_CONCEPTO"}}});
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of ALICUOTA_IVA, a one-to-one subset of ALICUOTA.
+    /// </summary>
+    public class ALICUOTA_IVA : ModelTable
+    {
+        public ALICUOTA_IVA() : base("ALICUOTA_IVA")
+        {
+            Columns.Add(new ModelColumn("ID_ALICUOTA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_ALICUOTA_IVA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+
+            // Unique on ID_ALICUOTA, so each rate appears here at most once.
+            Indexes.Add(new ModelIndex("ALICUOTA_IVA_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"ID_ALICUOTA"}});
+            Indexes.Add(new ModelIndex("PK_ALICUOTA_IVA"){IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_ALICUOTA_IVA"}});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_ALICUOTA_IVA"){ReferencedTableName="ALICUOTA", Columns=new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName="ID_ALICUOTA",ReferencedColumnName="ID_ALICUOTA"}}});
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of ANT_CNA02, declared with the same column set as ANT_CNA01 apart from the
+    /// id name.
+    /// </summary>
+    public class ANT_CNA02 : ModelTable
+    {
+        public ANT_CNA02() : base("ANT_CNA02")
+        {
+            Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            // Type 106 is decimal, 104 bit and 62 float in SQL Server type ids.
+            Columns.Add(new ModelColumn("COTIZ"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("CTE"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA02"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+            // N_ASIENTO is a required float, and IX_0 keeps it unique.
+            Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId=62,MaxLength=8,IsNullable=false});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+
+            // Index names here match those on ANT_CNA01, so a comparison must pair indexes per
+            // table, not by name alone.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"FECHA_AS","N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2, Columns=new List<string>{"FECHA_VAL"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA02"){IsUnique=true,IsPrimaryKey=true,IndexType=1, Columns=new List<string>{"ID_ANT_CNA02"}});
+        }
+    }
+}

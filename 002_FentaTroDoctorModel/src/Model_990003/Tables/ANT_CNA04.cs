@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of ANT_CNA04: a code and name pair with a table-named int key.
+    /// </summary>
+    public class ANT_CNA04 : ModelTable
+    {
+        public ANT_CNA04() : base("ANT_CNA04")
+        {
+            // varchar(2), non-nullable because the unique index IX_0 covers it.
+            Columns.Add(new ModelColumn("COD_AGRUPA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA04"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_AGRUPA"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_AGRUPA"}});
+            // Non-unique, so duplicate NOM_AGRUPA values are allowed.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NOM_AGRUPA"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA04"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ANT_CNA04"}});
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout for table ANT_CNA25; COD_COSTO and the key are its only non-nullable
+    /// columns.
+    /// </summary>
+    public class ANT_CNA25 : ModelTable
+    {
+        public ANT_CNA25() : base("ANT_CNA25")
+        {
+            Columns.Add(new ModelColumn("COD_ACT_CNA25") { SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+            // Non-nullable because IX_0 below makes each COD_COSTO value unique.
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA25") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_COSTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_COSTO" } });
+            // NOM_COSTO and COD_ACT_CNA25 each get a separate non-unique index, so both may
+            // repeat.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOM_COSTO" } });
+            // Indexes a length 12 column; changing its length would also change what this index
+            // covers.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ACT_CNA25" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA25") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ANT_CNA25" } });
+        }
+    }
+}

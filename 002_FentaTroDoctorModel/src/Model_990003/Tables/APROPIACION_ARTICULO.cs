@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Sql.Statements;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of APROPIACION_ARTICULO. It declares four foreign keys, each backed by a
+    /// same-column index listed above them.
+    /// </summary>
+    public class APROPIACION_ARTICULO : ModelTable
+    {
+        public APROPIACION_ARTICULO()
+            : base("APROPIACION_ARTICULO")
+        {
+            Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // This is the only nullable foreign-key column, so a row may exist without an
+            // appropriation rule.
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            // Every foreign-key column has its own single-column index. Dropping any of them makes
+            // the checker report a missing index even when the constraint still exists.
+            Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_ARTICULO_CUENTA"}});
+            // At most one row may exist per article account, auxiliary type and account type
+            // combination. The column order here must match the live index.
+            Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_ARTICULO_CUENTA", "ID_TIPO_AUXILIAR", "TIPO_CUENTA_ARTICULO"}});
+            Indexes.Add(new ModelIndex("PK_APROPIACION_ARTICULO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_APROPIACION_ARTICULO"}});
+            Indexes.Add(new ModelIndex("REGLA_APROPIACION_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_REGLA_APROPIACION"}});
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROPIACION_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TIPO_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("TIPO_CUENTA_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TIPO_CUENTA_ARTICULO"}});
+            // ARTICULO_CUENTA must exist with an ID_ARTICULO_CUENTA column for this constraint to
+            // match.
+            ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_ARTICULO"){ReferencedTableName = "ARTICULO_CUENTA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_ARTICULO_CUENTA", ReferencedColumnName = "ID_ARTICULO_CUENTA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_ARTICULO"){ReferencedTableName = "REGLA_APROPIACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_APROP_ARTICULO"){ReferencedTableName = "TIPO_AUXILIAR", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR"}}});
+            // The key links varchar codes, not integer IDs, so both column types must agree for
+            // the constraint to be valid.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_CUENTA_ARTICULO"){ReferencedTableName = "TIPO_CUENTA_ARTICULO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "TIPO_CUENTA_ARTICULO", ReferencedColumnName = "TIPO_CUENTA_ARTICULO"}}});
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of ARTICULO_CUENTA: default purchase and sales accounts per item code.
+    /// </summary>
+    public class ARTICULO_CUENTA : ModelTable
+    {
+        public ARTICULO_CUENTA() : base("ARTICULO_CUENTA")
+        {
+            // varchar(17) item code. It is unique through ARTICULO_CUENTA_UK, so each item has at
+            // most one account row.
+            Columns.Add(new ModelColumn("COD_STA11"){SystemTypeId=167, MaxLength=17, IsNullable=false}) ;
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=1000, IsNullable=true}) ;
+            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA"){SystemTypeId=56, MaxLength=4, IsNullable=false}) ;
+            // Both account columns are nullable, so an item can have only a purchase account, only
+            // a sales account, or neither.
+            Columns.Add(new ModelColumn("ID_CUENTA_COMPRAS"){SystemTypeId=56, MaxLength=4, IsNullable=true}) ;
+            Columns.Add(new ModelColumn("ID_CUENTA_VENTAS"){SystemTypeId=56, MaxLength=4, IsNullable=true}) ;
+
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_COMPRAS_FK")
+           {
+               IsUnique=false,
+               IsPrimaryKey=false,
+               IndexType = 2,
+               Columns = new List<string>
+                   {
+                      "ID_CUENTA_COMPRAS"                   }
+           });
+
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_UK")
+           {
+               IsUnique=true,
+               IsPrimaryKey=false,
+               IndexType = 2,
+               Columns = new List<string>
+                   {
+                      "COD_STA11"                   }
+           });
+
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_VENTAS_FK")
+           {
+               IsUnique=false,
+               IsPrimaryKey=false,
+               IndexType = 2,
+               Columns = new List<string>
+                   {
+                      "ID_CUENTA_VENTAS"                   }
+           });
+
+            Indexes.Add(new ModelIndex("PK_ARTICULO_CUENTA")
+           {
+               IsUnique=true,
+               IsPrimaryKey=true,
+               IndexType = 1,
+               Columns = new List<string>
+                   {
+                      "ID_ARTICULO_CUENTA"                   }
+           });
+
+            // Two foreign keys point at the same CUENTA.ID_CUENTA, one per role. Each has its own
+            // index above.
+            ForeignKeys.Add(new ModelForeignKey("FK_ARTICULO_CUENTA_COMPRAS"){ReferencedTableName="CUENTA", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_CUENTA_COMPRAS", ReferencedColumnName="ID_CUENTA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_ARTICULO_CUENTA_VENTAS"){ReferencedTableName="CUENTA", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_CUENTA_VENTAS", ReferencedColumnName="ID_CUENTA"}}});
+        }
+    }
+}

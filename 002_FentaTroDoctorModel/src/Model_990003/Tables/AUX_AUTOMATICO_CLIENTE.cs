@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Maps a client code (COD_GVA14, up to 10 characters) to an ID_AUXILIAR. The code is the
+	/// clustered primary key, so each client has at most one auxiliary.
+	/// </summary>
+	public class AUX_AUTOMATICO_CLIENTE : ModelTable
+	{
+		public AUX_AUTOMATICO_CLIENTE() : base("AUX_AUTOMATICO_CLIENTE")
+		{
+
+			this.Columns.Add(new ModelColumn("COD_GVA14"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+
+			this.Indexes.Add(new ModelIndex("AUX_AUTOMATICO_CLIENTE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>() { "ID_AUXILIAR" }});
+			this.Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_CLIENTE"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>() { "COD_GVA14" }});
+
+			this.ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_CLIENTE"){ReferencedTableName="AUXILIAR",Columns=new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_AUXILIAR",ReferencedColumnName="ID_AUXILIAR"}}});
+		}
+	}
+}

@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Expected shape of CALL_CENTER_AX_EQUIVALENCIAS.
+	/// </summary>
+	public class CALL_CENTER_AX_EQUIVALENCIAS : ModelTable
+	{
+		public CALL_CENTER_AX_EQUIVALENCIAS() : base("CALL_CENTER_AX_EQUIVALENCIAS")
+		{
+			Columns.Add(new ModelColumn("AX_EMISOR") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("AX_FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("AX_RECEPTOR") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("AX_SHAREDPOINT") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			// MaxLength -1 is how sys.columns reports varchar(max).
+			Columns.Add(new ModelColumn("DETALLE_CONFLICTO") {SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CALL_CENTER_AX_EQUIVALENCIAS") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// 62 is float, so comanda ids are stored as 8-byte floats. Equality in the unique key
+			// depends on exact values.
+			Columns.Add(new ModelColumn("ID_COMANDA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			// 104 is bit and 52 is smallint (2 bytes), both nullable.
+			Columns.Add(new ModelColumn("REVISADO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_NOTIFICACION") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			// The five-column key lists ID_COMANDA_ORIGEN first, so that column alone can use this
+			// index for lookups.
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"ID_COMANDA_ORIGEN", "ID_COMANDA", "AX_EMISOR", "AX_RECEPTOR", "AX_SHAREDPOINT"}});
+			Indexes.Add(new ModelIndex("PK_CALL_CENTER_AX_EQUIVALENCIA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_CALL_CENTER_AX_EQUIVALENCIAS"}});
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using FentaTro.Doctor.Model.Enums;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    //
+    // Table CAMPOADICIONAL
+    //
+
+    public class CAMPOADICIONAL : ModelTable
+    {
+        /// <summary>
+        /// Holds one row per field and per IDEMPRESA, as the composite primary key below shows.
+        /// </summary>
+        public CAMPOADICIONAL()
+            : base("CAMPOADICIONAL")
+        {
+            this.Columns.Add(new ModelColumn("ALTURACAMPO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ALTURATITULO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ANCHOCAMPO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ANCHOTITULO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IDCAMPO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IDEMPRESA") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IZQCAMPO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IZQTITULO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("MASCARA") { SystemTypeId = SqlType.VarChar, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TOPECAMPO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TOPETITULO") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = true });
+            // A separate index on IDCAMPO alone is still declared although it leads the primary
+            // key; the checking tool expects it to exist.
+            this.Indexes.Add(new ModelIndex("CAMCAMADI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexModelingType.NonClustered, Columns = new System.Collections.Generic.List<string> { "IDCAMPO"} });
+            // Key order is IDCAMPO then IDEMPRESA, so the clustered order groups all rows of one
+            // field together.
+            this.Indexes.Add(new ModelIndex("PK_CAMPOADICIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexModelingType.Clustered, Columns = new System.Collections.Generic.List<string> { "IDCAMPO","IDEMPRESA"} });
+            // Each IDCAMPO must already exist in CAMPO, so CAMPO rows have to be created before
+            // their CAMPOADICIONAL rows.
+            this.ForeignKeys.Add(new ModelForeignKey("FK_CAMPOADICIONAL_CAMCAMADI_CAMPO") { ReferencedTableName = "CAMPO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new() { ForeignKeyColumnName = "IDCAMPO", ReferencedColumnName = "IDCAMPO" }} });
+        }
+    }
+}

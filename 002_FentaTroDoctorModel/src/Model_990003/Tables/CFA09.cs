@@ -1,0 +1,26 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout for CFA09. It holds one amount per report, section and date.
+    /// </summary>
+    public class CFA09 : ModelTable
+    {
+        public CFA09()
+            : base("CFA09")
+        {
+			// FECHA is nullable, yet it is part of the unique key. Only one undated row may exist
+			// per report and section.
+			Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true }); 
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true }); 
+			Columns.Add(new ModelColumn("ID_CFA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+			Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true }); 
+			Columns.Add(new ModelColumn("N_REPORTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false }); 
+			// N_SECCION is required here but nullable in CFA11, where sections are defined.
+			Columns.Add(new ModelColumn("N_SECCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = false }); 
+			
+			// The unique key stops duplicate dated amounts for the same section.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_REPORTE", "N_SECCION", "FECHA" } }); 
+			Indexes.Add(new ModelIndex("PK_CFA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_CFA09" } }); 
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout for CFA12. It assigns accounts to report sections.
+    /// </summary>
+    public class CFA12 : ModelTable
+    {
+        public CFA12()
+            : base("CFA12")
+        {
+			// Every column except the id is nullable, so rows with no report or no account are
+			// permitted.
+			Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true }); 
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true }); 
+			Columns.Add(new ModelColumn("ID_CFA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
+			Columns.Add(new ModelColumn("N_REPORTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true }); 
+			Columns.Add(new ModelColumn("VA_SECCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = true }); 
+			
+			// This index is non-unique, so the same account may appear in a section more than
+			// once. Nothing here forces VA_SECCION to match a section in CFA11.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_REPORTE", "VA_SECCION" } }); 
+			Indexes.Add(new ModelIndex("PK_CFA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_CFA12" } }); 
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table CODIGO_RELACION.
+    /// </summary>
+    public class CODIGO_RELACION : ModelTable
+    {
+        public CODIGO_RELACION() : base("CODIGO_RELACION")
+        {
+            this.Columns.Add(new ModelColumn("COD_RELACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_CODIGO_RELACION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CODIGO_RELACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 35 with MaxLength 16 is the legacy text type, whose reported length is a fixed
+            // pointer size rather than the text length.
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            this.Indexes.Add(new ModelIndex("CODIGO_RELACION_COD_RELACION") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_RELACION" } });
+            // Non-unique, so two relation codes may share a description.
+            this.Indexes.Add(new ModelIndex("CODIGO_RELACION_DESC_CODIGOS") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CODIGO_RELACION" } });
+            this.Indexes.Add(new ModelIndex("PK_CODIGO_RELACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CODIGO_RELACION" } });
+        }
+    }
+}

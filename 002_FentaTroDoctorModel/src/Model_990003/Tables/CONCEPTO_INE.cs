@@ -1,0 +1,19 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// INE concept catalogue, referenced by CONCEPTO.ID_CONCEPTO_INE.
+    /// </summary>
+    public class CONCEPTO_INE : ModelTable
+    {
+        public CONCEPTO_INE() : base("CONCEPTO_INE")
+        {
+            // The varchar(2) code has no unique index in this layout. Only ID_CONCEPTO_INE is
+            // keyed.
+            Columns.Add(new ModelColumn("COD_CONCEPTO_INE") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CONCEPTO_INE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_INE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Indexes.Add(new ModelIndex("PK_CONCEPTO_INE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_CONCEPTO_INE" } });
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of CPA08: withholding exemptions per supplier.
+    /// </summary>
+    public class CPA08 : ModelTable
+    {
+        public CPA08() : base("CPA08")
+        {
+            Columns.Add(new ModelColumn("CERT_EXEN"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // COD_PROVEE and TIPO_RETEN must be non-nullable here because they lead the unique
+            // IX_0 key.
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_RETEN"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DESDE_EXEN"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA_EXEN"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA08"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LEYENDA"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_EXEN"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_RETEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            // The unique index allows one exemption per supplier, withholding type and code.
+            // COD_RETEN is nullable, so rows lacking a code still collide on the other two
+            // columns.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
+                Columns = new List<string>(){"COD_PROVEE", "TIPO_RETEN", "COD_RETEN"}
+            });
+            Indexes.Add(new ModelIndex("PK_CPA08")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
+                Columns = new List<string>(){"ID_CPA08"}
+            });
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA73, holding text lines for a folder.
+    /// </summary>
+    public class CPA73 : ModelTable
+    {
+        public CPA73() : base("CPA73")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId = 167, MaxLength = 12, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CPA73"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("REN_TEX_CA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // With REN_TEX_CA nullable, the unique index permits a single NULL text line per
+            // folder.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ID_CARPETA", "REN_TEX_CA"}});
+            Indexes.Add(new ModelIndex("PK_CPA73"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_CPA73"}});
+        }
+    }
+}

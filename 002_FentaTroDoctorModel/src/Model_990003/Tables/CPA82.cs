@@ -1,0 +1,22 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA82, holding settings per province.
+    /// </summary>
+    public class CPA82 : ModelTable
+    {
+        public CPA82() : base("CPA82")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA82"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_AGENTE"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            // TALONARIO is type 52, smallint, hence MaxLength 2.
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // PROVINCIA is unique here, so there is at most one row per two-character province
+            // code.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"PROVINCIA"}});
+            Indexes.Add(new ModelIndex("PK_CPA82"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_CPA82"}});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+// ReSharper disable once CheckNamespace
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Lookup of difference types and their descriptions.
+    /// </summary>
+    public class CPA98 : ModelTable
+    {
+        public CPA98() : base("CPA98")
+        {
+            // Both the code and its description are required. Only TIPO_DIFE is unique.
+            Columns.Add(new ModelColumn("DESC_DIFE") {SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA98") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_DIFE") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+
+            // Each difference code may appear once.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"TIPO_DIFE"}});
+            Indexes.Add(new ModelIndex("PK_CPA98") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_CPA98"}});
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of table CTA_ARTICULO_DESTINO. Every column except FILLER is required.
+    /// </summary>
+    public class CTA_ARTICULO_DESTINO : ModelTable
+    {
+        public CTA_ARTICULO_DESTINO()
+            : base("CTA_ARTICULO_DESTINO")
+        {
+            // COD_STA11 has the same 17-character length as CTA_ARTICULO.COD_CTA_ARTICULO, but no
+            // foreign key ties the two together.
+            Columns.Add(new ModelColumn("COD_STA11") { SystemTypeId = 167, MaxLength = 17, IsNullable = false });
+            Columns.Add(new ModelColumn("DESTINO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO_DESTINO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            // There is no IX_0 in this table, so the checker must not expect one. The unique key
+            // starts with the article, and IX_2 repeats the same columns led by the branch.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_STA11", "ID_SUCURSAL", "DESTINO", "TIPO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_SUCURSAL", "COD_STA11", "DESTINO", "TIPO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_ARTICULO_DESTINO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CTA_ARTICULO_DESTINO" } });
+            // This key name starts with SUCURSAL, unlike the FK_<table>_<column> pattern used
+            // elsewhere. Names are compared as written.
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_ARTICULO_DESTINO")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SUCURSAL",
+                        ReferencedColumnName = "ID_SUCURSAL"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_CLIENTE_FLD. IDFOLDER is required and unique, while IDPARENT is
+    /// nullable, so a row may have no parent value.
+    /// </summary>
+    public class CTA_CLIENTE_FLD : ModelTable
+    {
+        public CTA_CLIENTE_FLD() : base("CTA_CLIENTE_FLD")
+        {
+            Columns.Add(new ModelColumn("CLASIFMU") { SystemTypeId=104, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId=167, MaxLength=40, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_FLD") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId=167, MaxLength=20, IsNullable=false });
+            Columns.Add(new ModelColumn("IDFOLDER_OLD") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("IDPARENT") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("MODULES") { SystemTypeId=167, MaxLength=40, IsNullable=true });
+            // Uniqueness rests on IDFOLDER, not on DESCRIP. Two folders may share a description,
+            // since the DESCRIP index is non-unique.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "IDPARENT" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique=false, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "DESCRIP" } });
+            // Clustered primary key on the surrogate int ID.
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_FLD") { IsUnique=true, IsPrimaryKey=true, IndexType=1,Columns= new List<string> { "ID_CTA_CLIENTE_FLD" } });
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_COSTOS_POR_SUCURSAL, which holds one cost row per article and branch.
+    /// </summary>
+    public class CTA_COSTOS_POR_SUCURSAL : ModelTable
+    {
+        public CTA_COSTOS_POR_SUCURSAL() : base("CTA_COSTOS_POR_SUCURSAL")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("ID_CTA_COSTOS_POR_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            // Bit flags for the local-currency choice. They are nullable, so a row may leave them
+            // unset.
+            Columns.Add(new ModelColumn("MONEDA_CORRIENTE") { SystemTypeId=104, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("MONEDA_CORRIENTE_ULT_COMPRA") { SystemTypeId=104, MaxLength=1, IsNullable=true });
+            // SystemTypeId 106 is decimal. A storage length of 13 bytes corresponds to a precision
+            // between 20 and 28 digits. A changed precision in the live column shows up as a
+            // different MaxLength here.
+            Columns.Add(new ModelColumn("PRECIO_REPOSICION") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("PRECIO_STAND_EXTRANJERA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("PRECIO_STAND_LOCAL") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("PRECIO_ULT_EXTRANJERA") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("PRECIO_ULT_LOCAL") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            // At most one cost row per (branch, article) pair. Both columns are also foreign keys,
+            // so the pair must reference existing rows.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "ID_SUCURSAL", "ID_CTA_ARTICULO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_COSTOS_POR_SUCURSAL") { IsUnique=true, IsPrimaryKey=true, IndexType=1,Columns= new List<string> { "ID_CTA_COSTOS_POR_SUCURSAL" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_COSTOS_POR_SUCURSAL_CTA_ARTICULO")
+            {
+                ReferencedTableName = "CTA_ARTICULO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_CTA_ARTICULO",
+                        ReferencedColumnName = "ID_CTA_ARTICULO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_COSTOS_POR_SUCURSAL")
+            {
+                ReferencedTableName = "SUCURSAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_SUCURSAL",
+                        ReferencedColumnName = "ID_SUCURSAL"
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_CUENTA_RESTO. The account code is a float (type 62), not a string,
+    /// and must be unique.
+    /// </summary>
+    public class CTA_CUENTA_RESTO : ModelTable
+    {
+        public CTA_CUENTA_RESTO() : base("CTA_CUENTA_RESTO")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_CUENTA_RESTO") { SystemTypeId=62, MaxLength=8, IsNullable=false });
+            Columns.Add(new ModelColumn("DESC_CTA_CUENTA_RESTO") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=100, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            // Payment method and currency are both NOT NULL and backed by foreign keys. An account
+            // cannot exist without valid rows in CTA_MEDIO_DE_PAGO and CTA_MONEDA.
+            Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("ID_CTA_MONEDA") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "COD_CTA_CUENTA_RESTO" } });
+            // The description index is non-unique and allows NULL descriptions.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2,Columns= new List<string> { "DESC_CTA_CUENTA_RESTO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_CUENTA_RESTO") { IsUnique=true, IsPrimaryKey=true, IndexType=1,Columns= new List<string> { "ID_CTA_CUENTA_RESTO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_CUENTA_RESTO_CTA_MEDIO_DE_PAGO")
+            {
+                ReferencedTableName = "CTA_MEDIO_DE_PAGO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_CTA_MEDIO_DE_PAGO",
+                        ReferencedColumnName = "ID_CTA_MEDIO_DE_PAGO"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_CUENTA_RESTO_CTA_MONEDA")
+            {
+                ReferencedTableName = "CTA_MONEDA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_CTA_MONEDA",
+                        ReferencedColumnName = "ID_CTA_MONEDA"
+                    }
+                }
+            });
+        }
+    }
+}

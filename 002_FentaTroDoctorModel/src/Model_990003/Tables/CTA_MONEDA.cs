@@ -1,0 +1,62 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    using System.Collections.Generic;
+    /// <summary>
+    /// Expected shape of CTA_MONEDA, a currency lookup table.
+    /// </summary>
+    public class CTA_MONEDA: ModelTable
+    {
+        public CTA_MONEDA() : base("CTA_MONEDA")
+        {
+            // The 3-character code is required and unique through IX_0.
+            Columns.Add(new ModelColumn("COD_CTA_MONEDA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            // COTIZACION uses the same decimal type as the quote column on
+            // CTA_ENCABEZADO_DESPACHO.
+            Columns.Add(new ModelColumn("COTIZACION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_CTA_MONEDA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("SIGLA_MONEDA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_MONEDA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+            Indexes.Add(
+                new ModelIndex("IX_0")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns =
+                        new List<string>()
+                        {
+                            "COD_CTA_MONEDA"
+                        }
+                });
+            // The description index is non-unique, so two currencies may share a description.
+            Indexes.Add(
+                new ModelIndex("IX_1")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns =
+                        new List<string>()
+                        {
+                            "DESC_CTA_MONEDA"
+                        }
+                });
+            // Clustered primary key on the int identifier.
+            Indexes.Add(
+                new ModelIndex("PK_CTA_MONEDA")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns =
+                        new List<string>()
+                        {
+                            "ID_CTA_MONEDA"
+                        }
+                });
+        }
+    }
+}

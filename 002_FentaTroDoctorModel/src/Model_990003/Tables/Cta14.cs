@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_990003.Interfaces;
+using FentaTro.Doctor.Model.Model_990003.Model;
+using FentaTro.Doctor.Model.Model_990003.Extensions;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of the CTA14 table. It mirrors CTA13, with COD_PROVEE in place of
+    /// COD_CLIENT, so an edit to one usually needs the same edit to the other.
+    /// </summary>
+    public class CTA14 : ModelTable
+    {
+        public CTA14() : base($"CTA14")
+        {
+            // COD_PROVEE has the same type, size and nullability as COD_CLIENT in CTA13.
+            Columns.Add(new ModelColumn(@"COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn(@"FECHA_PASA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn(@"FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn(@"ID_CTA14"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn(@"LOTE"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn(@"NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn(@"SALDO_CC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn(@"SALDO_CC_U"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn(@"SALDO_DOC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn(@"SALDO_FC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // IX_0 is non-unique and includes FECHA_PASA. IX_1 is unique over NRO_SUCURS, LOTE and
+            // COD_PROVEE, in that order.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {@"COD_PROVEE",@"NRO_SUCURS",@"FECHA_PASA",@"LOTE" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {@"NRO_SUCURS",@"LOTE",@"COD_PROVEE" }});
+            Indexes.Add(new ModelIndex("PK_CTA14"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {@"ID_CTA14" }});
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Expected shape of the attachment table for REGLA_APROPIACION. The checker compares each
+	/// name, type id, length and nullability below against the live database, so any edit here
+	/// changes what counts as a mismatch.
+	/// </summary>
+	public class DATO_ADJUNTO_REGLA_APROPIACION : ModelTable
+	{
+		public DATO_ADJUNTO_REGLA_APROPIACION() : base("DATO_ADJUNTO_REGLA_APROPIACION")
+		{  
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			// The key and the parent reference share type id and length, so the foreign key below
+			// compares like with like.
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_REGLA_APROPIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+			// Unique pair: one attachment name may repeat across parents, but never twice under
+			// the same REGLA_APROPIACION.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_REGLA_APROPIACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NOMBRE_DATO_ADJUNTO", "ID_REGLA_APROPIACION"}});
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_REGLA_APROPIAC"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_DATO_ADJUNTO_REGLA_APROPIACION"}});
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_REGLA_APROPIACION"}});
+
+			// The referenced table and column must also exist in the model for this check to line
+			// up.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_REGLA_REGLA_APROPIACION_D_REGLA_APROPIACION"){ReferencedTableName = "REGLA_APROPIACION", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION"}}});
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of the DGI02 code table, checked against a live database.
+    /// </summary>
+    public class DGI02 : ModelTable
+    {
+        public DGI02()
+            : base("DGI02")
+        {
+            // CODIGO is required and unique through IX_0, so each code appears once; ID_DGI02
+            // remains the primary key.
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DGI02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "CODIGO" }
+            });
+            Indexes.Add(new ModelIndex("PK_DGI02")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_DGI02" }
+            });
+        }
+    }
+}

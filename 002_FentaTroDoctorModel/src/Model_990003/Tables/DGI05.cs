@@ -1,0 +1,34 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of the DGI05 code table, checked against a live database.
+    /// </summary>
+    public class DGI05 : ModelTable
+    {
+        public DGI05()
+            : base("DGI05")
+        {
+            Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DGI05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // PROVINCIA is required and unique through IX_0; COD_ANSES here allows two characters,
+            // not the three used in DGI04.
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "PROVINCIA" }
+            });
+            Indexes.Add(new ModelIndex("PK_DGI05")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_DGI05" }
+            });
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of the DGI07 code table, checked against a live database.
+    /// </summary>
+    public class DGI07 : ModelTable
+    {
+        public DGI07()
+            : base("DGI07")
+        {
+            // COD_CONDIC is required and unique through IX_0; ID_DGI07 remains the primary key.
+            Columns.Add(new ModelColumn("COD_CONDIC") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CONDI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DGI07") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "COD_CONDIC" }
+            });
+            Indexes.Add(new ModelIndex("PK_DGI07")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_DGI07" }
+            });
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of the DIA_HABIL table, checked against a live database.
+    /// </summary>
+    public class DIA_HABIL : ModelTable
+    {
+        public DIA_HABIL()
+            : base("DIA_HABIL")
+        {
+            // Every row must hold a working-day count; there is no surrogate identifier.
+            Columns.Add(new ModelColumn("DIAS_HABILES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PER_LABORAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("DIAS_HABILES_CONVENIO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string> { "ID_CONVENIO" }
+            });
+            // The composite primary key allows one row per CONVENIO per PER_LABORAL value; a
+            // second row for the same pair is rejected.
+            Indexes.Add(new ModelIndex("PK_DIA_HABIL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string> { "ID_CONVENIO", "PER_LABORAL" }
+            });
+            // ID_CONVENIO must exist in CONVENIO, and it leads both the primary key and
+            // DIAS_HABILES_CONVENIO_FK.
+            ForeignKeys.Add(new ModelForeignKey("FK_DIA_HABIL_DIAS_HABILES_CONVEN_CONVENIO")
+            {
+                ReferencedTableName = "CONVENIO",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_CONVENIO",
+                                ReferencedColumnName = "ID_CONVENIO"
+                            }
+                        }
+            });
+        }
+    }
+}

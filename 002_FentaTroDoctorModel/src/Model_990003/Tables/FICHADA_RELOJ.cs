@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Subtype of FICHADA for punches read from a clock. Like FICHADA_MANUAL, it is keyed
+    /// one-to-one on ID_FICHADA.
+    /// </summary>
+    public class FICHADA_RELOJ : ModelTable
+    {
+        public FICHADA_RELOJ() : base("FICHADA_RELOJ")
+        {
+            // Badge code as read at the time of the punch. There is no foreign key to FICHADOR, so
+            // the value stays even if that badge is later removed.
+            Columns.Add(new ModelColumn(@"COD_FICHADOR") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn(@"ID_FICHADA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn(@"ID_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex(@"PK_FICHADA_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                @"ID_FICHADA",
+            }});
+            Indexes.Add(new ModelIndex(@"RELOJ_FICHADA_RELOJ_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                @"ID_RELOJ",
+            }});
+
+            ForeignKeys.Add(new ModelForeignKey(@"FK_FICHADA_RELOJ_HER_FICH2_FICHADA") { ReferencedTableName = @"FICHADA", Columns = new List<ModelForeignKeyColumn>() {
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_FICHADA", ReferencedColumnName = @"ID_FICHADA" },
+            }});
+            ForeignKeys.Add(new ModelForeignKey(@"FK_FICHADA_RELOJ_RELOJ_FICHADA_RELOJ_RELOJ") { ReferencedTableName = @"RELOJ", Columns = new List<ModelForeignKeyColumn>() {
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_RELOJ", ReferencedColumnName = @"ID_RELOJ" },
+            }});
+        }
+    }
+}

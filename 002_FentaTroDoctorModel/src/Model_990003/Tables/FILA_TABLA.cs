@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Row of a simple lookup table. It is keyed by table and row number, with COD_FILA also unique
+    /// within each table.
+    /// </summary>
+    public class FILA_TABLA : ModelTable
+    {
+        public FILA_TABLA() : base("FILA_TABLA")
+        {
+            Columns.Add(new ModelColumn(@"COD_FILA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn(@"DESC_FILA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"ID_TABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn(@"NRO_FILA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 106 with MaxLength 13 describes storage size, not precision. VALOR1 is
+            // required, while VALOR2 is optional.
+            Columns.Add(new ModelColumn(@"VALOR1") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn(@"VALOR2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            Indexes.Add(new ModelIndex(@"FILA_TABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                @"ID_TABLA",
+                @"COD_FILA",
+            }});
+            Indexes.Add(new ModelIndex(@"PK_FILA_TABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                @"ID_TABLA",
+                @"NRO_FILA",
+            }});
+            // Duplicates the leading column of both the primary key and the unique key, but the
+            // expected structure still lists it, so a live database must have it.
+            Indexes.Add(new ModelIndex(@"TABLA_FILAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
+                @"ID_TABLA",
+            }});
+
+            ForeignKeys.Add(new ModelForeignKey(@"FK_FILA_TABLA_TABLA_FILAS_TABLA") { ReferencedTableName = @"TABLA", Columns = new List<ModelForeignKeyColumn>() {
+                new ModelForeignKeyColumn() { ForeignKeyColumnName = @"ID_TABLA", ReferencedColumnName = @"ID_TABLA" },
+            }});
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Lookup of payment methods. The code string itself is the primary key, so renaming one
+    /// changes the key.
+    /// </summary>
+    public class FORMA_PAGO : ModelTable
+    {
+        public FORMA_PAGO() : base("FORMA_PAGO")
+        {
+            Columns.Add(new ModelColumn(@"DESC_FORMA_PAGO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FORMA_PAGO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+            Indexes.Add(new ModelIndex(@"PK_FORMA_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
+                @"FORMA_PAGO",
+            }});
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Reference layout for GVA145; same key pairing as GVA144 without the exemption columns.
+	/// </summary>
+	public class GVA145 : ModelTable {
+		public GVA145(): base("GVA145") {
+			Columns.Add(new ModelColumn("COD_ALICUO") {
+						SystemTypeId = 52,
+						MaxLength = 2,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("COD_CLIENT") {
+						SystemTypeId = 167,
+						MaxLength = 6,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("COD_IMPUES") {
+						SystemTypeId = 167,
+						MaxLength = 2,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("FILLER") {
+						SystemTypeId = 167,
+						MaxLength = 20,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("ID_GVA145") {
+						SystemTypeId = 56,
+						MaxLength = 4,
+						IsNullable = false
+				});
+			Columns.Add(new ModelColumn("LEYENDA") {
+						SystemTypeId = 167,
+						MaxLength = 60,
+						IsNullable = true
+				});
+
+			// Two unique indexes over COD_IMPUES and COD_CLIENT in both orders; removing either
+			// makes the live schema report a difference.
+			Indexes.Add(new ModelIndex("IX_0") {
+						IsUnique = true,
+						IsPrimaryKey = false,
+						IndexType = 2,
+						Columns = new List<string> {"COD_IMPUES", "COD_CLIENT" }
+				});
+			Indexes.Add(new ModelIndex("IX_1") {
+						IsUnique = true,
+						IsPrimaryKey = false,
+						IndexType = 2,
+						Columns = new List<string> {"COD_CLIENT", "COD_IMPUES" }
+				});
+			Indexes.Add(new ModelIndex("PK_GVA145") {
+						IsUnique = true,
+						IsPrimaryKey = true,
+						IndexType = 1,
+						Columns = new List<string> {"ID_GVA145" }
+				});
+
+		}
+	}
+}

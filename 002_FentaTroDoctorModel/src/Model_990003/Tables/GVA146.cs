@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Tables;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Reference layout for GVA146; uniqueness spans four columns together.
+	/// </summary>
+	public class GVA146 : ModelTable {
+		public GVA146(): base("GVA146") {
+			Columns.Add(new ModelColumn("COD_ALICUO") {
+						SystemTypeId = 52,
+						MaxLength = 2,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("COD_IMPUES") {
+						SystemTypeId = 167,
+						MaxLength = 2,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("FILLER") {
+						SystemTypeId = 167,
+						MaxLength = 20,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("ID_GVA146") {
+						SystemTypeId = 56,
+						MaxLength = 4,
+						IsNullable = false
+				});
+			Columns.Add(new ModelColumn("LEYENDA") {
+						SystemTypeId = 167,
+						MaxLength = 60,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("N_COMP") {
+						SystemTypeId = 167,
+						MaxLength = 13,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("T_COMP") {
+						SystemTypeId = 167,
+						MaxLength = 3,
+						IsNullable = true
+				});
+			Columns.Add(new ModelColumn("TALONARIO") {
+						SystemTypeId = 52,
+						MaxLength = 2,
+						IsNullable = true
+				});
+
+			// Unique across COD_IMPUES, TALONARIO, T_COMP and N_COMP combined; any one of them may
+			// repeat alone.
+			Indexes.Add(new ModelIndex("IX_0") {
+						IsUnique = true,
+						IsPrimaryKey = false,
+						IndexType = 2,
+						Columns = new List<string> {"COD_IMPUES", "TALONARIO", "T_COMP", "N_COMP" }
+				});
+			// Same four columns reordered to lead with TALONARIO; also unique, and listed
+			// separately because order defines the index.
+			Indexes.Add(new ModelIndex("IX_1") {
+						IsUnique = true,
+						IsPrimaryKey = false,
+						IndexType = 2,
+						Columns = new List<string> {"TALONARIO", "T_COMP", "N_COMP", "COD_IMPUES" }
+				});
+			Indexes.Add(new ModelIndex("PK_GVA146") {
+						IsUnique = true,
+						IsPrimaryKey = true,
+						IndexType = 1,
+						Columns = new List<string> {"ID_GVA146" }
+				});
+
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Core.Common;
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of table GVA44. All data columns besides the key are nullable.
+    /// </summary>
+    public class GVA44 : ModelTable 
+    {
+        public GVA44() : base("GVA44") {
+                Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HABITUAL"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA44"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMB_TYP"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // Non-unique, so repeated (TALONARIO, TIPO, HABITUAL) rows are allowed. The order of
+            // the columns matters for matching.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TALONARIO","TIPO","HABITUAL"}});
+            // TIPO has its own index as well as appearing second in IX_0.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TIPO"}});
+            Indexes.Add(new ModelIndex("PK_GVA44"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_GVA44"}});
+
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Core.Common;
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of table GVA50. Its lines are identified by ORIGEN, model or client, and
+    /// line number.
+    /// </summary>
+    public class GVA50 : ModelTable 
+    {
+        public GVA50() : base("GVA50") {
+                Columns.Add(new ModelColumn("CANT_A_DES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CANT_A_FAC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CANT_PEDID"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CLIENT"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCUENTO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA50"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // ORIGEN is NOT NULL varchar(1) and leads both IX_0 and IX_1, so each lookup starts
+            // from it.
+            Columns.Add(new ModelColumn("ORIGEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // VIGENCIA_D and VIGENCIA_H are both nullable datetime columns. Nothing in the schema
+            // requires one to come before the other.
+            Columns.Add(new ModelColumn("VIGENCIA_D"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VIGENCIA_H"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            // Unique per origin, model and line. IX_1 repeats the pattern with COD_CLIENT in place
+            // of COD_MODELO but allows duplicates.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ORIGEN","COD_MODELO","N_RENGLON"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ORIGEN","COD_CLIENT","N_RENGLON"}});
+            // The article code has its own non-unique index. Lengthening COD_ARTICU beyond 15
+            // would differ from this model.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_GVA50"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_GVA50"}});
+
+        }
+    }
+}

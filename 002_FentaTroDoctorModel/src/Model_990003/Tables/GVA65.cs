@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA65, a code list keyed by COD_PERDID.
+    /// </summary>
+    public class GVA65 : ModelTable
+    {
+        public GVA65() : base("GVA65")
+        {
+            Columns.Add(new ModelColumn("COD_PERDID") { SystemTypeId =167, MaxLength=3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId =167, MaxLength=30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =167, MaxLength=20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA65") { SystemTypeId =56, MaxLength=4, IsNullable = false });
+            // COD_PERDID is non-nullable and unique, so each code appears at most once. IX_1 lets
+            // rows be searched by description.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERDID" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA65"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA65" } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA67, with rows tied to a voucher (T_COMP, N_COMP) and a line
+    /// number.
+    /// </summary>
+    public class GVA67 : ModelTable
+    {
+        public GVA67() : base("GVA67")
+        {
+            Columns.Add(new ModelColumn("COD_PROV") { SystemTypeId =167, MaxLength=2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_RET") { SystemTypeId =167, MaxLength=2, IsNullable = true });
+            // System type 61 is datetime, 8 bytes. Both date columns are nullable.
+            Columns.Add(new ModelColumn("FECHA_CONT") { SystemTypeId =61, MaxLength=8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RET") { SystemTypeId =61, MaxLength=8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =167, MaxLength=20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA67") { SystemTypeId =56, MaxLength=4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RE") { SystemTypeId =106, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CERT_REL") { SystemTypeId =167, MaxLength=16, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId =167, MaxLength=13, IsNullable = false });
+            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId =52, MaxLength=2, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_CERTIF") { SystemTypeId =167, MaxLength=16, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId =167, MaxLength=3, IsNullable = false });
+            Columns.Add(new ModelColumn("T_RET_CPR") { SystemTypeId =167, MaxLength=3, IsNullable = true });
+            // The voucher type, number and line number together must be unique. N_RENGLON is a
+            // nullable smallint, so a null line number also counts toward uniqueness.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "N_RENGLON" } });
+            // IX_1 and IX_2 hold the same four columns in a different leading order. One serves
+            // lookups by code then date, the other by date then code. Keep the two definitions in
+            // step.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_RET", "FECHA_CONT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "FECHA_CONT", "COD_RET", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("PK_GVA67"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA67" } });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA69, linking a voucher (T_COMP, N_COMP) to another voucher
+    /// (TCOMP_CANC, NCOMP_CANC).
+    /// </summary>
+    public class GVA69 : ModelTable
+    {
+        public GVA69() : base("GVA69")
+        {
+            Columns.Add(new ModelColumn("FECHA_CANC") { SystemTypeId =61, MaxLength=8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =167, MaxLength=20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA69") { SystemTypeId =56, MaxLength=4, IsNullable = false });
+            // System type 106 is decimal. The MaxLength of 13 is the storage size in bytes, not
+            // the digit count.
+            Columns.Add(new ModelColumn("IMP_CANC") { SystemTypeId =106, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_CANC_U") { SystemTypeId =106, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT_UNI") { SystemTypeId =106, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId =106, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId =167, MaxLength=13, IsNullable = false });
+            Columns.Add(new ModelColumn("NCOMP_CANC") { SystemTypeId =167, MaxLength=13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId =167, MaxLength=3, IsNullable = false });
+            Columns.Add(new ModelColumn("TCOMP_CANC") { SystemTypeId =167, MaxLength=3, IsNullable = false });
+            // This uniqueness covers the pair of vouchers, so the same two vouchers can be linked
+            // only once. NCOMP_CANC is nullable while TCOMP_CANC is not.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "TCOMP_CANC", "NCOMP_CANC" } });
+            // Non-unique index that allows lookups starting from the linked voucher side.
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "TCOMP_CANC", "NCOMP_CANC" } });
+            Indexes.Add(new ModelIndex("PK_GVA69"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA69" } });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA75, a profile list keyed by COD_PERFIL with single-character
+    /// approval flags.
+    /// </summary>
+    public class GVA75 : ModelTable
+    {
+        public GVA75() : base("GVA75")
+        {
+            Columns.Add(new ModelColumn("APRUE_CANT") { SystemTypeId =167, MaxLength=1, IsNullable = true });
+            Columns.Add(new ModelColumn("APRUE_COND") { SystemTypeId =167, MaxLength=1, IsNullable = true });
+            Columns.Add(new ModelColumn("APRUE_PREC") { SystemTypeId =167, MaxLength=1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId =167, MaxLength=6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId =167, MaxLength=30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =167, MaxLength=20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA75") { SystemTypeId =56, MaxLength=4, IsNullable = false });
+            // SKIN_APROB is a 250-character varchar and the widest column among these tables, so
+            // length checks must allow 250.
+            Columns.Add(new ModelColumn("SKIN_APROB") { SystemTypeId =167, MaxLength=250, IsNullable = true });
+            // COD_PERFIL is unique. IX_1 is a non-unique index used for searching by description.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA75"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA75" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected layout of table GVA76, which has the same structure as GVA74: a profile-user link
+    /// table.
+    /// </summary>
+    public class GVA76 : ModelTable
+    {
+        public GVA76() : base("GVA76")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId =167, MaxLength=6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId =167, MaxLength=20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA76") { SystemTypeId =56, MaxLength=4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId =167, MaxLength=30, IsNullable = false });
+            // Both column orders are unique, so each pair appears only once and either side can be
+            // looked up through its own index.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA76"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA76" } });
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of ITEM_COSTO_LABORAL. The amount, percentage and cap columns are all
+    /// nullable.
+    /// </summary>
+    public class ITEM_COSTO_LABORAL : ModelTable
+    {
+        public ITEM_COSTO_LABORAL()
+            : base("ITEM_COSTO_LABORAL")
+        {
+            Columns.Add(new ModelColumn("APLICA_TOPE_DE"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            // Type 175 is char(1), so this flag and HABILITADO are fixed-width, unlike the varchar
+            // flags in other tables.
+            Columns.Add(new ModelColumn("APLICA_TOPE_ITEM"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ITEM_COSTO_LABORAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_ITEM_COSTO_LABORAL"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ITEM_COSTO_LABORAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 60 is money, stored in 8 bytes with four decimal places.
+            // PORC_ITEM_COSTO_LABORAL and TOPE_VALOR_ITEM use the same type.
+            Columns.Add(new ModelColumn("IMP_ITEM_COSTO_LABORAL"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_ITEM_COSTO_LABORAL"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_VALOR_COSTO_LABORAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("TOPE_VALOR_ITEM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            // The code is unique even though it is not the key. Two items with the same
+            // COD_ITEM_COSTO_LABORAL are rejected.
+            Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ITEM_COSTO_LABORAL" } });
+            Indexes.Add(new ModelIndex("PK_ITEM_COSTO_LABORAL") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ITEM_COSTO_LABORAL" } });
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of ITEM_SUELDO. Its two classification columns refer to lookup tables by code
+    /// instead of by an integer id.
+    /// </summary>
+    public class ITEM_SUELDO : ModelTable
+    {
+        public ITEM_SUELDO()
+            : base("ITEM_SUELDO")
+        {
+            // This varchar code is the foreign key to APLICA_PORC_SOBRE. Its length of 10 must
+            // stay compatible with the referenced column.
+            Columns.Add(new ModelColumn("APLICA_PORC_SOBRE"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("APLICA_TOPE_ITEM"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ITEM_SUELDO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_ITEM_SUELDO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            // EDITA and HABILITADO are char(1) flags, type 175.
+            Columns.Add(new ModelColumn("EDITA"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ITEM_SUELDO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // Type 60 is money, so percentages are stored with four fixed decimal places.
+            Columns.Add(new ModelColumn("PORC_ITEM_SUELDO"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            // This varchar code is the foreign key to TIPO_ITEM_SUELDO. It is nullable, so an item
+            // may have no type.
+            Columns.Add(new ModelColumn("TIPO_ITEM_SUELDO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_TICKET"){SystemTypeId = 167, MaxLength = 12, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_VALOR"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("TOPE_VALOR_ITEM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            // Each foreign-key column has its own nonclustered index, named with the _FK suffix.
+            Indexes.Add(new ModelIndex("APLICA_PORC_SOBRE_ITEM_SUELDO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "APLICA_PORC_SOBRE" } });
+            // COD_ITEM_SUELDO is unique, which makes it a second key next to ID_ITEM_SUELDO.
+            Indexes.Add(new ModelIndex("ITEM_SUELDO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ITEM_SUELDO" } });
+            Indexes.Add(new ModelIndex("PK_ITEM_SUELDO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ITEM_SUELDO" } });
+            Indexes.Add(new ModelIndex("TIPO_ITEM_SUELDO_ITEM_SUELDO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_ITEM_SUELDO" } });
+            // The referenced column carries the same name as its table, APLICA_PORC_SOBRE. A null
+            // value here skips the check.
+            ForeignKeys.Add(new ModelForeignKey("FK_ITEM_SUE_APLICA_PO_APLICA_P"){ReferencedTableName = "APLICA_PORC_SOBRE", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "APLICA_PORC_SOBRE", ReferencedColumnName = "APLICA_PORC_SOBRE"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_ITEM_SUE_TIPO_ITEM_TIPO_ITE"){ReferencedTableName = "TIPO_ITEM_SUELDO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ForeignKeyColumnName = "TIPO_ITEM_SUELDO", ReferencedColumnName = "TIPO_ITEM_SUELDO"}}});
+        }
+    }
+}

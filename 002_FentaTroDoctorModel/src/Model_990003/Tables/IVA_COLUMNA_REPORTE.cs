@@ -1,0 +1,33 @@
+using FentaTro.Doctor.Model.Model_990003;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout for IVA_COLUMNA_REPORTE, a child of IVA_REPORTE through a required
+    /// ID_IVA_REPORTE.
+    /// </summary>
+    public class IVA_COLUMNA_REPORTE : ModelTable
+    {
+        public IVA_COLUMNA_REPORTE() : base("IVA_COLUMNA_REPORTE")
+        {
+            Columns.Add(new ModelColumn("ANCHO_COL"){ SystemTypeId = 52,MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("COLUMNA"){ SystemTypeId = 167,MaxLength = 43, IsNullable = true});
+			// Column named DECIMAL, which is a reserved word in SQL, so any query built from this
+			// name needs quoting.
+			Columns.Add(new ModelColumn("DECIMAL"){ SystemTypeId = 52,MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167,MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("FORMATO_IMPRESION"){ SystemTypeId = 167,MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_IVA_COLUMNA_REPORTE"){ SystemTypeId = 56,MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_IVA_REPORTE"){ SystemTypeId = 56,MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPRIME"){ SystemTypeId = 167,MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("N_COLUMNA"){ SystemTypeId = 52,MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("TITULO_COL"){ SystemTypeId = 167,MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("TOTALIZA"){ SystemTypeId = 175,MaxLength = 1, IsNullable = false});
+            // N_COLUMNA is nullable, so uniqueness per report holds only for rows that set a
+            // column number.
+            Indexes.Add(new ModelIndex("IVA_COLUMNA_REPORTE_UK"){ IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new(){"ID_IVA_REPORTE","N_COLUMNA"}});
+			Indexes.Add(new ModelIndex("PK_IVA_COLUMNA_REPORTE"){ IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new(){"ID_IVA_COLUMNA_REPORTE"}});
+			ForeignKeys.Add(new ModelForeignKey("FK_IVA_COLUMNA_REPORTE"){ ReferencedTableName = "IVA_REPORTE",Columns = new(){                    new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_IVA_REPORTE" , ReferencedColumnName = "ID_IVA_REPORTE"}}});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Expected layout of IVA_MODELO_INGRESO. It is referenced by
+	/// IVA_DETALLE_LETRA_TIPO_COMPROBANTE.
+	/// </summary>
+	public class IVA_MODELO_INGRESO : ModelTable
+	{
+		public IVA_MODELO_INGRESO() : base("IVA_MODELO_INGRESO")
+		{
+			Columns.Add(new ModelColumn("DESC_MOD"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			// Both enable flags are required single characters. A new row must give a value for
+			// each unless the database supplies a default.
+			Columns.Add(new ModelColumn("HABILITADO_COMPRAS"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("HABILITADO_VENTAS"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MOD_ING_CO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			// OBSERVACIONES is varchar(1000), the widest text column in these tables.
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "MOD_ING_CO"}});
+			Indexes.Add(new ModelIndex("PK_IVA_MODELO_INGRESO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IVA_MODELO_INGRESO"}});
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Model.Model_990003;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Mapping from a smallint activity code, COD_ACT_ST, to an IVA_ACTIVIDAD_IB row.
+    /// </summary>
+    public class IVA_RELACION_ACTIVIDAD_IB : ModelTable
+    {
+        public IVA_RELACION_ACTIVIDAD_IB() : base ("IVA_RELACION_ACTIVIDAD_IB")
+        {
+            // Type 52 smallint. The code is required and unique, so each code maps to at most one
+            // row.
+            Columns.Add(new ModelColumn("COD_ACT_ST"){SystemTypeId = 52, MaxLength =2,IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_ORIGEN"){SystemTypeId = 167, MaxLength =60,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength =20,IsNullable = true});
+            // This column is nullable, so a code may stay unmapped while the foreign key still
+            // holds.
+            Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB"){SystemTypeId = 56, MaxLength =4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_RELACION_ACTIVIDAD_IB"){SystemTypeId = 56, MaxLength =4,IsNullable = false});
+            Indexes.Add(new ModelIndex("IVA_RELACION_ACTIVIDAD_IB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_ACT_ST"}});
+            Indexes.Add(new ModelIndex("PK_IVA_RELACION_ACTIVIDAD_IB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_IVA_RELACION_ACTIVIDAD_IB"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_ACTIVIDAD_IB_RELACION"){ReferencedTableName = "IVA_ACTIVIDAD_IB", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_IVA_ACTIVIDAD_IB", ReferencedColumnName = "ID_IVA_ACTIVIDAD_IB"}}});
+        }
+    }
+}

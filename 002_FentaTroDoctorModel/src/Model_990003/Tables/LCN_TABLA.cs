@@ -1,0 +1,66 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of the table pairing a table name with a logical component name.
+    /// </summary>
+    public class LCN_TABLA : ModelTable
+    {
+        public LCN_TABLA() : base("LCN_TABLA")
+        {
+            Columns.Add(new ModelColumn("ID_LCN_TABLA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOMBRECOMPLOGICO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOMBRETABLA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = false
+            });
+            // This index and AK_IX_1_LCN_TABL cover the same two columns in opposite order. Both
+            // enforce the same pair uniqueness, and each supports seeks that lead with its first
+            // column.
+            Indexes.Add(new ModelIndex("AK_IX_0_LCN_TABL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "NOMBRETABLA",
+                    "NOMBRECOMPLOGICO"
+                }
+            });
+            // Leads with NOMBRECOMPLOGICO, so lookups by component name alone can use this index.
+            Indexes.Add(new ModelIndex("AK_IX_1_LCN_TABL")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "NOMBRECOMPLOGICO",
+                    "NOMBRETABLA"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_LCN_TABLA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                {
+                    "ID_LCN_TABLA"
+                }
+            });
+        }
+    }
+}

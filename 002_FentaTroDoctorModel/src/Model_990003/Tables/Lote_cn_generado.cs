@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+public class LOTE_CN_GENERADO : ModelTable
+{
+	public LOTE_CN_GENERADO() : base("LOTE_CN_GENERADO")
+	{
+		// Every column here is NOT NULL except OBSERVACIONES, so a row cannot exist without its
+		// module, branch, origin and generation audit fields.
+		Columns.Add(new ModelColumn("COD_MODULO"){ SystemTypeId= 167, MaxLength= 3, IsNullable= false });
+		Columns.Add(new ModelColumn("ESTADO_LOTE_CN"){ SystemTypeId= 167, MaxLength= 15, IsNullable= false });
+		Columns.Add(new ModelColumn("FECHA_GENERACION"){ SystemTypeId= 61, MaxLength= 8, IsNullable= false });
+		Columns.Add(new ModelColumn("ID_LOTE_CN_GENERADO"){ SystemTypeId= 56, MaxLength= 4, IsNullable= false });
+		Columns.Add(new ModelColumn("ID_ORIGEN_EXPORTACION"){ SystemTypeId= 56, MaxLength= 4, IsNullable= false });
+		Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId= 56, MaxLength= 4, IsNullable= false });
+		Columns.Add(new ModelColumn("NRO_LOTE_CN_GENERADO"){ SystemTypeId= 56, MaxLength= 4, IsNullable= false });
+		Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId= 167, MaxLength= 1000, IsNullable= true });
+		Columns.Add(new ModelColumn("TERMINAL_GENERACION"){ SystemTypeId= 167, MaxLength= 255, IsNullable= false });
+		Columns.Add(new ModelColumn("USUARIO_GENERACION"){ SystemTypeId= 167, MaxLength= 120, IsNullable= false });
+
+		// Batch numbers are unique per branch, not globally: two branches may each hold batch 1,
+		// but one branch cannot repeat a number.
+		Indexes.Add(new ModelIndex("LOTE_CN_GENERADO_UK"){ IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{ "ID_SUCURSAL", "NRO_LOTE_CN_GENERADO" } });
+		Indexes.Add(new ModelIndex("MODULO_LOTE_CN_GENERADO_FK"){ IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{ "COD_MODULO" } });
+		Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_LOTE_CN_GENERADO_FK"){ IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{ "ID_ORIGEN_EXPORTACION" } });
+		// The primary key is the only index of type 1; the unique key and the foreign-key support
+		// indexes are all type 2, and the checker compares this value as well as the column list.
+		Indexes.Add(new ModelIndex("PK_LOTE_CN_GENERADO"){ IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns= new List<string>{ "ID_LOTE_CN_GENERADO" } });
+		Indexes.Add(new ModelIndex("SUCURSAL_LOTE_CN_GENERADO_FK"){ IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{ "ID_SUCURSAL" } });
+
+		// Each foreign key has a matching non-unique index above on the same single column, so
+		// dropping a key here without its index leaves the checker expecting an index with nothing
+		// referencing it.
+		ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_GEN_ORIGEN_EXP"){ ReferencedTableName= "ORIGEN_EXPORTACION"
+					, Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName= "ID_ORIGEN_EXPORTACION", ReferencedColumnName= "ID_ORIGEN_EXPORTACION" } } } );
+		ForeignKeys.Add(new ModelForeignKey("FK_LOTE_CN_MODULO"){ ReferencedTableName= "MODULO"
+					, Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName= "COD_MODULO", ReferencedColumnName= "COD_MODULO" } } } );
+		ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_LOTE_CN_GENERADO"){ ReferencedTableName= "SUCURSAL"
+					, Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName= "ID_SUCURSAL", ReferencedColumnName= "ID_SUCURSAL" } } } );
+	}
+}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference layout of ASIENTO_TR. It is like ASIENTO_SB but adds COD_TRA60 and has no currency
+    /// or quotation-type foreign keys.
+    /// </summary>
+    public class ASIENTO_TR : ModelTable
+    {
+        public ASIENTO_TR()
+            : base("ASIENTO_TR")
+        {
+            // A nullable varchar of up to 10 bytes.
+            Columns.Add(new ModelColumn("COD_TRA60"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZACION_MONEDA"){SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("D_H"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_MONEDA_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_TR_FK"){Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            // The column order differs from ASIENTO_SB_UK: this one leads with the id. The
+            // comparison treats order as part of the index definition.
+            Indexes.Add(new ModelIndex("ASIENTO_TR_UK"){Columns = new List<string>{"ID_ASIENTO_TR","NRO_RENGLON_ASIENTO_TR","ID_CUENTA"}, IsUnique = true, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_TR_FK"){Columns = new List<string>{"ID_CUENTA"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            // The clustered primary key on ID_ASIENTO_TR.
+            Indexes.Add(new ModelIndex("PK_ASIENTO_TR"){Columns = new List<string>{"ID_ASIENTO_TR"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1});
+
+            // Each line must belong to an existing ASIENTO_COMPROBANTE_TR row.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_COMP_TR"){Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_TR",ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_TR"}},ReferencedTableName = "ASIENTO_COMPROBANTE_TR"});
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_ASIENTO_TR"){Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_CUENTA",ReferencedColumnName = "ID_CUENTA"}},ReferencedTableName = "CUENTA"});
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Interface;
+
+// ReSharper disable InconsistentNaming
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    #nullable enable
+    /// <summary>
+    /// Expected shape of ORGANISMO_GCIA, an address and contact record much like ORGANISMO_APV but
+    /// without contribution amounts or a COMUNA link.
+    /// </summary>
+    public class ORGANISMO_GCIA : ModelTable
+    {
+        public ORGANISMO_GCIA() : base("ORGANISMO_GCIA")
+        {
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // Business code, not null and unique through COD_ORGANISMO_GCIA_UK.
+            Columns.Add(new ModelColumn("COD_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ORGANISMO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+
+            // The unique index name here puts COD_ first, unlike ORGANISMO_APV_UK; it must match
+            // the live name, not follow the other table.
+            Indexes.Add(new ModelIndex("COD_ORGANISMO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "COD_ORGANISMO_GCIA" } });
+            // This index covers ID_PROVINCIA even though its name mentions CONCEPTO; the name must
+            // stay as the live database has it.
+            Indexes.Add(new ModelIndex("CONCEPTO_ORGANISMO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("PK_ORGANISMO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "ID_ORGANISMO_GCIA" } });
+
+            // A short constraint name, as the live schema has it; renaming it would show up as a
+            // difference.
+            ForeignKeys.Add(new ModelForeignKey("FK_ORGANISM_CONCEPTO__PROVINCI")
+            {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" },
+                },
+            });
+        }
+    }
+    #nullable disable
+}

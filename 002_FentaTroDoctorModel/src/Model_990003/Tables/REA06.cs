@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Data.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+  /// <summary>
+  /// Expected layout of REA06. COD_CONCEP is the unique code, and the four COD_NOV columns are
+  /// optional 5-character codes.
+  /// </summary>
+  public class REA06:ModelTable
+  {
+    public REA06():base("REA06")
+    {
+      this.Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId=167,MaxLength=6,IsNullable=false});
+      this.Columns.Add(new ModelColumn("COD_NOV_FA"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+      this.Columns.Add(new ModelColumn("COD_NOV_H1"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+      this.Columns.Add(new ModelColumn("COD_NOV_H2"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+      this.Columns.Add(new ModelColumn("COD_NOV_TA"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+      this.Columns.Add(new ModelColumn("DESC_CONCE"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+      this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+      // GENERA_HS and JUSTIFICA are bit flags and nullable, so each one can hold three states:
+      // null, 0 or 1.
+      this.Columns.Add(new ModelColumn("GENERA_HS"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+      this.Columns.Add(new ModelColumn("ID_REA06"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+      this.Columns.Add(new ModelColumn("JUSTIFICA"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+      // COD_CONCEP is unique and NOT NULL. DESC_CONCE is indexed but may repeat.
+      this.Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"COD_CONCEP"}});
+      this.Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"DESC_CONCE"}});
+      this.Indexes.Add(new ModelIndex("PK_REA06"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_REA06"}});
+    }
+  }
+}

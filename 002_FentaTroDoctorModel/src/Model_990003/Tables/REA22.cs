@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table REA22, with one row for each COD_LEGAJO and FECHA_RESU.
+    /// </summary>
+    public class REA22 : ModelTable
+    {
+        public REA22() : base("REA22")
+        {
+            // Type id 104 is bit. AUSENTE, PRE_SIN_PE and PROCESADO are nullable flags.
+            Columns.Add(new ModelColumn("AUSENTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CON_AU"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            // COD_LEGAJO and FECHA_RESU are the only required columns apart from the key. Both are
+            // needed for the unique indexes.
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            // The hour amounts below are varchar(4) text, not numbers. A numeric column in a live
+            // table would not match.
+            Columns.Add(new ModelColumn("DESCUENTO1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCUENTO2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ESPERADA_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_1_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_1_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_2_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("EXTRAS_2_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HS_JUST_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("HS_JUST_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA22"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NORMALES_D"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NORMALES_N"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("PRE_SIN_PE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PROCESADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_EX1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_EX2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("R_ACUM_NOR"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_EX1"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_EX2"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REALES_NOR"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // REVISADO is a one-character varchar, not a bit like the other flags.
+            Columns.Add(new ModelColumn("REVISADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // IX_0 and IX_1 are both unique over the same pair in opposite orders. Either one
+            // alone enforces one summary per legajo and date.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_RESU", "COD_LEGAJO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_LEGAJO", "FECHA_RESU"}});
+            // The clustered primary key is ID_REA22. The natural key is held only by the unique
+            // indexes.
+            Indexes.Add(new ModelIndex("PK_REA22"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA22"}});
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.DatabaseObjects.Base;
+using FentaTro.Doctor.Model.DatabaseObjects.General;
+using FentaTro.Doctor.Model.Enums;
+using static FentaTro.Doctor.Model.Enums.SystemTypes;
+using FentaTro.Doctor.Model.DatabaseObjects.MetadataBuilders;
+using FentaTro.Doctor.Model.Tools;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	///<summary>Table SBA03</summary>
+	public class SBA03 : ModelTable
+	{
+		/// <summary>
+		/// Expected shape of SBA03, where SUB_COD is a required, unique small integer code
+		/// alongside the surrogate key.
+		/// </summary>
+		public SBA03()
+		: base("SBA03")
+		{
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+			Columns.Add(new ModelColumn("SUB_COD") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+
+			// A duplicate SUB_COD breaks this unique index; NOMBRE is indexed but may repeat or be
+			// null.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "SUB_COD" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE" } });
+			Indexes.Add(new ModelIndex("PK_SBA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA03" } });
+		}
+	}
+}

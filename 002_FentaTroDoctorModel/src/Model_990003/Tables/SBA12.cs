@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Model of table SBA12: a smallint CODIGO with a description.
+	/// </summary>
+	public class SBA12 : ModelTable
+	{
+        public SBA12() : base("SBA12")
+        {
+              // CODIGO is a non-nullable smallint and carries the unique index IX_0, so each
+              // numeric code appears once.
+              Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+              Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+              Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+              Columns.Add(new ModelColumn("ID_SBA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+    
+              Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"CODIGO" } });
+              // DESCRIPCIO is not unique, so repeated descriptions are allowed.
+              Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"DESCRIPCIO" } });
+              Indexes.Add(new ModelIndex("PK_SBA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_SBA12" } });
+        }
+	}
+}

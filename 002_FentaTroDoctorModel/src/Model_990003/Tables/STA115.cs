@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Constants;
+using FentaTro.Doctor.Model.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of STA115, the template headers. Each COD_PLANTI appears at most once.
+    /// </summary>
+    public class STA115 : ModelTable
+    {
+        public STA115() :  
+          base("STA115")
+        {
+			// COD_PLANTI is nullable but uniquely indexed, so SQL Server allows only one row with
+			// a null code.
+			Columns.Add(new ModelColumn("COD_PLANTI") {SystemTypeId = 167,MaxLength = 10,IsNullable = true });
+			Columns.Add(new ModelColumn("DES_PLANTI") {SystemTypeId = 167,MaxLength = 30,IsNullable = true });
+			// ESCALA_1 and ESCALA_2 are 2-character codes. Their values are matched by VALOR_1 and
+			// VALOR_2 in STA116.
+			Columns.Add(new ModelColumn("ESCALA_1") {SystemTypeId = 167,MaxLength = 2,IsNullable = true });
+			Columns.Add(new ModelColumn("ESCALA_2") {SystemTypeId = 167,MaxLength = 2,IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable = true });
+			Columns.Add(new ModelColumn("ID_STA115") {SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_PLANTI", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "DES_PLANTI", }});
+			Indexes.Add(new ModelIndex("PK_STA115"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA115", }});
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using FentaTro.Model;
+
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    public class STA24 : ModelTable
+    {
+        /// <summary>
+        /// Lot or dispatch details per document line, keyed like STA23 but with NUM_PARTI instead
+        /// of a serial number.
+        /// </summary>
+        public STA24() : base("STA24")
+        {
+            Columns.Add(new ModelColumn("ADUANA"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD_2"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_VTO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA24"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("N_DESPACHO"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            // SystemTypeId 62 is float, stored in 8 bytes.
+            Columns.Add(new ModelColumn("NUM_PARTI"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PAIS"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+            // Unique over the line and NUM_PARTI; NUM_PARTI is nullable, and under SQL Server one
+            // NULL per line is allowed by this index.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP", "N_COMP", "RENGLON", "NUM_PARTI"}});
+            Indexes.Add(new ModelIndex("PK_STA24"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_STA24"}});
+        }
+    }
+
+}

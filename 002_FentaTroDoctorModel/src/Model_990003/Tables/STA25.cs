@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Model;
+
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    public class STA25 : ModelTable
+    {
+        /// <summary>
+        /// Links an article to a deposit; both columns are required.
+        /// </summary>
+        public STA25() : base("STA25")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("DEPOSITO"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA25"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // IX_0 and IX_1 are the same unique pair in both key orders, so each article-deposit
+            // pair appears once.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ARTICU", "DEPOSITO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DEPOSITO", "COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_STA25"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_STA25"}});
+        }
+    }
+
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of STA89. Its purchase unit column links to MEDIDA through the foreign key
+    /// at the end.
+    /// </summary>
+    public class STA89 : ModelTable
+    {
+        public STA89 ()
+            : base("STA89")
+        {
+            Columns.Add(new ModelColumn("COD_ARTGEN"){SystemTypeId = 167,MaxLength = 15,IsNullable = true});
+            // Decimal column; MaxLength 13 is its byte size, not its digit count.
+            Columns.Add(new ModelColumn("EQUIVALENC"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA89"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("PRE_HABIT"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+
+            // Each COD_ARTGEN may appear once per ID_MEDIDA_COMPRA. Because both columns are
+            // nullable, rows containing NULLs still compete for uniqueness under SQL Server index
+            // rules.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_ARTGEN", "ID_MEDIDA_COMPRA"}});
+            // Non-unique, so several rows may share the same COD_ARTGEN and PRE_HABIT pair.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_ARTGEN", "PRE_HABIT"}});
+            Indexes.Add(new ModelIndex("PK_STA89") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_STA89"}});
+
+            // Referenced column ID_MEDIDA must exist in MEDIDA's own model for this key to be
+            // created.
+            ForeignKeys.Add(new ModelForeignKey("FK_STA89_ID_MEDIDA_COMPRA") {ReferencedTableName = "MEDIDA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MEDIDA_COMPRA", ReferencedColumnName = "ID_MEDIDA"} }});
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of STA96_DEFECTO. It mirrors STA96, but the article code is replaced by a
+    /// link to STA11_DEFECTO.
+    /// </summary>
+    public class STA96_DEFECTO : ModelTable
+    {
+        public STA96_DEFECTO ()
+            : base("STA96_DEFECTO")
+        {
+            Columns.Add(new ModelColumn("CLA_IMP_CL"){SystemTypeId = 167,MaxLength = 6,IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ALICUO"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA141"){SystemTypeId = 167,MaxLength = 10,IsNullable = true});
+            Columns.Add(new ModelColumn("COD_IMPUES"){SystemTypeId = 167,MaxLength = 2,IsNullable = true});
+            // FILLER is 100 bytes here, while STA96 uses 20. The checker compares each table
+            // against its own value.
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+            // Nullable, so a row may exist without a STA11_DEFECTO reference.
+            Columns.Add(new ModelColumn("ID_STA11_DEFECTO"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA96_DEFECTO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("LEYENDA"){SystemTypeId = 167,MaxLength = 60,IsNullable = true});
+
+            // Uniqueness includes ID_STA11_DEFECTO, so the same tax, rate and class combination
+            // may repeat for different default articles.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", "ID_STA11_DEFECTO"}});
+            Indexes.Add(new ModelIndex("PK_STA96_DEFECTO") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_STA96_DEFECTO"}});
+
+            // Requires table STA11_DEFECTO with column ID_STA11_DEFECTO to be present for the key
+            // to be created.
+            ForeignKeys.Add(new ModelForeignKey("FK_STA96_DEFECTO_ID_STA11_DEFECTO") {ReferencedTableName = "STA11_DEFECTO",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_STA11_DEFECTO", ReferencedColumnName = "ID_STA11_DEFECTO"} }});
+        }
+    }
+}

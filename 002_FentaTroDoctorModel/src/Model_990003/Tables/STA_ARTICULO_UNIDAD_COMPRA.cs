@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Reference shape of STA_ARTICULO_UNIDAD_COMPRA: purchase units per article, each tied to
+    /// MEDIDA.
+    /// </summary>
+    public class STA_ARTICULO_UNIDAD_COMPRA : ModelTable
+    {
+        public STA_ARTICULO_UNIDAD_COMPRA ()
+            : base("STA_ARTICULO_UNIDAD_COMPRA")
+        {
+            Columns.Add(new ModelColumn("EQUIVALENCIA"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 100,IsNullable = true});
+            // bit flag, and also the second key column of IX_1.
+            Columns.Add(new ModelColumn("HABITUAL"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
+            // Non-nullable here, unlike the nullable ID_MEDIDA_COMPRA in STA89. Each table is
+            // checked against its own setting.
+            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_STA_ARTICULO_UNIDAD_COMPRA"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_STA11"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+
+            // An article may list each purchase unit only once.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_STA11", "ID_MEDIDA_COMPRA"}});
+            // Non-unique, so several rows of one article may carry the same HABITUAL value.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_STA11", "HABITUAL"}});
+            Indexes.Add(new ModelIndex("PK_STA_ARTICULO_UNIDAD_COMPRA") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_STA_ARTICULO_UNIDAD_COMPRA"}});
+
+            // Only the unit column has a declared foreign key; ID_STA11 has none in this model.
+            ForeignKeys.Add(new ModelForeignKey("FK_STA_ARTICULO_UNIDAD_COMPRA_ID_MEDIDA_COMPRA") {ReferencedTableName = "MEDIDA",Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MEDIDA_COMPRA", ReferencedColumnName = "ID_MEDIDA"} }});
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table SUA02, one row per COD_CON.
+    /// </summary>
+    public class SUA02 : ModelTable
+    {
+        public SUA02() : base("SUA02")
+        {
+            // bit columns (104) always report a length of 1 byte.
+            Columns.Add(new ModelColumn("AFEC_788") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFEC_GAN") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFEC_SIJP") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CLASIFSIJP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // COD_CON is a smallint, NOT NULL and unique through IX_0.
+            Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // COD_FOR is nullable and indexed without a uniqueness rule, so many rows may point at
+            // the same COD_FOR value or have none.
+            Columns.Add(new ModelColumn("COD_FOR") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_CAJER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("PIC_CAN") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("PORCENT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // Nonclustered unique index on COD_CON. It enforces at most one row per code.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_CON" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_FOR" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESCRIP" }
+            });
+
+            // Clustered primary key on the surrogate int column ID_SUA02.
+            Indexes.Add(new ModelIndex("PK_SUA02")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_SUA02" }
+            });
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Expected shape of table SUA08, one row per COD_GRU.
+    /// </summary>
+    public class SUA08 : ModelTable
+    {
+        public SUA08() : base("SUA08")
+        {
+            // Same type and length, varchar(3) NOT NULL, as SUA01.COD_GRU.
+            Columns.Add(new ModelColumn("COD_GRU") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Unique nonclustered index on COD_GRU.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_GRU" }
+            });
+
+            // Descriptions may repeat because this index is not unique.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "DESCRIP" }
+            });
+
+            // Clustered primary key on ID_SUA08.
+            Indexes.Add(new ModelIndex("PK_SUA08")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_SUA08" }
+            });
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using FentaTro.Model.Flyweights;
+
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+
+
+	/// <summary>
+	/// Journal entry work table for the AF lines; it has the same shape as TMP_ASIENTO_CP and
+	/// TMP_ASIENTO_GV except for the amount and model columns.
+	/// </summary>
+	public class TMP_ASIENTO_AF : ModelTable
+	{
+
+		public TMP_ASIENTO_AF() : base("TMP_ASIENTO_AF")
+		{
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+			{
+				SystemTypeId = 175, MaxLength = 1, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO")
+			{
+				SystemTypeId = 167, MaxLength = 15, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("CONCEPTO_ASIENTO")
+			{
+				SystemTypeId = 167, MaxLength = 100, IsNullable = true
+			});
+			// Nullable here, while TMP_ASIENTO_CP requires COTIZACION; keep each table as
+			// declared.
+			Columns.Add(new ModelColumn("COTIZACION")
+			{
+				SystemTypeId = 106, MaxLength = 9, IsNullable = true
+			});
+			Columns.Add(new ModelColumn("D_H")
+			{
+				SystemTypeId = 175, MaxLength = 1, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("DESC_LEYENDA")
+			{
+				SystemTypeId = 167, MaxLength = 100, IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO")
+			{
+				SystemTypeId = 61, MaxLength = 8, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = 61, MaxLength = 8, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF")
+			{
+				SystemTypeId = 56, MaxLength = 4, IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
+			{
+				SystemTypeId = 56, MaxLength = 4, IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_CUENTA")
+			{
+				SystemTypeId = 56, MaxLength = 4, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = 167, MaxLength = 40, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF")
+			{
+				SystemTypeId = 60, MaxLength = 8, IsNullable = false
+			});
+			// Also nullable here but required in the CP and GV tables.
+			Columns.Add(new ModelColumn("MON_CTE")
+			{
+				SystemTypeId = 175, MaxLength = 1, IsNullable = true
+			});
+			Columns.Add(new ModelColumn("NRO_ASIENTO")
+			{
+				SystemTypeId = 56, MaxLength = 4, IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF")
+			{
+				SystemTypeId = 56, MaxLength = 4, IsNullable = false
+			});
+
+			// FECHA_ASIENTO is in this key but not in the CP or GV keys, so the same entry line
+			// may repeat across dates.
+			Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_AF")
+			{
+				IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>
+				{
+					"ID_INF",
+					"NRO_ASIENTO",
+					"ID_CUENTA",
+					"NRO_RENGLON_ASIENTO_AF",
+					"ASIENTO_ANULACION",
+					"FECHA_ASIENTO",
+					"CLASE_ASIENTO"
+				}
+			});
+		}
+
+		
+	}
+}

@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA48, a pairing of COD_AGRUP with COD_REPART.
+        /// </summary>
+        public class TRA48: ModelTable
+        {
+                public TRA48(): base("TRA48")
+                {
+                        Columns.Add(new ModelColumn("COD_AGRUP") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("COD_REPART") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_TRA48") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        // IX_0 and IX_1 enforce the same pair uniqueness but with the columns
+                        // reversed. Column order is part of the comparison, so both must be listed
+                        // in this exact order.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_REPART", "COD_AGRUP"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_AGRUP", "COD_REPART"}});
+                        Indexes.Add(new ModelIndex("PK_TRA48") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA48"}});
+                }
+        }
+}

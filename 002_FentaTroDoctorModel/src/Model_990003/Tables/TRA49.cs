@@ -1,0 +1,32 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA49. It links one T_COMP/N_COMP pair to a
+        /// T_COMP_C/N_COMP_C/BARRA_C triple.
+        /// </summary>
+        public class TRA49: ModelTable
+        {
+                public TRA49(): base("TRA49")
+                {
+                        // Smallint column that is not nullable, because it is part of both unique
+                        // keys below.
+                        Columns.Add(new ModelColumn("BARRA_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_TRA49") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        Columns.Add(new ModelColumn("N_COMP") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+                        Columns.Add(new ModelColumn("N_COMP_C") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+                        Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+                        Columns.Add(new ModelColumn("T_COMP_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+                        // The full five-column combination is unique. IX_1 holds the same columns
+                        // with the _C triple leading, so a changed column order is reported as a
+                        // mismatch.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"T_COMP", "N_COMP", "T_COMP_C", "N_COMP_C", "BARRA_C"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"T_COMP_C", "N_COMP_C", "BARRA_C", "T_COMP", "N_COMP"}});
+                        Indexes.Add(new ModelIndex("PK_TRA49") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA49"}});
+                }
+        }
+}

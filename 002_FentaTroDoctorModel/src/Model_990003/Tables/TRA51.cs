@@ -1,0 +1,33 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA51.
+        /// </summary>
+        public class TRA51: ModelTable
+        {
+                public TRA51(): base("TRA51")
+                {
+                        Columns.Add(new ModelColumn("BARRA_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("ESTADO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_COMANDA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+                        Columns.Add(new ModelColumn("ID_TRA51") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        Columns.Add(new ModelColumn("N_COMP_C") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+                        Columns.Add(new ModelColumn("T_COMP_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+                        Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+                        // IX_0 and IX_1 enforce uniqueness of the same four columns, with
+                        // ID_COMANDA first or last.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"ID_COMANDA", "T_COMP_C", "N_COMP_C", "BARRA_C"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"T_COMP_C", "N_COMP_C", "BARRA_C", "ID_COMANDA"}});
+                        // Non-unique lookup index. TIPO and ESTADO are nullable, and rows may
+                        // share this combination.
+                        Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"ID_COMANDA", "TIPO", "ESTADO"}});
+                        Indexes.Add(new ModelIndex("PK_TRA51") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA51"}});
+                }
+        }
+}

@@ -1,0 +1,31 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA53.
+        /// </summary>
+        public class TRA53: ModelTable
+        {
+                public TRA53(): base("TRA53")
+                {
+                        // BARRA_C and BARRA_P are nullable yet end the unique keys below. Two rows
+                        // may differ only by NULL, and a unique index treats NULLs as equal.
+                        Columns.Add(new ModelColumn("BARRA_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+                        Columns.Add(new ModelColumn("BARRA_P") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_TRA53") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        Columns.Add(new ModelColumn("N_COMP_C") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+                        Columns.Add(new ModelColumn("N_COMP_P") {SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+                        Columns.Add(new ModelColumn("T_COMP_C") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+                        Columns.Add(new ModelColumn("T_COMP_P") {SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+                        // The _C triple and the _P triple are each unique independently, so any
+                        // given triple can appear in at most one row.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"T_COMP_C", "N_COMP_C", "BARRA_C"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"T_COMP_P", "N_COMP_P", "BARRA_P"}});
+                        Indexes.Add(new ModelIndex("PK_TRA53") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA53"}});
+                }
+        }
+}

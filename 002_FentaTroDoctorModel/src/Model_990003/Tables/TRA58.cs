@@ -1,0 +1,25 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA58, a pairing of COD_MOZO with COD_AGRUP.
+        /// </summary>
+        public class TRA58: ModelTable
+        {
+                public TRA58(): base("TRA58")
+                {
+                        Columns.Add(new ModelColumn("COD_AGRUP") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("COD_MOZO") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_TRA58") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        // The unique pair is declared in both column orders, so a lookup can lead
+                        // with either column.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_MOZO", "COD_AGRUP"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_AGRUP", "COD_MOZO"}});
+                        Indexes.Add(new ModelIndex("PK_TRA58") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA58"}});
+                }
+        }
+}

@@ -1,0 +1,39 @@
+using FentaTro.Doctor.Model.Model;
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+        /// <summary>
+        /// Expected layout of table TRA61.
+        /// </summary>
+        public class TRA61: ModelTable
+        {
+                public TRA61(): base("TRA61")
+                {
+                        Columns.Add(new ModelColumn("APE_ANTER") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+                        // CANTI_ANT is smallint, while CANTIDAD is decimal.
+                        Columns.Add(new ModelColumn("CANTI_ANT") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+                        Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+                        Columns.Add(new ModelColumn("COD_CAJA") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+                        // Float (type 62) and not nullable, because it is part of every unique key
+                        // below.
+                        Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+                        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+                        Columns.Add(new ModelColumn("ID_CIERRE") {SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+                        Columns.Add(new ModelColumn("ID_TRA61") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+                        // Type 104 is bit, stored in 1 byte.
+                        Columns.Add(new ModelColumn("MODIFICADO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+                        Columns.Add(new ModelColumn("SALDO_ANT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+                        Columns.Add(new ModelColumn("SALDO_APE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+                        Columns.Add(new ModelColumn("SALDO_CIER") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+                        // Three unique indexes cover the same three columns, each led by a
+                        // different column. All three must exist with this exact ordering.
+                        Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_CTA", "COD_CAJA", "ID_CIERRE"}});
+                        Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"COD_CAJA", "COD_CTA", "ID_CIERRE"}});
+                        Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){
+"ID_CIERRE", "COD_CAJA", "COD_CTA"}});
+                        Indexes.Add(new ModelIndex("PK_TRA61") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){
+"ID_TRA61"}});
+                }
+        }
+}

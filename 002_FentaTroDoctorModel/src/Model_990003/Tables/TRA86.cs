@@ -1,0 +1,29 @@
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+	/// <summary>
+	/// Reference layout for TRA86. Each row pairs a voucher with an optional cancelling voucher
+	/// (the _CAN columns).
+	/// </summary>
+	public class TRA86 : ModelTable
+	{
+		
+		public TRA86() : base("TRA86")
+		{
+		Columns.Add(new ModelColumn("F_COMP_CAN"){SystemTypeId = 61,MaxLength = 8,IsNullable = true});
+		Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+		Columns.Add(new ModelColumn("ID_TRA86"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+		Columns.Add(new ModelColumn("IMPORT_CAN"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+		Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+		Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167,MaxLength = 13,IsNullable = false});
+		Columns.Add(new ModelColumn("N_COMP_CAN"){SystemTypeId = 167,MaxLength = 13,IsNullable = true});
+		Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = false});
+		Columns.Add(new ModelColumn("T_COMP_CAN"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+		// Non-unique, because many rows may point at the same cancelling voucher or leave it null.
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique= false,IsPrimaryKey= false,IndexType= 2,Columns=new System.Collections.Generic.List<string>{"T_COMP_CAN", "N_COMP_CAN", }});
+		// T_COMP_CAN and N_COMP_CAN are nullable, so uniqueness with nulls follows SQL Server's
+		// rule that nulls compare equal in a unique index.
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique= true,IsPrimaryKey= false,IndexType= 2,Columns=new System.Collections.Generic.List<string>{"T_COMP", "N_COMP", "T_COMP_CAN", "N_COMP_CAN", }});
+		Indexes.Add(new ModelIndex("PK_TRA86"){IsUnique= true,IsPrimaryKey= true,IndexType= 1,Columns=new System.Collections.Generic.List<string>{"ID_TRA86", }});
+		} 		
+	}
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Database model "Tramo para Ganancias"
+    /// </summary>
+	public class TRAMO_GCIA : ModelTable
+    {
+        /// <summary>
+        /// One bracket per period and lower bound: PER_TRAMO_GCIA plus DESDE_NETA is unique, and
+        /// both are required.
+        /// </summary>
+        public TRAMO_GCIA() : base("TRAMO_GCIA")
+        {
+            Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // HASTA_NETA may be null, which leaves room for an open-ended top bracket.
+            Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRAMO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_PAGA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_TRAMO_GCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_PAGA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("UTM") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("PK_TRAMO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TRAMO_GCIA"} });
+            // The columns are listed with the period first, so lookups by period alone use this
+            // index.
+            Indexes.Add(new ModelIndex("TRAMO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"PER_TRAMO_GCIA",  "DESDE_NETA"} });
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990003.Tables
+{
+    /// <summary>
+    /// Database model "Relación Cliente Grupo de Clientes"
+    /// </summary>
+	public class TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES : ModelTable
+    {
+        /// <summary>
+        /// Links clients to groups by code: COD_CLIENTE matches the 6-character code used in TRA97.
+        /// </summary>
+        public TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES() : base("TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES")
+        {
+            Columns.Add(new ModelColumn("COD_CLIENTE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            // The client's own code inside the group, up to 50 characters, optional.
+            Columns.Add(new ModelColumn("COD_CLIENTE_EN_GRUPO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TRA_GRUPO_DE_CLIENTES") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("HABITUAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Both IX_0 and IX_1 are unique on the same pair in opposite orders, so either side
+            // can be searched first and a client joins a group at most once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CLIENTE", "COD_TRA_GRUPO_DE_CLIENTES"} });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_TRA_GRUPO_DE_CLIENTES", "COD_CLIENTE"} });
+            Indexes.Add(new ModelIndex("PK_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TRA_RELACION_CLIENTE_GRUPO_DE_CLIENTES"} });
+        }
+    }
+}

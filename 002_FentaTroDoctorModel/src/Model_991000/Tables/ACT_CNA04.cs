@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    public class ACT_CNA04: ModelTable
+    {
+        public ACT_CNA04(): base("ACT_CNA04")
+        {
+            // varchar(2), required. It is unique through IX_0.
+            Columns.Add(new ModelColumn("COD_AGRUPA"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA04"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            // varchar(20), nullable. IX_1 over it is not unique, so names may repeat.
+            Columns.Add(new ModelColumn("NOM_AGRUPA"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_AGRUPA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOM_AGRUPA"}});
+            // IndexType 1 is clustered. The int id, not COD_AGRUPA, is the primary key.
+            Indexes.Add(new ModelIndex("PK_ACT_CNA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_ACT_CNA04"}});
+        }
+    }
+}

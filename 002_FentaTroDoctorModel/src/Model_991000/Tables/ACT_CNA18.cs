@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	
+	/// <summary>
+	/// Per-period account balances with the same key shape as ACT_CNA15. Each period and account
+	/// pair is unique.
+	/// </summary>
+	public class ACT_CNA18 : ModelTable
+	{
+        public ACT_CNA18()
+            : base("ACT_CNA18")
+        {
+			Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ACT_CNA18"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// N_PERIODO must be present. COD_CTA may be NULL, and a NULL account still counts once
+			// per period in the unique index.
+			Columns.Add(new ModelColumn("N_PERIODO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("SALDO_F_D"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("SALDO_F_H"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// Index order is period first, then account. Keep it matching the other period tables.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "N_PERIODO","COD_CTA" }});
+			Indexes.Add(new ModelIndex("PK_ACT_CNA18"){IsUnique = true,IsPrimaryKey = true,IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_ACT_CNA18" }});
+
+        }
+    }
+}
+#pragma warning restore 1591

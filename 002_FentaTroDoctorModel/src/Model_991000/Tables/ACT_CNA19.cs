@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	
+	/// <summary>
+	/// Unlike the ACT_CNA11_9x tables, both COD_CTA and N_ASIENTO are required here. Uniqueness
+	/// spans three columns instead of two.
+	/// </summary>
+	public class ACT_CNA19 : ModelTable
+	{
+        public ACT_CNA19()
+            : base("ACT_CNA19")
+        {
+			// COD_CTA is non-nullable here, while other tables declare it nullable.
+			Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("DEBE_HABER"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ACT_CNA19"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			// RENGLON stays nullable even though it is the third column of the unique index IX_0.
+			Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("VALOR_ORIG"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// Unique on entry number, account and line number, in that order. The same entry and
+			// line may therefore repeat under different accounts.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "N_ASIENTO","COD_CTA","RENGLON" }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_CTA" }});
+			Indexes.Add(new ModelIndex("PK_ACT_CNA19"){IsUnique = true,IsPrimaryKey = true,IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_ACT_CNA19" }});
+
+        }
+    }
+}
+#pragma warning restore 1591

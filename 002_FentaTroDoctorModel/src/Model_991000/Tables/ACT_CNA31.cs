@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected layout of ACT_CNA31; both columns of the pair are required.
+	/// </summary>
+	public class ACT_CNA31 : ModelTable
+	{
+		public ACT_CNA31()
+			: base("ACT_CNA31")
+		{
+			Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+			Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId=62,MaxLength=8,IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_ACT_CNA31"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"COD_CTA", "COD_COSTO"}});
+			// IX_1 holds the same pair as IX_0 in reverse order, so either column can lead a
+			// lookup; the check expects both indexes to be present.
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique=true, IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"COD_COSTO", "COD_CTA"}});
+			Indexes.Add(new ModelIndex("PK_ACT_CNA31"){IsUnique=true, IsPrimaryKey=true,IndexType=1,Columns=new List<string>{"ID_ACT_CNA31"}});
+		}
+	} // Fin de ACT_CNA31
+} // Fin del namespace FentaTro.Doctor.Model.Model_991000.Tables

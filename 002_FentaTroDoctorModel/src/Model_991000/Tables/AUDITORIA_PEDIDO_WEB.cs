@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of AUDITORIA_PEDIDO_WEB.
+    /// </summary>
+    public class AUDITORIA_PEDIDO_WEB : ModelTable
+    {
+        public AUDITORIA_PEDIDO_WEB() : base("AUDITORIA_PEDIDO_WEB")
+        {
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            // HORA holds time as varchar(6), separately from the datetime FECHA. IX_0 orders rows
+            // by link id, then FECHA, then HORA.
+            Columns.Add(new ModelColumn("HORA") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUDITORIA_PEDIDO_WEB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // ID_GVA121 is the only optional column. No foreign key is declared for it or for
+            // ID_RELACION_PEDIDO_WEB_PEDIDOS.
+            Columns.Add(new ModelColumn("ID_GVA121") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_RELACION_PEDIDO_WEB_PEDIDOS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_RELACION_PEDIDO_WEB_PEDIDOS", "FECHA", "HORA" } });
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_PEDIDO_WEB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_AUDITORIA_PEDIDO_WEB" } });
+        }
+    }
+}

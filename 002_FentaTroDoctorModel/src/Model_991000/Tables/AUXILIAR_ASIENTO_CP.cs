@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>Clase AUXILIAR_ASIENTO_CP.</summary>
+    public class AUXILIAR_ASIENTO_CP : ModelTable
+    {
+        /// <summary>Constructor AUXILIAR_ASIENTO_CP.</summary>
+        public AUXILIAR_ASIENTO_CP() : base("AUXILIAR_ASIENTO_CP")
+        {
+            Columns.Add(new ModelColumn("EDITA_APROPIACION"){SystemTypeId=175, MaxLength=1, IsNullable=false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_CP"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            // Each line stores the amount twice, in the alternate and base currencies or units.
+            // Both are required money values.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP"){SystemTypeId=60, MaxLength=8, IsNullable=false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP"){SystemTypeId=60, MaxLength=8, IsNullable=false});
+            Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
+            // There is no separate unique key, unlike AUXILIAR_ASIENTO_AF. The primary key alone
+            // stops an auxiliary being repeated within a CP entry.
+            Indexes.Add(new ModelIndex("ASIENTO_CP_AUXILIAR_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>()
+                    { "ID_ASIENTO_CP" }});
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_CP_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>()
+                    { "ID_AUXILIAR" }});
+            // The primary key is clustered with ID_ASIENTO_CP first, the same layout as the AF
+            // table.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_CP"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>()
+                    { "ID_ASIENTO_CP", "ID_AUXILIAR" }});
+            // Deleting an ASIENTO_CP row that still has auxiliary lines is blocked unless the live
+            // key cascades. No delete rule is declared here.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CP_AUXILIAR")
+                    { ReferencedTableName = "ASIENTO_CP",
+                              Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_CP", ReferencedColumnName = "ID_ASIENTO_CP"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_CP")
+                    { ReferencedTableName = "AUXILIAR",
+                              Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}}});
+        }
+    }
+}

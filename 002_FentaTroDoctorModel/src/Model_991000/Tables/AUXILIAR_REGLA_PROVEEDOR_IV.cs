@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Same layout as AUXILIAR_REGLA_PROVEEDOR, but for APROPIACION_PROVEEDOR_IV rules.
+    /// </summary>
+    public class AUXILIAR_REGLA_PROVEEDOR_IV : ModelTable
+    {
+        public AUXILIAR_REGLA_PROVEEDOR_IV() : base("AUXILIAR_REGLA_PROVEEDOR_IV")
+        {
+            Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Surrogate key. It is the only clustered index in this table.
+            Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_PROVEEDOR_IV"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_PROVEEDOR_IV_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_APROPIACION_PROVEEDOR_IV"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_PROVEEDOR_IV_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR"}});
+            // Columns run ID_AUXILIAR first, the reverse of the sibling tables. If the checker
+            // compares column order, a reordered definition would be reported as different.
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_PROVEEDOR_IV_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR","ID_APROPIACION_PROVEEDOR_IV"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_PROVEEDOR_IV"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_AUXILIAR_REGLA_PROVEEDOR_IV"}});
+
+            // Both foreign keys are single-column. Each referenced column has the same name as the
+            // local column.
+            ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_PROVEEDOR_IV"){ReferencedTableName = "APROPIACION_PROVEEDOR_IV", Columns = new List<ModelForeignKeyColumn>()
+            {
+                new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_APROPIACION_PROVEEDOR_IV", ReferencedColumnName = "ID_APROPIACION_PROVEEDOR_IV"}
+            }});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_REGLA_PROVEEDOR_IV"){ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>()
+            {
+                new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR"}
+            }});
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA05. Type 61 is datetime, stored in 8 bytes. The six LONG_NIV
+    /// columns are smallint and all nullable.
+    /// </summary>
+    public class BCA05 : ModelTable
+    {
+        public BCA05() : base("BCA05")
+        {
+            Columns.Add(new ModelColumn("ACTIVO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PERIOD") {SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CTA_REFUND") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_PERIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_DESD") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_HAST") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BCA05") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LONG_NIV1") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV3") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV4") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV5") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV6") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("METOD_EOAF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("METOD_EVCC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("N_EJERCICI") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERV") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            // A unique index on COD_PERIOD alone allows one row per period, and at most one row
+            // with a NULL value, although this column is declared NOT NULL.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PERIOD" }});
+            // ACTIVO and DESC_PERIO get non-unique indexes, so repeated values in them are
+            // allowed.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ACTIVO" }});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "DESC_PERIO" }});
+            Indexes.Add(new ModelIndex("PK_BCA05") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_BCA05" }});
+        }
+    }
+}

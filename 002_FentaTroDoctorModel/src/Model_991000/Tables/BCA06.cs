@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA06. It declares no unique key besides the primary key, so
+    /// nothing in the layout limits how many rows the table may hold.
+    /// </summary>
+    public class BCA06 : ModelTable
+    {
+        public BCA06() : base("BCA06")
+        {
+            Columns.Add(new ModelColumn("COD_ACTIVI") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_ACTIV") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMICILIO") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            // Both DURACION and FECHA_INSC are datetime columns of 8 bytes.
+            Columns.Add(new ModelColumn("DURACION") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_INSC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BCA06") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("N_REGISTRO") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RAZON_SOCI") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+
+            // The clustered primary key on ID_BCA06 is the only index this table is expected to
+            // have.
+            Indexes.Add(new ModelIndex("PK_BCA06") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_BCA06" }});
+        }
+    }
+}

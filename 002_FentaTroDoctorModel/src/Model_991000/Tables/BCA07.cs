@@ -1,0 +1,33 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table BCA07. Its columns are the same as BCA02, except that COD_COLUMN
+    /// and DESC_COLUM take the place of COD_FILA and DESC_FILA.
+    /// </summary>
+    public class BCA07 : ModelTable
+    {
+        public BCA07() : base("BCA07")
+        {
+            Columns.Add(new ModelColumn("BORRABLE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_COLUMN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_JERARQ") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PERIOD") {SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_REPORT") {SystemTypeId = 167, MaxLength = 5, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_COLUM") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_BCA07") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_HIJOS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_TITULO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_TOTAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_HABI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // COD_COLUMN is nullable. Within the unique index, each period and report can
+            // therefore hold only one row whose COD_COLUMN is NULL.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PERIOD","COD_REPORT","COD_COLUMN" }});
+            // The hierarchy code is also unique per period and report, and the same single-NULL
+            // rule applies to it.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PERIOD","COD_REPORT","COD_JERARQ" }});
+            Indexes.Add(new ModelIndex("PK_BCA07") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_BCA07" }});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    public class BIEN_PRODUCCION_DETALLE : ModelTable
+    {
+        /// <summary>
+        /// BIEN_PRODUCCION_DETALLE holds per-period production figures for a BIEN_PRODUCCION row,
+        /// bounded by DESFE/HASFE dates.
+        /// </summary>
+        public BIEN_PRODUCCION_DETALLE() : base("BIEN_PRODUCCION_DETALLE")
+        {
+            Columns.Add(new ModelColumn("CANT_BIEN") { SystemTypeId = 106, MaxLength = 9, IsNullable = true });
+            // Both period bounds are NOT NULL datetime, so every row must carry a closed range.
+            Columns.Add(new ModelColumn("DESFE_PRODUCCION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_PRODUCCION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_BIEN_PRODUCCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_BIEN_PRODUCCION_DETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_BIEN") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Indexes.Add(new ModelIndex("BIEN_CANTIDAD_DETALLE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_BIEN_PRODUCCION" } });
+            // At most one detail row may start on a given date for a given production id.
+            // Overlapping ranges that start on different dates are not prevented by this index.
+            Indexes.Add(new ModelIndex("BIEN_PRODUCCION_DETALLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_BIEN_PRODUCCION", "DESFE_PRODUCCION" } });
+            Indexes.Add(new ModelIndex("PK_BIEN_PRODUCCION_DETALLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_BIEN_PRODUCCION_DETALLE" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_BIEN_PRO_BIEN_CANT_BIEN_PRO") { ReferencedTableName = "BIEN_PRODUCCION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_BIEN_PRODUCCION", ReferencedColumnName = "ID_BIEN_PRODUCCION" } } });
+        }
+    }
+}

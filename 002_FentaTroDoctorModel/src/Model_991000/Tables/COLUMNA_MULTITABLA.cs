@@ -1,0 +1,95 @@
+#nullable disable
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+  /// <summary>
+  /// Reference shape of COLUMNA_MULTITABLA, whose rows each belong to one MULTITABLA.
+  /// </summary>
+  public class COLUMNA_MULTITABLA : ModelTable
+  {
+    public COLUMNA_MULTITABLA()
+      : base("COLUMNA_MULTITABLA")
+    {
+      // A smallint stores 2 bytes, and this column is non-nullable.
+      this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR")
+      {
+        SystemTypeId = (byte) 52,
+        MaxLength = (short) 2,
+        IsNullable = false
+      });
+      this.Columns.Add(new ModelColumn("COD_COLUMNA_MULTITABLA")
+      {
+        SystemTypeId = (byte) 167,
+        MaxLength = (short) 10,
+        IsNullable = false
+      });
+      this.Columns.Add(new ModelColumn("DESC_COLUMNA_MULTITABLA")
+      {
+        SystemTypeId = (byte) 167,
+        MaxLength = (short) 40,
+        IsNullable = true
+      });
+      this.Columns.Add(new ModelColumn("ID_COLUMNA_MULTITABLA")
+      {
+        SystemTypeId = (byte) 56,
+        MaxLength = (short) 4,
+        IsNullable = false
+      });
+      this.Columns.Add(new ModelColumn("ID_MULTITABLA")
+      {
+        SystemTypeId = (byte) 56,
+        MaxLength = (short) 4,
+        IsNullable = false
+      });
+      // A tinyint stores 1 byte, which limits column numbers to 0–255 per the type.
+      this.Columns.Add(new ModelColumn("NRO_COLUMNA")
+      {
+        SystemTypeId = (byte) 48,
+        MaxLength = (short) 1,
+        IsNullable = false
+      });
+      this.Columns.Add(new ModelColumn("UNIDAD_VALOR")
+      {
+        SystemTypeId = (byte) 167,
+        MaxLength = (short) 15,
+        IsNullable = true
+      });
+      // The nonclustered index covers only ID_MULTITABLA. Uniqueness of the column number within a
+      // multitabla is not declared here.
+      this.Indexes.Add(new ModelIndex("MULTITABLA_COLUMNAS_FK")
+      {
+        IsUnique = false,
+        IsPrimaryKey = false,
+        IndexType = (byte) 2,
+        Columns = new List<string>()
+        {
+          "ID_MULTITABLA"
+        }
+      });
+      // The clustered primary key is a single int surrogate key.
+      this.Indexes.Add(new ModelIndex("PK_COLUMNA_MULTITABLA")
+      {
+        IsUnique = true,
+        IsPrimaryKey = true,
+        IndexType = (byte) 1,
+        Columns = new List<string>()
+        {
+          "ID_COLUMNA_MULTITABLA"
+        }
+      });
+      this.ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_MULTITABLA_MULTITABLA_COLUMNAS_MULTITABLA")
+      {
+        ReferencedTableName = "MULTITABLA",
+        Columns = new List<ModelForeignKeyColumn>()
+        {
+          new ModelForeignKeyColumn()
+          {
+            ForeignKeyColumnName = "ID_MULTITABLA",
+            ReferencedColumnName = "ID_MULTITABLA"
+          }
+        }
+      });
+    }
+  }
+}
+#nullable restore

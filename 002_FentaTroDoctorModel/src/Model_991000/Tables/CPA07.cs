@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA07, used to compare against and repair a live database; column
+    /// and index names must match the database exactly.
+    /// </summary>
+    public class CPA07 : ModelTable
+    {
+        public CPA07() : base("CPA07")
+        {
+            this.Columns.Add(new ModelColumn("COD_PROVEE") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            // SystemTypeId values follow SQL Server sys.types: 106 is decimal, 167 varchar, 61
+            // datetime, 56 int, 104 bit. For decimal, MaxLength is the storage size in bytes, not
+            // the precision.
+            this.Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ESTADO_DOC") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FECHA_CANC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FECHA_EMIS") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // ID_CPA07 is the only non-nullable column here, since it carries the primary key.
+            this.Columns.Add(new ModelColumn("ID_CPA07") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("IMPORT_DOC") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("MON_CTE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            this.Columns.Add(new ModelColumn("N_COMP_CAN") {SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("N_ORD_PAGO") {SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("T_COMP_CAN") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            this.Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("VTO_DOC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            // Non-unique, so several rows may share supplier, payment order number and due date.
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_PROVEE", "N_ORD_PAGO", "VTO_DOC"}});
+            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"VTO_DOC"}});
+            // IndexType 1 is clustered and 2 nonclustered, so rows are physically ordered by
+            // ID_CPA07.
+            this.Indexes.Add(new ModelIndex("PK_CPA07") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CPA07"}});
+        }
+    }
+}

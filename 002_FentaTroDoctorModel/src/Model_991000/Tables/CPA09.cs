@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA09, with numbered lines under each TIPO_ASIEN.
+    /// </summary>
+    public class CPA09 : ModelTable
+    {
+        public CPA09() : base("CPA09")
+        {
+            // Type 62 is float; MaxLength 8 is its byte size.
+            this.Columns.Add(new ModelColumn("COD_CUENTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            this.Columns.Add(new ModelColumn("CONCEP_ASI") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            this.Columns.Add(new ModelColumn("CONCEPTO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            this.Columns.Add(new ModelColumn("DEBE") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            this.Columns.Add(new ModelColumn("HABER") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_CPA09") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 52 is smallint, two bytes.
+            this.Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            this.Columns.Add(new ModelColumn("TIPO_ASIEN") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // TIPO_ASIEN and RENGLON together must be unique, so each line number appears once per
+            // type.
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"TIPO_ASIEN", "RENGLON"}});
+            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"CONCEP_ASI", "TIPO_ASIEN"}});
+            this.Indexes.Add(new ModelIndex("PK_CPA09") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CPA09"}});
+        }
+    }
+}

@@ -1,0 +1,157 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CPA20. There is at most one row per voucher, as enforced by IX_0.
+    /// </summary>
+    public class CPA20 : ModelTable
+    {
+        public CPA20()
+            : base("CPA20")
+        {
+            Columns.Add(new ModelColumn("CLAS_SIAP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COD_RUBRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("COND_IVA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CTA_PRO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CTO_PRO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("E_MAIL")
+            {
+                SystemTypeId = 167,
+                MaxLength = 60,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("EMAIL_DE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 60,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA20")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("N_CUIT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 15,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_ING_BRUT")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            // varchar(160), much wider than the other identifier columns in this table.
+            Columns.Add(new ModelColumn("N_IVA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 160,
+                IsNullable = true
+            });
+            // A float voucher number. It is nullable even though it sits in the unique IX_0, so
+            // only one row per TCOMP_IN_C may leave it NULL.
+            Columns.Add(new ModelColumn("NCOMP_IN_C")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("PROV_ELECT")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("PROVINCIA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("RAZON_SOCI")
+            {
+                SystemTypeId = 167,
+                MaxLength = 60,
+                IsNullable = true
+            });
+            // NOT NULL, unlike its partner NCOMP_IN_C in IX_0.
+            Columns.Add(new ModelColumn("TCOMP_IN_C")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            // A smallint, with a 2-byte storage size.
+            Columns.Add(new ModelColumn("TIPO_DOC")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("WEB")
+            {
+                SystemTypeId = 167,
+                MaxLength = 60,
+                IsNullable = true
+            });
+            // Uniqueness is on voucher type and number in this order. A different order would not
+            // match.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "TCOMP_IN_C","NCOMP_IN_C" }
+            });
+            // A clustered primary key on the int id.
+            Indexes.Add(new ModelIndex("PK_CPA20")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_CPA20" }
+            });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of table CPA83, linking documents to payment documents per COD_PROVEE and
+    /// TIPO_RETEN.
+    /// </summary>
+    public class CPA83 : ModelTable
+    {
+        public CPA83() : base("CPA83")
+        {
+            this.Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CPA83") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_COMP_PAG") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            // PROVINCIA is nullable here, unlike the unique NOT NULL column in CPA82, and has only
+            // a non-unique index.
+            this.Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("T_COMP_PAG") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("TIPO_RETEN") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "PROVINCIA" } });
+            // Six-column uniqueness; N_COMP_PAG is its only nullable column, so one NULL payment
+            // number per combination of the other five.
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE","TIPO_RETEN","T_COMP","N_COMP","T_COMP_PAG","N_COMP_PAG" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA83") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA83" } });
+        }
+    }
+}

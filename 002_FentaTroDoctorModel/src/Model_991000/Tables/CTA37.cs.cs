@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA37, one row per customer code.
+	/// </summary>
+	public class CTA37 : ModelTable
+	{
+		public CTA37() : base("CTA37")
+		{
+			Columns.Add(new ModelColumn("CLAUSULA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			// COD_CLIENT is a six-character varchar, the same width as CTA33.PROVEEDOR and
+			// CTA38.COD_PROVEE.
+			Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CTA37") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			//Indexes
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>
+				{
+					"COD_CLIENT"
+				}
+			});
+			// The primary key is the surrogate ID_CTA37.
+			Indexes.Add(new ModelIndex("PK_CTA37")
+			{
+				IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>
+				{
+					"ID_CTA37"
+				}
+			});
+		}
+	}
+}

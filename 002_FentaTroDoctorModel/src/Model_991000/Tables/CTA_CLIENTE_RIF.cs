@@ -1,0 +1,29 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_CLIENTE_RIF. Every column except the surrogate key is nullable.
+    /// </summary>
+    public class CTA_CLIENTE_RIF : ModelTable
+    {
+        public CTA_CLIENTE_RIF()
+            : base("CTA_CLIENTE_RIF")
+        {
+            // CODE here is nullable, unlike the required CODE in CTA_CLIENTE_ITC, even though both
+            // share the same length of 15.
+            Columns.Add(new ModelColumn("CODE") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE_RIF") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "CODE", "IDRELATION" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "IDRELATION" } });
+            // Uniqueness covers the full (CODE, IDRELATION, IDFOLDER) triple. IX_0 covers only the
+            // first two columns and stays non-unique, so the same code and relation may repeat
+            // across folders.
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "CODE", "IDRELATION", "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE_RIF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CTA_CLIENTE_RIF" } });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    // -----------------------------------------------------------------
+    // CTA_HORARIO
+    // -----------------------------------------------------------------
+
+    public class CTA_HORARIO : ModelTable
+    {
+        /// <summary>
+        /// The two-character code is the unique business key, and the int ID is the clustered key.
+        /// </summary>
+        public CTA_HORARIO()
+            : base("CTA_HORARIO")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_HORARIO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_HORARIO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA_HORARIO" } });
+            // The description index is not unique, so two schedules may share a description.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_CTA_HORARIO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_HORARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_HORARIO" } });
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    // -----------------------------------------------------------------
+    // CTA_MEDIDA
+    // -----------------------------------------------------------------
+
+    public class CTA_MEDIDA : ModelTable
+    {
+        /// <summary>
+        /// All descriptive columns are nullable, including the uniquely indexed code.
+        /// </summary>
+        public CTA_MEDIDA()
+            : base("CTA_MEDIDA")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_CTA_MEDIDA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_MEDIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("SIGLA_MEDIDA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+
+            // COD_CTA_MEDIDA is nullable but unique, so SQL Server allows only one row with a NULL
+            // code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA_MEDIDA" } });
+            Indexes.Add(new ModelIndex("PK_CTA_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_MEDIDA" } });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using FentaTro.Doctor.Model.Base;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    // -----------------------------------------------------------------
+    // CTA_MOTIVO_DE_INVITACION
+    // -----------------------------------------------------------------
+
+    public class CTA_MOTIVO_DE_INVITACION : ModelTable
+    {
+        /// <summary>
+        /// Unlike the return reasons, this table has a one-character ESTADO column, and its code
+        /// can be up to 10 characters.
+        /// </summary>
+        public CTA_MOTIVO_DE_INVITACION()
+            : base("CTA_MOTIVO_DE_INVITACION")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // Only the code is unique, and the description index allows duplicates.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA_MOTIVO_DE_INVITACION" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_CTA_MOTIVO_DE_INVITACION" } });
+            Indexes.Add(new ModelIndex("PK_CTA_MOTIVO_DE_INVITACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_MOTIVO_DE_INVITACION" } });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected layout of CTA_SALDO_PROVEEDOR. The supplier is identified by the 6-character
+	/// COD_PROVEEDOR rather than by an id, so there is no foreign key to a supplier table.
+	/// </summary>
+	public class CTA_SALDO_PROVEEDOR : ModelTable
+	{
+		public CTA_SALDO_PROVEEDOR() : base("CTA_SALDO_PROVEEDOR")
+		{
+			Columns.Add(new ModelColumn("COD_PROVEEDOR"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA_IMPORTACION"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_SALDO_PROVEEDOR"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("SALDO_CORRIENTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_EXTRANJERA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_CORRIENTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_EXTRANJERA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+			// IX_0 allows one row per import date, branch and supplier code, the same pattern as
+			// CTA_SALDO_CLIENTE.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "FECHA_IMPORTACION", "ID_SUCURSAL", "COD_PROVEEDOR" } });
+			Indexes.Add(new ModelIndex("PK_CTA_SALDO_PROVEEDOR"){ IsUnique = true, IsPrimaryKey = true , IndexType = 1, Columns = new List<string>{ "ID_CTA_SALDO_PROVEEDOR" } });
+
+			// Only the branch is enforced by a foreign key.
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_PROVEEDOR"){ ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" } } });
+		}
+	}
+}

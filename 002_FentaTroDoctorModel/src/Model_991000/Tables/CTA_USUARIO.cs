@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// User list. The login text is required and unique.
+    /// </summary>
+    public class CTA_USUARIO : ModelTable
+    {
+        public CTA_USUARIO() : base("CTA_USUARIO")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_USUARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The 120-character limit is checked against the live column length in bytes for
+            // varchar.
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = false });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "USUARIO"} });
+            Indexes.Add(new ModelIndex("PK_CTA_USUARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_USUARIO"} });
+        }
+    }
+}

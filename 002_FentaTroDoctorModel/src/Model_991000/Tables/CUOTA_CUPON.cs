@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+ 
+	/// <summary>
+	/// Class CUOTA_CUPON
+	/// </summary>
+	public class CUOTA_CUPON : ModelTable
+	{
+		/// <summary>
+		/// Expected layout of CUOTA_CUPON, one row per card coupon instalment.
+		/// </summary>
+		public CUOTA_CUPON() : base("CUOTA_CUPON")
+		{
+			// Type 52 is smallint, two bytes, which bounds the instalment number.
+			Columns.Add(new ModelColumn("CUOTA"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA_CUPON"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CUOTA_CUPON"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA01"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA22"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TERMINAL_POS"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			// Type 106 is decimal; 13 bytes is the storage size for a precision between 20 and 28,
+			// not a digit count.
+			Columns.Add(new ModelColumn("IMP_CUOTA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("LOTE"){ SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			// Type 62 is float, eight bytes.
+			Columns.Add(new ModelColumn("N_CUPON"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NETO_CUOTA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_LIQUIDACION"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("RENGLON_ACRE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			
+			// Unique business key; column order matters to the comparison, and five of these
+			// columns are nullable, so SQL Server treats NULLs as equal values within it.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>( new string[]{"ID_SBA22","ID_SUCURSAL","ID_TERMINAL_POS","LOTE","N_CUPON","FECHA_CUPON","CUOTA","ID_SBA01"}) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>( new string[]{"ID_RESUMEN_TARJETA"}) });
+			// Order puts ID_SBA01 first so the index serves lookups by that column alone as well
+			// as with the date.
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>( new string[]{"ID_SBA01","FECHA_ESTIMADA_ACREDITACION"}) });
+			// The surrogate ID_CUOTA_CUPON is the clustered key, separate from the unique key
+			// above.
+			Indexes.Add(new ModelIndex("PK_CUOTA_CUPON") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>( new string[]{"ID_CUOTA_CUPON"}) });
+		    
+			ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_CUPON_RESUMEN_TARJETA"){ ReferencedTableName = "RESUMEN_TARJETA", Columns = new List<ModelForeignKeyColumn>( new ModelForeignKeyColumn[]{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RESUMEN_TARJETA", ReferencedColumnName = "ID_RESUMEN_TARJETA" }}) });
+			ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_CUPON_TERMINAL_POS"){ ReferencedTableName = "TERMINAL_POS", Columns = new List<ModelForeignKeyColumn>( new ModelForeignKeyColumn[]{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TERMINAL_POS", ReferencedColumnName = "ID_TERMINAL_POS" }}) });
+			// ID_SBA01 and ID_SBA22 have no foreign key listed here, so none is expected for them
+			// on this table.
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CUOTA_CUPON"){ ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>( new ModelForeignKeyColumn[]{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL" }}) });
+		}
+	}
+
+}

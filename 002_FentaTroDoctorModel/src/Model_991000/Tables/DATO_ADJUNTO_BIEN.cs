@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+ 
+	/// <summary>
+	/// Class DATO_ADJUNTO_BIEN
+	/// </summary>
+	public class DATO_ADJUNTO_BIEN : ModelTable
+	{
+		/// <summary>
+		/// Expected layout of DATO_ADJUNTO_BIEN, files attached to a BIEN row.
+		/// </summary>
+		public DATO_ADJUNTO_BIEN() : base("DATO_ADJUNTO_BIEN")
+		{
+			// Type 34 is image; MaxLength 16 is the pointer size.
+			Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){ SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_BIEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MODIFICADO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){ SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+			Columns.Add(new ModelColumn("TAMANIO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			
+			Indexes.Add(new ModelIndex("BIEN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>( new string[]{"ID_BIEN"}) });
+			// One name per BIEN row; the key leads with the file name.
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>( new string[]{"NOMBRE_DATO_ADJUNTO","ID_BIEN"}) });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>( new string[]{"ID_DATO_ADJUNTO_BIEN"}) });
+		    
+			// The foreign key name does not follow the pattern of the other attachment tables and
+			// must be kept as written.
+			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_BIEN_DATO_BIEN"){ ReferencedTableName = "BIEN", Columns = new List<ModelForeignKeyColumn>( new ModelForeignKeyColumn[]{new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN" }}) });
+		}
+	}
+
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Translators.Interfaces;
+using FentaTro.Common.Types;
+using FentaTro.Doctor.Types;
+using FentaTro.Doctor.Model.Interfaces;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of the FERIADO table, which holds one row per holiday date.
+    /// </summary>
+    public class FERIADO : ModelTable
+    {
+        public FERIADO() : base("FERIADO")
+        {
+			Columns.Add(new ModelColumn("DESC_FERIADO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			// FECHA_FERIADO is a required datetime. The unique indexes below allow only one
+			// holiday row per date.
+			Columns.Add(new ModelColumn("FECHA_FERIADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_FERIADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// FERIADO_UK and IX_0 are both unique on FECHA_FERIADO. Each is declared separately,
+			// so the live database is expected to contain both.
+			Indexes.Add(new ModelIndex("FERIADO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_FERIADO"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_FERIADO"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_FERIADO"} });
+			// IX_2 is a unique nonclustered index on the same column as the clustered primary key.
+			// It is listed on its own and is compared on its own.
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_FERIADO"} });
+			Indexes.Add(new ModelIndex("PK_FERIADO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_FERIADO"} });
+		}
+    }
+}

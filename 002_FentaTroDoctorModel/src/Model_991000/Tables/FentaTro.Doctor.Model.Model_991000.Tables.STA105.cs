@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Datasets;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected shape of table STA105. It links profiles to voucher types (T_COMP) with a movement
+	/// code (T_MOVIM).
+	/// </summary>
+	public class STA105 : ModelTable
+	{
+		
+		public STA105() : base("STA105")
+		{
+			Columns.Add(new ModelColumn("COD_PERFIL"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_STA105"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// T_COMP is varchar(3), the same width as TCOMP_ING, TCOMP_EGR and TCOMP_AJU in the
+			// profile tables.
+			Columns.Add(new ModelColumn("T_COMP"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			Columns.Add(new ModelColumn("T_MOVIM"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			// A profile may list each voucher type at most once, enforced in both column orders.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique =  true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_PERFIL", "T_COMP" } });
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique =  true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_COMP", "COD_PERFIL" } });
+			// Nonunique indexes that put T_MOVIM first or second. Leading with a different column
+			// gives a distinct index to match.
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique =  false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_PERFIL", "T_MOVIM", "T_COMP" } });
+			Indexes.Add(new ModelIndex("IX_3"){ IsUnique =  false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "T_MOVIM", "COD_PERFIL", "T_COMP" } });
+			Indexes.Add(new ModelIndex("PK_STA105"){ IsUnique =  true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_STA105" } });
+		}
+	}
+}

@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of GVA105, which links invoice lines (TCOMP_V, NCOMP_V, N_RENGL_V) to order
+    /// lines (TALON_PED, NRO_PEDIDO, N_RENG_PED).
+    /// </summary>
+    public class GVA105 : ModelTable {
+        public GVA105() : base("GVA105") {
+            Columns.Add(new ModelColumn("CANT_FAC") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CANTIDAD_FAC_2") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CANTIDAD_PEDIDO") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("CANTIDAD_PEDIDO_2") {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_FAC") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_PED") {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER") {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_GVA105") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // N_RENG_PED is the only nullable key column. It ends the unique IX_0, so at most one
+            // null order line can exist per invoice line and order.
+            Columns.Add(new ModelColumn("N_RENG_PED") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("N_RENGL_V") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NCOMP_V") {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_PEDIDO") {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TALON_PED") {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TCOMP_V") {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+
+            // The six-column unique key allows one row per invoice line and order line pair. The
+            // column order must match the database exactly.
+            Indexes.Add(new ModelIndex("IX_0") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "TCOMP_V", "NCOMP_V", "N_RENGL_V", "TALON_PED", "NRO_PEDIDO", "N_RENG_PED" }
+            });
+            // IX_1 leads with the order side and IX_2 with the invoice side, so each direction of
+            // the link has its own index. The dates inside them follow the key columns they are
+            // ordered under.
+            Indexes.Add(new ModelIndex("IX_1") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "TALON_PED", "NRO_PEDIDO", "N_RENG_PED", "FECHA_FAC", "TCOMP_V", "NCOMP_V" }
+            });
+            Indexes.Add(new ModelIndex("IX_2") {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "TCOMP_V", "NCOMP_V", "N_RENGL_V", "FECHA_PED", "TALON_PED", "NRO_PEDIDO" }
+            });
+            Indexes.Add(new ModelIndex("PK_GVA105") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_GVA105" }
+            });
+        }
+    }
+}

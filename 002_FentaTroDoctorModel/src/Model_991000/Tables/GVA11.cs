@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of GVA11, keyed by article and client.
+    /// </summary>
+    public class GVA11 : ModelTable
+    {
+        public GVA11() : base("GVA11")
+        {
+            Columns.Add(new ModelColumn("BONIF"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_CLIENT"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_GVA14_CLIENTE"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_SINON"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA11"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("SINONIMO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            // Unique on the article-client pair. IX_1 holds the same two columns in reverse order
+            // and is not unique, so uniqueness is enforced by IX_0 alone.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "COD_CLIENT" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLIENT", "COD_ARTICU" }});
+            // SINONIMO is nullable and this index is not unique, so one client may have several
+            // rows with the same or a missing SINONIMO.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLIENT", "SINONIMO" }});
+            Indexes.Add(new ModelIndex("PK_GVA11"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA11" }});
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+  /// <summary>
+  /// Expected layout of table GVA127.
+  /// </summary>
+  public class GVA127 : ModelTable
+  {
+    public GVA127() : base("GVA127")
+    {
+      Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+      Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+      Columns.Add(new ModelColumn("FEC_ENTREG"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+      Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_GVA127"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      // ORIGEN is a single-byte code that leads the unique key in IX_0.
+      Columns.Add(new ModelColumn("ORIGEN"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+      // One row is allowed per origin, model, line and delivery date. Its NULLs compare equal for
+      // uniqueness.
+      Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ORIGEN", "COD_MODELO", "N_RENGLON", "FEC_ENTREG"}});
+      // The table is clustered on the int ID, so IX_0 is a separate nonclustered structure.
+      Indexes.Add(new ModelIndex("PK_GVA127"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA127"}});
+    }
+  }
+}

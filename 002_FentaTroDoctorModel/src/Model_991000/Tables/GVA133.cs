@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    public class GVA133 : ModelTable
+    {
+
+        public GVA133() : base("GVA133")
+        {
+
+            // 52 is smallint, stored in 2 bytes.
+            Columns.Add(new ModelColumn("COD_AFIP"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA133"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PAIS"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIT_FISIC"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIT_JURID"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_GVA133"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_PAIS"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // A length of -1 means varchar(max), so there is no fixed limit.
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+            // Both COD_PAIS and COD_GVA133 are unique, while NOM_PAIS is not. Two countries may
+            // share a name but not a code.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PAIS"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOM_PAIS"}});
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_GVA133"}});
+            // Index type 1 is clustered. The table is physically ordered by ID_GVA133.
+            Indexes.Add(new ModelIndex("PK_GVA133"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_GVA133"}});
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using FentaTro.Doctor.Model;
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	public class GVA22: ModelTable
+	{
+		public GVA22(): base("GVA22")
+		{
+			// The code is a non-nullable smallint, and IX_0 makes it unique.
+			Columns.Add(new ModelColumn("COD_ACTIVI"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_ACTIV"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA22"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// MaxLength -1 is the sys.columns value for varchar(max).
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+			// The business code is unique, while the description index allows repeats.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_ACTIVI"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"DESC_ACTIV"}});
+			Indexes.Add(new ModelIndex("PK_GVA22"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_GVA22"}});
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of INTERES_POR_MORA. Most single-character flags here are varchar(1), not
+    /// char(1), so a comparison would flag a char column.
+    /// </summary>
+    public class INTERES_POR_MORA : ModelTable
+    {
+        public INTERES_POR_MORA():base("INTERES_POR_MORA")
+        {
+            Columns.Add(new ModelColumn("CALCULA_SOBRE_VENCIDO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("COD_INTERES_POR_MORA"){SystemTypeId=167,MaxLength=10,IsNullable=false});
+            Columns.Add(new ModelColumn("CONCEPTO_ADICIONALES"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+            Columns.Add(new ModelColumn("CONCEPTO_ND"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+            Columns.Add(new ModelColumn("CONSIDERA_FAC_ANTICIPADA"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("CONSIDERA_FECHA_VALORES"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("DESC_INTERES_POR_MORA"){SystemTypeId=167,MaxLength=40,IsNullable=true});
+            Columns.Add(new ModelColumn("EMITE_SI_SUPERA_MINIMO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=100,IsNullable=true});
+            Columns.Add(new ModelColumn("GENERA_MORA_SOBRE_INTERES"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("GENERA_ND_GLOBAL"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_INTERES_POR_MORA"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("IMPUTA_PROPORCIONAL"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("LEYENDA"){SystemTypeId=167,MaxLength=60,IsNullable=true});
+            // For decimal (106), MaxLength is storage bytes, not precision. 13 bytes covers
+            // precisions 20 to 28, and 9 bytes covers 10 to 19.
+            Columns.Add(new ModelColumn("MINIMO_A_COBRAR"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("MODO_EXPRESION_MINIMO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("MONEDA_MINIMO"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            // MaxLength -1 means varchar(max). It is not a negative length.
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=-1,IsNullable=true});
+            Columns.Add(new ModelColumn("PERIODO_EXPRESION_TASA"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("TASA_INTERES"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_ADICIONALES"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("VALOR_ADICIONALES"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            // Unique, so each code identifies at most one row.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_INTERES_POR_MORA"}} );
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"DESC_INTERES_POR_MORA"}} );
+            // Same column and uniqueness as the primary key. Both are listed so each is checked
+            // under its own name.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_INTERES_POR_MORA"}} );
+            Indexes.Add(new ModelIndex("PK_INTERES_POR_MORA"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_INTERES_POR_MORA"}} );
+        }
+    }
+}

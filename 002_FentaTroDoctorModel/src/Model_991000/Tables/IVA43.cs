@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of IVA43. All columns except the id are nullable.
+    /// </summary>
+    public class IVA43 : ModelTable
+    {
+        public IVA43():base("IVA43")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId=167,MaxLength=10,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_IVA43"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("MOD_ING_CO"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+            Columns.Add(new ModelColumn("ORDEN_ASIE"){SystemTypeId=52,MaxLength=2,IsNullable=true});
+            Columns.Add(new ModelColumn("PORCENTAJE"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            // Non-unique, so repeated (MOD_ING_CO, ORDEN_ASIE) pairs are allowed.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"MOD_ING_CO","ORDEN_ASIE"}} );
+            Indexes.Add(new ModelIndex("PK_IVA43"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_IVA43"}} );
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{	
+	/// <summary>
+	/// Lookup of CITI operation codes, keyed by a surrogate id with a unique one-character code.
+	/// </summary>
+	public class IVA_OPERACION_CITI : ModelTable
+	{
+		public IVA_OPERACION_CITI()
+			:base("IVA_OPERACION_CITI")
+		{	Columns.Add(new ModelColumn("COD_IVA_OPERACION_CITI"){SystemTypeId=175,MaxLength=1,IsNullable=false});			
+			Columns.Add(new ModelColumn("DESC_IVA_OPERACION_CITI"){SystemTypeId=167,MaxLength=20,IsNullable=false});			
+			Columns.Add(new ModelColumn("ID_IVA_OPERACION_CITI"){SystemTypeId=56,MaxLength=4,IsNullable=false});			
+			Indexes.Add(new ModelIndex("IVA_OPERACION_CITI_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_IVA_OPERACION_CITI"}});			
+			Indexes.Add(new ModelIndex("PK_IVA_OPERACION_CITI"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_IVA_OPERACION_CITI"}});		
+		}
+	}
+}

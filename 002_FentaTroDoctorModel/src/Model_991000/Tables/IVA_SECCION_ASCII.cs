@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of the sections of an export definition.
+    /// </summary>
+    public class IVA_SECCION_ASCII : ModelTable
+    {
+        public IVA_SECCION_ASCII() : base("IVA_SECCION_ASCII")
+        {
+            // Set before the columns are added. This marks the table as excluded, while its full
+            // shape is still declared.
+            ExcludedTable = true;
+            Columns.Add(new ModelColumn("DESC_IVA_SECCION_ASCII"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            // Optional link to the export definition, backed by its own index and a foreign key.
+            Columns.Add(new ModelColumn("ID_IVA_DEFINICION_ASCII"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_SECCION_ASCII"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ITERA, NRO_SECCION and TIPO_SECCION are required for every section.
+            Columns.Add(new ModelColumn("ITERA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_SECCION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_SECCION"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_IVA_DEFINICION_ASCII_FK")
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_IVA_DEFINICION_ASCII"}});
+            // Despite its name, this index is not the primary key. It includes
+            // ID_IVA_SECCION_ASCII, which is already unique, so it does not by itself prevent
+            // repeated NRO_SECCION values.
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_PK")
+                {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NRO_SECCION", "ID_IVA_SECCION_ASCII"}});
+            Indexes.Add(new ModelIndex("PK_IVA_SECCION_ASCII")
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_IVA_SECCION_ASCII"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_SECCION_ASCII_IVA_DEFINICION_ASCII")
+            {
+                ReferencedTableName = "IVA_DEFINICION_ASCII", Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_IVA_DEFINICION_ASCII", ReferencedColumnName = "ID_IVA_DEFINICION_ASCII"}
+                }
+            });
+        }
+    }
+}

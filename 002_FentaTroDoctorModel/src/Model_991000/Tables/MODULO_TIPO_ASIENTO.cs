@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Link table between MODULO and TIPO_ASIENTO, with a HABILITADO flag per pair.
+    /// </summary>
+    public class MODULO_TIPO_ASIENTO : ModelTable
+    {
+        public MODULO_TIPO_ASIENTO()
+            : base("MODULO_TIPO_ASIENTO")
+        {
+            Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            // Not nullable, and the same type id and length as TIPO_ASIENTO.ID_TIPO_ASIENTO, which
+            // MONEDA also references.
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODULO" } });
+            // This index duplicates the primary key's columns in the same order, as in
+            // MODULO_REGLA_APROPIACION.
+            Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODULO", "ID_TIPO_ASIENTO" } });
+            Indexes.Add(new ModelIndex("PK_MODULO_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "COD_MODULO", "ID_TIPO_ASIENTO" } });
+            // Lookups from the TIPO_ASIENTO side get their own index, because the primary key
+            // leads with COD_MODULO.
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MODULO_TIPO_ASIENTO") { ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODULO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO" } } });
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Single-column table that marks which MONEDA rows are accounting currencies. It has the same
+    /// shape as MONEDA_ALTERNATIVA.
+    /// </summary>
+    public class MONEDA_CONTABLE : ModelTable
+    {
+        public MONEDA_CONTABLE()
+            : base("MONEDA_CONTABLE")
+        {
+            Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // A currency can be listed at most once, because the key is its only column.
+            Indexes.Add(new ModelIndex("PK_MONEDA_CONTABLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_MONEDA" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_CONTABLE") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });
+        }
+    }
+}

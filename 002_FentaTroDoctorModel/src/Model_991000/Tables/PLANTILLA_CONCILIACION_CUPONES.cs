@@ -1,0 +1,28 @@
+using FentaTro.Doctor.Model.Index;
+using FentaTro.Doctor.Model.ForeignKey;
+using FentaTro.Doctor.Model.Column;
+using Type = FentaTro.Doctor.Model.Column.Type;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of PLANTILLA_CONCILIACION_CUPONES, a named stored template.
+    /// </summary>
+    public class PLANTILLA_CONCILIACION_CUPONES : ModelTable
+    {
+        public PLANTILLA_CONCILIACION_CUPONES() : base("PLANTILLA_CONCILIACION_CUPONES")
+        {
+            Columns.Add(new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // Type 35 is the legacy text type; 16 is the pointer size SQL Server reports, not the
+            // content length.
+            Columns.Add(new ModelColumn("PLANTILLA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            // Non-unique, so two templates may share a name.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE" } });
+            // The primary key name is shorter than the table name, so matching must use this exact
+            // name.
+            Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PLANTILLA_CONCILIACION_CUPONES" } });
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using FentaTro.Doctor.Model.Model_991000.Models;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>REL_TR_EJ</summary>
+    public class PTA04 : ModelTable
+    {
+        /// <summary>REL_TR_EJ</summary>
+        public PTA04() : base("PTA04")
+        {
+            // Both codes are required; together they form the unique pair below.
+            Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PTA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Last-run date and time, both nullable, stored as datetime and a 6-character varchar.
+            Columns.Add(new ModelColumn("ULT_EJECU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_HEJECU") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            // The same pair is indexed in both orders, so each code can be looked up first.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TAREA", "COD_FRECU" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_FRECU", "COD_TAREA" } });
+            Indexes.Add(new ModelIndex("PK_PTA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PTA04" } });
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table REA25 for this schema version; the checker compares a live database
+    /// against these columns and indexes.
+    /// </summary>
+    public class REA25 : ModelTable
+    {
+        public REA25()
+            : base("REA25")
+        {
+            Columns.Add(new ModelColumn("APLICADO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_DESD"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_HAST"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_INGR"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA_DESDE"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("HORA_HASTA"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("HORA_INGRE"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            // ID_REA25 is the only column here with type id 56, four bytes, and it alone forms the
+            // primary key.
+            Columns.Add(new ModelColumn("ID_REA25"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+
+            // Unique over COD_LEGAJO, FECHA_DESD, HORA_DESDE and APLICADO, so two rows may share
+            // the first three values only when APLICADO differs.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  { "COD_LEGAJO", "FECHA_DESD", "HORA_DESDE", "APLICADO" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  { "COD_CONCEP" }});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  { "FECHA_DESD" }});
+            // The primary key is declared with index type 1 and every other index with type 2.
+            Indexes.Add(new ModelIndex("PK_REA25"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  { "ID_REA25" }});
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected shape of RENGLON_MODELO, the lines of a journal entry template in ASIENTO_MODELO.
+	/// </summary>
+	public class RENGLON_MODELO : ModelTable
+	{
+		public RENGLON_MODELO() : base("RENGLON_MODELO")
+		{
+			// Type 167 is varchar, so up to 1000 characters; the column is required.
+			Columns.Add( new ModelColumn( "CALCULO_IMPORTE_RENGLON" ) { SystemTypeId = 167, MaxLength = 1000, IsNullable = false } );
+			// Type 175 is char(1).
+			Columns.Add( new ModelColumn( "D_H" ) { SystemTypeId = 175, MaxLength = 1, IsNullable = false } );
+			Columns.Add( new ModelColumn( "ID_ASIENTO_MODELO" ) { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Columns.Add( new ModelColumn( "ID_CUENTA" ) { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			// This is the only nullable column, so a template line can exist without a linked
+			// LEYENDA_MOVIMIENTO row.
+			Columns.Add( new ModelColumn( "ID_LEYENDA_MOVIMIENTO" ) { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+			Columns.Add( new ModelColumn( "ID_RENGLON_MODELO" ) { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+			Columns.Add( new ModelColumn( "NRO_RENGLON_MODELO" ) { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+
+			Indexes.Add( new ModelIndex("ASIENTO_DETALLE_MODELO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_ASIENTO_MODELO" } } );
+			Indexes.Add( new ModelIndex("CUENTA_DETALLE_MODELO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_CUENTA" } } );
+			// Line numbers must be unique within one template, while the primary key stays the
+			// surrogate ID_RENGLON_MODELO.
+			Indexes.Add( new ModelIndex("DETALLE_MODELO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_ASIENTO_MODELO", "NRO_RENGLON_MODELO" } } );
+			Indexes.Add( new ModelIndex("LEYENDA_MODELO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_LEYENDA_MOVIMIENTO" } } );
+			Indexes.Add( new ModelIndex("PK_RENGLON_MODELO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_RENGLON_MODELO" } } );
+
+			// The foreign key names are kept exactly as they are in the database, because the tool
+			// matches them by name.
+			ForeignKeys.Add( new ModelForeignKey("FK_RENGLON__CUENTA_RE_CUENTA49") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" } } } );
+			ForeignKeys.Add( new ModelForeignKey("FK_RENGLON_MODELO_ASIENTO_RENGLON_MOD_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_MODELO", ReferencedColumnName = "ID_ASIENTO_MODELO" } } } );
+			ForeignKeys.Add( new ModelForeignKey("FK_RENGLON_MODELO_LEYENDA_MODELO_LEYENDA_MOVIMIENTO") { ReferencedTableName = "LEYENDA_MOVIMIENTO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEYENDA_MOVIMIENTO", ReferencedColumnName = "ID_LEYENDA_MOVIMIENTO" } } } );
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.SQL;
+using FentaTro.Doctor.Model.Core.SQL.Indexing;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{    
+	/// <summary>
+	/// Every column except ID_SBA34 is nullable, so rows can exist with no NUMERO or RENGLON.
+	/// </summary>
+	public class SBA34 : ModelTable
+	{
+		public SBA34():base("SBA34")
+		{
+Columns.Add(new ModelColumn("COD_COSTO") {SystemTypeId = 167,MaxLength = 10,IsNullable =  true});
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
+Columns.Add(new ModelColumn("ID_SBA34") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("IMPORTE") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+Columns.Add(new ModelColumn("NUMERO") {SystemTypeId = 52,MaxLength = 2,IsNullable =  true});
+Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52,MaxLength = 2,IsNullable =  true});
+Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+// Not unique, so repeated NUMERO/RENGLON pairs are allowed. Marking it unique would fail on data
+// that already has duplicates.
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NUMERO", "RENGLON"}});
+Indexes.Add(new ModelIndex("PK_SBA34") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA34"}});
+    }}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.SQL;
+using FentaTro.Doctor.Model.Core.SQL.Indexing;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{    
+	/// <summary>
+	/// ESTADO and SUBESTADO are non-null varchar(1), so each holds exactly one character or is
+	/// empty.
+	/// </summary>
+	public class SBA36 : ModelTable
+	{
+		public SBA36():base("SBA36")
+		{
+Columns.Add(new ModelColumn("COD_CUENTA") {SystemTypeId = 62,MaxLength = 8,IsNullable =  false});
+Columns.Add(new ModelColumn("ESTADO") {SystemTypeId = 167,MaxLength = 1,IsNullable =  false});
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
+Columns.Add(new ModelColumn("ID_SBA36") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("SUBESTADO") {SystemTypeId = 167,MaxLength = 1,IsNullable =  false});
+// Uniqueness covers only COD_CUENTA and ESTADO. SUBESTADO is left out, so one account cannot
+// repeat a state with a different substate.
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CUENTA", "ESTADO"}});
+Indexes.Add(new ModelIndex("PK_SBA36") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA36"}});
+    }}
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.SQL;
+using FentaTro.Doctor.Model.Core.SQL.Indexing;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{    
+	/// <summary>
+	/// NINT_GEST and NINT_REST are float (id 62). HIST_REST is a single non-null character.
+	/// </summary>
+	public class SBA38 : ModelTable
+	{
+		public SBA38():base("SBA38")
+		{
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
+Columns.Add(new ModelColumn("HIST_REST") {SystemTypeId = 167,MaxLength = 1,IsNullable =  false});
+Columns.Add(new ModelColumn("ID_SBA38") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("NINT_GEST") {SystemTypeId = 62,MaxLength = 8,IsNullable =  false});
+Columns.Add(new ModelColumn("NINT_REST") {SystemTypeId = 62,MaxLength = 8,IsNullable =  false});
+Columns.Add(new ModelColumn("NRO_SUCURS") {SystemTypeId = 52,MaxLength = 2,IsNullable =  false});
+// Unique per branch, NINT_REST and HIST_REST, in this order.
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NRO_SUCURS", "NINT_REST", "HIST_REST"}});
+// A second unique key. NINT_GEST cannot repeat across branches either.
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NINT_GEST"}});
+Indexes.Add(new ModelIndex("PK_SBA38") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA38"}});
+    }}
+}

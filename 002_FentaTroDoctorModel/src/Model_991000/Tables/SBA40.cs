@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.SQL;
+using FentaTro.Doctor.Model.Core.SQL.Indexing;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{    
+	/// <summary>
+	/// Maps USUARIO (varchar(30), non-null) to SBA41 rows.
+	/// </summary>
+	public class SBA40 : ModelTable
+	{
+		public SBA40():base("SBA40")
+		{
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
+Columns.Add(new ModelColumn("ID_SBA40") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("ID_SBA41") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167,MaxLength = 30,IsNullable =  false});
+// IX_0 and IX_1 hold the same columns in opposite order. Each one serves lookups led by its own
+// first column.
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_SBA41", "USUARIO"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "USUARIO", "ID_SBA41"}});
+Indexes.Add(new ModelIndex("PK_SBA40") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA40"}});
+// SBA41 must exist before this key is created. Deleting an SBA41 row still referenced here is
+// rejected.
+ForeignKeys.Add(new ModelForeignKey("FK_SBA40_SBA41") {ReferencedTableName = "SBA41",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA41",ReferencedColumnName = "ID_SBA41"}}});
+    }}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Core.SQL;
+using FentaTro.Doctor.Model.Core.SQL.Indexing;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{    
+	/// <summary>
+	/// Per-account default and exception amounts and percentages, all decimal (id 106, 13 bytes)
+	/// and nullable.
+	/// </summary>
+	public class SBA52 : ModelTable
+	{
+		public SBA52():base("SBA52")
+		{
+Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62,MaxLength = 8,IsNullable =  false});
+// D_FECHA and H_FECHA are datetime (id 61). No constraint here keeps D_FECHA at or before H_FECHA.
+Columns.Add(new ModelColumn("D_FECHA") {SystemTypeId = 61,MaxLength = 8,IsNullable =  true});
+Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
+Columns.Add(new ModelColumn("H_FECHA") {SystemTypeId = 61,MaxLength = 8,IsNullable =  true});
+Columns.Add(new ModelColumn("ID_SBA52") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
+Columns.Add(new ModelColumn("IMPO_DEFEC") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+Columns.Add(new ModelColumn("IMPO_EXCEP") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+Columns.Add(new ModelColumn("PORC_DEFEC") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+Columns.Add(new ModelColumn("PORC_EXCEP") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
+Columns.Add(new ModelColumn("TIPO_DEFEC") {SystemTypeId = 167,MaxLength = 1,IsNullable =  true});
+Columns.Add(new ModelColumn("TIPO_EXCEP") {SystemTypeId = 167,MaxLength = 1,IsNullable =  true});
+// TIPO_FECHA is varchar(4), the same width as COD_FECHA in SBA53, but no foreign key joins them.
+Columns.Add(new ModelColumn("TIPO_FECHA") {SystemTypeId = 167,MaxLength = 4,IsNullable =  true});
+// Unique on COD_CTA, so there is at most one rule row per account.
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CTA"}});
+Indexes.Add(new ModelIndex("PK_SBA52") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA52"}});
+    }}
+}

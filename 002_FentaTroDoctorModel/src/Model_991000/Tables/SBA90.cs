@@ -1,0 +1,170 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of the SBA90 table, which mixes several row shapes behind the column name
+    /// prefixes R4, R5, R14/R15 and TA. Every column except the key is nullable, so a row fills
+    /// only its own group. Type ids follow sys.types: 52 smallint, 56 int, 61 datetime, 62 float,
+    /// 104 bit, 106 decimal, 167 varchar.
+    /// </summary>
+    public class SBA90 : ModelTable
+    {
+        public SBA90() : base("SBA90")
+        {
+            // At 500 bytes this is the widest varchar in the table. A database that reports a
+            // smaller length will not match this layout.
+            Columns.Add(new ModelColumn("BUFFER")  { SystemTypeId = 167, MaxLength = 500, IsNullable = true });
+            Columns.Add(new ModelColumn("CTA")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CTAFINAL")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DIA")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_REC")  { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA90")  { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IDE")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE")  { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NOM")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("R14_N_INT")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R15_N_CHEQ")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            // Smallint columns store 2 bytes, so values range from -32768 to 32767.
+            Columns.Add(new ModelColumn("R15_N_CHRA")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4_ID_BANCO")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("R4_N_INT_O")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4_N_SUCUR")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4BARRA_R2")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4BARRA_RE")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4BARRA_SA")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4C_POSTAL")  { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CLEARING")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CLIENTE")  { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CTA_CART")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CTA_DEST")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CUENTA_N")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("R4CUENTA_T")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4DIAS")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4ESTADO")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4F_EMISIO")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4F_REGIST")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4FECHA_CH")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4FECHA_R2")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4FECHA_RE")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4FECHA_SA")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4FILLER")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // Bit columns report a MaxLength of 1 even though SQL Server may pack several bits
+            // into one byte.
+            Columns.Add(new ModelColumn("R4HIST_RE2")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4HIST_REC")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4HIST_SAL")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            // For a decimal, MaxLength is the storage size, not the precision. 13 bytes is what
+            // SQL Server uses for precisions 20 through 28, so the precision is not pinned here.
+            Columns.Add(new ModelColumn("R4IMPORTE_")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R4N_CHEQUE")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R4N_COMP_2")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R4N_COMP_R")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R4N_COMP_S")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R4N_CUIT")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("R4PROVEEDO")  { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("R4RAZON_EMIS")  { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("R4REGISTRA")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4SUC_BANCO")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4T_COMP_2")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R4T_COMP_R")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R4T_COMP_S")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R4TIPO_CHE")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4TIPO_SAL")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R4ULT_BARR")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R4ULT_N_CO")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R4ULT_T_CO")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R5_ID_BANCO")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("R5BARRA_EM")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5BARRA_PA")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5BARRA_RE")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5CLEARING")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5CTA_BANC")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5CTA_EMIS")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5DIAS")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5ESTADO")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5F_REGIST")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FECHA_CH")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FECHA_CO")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FECHA_EM")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FECHA_PA")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FECHA_RE")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("R5FILLER")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("R5HIST_EMI")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5HIST_PAS")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5HIST_REC")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5IMPORTE_")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R5M_CONC_E")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5M_CONC_R")  { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5N_COMP_E")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R5N_COMP_P")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R5N_COMP_R")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R5ORDEN")  { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("R5PROVEEDO")  { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("R5T_COMP_E")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R5T_COMP_P")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R5T_COMP_R")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("R5TIPO_CHE")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("R5ULT_BARR")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("R5ULT_N_CO")  { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("R5ULT_T_CO")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TAANULADO")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TACANTCUOT")  { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TACOEF_ACRED")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TACOEF_VENTA")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TACOMISION")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TACTA")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TAFECHA")  { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TAFVTO")  { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("TAID_PLAN_TARJETA")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TAID_PROMOCION_TARJETA")  { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            // This amount is stored as varchar(11), not as a decimal like TANETO_TOT. Text
+            // comparisons on it order by characters, so "9" sorts after "10".
+            Columns.Add(new ModelColumn("TAIMPORTE")  { SystemTypeId = 167, MaxLength = 11, IsNullable = true });
+            Columns.Add(new ModelColumn("TALOTE_ORIG")  { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TANAUTORIZ")  { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TANCUPON")  { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TANDOC")  { SystemTypeId = 167, MaxLength = 9, IsNullable = true });
+            Columns.Add(new ModelColumn("TANETO_TOT")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TANOMBRE")  { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TANROSUC")  { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TAORIGEN")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TAPORC_DESC")  { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TARECNO")  { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TASELECCION")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TASOCIO")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TATDOC")  { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TATELEFONO")  { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TATIPO_CUPON")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            // TER is the leading column of IX_0. Its 38-byte width affects the key size of that
+            // index.
+            Columns.Add(new ModelColumn("TER")  { SystemTypeId = 167, MaxLength = 38, IsNullable = true });
+            Columns.Add(new ModelColumn("TERM_ID")  { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPOCHE")  { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+            // The column order in an index definition matters. Filters on TER alone, or on TER
+            // with CTA, can use this index; filters on CTA alone cannot.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IndexType = 2, Columns = new List<string> { "TER", "CTA", "IDE", "RENGLON" } });
+            // Each of IX_1 to IX_3 leads with IDE, so lookups narrow to one row kind first and
+            // then to that kind's own key columns.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IndexType = 2, Columns = new List<string> { "IDE", "R14_N_INT" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IndexType = 2, Columns = new List<string> { "IDE", "R15_N_CHRA", "R15_N_CHEQ" } });
+            // Six columns make up the card coupon key: account, branch, terminal, batch, and
+            // coupon number, after IDE.
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IndexType = 2, Columns = new List<string> { "IDE", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IndexType = 2, Columns = new List<string> { "R4_ID_BANCO" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IndexType = 2, Columns = new List<string> { "R5_ID_BANCO" } });
+            // Unique across nine nullable columns from different row kinds. SQL Server counts
+            // nulls as equal, so two rows whose own key columns match, with all other columns
+            // null, collide. For example, two rows with the same R14_N_INT and null everywhere
+            // else are rejected. Rows of different kinds differ as long as their filled columns
+            // differ. The index does not include IDE.
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = true, IndexType = 2, Columns = new List<string> { "R14_N_INT", "R5CTA_EMIS", "R15_N_CHRA", "R15_N_CHEQ", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
+            // Clustered primary key on the int identity column. It is the only non-nullable column
+            // in the table.
+            Indexes.Add(new ModelIndex("PK_SBA90") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA90" } });
+        }
+    }
+}

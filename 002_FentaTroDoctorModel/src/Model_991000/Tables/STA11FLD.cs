@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected layout of STA11FLD, which holds item folders linked to a parent folder through
+	/// IDPARENT.
+	/// </summary>
+	public class STA11FLD : ModelTable
+	{
+		public STA11FLD() : base("STA11FLD")
+		{
+			Columns.Add(new ModelColumn("CLASIFMU")
+			{
+				SystemTypeId = 104,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("DESCRIP")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_STA11FLD")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			// IDFOLDER is required and unique through IX_0. IDPARENT is nullable and not unique,
+			// so many folders can share one parent, and a folder with a NULL IDPARENT has no
+			// parent.
+			Columns.Add(new ModelColumn("IDFOLDER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = false
+			});
+			// IDFOLDER_OLD has the same length as IDFOLDER and may be NULL.
+			Columns.Add(new ModelColumn("IDFOLDER_OLD")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IDPARENT")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("IMPORTADO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 1,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("MODULES")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = true
+			});
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"IDFOLDER"}
+			});
+			// IX_1 supports looking up child folders by their parent.
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"IDPARENT"}
+			});
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string> {"DESCRIP"}
+			});
+			Indexes.Add(new ModelIndex("PK_STA11FLD")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string> {"ID_STA11FLD"}
+			});
+		}
+	}
+}

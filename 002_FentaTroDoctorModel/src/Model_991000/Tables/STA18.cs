@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of STA18. Every column except FILLER is non-nullable.
+    /// </summary>
+    public class STA18: ModelTable
+    {
+        public STA18(): base("STA18") {
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_STA18")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("N_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NCOMP_IN_S")
+            {
+                SystemTypeId = 167,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("T_COMP")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TCOMP_IN_S")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false
+            });
+
+            // IX_0 and IX_1 cover the same four columns in two orders. Both are unique, so each
+            // combination can appear only once, whichever order is used.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "TCOMP_IN_S","NCOMP_IN_S","T_COMP","N_COMP"}
+            });
+            // Only the order differs from IX_0, and that order is part of what is compared, so
+            // swapping columns makes the index mismatch.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() {
+                    "T_COMP","N_COMP","TCOMP_IN_S","NCOMP_IN_S"}
+            });
+            // Clustered primary key on the integer id column.
+            Indexes.Add(new ModelIndex("PK_STA18")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() {
+                    "ID_STA18"}
+            });
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Reference layout for table SUA12, one required value per row plus its identity key.
+	/// </summary>
+	public class SUA12 : ModelTable
+	{
+		public SUA12()
+			: base("SUA12")
+		{
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SUA12")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("VALOR")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = false
+			});
+			// VALOR is non-nullable and unique, so each value may appear only once.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndexType.NonClustered,
+				Columns = new List<string> { "VALOR" }
+			});
+			Indexes.Add(new ModelIndex("PK_SUA12")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndexType.Clustered,
+				Columns = new List<string> { "ID_SUA12" }
+			});
+		}
+	}
+}

@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Reference layout for table SUA23. It repeats the SUA13 layout without TOT_DEP and adds
+	/// APELLIDO and NOMBRE.
+	/// </summary>
+	public class SUA23 : ModelTable
+	{
+		public SUA23()
+			: base("SUA23")
+		{
+			Columns.Add(new ModelColumn("ANIO_LIQ")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			// APELLIDO and NOMBRE have type 167 and a length of 30, and both are nullable.
+			Columns.Add(new ModelColumn("APELLIDO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FEC_LIQ")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FILLER")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_SUA23")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("MES_LIQ")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NOMBRE")
+			{
+				SystemTypeId = 167,
+				MaxLength = 30,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("NUM_LEG")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("TIP_LIQ")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_APO")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_ASI")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_DED")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_DES")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_HAB")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_NET")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_NRE")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("TOT_RET")
+			{
+				SystemTypeId = 106,
+				MaxLength = 13,
+				IsNullable = true
+			});
+			// IX_0, IX_1 and IX_2 match the first three SUA13 indexes. This table has no
+			// non-unique IX_3.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndexType.NonClustered,
+				Columns = new List<string> { "NUM_LEG", "FEC_LIQ" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndexType.NonClustered,
+				Columns = new List<string> { "FEC_LIQ", "NUM_LEG" }
+			});
+			// IX_2 widens the unique pair NUM_LEG and FEC_LIQ with ANIO_LIQ and MES_LIQ.
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = ModelIndexType.NonClustered,
+				Columns = new List<string> { "NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ" }
+			});
+			Indexes.Add(new ModelIndex("PK_SUA23")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = ModelIndexType.Clustered,
+				Columns = new List<string> { "ID_SUA23" }
+			});
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_Base;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of TERMINAL_POS.
+    /// </summary>
+    public class TERMINAL_POS : ModelTable
+    {
+        public TERMINAL_POS() : base(@"TERMINAL_POS")
+        {
+            Columns.Add(new ModelColumn(@"COD_COMERCIO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn(@"DESC_TERMINAL_POS") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn(@"FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn(@"HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn(@"ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn(@"OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // TERM_ID is at most 8 bytes, required, and unique through IX_0.
+            Columns.Add(new ModelColumn(@"TERM_ID") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            // These are varchar(1) rather than char(1) like HABILITADO. The check compares the
+            // type id, so the two types are not interchangeable.
+            Columns.Add(new ModelColumn(@"TIPO_GENERACION_CUPON") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn(@"TIPO_GENERACION_LOTE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"TERM_ID"} });
+            // IX_1 and IX_2 are non-unique, so repeated descriptions and merchant codes are
+            // allowed.
+            Indexes.Add(new ModelIndex(@"IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"DESC_TERMINAL_POS"} });
+            Indexes.Add(new ModelIndex(@"IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_COMERCIO"} });
+            Indexes.Add(new ModelIndex(@"PK_TERMINAL_POS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_TERMINAL_POS"} });
+        }
+    }
+}

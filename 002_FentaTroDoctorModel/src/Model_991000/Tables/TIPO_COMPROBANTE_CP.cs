@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Purchase voucher types; each row is identified by an int id and a unique COD_CPA21 code.
+    /// </summary>
+    public class TIPO_COMPROBANTE_CP : ModelTable
+    {
+        public TIPO_COMPROBANTE_CP() : base("TIPO_COMPROBANTE_CP")
+        {
+            // Required and unique through TIPO_COMPROBANTE_CP_UK, so two types cannot share a
+            // code.
+            Columns.Add(new ModelColumn("COD_CPA21"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("GENERA_ASIENTO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // Optional; when set it must exist in ASIENTO_MODELO_CP.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_MODELO_HABITUAL"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_COMPROBANTE_CP"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CPA21"}});
+
+            // The constraint name has no CP suffix, unlike the sales counterpart, and must be kept
+            // as written.
+            ForeignKeys.Add(
+                new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL"){
+                    ReferencedTableName = "ASIENTO_MODELO_CP",
+                    Columns = new List<ModelForeignKeyColumn>(){
+                        new ModelForeignKeyColumn() {
+                            ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL",
+                            ReferencedColumnName = "ID_ASIENTO_MODELO_CP",
+                        }}
+                    }
+                );
+        }
+    }
+}

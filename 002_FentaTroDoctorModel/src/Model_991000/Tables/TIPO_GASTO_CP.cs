@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using AxBusinessRules;
+using AxBusinessRules.Util;
+using AxToolsBasic;
+using AxToolsOrm;
+using AxToolsSolution;
+using FentaTro;
+
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Modelo de la tabla TIPO_GASTO_CP generada a partir de las annotations
+    /// </summary>
+    public  class TIPO_GASTO_CP : ModelTable
+    {
+        /// <summary>
+        /// Expected shape of TIPO_GASTO_CP. It has three optional links to ASIENTO_MODELO_CP, one
+        /// each for credit, debit and invoice.
+        /// </summary>
+        public TIPO_GASTO_CP() : base("TIPO_GASTO_CP")
+        {
+            // This code is required and unique through TIPO_GASTO_CP_UK.
+            Columns.Add(new ModelColumn("COD_CPA70"){SystemTypeId = 167,MaxLength = 10,IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+            // The three ID_ASIENTO_MODELO_* columns are nullable, so any of the links may be
+            // absent.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_GASTO_CP"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
+
+		
+			Indexes.Add(new ModelIndex("PK_TIPO_GASTO_CP"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_GASTO_CP" } });
+			// There is one nonclustered index per foreign-key column. Each index name differs from
+			// its constraint name, for example TIPO_GASTO_CP_CREDITO_FK here versus the constraint
+			// FK_TIPO_GASTO_CP_CREDITO.
+			Indexes.Add(new ModelIndex("TIPO_GASTO_CP_CREDITO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_MODELO_CREDITO" } });
+			Indexes.Add(new ModelIndex("TIPO_GASTO_CP_DEBITO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_MODELO_DEBITO" } });
+			Indexes.Add(new ModelIndex("TIPO_GASTO_CP_FACTURA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_MODELO_FACTURA" } });
+			Indexes.Add(new ModelIndex("TIPO_GASTO_CP_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CPA70" } });
+
+		
+			// All three foreign keys target ASIENTO_MODELO_CP.ID_ASIENTO_MODELO_CP. Only the local
+			// column changes, so each constraint must keep its own column pairing.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_GASTO_CP_CREDITO") { ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_CREDITO", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_GASTO_CP_DEBITO") { ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_DEBITO", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" }}});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_GASTO_CP_FACTURA") { ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_FACTURA", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" }}});
+        }
+    }
+}

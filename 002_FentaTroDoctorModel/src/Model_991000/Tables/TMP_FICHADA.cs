@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+	/// <summary>
+	/// Expected layout of TMP_FICHADA. Rows carry CONNECTIONID, a 40-byte varchar, rather than the
+	/// ID_INF used by the report tables.
+	/// </summary>
+	public class TMP_FICHADA : ModelTable
+	{
+		public TMP_FICHADA() : base("TMP_FICHADA")
+		{
+			Columns.Add(new ModelColumn("COD_FICHADOR"){SystemTypeId = 167,MaxLength = 20, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_RELOJ"){SystemTypeId = 167,MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("CONNECTIONID"){SystemTypeId = 167,MaxLength = 40, IsNullable = false });
+			// FECHA_HORA is a datetime and is required, so every punch must carry a timestamp.
+			Columns.Add(new ModelColumn("FECHA_HORA"){SystemTypeId = 61,MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION"){SystemTypeId = 56,MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId = 56,MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TMP_FICHADA"){SystemTypeId = 56,MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_FICHADA"){SystemTypeId = 167,MaxLength = 15, IsNullable = false });
+
+			// Only the surrogate ID_TMP_FICHADA is unique. The same punch data can appear on
+			// several rows.
+			Indexes.Add(new ModelIndex("PK_TMP_FICHADA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TMP_FICHADA" } });
+		}
+	}
+}

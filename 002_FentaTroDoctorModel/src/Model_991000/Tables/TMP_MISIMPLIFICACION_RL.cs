@@ -1,0 +1,69 @@
+using FentaTro.Doctor.Sql;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_MISIMPLIFICACION_RL: employment relationship data per employee per
+    /// run. It has no key or index, and all columns are nullable.
+    /// </summary>
+    public class TMP_MISIMPLIFICACION_RL : ModelTable
+    {
+        public TMP_MISIMPLIFICACION_RL() : base("TMP_MISIMPLIFICACION_RL")
+        {
+
+            // char(1) (id 175), fixed width, unlike the varchar flags elsewhere. Changing it to
+            // varchar counts as a type difference.
+            Columns.Add(
+                new ModelColumn("AGROPECUARIO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_ACTIVIDAD_DGI") { SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // char(6), so shorter codes are padded with spaces when stored. Comparisons against it
+            // must allow for the trailing blanks.
+            Columns.Add(
+                new ModelColumn("COD_OBRA_SOCIAL_DGI") { SystemTypeId = 175, MaxLength = 6, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_PUESTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_SITUACION_LEGAJO_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("COD_TIPO_CONTRATO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("CUIL") { SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DESC_ACTIVIDAD_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DESC_OBRA_SOCIAL_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DESC_PUESTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DESC_SITUACION_LEGAJO_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("DESC_TIPO_CONTRATO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            // FECHA_EGRESO is nullable, so an employee still active has no exit date.
+            Columns.Add(
+                new ModelColumn("FECHA_EGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FECHA_INGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("FECHA_TELEGRAMA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("MODALIDAD_LIQUIDACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("NRO_LUGAR_TRABAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            // money, with four decimal places, unlike the text and int columns around it.
+            Columns.Add(
+                new ModelColumn("REMUNERACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(
+                new ModelColumn("UNIDAD_SUELDO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+
+        }
+    }
+}

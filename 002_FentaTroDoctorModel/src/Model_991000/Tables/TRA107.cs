@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991000.Tables {
+	/// <summary>Table TRA107 for Model_991000</summary>
+	public class TRA107 : ModelTable {
+		///<summary>Table TRA107 constructor</summary>
+		public TRA107() : base("TRA107") {
+			Columns.Add(new ModelColumn("CAJA_MOZO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA107") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			// A register may hold each sector only once; unlike TRA105 there is no shift column in
+			// the key.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,	Columns = new List<string>() { "COD_CAJA", "COD_SECTOR" }});
+			Indexes.Add(new ModelIndex("PK_TRA107") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,	Columns = new List<string>() { "ID_TRA107" }});
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991000.Tables {
+	/// <summary>Table TRA109 for Model_991000</summary>
+	public class TRA109 : ModelTable {
+		///<summary>Table TRA109 constructor</summary>
+		public TRA109() : base("TRA109") {
+			// Unlike TRA06, here CANT_MAYOR and CANT_MENOR are decimal(13-byte) rather than
+			// smallint, and CANTIDAD is float.
+			Columns.Add(new ModelColumn("CANT_MAYOR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("CANT_MENOR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA109") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("TOTAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
+			// IX_0 serves lookups by shift, then state, then client; it is non-unique, so one
+			// client may hold several rows in a shift and state.
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,	Columns = new List<string>() { "ID_TURNO", "ESTADO", "COD_CLIENT" }});
+			Indexes.Add(new ModelIndex("PK_TRA109") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,	Columns = new List<string>() { "ID_TRA109" }});
+		}
+	}
+}

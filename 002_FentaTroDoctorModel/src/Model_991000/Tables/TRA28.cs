@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Common;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA28: one row per closed date.
+    /// </summary>
+    public class TRA28 : ModelTable
+    {
+        public TRA28() : base("TRA28")
+        {
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61 , MaxLength = 8 , IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167 , MaxLength = 20 , IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA28"){ SystemTypeId = 56 , MaxLength = 4 , IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167 , MaxLength = 20 , IsNullable = true });
+
+
+			// Because FECHA is unique, the same date cannot be stored twice. As a datetime, values
+			// differing only in time count as distinct.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true , IsPrimaryKey = false , IndexType = 2 , Columns = new List<string>(){ "FECHA"}});
+			Indexes.Add(new ModelIndex("PK_TRA28"){ IsUnique = true , IsPrimaryKey = true , IndexType = 1 , Columns = new List<string>(){ "ID_TRA28"}});
+
+
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA44, keyed for lookup by PUNTAJE, which is non-nullable and
+    /// unique.
+    /// </summary>
+    public class TRA44 : ModelTable
+    {
+		public TRA44() : base("TRA44") 
+        {
+			Columns.Add(new ModelColumn("ARTICULO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA44"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+			Columns.Add(new ModelColumn("PUNTAJE"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+			
+			// PUNTAJE is the only secondary index and is unique, so no two rows may share a value.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"PUNTAJE"}});
+			Indexes.Add(new ModelIndex("PK_TRA44"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA44"}});
+        }
+    }
+}

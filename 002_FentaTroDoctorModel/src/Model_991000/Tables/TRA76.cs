@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA76.
+    /// </summary>
+    public class TRA76 : ModelTable
+    {
+        public TRA76() : base("TRA76")
+        {
+            Columns.Add(new ModelColumn("AJUSTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            // smallint here, unlike the float COD_CTA in TRA73 and TRA75. The checker compares
+            // types per table, so the difference must stay.
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("CTA_ASOCIA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // Nullable, yet it leads IX_2. Rows with NULL here are grouped together in that index.
+            Columns.Add(new ModelColumn("ID_COMAN_H") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TRA76") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            // IX_0 and IX_1 are both unique on ID_COMANDA plus COD_CTA, in opposite orders, so a
+            // pair may appear only once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_COMANDA", "COD_CTA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"COD_CTA", "ID_COMANDA"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_COMAN_H", "ID_COMANDA"}});
+            Indexes.Add(new ModelIndex("PK_TRA76") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA76"}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of table TRA83.
+    /// </summary>
+    public class TRA83 : ModelTable
+    {
+        public TRA83() : base("TRA83")
+        {
+            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            // datetime (61) and required. The time of day also travels in HORA_HASTA as up to six
+            // characters.
+            Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // Nullable part of the unique IX_0. NULLs count as equal there, so one NULL per TIPO,
+            // COD_TRAMO and FECHA_HAST.
+            Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA83") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+
+            // Uniqueness includes COD_TRAMO. IX_1 omits it and is not unique, so several codes may
+            // end at the same moment.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"TIPO", "COD_TRAMO", "FECHA_HAST", "HORA_HASTA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"TIPO", "FECHA_HAST", "HORA_HASTA"}});
+            Indexes.Add(new ModelIndex("PK_TRA83") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA83"}});
+        }
+    }
+}

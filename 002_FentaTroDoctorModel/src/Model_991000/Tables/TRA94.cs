@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected shape of TRA94. It holds per-article limits (TOPE, TOPE_MIN) for a category code.
+    /// The article and category are required.
+    /// </summary>
+    public class TRA94 : ModelTable
+    {
+        public TRA94() : base("TRA94")
+        {
+            this.Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+            this.Columns.Add(new ModelColumn("COD_CATPV"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            this.Columns.Add(new ModelColumn("CONTROLA"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_TRA94"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            this.Columns.Add(new ModelColumn("TOPE"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("TOPE_MIN"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            // Each article and category pair appears once. The index is declared in both column
+            // orders, and both are checked.
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"COD_ARTICU","COD_CATPV"}});
+            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"COD_CATPV","COD_ARTICU"}});
+            this.Indexes.Add(new ModelIndex("PK_TRA94"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(){"ID_TRA94"}});
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of ASIENTO_IV, with the same shape as ASIENTO_CP but with the _IV suffix.
+    /// Its rows belong to ASIENTO_COMPROBANTE_IV.
+    /// </summary>
+    public class ASIENTO_IV : ModelTable
+    {
+        public ASIENTO_IV() : base("ASIENTO_IV")
+        {
+            // This is a char(1) debit/credit marker, required on every line.
+            Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LEYENDA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("EDITA_CUENTA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ASIENTO_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Both money amounts are required, as in ASIENTO_CP.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_IV") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_IV") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_IV_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "ID_ASIENTO_COMPROBANTE_IV"
+                },
+            });
+            // The columns here are listed with the primary-key column last, unlike the CP and GV
+            // keys. The set of columns is the same. Keep this order if the checker compares column
+            // order.
+            Indexes.Add(new ModelIndex("ASIENTO_IV_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "NRO_RENGLON_ASIENTO_IV","ID_CUENTA","ID_ASIENTO_IV"
+                },
+            });
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_IV_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "ID_CUENTA"
+                },
+            });
+            // The clustered primary key is on ID_ASIENTO_IV.
+            Indexes.Add(new ModelIndex("PK_ASIENTO_IV")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                "ID_ASIENTO_IV"
+                },
+            });
+            // Each line must reference an existing ASIENTO_COMPROBANTE_IV header.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_COMP_IV")
+            {
+                ReferencedTableName = "ASIENTO_COMPROBANTE_IV",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                new ModelForeignKeyColumn
+                {
+                ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_IV",
+                ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_IV",
+                }
+                },
+            });
+            // This key references CUENTA on an identically named column.
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_ASIENTO_IV")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                new ModelForeignKeyColumn
+                {
+                ForeignKeyColumnName = "ID_CUENTA",
+                ReferencedColumnName = "ID_CUENTA",
+                }
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Expected layout of ASIENTO_MODELO_AF, a template table keyed by a code and linked to an
+    /// internal document type by its text code instead of an ID.
+    /// </summary>
+    public class ASIENTO_MODELO_AF : ModelTable
+    {
+        public ASIENTO_MODELO_AF() : base("ASIENTO_MODELO_AF")
+        {
+            Columns.Add(new ModelColumn("COD_ASIENTO_MODELO_AF") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            // This is a varchar(6) foreign-key column. Its length must match
+            // COD_TIPO_COMPROBANTE_INTERNO in TIPO_COMPROBANTE_INTERNO for the reference to hold.
+            Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO_AF") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // Each template code may appear only once.
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_AF_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "COD_ASIENTO_MODELO_AF"
+                },
+            });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_AF")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                "ID_ASIENTO_MODELO_AF"
+                },
+            });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_AF_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "ID_TIPO_ASIENTO"
+                },
+            });
+            // This nonclustered index supports the text-code foreign key declared below.
+            Indexes.Add(new ModelIndex("TIPO_COMP_INTERNO_ASIENTO_MODELO_AF_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                "COD_TIPO_COMPROBANTE_INTERNO"
+                },
+            });
+            // This key joins on a varchar code, not an int ID, on both sides. The constraint name
+            // is truncated and must be kept verbatim.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__TIPO_COMP_TIPO_COM")
+            {
+                ReferencedTableName = "TIPO_COMPROBANTE_INTERNO",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                new ModelForeignKeyColumn
+                {
+                ForeignKeyColumnName = "COD_TIPO_COMPROBANTE_INTERNO",
+                ReferencedColumnName = "COD_TIPO_COMPROBANTE_INTERNO",
+                }
+                },
+            });
+            // This key references TIPO_ASIENTO on an identically named column.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_AF")
+            {
+                ReferencedTableName = "TIPO_ASIENTO",
+                Columns = new List<ModelForeignKeyColumn>()
+                {
+                new ModelForeignKeyColumn
+                {
+                ForeignKeyColumnName = "ID_TIPO_ASIENTO",
+                ReferencedColumnName = "ID_TIPO_ASIENTO",
+                }
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of VALOR_ADICIONAL_GCIA. It holds one row per other-employment record and
+    /// period.
+    /// </summary>
+    public class VALOR_ADICIONAL_GCIA : ModelTable
+    {
+        public VALOR_ADICIONAL_GCIA() : base("VALOR_ADICIONAL_GCIA")
+        {
+			Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("PER_ADICIONAL")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+
+			// SystemTypeId 60 is money, which is 8 bytes. All the totals are nullable, so an
+			// absent total is distinct from zero.
+			Columns.Add(new ModelColumn("TOT_DEVOLUCION_GANANCIAS")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TOT_IMPUESTO_GANANCIAS")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_GANANCIAS")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TOT_REMUNERATIVO_GANANCIAS")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = true
+			});
+
+			// This index duplicates the leading primary-key column. Keep it to match the
+			// reference.
+			Indexes.Add(new ModelIndex("OTROS_EMPLEOS_VALORES_ADIC_GCIAS_FK")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"ID_OTRO_EMPLEO_GCIA",
+				}
+			});
+
+			// The composite key is the employment plus the PER_ADICIONAL period date. A second row
+			// for the same period is rejected.
+			Indexes.Add(new ModelIndex("PK_VALOR_ADICIONAL_GCIA")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_OTRO_EMPLEO_GCIA",
+					"PER_ADICIONAL",
+				}
+			});
+
+			ForeignKeys.Add(new ModelForeignKey("FK_VALOR_ADICIONAL_GC_OTROS_EMPLEOS_VALOR_OTRO_EMPLEO_GCIA")
+			{
+				ReferencedTableName = "OTRO_EMPLEO_GCIA",
+				Columns =  new List<ModelForeignKeyColumn>
+				{
+					new ModelForeignKeyColumn
+					{
+						ForeignKeyColumnName = "ID_OTRO_EMPLEO_GCIA",
+						ReferencedColumnName = "ID_OTRO_EMPLEO_GCIA",
+					}
+
+				}
+			});
+		}
+	}
+}

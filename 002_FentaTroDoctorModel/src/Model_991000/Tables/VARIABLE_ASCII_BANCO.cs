@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991000.Tables
+{
+    /// <summary>
+    /// Reference shape of VARIABLE_ASCII_BANCO. It has a surrogate key plus a unique code.
+    /// </summary>
+    public class VARIABLE_ASCII_BANCO : ModelTable
+    {
+        public VARIABLE_ASCII_BANCO() : base("VARIABLE_ASCII_BANCO")
+        {
+			Columns.Add(new ModelColumn("COD_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("DESC_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 500,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("ID_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+
+			// SystemTypeId 52 is smallint, which is 2 bytes, so LONGITUD ranges from -32768 to
+			// 32767.
+			Columns.Add(new ModelColumn("LONGITUD")
+			{
+				SystemTypeId = 52,
+				MaxLength = 2,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("TIPO_DATO")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+
+			Columns.Add(new ModelColumn("TIPO_VARIABLE_ASCII_BANCO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 20,
+				IsNullable = false
+			});
+
+			Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>
+				{
+					"ID_VARIABLE_ASCII_BANCO",
+				}
+			});
+
+			// Duplicate values of COD_VARIABLE_ASCII_BANCO are rejected.
+			Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>
+				{
+					"COD_VARIABLE_ASCII_BANCO",
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA02. It matches ACT_CNA01 except for the names of the ID column and
+    /// the primary key.
+    /// </summary>
+    public class ACT_CNA02 : ModelTable
+    {
+        /// <summary>
+        /// Columns and indexes are in alphabetical order. The index names IX_0 to IX_2 are shared
+        /// with the other ACT_CNA tables.
+        /// </summary>
+        public ACT_CNA02() :
+            base("ACT_CNA02")
+        {
+
+            //
+            // Columns
+            //
+
+            Columns.Add(new ModelColumn("CONCEP_AS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COTIZ")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_AS")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_VAL")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_ACT_CNA02")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("MON_CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // N_ASIENTO must be non-null and, through IX_0, unique. It is the only required column
+            // besides the ID.
+            Columns.Add(new ModelColumn("N_ASIENTO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            //
+            // Indexes
+            //
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "N_ASIENTO" }
+            });
+
+            // This is a composite index with FECHA_AS first and N_ASIENTO second; the reverse
+            // order is a different index.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA_AS", "N_ASIENTO" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA_VAL" }
+            });
+
+            // The primary key is the only index here with IndexType 1.
+            Indexes.Add(new ModelIndex("PK_ACT_CNA02")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_ACT_CNA02" }
+            });
+        }
+    }
+}

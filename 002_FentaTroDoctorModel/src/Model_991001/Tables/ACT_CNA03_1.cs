@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of ACT_CNA03_1. It repeats the ACT_CNA03 shape, and only the names of the ID
+    /// column and the primary key change.
+    /// </summary>
+    public class ACT_CNA03_1 : ModelTable
+    {
+        /// <summary>
+        /// Entries are listed alphabetically. IX_0 to IX_2 are named identically in each ACT_CNA
+        /// table, so the table name tells them apart.
+        /// </summary>
+        public ACT_CNA03_1() :
+            base("ACT_CNA03_1")
+        {
+
+            //
+            // Columns
+            //
+
+            Columns.Add(new ModelColumn("CONCEP_AS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COTIZ")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_AS")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_VAL")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("ID_ACT_CNA03_1")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("MON_CTE")
+            {
+                SystemTypeId = 104,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            // N_ASIENTO is non-null and unique through IX_0; all other columns apart from the ID
+            // accept null.
+            Columns.Add(new ModelColumn("N_ASIENTO")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("TIPO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1,
+                IsNullable = true,
+            });
+
+            //
+            // Indexes
+            //
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "N_ASIENTO" }
+            });
+
+            // The composite order, FECHA_AS and then N_ASIENTO, is part of the expected
+            // definition.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA_AS", "N_ASIENTO" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> { "FECHA_VAL" }
+            });
+
+            // The primary key is the only index with IndexType 1.
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_1")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> { "ID_ACT_CNA03_1" }
+            });
+        }
+    }
+}

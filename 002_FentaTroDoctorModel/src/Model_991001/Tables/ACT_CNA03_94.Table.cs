@@ -1,0 +1,31 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// The ID column and primary key names embed the table name; rename all three together.
+    /// </summary>
+    public class ACT_CNA03_94: ModelTable
+    {
+    	public ACT_CNA03_94() : base("ACT_CNA03_94")
+    	{
+    		// SystemTypeId follows SQL Server type ids: 167 varchar, 106 decimal, 104 bit, 61
+    		// datetime, 56 int, 62 float. MaxLength is in bytes, so COTIZ's 13 is decimal storage
+    		// size, not precision.
+    		Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+    		Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+    		Columns.Add(new ModelColumn("CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+    		Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+    		Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+    		Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+    		Columns.Add(new ModelColumn("ID_ACT_CNA03_94"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+    		Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+    		Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
+    		Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+    		Indexes.Add(new ModelIndex("IX_0"){IsUnique =  true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"N_ASIENTO"},});
+    		// Key order is FECHA_AS then N_ASIENTO; IX_0 above already keeps N_ASIENTO unique on
+    		// its own.
+    		Indexes.Add(new ModelIndex("IX_1"){IsUnique =  false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"FECHA_AS","N_ASIENTO"},});
+    		Indexes.Add(new ModelIndex("IX_2"){IsUnique =  false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"FECHA_VAL"},});
+    		Indexes.Add(new ModelIndex("PK_ACT_CNA03_94"){IsUnique =  true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA03_94"},});
+        }
+    }
+}

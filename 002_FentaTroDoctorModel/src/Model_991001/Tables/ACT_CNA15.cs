@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Holds one row per period and account.
+    /// </summary>
+    public class ACT_CNA15 : ModelTable
+    {
+        public ACT_CNA15() : base("ACT_CNA15")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA15"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The period number must be non-null, but COD_CTA may be null; in that case the unique
+            // index allows only one null-account row per period.
+            Columns.Add(new ModelColumn("N_PERIODO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("SALDO_A_D"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_A_H"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Unique over the period and account, in that order.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"N_PERIODO", "COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA15"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA15"}});
+        }
+    }
+}

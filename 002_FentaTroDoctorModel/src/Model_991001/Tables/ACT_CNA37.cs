@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class ACT_CNA37 : ModelTable
+    {
+        public ACT_CNA37()
+            : base("ACT_CNA37")
+        {
+            // Same layout as ACT_CNA25 except it has no COD_ACT_CNA25 column or its unique index.
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_COSTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            // COD_COSTO is the unique business key.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_COSTO" } });
+            // Names may repeat.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "NOM_COSTO" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA37") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_ACT_CNA37" } });
+        }
+    }
+}

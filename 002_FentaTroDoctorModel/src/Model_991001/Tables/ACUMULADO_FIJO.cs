@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_991001.Tables;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of ACUMULADO_FIJO. All totals are non-nullable money (60, 8 bytes), so a
+    /// live column that allows NULL or uses another numeric type is reported as a difference.
+    /// </summary>
+    public class ACUMULADO_FIJO : ModelTable
+    {
+        public ACUMULADO_FIJO() : base("ACUMULADO_FIJO")
+        {
+            Columns.Add(new ModelColumn("ID_ACUMULADO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // This is the only nullable column here. Varchar length is in bytes, so 1000 allows up
+            // to 1000 single-byte characters.
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_ACUMULADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_APORTES") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_ASIGNACIONES") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_DEVOLUCION_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_HABERES") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_HABITUAL_SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_IMPUESTO_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_MEJOR_SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_NO_REM_PROP_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_REM_PROP_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_RET_PROP_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_RETENCIONES") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TOT_SAC") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // PER_ACUMULADO comes first so rows are ordered by period. ID_ACUMULADO_FIJO is
+            // already unique, so the pair is unique as well.
+            Indexes.Add(new ModelIndex("ACUMULADO_FIJO_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "PER_ACUMULADO", "ID_ACUMULADO_FIJO" } });
+            // At most one fixed accumulation per ID_LEGAJO and PER_ACUMULADO. Adding a column to
+            // this list would weaken the rule.
+            Indexes.Add(new ModelIndex("ACUMULADO_FIJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO", "PER_ACUMULADO" } });
+            Indexes.Add(new ModelIndex("LEGSU_ACFIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
+            // A clustered primary key (IndexType 1) on the surrogate ID.
+            Indexes.Add(new ModelIndex("PK_ACUMULADO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ACUMULADO_FIJO" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_ACUMULADO_FIJO_LEGSU_ACFIJO_LEGAJO_SU") { ReferencedTableName = "LEGAJO_SU", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_LEGAJO", ReferencedColumnName="ID_LEGAJO"} } });
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Common;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// ANT_CNA09 through ANT_CNA11_17 share this layout, and only the ID column and key names
+    /// differ. A change meant for all of them must be repeated in each file.
+    /// </summary>
+    public class ANT_CNA09 : ModelTable
+    {
+        public ANT_CNA09() : base("ANT_CNA09")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId = 167,MaxLength = 30,IsNullable = true});
+            Columns.Add(new ModelColumn("DEBE_HABER"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA09"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("MONTO"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+
+            // Column order is key order, so N_ASIENTO then COD_CTA is a different index from the
+            // reverse.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_ASIENTO",
+                    "COD_CTA",
+                }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CTA",
+                }});
+            // Unlike IX_0 and IX_1, this index is unique: two rows with equal N_ASIENTO and
+            // RENGLON values break it.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_ASIENTO",
+                    "RENGLON",
+                }});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA09"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ANT_CNA09",
+                }});
+        }
+    }
+}

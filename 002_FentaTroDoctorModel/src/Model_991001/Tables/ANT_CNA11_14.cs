@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Common;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Same layout as the other ANT_CNA11_n tables, with the _14 suffix only on the ID column and
+    /// primary key.
+    /// </summary>
+    public class ANT_CNA11_14 : ModelTable
+    {
+        public ANT_CNA11_14() : base("ANT_CNA11_14")
+        {
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId = 167,MaxLength = 30,IsNullable = true});
+            Columns.Add(new ModelColumn("DEBE_HABER"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA11_14"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Columns.Add(new ModelColumn("MONTO"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+            Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+
+            // Allows repeated N_ASIENTO and COD_CTA pairs, because only IX_2 and the key are
+            // unique.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_ASIENTO",
+                    "COD_CTA",
+                }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_CTA",
+                }});
+            // Unique over N_ASIENTO then RENGLON, so reordering or dropping a column here
+            // describes a different index.
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,
+                Columns = new List<string>
+                {
+                    "N_ASIENTO",
+                    "RENGLON",
+                }});
+            // Single-column key on the non-nullable ID_ANT_CNA11_14.
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_14"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_ANT_CNA11_14",
+                }});
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class APLICA_PORC_SOBRE : ModelTable
+    {
+        public APLICA_PORC_SOBRE() : base("APLICA_PORC_SOBRE")
+        {
+            // This code is the primary key itself, with no surrogate id, and it is referenced by
+            // that value.
+            Columns.Add(new ModelColumn("APLICA_PORC_SOBRE") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_APLICA_PORC_SOBRE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // Clustered primary key on the varchar code.
+            Indexes.Add(new ModelIndex("PK_APLICA_PORC_SOBRE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "APLICA_PORC_SOBRE" } });
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class ASIENTO_COMPROBANTE_CP : ModelTable
+    {
+        /// <summary>
+        /// Same layout as the AF entry table, except the voucher number is a float column with no
+        /// foreign key.
+        /// </summary>
+        public ASIENTO_COMPROBANTE_CP() : base("ASIENTO_COMPROBANTE_CP")
+        {
+            this.Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn("CONTABILIZADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FECHA_CONTABILIZACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Type 62 is float, stored in 8 bytes. It is compared as float, not as int.
+            this.Columns.Add(new ModelColumn("NCOMP_IN_C") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TRANSFERIDO_CN") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            this.Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+            this.Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String>() { "NCOMP_IN_C", "ASIENTO_ANULACION" } });
+            // IX_0 makes NCOMP_IN_C unique on its own, which limits each voucher to one entry
+            // whatever the cancellation flag holds.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String>() { "NCOMP_IN_C" } });
+            this.Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<System.String>() { "ID_ASIENTO_COMPROBANTE_CP" } });
+        }
+    }
+}

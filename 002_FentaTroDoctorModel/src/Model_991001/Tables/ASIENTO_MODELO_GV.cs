@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of ASIENTO_MODELO_GV. It mirrors ASIENTO_MODELO_CP column for column, with
+    /// only the _GV suffix changed, so a change to one usually belongs in the other too.
+    /// </summary>
+    public class ASIENTO_MODELO_GV : ModelTable
+    {
+        public ASIENTO_MODELO_GV() : base("ASIENTO_MODELO_GV")
+        {
+            // 167 is varchar, 175 is char and 56 is int. The char(1) columns CREDITO, DEBITO and
+            // FACTURA are all NOT NULL.
+            Columns.Add(new ModelColumn("COD_ASIENTO_MODELO_GV") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("CREDITO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DEBITO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO_GV") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("FACTURA") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+
+            // This unique key and IX_0 both index COD_ASIENTO_MODELO_GV. Both are expected to
+            // exist in the live database, so each must stay listed.
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ASIENTO_MODELO_GV" }});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ASIENTO_MODELO_GV" }});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_ASIENTO_MODELO_GV" }});
+            // IX_2 is a nonclustered unique index on the same column as the clustered primary key;
+            // IndexType 1 is clustered and 2 is nonclustered.
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_MODELO_GV" }});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ASIENTO_MODELO_GV" }});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" }});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_GV")
+            {
+                ReferencedTableName = "TIPO_ASIENTO",
+                Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"},
+                    }
+            });
+        }
+    }
+}

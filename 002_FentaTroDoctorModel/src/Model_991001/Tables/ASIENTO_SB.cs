@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of ASIENTO_SB, the line rows of an entry that belongs to
+    /// ASIENTO_COMPROBANTE_SB.
+    /// </summary>
+    public class ASIENTO_SB : ModelTable
+    {
+        public ASIENTO_SB() : base("ASIENTO_SB")
+        {
+            // COTIZACION_MONEDA is decimal (106, 9 bytes). The IMPORTE_* columns below are type
+            // 60, money, stored in 8 bytes.
+            Columns.Add(new ModelColumn("COTIZACION_MONEDA") {SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("D_H") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_LEYENDA") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_CUENTA") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_SB") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_SB") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CUENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_MONEDA and ID_TIPO_COTIZACION are nullable, so their foreign keys constrain a row
+            // only when a value is set.
+            Columns.Add(new ModelColumn("ID_MONEDA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_MONEDA_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_SB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_COMPROBANTE_SB" }});
+            // The unique key lists NRO_RENGLON_ASIENTO_SB, ID_CUENTA and ID_ASIENTO_SB in that
+            // order. It includes the primary key column, so every row already satisfies it.
+            Indexes.Add(new ModelIndex("ASIENTO_SB_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_RENGLON_ASIENTO_SB", "ID_CUENTA", "ID_ASIENTO_SB" }});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_SB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" }});
+            Indexes.Add(new ModelIndex("MONEDA_ASIENTO_SB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA" }});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_SB") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ASIENTO_SB" }});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ASIENTO_SB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_COTIZACION" }});
+
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_COMP_SB")
+            {
+                ReferencedTableName = "ASIENTO_COMPROBANTE_SB",
+                Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_ASIENTO_COMPROBANTE_SB", ReferencedColumnName = "ID_ASIENTO_COMPROBANTE_SB"},
+                    }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_ASIENTO_SB")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"},
+                    }
+            });
+            // This key references MONEDA, whereas ASIENTO_RESUMEN_CN references MONEDA_CONTABLE.
+            // The two are separate tables.
+            ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_ASIENTO_SB")
+            {
+                ReferencedTableName = "MONEDA",
+                Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"},
+                    }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_ASIENTO_SB")
+            {
+                ReferencedTableName = "TIPO_COTIZACION",
+                Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_COTIZACION", ReferencedColumnName = "ID_TIPO_COTIZACION"},
+                    }
+            });
+        }
+    }
+}

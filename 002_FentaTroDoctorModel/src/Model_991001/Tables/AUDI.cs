@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of AUDI. It has no foreign keys, and every column except ID_AUDI is nullable.
+    /// </summary>
+    public class AUDI : ModelTable
+    {
+        public AUDI() : base("AUDI")
+        {
+            // 62 is float, stored in 8 bytes.
+            Columns.Add(new ModelColumn("CODIGO") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_AUDI") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PROBLEMA") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+
+            // A nonclustered, non-unique index on NOMBRE, then FECHA, so repeated rows for one
+            // name and date are allowed.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE", "FECHA" }});
+            Indexes.Add(new ModelIndex("PK_AUDI") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_AUDI" }});
+        }
+    }
+}

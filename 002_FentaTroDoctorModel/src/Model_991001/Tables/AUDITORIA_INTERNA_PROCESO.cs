@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of AUDITORIA_INTERNA_PROCESO. Only the clustered primary key is indexed, and
+    /// no foreign keys are expected.
+    /// </summary>
+    public class AUDITORIA_INTERNA_PROCESO : ModelTable
+    {
+        public AUDITORIA_INTERNA_PROCESO() : base("AUDITORIA_INTERNA_PROCESO")
+        {
+            Columns.Add(new ModelColumn("DETALLE_PROCESO") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            // FECHA_PROCESO (datetime) and NOMBRE_PROCESO are required. The details, terminal and
+            // user may be null.
+            Columns.Add(new ModelColumn("FECHA_PROCESO") {SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUDITORIA_INTERNA_PROCESO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_PROCESO") {SystemTypeId = 167, MaxLength = 100, IsNullable = false});
+            Columns.Add(new ModelColumn("TERMINAL") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_AUDITORIA_INTERNA_PROCESO" }});
+        }
+    }
+}

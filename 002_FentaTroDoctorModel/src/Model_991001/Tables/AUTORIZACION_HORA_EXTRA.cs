@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference definition of AUTORIZACION_HORA_EXTRA, which records overtime authorisations for
+    /// an employee over a date range.
+    /// </summary>
+    public class AUTORIZACION_HORA_EXTRA : ModelTable
+    {
+        public AUTORIZACION_HORA_EXTRA() : base("AUTORIZACION_HORA_EXTRA")
+        {
+            // Columns Definition
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA"               ) { SystemTypeId = 175, MaxLength =     1, IsNullable = false });
+            // The start and end dates are both required datetime (type 61) columns.
+            Columns.Add(new ModelColumn("DESFE_AUT_HORA_EXTRA"         ) { SystemTypeId =  61, MaxLength =     8, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_AUT_HORA_EXTRA"         ) { SystemTypeId =  61, MaxLength =     8, IsNullable = false });
+            // The surrogate primary key is clustered (IndexType 1).
+            Columns.Add(new ModelColumn("ID_AUTORIZACION_HORA_EXTRA"   ) { SystemTypeId =  56, MaxLength =     4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO"                    ) { SystemTypeId =  56, MaxLength =     4, IsNullable = false });
+            // OBSERVACIONES is optional free text of up to 1000 bytes.
+            Columns.Add(new ModelColumn("OBSERVACIONES"                ) { SystemTypeId = 167, MaxLength =  1000, IsNullable = true  });
+    
+            // Indexes Definition
+            Indexes.Add(new ModelIndex("AUTORIZA_HORA_EXTRA_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESFE_AUT_HORA_EXTRA", "ID_LEGAJO", "ID_AUTORIZACION_HORA_EXTRA" } });
+            // This nonclustered index supports the foreign key to LEGAJO_RE.
+            Indexes.Add(new ModelIndex("LEGAJO_RE_AUT_EXTRAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO" } });
+            // The unique index AUTORIZA_HORA_EXTRA_ORDEN_UK (above) starts with the start date,
+            // then ID_LEGAJO, then the primary key. Including the key keeps it unique even when
+            // one employee has several authorisations starting on the same date.
+            Indexes.Add(new ModelIndex("PK_AUTORIZACION_HORA_EXTRA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_AUTORIZACION_HORA_EXTRA" } });
+            
+            // ForeignKeys Definition
+            ForeignKeys.Add(
+                new ModelForeignKey("FK_AUTORIZACION_HORA__LEGAJO_RE_AUT_EXTRA_LEGAJO_RE")
+                {
+                    ReferencedTableName = "LEGAJO_RE",
+                    Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" }
+                    }
+                }
+            );
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference definition of AUXILIAR_ASIENTO_AF, which apportions an AF entry among auxiliaries.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_AF : ModelTable
+    {
+        public AUXILIAR_ASIENTO_AF() : base("AUXILIAR_ASIENTO_AF")
+        {
+            // Columns Definition
+            Columns.Add(new ModelColumn("EDITA_APROPIACION"     ) { SystemTypeId = 175, MaxLength =     1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ASIENTO_AF"         ) { SystemTypeId =  56, MaxLength =     4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR"           ) { SystemTypeId =  56, MaxLength =     4, IsNullable = false });
+            // IMPORTE_RENGLON_AF and PORC_APROPIACION are required money columns (type 60).
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF"    ) { SystemTypeId =  60, MaxLength =     8, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION"      ) { SystemTypeId =  60, MaxLength =     8, IsNullable = false });
+    
+            // Indexes Definition
+            Indexes.Add(new ModelIndex("ASIENTO_AF_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_AF" } });
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_AF_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_AUXILIAR" } });
+            // This unique index has the same columns and order as the clustered primary key below.
+            // Both are listed because the live schema is expected to contain both.
+            Indexes.Add(new ModelIndex("DETALLE_AUXILIAR_AF_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_AF", "ID_AUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ASIENTO_AF", "ID_AUXILIAR" } });
+            
+            // ForeignKeys Definition
+            ForeignKeys.Add(
+                new ModelForeignKey("FK_AUX_ASIENTO_AF")
+                {
+                    ReferencedTableName = "AUXILIAR",
+                    Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" }
+                    }
+                }
+            );
+            // Each row must reference an existing ASIENTO_AF entry as well as an existing
+            // AUXILIAR.
+            ForeignKeys.Add(
+                new ModelForeignKey("FK_AUXILIAR_ASIENTO_AF")
+                {
+                    ReferencedTableName = "ASIENTO_AF",
+                    Columns = new List<ModelForeignKeyColumn>
+                    {
+                        new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_AF", ReferencedColumnName = "ID_ASIENTO_AF" }
+                    }
+                }
+            );
+        }
+    }
+}

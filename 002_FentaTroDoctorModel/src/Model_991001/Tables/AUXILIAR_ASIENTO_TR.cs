@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of AUXILIAR_ASIENTO_TR. It mirrors the CP table, with columns suffixed TR.
+    /// </summary>
+    public class AUXILIAR_ASIENTO_TR : ModelTable
+    {
+        public AUXILIAR_ASIENTO_TR() : base("AUXILIAR_ASIENTO_TR")
+        {
+            // Types follow sys.types: 175 is char(1), 56 is int(4), 60 is money(8).
+            Columns.Add(new ModelColumn("EDITA_APROPIACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ASIENTO_TR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_TR") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+            // IndexType 2 is nonclustered. There is one index per foreign key column.
+            Indexes.Add(new ModelIndex("ASIENTO_TR_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ASIENTO_TR" } });
+            Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_TR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AUXILIAR" } });
+            // Clustered primary key (IndexType 1). Its column order is ID_ASIENTO_TR, then
+            // ID_AUXILIAR.
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ASIENTO_TR", "ID_AUXILIAR" } });
+            // Single-column reference to ASIENTO_TR.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TR_AUXILIAR")
+            {
+                ReferencedTableName = "ASIENTO_TR"
+            ,
+                Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_TR", ReferencedColumnName = "ID_ASIENTO_TR" } }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_TR")
+            {
+                ReferencedTableName = "AUXILIAR"
+            ,
+                Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } }
+            });
+        }
+    }
+}

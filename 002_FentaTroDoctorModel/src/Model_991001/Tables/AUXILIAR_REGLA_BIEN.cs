@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Base;
+using FentaTro.Doctor.Model.Model_991001.Enums;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of AUXILIAR_REGLA_BIEN. Each row links an AUXILIAR to an APROPIACION_BIEN
+    /// with a percentage.
+    /// </summary>
+    public class AUXILIAR_REGLA_BIEN : ModelTable
+    {
+        public AUXILIAR_REGLA_BIEN() : base("AUXILIAR_REGLA_BIEN")
+        {
+            // 56 is int, stored in 4 bytes. Each column entry is compared by type, size and
+            // nullability.
+            Columns.Add(new ModelColumn("ID_APROPIACION_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // 60 is money, stored in 8 bytes.
+            Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_BIEN"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            // The unique pair puts the appropriation column first, then ID_AUXILIAR.
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_BIEN","ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_BIEN"}});
+
+            // This constraint name does not follow the FK_APROPIACION_AUXILIAR_ pattern used by
+            // its siblings. It is listed exactly as named.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUX_APROPIACION_BIEN"){ReferencedTableName = "APROPIACION_BIEN", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_APROPIACION_BIEN", ReferencedColumnName="ID_APROPIACION_BIEN"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_REGLA_BIEN"){ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName="ID_AUXILIAR"}}});
+           }
+    }
+}

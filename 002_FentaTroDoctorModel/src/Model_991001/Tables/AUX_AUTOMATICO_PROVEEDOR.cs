@@ -1,0 +1,19 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of the table mapping a supplier code to its automatic auxiliary.
+    /// </summary>
+    public class AUX_AUTOMATICO_PROVEEDOR : ModelTable
+    {
+        public AUX_AUTOMATICO_PROVEEDOR() : base("AUX_AUTOMATICO_PROVEEDOR")
+         {
+            Columns.Add(new ModelColumn("COD_CPA01"){SystemTypeId = 167,MaxLength = 10,IsNullable = false}); 
+            Columns.Add(new ModelColumn("ID_AUXILIAR"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_PROVEEDOR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string> {"ID_AUXILIAR"}});
+            // A supplier code is the primary key, so each supplier gets at most one automatic
+            // auxiliary. The varchar code is up to 10 bytes.
+            Indexes.Add(new ModelIndex("PK_AUX_AUTOMATICO_PROVEEDOR"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string> {"COD_CPA01"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUTOMATICO_PROVEEDOR"){ReferencedTableName = "AUXILIAR",Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_AUXILIAR",ReferencedColumnName = "ID_AUXILIAR"}}});
+        }
+    }
+}

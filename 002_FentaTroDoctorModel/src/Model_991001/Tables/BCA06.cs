@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of BCA06, company data. Every column except the identity key is nullable.
+    /// </summary>
+    public class BCA06 : ModelTable
+    {
+        public BCA06() : base("BCA06")
+        {
+            Columns.Add(new ModelColumn("COD_ACTIVI"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+            Columns.Add(new ModelColumn("DESC_ACTIV"){SystemTypeId=167, MaxLength=50, IsNullable=true});
+            Columns.Add(new ModelColumn("DOMICILIO"){SystemTypeId=167, MaxLength=50, IsNullable=true});
+            Columns.Add(new ModelColumn("DURACION"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_INSC"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_BCA06"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("N_REGISTRO"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("RAZON_SOCI"){SystemTypeId=167, MaxLength=50, IsNullable=true});
+            // The only index is the primary key. Unlike every other table here, BCA06 has no
+            // COD_PERIOD column and no secondary keys.
+            Indexes.Add(new ModelIndex("PK_BCA06"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_BCA06"}});
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of BCA07, report columns. It mirrors BCA02, with COD_COLUMN and DESC_COLUM
+    /// in place of COD_FILA and DESC_FILA.
+    /// </summary>
+    public class BCA07 : ModelTable
+    {
+        public BCA07() : base("BCA07")
+        {
+            Columns.Add(new ModelColumn("BORRABLE"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            // COD_COLUMN is nullable here, although it takes part in the unique IX_0.
+            Columns.Add(new ModelColumn("COD_COLUMN"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_JERARQ"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_PERIOD"){SystemTypeId=167, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("COD_REPORT"){SystemTypeId=167, MaxLength=5, IsNullable=false});
+            // DESC_COLUM has length 50, the same as DESC_FILA in BCA02.
+            Columns.Add(new ModelColumn("DESC_COLUM"){SystemTypeId=167, MaxLength=50, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_BCA07"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("IMP_HIJOS"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("IMP_TITULO"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("IMP_TOTAL"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("SALDO_HABI"){SystemTypeId=167, MaxLength=1, IsNullable=true});
+            // IX_0 and IX_1 follow the same pattern as in BCA02. Changes made to one table should
+            // usually be made to the other as well.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_REPORT", "COD_COLUMN"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_REPORT", "COD_JERARQ"}});
+            // The primary key is the only index with IndexType 1.
+            Indexes.Add(new ModelIndex("PK_BCA07"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_BCA07"}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of BCA08, which links a COD_PUNTER to a report row and column within a
+    /// period.
+    /// </summary>
+    public class BCA08 : ModelTable
+    {
+        public BCA08() : base("BCA08")
+        {
+            Columns.Add(new ModelColumn("COD_COLUMN"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_FILA"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_PERIOD"){SystemTypeId=167, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("COD_PUNTER"){SystemTypeId=62, MaxLength=8, IsNullable=true});
+            // COD_REPORT is nullable here, unlike in BCA02, BCA04 and BCA07.
+            Columns.Add(new ModelColumn("COD_REPORT"){SystemTypeId=167, MaxLength=5, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_BCA08"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            // Only IX_0 is unique, so each COD_PUNTER may appear once per period.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_PUNTER"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_REPORT", "COD_FILA"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_REPORT", "COD_COLUMN"}});
+            // IX_3 combines the columns of IX_1 and IX_2. Because all three are non-unique,
+            // several rows may point to the same cell.
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN"}});
+            Indexes.Add(new ModelIndex("PK_BCA08"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_BCA08"}});
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System.Collections.Generic;
+
+#pragma warning disable
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference definition of table CPA133. Rows here are referred to by CPA134.ID_CPA133.
+    /// </summary>
+    public class CPA133 : ModelTable
+    {
+    	public CPA133()
+            :
+                base(@"CPA133")
+        {
+            	Columns.Add(new ModelColumn(@"ESTADO")
+                {
+                    SystemTypeId = 167,
+                    MaxLength = 1,
+                    IsNullable = true,
+                });
+            	// datetime. FECHA_DES and FECHA_HAS form a range, indexed together by IX_2.
+            	Columns.Add(new ModelColumn(@"FECHA_DES")
+                {
+                    SystemTypeId = 61,
+                    MaxLength = 8,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"FECHA_HAS")
+                {
+                    SystemTypeId = 61,
+                    MaxLength = 8,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"FILLER")
+                {
+                    SystemTypeId = 167,
+                    MaxLength = 20,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"ID_CPA133")
+                {
+                    SystemTypeId = 56,
+                    MaxLength = 4,
+                    IsNullable = false,
+                });
+            	// float, 8 bytes, indexed on its own by IX_0.
+            	Columns.Add(new ModelColumn(@"LIBROFINAL")
+                {
+                    SystemTypeId = 62,
+                    MaxLength = 8,
+                    IsNullable = true,
+                });
+            	// varchar(1000).
+            	Columns.Add(new ModelColumn(@"MOTIVORECH")
+                {
+                    SystemTypeId = 167,
+                    MaxLength = 1000,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"N_SEGMENTO")
+                {
+                    SystemTypeId = 52,
+                    MaxLength = 2,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"TIPO_ENVIO")
+                {
+                    SystemTypeId = 167,
+                    MaxLength = 10,
+                    IsNullable = true,
+                });
+            	Columns.Add(new ModelColumn(@"TIPO_LIBRO")
+                {
+                    SystemTypeId = 167,
+                    MaxLength = 10,
+                    IsNullable = true,
+                });
+            	// float, 8 bytes.
+            	Columns.Add(new ModelColumn(@"TRACK_ID")
+                {
+                    SystemTypeId = 62,
+                    MaxLength = 8,
+                    IsNullable = true,
+                });
+            	// text. The 16-byte length is the pointer size.
+            	Columns.Add(new ModelColumn(@"XML_LIBRO")
+                {
+                    SystemTypeId = 35,
+                    MaxLength = 16,
+                    IsNullable = true,
+                });
+
+            	Indexes.Add(new ModelIndex(@"IX_0")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{
+                        @"LIBROFINAL",
+                    },
+                });
+            	// There is no IX_1. Names are compared as given, so gaps in numbering must stay.
+            	Indexes.Add(new ModelIndex(@"IX_2")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{
+                        @"FECHA_DES",
+                        @"FECHA_HAS",
+                    },
+                });
+            	Indexes.Add(new ModelIndex(@"IX_3")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{
+                        @"TIPO_LIBRO",
+                    },
+                });
+            	// Single-character status, not unique.
+            	Indexes.Add(new ModelIndex(@"IX_4")
+                {
+                    IsUnique = false,
+                    IsPrimaryKey = false,
+                    IndexType = 2,
+                    Columns = new List<string>{
+                        @"ESTADO",
+                    },
+                });
+            	// Clustered primary key on the surrogate ID.
+            	Indexes.Add(new ModelIndex(@"PK_CPA133")
+                {
+                    IsUnique = true,
+                    IsPrimaryKey = true,
+                    IndexType = 1,
+                    Columns = new List<string>{
+                        @"ID_CPA133",
+                    },
+                });
+				
+			
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA49. Each payment condition can have several rows, one per
+    /// N_RENGLON, and each row holds instalment data.
+    /// </summary>
+    public class CPA49 : ModelTable
+    {
+		public CPA49() : base("CPA49")
+        {
+            // The smallint columns (type id 52) hold values from -32768 to 32767.
+            Columns.Add( new ModelColumn("A_VENCER") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add( new ModelColumn("CANT_CUOTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add( new ModelColumn("CANT_DIAS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add( new ModelColumn("COD_CONDIC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add( new ModelColumn("DESC_CONDI") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add( new ModelColumn("DIA_MES") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add( new ModelColumn("F_CREDITO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add( new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add( new ModelColumn("ID_CPA49") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add( new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // PORC_MONTO is a decimal percentage for each row.
+            Columns.Add( new ModelColumn("PORC_MONTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // COD_CONDIC and N_RENGLON are both nullable. Because the index is unique, SQL Server
+            // allows only one row per combination, including combinations that contain null.
+            Indexes.Add( new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CONDIC", "N_RENGLON" }  });
+            Indexes.Add( new ModelIndex("PK_CPA49") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CPA49" }  });
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of table CPA60.
+    /// </summary>
+    public class CPA60 : ModelTable
+    {
+		public CPA60() : base("CPA60")
+		{
+            this.Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_CPA60"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            this.Columns.Add(new ModelColumn("NUMERO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            this.Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            this.Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+		
+			
+			
+			
+			// Not unique: one NUMERO and RENGLON pair can hold several COD_COSTO rows.
+			this.Indexes.Add(
+				new ModelIndex("IX_0")
+				{
+					IsUnique = false, 
+					IsPrimaryKey = false, 
+					IndexType = 2,
+					Columns = new List<string>{"NUMERO", "RENGLON"}
+				});
+			this.Indexes.Add(
+				new ModelIndex("PK_CPA60")
+				{
+					IsUnique = true, 
+					IsPrimaryKey = true, 
+					IndexType = 1,
+					Columns = new List<string>{"ID_CPA60"}
+				});
+			}
+	}
+}

@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of table CTA06 for this model version.
+    /// </summary>
+    public class CTA06 : ModelTable
+    {
+        public CTA06()
+            : base("CTA06")
+        {
+            // COD_IMPUES is smallint and nullable here, while the column with the same name in
+            // CTA04 is a non-nullable varchar(2). The two must not be unified.
+            Columns.Add(new ModelColumn("COD_IMPUES")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("COD_PROVEE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("COD_SII")
+            {
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FECHA_CONT")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true,
+            });
+
+            // Non-nullable because it is the clustered primary key column.
+            Columns.Add(new ModelColumn("ID_CTA06")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("IMPORTE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true,
+            });
+
+            Columns.Add(new ModelColumn("NCOMP_IN_C")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("NRO_SUCURS")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            Columns.Add(new ModelColumn("TCOMP_IN_C")
+            {
+                SystemTypeId = 167,
+                MaxLength = 2,
+                IsNullable = false,
+            });
+
+            // This unique key includes the nullable COD_IMPUES. On SQL Server a unique index
+            // treats NULLs as equal, so only one row per key prefix can have a NULL there.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "NRO_SUCURS", "COD_PROVEE", "TCOMP_IN_C", "NCOMP_IN_C", "COD_IMPUES" }
+            });
+
+            // Non-unique lookup index by branch, tax code, date and type. IX_2 is the same list
+            // without the leading branch column.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "NRO_SUCURS", "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" }
+            });
+
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "COD_SII", "COD_IMPUES", "NRO_SUCURS" }
+            });
+
+            // Clustered primary key on the row id.
+            Indexes.Add(new ModelIndex("PK_CTA06")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_CTA06" }
+            });
+        }
+    }
+}

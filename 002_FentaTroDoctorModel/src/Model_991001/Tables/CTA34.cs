@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables 
+{
+/// <summary>
+/// Expected layout of table CTA34. Its columns mirror CTA36 except that CTA36 has FECHA_ACRE,
+/// IMPO_CUOT and MANUAL, while this table has ORIGEN and the two card plan and promotion ids.
+/// </summary>
+public class CTA34 : ModelTable
+{
+    public CTA34() : base("CTA34") 
+    {
+        Columns.Add(new ModelColumn("BARRA_REC")				{ SystemTypeId = 52,  MaxLength = 2,  IsNullable = true });
+        Columns.Add(new ModelColumn("CANT_CUOTA")				{ SystemTypeId = 52,  MaxLength = 2,  IsNullable = true });
+        Columns.Add(new ModelColumn("COD_CTA")					{ SystemTypeId = 62,  MaxLength = 8,  IsNullable = false });
+        Columns.Add(new ModelColumn("COTIZ")					{ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("CUOTA")					{ SystemTypeId = 52,  MaxLength = 2,  IsNullable = false });
+        Columns.Add(new ModelColumn("ESTADO")					{ SystemTypeId = 167, MaxLength = 1,  IsNullable = true });
+        Columns.Add(new ModelColumn("F_VTO_TARJ")				{ SystemTypeId = 167, MaxLength = 6,  IsNullable = true });
+        Columns.Add(new ModelColumn("FECHA_CUPO")				{ SystemTypeId = 61,  MaxLength = 8,  IsNullable = false });
+        Columns.Add(new ModelColumn("FECHA_DEP")				{ SystemTypeId = 61,  MaxLength = 8,  IsNullable = false });
+        Columns.Add(new ModelColumn("FECHA_REC")				{ SystemTypeId = 61,  MaxLength = 8,  IsNullable = true });
+        Columns.Add(new ModelColumn("FILLER")					{ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("HORA_REC")					{ SystemTypeId = 167, MaxLength = 8,  IsNullable = true });
+        Columns.Add(new ModelColumn("ID_CTA34")					{ SystemTypeId = 56,  MaxLength = 4,  IsNullable = false });
+        Columns.Add(new ModelColumn("ID_PLAN_TARJETA")			{ SystemTypeId = 56,  MaxLength = 4,  IsNullable = true });
+        Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")		{ SystemTypeId = 56,  MaxLength = 4,  IsNullable = true });
+        Columns.Add(new ModelColumn("IMPORTE_TO")				{ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("LOTE")						{ SystemTypeId = 167, MaxLength = 4,  IsNullable = true });
+        Columns.Add(new ModelColumn("MONEDA_EX")				{ SystemTypeId = 104, MaxLength = 1,  IsNullable = true });
+        Columns.Add(new ModelColumn("N_AUTORIZA")				{ SystemTypeId = 167, MaxLength = 8,  IsNullable = true });
+        Columns.Add(new ModelColumn("N_COMP_DEP")				{ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("N_COMP_REC")				{ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+        Columns.Add(new ModelColumn("N_CUPON")					{ SystemTypeId = 62,  MaxLength = 8,  IsNullable = false });
+        Columns.Add(new ModelColumn("N_DOC")					{ SystemTypeId = 167, MaxLength = 9,  IsNullable = true });
+        Columns.Add(new ModelColumn("N_SOCIO")					{ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("NOMBRE_SOC")				{ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+        Columns.Add(new ModelColumn("NRO_SUCURS")				{ SystemTypeId = 52,  MaxLength = 2,  IsNullable = false });
+        Columns.Add(new ModelColumn("ORIGEN")					{ SystemTypeId = 167, MaxLength = 1,  IsNullable = true });
+        Columns.Add(new ModelColumn("T_COMP_DEP")				{ SystemTypeId = 167, MaxLength = 3,  IsNullable = true });
+        Columns.Add(new ModelColumn("T_COMP_REC")				{ SystemTypeId = 167, MaxLength = 3,  IsNullable = true });
+        Columns.Add(new ModelColumn("T_DOC")					{ SystemTypeId = 167, MaxLength = 3,  IsNullable = true });
+        Columns.Add(new ModelColumn("TELEFONO")					{ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+        Columns.Add(new ModelColumn("TERM_ID")					{ SystemTypeId = 167, MaxLength = 8,  IsNullable = true });
+
+		// A coupon is identified by account, branch, terminal, batch, coupon number and
+		// instalment. TERM_ID and LOTE are nullable even though they are part of this unique key.
+		Indexes.Add(new ModelIndex("IX_0") { 
+			IsUnique = true, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA" }
+		});
+		Indexes.Add(new ModelIndex("IX_1") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "T_COMP_REC","N_COMP_REC","BARRA_REC" }
+		});
+		// The date in second position lets IX_2 serve coupon-date searches within an account, and
+		// IX_3 does the same for deposit dates.
+		Indexes.Add(new ModelIndex("IX_2") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "COD_CTA","FECHA_CUPO","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA" }
+		});
+		Indexes.Add(new ModelIndex("IX_3") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "COD_CTA","FECHA_DEP","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA" }
+		});
+		// This index has the same columns in the same order as IX_0 but is not unique. The model
+		// expects both to exist.
+		Indexes.Add(new ModelIndex("IX_4") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA" }
+		});
+		Indexes.Add(new ModelIndex("IX_5") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "T_COMP_DEP","N_COMP_DEP" }
+		});
+		Indexes.Add(new ModelIndex("IX_6") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "FECHA_CUPO" }
+		});
+		Indexes.Add(new ModelIndex("IX_7") { 
+			IsUnique = false, 
+			IsPrimaryKey = false, 
+			IndexType = 2, 
+			Columns = new List<string> { "NRO_SUCURS","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA" }
+		});
+		Indexes.Add(new ModelIndex("PK_CTA34") { 
+			IsUnique = true, 
+			IsPrimaryKey = true, 
+			IndexType = 1, 
+			Columns = new List<string> { "ID_CTA34" }
+		});
+	}
+}
+} // namespace FentaTro.Doctor.Model.Model_991001.Tables

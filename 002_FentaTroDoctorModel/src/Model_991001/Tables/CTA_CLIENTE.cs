@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Expected shape of CTA_CLIENTE, the customer master referenced by CTA_CHEQUE.
+    /// </summary>
+    public class CTA_CLIENTE : ModelTable {
+        public CTA_CLIENTE() : base("CTA_CLIENTE") {
+            // CLAUSULA is a nullable bit.
+            Columns.Add(new ModelColumn("CLAUSULA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // COD_CLIENTE (6 characters) and COD_CTA_CLIENTE (10 characters) are each required and
+            // each unique on its own, through IX_0 and IX_1.
+            Columns.Add(new ModelColumn("COD_CLIENTE") {SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_CTA_CLIENTE") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The business line is optional and the only nullable foreign key in this table.
+            // Province and zone are required.
+            Columns.Add(new ModelColumn("ID_CTA_RUBRO_COMERCIAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_ZONA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // NOMBRE is indexed but not unique, and it may be null.
+            Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // Two separate unique indexes mean a duplicate in either code is a violation, not just
+            // a duplicate pair of codes.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CLIENTE"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CTA_CLIENTE"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOMBRE"}});
+            Indexes.Add(new ModelIndex("PK_CTA_CLIENTE") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CTA_CLIENTE"}});
+
+            // Three foreign keys, one per lookup table. Each column name matches the referenced
+            // primary key name.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_CLIENTE_CTA_PROVINCIA") {
+                ReferencedTableName = "CTA_PROVINCIA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName = "ID_CTA_PROVINCIA",
+                        ReferencedColumnName = "ID_CTA_PROVINCIA"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_CLIENTE_CTA_RUBRO_COMERCIAL") {
+                ReferencedTableName = "CTA_RUBRO_COMERCIAL",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName = "ID_CTA_RUBRO_COMERCIAL",
+                        ReferencedColumnName = "ID_CTA_RUBRO_COMERCIAL"
+                    }
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_CLIENTE_CTA_ZONA") {
+                ReferencedTableName = "CTA_ZONA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName = "ID_CTA_ZONA",
+                        ReferencedColumnName = "ID_CTA_ZONA"
+                    }
+                }
+            });
+        }
+    }
+}

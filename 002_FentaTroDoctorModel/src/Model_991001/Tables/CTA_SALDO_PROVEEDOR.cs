@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_SALDO_PROVEEDOR: one row per supplier and branch for each import date,
+    /// tied to SUCURSAL by ID_SUCURSAL.
+    /// </summary>
+    public class CTA_SALDO_PROVEEDOR : ModelTable
+    {
+        public CTA_SALDO_PROVEEDOR() : base("CTA_SALDO_PROVEEDOR")
+        {
+            // Non-nullable columns must be non-nullable in the real database too. Changing
+            // IsNullable changes which databases pass the check.
+            Columns.Add(new ModelColumn("COD_PROVEEDOR"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FECHA_IMPORTACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CTA_SALDO_PROVEEDOR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("SALDO_CORRIENTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDO_EXTRANJERA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_CORRIENTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_EXTRANJERA"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // Unique key on three columns, in this exact order. FECHA_IMPORTACION is nullable here
+            // while the other two are not, so rows with no import date still fall under this
+            // uniqueness rule.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_IMPORTACION", "ID_SUCURSAL", "COD_PROVEEDOR"}});
+            Indexes.Add(new ModelIndex("PK_CTA_SALDO_PROVEEDOR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA_SALDO_PROVEEDOR"}});
+            // ID_SUCURSAL is non-nullable, so every row must point at an existing SUCURSAL row.
+            ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_PROVEEDOR"){ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn
+            {
+                            ForeignKeyColumnName = "ID_SUCURSAL",
+                            ReferencedColumnName = "ID_SUCURSAL"
+}}});
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of CUENTA_TIPO_AUXILIAR, which links an account to an auxiliary type. It has
+    /// a composite primary key and audit columns.
+    /// </summary>
+    public class CUENTA_TIPO_AUXILIAR : ModelTable
+    {
+        public CUENTA_TIPO_AUXILIAR() : base("CUENTA_TIPO_AUXILIAR")
+        {
+            Columns.Add(new ModelColumn("EDITA_REGLA_APROPIACION")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_INGRESO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CUENTA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TERMINAL_INGRESO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TERMINAL_ULTIMA_MODIFICACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("USUARIO_INGRESO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("USUARIO_ULTIMA_MODIFICACION")
+            {
+                SystemTypeId = 167,
+                MaxLength = 120,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = false
+            });
+            Indexes.Add(new ModelIndex("AUXILIAR_CONTABLE_CUENTAS_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_TIPO_AUXILIAR",
+                }
+            });
+            // Despite its name, this is expected as a unique nonclustered index, not the primary
+            // key. Its columns are ID_CUENTA then ID_TIPO_AUXILIAR.
+            Indexes.Add(new ModelIndex("CUENTA_AUXILIAR_PK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_CUENTA",
+                    "ID_TIPO_AUXILIAR",
+                }
+            });
+            // A single-column index on ID_CUENTA, the leading column of CUENTA_AUXILIAR_PK.
+            Indexes.Add(new ModelIndex("CUENTA_AUXILIARES_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_CUENTA",
+                }
+            });
+            Indexes.Add(new ModelIndex("DEFECTO_REGLA_CUENTA_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_REGLA_APROPIACION",
+                }
+            });
+            // The clustered primary key covers the same two columns as CUENTA_AUXILIAR_PK in
+            // reverse order: ID_TIPO_AUXILIAR first. Both orders must be present to match.
+            Indexes.Add(new ModelIndex("PK_CUENTA_TIPO_AUXILIAR")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_TIPO_AUXILIAR",
+                    "ID_CUENTA",
+                }
+            });
+            // There are three foreign keys, one for each referenced id column. Only the
+            // REGLA_APROPIACION key sits on a nullable column.
+            ForeignKeys.Add(new ModelForeignKey("FK_CTA_TIPAUXILIAR")
+            {
+                ReferencedTableName = "TIPO_AUXILIAR",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TIPO_AUXILIAR",
+                        ReferencedColumnName = "ID_TIPO_AUXILIAR",
+                    },
+                },
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_TIPO_AUXILI_CUENTA_AUXILIARES_CUENTA")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CUENTA",
+                        ReferencedColumnName = "ID_CUENTA",
+                    },
+                },
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUENTA_TIPO_AUXILI_DEFECTO_REGLA_CUENT_REGLA_APROPIACION")
+            {
+                ReferencedTableName = "REGLA_APROPIACION",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_REGLA_APROPIACION",
+                        ReferencedColumnName = "ID_REGLA_APROPIACION",
+                    },
+                },
+            });
+        }
+    }
+}

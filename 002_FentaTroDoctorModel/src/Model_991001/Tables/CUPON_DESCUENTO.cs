@@ -1,0 +1,210 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of CUPON_DESCUENTO, the discounts applied to a card coupon per discount
+    /// concept.
+    /// </summary>
+    public class CUPON_DESCUENTO : ModelTable
+    {
+        public CUPON_DESCUENTO() : base("CUPON_DESCUENTO")
+        {
+            Columns.Add(new ModelColumn("BASE_CALCULO")
+            {
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FECHA_CUPON")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_CUPON_DESCUENTO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_SBA01")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_SBA22")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_SUCURSAL")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("IMP_DESCUENTO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("LOTE")
+            {
+                SystemTypeId = 167,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("NRO_CUPON")
+            {
+                SystemTypeId = 62,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("PORC_DESCUENTO")
+            {
+                SystemTypeId = 106,
+                MaxLength = 13,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            // Mirrors the CUOTA_CUPON business key, with ID_CONCEPTO_DESCUENTO_TARJETA in place of
+            // CUOTA. The result is at most one discount per concept for a given coupon. The
+            // nullable columns follow the same NULL-equals-NULL uniqueness rule.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_SBA22",
+                    "ID_SUCURSAL",
+                    "ID_TERMINAL_POS",
+                    "LOTE",
+                    "NRO_CUPON",
+                    "FECHA_CUPON",
+                    "ID_CONCEPTO_DESCUENTO_TARJETA",
+                    "ID_SBA01",
+                }
+            });
+            // IX_1 and IX_2 hold the same two columns in opposite orders. Each is compared
+            // separately, so both must exist.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_SBA22",
+                    "ID_CONCEPTO_DESCUENTO_TARJETA",
+                }
+            });
+            Indexes.Add(new ModelIndex("IX_2")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_CONCEPTO_DESCUENTO_TARJETA",
+                    "ID_SBA22",
+                }
+            });
+            // The only single-column date index, for searches by coupon date alone.
+            Indexes.Add(new ModelIndex("IX_3")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "FECHA_CUPON",
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_CUPON_DESCUENTO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_CUPON_DESCUENTO",
+                }
+            });
+            // This constraint is named only FK_CUPON_DESCUENTO, yet it targets the discount
+            // concept table. Matching is by name, so it must stay as written.
+            ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO")
+            {
+                ReferencedTableName = "CONCEPTO_DESCUENTO_TARJETA",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA",
+                        ReferencedColumnName = "ID_CONCEPTO_DESCUENTO_TARJETA",
+                    },
+                },
+            });
+            // There is no foreign key for ID_SBA22 or ID_SUCURSAL, only for the concept, ID_SBA01
+            // and the POS terminal.
+            ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO_SBA01")
+            {
+                ReferencedTableName = "SBA01",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_SBA01",
+                        ReferencedColumnName = "ID_SBA01",
+                    },
+                },
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO_TERMINAL_POS")
+            {
+                ReferencedTableName = "TERMINAL_POS",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_TERMINAL_POS",
+                        ReferencedColumnName = "ID_TERMINAL_POS",
+                    },
+                },
+            });
+        }
+    }
+}

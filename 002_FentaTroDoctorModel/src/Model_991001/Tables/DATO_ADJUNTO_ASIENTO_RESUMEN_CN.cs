@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of attachments for ASIENTO_RESUMEN_CN entries, parallel to the analytic
+    /// entry version.
+    /// </summary>
+    public class DATO_ADJUNTO_ASIENTO_RESUMEN_CN : ModelTable
+    {
+        public DATO_ADJUNTO_ASIENTO_RESUMEN_CN() : base("DATO_ADJUNTO_ASIENTO_RESUMEN_CN")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO")
+            {
+                SystemTypeId = 34,
+                MaxLength = 16,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 255,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_ASIENTO_RESUMEN_CN")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_ASIENTO_RESUMEN_CN")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("MODIFICADO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 50,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("TAMANIO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_DATO_ADJUNTO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "ID_ASIENTO_RESUMEN_CN",
+                }
+            });
+            // One attachment name per summary entry. The name column leads the key, as in the ART
+            // and analytic tables.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_ASIENTO_RESUMEN_CN_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "NOMBRE_DATO_ADJUNTO",
+                    "ID_ASIENTO_RESUMEN_CN",
+                }
+            });
+            // This primary key name is shorter than the table name and must match exactly.
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_ASIENTO_RESUME")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_DATO_ADJUNTO_ASIENTO_RESUMEN_CN",
+                }
+            });
+            // The constraint name contains a double underscore. It must be kept as written, since
+            // foreign keys are compared by name.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_ASIEN_ASIENTO_RESUMEN_CN__ASIENTO_RESUMEN_CN")
+            {
+                ReferencedTableName = "ASIENTO_RESUMEN_CN",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        ForeignKeyColumnName = "ID_ASIENTO_RESUMEN_CN",
+                        ReferencedColumnName = "ID_ASIENTO_RESUMEN_CN",
+                    },
+                },
+            });
+        }
+    }
+}

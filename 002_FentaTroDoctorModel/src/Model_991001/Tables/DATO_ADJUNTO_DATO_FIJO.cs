@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference schema for DATO_ADJUNTO_DATO_FIJO. Attachments are owned by DATO_FIJO through
+    /// ID_DATO_FIJO.
+    /// </summary>
+    public class DATO_ADJUNTO_DATO_FIJO : ModelTable
+    {
+        public DATO_ADJUNTO_DATO_FIJO() : base("DATO_ADJUNTO_DATO_FIJO") 
+        {
+             // Columns are listed alphabetically, so ID_DATO_ADJUNTO_DATO_FIJO comes before
+             // ID_DATO_FIJO here. The owner id is not listed first.
+             Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+             Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+             Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_DATO_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+             Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+             Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+             Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+             Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+             // Indexes are listed alphabetically too, so the unique key comes before the foreign
+             // key index in this table.
+             Indexes.Add(new ModelIndex("DATO_ADJUNTO_DATO_FIJO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"NOMBRE_DATO_ADJUNTO", "ID_DATO_FIJO"}});
+             // A non-unique index on the owner column alone. One DATO_FIJO may carry many
+             // attachments.
+             Indexes.Add(new ModelIndex("DATO_FIJO_DATO_ADJUNTO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_DATO_FIJO"}});
+             Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_DATO_FIJO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_DATO_ADJUNTO_DATO_FIJO"}});
+
+             // The double underscore is part of the stored constraint name and must stay.
+             ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_DATO__DATO_FIJO_DATO_ADJU_DATO_FIJO")
+             {
+                 ReferencedTableName = "DATO_FIJO",
+                 Columns = new List<ModelForeignKeyColumn>
+                    {
+                            new ModelForeignKeyColumn
+                            {
+                                ForeignKeyColumnName = "ID_DATO_FIJO",
+                                ReferencedColumnName = "ID_DATO_FIJO"
+                            }
+                    }
+             });
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of DATO_ADJUNTO_OBRA_SOCIAL in this schema version. The checker compares
+    /// every listed property, so a value edited here is reported as a difference on every database
+    /// that still has the old value.
+    /// </summary>
+    public class DATO_ADJUNTO_OBRA_SOCIAL : ModelTable
+    {
+
+        public DATO_ADJUNTO_OBRA_SOCIAL() :
+            base("DATO_ADJUNTO_OBRA_SOCIAL")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_OBRA_SOCIAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The unique key leads with NOMBRE_DATO_ADJUNTO and then ID_OBRA_SOCIAL. Reordering
+            // the list describes a different index.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_OBRA_SOCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE_DATO_ADJUNTO","ID_OBRA_SOCIAL"}});
+            Indexes.Add(new ModelIndex("OBRA_SOCIAL_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_OBRA_SOCIAL"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_OBRA_SOCIAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_DATO_ADJUNTO_OBRA_SOCIAL"}});
+            // The double underscore in this constraint name is part of the expected name and must
+            // stay.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_OBRA__OBRA_SOCIAL_DATO_AD_OBRA_SOCIAL"){ReferencedTableName = "OBRA_SOCIAL", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_OBRA_SOCIAL", ReferencedColumnName = "ID_OBRA_SOCIAL" } }});
+        }
+
+    }
+
+}

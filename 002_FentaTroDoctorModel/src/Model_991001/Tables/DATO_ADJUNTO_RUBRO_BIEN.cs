@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of DATO_ADJUNTO_RUBRO_BIEN in this schema version. Unlike the sibling tables,
+    /// its parent id column is declared nullable.
+    /// </summary>
+    public class DATO_ADJUNTO_RUBRO_BIEN : ModelTable
+    {
+
+        public DATO_ADJUNTO_RUBRO_BIEN() :
+            base("DATO_ADJUNTO_RUBRO_BIEN")
+        {
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO"){SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_RUBRO_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_RUBRO_BIEN is nullable here, while the other attachment tables declare their
+            // parent id as not nullable. The checker compares this flag as written.
+            Columns.Add(new ModelColumn("ID_RUBRO_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("MODIFICADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
+            Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // ID_RUBRO_BIEN can be null, so this unique key covers rows both with and without a
+            // parent.
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_RUBRO_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE_DATO_ADJUNTO","ID_RUBRO_BIEN"}});
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RUBRO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_DATO_ADJUNTO_RUBRO_BIEN"}});
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_RUBRO_BIEN"}});
+            // The short constraint name is compared exactly as written.
+            ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_RUBRO_BIE_RUBRO_BI"){ReferencedTableName = "RUBRO_BIEN", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RUBRO_BIEN", ReferencedColumnName = "ID_RUBRO_BIEN" } }});
+        }
+
+    }
+
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Expected layout of the EJERCICIO table. Column names, type ids, sizes and nullability must
+    /// match the live database exactly, because the checker compares each value as written here.
+    /// </summary>
+    public class EJERCICIO : ModelTable {
+        public EJERCICIO() : base("EJERCICIO") {
+            Columns.Add(new ModelColumn("DESFE_EJERCICIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("EDITA_NUMERACION_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ESTADO_EJERCICIO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_EJERCICIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_EJERCICIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_ASIENTO_DESDE") { SystemTypeId = 106, MaxLength = 9, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_EJERCICIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("RESERVA_PRIMER_NUMERO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_NUMERACION_ASIENTOS") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+            // NRO_EJERCICIO must be unique on its own, apart from the surrogate key ID_EJERCICIO,
+            // so two fiscal-year rows cannot share a number.
+            Indexes.Add(new ModelIndex("EJERCICIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_EJERCICIO" } });
+            // The primary key is the only index with IndexType 1 in each table here. Every other
+            // index uses 2, so keep that pairing when adding indexes.
+            Indexes.Add(new ModelIndex("PK_EJERCICIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_EJERCICIO" } });
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Expected layout of ESCOLARIDAD. Its single column shares the table's name and is its own
+    /// primary key.
+    /// </summary>
+    public class ESCOLARIDAD : ModelTable {
+        public ESCOLARIDAD() : base("ESCOLARIDAD") {
+            Columns.Add(new ModelColumn("ESCOLARIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("PK_ESCOLARIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ESCOLARIDAD" } });
+        }
+    }
+}

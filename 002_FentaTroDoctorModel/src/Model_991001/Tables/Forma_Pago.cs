@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of FORMA_PAGO. It is keyed by its own text code instead of a numeric id.
+    /// </summary>
+    public class FORMA_PAGO : ModelTable
+    {
+        public FORMA_PAGO() : base("FORMA_PAGO")
+        {
+            Columns.Add(new ModelColumn("DESC_FORMA_PAGO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            // The varchar(20) code is both the row's value and its primary key, so it cannot be
+            // null.
+            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("PK_FORMA_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "FORMA_PAGO" } });
+        }
+    }
+}

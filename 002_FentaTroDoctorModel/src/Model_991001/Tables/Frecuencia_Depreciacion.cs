@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of FRECUENCIA_DEPRECIACION. It has a single column that is also its key.
+    /// </summary>
+    public class FRECUENCIA_DEPRECIACION : ModelTable
+    {
+        public FRECUENCIA_DEPRECIACION() : base("FRECUENCIA_DEPRECIACION")
+        {
+            // Because this varchar(15) is the clustered primary key, its values must be non-null
+            // and distinct.
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("PK_FRECUENCIA_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "FRECUENCIA_DEPRECIACION" } });
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    using System.Collections.Generic;
+    using FentaTro.Doctor.Model.Model_801001;
+
+    /// <summary>
+    /// Reference layout for table GVA127.
+    /// </summary>
+    public class GVA127 : ModelTable
+    {
+        public GVA127()
+            : base("GVA127")
+        {
+            this.Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_GVA127") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+
+            // Uniqueness covers ORIGEN, COD_MODELO, N_RENGLON and FEC_ENTREG together. All four
+            // are nullable, so rows that contain nulls still count toward this rule.
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ORIGEN", "COD_MODELO", "N_RENGLON", "FEC_ENTREG" } });
+            this.Indexes.Add(new ModelIndex("PK_GVA127") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GVA127" } });
+        }
+    }
+}

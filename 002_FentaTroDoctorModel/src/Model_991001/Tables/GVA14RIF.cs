@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    ///<summary>
+    /// <para>GVA14RIF</para>
+    ///</summary>
+    public class GVA14RIF : ModelTable
+    {
+        /// <summary>
+        /// Links a code, a relation and a folder; all three may be NULL.
+        /// </summary>
+        public GVA14RIF() : base("GVA14RIF")
+        {
+            Columns.Add(new ModelColumn("CODE") { SystemTypeId = SystemTypes.VarChar, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SystemTypes.VarChar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA14RIF") { SystemTypeId = SystemTypes.Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = SystemTypes.VarChar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = SystemTypes.Float, MaxLength = 8, IsNullable = true });
+
+            // IX_0 covers CODE and IDRELATION without uniqueness; uniqueness holds only once
+            // IDFOLDER is added, in IX_3.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.Nonclustered, Columns = new List<string> { "CODE", "IDRELATION" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.Nonclustered, Columns = new List<string> { "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.Nonclustered, Columns = new List<string> { "IDRELATION" } });
+            // The triple CODE, IDRELATION, IDFOLDER is unique, so the same code and relation may
+            // repeat across folders but not within one.
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexTypes.Nonclustered, Columns = new List<string> { "CODE", "IDRELATION", "IDFOLDER" } });
+            Indexes.Add(new ModelIndex("PK_GVA14RIF") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexTypes.Clustered, Columns = new List<string> { "ID_GVA14RIF" } });
+        }
+    }
+}

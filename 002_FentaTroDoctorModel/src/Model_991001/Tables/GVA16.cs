@@ -1,0 +1,350 @@
+using System.Collections.Generic;
+
+// This file has been programmaticaly auto-generated. There is no guarantee that file will not be rewritten without notice
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// This is the model of one table in the sales-module settings schema. Each constructor call
+    /// adds a column description made of a SQL Server system type id, a storage length and a
+    /// nullability flag. The last call adds the primary-key index. The type ids are the values SQL
+    /// Server uses in sys.types, and the lengths follow the max_length rules of sys.columns.
+    /// </summary>
+    public class GVA16 : ModelTable
+    {
+        /// <summary>
+        /// The name passed to the base constructor is the table name that the column and index
+        /// lists belong to. It must match the real table name, and the class name mirrors it.
+        /// </summary>
+        public GVA16() : base("GVA16")
+        {
+            // SystemTypeId 104 is bit. SQL Server reports a max_length of 1 for bit, so MaxLength
+            // 1 is expected for every bit flag in this table.
+            Columns.Add(new ModelColumn("ACCESO_COT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ACEPTA_COT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ACT_INT_MO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ACTIVA_APR") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // SystemTypeId 167 is varchar, and here MaxLength is the declared length in bytes.
+            // With varchar that equals the number of characters, so this is varchar(1). Many
+            // single-character yes/no style settings in this table are varchar(1), not bit.
+            // Swapping one kind for the other would change the type the model expects.
+            Columns.Add(new ModelColumn("AG_ART_FAC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AG_ART_REM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AGRART_REM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // SystemTypeId 52 is smallint, which always takes 2 bytes. That is why MaxLength is 2
+            // on every smallint column, whatever range of values the setting actually uses.
+            Columns.Add(new ModelColumn("ALI_IB_INT") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ALI_IVA_IN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("ALTACLACLI") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ALTACLAPOT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ALTACLIENT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ALTAPRECIO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APRUE_CANT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APRUE_COND") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APRUE_PREC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APRUEBA_PE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // A length of 255 is a declared varchar size, not the maximum. Truly unbounded text in
+            // this model is written as -1, as in OBSERVACIONES.
+            Columns.Add(new ModelColumn("ASUN_MAIL") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("AUTEN_SMTP") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("AUTORIZ_CO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // SystemTypeId 61 is datetime. Its storage is always 8 bytes, so every datetime column
+            // in this table uses MaxLength 8.
+            Columns.Add(new ModelColumn("AVISO_DTE") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("BO_NUM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("BO_VERSION") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("CAJON_CF") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CAL_A_FECH") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CAL_DEB_IN") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CALLE") {SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("CANCELA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CCONTROL") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CIERRE_FAC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CIERRE_REC") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_COT") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_CRE") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_DEB") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_FAC") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_PED") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_REC") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAS_H_REM") {SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_COT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_CRE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_DEB") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_FAC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_PED") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_REC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLASIF_REM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLAVE_MAIL") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("CLI_INH_CO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLI_INH_FA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLI_INH_PE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CLI_INH_RE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // Column names longer than ten characters, such as this one, sit next to ten-character
+            // names in the same table. No length rule on names applies, so each name is taken
+            // exactly as written.
+            Columns.Add(new ModelColumn("COD_ACT_CNA25") {SystemTypeId = 167, MaxLength = 12, IsNullable = true});
+            // SystemTypeId 62 is float. MaxLength 8 is its byte size, which puts it at double
+            // precision. The other float columns, such as COD_ACTIV2 to COD_ACTIV4, DOMI_NUMER,
+            // POP3_PUERT, PROX_NDOC, PTO_SMTP, RES_SII and SUCURS_SII, follow the same rule even
+            // where their names suggest integer counters or port numbers.
+            Columns.Add(new ModelColumn("COD_ACTIV1") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ACTIV2") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ACTIV3") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_ACTIV4") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CLI_AU") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA05") {SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA18") {SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_COT") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_CRE") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_DEB") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_FAC") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_PED") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_REC") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_GVA81_REM") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_POSTAL") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_POT_AU") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COND_POTEN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("CONTR_CLAS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CONTROLA_DIRECCION_ENTREGA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CONVER_CLI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COT_EDITA_IMPORTE_TOTAL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COT_EDITA_TOTAL_KILOS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COTI_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // SystemTypeId 106 is decimal. For decimal, MaxLength holds the storage size in bytes,
+            // not the precision, so 13 says nothing directly about digits. The same holds for
+            // DELTA_CTA, MON_MI_IN and PORCE_INT, which use the same type and size.
+            Columns.Add(new ModelColumn("COTIZ") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CRE_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTA_CLI_OC") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CTACTE_CF") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTO_CLI_OC") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_BONIF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_CONVTA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_CUIT") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_DEPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_LISTA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_TRANS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CTR_VEND") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("CUER_MAIL") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            // This is varchar(11), so values longer than 11 characters cannot be stored in a
+            // database that matches the model.
+            Columns.Add(new ModelColumn("CUIT") {SystemTypeId = 167, MaxLength = 11, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIT_OBLIGATORIO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DEB_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DELTA_CTA") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_CLASI1") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_CLASI2") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_FECHA1") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("DES_FECHA2") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_ANTIG") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_CLAS") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("DET_ARTIC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DETALLA_KIT") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("DI_BCK_TYP") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("DIA_FECHA1") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIA_FECHA2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIAPLANPED") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIAS_MI_IN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIAS_PLAN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIAS_VIGEN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("DIR_BK_DE") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_DTO") {SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_MANZA") {SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_NUMER") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_PISO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_SECTO") {SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+            Columns.Add(new ModelColumn("DOMI_TORRE") {SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+            Columns.Add(new ModelColumn("EDI_PER_DE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDI_PER_IB") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_DESCRIPCION_ARTICULO_EN_NC_ND") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_DESCRIPCION_ARTICULO_EN_REMITO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_DIRECCION_ENTREGA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_IMPUESTOS_INTERNOS_ADICIONALES") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_INDIC_CONCEPTO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_LISTA_EN_REMITO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_OBS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_PAN") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_PERCEPCION_DEFINIBLE_FIJA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EDITA_TOTAL_EN_REMITO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EMAIL") {SystemTypeId = 167, MaxLength = 80, IsNullable = true});
+            Columns.Add(new ModelColumn("EMI_COT_AP") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EMITE_ALTA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EMITE_DE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ETAPA_DE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("F_ALIC_IVA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("F_C_IVA_FL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("F_C_IVA_IN") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("F_IVA_PERC") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FAC_STK") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_EXC_DE") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_EXC_EX") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_INS_DE") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_INS_EX") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_VENCI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // This column is declared like any other column, with varchar(100) and nullable. Its
+            // name gives the checking model no special treatment.
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+            Columns.Add(new ModelColumn("GIRO_ACTIV") {SystemTypeId = 167, MaxLength = 80, IsNullable = true});
+            Columns.Add(new ModelColumn("GRABALOGCF") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IB_L") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // This is one of only two columns in the table declared NOT NULL. It is also the
+            // single key column of PK_GVA16. SystemTypeId 56 is int, whose fixed storage is 4
+            // bytes, so MaxLength 4 here is a byte count, not a number of digits.
+            Columns.Add(new ModelColumn("ID_GVA16") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TYPS_ETIQUETA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("IDIOMA_CTE") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("II_D") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("II_L") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_FACCRE") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // This is the only non-key column declared NOT NULL. A live database where this flag
+            // column allows nulls would differ from the model even when the type and length match.
+            Columns.Add(new ModelColumn("IMPRIME_ETIQUETA_INGRESO_REMITO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("INC_COMENT") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INC_DEP_F9") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INC_PRE_F9") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INDICADOR_CONCEPTO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("INGESC_MAT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("INICIO_ACT") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IVA_D") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("IVA_L") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LEY_MON_CT") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("LEY_MON_EX") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("LIB") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("LISTA_HABITUAL_EN_REMITO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LOCALIDAD") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("LON_GRUP_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_FAM_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_IND_C") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("MANT_COT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MANT_D_ADI") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MANT_PED") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MOD_REC_FC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MODO_SHOP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MON_C_INT") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("MON_MI_IN") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_INSC_IB") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("NINT_FCTER") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_FC_GEN") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_LISTA_ETIQUETA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_PLANTA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_PUERTA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_REC_AU") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_REM_AU") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("NUM_PREIMP") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // MaxLength -1 is how SQL Server reports varchar(max) in sys.columns, so this column
+            // is modelled as unbounded text rather than as a length of -1 characters. Changing it
+            // to a positive number would describe a different column type.
+            Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+            Columns.Add(new ModelColumn("ORI_MAIL") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("PAGO_CF") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PARTI_NEG") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PATH_PDF") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("PDF_API") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PED_APR_CO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PED_AUT_CO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PED_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PERFIL_OBLIGATORIO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PERMITE_ALTA_PARTIDA_DESDE_FC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PERMITE_ALTA_PARTIDA_DESDE_NC") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PERMITE_REIMPRIMIR_RECIBOS") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("POP3_CLAVE") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("POP3_PUERT") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("POP3_SERV") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("POP3_USU") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("PORCE_INT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PORT_CAJON") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("PRE_ART_SA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("PREFIJO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("PROV_OCASI") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("PROV_POTEN") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("PROVINCIA") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("PROX_NDOC") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PTO_SMTP") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RAZON_SOCI") {SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+            Columns.Add(new ModelColumn("REC_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REF_REM") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REM_FECHA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("REMITO_CF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RES_DEP_RE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RES_PRE_RE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RES_PRE_SE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // The float type here means a database column declared as int would not match, even
+            // though the name reads like an identifier.
+            Columns.Add(new ModelColumn("RES_SII") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RESP_COTIZ") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RG1817") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("RG3328") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_IB") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_IB3") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_II") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_II2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_IVA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_NC") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_SII") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_SII2") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("S_COD_SIVA") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("SEC_CAJON") {SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+            Columns.Add(new ModelColumn("SELEC_COMP") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SENIA") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SERV_MESF") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SERV_PREST") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SERV_SMTP") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("SIEMPR_CLA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SIGLAS_CUI") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("SIGLAS_IVA") {SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("SOBRE_II") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SOBRE_IVA") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SSL_SMTP") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("SUCURS_SII") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("T_ASIE_INT") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP_INT") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("T_COMP_MUL") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("T_INTERES") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TAL_DEB_IN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TELEFONO_1") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("TELEFONO_2") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // SystemTypeId 175 is char, a fixed-length type, unlike the varchar columns around it.
+            // Values stored here are padded to 40 characters. A live column declared varchar(40)
+            // would have the same length but would not match this type.
+            Columns.Add(new ModelColumn("TEXTO1_CF") {SystemTypeId = 175, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("TEXTO2_CF") {SystemTypeId = 175, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("TIP_DOC_DE") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_COMP_REF_REMITO") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_DIR") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_PATH_PDF") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // This is char(1), not varchar(1). The type id, not the length, is what tells this
+            // column apart from the single-character varchar flags elsewhere in the table.
+            Columns.Add(new ModelColumn("TIPOREMITO_CF") {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USA_CLASIF") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USA_COT") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USA_PLAN") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USA_PREFIJO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("USU_MAIL") {SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+            Columns.Add(new ModelColumn("VALIDA_PED") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("VALIDA_TOPE_CONTADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("VALORIZA_REMITO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("VERCOMBESC") {SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("WSAUTILIZAR") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            // The last column entry ends the list. Columns appear in alphabetical order in this
+            // file, but nothing in the code shown ties their order to any check.
+            Columns.Add(new ModelColumn("ZONA_POTEN") {SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+
+            // The index model refers to its key column by name only, so "ID_GVA16" must match the
+            // column declared above character for character. Renaming that column without updating
+            // this list leaves the primary key pointing at a column the model does not contain.
+            Indexes.Add(new ModelIndex("PK_GVA16")
+            {
+                IsUnique = true,     
+                IsPrimaryKey = true, 
+                IndexType = 1,       
+                Columns = new List<string>()
+                {
+                    "ID_GVA16"
+                }
+            });
+
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Expected shape of table GVA23.
+	/// </summary>
+	public class GVA23 : ModelTable
+    {
+		public GVA23() : base("GVA23")
+		{
+			// A 4-byte varchar. Its name matches the COD_GVA18 column in GVA24.
+			Columns.Add(new ModelColumn ("COD_GVA18"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			// COD_GVA23 is nullable but uniquely indexed by IX_2. SQL Server's unique indexes
+			// accept only one null, so a second row without a code fails.
+			Columns.Add(new ModelColumn ("COD_GVA23"){ SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_POSTAL"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_PROVIN"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_SHOP"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			// COD_VENDED is required, and IX_0 makes it unique.
+			Columns.Add(new ModelColumn ("COD_VENDED"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn ("DOM_VENDED"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn ("E_MAIL"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn ("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn ("ID_GVA23"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn ("INHABILITA"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn ("LOCALIDAD"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn ("NOMBRE_VEN"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn ("NRO_DOC"){ SystemTypeId = 167, MaxLength = 11, IsNullable = true });
+			// varchar(max), reported with MaxLength -1.
+			Columns.Add(new ModelColumn ("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			// A decimal column whose reported storage size is 13 bytes.
+			Columns.Add(new ModelColumn ("PORC_COMIS"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn ("TELEFONO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn ("TIPO_DOC"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			// Two unique indexes besides the key. IX_0 covers the required code and IX_2 covers
+			// the nullable one.
+			Indexes.Add(new ModelIndex ("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_VENDED" } });
+			Indexes.Add(new ModelIndex ("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE_VEN" } });
+			Indexes.Add(new ModelIndex ("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_GVA23" } });
+			// Clustered primary key on ID_GVA23.
+			Indexes.Add(new ModelIndex ("PK_GVA23"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA23" } });
+		}
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Expected shape of table GVA24. It has the same key and index layout as GVA23.
+	/// </summary>
+	public class GVA24 : ModelTable
+    {
+		public GVA24() : base("GVA24")
+		{
+			Columns.Add(new ModelColumn ("CATEG_TRAN"){ SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_GVA18"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			// Nullable but unique under IX_2, so only one row may have no value.
+			Columns.Add(new ModelColumn ("COD_GVA24"){ SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_POSTAL"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn ("COD_PROVIN"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			// COD_TRANSP is required and unique under IX_0. It has the same length as COD_TRANSP
+			// in GVA21, but no foreign key links the two.
+			Columns.Add(new ModelColumn ("COD_TRANSP"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn ("CUIT_TRANS"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn ("DOM_TRANS"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn ("E_MAIL"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn ("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn ("ID_GVA24"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn ("LOCALIDAD"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn ("NOMBRE_TRA"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			// varchar(max), reported with MaxLength -1.
+			Columns.Add(new ModelColumn ("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Columns.Add(new ModelColumn ("PORC_RECAR"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn ("TELEFONO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn ("WEB"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Indexes.Add(new ModelIndex ("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TRANSP" } });
+			Indexes.Add(new ModelIndex ("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE_TRA" } });
+			Indexes.Add(new ModelIndex ("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_GVA24" } });
+			// Clustered primary key on ID_GVA24.
+			Indexes.Add(new ModelIndex ("PK_GVA24"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA24" } });
+		}
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Expected shape of table GVA28.
+	/// </summary>
+	public class GVA28 : ModelTable
+    {
+		public GVA28() : base("GVA28")
+		{
+			// COD_AGR is required and unique under IX_0.
+			Columns.Add(new ModelColumn ("COD_AGR"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			// COD_GVA28 is nullable but unique under IX_2, so only one row may leave it empty.
+			Columns.Add(new ModelColumn ("COD_GVA28"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn ("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn ("ID_GVA28"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn ("NOM_AGR"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			// varchar(max), reported with MaxLength -1.
+			Columns.Add(new ModelColumn ("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Indexes.Add(new ModelIndex ("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_AGR" } });
+			Indexes.Add(new ModelIndex ("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOM_AGR" } });
+			Indexes.Add(new ModelIndex ("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_GVA28" } });
+			// Clustered primary key on ID_GVA28.
+			Indexes.Add(new ModelIndex ("PK_GVA28"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA28" } });
+		}
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Expected shape of GVA33, the text lines attached to one quotation, identified by TALONARIO
+	/// and N_COTIZ.
+	/// </summary>
+	public class GVA33 : ModelTable
+	{
+		public GVA33() : base("GVA33")
+		{
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_GVA33") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+			Columns.Add(new ModelColumn("RENG_TEXTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			// Here TALONARIO is a smallint, while in GVA30 a column with the same name is
+			// varchar(1). The types are per table and must not be copied from one to the other.
+			Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+
+			// Three-part uniqueness: one row per series, number and line, in this column order.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = true,
+				IsPrimaryKey = false,
+				IndexType = (int)EIndexType.NonClustered,
+				Columns = new List<string> { "TALONARIO", "N_COTIZ", "RENG_TEXTO" }
+			});
+
+			Indexes.Add(new ModelIndex("PK_GVA33")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (int)EIndexType.Clustered,
+				Columns = new List<string> { "ID_GVA33" }
+			});
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Expected shape of GVA39, additional descriptions per quotation line. All of its identifying
+	/// columns are nullable.
+	/// </summary>
+	public class GVA39 : ModelTable
+	{
+		public GVA39() : base("GVA39")
+		{
+			// DESC_ADIC is varchar(20) here, while GVA30 has a DESC_ADIC of varchar(1). Same name,
+			// different definition.
+			Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_GVA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+
+			// Unlike GVA33, this series, quotation and line index is not unique, so one quotation
+			// line can carry several description rows.
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+				IsPrimaryKey = false,
+				IndexType = (int)EIndexType.NonClustered,
+				Columns = new List<string> { "TALONARIO", "N_COTIZ", "N_RENGLON" }
+			});
+
+			Indexes.Add(new ModelIndex("PK_GVA39")
+			{
+				IsUnique = true,
+				IsPrimaryKey = true,
+				IndexType = (int)EIndexType.Clustered,
+				Columns = new List<string> { "ID_GVA39" }
+			});
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Extension;
+
+#nullable enable
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class GVA41 : ModelTable
+    {
+        public GVA41() : base("GVA41")
+        {
+            Columns.Add(new ModelColumn("COD_ALICUO") {  SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_REGIM") {  SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_SII") {  SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") {  SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") {  SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO") {  SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO_AGIP") {  SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA41") {  SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") {  SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PORCENTAJE") {  SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") {  SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ALICUO" }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" }});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_SII", "COD_ALICUO" }});
+            Indexes.Add(new ModelIndex("PK_GVA41") {  IsUnique = true, IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA41" }});
+        }
+    }
+}

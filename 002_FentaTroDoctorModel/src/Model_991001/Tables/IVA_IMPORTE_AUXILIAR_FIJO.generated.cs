@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of IVA_IMPORTE_AUXILIAR_FIJO. These are fixed amounts keyed by code and start
+    /// date.
+    /// </summary>
+    public class IVA_IMPORTE_AUXILIAR_FIJO : ModelTable
+    {
+        public IVA_IMPORTE_AUXILIAR_FIJO() : base("IVA_IMPORTE_AUXILIAR_FIJO")
+        {
+            Columns.Add(new ModelColumn("COD_IMPORT"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IMPOR"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            // DESDE_FECH is non-nullable because it is part of the unique key.
+            Columns.Add(new ModelColumn("DESDE_FECH"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_IMPORTE_AUXILIAR_FIJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            // Uniqueness is by start date then code. The same code can appear once per DESDE_FECH.
+            // For example, code 3 from two different dates is two allowed rows.
+            Indexes.Add(new ModelIndex("IVA_IMPORTE_AUXILIAR_FIJO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESDE_FECH","COD_IMPORT" }});
+            Indexes.Add(new ModelIndex("PK_IVA_IMPORTE_AUXILIAR_FIJO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA_IMPORTE_AUXILIAR_FIJO" }});
+
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Has the same columns as IVA_RENGLON_COMPROBANTE but no indexes, keys or foreign keys, so
+    /// duplicate and orphaned rows can be stored here. Adding constraints would make live tables
+    /// that lack them show up as different.
+    /// </summary>
+    public class IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS: ModelTable {
+        public IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS() : base("IVA_RENGLON_COMPROBANTE_INCONSISTENCIAS") {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId= 167, MaxLength= 20, IsNullable= true});
+            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE") { SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE") { SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO") { SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId= 56, MaxLength= 4, IsNullable= true});
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId= 106, MaxLength= 13, IsNullable= true});
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Sections of an IVA_DEFINICION_ASCII definition.
+    /// </summary>
+    public class IVA_SECCION_ASCII: ModelTable {
+        public IVA_SECCION_ASCII() : base("IVA_SECCION_ASCII") {
+            Columns.Add(new ModelColumn("DESC_IVA_SECCION_ASCII") { SystemTypeId= 167, MaxLength= 40, IsNullable= true});
+            Columns.Add(new ModelColumn("ID_IVA_DEFINICION_ASCII") { SystemTypeId= 56, MaxLength= 4, IsNullable= true});
+            Columns.Add(new ModelColumn("ID_IVA_SECCION_ASCII") { SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("ITERA") { SystemTypeId= 175, MaxLength= 1, IsNullable= false});
+            // NRO_SECCION is required, but it is unique only together with ID_IVA_SECCION_ASCII.
+            Columns.Add(new ModelColumn("NRO_SECCION") { SystemTypeId= 56, MaxLength= 4, IsNullable= false});
+            Columns.Add(new ModelColumn("TIPO_SECCION") { SystemTypeId= 167, MaxLength= 10, IsNullable= false});
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_IVA_DEFINICION_ASCII_FK") { IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{
+                "ID_IVA_DEFINICION_ASCII",
+            }});
+            // Because ID_IVA_SECCION_ASCII is already the primary key, this pair is always unique.
+            // Two sections can therefore share a NRO_SECCION.
+            Indexes.Add(new ModelIndex("IVA_SECCION_ASCII_UK") { IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns= new List<string>{
+                "NRO_SECCION",
+                "ID_IVA_SECCION_ASCII",
+            }});
+            Indexes.Add(new ModelIndex("PK_IVA_SECCION_ASCII") { IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns= new List<string>{
+                "ID_IVA_SECCION_ASCII",
+            }});
+            // ID_IVA_DEFINICION_ASCII is nullable, so a section may exist without a parent
+            // definition.
+            ForeignKeys.Add(new ModelForeignKey("FK_IVA_SECCION_ASCII_IVA_DEFINICION_ASCII") {
+                ReferencedTableName= "IVA_DEFINICION_ASCII",
+                Columns = new List<ModelForeignKeyColumn>{
+                    new ModelForeignKeyColumn {
+                        ForeignKeyColumnName= "ID_IVA_DEFINICION_ASCII",
+                        ReferencedColumnName = "ID_IVA_DEFINICION_ASCII",
+                    },
+                },
+            });
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of IVA_TIPO_COMPROBANTE_AFIP, the table referenced by IVA_TIPO_COMPROBANTE.
+    /// </summary>
+    public class IVA_TIPO_COMPROBANTE_AFIP : ModelTable
+    {
+        public IVA_TIPO_COMPROBANTE_AFIP()
+            : base("IVA_TIPO_COMPROBANTE_AFIP")
+        {
+            // SystemTypeId 52 is smallint, so MaxLength 2 is its byte size; the code is numeric
+            // and unique.
+            Columns.Add(new ModelColumn("COD_IVA_TIPO_COMPROBANTE_AFIP") {SystemTypeId = 52,MaxLength = 2,IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IVA_TIPO_COMPROBANTE_AFIP") {SystemTypeId = 167,MaxLength = 100,IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE_AFIP") {SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+            Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_AFIP_UK") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string> {"COD_IVA_TIPO_COMPROBANTE_AFIP",}});
+            Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_AFIP") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string> {"ID_IVA_TIPO_COMPROBANTE_AFIP",}});
+        }
+
+    }
+}

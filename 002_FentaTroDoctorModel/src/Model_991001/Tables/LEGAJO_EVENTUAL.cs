@@ -1,0 +1,39 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+
+	/// <summary>
+	/// Reference layout of LEGAJO_EVENTUAL. ID_LEGAJO is both its clustered primary key and a
+	/// foreign key to LEGAJO_RESU, so each LEGAJO_RESU row has at most one matching row here.
+	/// </summary>
+	public class LEGAJO_EVENTUAL : ModelTable {
+
+		public LEGAJO_EVENTUAL() : base("LEGAJO_EVENTUAL") {
+			// SystemTypeId follows SQL Server sys.types: 175 is char, 167 varchar, 56 int and 60
+			// money. MaxLength is in bytes, so an int is 4 and money is 8.
+			Columns.Add(new ModelColumn("AFECTA_LIBROLEY"){SystemTypeId=175,MaxLength=1,IsNullable=false});
+			Columns.Add(new ModelColumn("DESC_CATEGORIA"){SystemTypeId=167,MaxLength=40,IsNullable=true});
+			Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId=175,MaxLength=1,IsNullable=true});
+			// This column is nullable, so a row may have no GRUPO_JERARQUICO reference. The
+			// foreign key is only enforced when a value is present.
+			Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("ID_SERVICIO_EVENTUAL"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_TIPO_CONTRATO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+			Columns.Add(new ModelColumn("SUELDO"){SystemTypeId=60,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("UNIDAD_SUELDO"){SystemTypeId=167,MaxLength=15,IsNullable=true});
+			// Each nullable foreign key column gets its own nonclustered, non-unique index. Index
+			// names are compared separately from foreign key names, so renaming one does not
+			// rename the other.
+			Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_GRUPO_JERARQUICO"}});
+			Indexes.Add(new ModelIndex("PK_LEGAJO_EVENTUAL"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexTypes.Clustered,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("SERVICIO_EVENTUAL_LEGAJO_TEMPORAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_SERVICIO_EVENTUAL"}});
+			Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_TIPO_CONTRATO"}});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_EVENTUAL_GRUPOJ_LEGAJO_EVENT_GRUPO_JERARQUICO"){ReferencedTableName="GRUPO_JERARQUICO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_GRUPO_JERARQUICO",ReferencedColumnName="ID_GRUPO_JERARQUICO"}}});
+			// The primary key column doubles as this foreign key, so a LEGAJO_RESU row must exist
+			// before a row can be inserted here.
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_EVENTUAL_HER_LEG_RESU3_LEGAJO_RESU"){ReferencedTableName="LEGAJO_RESU",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_LEGAJO",ReferencedColumnName="ID_LEGAJO"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_EVENTUAL_SERVICIO_EVENTUAL_L_SERVICIO_EVENTUAL"){ReferencedTableName="SERVICIO_EVENTUAL",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_SERVICIO_EVENTUAL",ReferencedColumnName="ID_SERVICIO_EVENTUAL"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_EVENTUAL_TIPO_CONTRATO_LEGAJ_TIPO_CONTRATO"){ReferencedTableName="TIPO_CONTRATO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_TIPO_CONTRATO",ReferencedColumnName="ID_TIPO_CONTRATO"}}});
+		}
+	}
+
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+
+// ReSharper disable All
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+  /// <summary>
+  /// Expected shape of LEYENDA_MOVIMIENTO, a movement legend catalog with a unique code.
+  /// </summary>
+  public class LEYENDA_MOVIMIENTO : ModelTable
+  {
+    public LEYENDA_MOVIMIENTO() : base("LEYENDA_MOVIMIENTO")
+    {
+      Columns.Add(new ModelColumn("COD_LEYENDA_MOVIMIENTO") {SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+      // char(1) debit/credit side, not null.
+      Columns.Add(new ModelColumn("D_H") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+      Columns.Add(new ModelColumn("DESC_LEYENDA_MOVIMIENTO") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_LEYENDA_MOVIMIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+
+      // Enforces one row per code, independent of the surrogate id.
+      Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_LEYENDA_MOVIMIENTO"}});
+      Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_LEYENDA_MOVIMIENTO"}});
+    }
+  }
+}
+#pragma warning restore 1591

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+
+// ReSharper disable All
+#pragma warning disable 1591
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+  /// <summary>
+  /// Assigns movement legends to accounts, separately for each D_H side.
+  /// </summary>
+  public class LEYENDA_MOVIMIENTO_CUENTA : ModelTable
+  {
+    public LEYENDA_MOVIMIENTO_CUENTA() : base("LEYENDA_MOVIMIENTO_CUENTA")
+    {
+      Columns.Add(new ModelColumn("D_H") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_CUENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_LEYENDA_MOVIMIENTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      // Default flag per account, legend and side, char(1) not null.
+      Columns.Add(new ModelColumn("LEYENDA_DEFECTO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+
+      Indexes.Add(new ModelIndex("CUENTA_LEYENDA_MOVIMIENTO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_CUENTA"}});
+      Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_LEYENDA_MOVIMIENTO"}});
+      // Despite its _PK suffix, this is a nonclustered unique index that is not the primary key.
+      // It covers the same three columns as the real key, but in a different order.
+      Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_PK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_LEYENDA_MOVIMIENTO", "ID_CUENTA", "D_H"}});
+      // The actual primary key is clustered and leads with ID_CUENTA; both indexes must exist for
+      // a match.
+      Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO_CUENTA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_CUENTA", "ID_LEYENDA_MOVIMIENTO", "D_H"}});
+
+
+      ForeignKeys.Add(new ModelForeignKey("FK_LEY_MOV_CTA") {ReferencedTableName = "CUENTA", 
+        Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"}}});
+      
+      ForeignKeys.Add(new ModelForeignKey("FK_LEY_MOV_CTA_LEYENDAS") {ReferencedTableName = "LEYENDA_MOVIMIENTO", 
+        Columns = new List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEYENDA_MOVIMIENTO", ReferencedColumnName = "ID_LEYENDA_MOVIMIENTO"}}});
+      
+    }
+  }
+}
+#pragma warning restore 1591

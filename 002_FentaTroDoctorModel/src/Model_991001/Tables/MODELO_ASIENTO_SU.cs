@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference layout of MODELO_ASIENTO_SU. COD_MODELO_ASIENTO_SU and ID_TIPO_ASIENTO are both
+    /// required.
+    /// </summary>
+    public class MODELO_ASIENTO_SU : ModelTable
+    {
+        public MODELO_ASIENTO_SU() : base("MODELO_ASIENTO_SU")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO_ASIENTO_SU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_MODELO_ASIENTO_SU") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // This column is non-nullable, so every row is expected to reference a TIPO_ASIENTO
+            // through the key declared below.
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+
+            // The code must be unique, while the separate ID column is the primary key.
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODELO_ASIENTO_SU" }});
+            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_MODELO_ASIENTO_SU" }});
+            // This non-unique index covers the foreign key column ID_TIPO_ASIENTO.
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" }});
+            
+            ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_TIPO_ASIENTO" , ReferencedColumnName="ID_TIPO_ASIENTO"}}});
+        }
+    }
+}

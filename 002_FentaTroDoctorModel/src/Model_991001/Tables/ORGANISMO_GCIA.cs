@@ -1,0 +1,196 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables  
+{
+  /// <summary>
+  /// ORGANISMO_GCIA table.
+  /// </summary>
+  public class ORGANISMO_GCIA : ModelTable
+  {
+    /// <summary>
+    /// Expected shape of ORGANISMO_GCIA. It has address and contact columns, a single PROVINCIA
+    /// link, and no COMUNA, PORC_ or IMP_ columns.
+    /// </summary>
+    public ORGANISMO_GCIA() : base("ORGANISMO_GCIA") 
+    {  
+      #region Columns
+      Columns.Add(new ModelColumn("BLOQUE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 5, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CALLE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 30, 
+         IsNullable = true, 
+       });
+      // COD_ORGANISMO_GCIA is required and unique through COD_ORGANISMO_GCIA_UK, which, unlike the
+      // other tables, carries a COD_ prefix in its name.
+      Columns.Add(new ModelColumn("COD_ORGANISMO_GCIA") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = false, 
+       });
+      Columns.Add(new ModelColumn("CODIGO_POSTAL") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 8, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CONTACTO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CUIT") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 13, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("DESC_ORGANISMO_GCIA") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("EMAIL") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 80, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("ID_ORGANISMO_GCIA") 
+       { 
+         SystemTypeId = 56, 
+         MaxLength = 4, 
+         IsNullable = false, 
+       });
+      // ID_PROVINCIA is the only foreign-key column and is optional.
+      Columns.Add(new ModelColumn("ID_PROVINCIA") 
+       { 
+         SystemTypeId = 56, 
+         MaxLength = 4, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("LOCALIDAD") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("NRO_DOMIC") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("OBSERVACIONES") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 1000, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("PISO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TELEFONO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 25, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TELEFONO2") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 25, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TIPO_TELEFONO1") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 15, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TIPO_TELEFONO2") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 15, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TORRE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 5, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("WEB_SITE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 80, 
+         IsNullable = true, 
+       });
+      #endregion
+
+      #region Indexes
+
+      Indexes.Add(new ModelIndex("COD_ORGANISMO_GCIA_UK")
+      {	
+        IsUnique = true,	
+        IsPrimaryKey = false,	
+        IndexType = 2
+        ,	Columns = new List<string>{"COD_ORGANISMO_GCIA"}	
+      });
+      // Despite the CONCEPTO name, this index covers ID_PROVINCIA. The name must match the
+      // database's index name, not the column it covers.
+      Indexes.Add(new ModelIndex("CONCEPTO_ORGANISMO_GCIA_FK")
+      {	
+        IsUnique = false,	
+        IsPrimaryKey = false,	
+        IndexType = 2
+        ,	Columns = new List<string>{"ID_PROVINCIA"}	
+      });
+      Indexes.Add(new ModelIndex("PK_ORGANISMO_GCIA")
+      {	
+        IsUnique = true,	
+        IsPrimaryKey = true,	
+        IndexType = 1
+        ,	Columns = new List<string>{"ID_ORGANISMO_GCIA"}	
+      });
+
+      #endregion
+
+      #region ForeignKeys
+
+      // The constraint name is truncated ("ORGANISM", "PROVINCI") and also mentions CONCEPTO. It
+      // is matched as written against the live constraint.
+      ForeignKeys.Add(new ModelForeignKey("FK_ORGANISM_CONCEPTO__PROVINCI")
+      { 
+        ReferencedTableName = "PROVINCIA", 
+        Columns = new List<ModelForeignKeyColumn>
+        { 
+          new ModelForeignKeyColumn
+          { 
+            ForeignKeyColumnName = "ID_PROVINCIA", 
+            ReferencedColumnName = "ID_PROVINCIA", 
+          }
+        },
+      });	
+
+      #endregion
+    }
+  }
+}

@@ -1,0 +1,218 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables  
+{
+  /// <summary>
+  /// OTRO_EMPLEO_GCIA table.
+  /// </summary>
+  public class OTRO_EMPLEO_GCIA : ModelTable
+  {
+    /// <summary>
+    /// Expected shape of OTRO_EMPLEO_GCIA. Each row belongs to one employee record through
+    /// ID_LEGAJO.
+    /// </summary>
+    public OTRO_EMPLEO_GCIA() : base("OTRO_EMPLEO_GCIA") 
+    {  
+      #region Columns
+      Columns.Add(new ModelColumn("BLOQUE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 5, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CALLE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 30, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CODIGO_POSTAL") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 8, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("CONTACTO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      // CUIT is nullable yet part of OTRO_EMPLEO_GCIA_UK together with ID_LEGAJO. How null CUIT
+      // values count toward uniqueness depends on the database.
+      Columns.Add(new ModelColumn("CUIT") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 13, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("EMAIL") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 80, 
+         IsNullable = true, 
+       });
+      // ID_LEGAJO is required, so every row must point at an existing LEGAJO_SU row through the
+      // foreign key below.
+      Columns.Add(new ModelColumn("ID_LEGAJO") 
+       { 
+         SystemTypeId = 56, 
+         MaxLength = 4, 
+         IsNullable = false, 
+       });
+      Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") 
+       { 
+         SystemTypeId = 56, 
+         MaxLength = 4, 
+         IsNullable = false, 
+       });
+      Columns.Add(new ModelColumn("ID_PROVINCIA") 
+       { 
+         SystemTypeId = 56, 
+         MaxLength = 4, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("LOCALIDAD") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("NOMBRE_LEGAL") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 40, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("NRO_DOMIC") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("OBSERVACIONES") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 1000, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("PISO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 10, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TELEFONO") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 25, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TELEFONO2") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 25, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TIPO_TELEFONO1") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 15, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TIPO_TELEFONO2") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 15, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("TORRE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 5, 
+         IsNullable = true, 
+       });
+      Columns.Add(new ModelColumn("WEB_SITE") 
+       { 
+         SystemTypeId = 167, 
+         MaxLength = 80, 
+         IsNullable = true, 
+       });
+      #endregion
+
+      #region Indexes
+
+      // This non-unique index on ID_LEGAJO serves the LEGAJO_SU foreign key. Its name refers to
+      // the relation, not to this table.
+      Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK")
+      {	
+        IsUnique = false,	
+        IsPrimaryKey = false,	
+        IndexType = 2
+        ,	Columns = new List<string>{"ID_LEGAJO"}	
+      });
+      // Per employee record, each CUIT may appear only once.
+      Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK")
+      {	
+        IsUnique = true,	
+        IsPrimaryKey = false,	
+        IndexType = 2
+        ,	Columns = new List<string>{"ID_LEGAJO", "CUIT"}	
+      });
+      Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA")
+      {	
+        IsUnique = true,	
+        IsPrimaryKey = true,	
+        IndexType = 1
+        ,	Columns = new List<string>{"ID_OTRO_EMPLEO_GCIA"}	
+      });
+      Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK")
+      {	
+        IsUnique = false,	
+        IsPrimaryKey = false,	
+        IndexType = 2
+        ,	Columns = new List<string>{"ID_PROVINCIA"}	
+      });
+
+      #endregion
+
+      #region ForeignKeys
+
+      // The constraint name is truncated; it is compared as written.
+      ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMP_PROVINCIA_PROVINCI")
+      { 
+        ReferencedTableName = "PROVINCIA", 
+        Columns = new List<ModelForeignKeyColumn>
+        { 
+          new ModelForeignKeyColumn
+          { 
+            ForeignKeyColumnName = "ID_PROVINCIA", 
+            ReferencedColumnName = "ID_PROVINCIA", 
+          }
+        },
+      });	
+      // Links ID_LEGAJO to LEGAJO_SU. That table's model must expose ID_LEGAJO for the check to
+      // resolve.
+      ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMPLEO_GCIA_LEGSU_OTROS_INGRESO_LEGAJO_SU")
+      { 
+        ReferencedTableName = "LEGAJO_SU", 
+        Columns = new List<ModelForeignKeyColumn>
+        { 
+          new ModelForeignKeyColumn
+          { 
+            ForeignKeyColumnName = "ID_LEGAJO", 
+            ReferencedColumnName = "ID_LEGAJO", 
+          }
+        },
+      });	
+
+      #endregion
+    }
+  }
+}

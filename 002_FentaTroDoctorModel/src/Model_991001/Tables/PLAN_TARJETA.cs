@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    
+    
+    /// <summary>
+    /// Card plans, keyed by a surrogate id with a unique code.
+    /// </summary>
+    public class PLAN_TARJETA : ModelTable
+    {
+        
+        public PLAN_TARJETA() : 
+                base("PLAN_TARJETA")
+        {
+            Columns.Add(new ModelColumn("COD_PLAN_TARJETA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_PLAN_TARJETA")
+            {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 100,
+                IsNullable = true
+            });
+            // SystemTypeId 175 is fixed-length char(1), unlike the varchar flags elsewhere, and it
+            // is nullable.
+            Columns.Add(new ModelColumn("HABILITADO")
+            {
+                SystemTypeId = 175,
+                MaxLength = 1,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_PLAN_TARJETA")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+            // The code is globally unique here, unlike PLAN_OS, where it is unique only per
+            // parent.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                        {
+                            "COD_PLAN_TARJETA"
+                        }
+            });
+            // The description index is non-unique, and its column is nullable.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>
+                        {
+                            "DESC_PLAN_TARJETA"
+                        }
+            });
+            Indexes.Add(new ModelIndex("PK_PLAN_TARJETA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>
+                        {
+                            "ID_PLAN_TARJETA"
+                        }
+            });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Link table between a promotion and an SBA22 row, with its own surrogate key.
+    /// </summary>
+    public class PROMOCION_TARJETA_HABILITADA : ModelTable
+    {
+        public PROMOCION_TARJETA_HABILITADA() : base("PROMOCION_TARJETA_HABILITADA")
+        {
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_HABILITADA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The two unique indexes cover the same pair in opposite order, so each side can be
+            // searched by its own id; both must exist for the table to match.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"ID_PROMOCION_TARJETA","ID_SBA22" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"ID_SBA22","ID_PROMOCION_TARJETA" } });
+            // The index name is shorter than the table name; it must be kept exactly as written or
+            // the check will not find it.
+            Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA_HABILITAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_PROMOCION_TARJETA_HABILITADA" } });
+            // Both foreign keys are on non-null columns, so every row must point at an existing
+            // promotion and SBA22 row.
+            ForeignKeys.Add(new ModelForeignKey("FK_PROMOCION_TARJETA_HABILITADA_PROMOCION_TARJETA"){ReferencedTableName = "PROMOCION_TARJETA",Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_PROMOCION_TARJETA",ReferencedColumnName = "ID_PROMOCION_TARJETA"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_PROMOCION_TARJETA_HABILITADA_SBA22"){ReferencedTableName = "SBA22",Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA22",ReferencedColumnName = "ID_SBA22"}}});
+        }
+    }
+}

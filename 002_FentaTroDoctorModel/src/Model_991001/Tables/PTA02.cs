@@ -1,0 +1,34 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Has a unique COD_TAREA, a COD_TTARE and process details.
+    /// </summary>
+    public class PTA02 : ModelTable
+    {
+        public PTA02() : base("PTA02")
+        {
+            // Bit, not null: every row must have ACT_TAREA set, while BORR_TAREA may stay null.
+            Columns.Add(new ModelColumn("ACT_TAREA") { SystemTypeId = 104, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("BORR_TAREA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TAREA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HOST") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PTA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_PROCE") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            // Type 52 is smallint, 2 bytes.
+            Columns.Add(new ModelColumn("ORD_TAREA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // Legacy text column; the 16 is the pointer size.
+            Columns.Add(new ModelColumn("PAR_TAREA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_PROCE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_TAREA" } });
+            // Not unique, so many rows can share one COD_TTARE, which is also the unique code in
+            // PTA05; no foreign key enforces the link.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> {"COD_TTARE" } });
+            Indexes.Add(new ModelIndex("PK_PTA02") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> {"ID_PTA02" } });
+        }
+    }
+}

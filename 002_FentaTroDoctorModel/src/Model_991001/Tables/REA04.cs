@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class REA04 : ModelTable
+    {
+        public REA04() : base("REA04")
+        {
+            Columns.Add(new ModelColumn("COD_DEP") { SystemTypeId = 167, MaxLength = 2 , IsNullable = false});
+            Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8 , IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_DEP") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA04") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false});
+            Columns.Add(new ModelColumn("T_HORARIO") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true});
+
+            // COD_DEP must be unique; REA02 uses the same two-character code.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_DEP" } });
+            // T_HORARIO and COD_HORARI are nullable here, unlike in REA02, so a department need
+            // not have a default schedule.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_HORARIO", "COD_HORARI" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_DEP" } });
+            Indexes.Add(new ModelIndex("PK_REA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA04" } });
+
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class REA10 : ModelTable
+    {
+        public REA10() : base("REA10")
+        {
+            Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8 , IsNullable = false});
+            Columns.Add(new ModelColumn("DESDE_HORA") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            // DIA_SEMANA is required here, unlike in REA09.
+            Columns.Add(new ModelColumn("DIA_SEMANA") { SystemTypeId = 52, MaxLength = 2 , IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA_HORA") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA10") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false});
+            // Single-character field; its values are not constrained by this model.
+            Columns.Add(new ModelColumn("INTER") { SystemTypeId = 167, MaxLength = 1 , IsNullable = true});
+            Columns.Add(new ModelColumn("N_REN_EX") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true});
+            Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true});
+
+            // Unique over schedule, weekday and N_REN_EX, so a day can hold several overtime lines
+            // numbered by N_REN_EX.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" } });
+            Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA10" } });
+
+        }
+    }
+}

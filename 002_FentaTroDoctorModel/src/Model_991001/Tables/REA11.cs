@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    public class REA11 : ModelTable
+    {
+        public REA11() : base("REA11")
+        {
+            Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8 , IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_HORAR") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true});
+            // The start date anchors the cycle; nullable like the update date.
+            Columns.Add(new ModelColumn("F_COMIENZO") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true});
+            Columns.Add(new ModelColumn("F_ULT_ACT") { SystemTypeId = 61, MaxLength = 8 , IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true});
+            Columns.Add(new ModelColumn("ID_REA11") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false});
+            // LONG_CICLO gives the cycle length as a small number; nullable, so a schedule may
+            // exist before its cycle is set.
+            Columns.Add(new ModelColumn("LONG_CICLO") { SystemTypeId = 52, MaxLength = 2 , IsNullable = true});
+            // Tolerances repeat REA08's text layout.
+            Columns.Add(new ModelColumn("TOL_ENTRA1") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_ENTRA2") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_SALE1") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            Columns.Add(new ModelColumn("TOL_SALE2") { SystemTypeId = 167, MaxLength = 4 , IsNullable = true});
+            Columns.Add(new ModelColumn("TRABAJA_FE") { SystemTypeId = 104, MaxLength = 1 , IsNullable = true});
+
+            // COD_HORARI must be unique among rotating schedules; REA12 holds its cycle lines.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_HORARI" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_HORAR" } });
+            Indexes.Add(new ModelIndex("PK_REA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA11" } });
+
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of SBA01ITC. Both CODE and IDFOLDER are required.
+    /// </summary>
+    public class SBA01ITC : ModelTable
+    {
+        public SBA01ITC()
+            :base("SBA01ITC")
+        {
+			Columns.Add(new ModelColumn("CODE"){SystemTypeId=167,MaxLength=15,IsNullable=false});
+			Columns.Add(new ModelColumn("CODEA"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_SBA01ITC"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId=167,MaxLength=20,IsNullable=false});
+			// IX_0 and IX_1 cover the same pair in opposite order. Both are unique and both are
+			// expected, so removing one would show up as a difference.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"IDFOLDER","CODE"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"CODE","IDFOLDER"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"IDFOLDER"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"CODEA"}});
+			Indexes.Add(new ModelIndex("PK_SBA01ITC"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>() {"ID_SBA01ITC"}});
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Reference shape of SBA01REL.
+    /// </summary>
+    public class SBA01REL : ModelTable
+    {
+        public SBA01REL()
+            :base("SBA01REL")
+        {
+			// DESCRIP is non-nullable and unique through IX_1, so two rows cannot share a
+			// description.
+			Columns.Add(new ModelColumn("DESCRIP"){SystemTypeId=167,MaxLength=40,IsNullable=false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+			Columns.Add(new ModelColumn("ID_SBA01REL"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+			// IDRELATION is a float (62), the same type as IDRELATION in SBA01RIF.
+			Columns.Add(new ModelColumn("IDRELATION"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+			Columns.Add(new ModelColumn("SHOW"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"IDRELATION"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>() {"DESCRIP"}});
+			Indexes.Add(new ModelIndex("PK_SBA01REL"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>() {"ID_SBA01REL"}});
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Sma.Common.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of table SBA40. It links USUARIO names to SBA41 rows.
+    /// </summary>
+    public class SBA40 : ModelTable
+    {
+        public SBA40()
+            : base("SBA40")
+        {
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_SBA40") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_SBA41") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = false});
+
+            // IX_0 and IX_1 hold the same two columns in opposite order. Both must exist, each
+            // with its own leading column.
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_SBA41", "USUARIO"}});
+            // Being unique on the same pair, IX_1 adds no extra constraint beyond IX_0. It still
+            // has to be present to match.
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"USUARIO", "ID_SBA41"}});
+            Indexes.Add(new ModelIndex("PK_SBA40") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_SBA40"}});
+
+            // USUARIO is capped at 30 characters, and each pair needs an existing SBA41 row.
+            ForeignKeys.Add(new ModelForeignKey("FK_SBA40_SBA41")
+            {
+                ReferencedTableName = "SBA41", Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_SBA41", ReferencedColumnName = "ID_SBA41"}
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables {
+    /// <summary>
+    /// Relation definitions. DESCRIP is non-null and unique, so each relation name exists once.
+    /// </summary>
+    public class STA11REL : ModelTable {
+        public STA11REL() : base("STA11REL") {
+            Columns.Add(new ModelColumn("DESCRIP"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_STA11REL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type id 62 is float, and 8 bytes means double precision. IDRELATION is indexed but
+            // not unique here.
+            Columns.Add(new ModelColumn("IDRELATION"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            // SHOW is a nullable bit column, so rows may hold true, false or null.
+            Columns.Add(new ModelColumn("SHOW"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"IDRELATION"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIP"}});
+            Indexes.Add(new ModelIndex("PK_STA11REL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_STA11REL"}});
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of SUA03.
+    /// </summary>
+    public class SUA03 : ModelTable
+    {
+        public SUA03() :  base("SUA03") 
+		{
+			
+			// Both 240-byte varchar columns hold text of up to 240 single-byte characters.
+			Columns.Add(new ModelColumn("CAN_FOR"){ SystemTypeId = (byte)167, MaxLength = 240, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_FOR"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA03"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMP_FOR"){ SystemTypeId = (byte)167, MaxLength = 240, IsNullable = true });
+			Columns.Add(new ModelColumn("IMPRIME"){ SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("LEY_FOR"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+
+			
+            // Each COD_FOR must be unique here, while SUA02.COD_FOR may repeat.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_FOR"} });
+			Indexes.Add(new ModelIndex("PK_SUA03"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA03"} });
+            
+        }
+    }
+}

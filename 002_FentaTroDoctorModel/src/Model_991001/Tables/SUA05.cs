@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of SUA05.
+    /// </summary>
+    public class SUA05 : ModelTable
+    {
+        public SUA05() :  base("SUA05") 
+		{
+			
+			Columns.Add(new ModelColumn("CEN_CONTAB"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+			// A 2-character non-null code. It has the same type and length as SUA01.COD_CEN, which
+			// a mismatch would break.
+			Columns.Add(new ModelColumn("COD_CEN"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA05"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("RESPONS"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("TITULAR"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("UBICACI"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+
+			
+            // One row per COD_CEN. The DESCRIP index below may contain duplicates.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CEN"} });
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESCRIP"} });
+			Indexes.Add(new ModelIndex("PK_SUA05"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA05"} });
+            
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of SUA08, the smallest table: a code, a description and the key.
+    /// </summary>
+    public class SUA08 : ModelTable
+    {
+        public SUA08() :  base("SUA08") 
+		{
+			
+			// Matches SUA01.COD_GRU, varchar(3) not null. The unique IX_0 requires it to be
+			// non-null.
+			Columns.Add(new ModelColumn("COD_GRU"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA08"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+
+			
+            // One row per COD_GRU. Descriptions may repeat.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_GRU"} });
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESCRIP"} });
+			Indexes.Add(new ModelIndex("PK_SUA08"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA08"} });
+            
+        }
+    }
+}

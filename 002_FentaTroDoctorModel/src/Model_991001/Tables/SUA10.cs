@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of SUA10. Unlike SUA01, NUM_LEG is nullable and not unique here, so one
+    /// NUM_LEG may have many rows.
+    /// </summary>
+    public class SUA10 : ModelTable
+    {
+        public SUA10() :  base("SUA10") 
+		{
+			
+			Columns.Add(new ModelColumn("ADHER"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("APE_CASADO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("APELLIDO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("C_POSTAL"){ SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIL"){ SystemTypeId = (byte)167, MaxLength = 11, IsNullable = true });
+			Columns.Add(new ModelColumn("DDJJ"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DEPARTAMEN"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("EST_CIV"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ESTUDIO"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("EXPEDID"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_EGR"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_ING"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_NAC"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("GRADO"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+			// A float column that is not nullable and must be unique (see IX_1). It is separate
+			// from the int key ID_SUA10.
+			Columns.Add(new ModelColumn("ID"){ SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUA10"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("LOCALIDAD"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NACIONA"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_DOC"){ SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
+			// Nullable smallint. A row may exist without any NUM_LEG.
+			Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("NUMERO"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
+			// Together with NUM_LEG it forms the non-unique IX_0, so a repeated NUM_LEG and
+			// PARENTE pair is allowed.
+			Columns.Add(new ModelColumn("PARENTE"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("PISO"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("PROVINCIA"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("SALUD"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SEXO"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO"){ SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TIP_DOC"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			// A bit flag that is nullable, so it has three states.
+			Columns.Add(new ModelColumn("TRABAJA"){ SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
+
+			
+            // Non-unique, and the column order puts NUM_LEG first.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_LEG", "PARENTE"} });
+			// Unique on the float ID. Equality on float values depends on the exact stored binary
+			// value.
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID"} });
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"APELLIDO"} });
+			// The only clustered index, on the int surrogate key.
+			Indexes.Add(new ModelIndex("PK_SUA10"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA10"} });
+            
+        }
+    }
+}

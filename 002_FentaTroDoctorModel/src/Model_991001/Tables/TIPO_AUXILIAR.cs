@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Auxiliary account types. The code is unique, and an automatic type is optional.
+    /// </summary>
+    public class TIPO_AUXILIAR : ModelTable
+    {
+        public TIPO_AUXILIAR() : base("TIPO_AUXILIAR") {
+            Columns.Add(new ModelColumn("COD_TIPO_AUXILIAR") { SystemTypeId = 167, MaxLength =  10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TIPO_AUXILIAR") { SystemTypeId = 167, MaxLength =  40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            // Nullable, so the link to TIPO_AUXILIAR_AUTOMATICO is optional.
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_AUTOMATICO") { SystemTypeId =  56, MaxLength =   4, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_AUXILIAR") { SystemTypeId = 167, MaxLength =  15, IsNullable = false });
+            // char(1) flag that is required on every row.
+            Columns.Add(new ModelColumn("USA_SUBAUXILIARES_CONTABLES") { SystemTypeId = 175, MaxLength =   1, IsNullable = false });
+            // This unique index is on COD_TIPO_AUXILIAR, whatever its name suggests; it is matched
+            // by name and columns as written.
+            Indexes.Add(new ModelIndex("AGRUPACION_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_AUXILIAR" } });
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_AUXILIAR_AUTOMATICO" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_AUXILIAR" } });
+            // References TIPO_AUXILIAR_AUTOMATICO, which must therefore exist in the same model.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_AUTOMATICO") { ReferencedTableName = "TIPO_AUXILIAR_AUTOMATICO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_AUXILIAR_AUTOMATICO", ReferencedColumnName = "ID_TIPO_AUXILIAR_AUTOMATICO" } } });
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Same pattern as TIPO_AUXILIAR_MODELO but keyed on RENGLON_MODELO_AF lines, with no account
+    /// column.
+    /// </summary>
+    public class TIPO_AUXILIAR_MODELO_AF : ModelTable
+    {
+        public TIPO_AUXILIAR_MODELO_AF() : base("TIPO_AUXILIAR_MODELO_AF") {
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RENGLON_MODELO_AF") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_MODELO_AF") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_MODELO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_AUXILIAR_MODELO_AF" } });
+            Indexes.Add(new ModelIndex("REGLA_APROPIACION_MODELO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_REGLA_APROPIACION" } });
+            Indexes.Add(new ModelIndex("RENGLON_MODELO_REGLA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_MODELO_AF" } });
+            // Each AF model line may carry a given auxiliary type only once.
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_AF_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_MODELO_AF", "ID_TIPO_AUXILIAR" } });
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_REGLA_MODELO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_AUXILIAR" } });
+            // The referenced REGLA_APROPIACION column has the same name as the local column.
+            ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_MODELO") { ReferencedTableName = "REGLA_APROPIACION", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION" } } });
+            // References RENGLON_MODELO_AF, not RENGLON_MODELO, so the AF lines have their own
+            // parent table.
+            ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_MODELO_REGLA") { ReferencedTableName = "RENGLON_MODELO_AF", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RENGLON_MODELO_AF", ReferencedColumnName = "ID_RENGLON_MODELO_AF" } } });
+            // Ties the auxiliary type to TIPO_AUXILIAR by its int id.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_REGLA_MODELO") { ReferencedTableName = "TIPO_AUXILIAR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR" } } });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Same pattern as the AF and CP variants, applied to RENGLON_MODELO_GV lines, with _GV
+    /// suffixes on every constraint name.
+    /// </summary>
+    public class TIPO_AUXILIAR_MODELO_GV : ModelTable
+    {
+        public TIPO_AUXILIAR_MODELO_GV() : base("TIPO_AUXILIAR_MODELO_GV") {
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RENGLON_MODELO_GV") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_MODELO_GV") { SystemTypeId =  56, MaxLength =   4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_MODELO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_AUXILIAR_MODELO_GV" } });
+            Indexes.Add(new ModelIndex("REGLA_APROPIACION_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_REGLA_APROPIACION" } });
+            Indexes.Add(new ModelIndex("RENGLON_MODELO_REGLA_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_MODELO_GV" } });
+            // Each GV model line may carry a given auxiliary type only once.
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_RENGLON_MODELO_GV", "ID_TIPO_AUXILIAR" } });
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_REGLA_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_AUXILIAR" } });
+            // Every row must name an existing appropriation rule, since the column is required.
+            ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_MODELO_GV") { ReferencedTableName = "REGLA_APROPIACION", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION" } } });
+            // Parent is RENGLON_MODELO_GV, joined on the column of the same name.
+            ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_MODELO_REGLA_GV") { ReferencedTableName = "RENGLON_MODELO_GV", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RENGLON_MODELO_GV", ReferencedColumnName = "ID_RENGLON_MODELO_GV" } } });
+            // The auxiliary type must exist in TIPO_AUXILIAR.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_REGLA_MODELO_GV") { ReferencedTableName = "TIPO_AUXILIAR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR" } } });
+        }
+    }
+}

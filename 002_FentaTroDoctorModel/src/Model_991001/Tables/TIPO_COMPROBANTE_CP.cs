@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Voucher types for the CP module. The layout mirrors TIPO_COMPROBANTE_GV, so structural
+	/// changes usually apply to both.
+	/// </summary>
+	public class TIPO_COMPROBANTE_CP : ModelTable
+	{
+		public TIPO_COMPROBANTE_CP()
+			: base("TIPO_COMPROBANTE_CP")
+		{
+			// COD_CPA21 is the business code, and it is unique through TIPO_COMPROBANTE_CP_UK. Its
+			// length of 10 must match that unique key's column.
+			Columns.Add(new ModelColumn("COD_CPA21") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("EDITA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			// FILLER is expected as a nullable varchar(1000). It has to be present for the
+			// comparison even though no index or key uses it.
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { @"ID_ASIENTO_MODELO_HABITUAL" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { @"ID_TIPO_COMPROBANTE_CP" } });
+			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { @"COD_CPA21" } });
+			// The default model entry is optional. A null ID_ASIENTO_MODELO_HABITUAL skips the
+			// ASIENTO_MODELO_CP reference.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL") { ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_CP" } } });
+		}
+	}
+}

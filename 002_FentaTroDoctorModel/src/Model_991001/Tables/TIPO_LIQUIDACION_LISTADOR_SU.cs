@@ -1,0 +1,27 @@
+using FentaTro.Doctor.Model.Model_991001.Tables;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables 
+{
+/// <summary>
+/// Link table between listing definitions and settlement types, keyed by the pair of columns.
+/// </summary>
+public class TIPO_LIQUIDACION_LISTADOR_SU : ModelTable
+	{
+		public TIPO_LIQUIDACION_LISTADOR_SU() : base("TIPO_LIQUIDACION_LISTADOR_SU")
+		{
+			Columns.Add(new ModelColumn("ID_LISTADOR_SU"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO_LIQUIDACION"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			
+			Indexes.Add(new ModelIndex("LISTADOR_SU_TIPO_LIQUIDACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_LISTADOR_SU"}});
+			// The index name is truncated ("LISTADOR_S"), so it must match the database name
+			// exactly, not the table name.
+			Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_LISTADOR_S"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_LISTADOR_SU", "TIPO_LIQUIDACION"}});
+			Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_LISTADOR_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"TIPO_LIQUIDACION"}});
+
+			// Its constraint name does not follow the long FK naming pattern of the other
+			// constraints. The checker compares names as listed.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_LIQ_LISTADOR_SU"){ReferencedTableName = "TIPO_LIQUIDACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ForeignKeyColumnName = "TIPO_LIQUIDACION", ReferencedColumnName = "TIPO_LIQUIDACION"}, }});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_LIQUIDACION_L_LISTADOR_SU_TIPO_LI_LISTADOR_SU"){ReferencedTableName = "LISTADOR_SU", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LISTADOR_SU", ReferencedColumnName = "ID_LISTADOR_SU"}, }});
+		}
+	}
+}

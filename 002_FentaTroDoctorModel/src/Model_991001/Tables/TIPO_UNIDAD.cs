@@ -1,0 +1,17 @@
+using FentaTro.Doctor.Model.Model_991001.Tables;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables 
+{
+/// <summary>
+/// Single-column table: the varchar(20) value is itself the clustered primary key.
+/// </summary>
+public class TIPO_UNIDAD : ModelTable
+	{
+		public TIPO_UNIDAD() : base("TIPO_UNIDAD")
+		{
+			Columns.Add(new ModelColumn("TIPO_UNIDAD"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+			
+			Indexes.Add(new ModelIndex("PK_TIPO_UNIDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"TIPO_UNIDAD"}});
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using FentaTro.Doctor.Model.Model_991001.Tables;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables 
+{
+/// <summary>
+/// Valuation types. Each has a currency and optionally an adjustment index.
+/// </summary>
+public class TIPO_VALORACION : ModelTable
+	{
+		public TIPO_VALORACION() : base("TIPO_VALORACION")
+		{
+			Columns.Add(new ModelColumn("COD_TIPO_VALORACION"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_TIPO_VALORACION"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			// Nullable, so a valuation may have no adjustment index.
+			Columns.Add(new ModelColumn("ID_INDICE_AJUSTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MONEDA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_VALORACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// NRO_ORDEN is required but not unique. No index is declared on it.
+			Columns.Add(new ModelColumn("NRO_ORDEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// char(1) flag. Nothing in the schema limits how many rows set it.
+			Columns.Add(new ModelColumn("VALORACION_DEFECTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			
+			Indexes.Add(new ModelIndex("INDICE_TIPO_VALORACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_INDICE_AJUSTE"}});
+			Indexes.Add(new ModelIndex("MONEDA_TIPO_VALORACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_MONEDA"}});
+			Indexes.Add(new ModelIndex("PK_TIPO_VALORACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TIPO_VALORACION"}});
+			// The unique key on the code lets two rows share a description but never a code.
+			Indexes.Add(new ModelIndex("TIPO_VALORACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_TIPO_VALORACION"}});
+
+			// The column names differ: ID_INDICE_AJUSTE here references ID_INDICE in INDICE.
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_VAL_INDICE_TI_INDICE"){ReferencedTableName = "INDICE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_INDICE_AJUSTE", ReferencedColumnName = "ID_INDICE"}, }});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_VAL_MONEDA_TI_MONEDA"){ReferencedTableName = "MONEDA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"}, }});
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_991001;
+using Newtonsoft.Json;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Auxiliary table for GV. Same columns as TMP_ASIENTO_GV minus the account and text fields,
+	/// plus ID_AUXILIAR and PORC_APROPIACION.
+	/// </summary>
+	public class TMP_AUXILIAR_ASIENTO_GV : ModelTable
+	{
+		public TMP_AUXILIAR_ASIENTO_GV()
+			: base("TMP_AUXILIAR_ASIENTO_GV")
+		{
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 15,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("ID_AUXILIAR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_GV")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_GV")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NCOMP_IN_V")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("NRO_ASIENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_GV")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("PORC_APROPIACION")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			// The key is the GV line key, with ID_AUXILIAR in place of ID_CUENTA.
+			Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_GV")
+			{
+				IndexType = 1,
+				IsUnique = true,
+				IsPrimaryKey = true,
+				Columns = new List<string>
+				{
+					"ID_INF",
+					"NRO_ASIENTO",
+					"ASIENTO_ANULACION",
+					"CLASE_ASIENTO",
+					"NRO_RENGLON_ASIENTO_GV",
+					"ID_AUXILIAR"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model.Model_991001;
+using Newtonsoft.Json;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	/// <summary>
+	/// Auxiliary table for SB. N_INTERNO and COD_SBA02 stay nullable and are kept out of the key.
+	/// </summary>
+	public class TMP_AUXILIAR_ASIENTO_SB : ModelTable
+	{
+		public TMP_AUXILIAR_ASIENTO_SB()
+			: base("TMP_AUXILIAR_ASIENTO_SB")
+		{
+			Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+			{
+				SystemTypeId = 175,
+				MaxLength = 1,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("CLASE_ASIENTO")
+			{
+				SystemTypeId = 167,
+				MaxLength = 15,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("COD_SBA02")
+			{
+				SystemTypeId = 167,
+				MaxLength = 10,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("FECHA_ASIENTO")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("FECHA_GENERACION")
+			{
+				SystemTypeId = 61,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_AUXILIAR")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("ID_INF")
+			{
+				SystemTypeId = 167,
+				MaxLength = 40,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_SB")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("N_INTERNO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = true
+			});
+			Columns.Add(new ModelColumn("NRO_ASIENTO")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB")
+			{
+				SystemTypeId = 56,
+				MaxLength = 4,
+				IsNullable = false
+			});
+			Columns.Add(new ModelColumn("PORC_APROPIACION")
+			{
+				SystemTypeId = 60,
+				MaxLength = 8,
+				IsNullable = false
+			});
+			// The key has the same six column pattern as the other auxiliary tables, using
+			// NRO_RENGLON_ASIENTO_SB.
+			Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_SB")
+			{
+				IndexType = 1,
+				IsUnique = true,
+				IsPrimaryKey = true,
+				Columns = new List<string>
+				{
+					"ID_INF",
+					"NRO_ASIENTO",
+					"ASIENTO_ANULACION",
+					"CLASE_ASIENTO",
+					"NRO_RENGLON_ASIENTO_SB",
+					"ID_AUXILIAR"
+				}
+			});
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_FICHADA. Rows carry a CONNECTIONID.
+    /// </summary>
+    public class TMP_FICHADA : ModelTable
+    {
+        public TMP_FICHADA() : base("TMP_FICHADA")
+        {
+			Columns.Add(new ModelColumn("COD_FICHADOR"){ SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_RELOJ"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			// CONNECTIONID is a required 40-character varchar, the same size as ID_INF in the
+			// report tables.
+			Columns.Add(new ModelColumn("CONNECTIONID"){ SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_HORA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TAREA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			// ID_TMP_FICHADA on its own is the clustered primary key.
+			Columns.Add(new ModelColumn("ID_TMP_FICHADA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO_FICHADA"){ SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+				Columns = new List<string>() 
+				{ 
+					"ID_TMP_FICHADA"
+				}
+			});
+        }
+    }
+}

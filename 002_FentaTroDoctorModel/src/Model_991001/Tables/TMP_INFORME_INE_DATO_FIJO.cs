@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected shape of TMP_INFORME_INE_DATO_FIJO. It has only the two columns that make up its
+    /// key.
+    /// </summary>
+    public class TMP_INFORME_INE_DATO_FIJO : ModelTable
+    {
+        public TMP_INFORME_INE_DATO_FIJO() : base("TMP_INFORME_INE_DATO_FIJO")
+        {
+			Columns.Add(new ModelColumn("ID_DATO_FIJO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_INF"){ SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+			// The composite key leads with ID_INF, so each pair of ID_INF and ID_DATO_FIJO may
+			// appear only once.
+			Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+				Columns = new List<string>() 
+				{ 
+					"ID_INF", "ID_DATO_FIJO"
+				}
+			});
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+
+using global::Belsavo.Data.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Primary key spans eight columns in the listed order; key column order matters for
+    /// comparison, so reordering it yields a different index than the one expected.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_AF: ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_AF()
+            : base("TMP_SUBAUXILIAR_ASIENTO_AF") 
+        {
+            //Columns
+            Columns.Add(new ModelColumn("ASIENTO_ANULACION")
+            {
+                SystemTypeId = 175, MaxLength = 1, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("CLASE_ASIENTO")
+            {
+                SystemTypeId = 167, MaxLength = 15, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_ASIENTO")
+            {
+                SystemTypeId = 61, MaxLength = 8, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FECHA_GENERACION")
+            {
+                SystemTypeId = 61, MaxLength = 8, IsNullable = false
+            });
+            // ID_ASIENTO_MODELO_AF and ID_COMPROBANTE_AF are the only nullable columns, so neither
+            // may take part in the primary key.
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_AUXILIAR")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_INF")
+            {
+                SystemTypeId = 167, MaxLength = 40, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF")
+            {
+                SystemTypeId = 60, MaxLength = 8, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_ASIENTO")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("PORC_APROPIACION")
+            {
+                SystemTypeId = 60, MaxLength = 8, IsNullable = false
+            });
+            
+            //Indexes
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO" }
+            });
+            
+            //ForeignKeys
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+using global::Belsavo.Data.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Has no entry number, date, class or cancellation flag; rows are keyed by ID_INF, auxiliary
+    /// pair, line number, ID_DATO_FIJO and ID_LEGAJO.
+    /// </summary>
+    public class TMP_SUBAUXILIAR_ASIENTO_SU: ModelTable
+    {
+        public TMP_SUBAUXILIAR_ASIENTO_SU()
+            : base("TMP_SUBAUXILIAR_ASIENTO_SU") 
+        {
+            //Columns
+            Columns.Add(new ModelColumn("FECHA_GENERACION")
+            {
+                SystemTypeId = 61, MaxLength = 8, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_AUXILIAR")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_DATO_FIJO")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_INF")
+            {
+                SystemTypeId = 167, MaxLength = 40, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_LEGAJO")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            // Single amount column here, where the other subauxiliary tables carry a base and an
+            // alternate amount.
+            Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU")
+            {
+                SystemTypeId = 60, MaxLength = 8, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("PORC_APROPIACION")
+            {
+                SystemTypeId = 60, MaxLength = 8, IsNullable = false
+            });
+            
+            //Indexes
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_INF", "ID_AUXILIAR", "ID_SUBAUXILIAR", "NRO_RENGLON_ASIENTO_SU", "ID_DATO_FIJO", "ID_LEGAJO" }
+            });
+            
+            //ForeignKeys
+        }
+    }
+}

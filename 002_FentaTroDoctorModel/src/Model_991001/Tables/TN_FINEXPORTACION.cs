@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+using global::Belsavo.Data.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// One row per task id; ORDEN is nullable and indexed separately.
+    /// </summary>
+    public class TN_FINEXPORTACION: ModelTable
+    {
+        public TN_FINEXPORTACION()
+            : base("TN_FINEXPORTACION") 
+        {
+            //Columns
+            Columns.Add(new ModelColumn("ID_TAREA")
+            {
+                SystemTypeId = 36, MaxLength = 16, IsNullable = false
+            });
+            Columns.Add(new ModelColumn("ORDEN")
+            {
+                SystemTypeId = 56, MaxLength = 4, IsNullable = true
+            });
+            Columns.Add(new ModelColumn("TN_FINEXPORTACION")
+            {
+                SystemTypeId = 167, MaxLength = -1, IsNullable = true
+            });
+            
+            //Indexes
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ORDEN" }
+            });
+            // The primary key is clustered on ID_TAREA while IX_0 on ORDEN is nonclustered and not
+            // unique, so repeated ORDEN values are allowed.
+            Indexes.Add(new ModelIndex("PK_TN_FINEXPORTACION")
+            {
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TAREA" }
+            });
+            
+            //ForeignKeys
+        }
+    }
+}

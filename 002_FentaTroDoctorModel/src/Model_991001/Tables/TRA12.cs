@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA12. COD_ARTICU is a string of up to 15 characters, while COD_RUBRO is
+    /// stored as a datetime-type column.
+    /// </summary>
+    public class TRA12:ModelTable
+    {
+        public TRA12():base("TRA12")
+        {
+            Columns.Add(new ModelColumn("COD_ARTICU")	{SystemTypeId=167,MaxLength=15,IsNullable=false});    
+            Columns.Add(new ModelColumn("COD_RUBRO")	{SystemTypeId=62,MaxLength=8,IsNullable=false});    
+            Columns.Add(new ModelColumn("FILLER")	{SystemTypeId=167,MaxLength=20,IsNullable=true});    
+            Columns.Add(new ModelColumn("ID_TRA12")	{SystemTypeId=56,MaxLength=4,IsNullable=false});    
+            // Unique in both column orders, following the same pattern as TRA11 but pairing an
+            // article code with a rubro.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){@"COD_ARTICU",@"COD_RUBRO"}}); 
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){@"COD_RUBRO",@"COD_ARTICU"}}); 
+            Indexes.Add(new ModelIndex("PK_TRA12"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){@"ID_TRA12"}}); 
+
+        }
+    }
+}

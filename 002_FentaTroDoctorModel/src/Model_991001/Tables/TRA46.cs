@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	public class TRA46 : ModelTable
+	{
+		/// <summary>
+		/// Expected shape of TRA46. COD_MOZO and CLAVE are required, and each is unique on its own.
+		/// </summary>
+		public TRA46() : base("TRA46")
+		{
+			// CLAVE is both required and unique through IX_2.
+			Columns.Add(new ModelColumn("CLAVE"){SystemTypeId = 167,MaxLength = 6,IsNullable = false});
+			Columns.Add(new ModelColumn("COD_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MAPA"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
+			Columns.Add(new ModelColumn("COD_MOZO"){SystemTypeId = 167,MaxLength = 2,IsNullable = false});
+			// COD_SHOP is smallint (type 52), unlike the varchar code columns around it.
+			Columns.Add(new ModelColumn("COD_SHOP"){SystemTypeId = 52,MaxLength = 2,IsNullable = true});
+			// COD_TRA46 is nullable but carries a unique index (IX_4). How many NULL rows that
+			// index admits depends on the database engine.
+			Columns.Add(new ModelColumn("COD_TRA46"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+			Columns.Add(new ModelColumn("COLOR"){SystemTypeId = 62,MaxLength = 8,IsNullable = true});
+			// COMISION is decimal with a 13-byte storage size, the same as the money columns in
+			// TRA39.
+			Columns.Add(new ModelColumn("COMISION"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
+			Columns.Add(new ModelColumn("ESTADO"){SystemTypeId = 167,MaxLength = 1,IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA46"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+			Columns.Add(new ModelColumn("IMAGEN"){SystemTypeId = 167,MaxLength = 150,IsNullable = true});
+			Columns.Add(new ModelColumn("NOMBRE"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+			Columns.Add(new ModelColumn("NRO_DOC"){SystemTypeId = 167,MaxLength = 11,IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_DOC"){SystemTypeId = 167,MaxLength = 4,IsNullable = true});
+			// There are three unique indexes besides the primary key: COD_MOZO, CLAVE and
+			// COD_TRA46. NOMBRE and ESTADO are indexed as non-unique.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_MOZO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"NOMBRE"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"CLAVE"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ESTADO"}});
+			Indexes.Add(new ModelIndex("IX_4"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_TRA46"}});
+			Indexes.Add(new ModelIndex("PK_TRA46"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TRA46"}});
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+	public class TRA49 : ModelTable
+	{
+		/// <summary>
+		/// Expected shape of TRA49, which links two document identities. The first is T_COMP plus
+		/// N_COMP, and the second is T_COMP_C plus N_COMP_C plus BARRA_C.
+		/// </summary>
+		public TRA49() : base("TRA49")
+		{
+			// BARRA_C is smallint and required.
+			Columns.Add(new ModelColumn("BARRA_C"){SystemTypeId = 52,MaxLength = 2,IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA49"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167,MaxLength = 13,IsNullable = false});
+			Columns.Add(new ModelColumn("N_COMP_C"){SystemTypeId = 167,MaxLength = 13,IsNullable = false});
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = false});
+			Columns.Add(new ModelColumn("T_COMP_C"){SystemTypeId = 167,MaxLength = 3,IsNullable = false});
+			// The two unique indexes hold the same five columns but lead with opposite sides of
+			// the link, so lookups from either side are covered.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"T_COMP","N_COMP","T_COMP_C","N_COMP_C","BARRA_C"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"T_COMP_C","N_COMP_C","BARRA_C","T_COMP","N_COMP"}});
+			Indexes.Add(new ModelIndex("PK_TRA49"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_TRA49"}});
+		}
+	}
+}

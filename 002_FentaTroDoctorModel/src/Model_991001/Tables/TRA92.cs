@@ -1,0 +1,25 @@
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Line items of a dispatch: article, quantity and price.
+    /// </summary>
+    public class TRA92 : ModelTable
+    {
+        public TRA92()
+            : base("TRA92")
+        {
+            Columns.Add(new ModelColumn("ARTICULO"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA92"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Same varchar(13) as TRA84.NRO_DESP.
+            Columns.Add(new ModelColumn("NRO_DESP"){SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_RENGL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // NRO_RENGL is nullable in this unique index, so a dispatch can hold only one row with
+            // no line number.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns = new System.Collections.Generic.List<string>{"NRO_DESP","NRO_RENGL"}});
+            Indexes.Add(new ModelIndex("PK_TRA92"){IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new System.Collections.Generic.List<string>{"ID_TRA92"}});
+        }
+    }
+}

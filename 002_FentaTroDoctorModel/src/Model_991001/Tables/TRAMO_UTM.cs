@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Framework.SqlObjects;
+using FentaTro.Doctor.Model.Model;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// Expected layout of TRAMO_UTM. All bracket values are nullable money columns, and the table
+    /// has no unique index on the range, so overlapping or duplicate ranges are not rejected by the
+    /// schema.
+    /// </summary>
+    public class TRAMO_UTM : ModelTable
+    {
+        public TRAMO_UTM()
+            : base("TRAMO_UTM")
+        {
+            Columns.Add(new ModelColumn("DESDE_UTM"){SystemTypeId=60, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FACTOR_UTM"){SystemTypeId=60, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("HASTA_UTM"){SystemTypeId=60, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_TRAMO_UTM"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("IMP_UTM"){SystemTypeId=60, MaxLength=8, IsNullable=true});
+            Indexes.Add(new ModelIndex("PK_TRAMO_UTM"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new System.Collections.Generic.List<string>(){"ID_TRAMO_UTM"}});
+        }
+    }
+}

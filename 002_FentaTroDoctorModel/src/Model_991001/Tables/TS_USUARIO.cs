@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_991001.Tables
+{
+    /// <summary>
+    /// One row per application: the primary key is ID_TS_APLICACION itself, so a second user row
+    /// for the same application breaks the key.
+    /// </summary>
+    public class TS_USUARIO : ModelTable
+    {
+        public TS_USUARIO() : base("TS_USUARIO")
+        {
+            this.Columns.Add(new ModelColumn("CONTRASENA_AUTEN") { SystemTypeId=167, MaxLength=30, IsNullable=true});
+            this.Columns.Add(new ModelColumn("CONTRASENIA_WEB") { SystemTypeId=167, MaxLength=30, IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_TS_APLICACION") { SystemTypeId=56, MaxLength=4, IsNullable=false});
+            this.Columns.Add(new ModelColumn("PUERTO") { SystemTypeId=56, MaxLength=4, IsNullable=true});
+            // SERVIDOR holds at most 16 characters.
+            this.Columns.Add(new ModelColumn("SERVIDOR") { SystemTypeId=167, MaxLength=16, IsNullable=true});
+            this.Columns.Add(new ModelColumn("USAR_AUTENTICACION") { SystemTypeId=167, MaxLength=1, IsNullable=true});
+            this.Columns.Add(new ModelColumn("USAR_PROXY") { SystemTypeId=167, MaxLength=1, IsNullable=true});
+            this.Columns.Add(new ModelColumn("USUARIO_AUTEN") { SystemTypeId=167, MaxLength=255, IsNullable=true});
+            this.Columns.Add(new ModelColumn("USUARIO_WEB") { SystemTypeId=167, MaxLength=255, IsNullable=true});
+
+            this.Indexes.Add(new ModelIndex("PK_TS_USUARIO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_TS_APLICACION" }
+            });
+
+        }
+    }
+}

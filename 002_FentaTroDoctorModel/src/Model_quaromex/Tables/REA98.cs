@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_quaromex.Tables
+{
+    /// <summary>
+    /// Class REA98 - Table REA98
+    /// </summary>
+    public class REA98 : ModelTable
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="REA98">REA98</see> class..
+        /// </summary>
+        public REA98() : base("REA98")
+        {
+            // Every column except ID_REA98 is nullable. Codes and their descriptions are stored
+            // side by side: CAUSA is varchar(6) and DESC_CAUSA varchar(20).
+            this.Columns.Add(new ModelColumn("APLICADO") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("CAUSA") { SystemTypeId = (Byte)167, MaxLength = (Int32)6, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("CENTRO") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DEP") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DESC_CAUSA") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DESC_CENTR") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DESC_DEP") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("FECHAD") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("FECHAH") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
+            // HORAD and HORAH are varchar(4), while the paired dates FECHAD and FECHAH are
+            // datetime. Times are therefore stored as text, apart from the dates.
+            this.Columns.Add(new ModelColumn("HORAD") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("HORAH") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("ID_REA98") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
+            // LEGAJO here is varchar(4), unlike the smallint COD_LEGAJO in REA35.
+            this.Columns.Add(new ModelColumn("LEGAJO") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = (Byte)167, MaxLength = (Int32)30, IsNullable = (Boolean)true });
+            // This table declares only the primary key: no secondary index and no foreign keys.
+            this.Indexes.Add(new ModelIndex("PK_REA98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_REA98" } });
+        }
+    }
+}
