@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using FentaTro.Sql.Model;
-using FentaTro.Legacy.Enums;
 
 namespace FentaTro.Doctor.Model {
     /// <summary>
@@ -60,14 +59,14 @@ namespace FentaTro.Doctor.Model {
             // Index names are matched case-insensitively. An index whose name exists on both sides
             // is never recreated, even if its columns or its type differ.
             var newIndexes = _targetTable.Indexes
-                .Where(i => !_sourceTable.Indexes.Any(j => string.Equals(i.Name, j.Name, StringComparison.OrdinalIgnoreCase)));
+                .Where(i => !_sourceTable.Indexes.Any(j => string.Equals(i.IndexName, j.IndexName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelIndex newIndex in newIndexes) {
                 StringBuilder sb = new StringBuilder();
 
                 // Only IndexType 1 produces CLUSTERED. The primary-key flag is not used, so a
                 // primary key is created as an ordinary index.
-                sb.AppendLine($"CREATE {(newIndex.IndexType == 1 ? "CLUSTERED" : "NONCLUSTERED")}{(newIndex.IsUnique ? " UNIQUE" : "")} INDEX [{newIndex.Name}] ON [{_targetTable.Name}]");
+                sb.AppendLine($"CREATE {(newIndex.IndexType == 1 ? "CLUSTERED" : "NONCLUSTERED")}{(newIndex.IsUnique ? " UNIQUE" : "")} INDEX [{newIndex.IndexName}] ON [{_targetTable.TableName}]");
                 sb.AppendLine($"(");
 
                 for(int i = 0; i < newIndex.Columns.Count; i++) {
@@ -84,12 +83,12 @@ namespace FentaTro.Doctor.Model {
 
         private void AddForeignKeys() {
             var newForeignKeys = _targetTable.ForeignKeys
-                .Where(i => !_sourceTable.ForeignKeys.Any(j => string.Equals(i.Name, j.Name, StringComparison.OrdinalIgnoreCase)));
+                .Where(i => !_sourceTable.ForeignKeys.Any(j => string.Equals(i.ForeignKeyName, j.ForeignKeyName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelForeignKey newForeignKey in newForeignKeys) {
                 StringBuilder sb = new StringBuilder();
 
-                sb.AppendLine($"ALTER TABLE [{_targetTable.Name}] ADD CONSTRAINT [{newForeignKey.Name}] FOREIGN KEY (");
+                sb.AppendLine($"ALTER TABLE [{_targetTable.TableName}] ADD CONSTRAINT [{newForeignKey.ForeignKeyName}] FOREIGN KEY (");
                 // Both column lists use the same order. A key on (A, B) referencing (X, Y) pairs A
                 // with X and B with Y.
                 sb.AppendLine(string.Join(", ", newForeignKey.Columns.Select(i => $"[{ i.ForeignKeyColumnName }]")));
@@ -105,30 +104,30 @@ namespace FentaTro.Doctor.Model {
             // Columns present in the source but absent from the target, matched by name ignoring
             // case, are dropped together with their data.
             var deletedSourceColumns = _sourceTable.Columns
-                .Where(i => !_targetTable.Columns.Any(j => string.Equals(i.Name, j.Name, StringComparison.OrdinalIgnoreCase)));
+                .Where(i => !_targetTable.Columns.Any(j => string.Equals(i.ColumnName, j.ColumnName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelColumn deletedSourceColumn in deletedSourceColumns) {
-                _statements.Add(new SqlStatement("SQL_DELETE_COLUMN", $"ALTER TABLE [{_sourceTable.Name}] DROP COLUMN [{deletedSourceColumn.Name}]"));
+                _statements.Add(new SqlStatement("SQL_DELETE_COLUMN", $"ALTER TABLE [{_sourceTable.TableName}] DROP COLUMN [{deletedSourceColumn.ColumnName}]"));
             }
         }
 
         private void DeleteMissingIndexes() {
             var deletedSourceIndexes = _sourceTable.Indexes
-                .Where(i => !_targetTable.Indexes.Any(j => string.Equals(i.Name, j.Name, StringComparison.OrdinalIgnoreCase)));
+                .Where(i => !_targetTable.Indexes.Any(j => string.Equals(i.IndexName, j.IndexName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelIndex deletedSourceIndex in deletedSourceIndexes) {
                 // IF EXISTS makes the drop a no-op when the index is already gone. The table is
                 // qualified with dbo here but not in the other statements.
-                _statements.Add(new SqlStatement("SQL_DELETE_INDEX", $"DROP INDEX IF EXISTS [{deletedSourceIndex.Name}] ON [dbo].[{_targetTable.Name}]"));
+                _statements.Add(new SqlStatement("SQL_DELETE_INDEX", $"DROP INDEX IF EXISTS [{deletedSourceIndex.IndexName}] ON [dbo].[{_targetTable.TableName}]"));
             }
         }
 
         private void DeleteMissingForeignKeys() {
             var deletedSourceForeignKeys = _sourceTable.ForeignKeys
-                .Where(i => !_targetTable.ForeignKeys.Any(j => string.Equals(i.Name, j.Name, StringComparison.OrdinalIgnoreCase)));
+                .Where(i => !_targetTable.ForeignKeys.Any(j => string.Equals(i.ForeignKeyName, j.ForeignKeyName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelForeignKey deletedSourceForeignKey in deletedSourceForeignKeys) {
-                _statements.Add(new SqlStatement("SQL_DELETE_FOREIGNKEY", $"ALTER TABLE [{_targetTable.Name}] DROP CONSTRAINT [{deletedSourceForeignKey.Name}]"));
+                _statements.Add(new SqlStatement("SQL_DELETE_FOREIGNKEY", $"ALTER TABLE [{_targetTable.TableName}] DROP CONSTRAINT [{deletedSourceForeignKey.ForeignKeyName}]"));
             }
         }
 
@@ -138,12 +137,12 @@ namespace FentaTro.Doctor.Model {
                 // This lookup compares names with ordinal case, unlike the case-insensitive
                 // matching in the add and drop steps. A column differing only in case is treated
                 // as missing and emitted as an ADD.
-                ModelColumn sourceColumn = _sourceTable.Columns.Where(i => i.Name == targetColumn.Name).FirstOrDefault();
+                ModelColumn sourceColumn = _sourceTable.Columns.Where(i => i.ColumnName == targetColumn.ColumnName).FirstOrDefault();
 
                 if (sourceColumn == null) {
                     // Every type gets a length suffix, e.g. MaxLength 4 gives "(4)". DefaultValue
                     // is not written.
-                    _statements.Add(new SqlStatement("SQL_UPDATE_ADD_COLUMN", $@"ALTER TABLE [{_targetTable.Name}] ADD [{targetColumn.Name}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
+                    _statements.Add(new SqlStatement("SQL_UPDATE_ADD_COLUMN", $@"ALTER TABLE [{_targetTable.TableName}] ADD [{targetColumn.ColumnName}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
                     continue;
                 }
 
@@ -155,7 +154,7 @@ namespace FentaTro.Doctor.Model {
                     (sourceColumn.IsNullable != targetColumn.IsNullable) ||
                     (sourceColumn.DefaultValue != targetColumn.DefaultValue)
                 ) {
-                    _statements.Add(new SqlStatement("SQL_UPDATE_COLUMN", $"ALTER TABLE [{_targetTable.Name}] ALTER COLUMN [{targetColumn.Name}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
+                    _statements.Add(new SqlStatement("SQL_UPDATE_COLUMN", $"ALTER TABLE [{_targetTable.TableName}] ALTER COLUMN [{targetColumn.ColumnName}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
                 }
             }
         }

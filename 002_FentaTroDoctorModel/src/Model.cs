@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace FentaTro.Doctor.Model
 {
@@ -28,5 +29,18 @@ namespace FentaTro.Doctor.Model
         public ICollection<string> StoredProcedures { get; set; }
         public ICollection<string> Functions { get; set; }
         public ICollection<string> Triggers { get; set; }
+
+        /// <summary>
+        /// Adds one instance of every table class in the Tables namespace under the derived
+        /// model's own, such as FentaTro.Doctor.Model.Model_950000.Tables.
+        /// </summary>
+        protected void AddTablesOfNamespace()
+        {
+            var tablesNamespace = GetType().Namespace + ".Tables";
+            foreach (var type in GetType().Assembly.GetTypes().Where(t => t.Namespace == tablesNamespace && t.IsSubclassOf(typeof(ModelTable))).OrderBy(t => t.Name))
+            {
+                Tables.Add((ModelTable)Activator.CreateInstance(type));
+            }
+        }
     }
 }

@@ -8,6 +8,9 @@ namespace FentaTro.Doctor.Model
         public ModelColumn(string columnName)
         {
             ColumnName = columnName.ToUpper();
+            // Starts empty rather than null, so the ordinal != comparison in AlterBuilder treats
+            // two columns without a default as equal.
+            DefaultValue = string.Empty;
         }
 
         public string ColumnName { get; }
@@ -15,6 +18,7 @@ namespace FentaTro.Doctor.Model
         public byte SystemTypeId { set; get; }
         public short MaxLength { set; get; }
         public bool IsNullable { set; get; }
+        public string DefaultValue { set; get; }
         
     }
 }

@@ -5,6 +5,12 @@ namespace FentaTro.Doctor.Model
     public class ModelTable
     {
         /// <summary>
+        /// The parameterless form gives an empty name, which AlterBuilder relies on for its
+        /// placeholder tables.
+        /// </summary>
+        public ModelTable() : this(string.Empty) { }
+
+        /// <summary>
         /// Protected, so tables are defined by derived classes; the name is upper-cased and null
         /// throws.
         /// </summary>
