@@ -5,9 +5,9 @@ namespace FentaTro.Doctor.Model
         /// <summary>
         /// Names are upper-cased so comparison with the database ignores case; a null name throws.
         /// </summary>
-        public ModelColumn(string columnName)
+        public ModelColumn(string name)
         {
-            ColumnName = columnName.ToUpper();
+            ColumnName = name.ToUpper();
             // Starts empty rather than null, so the ordinal != comparison in AlterBuilder treats
             // two columns without a default as equal.
             DefaultValue = string.Empty;

@@ -9,9 +9,10 @@ namespace FentaTro.Doctor.Model
         /// <summary>
         /// Names are stored upper case; null throws on ToUpper.
         /// </summary>
-        public ModelForeignKey(string foreignKeyName)
+        public ModelForeignKey(string name)
         {
-            ForeignKeyName = foreignKeyName.ToUpper();
+            ForeignKeyName = name.ToUpper();
+            Columns = new List<ModelForeignKeyColumn>();
         }
 
         public string ForeignKeyName { get; }
@@ -24,10 +25,7 @@ namespace FentaTro.Doctor.Model
             // Assigning null throws, so the referenced table must always be named.
             set => referencedTableName = value.ToUpper();
         }
-        /// <summary>
-        /// Unlike the other lists this starts null and must be assigned.
-        /// </summary>
-        public ICollection<ModelForeignKeyColumn> Columns { set; get; }
+        public List<ModelForeignKeyColumn> Columns { set; get; }
     }
     
     public class ModelForeignKeyColumn

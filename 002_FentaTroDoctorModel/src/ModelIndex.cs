@@ -4,11 +4,12 @@ namespace FentaTro.Doctor.Model
 {
     public class ModelIndex
     {
-        private ICollection<string> columns;
+        private List<string> columns;
 
-        public ModelIndex(string indexName)
+        public ModelIndex(string name)
         {
-            IndexName = indexName.ToUpper();
+            IndexName = name.ToUpper();
+            columns = new List<string>();
         }
         
         public string IndexName { get; }
@@ -20,7 +21,7 @@ namespace FentaTro.Doctor.Model
         /// The setter copies the given names into a new upper-cased list, so later changes to the
         /// caller's collection are not seen.
         /// </summary>
-        public ICollection<string> Columns
+        public List<string> Columns
         {
             get => columns;
             set

@@ -14,9 +14,9 @@ namespace FentaTro.Doctor.Model
         /// Protected, so tables are defined by derived classes; the name is upper-cased and null
         /// throws.
         /// </summary>
-        protected ModelTable(string tableName)
+        protected ModelTable(string name)
         {
-            TableName = tableName.ToUpper();
+            TableName = name.ToUpper();
             // Null means no CopiarEmpresaBorrar value was set, distinct from false.
             CopiarEmpresaBorrar = null;
             ExcludedTable = false;
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model
         /// Read-only references: items are added to these lists, never replaced.
         /// </summary>
         public List<ModelColumn> Columns { get; }
-        public ICollection<ModelIndex> Indexes { get; }
-        public ICollection<ModelForeignKey> ForeignKeys { get; }
+        public List<ModelIndex> Indexes { get; }
+        public List<ModelForeignKey> ForeignKeys { get; }
     }
 }
