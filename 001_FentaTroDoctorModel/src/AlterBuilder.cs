@@ -36,23 +36,51 @@ namespace FentaTro.Doctor.Model {
         }
 
         /// <summary>
-        /// The statements come back in the order they are added here. Index and foreign-key
-        /// creation come before the drops and the column changes, so an index on a column that is
-        /// added later in this list can fail when the statements are run in order.
+        /// The statements come back in the order they are added here, which is the order they can
+        /// run in: foreign keys and indexes are dropped before the columns they use, and columns
+        /// are added and altered before the indexes and foreign keys created on them.
         /// </summary>
         public List<SqlStatement> CreateAlterToMatchTarget() {
+            DeleteMissingForeignKeys();
+            DeleteMissingIndexes();
+            DeleteMissingColumns();
             AddColumns();
+            UpdateColumns();
             AddIndexes();
             AddForeignKeys();
-            DeleteMissingColumns();
-            DeleteMissingIndexes();
-            DeleteMissingForeignKeys();
-            UpdateColumns();
 
             return _statements;
         }
 
         private void AddColumns() {
+            var newColumns = _targetTable.Columns
+                .Where(i => !_sourceTable.Columns.Any(j => string.Equals(i.ColumnName, j.ColumnName, StringComparison.OrdinalIgnoreCase)));
+
+            foreach(ModelColumn newColumn in newColumns) {
+                // DefaultValue is not written.
+                _statements.Add(new SqlStatement("SQL_UPDATE_ADD_COLUMN", $@"ALTER TABLE [{_targetTable.TableName}] ADD [{newColumn.ColumnName}] {GetColumnType(newColumn)} {(newColumn.IsNullable ? "NULL" : "NOT NULL")}"));
+            }
+        }
+
+        /// <summary>
+        /// The type as a column definition writes it: char, varchar, binary and varbinary take
+        /// MaxLength, nchar and nvarchar MaxLength / 2 (it counts bytes), and -1 is max. Other types
+        /// stand alone.
+        /// </summary>
+        private static string GetColumnType(ModelColumn column) {
+            string typeName = SqlUtilities.GetTypeName(column.SystemTypeId);
+            switch(typeName) {
+                case "char":
+                case "varchar":
+                case "binary":
+                case "varbinary":
+                    return $"{typeName}({(column.MaxLength == -1 ? "max" : column.MaxLength.ToString())})";
+                case "nchar":
+                case "nvarchar":
+                    return $"{typeName}({(column.MaxLength == -1 ? "max" : (column.MaxLength / 2).ToString())})";
+                default:
+                    return typeName;
+            }
         }
 
         private void AddIndexes() {
@@ -64,9 +92,12 @@ namespace FentaTro.Doctor.Model {
             foreach(ModelIndex newIndex in newIndexes) {
                 StringBuilder sb = new StringBuilder();
 
-                // Only IndexType 1 produces CLUSTERED. The primary-key flag is not used, so a
-                // primary key is created as an ordinary index.
-                sb.AppendLine($"CREATE {(newIndex.IndexType == 1 ? "CLUSTERED" : "NONCLUSTERED")}{(newIndex.IsUnique ? " UNIQUE" : "")} INDEX [{newIndex.IndexName}] ON [{_targetTable.TableName}]");
+                // Only IndexType 1 produces CLUSTERED. A primary key is created as a constraint.
+                if (newIndex.IsPrimaryKey) {
+                    sb.AppendLine($"ALTER TABLE [{_targetTable.TableName}] ADD CONSTRAINT [{newIndex.IndexName}] PRIMARY KEY {(newIndex.IndexType == 1 ? "CLUSTERED" : "NONCLUSTERED")}");
+                } else {
+                    sb.AppendLine($"CREATE {(newIndex.IsUnique ? "UNIQUE " : "")}{(newIndex.IndexType == 1 ? "CLUSTERED" : "NONCLUSTERED")} INDEX [{newIndex.IndexName}] ON [{_targetTable.TableName}]");
+                }
                 sb.AppendLine($"(");
 
                 for(int i = 0; i < newIndex.Columns.Count; i++) {
@@ -116,6 +147,12 @@ namespace FentaTro.Doctor.Model {
                 .Where(i => !_targetTable.Indexes.Any(j => string.Equals(i.IndexName, j.IndexName, StringComparison.OrdinalIgnoreCase)));
 
             foreach(ModelIndex deletedSourceIndex in deletedSourceIndexes) {
+                // DROP INDEX refuses a primary key, which is dropped as a constraint.
+                if (deletedSourceIndex.IsPrimaryKey) {
+                    _statements.Add(new SqlStatement("SQL_DELETE_INDEX", $"ALTER TABLE [{_targetTable.TableName}] DROP CONSTRAINT [{deletedSourceIndex.IndexName}]"));
+                    continue;
+                }
+
                 // IF EXISTS makes the drop a no-op when the index is already gone. The table is
                 // qualified with dbo here but not in the other statements.
                 _statements.Add(new SqlStatement("SQL_DELETE_INDEX", $"DROP INDEX IF EXISTS [{deletedSourceIndex.IndexName}] ON [dbo].[{_targetTable.TableName}]"));
@@ -134,15 +171,10 @@ namespace FentaTro.Doctor.Model {
         private void UpdateColumns() {
             // Compare the type, maxLength, nullable, and defaultValue for every column that is in both SourceTable and TargetTable
             foreach(ModelColumn targetColumn in _targetTable.Columns){
-                // This lookup compares names with ordinal case, unlike the case-insensitive
-                // matching in the add and drop steps. A column differing only in case is treated
-                // as missing and emitted as an ADD.
-                ModelColumn sourceColumn = _sourceTable.Columns.Where(i => i.ColumnName == targetColumn.ColumnName).FirstOrDefault();
+                ModelColumn sourceColumn = _sourceTable.Columns.Where(i => string.Equals(i.ColumnName, targetColumn.ColumnName, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
 
+                // Columns missing from the source are added by AddColumns.
                 if (sourceColumn == null) {
-                    // Every type gets a length suffix, e.g. MaxLength 4 gives "(4)". DefaultValue
-                    // is not written.
-                    _statements.Add(new SqlStatement("SQL_UPDATE_ADD_COLUMN", $@"ALTER TABLE [{_targetTable.TableName}] ADD [{targetColumn.ColumnName}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
                     continue;
                 }
 
@@ -154,7 +186,7 @@ namespace FentaTro.Doctor.Model {
                     (sourceColumn.IsNullable != targetColumn.IsNullable) ||
                     (sourceColumn.DefaultValue != targetColumn.DefaultValue)
                 ) {
-                    _statements.Add(new SqlStatement("SQL_UPDATE_COLUMN", $"ALTER TABLE [{_targetTable.TableName}] ALTER COLUMN [{targetColumn.ColumnName}] {SqlUtilities.GetTypeName(targetColumn.SystemTypeId)}({targetColumn.MaxLength}) {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
+                    _statements.Add(new SqlStatement("SQL_UPDATE_COLUMN", $"ALTER TABLE [{_targetTable.TableName}] ALTER COLUMN [{targetColumn.ColumnName}] {GetColumnType(targetColumn)} {(targetColumn.IsNullable ? "NULL" : "NOT NULL")}"));
                 }
             }
         }

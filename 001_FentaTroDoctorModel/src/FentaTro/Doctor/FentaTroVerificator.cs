@@ -617,6 +617,7 @@ namespace FentaTro.Doctor
             Log("Version: " + version);
 
             var context = new FentaTroContext(connectionString);
+            empresaOk = true;
             var model = GetModel(version);
             var verifyMode = GetVerifyMode(version);
 
@@ -629,9 +630,6 @@ namespace FentaTro.Doctor
 
             Log("Inicio: Verificando estructura");
 
-            empresaOk = true;
-            // empresaOk is reset just before the checks, so errors raised earlier by GetModel for
-            // an unknown version are lost and do not affect the result.
             VerificarTablas(model, databaseTables, databaseColumns, databaseIndexes, databaseFKeys, verifyMode);
 
             // The company-copy and script checks run only in Cloud mode or above, which means
