@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.Schema;
-using FentaTro.Legacy.Library;
-using FentaTro.Legacy.Library.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Mapping;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

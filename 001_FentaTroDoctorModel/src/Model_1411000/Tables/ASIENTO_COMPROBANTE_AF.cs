@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Attributes;
 
     /// <summary>
     /// Expected shape of the posting record for a fixed-asset voucher; the same column set repeats

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Attributes;
 
     /// <summary>
     /// Expected shape of the posting record for a CP voucher, keyed to it by NCOMP_IN_C; no foreign

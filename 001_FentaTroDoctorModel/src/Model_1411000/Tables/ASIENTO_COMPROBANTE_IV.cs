@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Attributes;
 
     /// <summary>
     /// Expected shape of the posting record for an IVA voucher, the only one of this group besides

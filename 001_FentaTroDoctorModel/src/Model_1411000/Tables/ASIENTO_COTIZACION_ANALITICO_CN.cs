@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Attributes;
 
     /// <summary>
     /// Expected shape of the alternative-currency rates stored for a ledger entry: one row per

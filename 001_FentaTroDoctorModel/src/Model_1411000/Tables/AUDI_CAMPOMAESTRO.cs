@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_AUDI_CAMPOMAESTRO"
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_AUDI_REGISTROMAESTRO" }
 			});
 			// The referenced column has the same name on both sides.

@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_AUDI_CAMPOSUBDETALLE"
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_AUDI_REGISTROSUBDETALLE",

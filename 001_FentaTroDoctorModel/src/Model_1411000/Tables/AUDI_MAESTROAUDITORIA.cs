@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_AUDI_MAESTROAUDITORIA"

@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_LEGAJO" }
 			});
 			// The primary key (ID_LEGAJO, FECHA_PARTE) allows at most one row per employee per
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_LEGAJO",

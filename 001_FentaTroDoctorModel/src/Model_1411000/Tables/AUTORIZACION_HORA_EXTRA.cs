@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESFE_AUT_HORA_EXTRA",
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_LEGAJO"
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_AUTORIZACION_HORA_EXTRA"

@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_TIPO_AUXILIAR"
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = enumIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_TIPO_AUXILIAR",
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = enumIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_AUXILIAR"

@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = enumIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
 				{
 					"ID_RENGLON_IMPORTE_ANALITICO_CN",

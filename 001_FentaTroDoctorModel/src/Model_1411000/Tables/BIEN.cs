@@ -24,70 +24,70 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
        {
           // Columns are listed in alphabetical order, not in table order, so position in this list
           // carries no meaning. A new column can go at its sorted place.
-          this.Columns.Add(new ModelColumn("BIEN_ASEGURADO")                  { SystemTypeId = SqlTypes.Char.TypeId,              MaxLength = 1,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("BIEN_ASEGURADO")                  { SystemTypeId = 175,              MaxLength = 1,      IsNullable = false });
           // This raw type id is used without a named SqlTypes constant, so it is compared as the
           // number itself. The same id appears on every column of this kind (this one, the
           // residual capacity and COTIZACION_ORIGEN_MONEDA_BIEN), all with MaxLength 9, and they
           // should stay consistent.
           this.Columns.Add(new ModelColumn("CANT_CAPACIDAD_PRODUCCION")       { SystemTypeId = 106,                               MaxLength = 9,      IsNullable = true  });
           this.Columns.Add(new ModelColumn("CANT_CAPACIDAD_PRODUCCION_RESIDUAL")       { SystemTypeId = 106,                      MaxLength = 9,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("COD_ARTICULO")                    { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 17,     IsNullable = true  });
-          this.Columns.Add(new ModelColumn("COD_BARRA")                       { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 20,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("COD_ARTICULO")                    { SystemTypeId = 167,           MaxLength = 17,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("COD_BARRA")                       { SystemTypeId = 167,           MaxLength = 20,     IsNullable = true  });
           // COD_BIEN is non-nullable and carries the unique index BIEN_UK. It acts as the business
           // code alongside the surrogate key ID_BIEN.
-          this.Columns.Add(new ModelColumn("COD_BIEN")                        { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 20,     IsNullable = false });
+          this.Columns.Add(new ModelColumn("COD_BIEN")                        { SystemTypeId = 167,           MaxLength = 20,     IsNullable = false });
           this.Columns.Add(new ModelColumn("COTIZACION_ORIGEN_MONEDA_BIEN")   { SystemTypeId = 106,                               MaxLength = 9,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("DESC_BIEN")                       { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 60,     IsNullable = true  });
-          this.Columns.Add(new ModelColumn("DESC_DETALLADA")                  { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 1000,   IsNullable = true  });
+          this.Columns.Add(new ModelColumn("DESC_BIEN")                       { SystemTypeId = 167,           MaxLength = 60,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("DESC_DETALLADA")                  { SystemTypeId = 167,           MaxLength = 1000,   IsNullable = true  });
           // Every date column declares MaxLength 8. Only FECHA_ALTA is non-nullable, so each asset
           // row is expected to have that date.
-          this.Columns.Add(new ModelColumn("FECHA_ACTIVACION")                { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("FECHA_ALTA")                      { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("FECHA_BAJA")                      { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("FECHA_CARGA_INICIAL")             { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("FECHA_DESAFECTACION")             { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("FECHA_REGISTRACION")              { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("FECHA_VENCIMIENTO")               { SystemTypeId = SqlTypes.DateTime.TypeId,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_ACTIVACION")                { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_ALTA")                      { SystemTypeId = 61,          MaxLength = 8,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("FECHA_BAJA")                      { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_CARGA_INICIAL")             { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_DESAFECTACION")             { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_REGISTRACION")              { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FECHA_VENCIMIENTO")               { SystemTypeId = 61,          MaxLength = 8,      IsNullable = true  });
           // MaxLength 16 is the length declared for this image column, not the size of the stored
           // picture.
-          this.Columns.Add(new ModelColumn("FOTO_BIEN")                       { SystemTypeId = SqlTypes.Image.TypeId,             MaxLength = 16,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("FOTO_BIEN")                       { SystemTypeId = 34,             MaxLength = 16,     IsNullable = true  });
           // ID_BIEN is the primary-key column, see PK_BIEN. It is also the target of the
           // self-reference from ID_BIEN_PRINCIPAL.
-          this.Columns.Add(new ModelColumn("ID_BIEN")                         { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("ID_BIEN_PRINCIPAL")               { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_BAJA")                  { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_BIEN")                  { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_COMPRA")                { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION")          { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION_ACUM")     { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION_EXTRA")    { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_MEJORA")                { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_AJUSTE")            { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA")          { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_CUENTA_REVALUO")               { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_DEPARTAMENTO")                 { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_ESTADO_BIEN")                  { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_MEDIDA")                       { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_BIEN")                         { SystemTypeId = 56,               MaxLength = 4,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("ID_BIEN_PRINCIPAL")               { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_BAJA")                  { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_BIEN")                  { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_COMPRA")                { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION")          { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION_ACUM")     { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_DEPRECIACION_EXTRA")    { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_MEJORA")                { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_AJUSTE")            { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA")          { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_CUENTA_REVALUO")               { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_DEPARTAMENTO")                 { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_ESTADO_BIEN")                  { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_MEDIDA")                       { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
           // ID_MONEDA_BIEN, ID_RUBRO_BIEN and ID_TIPO_BIEN are the only non-nullable foreign-key
           // columns. Every other reference from this table is optional.
-          this.Columns.Add(new ModelColumn("ID_MONEDA_BIEN")                  { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("ID_MONEDA_SEGURO")                { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_RESPONSABLE")                  { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("ID_RUBRO_BIEN")                   { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("ID_TIPO_BIEN")                    { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("ID_UBICACION_BIEN")               { SystemTypeId = SqlTypes.Int.TypeId,               MaxLength = 4,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("INFORMA_CANTIDAD_PRODUCCION")     { SystemTypeId = SqlTypes.Char.TypeId,              MaxLength = 1,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("INGRESO_CARGA_INICIAL")           { SystemTypeId = SqlTypes.Char.TypeId,              MaxLength = 1,      IsNullable = false });
-          this.Columns.Add(new ModelColumn("NRO_POLIZA")                      { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 40,     IsNullable = true  });
-          this.Columns.Add(new ModelColumn("NRO_SERIE")                       { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 30,     IsNullable = true  });
-          this.Columns.Add(new ModelColumn("OBSERVACIONES")                   { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 1000,   IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_MONEDA_BIEN")                  { SystemTypeId = 56,               MaxLength = 4,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("ID_MONEDA_SEGURO")                { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_RESPONSABLE")                  { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("ID_RUBRO_BIEN")                   { SystemTypeId = 56,               MaxLength = 4,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("ID_TIPO_BIEN")                    { SystemTypeId = 56,               MaxLength = 4,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("ID_UBICACION_BIEN")               { SystemTypeId = 56,               MaxLength = 4,      IsNullable = true  });
+          this.Columns.Add(new ModelColumn("INFORMA_CANTIDAD_PRODUCCION")     { SystemTypeId = 175,              MaxLength = 1,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("INGRESO_CARGA_INICIAL")           { SystemTypeId = 175,              MaxLength = 1,      IsNullable = false });
+          this.Columns.Add(new ModelColumn("NRO_POLIZA")                      { SystemTypeId = 167,           MaxLength = 40,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("NRO_SERIE")                       { SystemTypeId = 167,           MaxLength = 30,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("OBSERVACIONES")                   { SystemTypeId = 167,           MaxLength = 1000,   IsNullable = true  });
           // ORIGEN_BIEN is a text column used as a foreign key, so its length of 15 has to agree
           // with the referenced ORIGEN_BIEN column.
-          this.Columns.Add(new ModelColumn("ORIGEN_BIEN")                     { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 15,     IsNullable = false });
+          this.Columns.Add(new ModelColumn("ORIGEN_BIEN")                     { SystemTypeId = 167,           MaxLength = 15,     IsNullable = false });
           // This raw type id is shared by the three amount columns, all with MaxLength 8. Of
           // these, only VALOR_ORIGEN_MONEDA_BIEN is non-nullable.
           this.Columns.Add(new ModelColumn("PORC_ASEGURADO")                  { SystemTypeId = 60,                                MaxLength = 8,      IsNullable = true  });
-          this.Columns.Add(new ModelColumn("SEGURO")                          { SystemTypeId = SqlTypes.VarChar.TypeId,           MaxLength = 40,     IsNullable = true  });
+          this.Columns.Add(new ModelColumn("SEGURO")                          { SystemTypeId = 167,           MaxLength = 40,     IsNullable = true  });
           this.Columns.Add(new ModelColumn("VALOR_ASEGURADO")                 { SystemTypeId = 60,                                MaxLength = 8,      IsNullable = true  });
           this.Columns.Add(new ModelColumn("VALOR_ORIGEN_MONEDA_BIEN")        { SystemTypeId = 60,                                MaxLength = 8,      IsNullable = false });
           // Every index is a single column. Only PK_BIEN uses IndexType 1 and is the primary key;

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using static FentaTro.Sql.Types;
-using FentaTro.Doctor.Actions;
 using FentaTro.Sql;
-using Microsoft.Data.SqlClient;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // IX_0 lists NRO_SUCURS first, then LOTE. Listing them in the other order would
             // describe a different index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "NRO_SUCURS", "LOTE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "LOTE" } });
             // The clustered primary key is on the ID_CTA12 column only.
-            Indexes.Add(new ModelIndex("PK_CTA12") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CTA12" } });
+            Indexes.Add(new ModelIndex("PK_CTA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA12" } });
         }
     }
 }

@@ -25,10 +25,10 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // IX_0 is non-unique, so one client may appear on the same date in the same lot more
             // than once under this index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "COD_CLIENT", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLIENT", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
             // IX_1 is what keeps the combination of NRO_SUCURS, LOTE and COD_CLIENT unique.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "NRO_SUCURS", "LOTE", "COD_CLIENT" } });
-            Indexes.Add(new ModelIndex("PK_CTA13") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CTA13" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "LOTE", "COD_CLIENT" } });
+            Indexes.Add(new ModelIndex("PK_CTA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA13" } });
         }
     }
 }

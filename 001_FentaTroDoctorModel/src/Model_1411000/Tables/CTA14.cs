@@ -25,10 +25,10 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // IX_0 is non-unique and puts COD_PROVEE first, followed by NRO_SUCURS, FECHA_PASA and
             // LOTE.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "COD_PROVEE", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
             // IX_1 is what keeps the combination of NRO_SUCURS, LOTE and COD_PROVEE unique.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "NRO_SUCURS", "LOTE", "COD_PROVEE" } });
-            Indexes.Add(new ModelIndex("PK_CTA14") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CTA14" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "LOTE", "COD_PROVEE" } });
+            Indexes.Add(new ModelIndex("PK_CTA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA14" } });
         }
     }
 }

@@ -31,8 +31,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // The unique voucher key is NRO_SUCURS, then COD_COMP, then N_COMP, then BARRA, and
             // that order is part of the definition.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "NRO_SUCURS", "COD_COMP", "N_COMP", "BARRA" } });
-            Indexes.Add(new ModelIndex("PK_CTA17") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CTA17" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "COD_COMP", "N_COMP", "BARRA" } });
+            Indexes.Add(new ModelIndex("PK_CTA17") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA17" } });
 
             // This mirrors FK_MONEDA_CTA16, pointing to the same referenced table and column.
             ForeignKeys.Add(new ModelForeignKey("FK_MONEDA_CTA17") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });

@@ -18,43 +18,43 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("COD_CTA_CUENTA_RESTO")
             {
-                        SystemTypeId = (byte) SystemType.Float,          // 0x3e
+                        SystemTypeId = 62,          // 0x3e
                          MaxLength =              8,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("DESC_CTA_CUENTA_RESTO")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              30,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              100,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CTA_MONEDA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("TIPO")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "COD_CTA_CUENTA_RESTO"
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "DESC_CTA_CUENTA_RESTO"
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUENTA_RESTO"

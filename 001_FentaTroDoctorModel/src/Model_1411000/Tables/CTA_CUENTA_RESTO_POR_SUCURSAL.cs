@@ -19,85 +19,85 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("COD_CTA")
             {
-                        SystemTypeId = (byte) SystemType.Float,          // 0x3e
+                        SystemTypeId = 62,          // 0x3e
                          MaxLength =              8,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("COD_SHOPPING")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("DESCRIPCION")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              10,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("EXPORTA")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              100,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("HABITUAL")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO_POR_SUCURSAL")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_SUCURSAL")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("IMPORTE_TOPE")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("NRO_PAGO_CF")
             {
-                        SystemTypeId = (byte) SystemType.SmallInt,          // 0x34
+                        SystemTypeId = 52,          // 0x34
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ORDEN")
             {
-                        SystemTypeId = (byte) SystemType.SmallInt,          // 0x34
+                        SystemTypeId = 52,          // 0x34
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("PORCENTAJE_TOPE")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("TARJETA_SHOPPING")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("TIPO_TOPE")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_SUCURSAL", 
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "COD_CTA"
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUENTA_RESTO_POR_SUCURSAL"

@@ -18,25 +18,25 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_TARJETA_PLAN")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CTA_PLAN_TARJETA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_CTA_TARJETA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          true
             });
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_CTA_TARJETA", 
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUENTA_TARJETA_PLAN"

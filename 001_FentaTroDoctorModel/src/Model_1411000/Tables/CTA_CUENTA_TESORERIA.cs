@@ -18,85 +18,85 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("AGRUP")
             {
-                        SystemTypeId = (byte) SystemType.SmallInt,          // 0x34
+                        SystemTypeId = 52,          // 0x34
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("CC_CA")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("COD_CTA_CUENTA_TESORERIA")
             {
-                        SystemTypeId = (byte) SystemType.Float,          // 0x3e
+                        SystemTypeId = 62,          // 0x3e
                          MaxLength =              8,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("DESC_CONT")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              40,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("DESC_CTA_CUENTA_TESORERIA")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              40,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              100,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FONDO")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("HABIL_COMP")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("HABIL_FOND")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("HABIL_VENT")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_MONEDA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("IMPUTACION")
             {
-                        SystemTypeId = (byte) SystemType.Float,          // 0x3e
+                        SystemTypeId = 62,          // 0x3e
                          MaxLength =              8,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("TIPO")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "COD_CTA_CUENTA_TESORERIA"
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "DESC_CTA_CUENTA_TESORERIA"
@@ -125,7 +125,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUENTA_TESORERIA"

@@ -19,67 +19,67 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("COD_SHOPPING")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("EXPORTA")
             {
-                        SystemTypeId = (byte) SystemType.Bit,          // 0x68
+                        SystemTypeId = 104,          // 0x68
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              100,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_SBA01")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_SUCURSAL")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("MONTO_CTA")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("NRO_PAGO_CF")
             {
-                        SystemTypeId = (byte) SystemType.SmallInt,          // 0x34
+                        SystemTypeId = 52,          // 0x34
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("PORC_CTA")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("PORC_MONTO")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              1,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("TARJETA_SHOPPING")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              2,
                         IsNullable =          true
             });
@@ -88,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_SUCURSAL", 
@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL"

@@ -19,91 +19,91 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             Columns.Add(new ModelColumn("BASE_CALCULO")
             {
-                        SystemTypeId = (byte) SystemType.SmallInt,          // 0x34
+                        SystemTypeId = 52,          // 0x34
                          MaxLength =              2,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("FECHA_CUPON")
             {
-                        SystemTypeId = (byte) SystemType.DateTime,          // 0x3d
+                        SystemTypeId = 61,          // 0x3d
                          MaxLength =              8,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_CTA_CUPON_DESCUENTO")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_SBA01")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("ID_SBA22")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_SUCURSAL")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("ID_TERMINAL_POS")
             {
-                        SystemTypeId = (byte) SystemType.Int,          // 0x38
+                        SystemTypeId = 56,          // 0x38
                          MaxLength =              4,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("IMP_DESCUENTO")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("LOTE")
             {
-                        SystemTypeId = (byte) SystemType.VarChar,          // 0xa7
+                        SystemTypeId = 167,          // 0xa7
                          MaxLength =              4,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("NRO_CUPON")
             {
-                        SystemTypeId = (byte) SystemType.Float,          // 0x3e
+                        SystemTypeId = 62,          // 0x3e
                          MaxLength =              8,
                         IsNullable =          false
             });
             Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                        SystemTypeId = (byte) SystemType.Decimal,          // 0x6a
+                        SystemTypeId = 106,          // 0x6a
                          MaxLength =              13,
                         IsNullable =          true
             });
             Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                        SystemTypeId = (byte) SystemType.Char,          // 0xaf
+                        SystemTypeId = 175,          // 0xaf
                          MaxLength =              1,
                         IsNullable =          true
             });
@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_SBA22", 
@@ -129,7 +129,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_SBA22", 
@@ -140,7 +140,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "ID_CONCEPTO_DESCUENTO_TARJETA", 
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                     IndexType =          (byte) ModelIndexType.NonClustered,
+                     IndexType =          2,
                        Columns = new System.Collections.Generic.List<string>()
                                     {
                                         "FECHA_CUPON"
@@ -161,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType =          (byte) ModelIndexType.Clustered,
+                IndexType =          1,
                 Columns = new System.Collections.Generic.List<string>()
                                     {
                                                                 "ID_CTA_CUPON_DESCUENTO"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1411000.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -24,61 +23,61 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// definitions cannot be copied between tables.
 			Columns.Add(new ModelColumn("APLICA_DOMINGO")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_FERIADO")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_JUEVES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_LUNES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_MARTES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_MIERCOLES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_SABADO")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_VIERNES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_PROMOCION_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 10,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESC_PROMOCION_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 40,
 				IsNullable = true
 			});
@@ -86,49 +85,49 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// open start, an open end, or no validity range at all.
 			Columns.Add(new ModelColumn("DESFE_VIGENCIA")
 			{
-				SystemTypeId = (byte)SystemType.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEVOLUCION_IMPORTE")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEVOLUCION_RECARGO")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HABILITADO")
 			{
-				SystemTypeId = (byte)SystemType.Char,
+				SystemTypeId = 175,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HASFE_VIGENCIA")
 			{
-				SystemTypeId = (byte)SystemType.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_BANCO")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("OBSERVACIONES")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1000,
 				IsNullable = true
 			});
@@ -136,25 +135,25 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// to a digit count would make the checker report a mismatch.
 			Columns.Add(new ModelColumn("PORC_DESCUENTO")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_RECARGO")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_REINTEGRO")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_APLICACION")
 			{
-				SystemTypeId = (byte)SystemType.Char,
+				SystemTypeId = 175,
 				MaxLength = 1,
 				IsNullable = true
 			});
@@ -168,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_PROMOCION_TARJETA",
@@ -179,7 +178,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESC_PROMOCION_TARJETA",
@@ -190,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_CTA_BANCO",
@@ -201,7 +200,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESFE_VIGENCIA",
@@ -215,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESFE_VIGENCIA",
@@ -227,7 +226,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)ModelIndexType.PrimaryKey,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_PROMOCION_TARJETA",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1411000.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -19,151 +18,151 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// CTA_PROMOCION_TARJETA.
 			Columns.Add(new ModelColumn("APLICA_DOMINGO")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_FERIADO")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_JUEVES")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_LUNES")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_MARTES")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_MIERCOLES")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_SABADO")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("APLICA_VIERNES")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_PROMOCION")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 10,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 3,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_TIPO_PROMOCION")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 10,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESC_PROMOCION")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESC_PROMOCION_DETALLADA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESC_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESFE_VIGENCIA")
 			{
-				SystemTypeId = (byte)SystemType.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("EXCEPTO_FERIADO")
 			{
-				SystemTypeId = (byte)SystemType.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HASFE_VIGENCIA")
 			{
-				SystemTypeId = (byte)SystemType.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PROMOCION_FACTURA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CTA_TARJETA_TESORERIA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA02")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("LOTE")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("N_COMP")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 13,
 				IsNullable = false
 			});
@@ -171,7 +170,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// equality on this column decides whether two rows are duplicates.
 			Columns.Add(new ModelColumn("N_CUPON")
 			{
-				SystemTypeId = (byte)SystemType.Float,
+				SystemTypeId = 62,
 				MaxLength = 8,
 				IsNullable = false
 			});
@@ -179,31 +178,31 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// references SUCURSAL. The unique key uses NRO_SUCURS, not ID_SUCURSAL.
 			Columns.Add(new ModelColumn("NRO_SUCURS")
 			{
-				SystemTypeId = (byte)SystemType.SmallInt,
+				SystemTypeId = 52,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("PORC_DESCUENTO")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PRECIO_ORIGINAL")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PRECIO_PROMOCION")
 			{
-				SystemTypeId = (byte)SystemType.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("T_COMP")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 3,
 				IsNullable = false
 			});
@@ -211,7 +210,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// uniqueness there depends on the database engine.
 			Columns.Add(new ModelColumn("TERM_ID")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 8,
 				IsNullable = true
 			});
@@ -225,7 +224,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"T_COMP",
@@ -242,7 +241,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_TIPO_PROMOCION",
@@ -254,7 +253,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_PROMOCION",
@@ -266,7 +265,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)ModelIndexType.PrimaryKey,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1411000.Enums;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 
@@ -15,25 +14,25 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
@@ -48,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_SUCURSAL",
@@ -60,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_PROMOCION_TARJETA",
@@ -72,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)ModelIndexType.PrimaryKey,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1411000.Enums;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 
@@ -17,19 +16,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// COD_CTA_PROVINCIA allows at most two characters and is unique through IX_0.
 			Columns.Add(new ModelColumn("COD_CTA_PROVINCIA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
@@ -37,13 +36,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// FK_CTA_PROVINCIA_CTA_PAIS is declared.
 			Columns.Add(new ModelColumn("ID_CTA_PAIS")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PROVINCIA")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
@@ -55,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CTA_PROVINCIA",
@@ -67,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESC_CTA_PROVINCIA",
@@ -78,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)ModelIndexType.PrimaryKey,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_PROVINCIA",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1411000.Enums;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 
@@ -16,31 +15,31 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
 			Columns.Add(new ModelColumn("COD_CAJA")
 			{
-				SystemTypeId = (byte)SystemType.SmallInt,
+				SystemTypeId = 52,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESTINO")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 3,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)SystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_PUESTO_RESTO_POR_SUCURSAL")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = (byte)SystemType.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
@@ -54,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_SUCURSAL",
@@ -68,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)ModelIndexType.Normal,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CAJA",
@@ -79,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)ModelIndexType.PrimaryKey,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_PUESTO_RESTO_POR_SUCURSAL",

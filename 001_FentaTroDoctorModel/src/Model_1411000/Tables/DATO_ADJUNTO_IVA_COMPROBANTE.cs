@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

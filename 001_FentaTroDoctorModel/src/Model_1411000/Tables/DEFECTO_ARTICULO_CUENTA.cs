@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Sql.Metadata;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Models;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Json;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Access;
-using FentaTro.Doctor.Definicion;
-using FentaTro.Doctor.Help;
-using FentaTro.Sql.Access;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Sql.Enums;
 using System.Collections.Generic;
 
 

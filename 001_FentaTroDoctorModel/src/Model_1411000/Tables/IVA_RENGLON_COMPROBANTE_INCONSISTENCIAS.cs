@@ -1,4 +1,3 @@
-using FentaTro.Single;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

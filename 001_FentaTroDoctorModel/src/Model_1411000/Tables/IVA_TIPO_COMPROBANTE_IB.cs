@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false});
       this.Columns.Add(new ModelColumn("TIPO_IB"){SystemTypeId = (byte)167, MaxLength = (short)7, IsNullable = false});
       // T_COMP must be unique across all rows.
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "T_COMP" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_COMPROBANTE_IB" }});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "T_COMP" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_COMPROBANTE_IB" }});
     }
   }
 }

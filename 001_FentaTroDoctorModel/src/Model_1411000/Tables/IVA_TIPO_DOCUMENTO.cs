@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       // NULL.
       this.Columns.Add(new ModelColumn("HABILITADO_PARA_INGRESO"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = true});
       this.Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "COD_IVA_TIPO_DOCUMENTO" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_DOCUMENTO" }});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_IVA_TIPO_DOCUMENTO" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_DOCUMENTO"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_DOCUMENTO" }});
     }
   }
 }

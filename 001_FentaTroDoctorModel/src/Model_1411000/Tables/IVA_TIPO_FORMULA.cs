@@ -12,8 +12,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       this.Columns.Add(new ModelColumn("COD_TIPO_FORMULA"){SystemTypeId = (byte)175, MaxLength = (short)2, IsNullable = false});
       this.Columns.Add(new ModelColumn("DESC_TIPO_FORMULA"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false});
       this.Columns.Add(new ModelColumn("ID_IVA_TIPO_FORMULA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_FORMULA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "COD_TIPO_FORMULA" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_FORMULA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_FORMULA" }});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_FORMULA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_TIPO_FORMULA" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_FORMULA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_FORMULA" }});
     }
   }
 }

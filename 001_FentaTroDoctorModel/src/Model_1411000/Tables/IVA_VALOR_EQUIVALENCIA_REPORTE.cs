@@ -14,9 +14,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       this.Columns.Add(new ModelColumn("RESULTADO"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = false});
       this.Columns.Add(new ModelColumn("VALOR"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = false});
       // A nonunique index on the parent id. Many values may belong to one equivalence.
-      this.Indexes.Add(new ModelIndex("IVA_VALOR_EQUIVALENCIA_REPORTE_EQUIVALENCIA_REPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_IVA_EQUIVALENCIA_REPORTE" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_VALOR_EQUIVALENCIA_REPORTE"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_IVA_VALOR_EQUIVALENCIA_REPORTE" }});
-      this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_VALOR_EQUIVALENCIA_REPORTE_EQUIVALENCIA_REPORTE"){ReferencedTableName = "IVA_EQUIVALENCIA_REPORTE", Columns = (System.Collections.Generic.ICollection<ModelForeignKeyColumn>) new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_IVA_EQUIVALENCIA_REPORTE", ReferencedColumnName = "ID_IVA_EQUIVALENCIA_REPORTE"}}});
+      this.Indexes.Add(new ModelIndex("IVA_VALOR_EQUIVALENCIA_REPORTE_EQUIVALENCIA_REPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_EQUIVALENCIA_REPORTE" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_VALOR_EQUIVALENCIA_REPORTE"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_VALOR_EQUIVALENCIA_REPORTE" }});
+      this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_VALOR_EQUIVALENCIA_REPORTE_EQUIVALENCIA_REPORTE"){ReferencedTableName = "IVA_EQUIVALENCIA_REPORTE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_IVA_EQUIVALENCIA_REPORTE", ReferencedColumnName = "ID_IVA_EQUIVALENCIA_REPORTE"}}});
     }
   }
 }

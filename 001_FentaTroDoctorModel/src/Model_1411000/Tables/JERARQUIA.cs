@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       // The separator is char(1), a single fixed character.
       this.Columns.Add(new ModelColumn("SEPARADOR_MASCARA_JERARQUIA"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = true});
       this.Columns.Add(new ModelColumn("UTILIZA_MASCARA_JERARQUIA"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("JERARQUIA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "COD_JERARQUIA" }});
-      this.Indexes.Add(new ModelIndex("PK_JERARQUIA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_JERARQUIA" }});
+      this.Indexes.Add(new ModelIndex("JERARQUIA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_JERARQUIA" }});
+      this.Indexes.Add(new ModelIndex("PK_JERARQUIA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_JERARQUIA" }});
     }
   }
 }

@@ -10,14 +10,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       this.Columns.Add(new ModelColumn("DIA_HORARIO"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
       this.Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
       this.Columns.Add(new ModelColumn("ID_HORARIO"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("JORNADA_LABORAL_EXCEPCION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_HORARIO", "DIA_HORARIO" }});
+      this.Indexes.Add(new ModelIndex("JORNADA_LABORAL_EXCEPCION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "ID_HORARIO", "DIA_HORARIO" }});
       // A three-column clustered key. A given exception day appears at most once per (ID_HORARIO,
       // DIA_HORARIO).
-      this.Indexes.Add(new ModelIndex("PK_JORNADA_LABORAL_EXCEPCION"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" }});
+      this.Indexes.Add(new ModelIndex("PK_JORNADA_LABORAL_EXCEPCION"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" }});
       // A two-column foreign key onto the composite primary key of JORNADA_LABORAL. The pairs are
       // listed DIA_HORARIO first, while the key order is ID_HORARIO first. Each pair maps by name,
       // and the name is kept as written.
-      this.ForeignKeys.Add(new ModelForeignKey("FK_JORNADA__JORNADA_L_JORNADA_"){ReferencedTableName = "JORNADA_LABORAL", Columns = (System.Collections.Generic.ICollection<ModelForeignKeyColumn>) new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName = "DIA_HORARIO", ReferencedColumnName = "DIA_HORARIO"}, new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO"}}});
+      this.ForeignKeys.Add(new ModelForeignKey("FK_JORNADA__JORNADA_L_JORNADA_"){ReferencedTableName = "JORNADA_LABORAL", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName = "DIA_HORARIO", ReferencedColumnName = "DIA_HORARIO"}, new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO"}}});
     }
   }
 }

@@ -16,8 +16,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
       // SECRETARIA is a nullable int with no foreign key.
       this.Columns.Add(new ModelColumn("SECRETARIA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-      this.Indexes.Add(new ModelIndex("JUZGADO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "COD_JUZGADO_DGI" }});
-      this.Indexes.Add(new ModelIndex("PK_JUZGADO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (System.Collections.Generic.ICollection<string>) new System.Collections.Generic.List<string>() { "ID_JUZGADO_DGI" }});
+      this.Indexes.Add(new ModelIndex("JUZGADO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_JUZGADO_DGI" }});
+      this.Indexes.Add(new ModelIndex("PK_JUZGADO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_JUZGADO_DGI" }});
     }
   }
 }

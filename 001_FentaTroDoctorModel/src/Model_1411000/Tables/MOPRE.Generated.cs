@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Framework;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using FentaTro.Doctor.Model;
-using FentaTro.Legacy;
-using FentaTro.Sql.Parser;
-using FentaTro.Sql.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
@@ -23,10 +22,10 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             this.Columns.Add(new ModelColumn("MEMO_EXTRACTO_CHEQUE"){ SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true });
             this.Columns.Add(new ModelColumn("MEMO_EXTRACTO_GENERAL"){ SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true });
             this.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true });
-            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "COD_PARAMETRO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_PARAMETRO_CONCILIACION" } });
             // The primary key is the only index with IndexType 1; the unique code index IX_0 uses
             // type 2.
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
@@ -20,12 +19,12 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CONCEPTO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
             // IX_0 and IX_1 are non-unique and each covers one of the two foreign-key columns, so
             // one parent can have many concept rows.
-            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
-            this.Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_CONCEPTO_CONCILIACION" } });
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CONCEPTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_CONCILIACION_CONCEPTO" } });
+            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_CONCEPTO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CONCEPTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION_CONCEPTO" } });
             // The foreign-key name here is compared by the checker, so renaming it in the database
             // shows up as a difference.
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_CONCEPTO_CONCILIACION"){ ReferencedTableName = "CONCEPTO_CONCILIACION", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_CONCEPTO_CONCILIACION"){ ReferencedTableName = "CONCEPTO_CONCILIACION", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {
@@ -35,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         } });
             // This key points back at PARAMETRO_CONCILIACION, so that table's primary key has to
             // exist for the key to match.
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_PARAMETRO_CONCILIACION"){ ReferencedTableName = "PARAMETRO_CONCILIACION", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_PARAMETRO_CONCILIACION"){ ReferencedTableName = "PARAMETRO_CONCILIACION", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {

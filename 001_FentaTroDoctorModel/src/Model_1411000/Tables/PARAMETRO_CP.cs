@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
@@ -31,13 +30,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             this.Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false });
             // These index names end in _FK but they are plain non-unique indexes; the foreign keys
             // are declared separately below.
-            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_CREDITO_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_ASIENTO_MODELO_CREDITO" } });
-            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_DEBITO_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_ASIENTO_MODELO_DEBITO" } });
-            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_FACTURA_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_ASIENTO_MODELO_FACTURA" } });
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CP"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_CP" } });
+            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_CREDITO_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_ASIENTO_MODELO_CREDITO" } });
+            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_DEBITO_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_ASIENTO_MODELO_DEBITO" } });
+            this.Indexes.Add(new ModelIndex("PARAMETRO_MODELO_FACTURA_CP_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_ASIENTO_MODELO_FACTURA" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CP"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_CP" } });
             // The credit, debit and invoice keys all reference the same ID_ASIENTO_MODELO_CP
             // column, so each row may point to up to three different model entries.
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_CREDITO_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_CREDITO_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {
@@ -45,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             ReferencedColumnName = "ID_ASIENTO_MODELO_CP"
           }
         } });
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_DEBITO_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_DEBITO_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {
@@ -53,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             ReferencedColumnName = "ID_ASIENTO_MODELO_CP"
           }
         } });
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_FACTURA_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_MODELO_FACTURA_CP"){ ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {

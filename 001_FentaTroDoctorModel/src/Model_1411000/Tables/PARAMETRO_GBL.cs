@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
@@ -42,13 +41,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             this.Columns.Add(new ModelColumn("VISUALIZA_PROCESOS_TANGO"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false });
             // Index and key names are compared exactly, even where they are abbreviated, such as
             // FK_PARAMETR_JERARQUIA_JERARQUI.
-            this.Indexes.Add(new ModelIndex("JERARQUIA_PARAMETRO_GBL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_JERARQUIA_HABITUAL" } });
-            this.Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_HABITUAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_MONEDA_ALTERNATIVA_HABITUAL" } });
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_GBL"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_GBL" } });
-            this.Indexes.Add(new ModelIndex("TIPO_AUXILIAR_PARAMETRO_GBL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = (ICollection<string>) new List<string>() { "ID_TIPO_AUXILIAR_HABITUAL" } });
+            this.Indexes.Add(new ModelIndex("JERARQUIA_PARAMETRO_GBL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_JERARQUIA_HABITUAL" } });
+            this.Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_HABITUAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_MONEDA_ALTERNATIVA_HABITUAL" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_GBL"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_GBL" } });
+            this.Indexes.Add(new ModelIndex("TIPO_AUXILIAR_PARAMETRO_GBL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_TIPO_AUXILIAR_HABITUAL" } });
             // The local column name carries a _HABITUAL suffix, but it references the plain
             // ID_JERARQUIA column in JERARQUIA.
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_JERARQUIA_JERARQUI"){ ReferencedTableName = "JERARQUIA", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_JERARQUIA_JERARQUI"){ ReferencedTableName = "JERARQUIA", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {
@@ -56,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             ReferencedColumnName = "ID_JERARQUIA"
           }
         } });
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_TIPO_AUXI_TIPO_AUX"){ ReferencedTableName = "TIPO_AUXILIAR", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_TIPO_AUXI_TIPO_AUX"){ ReferencedTableName = "TIPO_AUXILIAR", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {
@@ -66,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         } });
             // The foreign-key name contains a double underscore, and it must be kept exactly as
             // written to match.
-            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_GBL_MONEDA_ALTERNATIVA__MONEDA"){ ReferencedTableName = "MONEDA", Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+            this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_GBL_MONEDA_ALTERNATIVA__MONEDA"){ ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn>()
         {
           new ModelForeignKeyColumn()
           {

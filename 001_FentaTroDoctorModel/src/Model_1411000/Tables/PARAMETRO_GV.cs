@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
@@ -26,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             this.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true });
             this.Columns.Add(new ModelColumn("RESPETA_DEFINICION_MODELO_ASIENTO"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false });
             this.Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false });
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_GV"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = (ICollection<string>) new List<string>() { "ID_PARAMETRO_GV" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_GV"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_GV" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Quaberio.SqlDoctor;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -12,20 +10,20 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public PLANIFICACION_VACACION(): base("PLANIFICACION_VACACION") 
 		{
-			Columns.Add(new ModelColumn("ANIO_VACACION"){SystemTypeId=(byte)SqlSystemTypeEnum.smallint,MaxLength=2,IsNullable=false}); 
-			Columns.Add(new ModelColumn("DESFE_VACACION"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=false}); 
-			Columns.Add(new ModelColumn("DIAS_PLANIFICADOS"){SystemTypeId=(byte)SqlSystemTypeEnum.smallint,MaxLength=2,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ESTADO_VACACIONES"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=15,IsNullable=false}); 
-			Columns.Add(new ModelColumn("FECHA_NOVEDAD"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=true}); 
-			Columns.Add(new ModelColumn("HASFE_VACACION"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ANIO_VACACION"){SystemTypeId=52,MaxLength=2,IsNullable=false}); 
+			Columns.Add(new ModelColumn("DESFE_VACACION"){SystemTypeId=61,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("DIAS_PLANIFICADOS"){SystemTypeId=52,MaxLength=2,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ESTADO_VACACIONES"){SystemTypeId=167,MaxLength=15,IsNullable=false}); 
+			Columns.Add(new ModelColumn("FECHA_NOVEDAD"){SystemTypeId=61,MaxLength=8,IsNullable=true}); 
+			Columns.Add(new ModelColumn("HASFE_VACACION"){SystemTypeId=61,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
 			// The key is employee, year and start date, so one employee may plan several periods
 			// in a year but not two starting on the same date.
 			Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_LEGAJO","ANIO_VACACION","DESFE_VACACION" }
 			});
 			// Covers the leading two key columns in the order the foreign key below uses them, so
@@ -34,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=false,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "ID_LEGAJO","ANIO_VACACION" }
 			});
 			// Column order here is year then employee, the reverse of the index above; each pair

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -11,24 +9,24 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public PLANTILLA_CONCILIACION_CUPONES(): base("PLANTILLA_CONCILIACION_CUPONES") 
 		{
-			Columns.Add(new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("NOMBRE"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("NOMBRE"){SystemTypeId=167,MaxLength=40,IsNullable=true}); 
 			// MaxLength 16 is the stored size of a text pointer, not the template's length.
-			Columns.Add(new ModelColumn("PLANTILLA"){SystemTypeId=(byte)SqlSystemTypeEnum.text,MaxLength=16,IsNullable=true}); 
+			Columns.Add(new ModelColumn("PLANTILLA"){SystemTypeId=35,MaxLength=16,IsNullable=true}); 
 			// NOMBRE is nullable and the index is not unique, so duplicate and missing names are
 			// both allowed.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique=false,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "NOMBRE" }
 			});
 			Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PLANTILLA_CONCILIACION_CUPONES" }
 			});
 		}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -12,16 +10,16 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public PLAN_ENTREGA_PEDIDO_WEB(): base("PLAN_ENTREGA_PEDIDO_WEB") 
 		{
 			// For decimal the 13 is the byte size SQL Server reports, not the precision.
-			Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=false}); 
-			Columns.Add(new ModelColumn("FECHA_ENTREGA"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_PLAN_ENTREGA_PEDIDO_WEB"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_RENGLON_PEDIDO_WEB"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId=106,MaxLength=13,IsNullable=false}); 
+			Columns.Add(new ModelColumn("FECHA_ENTREGA"){SystemTypeId=61,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_PLAN_ENTREGA_PEDIDO_WEB"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_RENGLON_PEDIDO_WEB"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
 			// Only one delivery per order line and date may exist.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "ID_RENGLON_PEDIDO_WEB","FECHA_ENTREGA" }
 			});
 			// Same two columns in the other order; uniqueness adds nothing over IX_0, but the
@@ -30,14 +28,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "FECHA_ENTREGA","ID_RENGLON_PEDIDO_WEB" }
 			});
 			Indexes.Add(new ModelIndex("PK_PLAN_ENTREGA_PEDIDO_WEB")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PLAN_ENTREGA_PEDIDO_WEB" }
 			});
 			// A delivery plan row cannot outlive its order line.

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -11,26 +9,26 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public PLAN_OS(): base("PLAN_OS") 
 		{
-			Columns.Add(new ModelColumn("COD_PLAN_OS"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=10,IsNullable=false}); 
-			Columns.Add(new ModelColumn("DESC_PLAN_OS"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=true}); 
-			Columns.Add(new ModelColumn("ID_OBRA_SOCIAL"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_PLAN_OS"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("COD_PLAN_OS"){SystemTypeId=167,MaxLength=10,IsNullable=false}); 
+			Columns.Add(new ModelColumn("DESC_PLAN_OS"){SystemTypeId=167,MaxLength=40,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_OBRA_SOCIAL"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_PLAN_OS"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
 			// money is always 8 bytes; any other size in the customer database is a type mismatch.
-			Columns.Add(new ModelColumn("IMP_PLAN_OS"){SystemTypeId=(byte)SqlSystemTypeEnum.money,MaxLength=8,IsNullable=false}); 
-			Columns.Add(new ModelColumn("UF_PLAN_OS"){SystemTypeId=(byte)SqlSystemTypeEnum.money,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("IMP_PLAN_OS"){SystemTypeId=60,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("UF_PLAN_OS"){SystemTypeId=60,MaxLength=8,IsNullable=false}); 
 			// Supports the foreign key to OBRA_SOCIAL, whose column leads this index.
 			Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK")
 			{
 				IsUnique=false,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "ID_OBRA_SOCIAL" }
 			});
 			Indexes.Add(new ModelIndex("PK_PLAN_OS")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PLAN_OS" }
 			});
 			// A plan code must be unique only within its OBRA_SOCIAL, so two of them may reuse the
@@ -39,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "ID_OBRA_SOCIAL","COD_PLAN_OS" }
 			});
 			// ID_OBRA_SOCIAL is not nullable, so every plan belongs to exactly one OBRA_SOCIAL

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -11,19 +9,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public PLAN_TARJETA(): base("PLAN_TARJETA") 
 		{
-			Columns.Add(new ModelColumn("COD_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=10,IsNullable=false}); 
-			Columns.Add(new ModelColumn("DESC_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=true}); 
-			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=100,IsNullable=true}); 
+			Columns.Add(new ModelColumn("COD_PLAN_TARJETA"){SystemTypeId=167,MaxLength=10,IsNullable=false}); 
+			Columns.Add(new ModelColumn("DESC_PLAN_TARJETA"){SystemTypeId=167,MaxLength=40,IsNullable=true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=100,IsNullable=true}); 
 			// A single char flag that may be null; the model does not restrict its values.
-			Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId=(byte)SqlSystemTypeEnum.char_,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("ID_PLAN_TARJETA"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=1000,IsNullable=true}); 
+			Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId=175,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_PLAN_TARJETA"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true}); 
 			// Unlike PLAN_OS, the card plan code is unique across the whole table.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "COD_PLAN_TARJETA" }
 			});
 			// Descriptions may repeat or be null; this index only speeds lookups.
@@ -31,14 +29,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=false,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "DESC_PLAN_TARJETA" }
 			});
 			Indexes.Add(new ModelIndex("PK_PLAN_TARJETA")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PLAN_TARJETA" }
 			});
 		}

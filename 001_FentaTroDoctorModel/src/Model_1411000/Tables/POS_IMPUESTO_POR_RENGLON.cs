@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -13,22 +11,22 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// Every decimal column below uses size 13, so the same precision is expected for all
 			// amounts.
-			Columns.Add(new ModelColumn("COD_ALICUO"){SystemTypeId=(byte)SqlSystemTypeEnum.smallint,MaxLength=2,IsNullable=false}); 
-			Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=15,IsNullable=true}); 
-			Columns.Add(new ModelColumn("COD_IMPUES"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=2,IsNullable=true}); 
-			Columns.Add(new ModelColumn("COD_SII"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=3,IsNullable=true}); 
-			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=20,IsNullable=true}); 
-			Columns.Add(new ModelColumn("ID_POS_IMPUESTO_POR_RENGLON"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("IMP_EXT"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("IMPORTE_EXENTO"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("IMPORTE_GRAVADO"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("IMPORTE_IMPUESTO"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=13,IsNullable=false}); 
-			Columns.Add(new ModelColumn("N_RENGL"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=true}); 
-			Columns.Add(new ModelColumn("NE_GRAV_EX"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("PERCEP_EXT"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("PORC_IVA"){SystemTypeId=(byte)SqlSystemTypeEnum.decimal_,MaxLength=13,IsNullable=true}); 
-			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=3,IsNullable=false}); 
+			Columns.Add(new ModelColumn("COD_ALICUO"){SystemTypeId=52,MaxLength=2,IsNullable=false}); 
+			Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=167,MaxLength=15,IsNullable=true}); 
+			Columns.Add(new ModelColumn("COD_IMPUES"){SystemTypeId=167,MaxLength=2,IsNullable=true}); 
+			Columns.Add(new ModelColumn("COD_SII"){SystemTypeId=167,MaxLength=3,IsNullable=true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_POS_IMPUESTO_POR_RENGLON"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("IMP_EXT"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("IMPORTE_EXENTO"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("IMPORTE_GRAVADO"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("IMPORTE_IMPUESTO"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167,MaxLength=13,IsNullable=false}); 
+			Columns.Add(new ModelColumn("N_RENGL"){SystemTypeId=56,MaxLength=4,IsNullable=true}); 
+			Columns.Add(new ModelColumn("NE_GRAV_EX"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("PERCEP_EXT"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("PORC_IVA"){SystemTypeId=106,MaxLength=13,IsNullable=true}); 
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167,MaxLength=3,IsNullable=false}); 
 			// Business key of a tax line. N_RENGL, COD_ARTICU and COD_IMPUES are nullable, and SQL
 			// Server treats nulls as equal in a unique index, so only one row per voucher may
 			// leave each of them null in the same combination.
@@ -36,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "T_COMP","N_COMP","N_RENGL","COD_ARTICU","COD_ALICUO","COD_IMPUES" }
 			});
 			// The surrogate key is clustered; the six-column business key stays a separate unique
@@ -45,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_POS_IMPUESTO_POR_RENGLON" }
 			});
 		}

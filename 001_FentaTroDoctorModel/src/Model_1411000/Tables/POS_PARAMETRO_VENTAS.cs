@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -13,36 +11,36 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// All settings except the key are nullable, so a row may exist with nothing but its id
 			// set.
-			Columns.Add(new ModelColumn("AGRUPA_ARTICULO_IGUAL_CODIGO"){SystemTypeId=(byte)SqlSystemTypeEnum.bit,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("COLOR_BARRA_ESTADO_Y_MENU"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=9,IsNullable=true}); 
-			Columns.Add(new ModelColumn("CONDICION_VENTA_CONTADO"){SystemTypeId=(byte)SqlSystemTypeEnum.smallint,MaxLength=2,IsNullable=true}); 
+			Columns.Add(new ModelColumn("AGRUPA_ARTICULO_IGUAL_CODIGO"){SystemTypeId=104,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("COLOR_BARRA_ESTADO_Y_MENU"){SystemTypeId=167,MaxLength=9,IsNullable=true}); 
+			Columns.Add(new ModelColumn("CONDICION_VENTA_CONTADO"){SystemTypeId=52,MaxLength=2,IsNullable=true}); 
 			// Stored as varbinary of at most 50 bytes rather than as text.
-			Columns.Add(new ModelColumn("CONTRASENIA_GIFTCARD"){SystemTypeId=(byte)SqlSystemTypeEnum.varbinary,MaxLength=50,IsNullable=true}); 
-			Columns.Add(new ModelColumn("DESFE_GENERA_NOTA_CREDITO_AUTOMATICA"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=true}); 
-			Columns.Add(new ModelColumn("EDITA_ARTICULO_PRECIO_CERO"){SystemTypeId=(byte)SqlSystemTypeEnum.bit,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=100,IsNullable=true}); 
-			Columns.Add(new ModelColumn("ID_POS_PARAMETRO_VENTAS"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_SBA01"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=true}); 
-			Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=20,IsNullable=true}); 
+			Columns.Add(new ModelColumn("CONTRASENIA_GIFTCARD"){SystemTypeId=165,MaxLength=50,IsNullable=true}); 
+			Columns.Add(new ModelColumn("DESFE_GENERA_NOTA_CREDITO_AUTOMATICA"){SystemTypeId=61,MaxLength=8,IsNullable=true}); 
+			Columns.Add(new ModelColumn("EDITA_ARTICULO_PRECIO_CERO"){SystemTypeId=104,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=100,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_POS_PARAMETRO_VENTAS"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_SBA01"){SystemTypeId=56,MaxLength=4,IsNullable=true}); 
+			Columns.Add(new ModelColumn("IDFOLDER"){SystemTypeId=167,MaxLength=20,IsNullable=true}); 
 			// MaxLength 16 is the pointer size SQL Server reports for image, not a limit on the
 			// picture.
-			Columns.Add(new ModelColumn("IMAGEN_MENU"){SystemTypeId=(byte)SqlSystemTypeEnum.image,MaxLength=16,IsNullable=true}); 
-			Columns.Add(new ModelColumn("MONEDA_ADICIONAL_DEFECTO"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=true}); 
-			Columns.Add(new ModelColumn("NOMBRE_ESCALA_1"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=10,IsNullable=true}); 
-			Columns.Add(new ModelColumn("NOMBRE_ESCALA_2"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=10,IsNullable=true}); 
-			Columns.Add(new ModelColumn("NRO_DE_LIS"){SystemTypeId=(byte)SqlSystemTypeEnum.smallint,MaxLength=2,IsNullable=true}); 
+			Columns.Add(new ModelColumn("IMAGEN_MENU"){SystemTypeId=34,MaxLength=16,IsNullable=true}); 
+			Columns.Add(new ModelColumn("MONEDA_ADICIONAL_DEFECTO"){SystemTypeId=56,MaxLength=4,IsNullable=true}); 
+			Columns.Add(new ModelColumn("NOMBRE_ESCALA_1"){SystemTypeId=167,MaxLength=10,IsNullable=true}); 
+			Columns.Add(new ModelColumn("NOMBRE_ESCALA_2"){SystemTypeId=167,MaxLength=10,IsNullable=true}); 
+			Columns.Add(new ModelColumn("NRO_DE_LIS"){SystemTypeId=52,MaxLength=2,IsNullable=true}); 
 			// float is 8 bytes here, that is float(53).
-			Columns.Add(new ModelColumn("NUMERO_LOCAL_GIFTCARD"){SystemTypeId=(byte)SqlSystemTypeEnum.float_,MaxLength=8,IsNullable=true}); 
-			Columns.Add(new ModelColumn("PERMITE_ELIMINAR_RENGLON_SENIA"){SystemTypeId=(byte)SqlSystemTypeEnum.bit,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("POSICION_LOGO"){SystemTypeId=(byte)SqlSystemTypeEnum.char_,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("USA_CUENTA_CORRIENTE"){SystemTypeId=(byte)SqlSystemTypeEnum.bit,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("USA_MONEDAS_ADICIONALES"){SystemTypeId=(byte)SqlSystemTypeEnum.bit,MaxLength=1,IsNullable=true}); 
-			Columns.Add(new ModelColumn("USUARIO_GIFTCARD"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=120,IsNullable=true}); 
+			Columns.Add(new ModelColumn("NUMERO_LOCAL_GIFTCARD"){SystemTypeId=62,MaxLength=8,IsNullable=true}); 
+			Columns.Add(new ModelColumn("PERMITE_ELIMINAR_RENGLON_SENIA"){SystemTypeId=104,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("POSICION_LOGO"){SystemTypeId=175,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("USA_CUENTA_CORRIENTE"){SystemTypeId=104,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("USA_MONEDAS_ADICIONALES"){SystemTypeId=104,MaxLength=1,IsNullable=true}); 
+			Columns.Add(new ModelColumn("USUARIO_GIFTCARD"){SystemTypeId=167,MaxLength=120,IsNullable=true}); 
 			Indexes.Add(new ModelIndex("PK_POS_PARAMETRO_VENTAS")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_POS_PARAMETRO_VENTAS" }
 			});
 			// ID_SBA01 is nullable, so the reference to SBA01 is optional.

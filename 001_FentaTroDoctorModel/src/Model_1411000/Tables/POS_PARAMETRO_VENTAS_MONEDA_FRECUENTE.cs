@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -13,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// The trailing underscore is part of the column name and must match exactly; no
 			// foreign key is defined on this column.
-			Columns.Add(new ModelColumn("ID_MONEDA_"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=true}); 
-			Columns.Add(new ModelColumn("ID_POS_PARAMETRO_VENTAS_MONEDA_FRECUENTE"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_MONEDA_"){SystemTypeId=56,MaxLength=4,IsNullable=true}); 
+			Columns.Add(new ModelColumn("ID_POS_PARAMETRO_VENTAS_MONEDA_FRECUENTE"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
 			Indexes.Add(new ModelIndex("PK_POS_PARAMETRO_VENTAS_MONEDA")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_POS_PARAMETRO_VENTAS_MONEDA_FRECUENTE" }
 			});
 		}

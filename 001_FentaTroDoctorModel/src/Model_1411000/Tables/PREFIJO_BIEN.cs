@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -13,12 +11,12 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// The single column is also the key, so each prefix appears only once, with at most 25
 			// characters.
-			Columns.Add(new ModelColumn("PREFIJO_BIEN"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=25,IsNullable=false}); 
+			Columns.Add(new ModelColumn("PREFIJO_BIEN"){SystemTypeId=167,MaxLength=25,IsNullable=false}); 
 			Indexes.Add(new ModelIndex("PK_PREFIJO_BIEN")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "PREFIJO_BIEN" }
 			});
 		}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -11,18 +9,18 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public PRESENTACION_SIRADIG(): base("PRESENTACION_SIRADIG") 
 		{
-			Columns.Add(new ModelColumn("FECHA_HORA_PROCESO"){SystemTypeId=(byte)SqlSystemTypeEnum.datetime,MaxLength=8,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_PRESENTACION_SIRADIG"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("NRO_PRESENTACION"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("PERIODO"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("FECHA_HORA_PROCESO"){SystemTypeId=61,MaxLength=8,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_PRESENTACION_SIRADIG"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("NRO_PRESENTACION"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("PERIODO"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
 			// Only the surrogate id is unique; the model places no unique constraint on employee,
 			// period and number together.
 			Indexes.Add(new ModelIndex("PK_PRESENTACION_SIRADIG")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PRESENTACION_SIRADIG" }
 			});
 			// Each submission must point to an existing LEGAJO row.

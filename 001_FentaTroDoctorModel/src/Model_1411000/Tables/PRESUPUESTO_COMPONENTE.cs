@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Extensions;
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	
@@ -13,23 +11,23 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// Stored as varchar(40), not uniqueidentifier, so the comparison expects a string
 			// column.
-			Columns.Add(new ModelColumn("CLASSGUID"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=false}); 
-			Columns.Add(new ModelColumn("CLASSSTRING"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=40,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_PRESUPUESTO"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("ID_PRESUPUESTO_COMPONENTE"){SystemTypeId=(byte)SqlSystemTypeEnum.int_,MaxLength=4,IsNullable=false}); 
-			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=(byte)SqlSystemTypeEnum.varchar,MaxLength=1000,IsNullable=true}); 
+			Columns.Add(new ModelColumn("CLASSGUID"){SystemTypeId=167,MaxLength=40,IsNullable=false}); 
+			Columns.Add(new ModelColumn("CLASSSTRING"){SystemTypeId=167,MaxLength=40,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_PRESUPUESTO"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("ID_PRESUPUESTO_COMPONENTE"){SystemTypeId=56,MaxLength=4,IsNullable=false}); 
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true}); 
 			Indexes.Add(new ModelIndex("COMPONENTE_PRESUPUESTO_FK")
 			{
 				IsUnique=false,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "ID_PRESUPUESTO" }
 			});
 			Indexes.Add(new ModelIndex("PK_PRESUPUESTO_COMPONENTE")
 			{
 				IsUnique=true,
 				IsPrimaryKey=true,
-				IndexType=(byte)ModelIndexEnum.Clustered,
+				IndexType=1,
 				Columns=new List<string>(){ "ID_PRESUPUESTO_COMPONENTE" }
 			});
 			// A CLASSGUID may appear only once in the whole table, not once per budget.
@@ -37,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique=true,
 				IsPrimaryKey=false,
-				IndexType=(byte)ModelIndexEnum.NonClustered,
+				IndexType=2,
 				Columns=new List<string>(){ "CLASSGUID" }
 			});
 			// Components require an existing PRESUPUESTO; ID_PRESUPUESTO is not nullable.

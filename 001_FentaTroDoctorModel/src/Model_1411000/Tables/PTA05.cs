@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {	

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro;
 using FentaTro.Sql;
-using FentaTro.Sql.Dom.Expressions;
-using FentaTro.Sql.Parser;
-using FentaTro.Sql.Dom.Metadata;
 
  namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

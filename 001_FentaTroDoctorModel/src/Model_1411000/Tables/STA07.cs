@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "TCOMP_IN_S",
                     "NCOMP_IN_S",
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_1") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "N_SERIE",
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_2") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_SERIE",
                     "COD_ARTICU",
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_3") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_DEPOSI",
                     "N_SERIE",
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_4") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA"
                 }
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("PK_STA07") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_STA07"
                 }

@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA"
                 }
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_1") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "ID_CARPETA",
                     "N_PARTIDA"
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_2") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_DESPACHO"
                 }
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("PK_STA08") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_STA08"
                 }

@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "TCOMP_IN_S",
                     "NCOMP_IN_S",
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_1") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA",
                     "COD_ARTICU",
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_2") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "COD_DEPOSI",
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_3") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "N_PARTIDA",
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_4") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA",
                     "COD_DEPOSI",
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("PK_STA09") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_STA09"
                 }

@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA",
                     "COD_ARTICU",
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_1") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "COD_DEPOSI",
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_2") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_PARTIDA",
                     "COD_DEPOSI",
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_3") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "N_PARTIDA",
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_4") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_DEPOSI",
                     "COD_ARTICU",
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_5") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "COD_DEPOSI",
@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_6") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_ARTICU",
                     "COD_DEPOSI",
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_7") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "FECHA_VTO",
                     "N_PARTIDA",
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("PK_STA10") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_STA10"
                 }

@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_PERFIL"
                 }
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("IX_1") {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> {
                     "DESCRIPCIO"
                 }
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables {
             Indexes.Add(new ModelIndex("PK_STA100") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_STA100"
                 }

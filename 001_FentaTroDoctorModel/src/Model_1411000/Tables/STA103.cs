@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Sql.Metadata;
-using FentaTro.Sql.Metadata.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
@@ -263,7 +261,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL"
         }
@@ -274,7 +272,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = false,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "DESCRIPCIO"
         }
@@ -286,7 +284,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = true,
         IndexType = (byte) 1,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "ID_STA103"
         }

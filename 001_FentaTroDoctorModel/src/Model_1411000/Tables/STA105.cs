@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Sql.Metadata;
-using FentaTro.Sql.Metadata.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
@@ -50,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL",
           "T_COMP"
@@ -62,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "T_COMP",
           "COD_PERFIL"
@@ -75,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = false,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL",
           "T_MOVIM",
@@ -87,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = false,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "T_MOVIM",
           "COD_PERFIL",
@@ -99,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = true,
         IndexType = (byte) 1,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "ID_STA105"
         }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Sql.Metadata;
-using FentaTro.Sql.Metadata.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
@@ -276,7 +274,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL"
         }
@@ -287,7 +285,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = false,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "DESCRIPCIO"
         }
@@ -298,7 +296,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = true,
         IndexType = (byte) 1,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "ID_STA106"
         }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Sql.Metadata;
-using FentaTro.Sql.Metadata.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
@@ -243,7 +241,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL"
         }
@@ -254,7 +252,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = false,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "DESCRIPCIO"
         }
@@ -266,7 +264,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = true,
         IndexType = (byte) 1,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "ID_STA108"
         }

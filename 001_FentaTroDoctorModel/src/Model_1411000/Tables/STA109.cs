@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Sql.Metadata;
-using FentaTro.Sql.Metadata.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
@@ -45,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "COD_PERFIL",
           "USUARIO"
@@ -56,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = false,
         IndexType = (byte) 2,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "USUARIO",
           "COD_PERFIL"
@@ -67,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         IsUnique = true,
         IsPrimaryKey = true,
         IndexType = (byte) 1,
-        Columns = (ICollection<string>) new List<string>()
+        Columns = new List<string>()
         {
           "ID_STA109"
         }

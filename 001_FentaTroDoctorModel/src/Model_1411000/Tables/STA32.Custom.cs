@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
-using FentaTro.Legacy;
 using FentaTro.Sql;
-using FentaTro.Doctor.Model.Helpers;
-using FentaTro.Doctor.Reports;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

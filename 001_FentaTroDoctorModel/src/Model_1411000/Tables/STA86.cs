@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
-  using FentaTro.Doctor.Model.Tables;
   using FentaTro.Sql;
   
   /// <summary>
@@ -11,19 +10,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
   {
     public STA86() : base("STA86")
     {
-      this.Columns.Add(new ModelColumn("DECIM_IMP") { SystemTypeId = (byte)SystemType.SmallInt, MaxLength = 2, IsNullable = true });
-      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_STA86") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
-      this.Columns.Add(new ModelColumn("MASC_FECHA") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 10, IsNullable = true });
-      this.Columns.Add(new ModelColumn("MASC_NUM") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SEPARA_DEC") { SystemTypeId = (byte)SystemType.Bit, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SEPARA_FEC") { SystemTypeId = (byte)SystemType.Bit, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SEPARA_MIL") { SystemTypeId = (byte)SystemType.Bit, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SIMBOL_DEC") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SIMBOL_FEC") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 1, IsNullable = true });
-      this.Columns.Add(new ModelColumn("SIMBOL_MIL") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("DECIM_IMP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_STA86") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      this.Columns.Add(new ModelColumn("MASC_FECHA") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+      this.Columns.Add(new ModelColumn("MASC_NUM") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SEPARA_DEC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SEPARA_FEC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SEPARA_MIL") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SIMBOL_DEC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SIMBOL_FEC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("SIMBOL_MIL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
       // The only index is the clustered primary key; no other column combination is constrained.
-      this.Indexes.Add(new ModelIndex("PK_STA86") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SystemIndexType.Clustered, Columns = new System.Collections.Generic.List<System.String> { "ID_STA86", } });
+      this.Indexes.Add(new ModelIndex("PK_STA86") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<System.String> { "ID_STA86", } });
 
     }
   }

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
-  using FentaTro.Doctor.Model.Tables;
   using FentaTro.Sql;
   
   /// <summary>
@@ -11,27 +10,27 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
   {
     public STA87() : base("STA87")
     {
-      this.Columns.Add(new ModelColumn("COD_ARTGEN") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 15, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_STA87") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 17, IsNullable = true });
-      this.Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 30, IsNullable = true });
-      this.Columns.Add(new ModelColumn("FECHA_ALTA") { SystemTypeId = (byte)SystemType.DateTime, MaxLength = 8, IsNullable = true });
-      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_FOLDER") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_STA87") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
-      this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)SystemType.Bit, MaxLength = 1, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_ARTGEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_STA87") { SystemTypeId = 167, MaxLength = 17, IsNullable = true });
+      this.Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FECHA_ALTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_FOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_STA87") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
       // For Decimal the MaxLength of 13 is the storage byte count, not a digit count, so it must
       // match what the live column reports.
-      this.Columns.Add(new ModelColumn("PRECIO_SUG") { SystemTypeId = (byte)SystemType.Decimal, MaxLength = 13, IsNullable = true });
+      this.Columns.Add(new ModelColumn("PRECIO_SUG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
       // Unique on COD_ARTGEN alone, so no two rows may share a generic article code, even though
       // the column is nullable.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTGEN", } });
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "DESCRIPCIO", } });
-      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "ID_FOLDER", } });
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTGEN", } });
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "DESCRIPCIO", } });
+      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "ID_FOLDER", } });
       // COD_STA87 is also unique on its own, independent of IX_0.
-      this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_STA87", } });
-      this.Indexes.Add(new ModelIndex("PK_STA87") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SystemIndexType.Clustered, Columns = new System.Collections.Generic.List<System.String> { "ID_STA87", } });
+      this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_STA87", } });
+      this.Indexes.Add(new ModelIndex("PK_STA87") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<System.String> { "ID_STA87", } });
       // ID_MEDIDA_STOCK must match an ID_MEDIDA in MEDIDA. The column is nullable, so rows without
       // a unit of measure remain valid.
       this.ForeignKeys.Add(new ModelForeignKey("FK_STA87_ID_MEDIDA_STOCK") { ReferencedTableName = "MEDIDA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MEDIDA_STOCK", ReferencedColumnName = "ID_MEDIDA" } } });

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
-  using FentaTro.Doctor.Model.Tables;
   using FentaTro.Sql;
   
   /// <summary>
@@ -12,22 +11,22 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
   {
     public STA96() : base("STA96")
     {
-      this.Columns.Add(new ModelColumn("CLA_IMP_CL") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 6, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = (byte)SystemType.SmallInt, MaxLength = 2, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 15, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 10, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 2, IsNullable = true });
-      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_STA96") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
-      this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 60, IsNullable = true });
+      this.Columns.Add(new ModelColumn("CLA_IMP_CL") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_STA96") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
       // Unique over COD_IMPUES, COD_ALICUO, COD_ARTICU and CLA_IMP_CL. All four are nullable, so
       // rows with nulls still meet this check.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_IMPUES", "COD_ALICUO", "COD_ARTICU", "CLA_IMP_CL", } });
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTICU", "COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", } });
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_IMPUES", "COD_ALICUO", "COD_ARTICU", "CLA_IMP_CL", } });
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTICU", "COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", } });
       // Same columns as IX_1 with CLA_IMP_CL and COD_ALICUO swapped; the order only changes which
       // prefixes a search can use.
-      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTICU", "COD_IMPUES", "CLA_IMP_CL", "COD_ALICUO", } });
-      this.Indexes.Add(new ModelIndex("PK_STA96") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SystemIndexType.Clustered, Columns = new System.Collections.Generic.List<System.String> { "ID_STA96", } });
+      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_ARTICU", "COD_IMPUES", "CLA_IMP_CL", "COD_ALICUO", } });
+      this.Indexes.Add(new ModelIndex("PK_STA96") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<System.String> { "ID_STA96", } });
 
     }
   }

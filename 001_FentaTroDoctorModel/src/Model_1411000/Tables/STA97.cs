@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
-  using FentaTro.Doctor.Model.Tables;
   using FentaTro.Sql;
   
   /// <summary>
@@ -10,17 +9,17 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
   {
     public STA97() : base("STA97")
     {
-      this.Columns.Add(new ModelColumn("CLA_IMP_CL") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 6, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = (byte)SystemType.SmallInt, MaxLength = 2, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 10, IsNullable = true });
-      this.Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 2, IsNullable = true });
-      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 20, IsNullable = true });
-      this.Columns.Add(new ModelColumn("ID_STA97") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
-      this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)SystemType.VarChar, MaxLength = 60, IsNullable = true });
+      this.Columns.Add(new ModelColumn("CLA_IMP_CL") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+      this.Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+      this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+      this.Columns.Add(new ModelColumn("ID_STA97") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+      this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
       // Unique over COD_IMPUES, COD_ALICUO and CLA_IMP_CL, so each tax, rate and class combination
       // may appear once.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SystemIndexType.Index, Columns = new System.Collections.Generic.List<System.String> { "COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", } });
-      this.Indexes.Add(new ModelIndex("PK_STA97") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SystemIndexType.Clustered, Columns = new System.Collections.Generic.List<System.String> { "ID_STA97", } });
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<System.String> { "COD_IMPUES", "COD_ALICUO", "CLA_IMP_CL", } });
+      this.Indexes.Add(new ModelIndex("PK_STA97") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<System.String> { "ID_STA97", } });
 
     }
   }

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Common;
     
     public class SUBAUXILIAR_ADICIONAL_ANALITICO_CN : ModelTable
     {

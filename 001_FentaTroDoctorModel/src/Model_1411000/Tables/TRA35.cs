@@ -25,11 +25,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // A unique index over a single code column means the database rejects a second row
             // with the same COD_TARJET.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_TARJET" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "DESC_TARJE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TARJET" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DESC_TARJE" } });
             // The primary key is the only clustered index in the table. ClusteredUnique pairs with
             // IsUnique and IsPrimaryKey set to true.
-            Indexes.Add(new ModelIndex("PK_TRA35") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA35" } });
+            Indexes.Add(new ModelIndex("PK_TRA35") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA35" } });
         }
     }
 
@@ -56,11 +56,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("REDON_CUOT") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_NUMER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA" } });
             // Column order in this list is part of the expected index. COD_TARJET comes first, so
             // a reversed index on the same columns would not match.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_TARJET", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_TRA36") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA36" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TARJET", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_TRA36") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA36" } });
         }
     }
 
@@ -90,11 +90,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // IX_0 and IX_2 share their first two key columns, but only IX_0 is unique. Uniqueness
             // is judged on the exact set of three columns.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CAJA", "ID_CIERRE", "ID_COMANDA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "ID_CIERRE", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CAJA", "ID_CIERRE", "ID_COMANDA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CIERRE", "COD_CAJA" } });
             // TIPO sits third here, before ID_COMANDA. Index key order is positional.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CAJA", "ID_CIERRE", "TIPO", "ID_COMANDA" } });
-            Indexes.Add(new ModelIndex("PK_TRA37") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA37" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CAJA", "ID_CIERRE", "TIPO", "ID_COMANDA" } });
+            Indexes.Add(new ModelIndex("PK_TRA37") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA37" } });
         }
     }
 
@@ -115,12 +115,12 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // Uniqueness is on the COD_TRAMO plus NRO_LISTA pair. The same COD_TRAMO may appear
             // once for each NRO_LISTA.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_TRAMO", "NRO_LISTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TRAMO", "NRO_LISTA" } });
             // This index is non-unique even though it starts with COD_TRAMO. DEFECTO is nullable,
             // and many rows may share a value.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_TRAMO", "DEFECTO" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "NRO_LISTA", "COD_TRAMO" } });
-            Indexes.Add(new ModelIndex("PK_TRA38") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA38" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TRAMO", "DEFECTO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "NRO_LISTA", "COD_TRAMO" } });
+            Indexes.Add(new ModelIndex("PK_TRA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA38" } });
         }
     }
 
@@ -173,26 +173,26 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 
             // Index names sort as strings, so IX_10 through IX_13 follow IX_1 and come before
             // IX_2. The list order here is that sort order, and index identity rests on the name.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "ID" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CUENTA", "NUMERO", "ESTADO" } });
-            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CLIENT", "FECHA_ING", "HORA_ING" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CUENTA", "NUMERO", "ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CLIENT", "FECHA_ING", "HORA_ING" } });
             // IX_11, IX_12 and IX_13 share the prefix IVA, ESTADO, COD_CAJA. They differ only in
             // where COD_CUENTA appears, or whether it appears at all. Each one is a distinct
             // index.
-            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "ID_CIERRE" } });
-            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "COD_CUENTA", "ID_CIERRE" } });
-            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "ID_CIERRE", "COD_CUENTA" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CUENTA", "ESTADO", "NUMERO" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CLIENT", "NUMERO", "ESTADO" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CLIENT", "ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "ID_CIERRE" } });
+            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "COD_CUENTA", "ID_CIERRE" } });
+            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "IVA", "ESTADO", "COD_CAJA", "ID_CIERRE", "COD_CUENTA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CUENTA", "ESTADO", "NUMERO" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CLIENT", "NUMERO", "ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CLIENT", "ESTADO" } });
             // IX_5 and IX_10 hold the same three columns in a different order. IX_5 leads with
             // FECHA_ING, IX_10 with COD_CLIENT.
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "FECHA_ING", "HORA_ING", "COD_CLIENT" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_CLIENT", "FECHA_VTO" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "NUMERO", "FECHA_VTO" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "TCOMP_SAL", "NCOMP_SAL", "BARRA_SAL" } });
-            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "TCOMP_ING", "NCOMP_ING", "BARRA_ING" } });
-            Indexes.Add(new ModelIndex("PK_TRA39") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA39" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA_ING", "HORA_ING", "COD_CLIENT" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CLIENT", "FECHA_VTO" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "NUMERO", "FECHA_VTO" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "TCOMP_SAL", "NCOMP_SAL", "BARRA_SAL" } });
+            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "TCOMP_ING", "NCOMP_ING", "BARRA_ING" } });
+            Indexes.Add(new ModelIndex("PK_TRA39") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA39" } });
         }
     }
 
@@ -211,8 +211,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             Columns.Add(new ModelColumn("ID_TRA40") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_DEST" } });
-            Indexes.Add(new ModelIndex("PK_TRA40") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA40" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_DEST" } });
+            Indexes.Add(new ModelIndex("PK_TRA40") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA40" } });
         }
     }
 
@@ -241,9 +241,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("TIPO_DE_VISTA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_ESPEC" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "DESCRIPC" } });
-            Indexes.Add(new ModelIndex("PK_TRA41") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA41" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_ESPEC" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DESCRIPC" } });
+            Indexes.Add(new ModelIndex("PK_TRA41") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA41" } });
         }
     }
 
@@ -262,9 +262,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             Columns.Add(new ModelColumn("ID_TRA42") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_ARTICU", "COD_ESPEC" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_ESPEC", "COD_ARTICU" } });
-            Indexes.Add(new ModelIndex("PK_TRA42") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA42" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_ARTICU", "COD_ESPEC" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_ESPEC", "COD_ARTICU" } });
+            Indexes.Add(new ModelIndex("PK_TRA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA42" } });
         }
     }
 
@@ -282,9 +282,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             Columns.Add(new ModelColumn("ID_TRA43") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_REPART", "COD_ZONA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_ZONA", "COD_REPART" } });
-            Indexes.Add(new ModelIndex("PK_TRA43") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA43" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_REPART", "COD_ZONA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_ZONA", "COD_REPART" } });
+            Indexes.Add(new ModelIndex("PK_TRA43") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA43" } });
         }
     }
 
@@ -303,8 +303,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("OBSERVACIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             Columns.Add(new ModelColumn("PUNTAJE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "PUNTAJE" } });
-            Indexes.Add(new ModelIndex("PK_TRA44") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA44" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "PUNTAJE" } });
+            Indexes.Add(new ModelIndex("PK_TRA44") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA44" } });
         }
     }
 
@@ -327,9 +327,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("NRO_RENG") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "T_COMP", "N_COMP", "NRO_RENG", "ID" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "ID", "T_COMP", "N_COMP", "NRO_RENG" } });
-            Indexes.Add(new ModelIndex("PK_TRA45") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA45" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP", "N_COMP", "NRO_RENG", "ID" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID", "T_COMP", "N_COMP", "NRO_RENG" } });
+            Indexes.Add(new ModelIndex("PK_TRA45") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA45" } });
         }
     }
 
@@ -360,15 +360,15 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             Columns.Add(new ModelColumn("NRO_DOC") { SystemTypeId = 167, MaxLength = 11, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_DOC") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_MOZO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_MOZO" } });
             // NOMBRE is non-unique, so several rows may share the same NOMBRE.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "NOMBRE" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "CLAVE" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "NOMBRE" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "CLAVE" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ESTADO" } });
             // COD_TRA46 is nullable yet uniquely indexed. SQL Server allows only one NULL in it,
             // because NULLs compare equal under a unique index.
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlMagicIndexType.NonClustered, Columns = new List<String>() { "COD_TRA46" } });
-            Indexes.Add(new ModelIndex("PK_TRA46") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlMagicIndexType.ClusteredUnique, Columns = new List<String>() { "ID_TRA46" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_TRA46" } });
+            Indexes.Add(new ModelIndex("PK_TRA46") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA46" } });
         }
     }
 }

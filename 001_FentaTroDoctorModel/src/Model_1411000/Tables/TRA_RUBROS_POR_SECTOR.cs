@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Database.Diagnose.Model;
-using Database = FentaTro.Sql.Database;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using ModelColumn = FentaTro.Legacy.Model.ModelColumn;
-using ModelIndex = FentaTro.Legacy.Model.ModelIndex;
-using ModelTable = FentaTro.Legacy.Model.ModelTable;
-using ModelForeignKey = FentaTro.Legacy.Model.ModelForeignKey;
-using ModelForeignKeyColumn = FentaTro.Legacy.Model.ModelForeignKeyColumn;
+using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+using ModelTable = FentaTro.Doctor.Model.ModelTable;
+using ModelForeignKey = FentaTro.Doctor.Model.ModelForeignKey;
+using ModelForeignKeyColumn = FentaTro.Doctor.Model.ModelForeignKeyColumn;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
 {

@@ -1,6 +1,5 @@
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411000;
-using FentaTro.Doctor.Core;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411000.Tables
