@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Data.Access;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -57,13 +56,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("TIPO_COTIZ") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // A unique index on a float column. Two rows whose stored values are equal as floats
             // violate it.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "DESCRIPCIO" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_JER" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_AGRUPA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_JER" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_AGRUPA" } });
             // Only the primary key is clustered, and every other index is non-clustered. Changing
             // this changes how the tool compares and rebuilds the table.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA06") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ACT_CNA06" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA06" } });
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Data.Access;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -33,7 +32,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("TITULO_1") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             Columns.Add(new ModelColumn("ULTIMA_FEC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // Clustered primary key on the surrogate id. This is the table's only index.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA07") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ACT_CNA07" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA07" } });
         }
     }
 }

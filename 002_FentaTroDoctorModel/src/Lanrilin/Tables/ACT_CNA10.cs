@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Data.Access;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -26,13 +25,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // Non-unique index on entry and account. Repeated account postings within one entry
             // are allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
             // Unique line number within each entry. Both columns are nullable.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "RENGLON" } });
             // The primary key name repeats the table name. A rename of the table needs the same
             // rename here.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA10") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ACT_CNA10" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA10" } });
         }
     }
 }

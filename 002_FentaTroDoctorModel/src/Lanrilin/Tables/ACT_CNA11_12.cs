@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Data.Access;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -25,14 +24,14 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // Non-unique index on entry and account. Several lines of one entry may post to the
             // same account.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
             // Unique line within an entry. Both columns are nullable, and rows with null pairs
             // collide.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO", "RENGLON" } });
             // The primary key name embeds the suffixed table name and must match the name in the
             // database.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA11_12") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ACT_CNA11_12" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA11_12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA11_12" } });
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.SqlServerMetadata;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Implementation;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

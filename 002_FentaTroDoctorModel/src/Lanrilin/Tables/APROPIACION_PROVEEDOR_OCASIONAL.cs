@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Lanrilin.Views;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables

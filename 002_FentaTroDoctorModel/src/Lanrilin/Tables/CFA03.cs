@@ -19,7 +19,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // COD_MODELO is the leading column of both secondary indexes and the only non-null
             // business column here.
@@ -27,13 +27,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // ID_CFA03 is the surrogate key backing PK_CFA03; it must stay non-null because a
             // primary key column cannot allow nulls.
@@ -41,13 +41,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("VA_SECCION")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -58,8 +58,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // equal in a unique index, so only one null COD_CTA row is allowed per COD_MODELO.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -69,8 +69,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -82,8 +82,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // surrogate id, not the business key.
             Indexes.Add(new ModelIndex("PK_CFA03")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

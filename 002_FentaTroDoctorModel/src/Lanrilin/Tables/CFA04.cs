@@ -17,25 +17,25 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA04")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // TIPO is a one-byte varchar and non-null, so every row carries exactly one type
             // character.
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
 
             #endregion
@@ -52,8 +52,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -65,8 +65,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // is declared non-unique.
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -77,8 +77,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // Non-unique, so two concepts may share the same DESCRIPCIO.
             Indexes.Add(new ModelIndex("IX_2")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -87,8 +87,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA04")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

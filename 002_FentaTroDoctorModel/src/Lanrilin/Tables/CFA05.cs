@@ -15,26 +15,26 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // SystemTypeId 61 is datetime, stored in 8 bytes.
             Columns.Add(new ModelColumn("FECHA")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA05")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // SystemTypeId 106 is decimal; for decimal columns MaxLength 13 is the storage size in
             // bytes, which SQL Server uses for precision 20 to 28.
@@ -42,13 +42,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("MONEDA")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -59,8 +59,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // concept and the other seeks by date; both must be present for the table to match.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -70,8 +70,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -81,8 +81,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA05")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // DESDE_FECH, HASTA_FECH and FECHA_CONF are datetime (type 61) and nullable; only
             // HASTA_FECH is indexed.
@@ -25,43 +25,43 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("DIAS")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FECHA_CONF")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("HASTA_FECH")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA06")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("MONEDA")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // N_REPORTE is non-null and unique through IX_0, so each report number appears at most
             // once in this table.
@@ -69,20 +69,20 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("NOMBRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // DIAS, PERIODOS and MONEDA are single-character varchar flags and may be null.
             Columns.Add(new ModelColumn("PERIODOS")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -91,8 +91,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -102,8 +102,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // Non-unique, so different rows may share a NOMBRE.
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -112,8 +112,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -122,8 +122,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA06")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

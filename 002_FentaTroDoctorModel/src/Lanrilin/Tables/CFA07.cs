@@ -17,19 +17,19 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_FON_CO")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_GRUPO")
             {
                 SystemTypeId = 167,
                 MaxLength = 3,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // FECHA_OPCI and FECHA_REAL are both datetime; every secondary index ends in one of
             // the two, giving each access path a version for either date.
@@ -37,38 +37,38 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FECHA_REAL")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA07")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // IMPORTE_OP and IMPORTE_RE are decimal stored in 13 bytes.
             Columns.Add(new ModelColumn("IMPORTE_OP")
             {
                 SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPORTE_RE")
             {
                 SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // N_CHEQUE and N_CUPON are stored as float (type 62), not integer, so the schema
             // compares them as 8-byte floats.
@@ -76,57 +76,57 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // N_COMP is varchar(13), text rather than a number, unlike N_CHEQUE and N_CUPON.
             Columns.Add(new ModelColumn("N_COMP")
             {
                 SystemTypeId = 167,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("N_COMPONEN")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("N_CUPON")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // N_REPORTE is nullable here, unlike in CFA06, CFA08, CFA09, CFA10 and CFA11.
             Columns.Add(new ModelColumn("N_REPORTE")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("NOM_CLI_PR")
             {
                 SystemTypeId = 167,
                 MaxLength = 60,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("NOM_FON_CO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("NOM_GRUPO")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("T_COMP")
             {
                 SystemTypeId = 167,
                 MaxLength = 3,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -137,8 +137,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // so duplicate rows are allowed at every level.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -149,8 +149,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -164,8 +164,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // changed together.
             Indexes.Add(new ModelIndex("IX_2")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -177,8 +177,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_3")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -190,8 +190,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_4")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -203,8 +203,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_5")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -216,8 +216,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_6")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -229,8 +229,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_7")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -242,8 +242,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA07")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

@@ -15,38 +15,38 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA09")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("IMPORTE")
             {
                 SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("N_REPORTE")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // N_SECCION is non-null here but nullable in CFA11.
             Columns.Add(new ModelColumn("N_SECCION")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
 
             #endregion
@@ -58,8 +58,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // report and section.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -70,8 +70,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA09")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

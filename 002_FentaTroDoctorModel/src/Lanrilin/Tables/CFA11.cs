@@ -15,19 +15,19 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA11")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("N_REPORTE")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // N_SECCION is nullable; since IX_0 is unique on (N_REPORTE, N_SECCION), each report
             // can hold only one row with a null section.
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // NOM_COMODI has size 23, unlike the 20 and 30 used by the other name columns in this
             // set.
@@ -43,13 +43,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 23,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("TITULO_SEC")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -58,8 +58,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -69,8 +69,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA11")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

@@ -15,32 +15,32 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA12")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // N_REPORTE is nullable here even though it leads IX_0.
             Columns.Add(new ModelColumn("N_REPORTE")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("VA_SECCION")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -51,8 +51,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // CFA03 has the same shape keyed by COD_MODELO but with a unique index.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -62,8 +62,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA12")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

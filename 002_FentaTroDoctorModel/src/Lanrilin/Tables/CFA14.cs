@@ -16,25 +16,25 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_ITEM")
             {
                 SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA14")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             // ID_CUENTA and ID_RUBRO_CN are nullable int columns; a null skips the foreign key
             // check, so a row may reference neither table.
@@ -42,38 +42,38 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_RUBRO_CN")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             // ORIGEN_ITE is non-null and sits between COD_ANALIS and COD_ITEM in IX_1.
             Columns.Add(new ModelColumn("ORIGEN_ITE")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("RENGLON")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("SUMAS_DEBE")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("SUMAS_HABE")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -84,8 +84,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // one row with a null RENGLON.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -95,8 +95,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)false,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -107,8 +107,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA14")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

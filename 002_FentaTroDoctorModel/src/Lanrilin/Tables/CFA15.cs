@@ -17,31 +17,31 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CFA15")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("NOMBRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool?)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TITULO")
             {
                 SystemTypeId = 167,
                 MaxLength = 50,
-                IsNullable = (bool?)true
+                IsNullable = true
             });
 
             #endregion
@@ -50,8 +50,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -61,8 +61,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // NOMBRE is also unique, so two rows cannot share a name even when their codes differ.
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
@@ -71,8 +71,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             });
             Indexes.Add(new ModelIndex("PK_CFA15")
             {
-                IsUnique = (bool?)true,
-                IsPrimaryKey = (bool?)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {

@@ -58,13 +58,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             
             // A unique nonclustered index, separate from the primary key. It enforces one row per
             // COD_CONSOLIDACION_CN.
-            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "COD_CONSOLIDACION_CN" } });
+            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONSOLIDACION_CN" } });
             // Non-unique indexes named with an _FK suffix sit on the foreign-key columns.
-            Indexes.Add(new ModelIndex ("JERARQUIA_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_JERARQUIA" } });
-            Indexes.Add(new ModelIndex ("MDA_CONTABLE_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex ("JERARQUIA_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_JERARQUIA" } });
+            Indexes.Add(new ModelIndex ("MDA_CONTABLE_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA" } });
             // The clustered index is the primary key. A table can have only one clustered index,
             // so this must stay the only HasClusteredIndex entry.
-            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
+            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
 
             ForeignKeys.Add(new ModelForeignKey ("FK_CONSOLIDACION_CN_JERARQUIA_CONSOLIDA_JERARQUIA") { ReferencedTableName = "JERARQUIA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_JERARQUIA", ReferencedColumnName = "ID_JERARQUIA" } } });
             // The local column ID_MONEDA points at MONEDA_CONTABLE, not at MONEDA as the

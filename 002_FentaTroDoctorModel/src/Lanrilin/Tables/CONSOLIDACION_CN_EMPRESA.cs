@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             
             // This index covers the same leading column as the composite primary key. A live
             // database must still have it under this name.
-            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_EMPRESA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
+            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_EMPRESA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
             // Composite primary key in column order ID, then name. The same NOMBRE_EMPRESA may
             // repeat only under different consolidations.
-            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN_EMPRESA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONSOLIDACION_CN", "NOMBRE_EMPRESA" } });
+            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN_EMPRESA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONSOLIDACION_CN", "NOMBRE_EMPRESA" } });
 
             ForeignKeys.Add(new ModelForeignKey ("FK_CONSOLIDACION_EMPRESA") { ReferencedTableName = "CONSOLIDACION_CN", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONSOLIDACION_CN", ReferencedColumnName = "ID_CONSOLIDACION_CN" } } });
         }

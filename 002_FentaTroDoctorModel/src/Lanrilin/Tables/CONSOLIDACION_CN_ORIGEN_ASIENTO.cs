@@ -16,13 +16,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // appear once for each ORIGEN_EXTERNO flag value.
             Columns.Add(new ModelColumn ("ORIGEN_EXTERNO") {SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             
-            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_ORIGEN_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
+            Indexes.Add(new ModelIndex ("CONSOLIDACION_CN_ORIGEN_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CONSOLIDACION_CN" } });
             // Supports the foreign key to ORIGEN_ASIENTO, whose key is the varchar ORIGEN_ASIENTO
             // rather than an int id.
-            Indexes.Add(new ModelIndex ("ORIGEN_ASIENTO_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ORIGEN_ASIENTO" } });
+            Indexes.Add(new ModelIndex ("ORIGEN_ASIENTO_CONSOLIDACION_CN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ORIGEN_ASIENTO" } });
             // The index name is shorter than the table name. It must match the live index name
             // exactly, so it cannot be derived from the table name.
-            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN_ORIGEN_ASI") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONSOLIDACION_CN", "ORIGEN_ASIENTO", "ORIGEN_EXTERNO" } });
+            Indexes.Add(new ModelIndex ("PK_CONSOLIDACION_CN_ORIGEN_ASI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONSOLIDACION_CN", "ORIGEN_ASIENTO", "ORIGEN_EXTERNO" } });
 
             // The key value is the text code itself, so the varchar(20) size here must agree with
             // the referenced column in ORIGEN_ASIENTO.

@@ -27,13 +27,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // Both unique indexes are modelled and both must exist live. Because
             // CONTRATO_LEGAJO_UK already makes NRO_CONTRATO and NRO_RENOVACION unique, this one
             // can never reject a row that passes it.
-            Indexes.Add(new ModelIndex ("CONTRATO_LEG_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "NRO_CONTRATO", "NRO_RENOVACION", "ID_CONTRATO_LEGAJO" } });
+            Indexes.Add(new ModelIndex ("CONTRATO_LEG_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_CONTRATO", "NRO_RENOVACION", "ID_CONTRATO_LEGAJO" } });
             // One row per contract number and renewal number. For example, contract 10 with
             // renewal 0 and renewal 1 is allowed, but a second contract 10 with renewal 1 is not.
-            Indexes.Add(new ModelIndex ("CONTRATO_LEGAJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "NRO_CONTRATO", "NRO_RENOVACION" } });
-            Indexes.Add(new ModelIndex ("LEGAJO_RESU_CONTRATO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_LEGAJO" } });
-            Indexes.Add(new ModelIndex ("PK_CONTRATO_LEGAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONTRATO_LEGAJO" } });
-            Indexes.Add(new ModelIndex ("TIPO_CONTRATO_CONTRATOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_TIPO_CONTRATO" } });
+            Indexes.Add(new ModelIndex ("CONTRATO_LEGAJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_CONTRATO", "NRO_RENOVACION" } });
+            Indexes.Add(new ModelIndex ("LEGAJO_RESU_CONTRATO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex ("PK_CONTRATO_LEGAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONTRATO_LEGAJO" } });
+            Indexes.Add(new ModelIndex ("TIPO_CONTRATO_CONTRATOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_CONTRATO" } });
 
             ForeignKeys.Add(new ModelForeignKey ("FK_CONTRATO_LEGAJO_LEGAJO_RESU_CONTRAT_LEGAJO_RESU") { ReferencedTableName = "LEGAJO_RESU", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
             ForeignKeys.Add(new ModelForeignKey ("FK_CONTRATO_LEGAJO_TIPO_CONTRATO_CONTR_TIPO_CONTRATO") { ReferencedTableName = "TIPO_CONTRATO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_CONTRATO", ReferencedColumnName = "ID_TIPO_CONTRATO" } } });

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // model.
             Columns.Add(new ModelColumn ("NRO_RECIBO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             
-            Indexes.Add(new ModelIndex ("PK_CONTROL_RECIBO_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONTROL_RECIBO_SUELDO" } });
+            Indexes.Add(new ModelIndex ("PK_CONTROL_RECIBO_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONTROL_RECIBO_SUELDO" } });
         }
     }
 }

@@ -39,14 +39,14 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn ("PORC_CONVENIO") {SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             Columns.Add(new ModelColumn ("PORC_TOPE_TICKET") {SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             
-            Indexes.Add(new ModelIndex ("CONCEPTO_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_CONCEPTO" } });
-            Indexes.Add(new ModelIndex ("CONVENIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "COD_CONVENIO" } });
-            Indexes.Add(new ModelIndex ("GRUPO_NOVEDAD_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_GRUPO_NOVEDAD" } });
+            Indexes.Add(new ModelIndex ("CONCEPTO_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CONCEPTO" } });
+            Indexes.Add(new ModelIndex ("CONVENIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONVENIO" } });
+            Indexes.Add(new ModelIndex ("GRUPO_NOVEDAD_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_GRUPO_NOVEDAD" } });
             // The index named for PLUS_ANTIGUEDAD lists ID_MATRIZ_VACACION, and the next one the
             // reverse. The check compares these pairings as written.
-            Indexes.Add(new ModelIndex ("MATRIZ_PLUS_ANTIGUEDAD_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_MATRIZ_VACACION" } });
-            Indexes.Add(new ModelIndex ("MATRIZ_VACACIONES_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_MATRIZ_PLUS_ANTIGUEDAD" } });
-            Indexes.Add(new ModelIndex ("PK_CONVENIO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_CONVENIO" } });
+            Indexes.Add(new ModelIndex ("MATRIZ_PLUS_ANTIGUEDAD_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MATRIZ_VACACION" } });
+            Indexes.Add(new ModelIndex ("MATRIZ_VACACIONES_CONVENIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MATRIZ_PLUS_ANTIGUEDAD" } });
+            Indexes.Add(new ModelIndex ("PK_CONVENIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CONVENIO" } });
 
             ForeignKeys.Add(new ModelForeignKey ("FK_CONVENIO_CONCEPTO__CONCEPTO") { ReferencedTableName = "CONCEPTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO", ReferencedColumnName = "ID_CONCEPTO" } } });
             ForeignKeys.Add(new ModelForeignKey ("FK_CONVENIO_GRUPO_NOV_GRUPO_NO") { ReferencedTableName = "GRUPO_NOVEDAD", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GRUPO_NOVEDAD", ReferencedColumnName = "ID_GRUPO_NOVEDAD" } } });

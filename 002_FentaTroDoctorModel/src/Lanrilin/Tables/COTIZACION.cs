@@ -22,10 +22,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             
             // Column order is type, currency, time. The live index must list the columns in the
             // same order to match.
-            Indexes.Add(new ModelIndex ("COTIZACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_TIPO_COTIZACION", "ID_MONEDA", "FECHA_HORA" } });
-            Indexes.Add(new ModelIndex ("MONEDA_COTIZACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_MONEDA" } });
-            Indexes.Add(new ModelIndex ("PK_COTIZACION") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.HasClusteredIndex, Columns = new List<string> { "ID_COTIZACION" } });
-            Indexes.Add(new ModelIndex ("TIPO_COTIZACION_COTIZACIONES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.HasNonclusteredIndex, Columns = new List<string> { "ID_TIPO_COTIZACION" } });
+            Indexes.Add(new ModelIndex ("COTIZACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_COTIZACION", "ID_MONEDA", "FECHA_HORA" } });
+            Indexes.Add(new ModelIndex ("MONEDA_COTIZACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex ("PK_COTIZACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_COTIZACION" } });
+            Indexes.Add(new ModelIndex ("TIPO_COTIZACION_COTIZACIONES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_COTIZACION" } });
 
             // References MONEDA, while CONSOLIDACION_CN's ID_MONEDA references MONEDA_CONTABLE.
             ForeignKeys.Add(new ModelForeignKey ("FK_COTIZACI_MONEDA") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Cqrs.Model;
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
     /// <summary>

@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // IX_0 is not unique, so several rows may share a supplier, payment order and due
             // date. The column order COD_PROVEE, N_ORD_PAGO, VTO_DOC is part of the index
             // definition.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndexType.NORMAL, 
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=false, IsPrimaryKey=false, IndexType=2, 
 			Columns=new List<string>() 
 			{
 			"COD_PROVEE",
@@ -40,12 +40,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			"VTO_DOC"
 			}});
             // VTO_DOC appears in two indexes: last in IX_0 and alone here.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndexType.NORMAL, 
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2, 
 			Columns=new List<string>() 
 			{
 			"VTO_DOC"
 			}});
-            Indexes.Add(new ModelIndex("PK_CPA07") { IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndexType.UNIQUE, 
+            Indexes.Add(new ModelIndex("PK_CPA07") { IsUnique=true, IsPrimaryKey=true, IndexType=1, 
 			Columns=new List<string>() 
 			{
 			"ID_CPA07"

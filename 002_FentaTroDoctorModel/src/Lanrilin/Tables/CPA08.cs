@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // IX_0 is unique but not the primary key, so each supplier may have at most one row
             // per TIPO_RETEN and COD_RETEN pair. COD_RETEN is nullable even though it is part of
             // this unique key.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=ModelIndexType.NORMAL, 
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, 
 			Columns=new List<string>() 
 			{
 			"COD_PROVEE",
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			"COD_RETEN"
 			}});
             // The primary key is on ID_CPA08 alone, separate from the unique business key in IX_0.
-            Indexes.Add(new ModelIndex("PK_CPA08") { IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndexType.UNIQUE, 
+            Indexes.Add(new ModelIndex("PK_CPA08") { IsUnique=true, IsPrimaryKey=true, IndexType=1, 
 			Columns=new List<string>() 
 			{
 			"ID_CPA08"

@@ -23,20 +23,20 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId=167, MaxLength=2, IsNullable=true});
             // IX_0 makes each TIPO_ASIEN and RENGLON pair unique, so a line number can repeat only
             // under a different TIPO_ASIEN. Both columns are nullable.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=ModelIndexType.NORMAL, 
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique=true, IsPrimaryKey=false, IndexType=2, 
 			Columns=new List<string>() 
 			{
 			"TIPO_ASIEN",
 			"RENGLON"
 			}});
             // IX_1 is not unique, so a CONCEP_ASI and TIPO_ASIEN pair may occur on several lines.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndexType.NORMAL, 
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique=false, IsPrimaryKey=false, IndexType=2, 
 			Columns=new List<string>() 
 			{
 			"CONCEP_ASI",
 			"TIPO_ASIEN"
 			}});
-            Indexes.Add(new ModelIndex("PK_CPA09") { IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndexType.UNIQUE, 
+            Indexes.Add(new ModelIndex("PK_CPA09") { IsUnique=true, IsPrimaryKey=true, IndexType=1, 
 			Columns=new List<string>() 
 			{
 			"ID_CPA09"

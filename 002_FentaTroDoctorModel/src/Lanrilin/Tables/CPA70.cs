@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -29,12 +28,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Unique on COD_GASTO alone, so each code may appear only once. IX_2 on COD_CPA70 is
             // not unique.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_GASTO"}});
-            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"DESC_GASTO"}});
-            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_CPA70"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_GASTO"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_GASTO"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CPA70"}});
             // Every table in this model keeps its identity column as the clustered primary key.
             // The business keys are held in separate nonclustered indexes.
-            Indexes.Add(new ModelIndex("PK_CPA70") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA70"}});
+            Indexes.Add(new ModelIndex("PK_CPA70") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA70"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -36,13 +35,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Index column order is part of the model. IX_1 and IX_2 share their leading column
             // but differ after it, so each is a separate expected index.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C", "COD_ARTICU", "COD_GASTO"}});
-            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
-            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_CARPETA", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
-            Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C", "COD_ARTICU", "COD_GASTO"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
+            Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
             // ID_DISTRIB is the only unique column besides the primary key.
-            Indexes.Add(new ModelIndex("IX_4") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_DISTRIB"}});
-            Indexes.Add(new ModelIndex("PK_CPA71") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA71"}});
+            Indexes.Add(new ModelIndex("IX_4") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_DISTRIB"}});
+            Indexes.Add(new ModelIndex("PK_CPA71") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA71"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -20,8 +19,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // Unique on folder plus RENGL_CARP. RENGL_CARP is nullable, and SQL Server treats
             // NULLs as equal in a unique index, so a folder can hold only one row with a null line
             // number.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP"}});
-            Indexes.Add(new ModelIndex("PK_CPA72") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA72"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP"}});
+            Indexes.Add(new ModelIndex("PK_CPA72") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA72"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -18,8 +17,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("REN_TEX_CA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 
             // Because REN_TEX_CA is nullable, each folder allows at most one row where it is null.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_CARPETA", "REN_TEX_CA"}});
-            Indexes.Add(new ModelIndex("PK_CPA73") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA73"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "REN_TEX_CA"}});
+            Indexes.Add(new ModelIndex("PK_CPA73") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA73"}});
 }
     }
 }

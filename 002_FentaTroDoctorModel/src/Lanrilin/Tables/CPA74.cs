@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -19,12 +18,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // IX_0 and IX_1 list the same two columns in opposite order. Column order counts, so
             // both are expected to exist.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"N_PARTIDA", "COD_ARTICU"}});
-            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_ARTICU", "N_PARTIDA"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_PARTIDA", "COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "N_PARTIDA"}});
             // Only the full triple is unique. ID_DISTRIB may repeat, one row per partida and
             // article combination.
-            Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_DISTRIB", "N_PARTIDA", "COD_ARTICU"}});
-            Indexes.Add(new ModelIndex("PK_CPA74") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA74"}});
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_DISTRIB", "N_PARTIDA", "COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_CPA74") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA74"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -18,8 +17,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Unique on folder plus COD_GASTO. COD_GASTO is nullable, so each folder allows only
             // one row with a null code.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO"}});
-            Indexes.Add(new ModelIndex("PK_CPA76") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA76"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO"}});
+            Indexes.Add(new ModelIndex("PK_CPA76") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA76"}});
 }
     }
 }

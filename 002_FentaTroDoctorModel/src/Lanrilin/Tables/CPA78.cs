@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -20,9 +19,9 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Each receipt pair is unique on its own. Since the numbers are nullable, each type
             // allows only one row with a null number.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"TCOMP_IN_S", "NCOMP_IN_S"}});
-            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C"}});
-            Indexes.Add(new ModelIndex("PK_CPA78") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA78"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_S", "NCOMP_IN_S"}});
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C"}});
+            Indexes.Add(new ModelIndex("PK_CPA78") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA78"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -77,8 +76,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("SIMBOL_NUM"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
             // A single-column unique index, so each model code appears at most once.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_MODELO"}});
-            Indexes.Add(new ModelIndex("PK_CPA85") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA85"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MODELO"}});
+            Indexes.Add(new ModelIndex("PK_CPA85") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA85"}});
 }
     }
 }

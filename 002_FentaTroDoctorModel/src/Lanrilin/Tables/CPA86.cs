@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -25,8 +24,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Unique on model, section and column. COLUMNA is nullable, so each model section
             // allows only one row with a null column.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_MODELO", "SECCION", "COLUMNA"}});
-            Indexes.Add(new ModelIndex("PK_CPA86") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA86"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MODELO", "SECCION", "COLUMNA"}});
+            Indexes.Add(new ModelIndex("PK_CPA86") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA86"}});
 }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Tools;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -18,8 +17,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
             // Unique on model plus TIPO_DOCUM. TIPO_DOCUM is nullable, so each model allows only
             // one row with a null document type.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED_INDEX, Columns = new List<string>(){"COD_MODELO", "TIPO_DOCUM"}});
-            Indexes.Add(new ModelIndex("PK_CPA87") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED_INDEX, Columns = new List<string>(){"ID_CPA87"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MODELO", "TIPO_DOCUM"}});
+            Indexes.Add(new ModelIndex("PK_CPA87") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA87"}});
 }
     }
 }

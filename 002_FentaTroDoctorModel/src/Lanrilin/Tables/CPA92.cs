@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Constants;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

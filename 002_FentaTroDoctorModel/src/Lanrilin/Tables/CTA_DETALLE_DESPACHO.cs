@@ -1,4 +1,3 @@
-using FentaTro.Common.Orm;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

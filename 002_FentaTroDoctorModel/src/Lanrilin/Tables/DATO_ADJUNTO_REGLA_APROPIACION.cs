@@ -21,11 +21,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// The column order in the list is the key order that is expected. A name can repeat
 			// across rules, but not within one rule.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_REGLA_APROPIACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_REGLA_APROPIACION" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_REGLA_APROPIACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_REGLA_APROPIACION" } });
 			// This name is shorter than the table name, so it cannot be rebuilt from the table
 			// name and must match the live name exactly.
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_REGLA_APROPIAC"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_REGLA_APROPIACION" } });
-			Indexes.Add(new ModelIndex("REGLA_APROPIACION_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_REGLA_APROPIACION" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_REGLA_APROPIAC"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_REGLA_APROPIACION" } });
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_REGLA_APROPIACION" } });
 			// Each attachment must point at an existing REGLA_APROPIACION row through the matching
 			// id column.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_REGLA_REGLA_APROPIACION_D_REGLA_APROPIACION") { ReferencedTableName = "REGLA_APROPIACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION" } } });

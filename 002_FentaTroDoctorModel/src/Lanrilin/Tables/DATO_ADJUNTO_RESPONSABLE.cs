@@ -18,11 +18,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// Uniqueness covers the name together with the parent, so two responsables may each
 			// hold a file of the same name.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_RESPONSABLE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_RESPONSABLE" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RESPONSABLE"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_RESPONSABLE" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_RESPONSABLE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_RESPONSABLE" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RESPONSABLE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_RESPONSABLE" } });
 			// This plain index on the parent id is listed separately from the unique one that also
 			// contains it.
-			Indexes.Add(new ModelIndex("RESPONSABLE_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_RESPONSABLE" } });
+			Indexes.Add(new ModelIndex("RESPONSABLE_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_RESPONSABLE" } });
 			// The constraint name is abbreviated and is compared as written.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_RESPONSAB_RESPONSA") { ReferencedTableName = "RESPONSABLE", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RESPONSABLE", ReferencedColumnName = "ID_RESPONSABLE" } } });
 		}

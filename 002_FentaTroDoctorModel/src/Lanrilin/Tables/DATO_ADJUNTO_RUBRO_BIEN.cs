@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// The unique key includes ID_RUBRO_BIEN. Under SQL Server unique-index rules, rows
 			// with a NULL parent id still count as equal for uniqueness.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_RUBRO_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_RUBRO_BIEN" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RUBRO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_RUBRO_BIEN" } });
-			Indexes.Add(new ModelIndex("RUBRO_BIEN_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_RUBRO_BIEN" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_RUBRO_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_RUBRO_BIEN" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_RUBRO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_RUBRO_BIEN" } });
+			Indexes.Add(new ModelIndex("RUBRO_BIEN_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_RUBRO_BIEN" } });
 			// The abbreviated constraint name must match the live name exactly.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_RUBRO_BIE_RUBRO_BI") { ReferencedTableName = "RUBRO_BIEN", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_RUBRO_BIEN", ReferencedColumnName = "ID_RUBRO_BIEN" } } });
 		}

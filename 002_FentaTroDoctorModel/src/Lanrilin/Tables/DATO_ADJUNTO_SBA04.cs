@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
 			// IX_0 and IX_1 are matched by name, so renaming them in the database shows up as a
 			// difference.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_SBA04" } });
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_SBA04" } });
 			// The key order here is parent first, then name, the reverse of most siblings.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_SBA04", "NOMBRE_DATO_ADJUNTO" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SBA04"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_SBA04" } });
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_SBA04", "NOMBRE_DATO_ADJUNTO" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SBA04"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_SBA04" } });
 		}
 	}
 }

@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// The unique pair is name then parent, so the same file name is allowed under
 			// different sindicatos.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_SINDICATO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_SINDICATO" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SINDICATO"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_SINDICATO" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_SINDICATO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_SINDICATO" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_SINDICATO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_SINDICATO" } });
 			// A non-unique lookup index on the parent id, listed apart from the unique key.
-			Indexes.Add(new ModelIndex("SINDICATO_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_SINDICATO" } });
+			Indexes.Add(new ModelIndex("SINDICATO_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_SINDICATO" } });
 			// The long constraint name is compared exactly as written.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_SINDI_SINDICATO_DATO_ADJU_SINDICATO") { ReferencedTableName = "SINDICATO", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SINDICATO", ReferencedColumnName = "ID_SINDICATO" } } });
 		}

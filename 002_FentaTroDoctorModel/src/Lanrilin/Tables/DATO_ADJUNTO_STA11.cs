@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 			// This unique pair already contains the primary key column, so the pair is unique
 			// whenever the key is.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_STA11", "ID_STA11" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_STA11"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_STA11" } });
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_STA11", "ID_STA11" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_STA11"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_STA11" } });
 		}
 	}
 }

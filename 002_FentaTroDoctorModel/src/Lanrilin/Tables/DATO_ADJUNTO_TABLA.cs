@@ -16,10 +16,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// A file name must be unique within one TABLA row. The key order is name, then parent.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_TABLA" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_TABLA" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_TABLA" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_TABLA" } });
 			// A plain index on the parent id, separate from the unique key.
-			Indexes.Add(new ModelIndex("TABLA_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_TABLA" } });
+			Indexes.Add(new ModelIndex("TABLA_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_TABLA" } });
 			// Each attachment must reference an existing TABLA row through ID_TABLA.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_TABLA_TABLA_DATO_ADJUNTO_TABLA") { ReferencedTableName = "TABLA", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TABLA", ReferencedColumnName = "ID_TABLA" } } });
 		}

@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// The same file name may appear under different TIPO_BIEN rows, but not twice under
 			// one.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TIPO_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_TIPO_BIEN" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TIPO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_TIPO_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"NOMBRE_DATO_ADJUNTO", "ID_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_TIPO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_DATO_ADJUNTO_TIPO_BIEN" } });
 			// A non-unique index on the parent id, compared separately by name.
-			Indexes.Add(new ModelIndex("TIPO_BIEN_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new System.Collections.Generic.List<string>() {"ID_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("TIPO_BIEN_DATO_ADJUNTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_TIPO_BIEN" } });
 			// The abbreviated constraint name must match the live database exactly.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJ_TIPO_BIEN_TIPO_BIE") { ReferencedTableName = "TIPO_BIEN", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_BIEN", ReferencedColumnName = "ID_TIPO_BIEN" } } });
 		}

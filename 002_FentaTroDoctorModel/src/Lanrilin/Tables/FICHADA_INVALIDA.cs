@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
             Columns.Add(new ModelColumn("MOTIVO_FICHADA_INVALIDA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false } );
             // This index backs the single foreign key, which points to MODELO_RELOJ.
-            Indexes.Add(new ModelIndex("MOD_RELOJ_FICHADAS_INVALIDA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Index, Columns = new List<string>() { "ID_MODELO_RELOJ" } } );
-            Indexes.Add(new ModelIndex("PK_FICHADA_INVALIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.PrimaryKey, Columns = new List<string>() { "ID_FICHADA_INVALIDA" } } );
+            Indexes.Add(new ModelIndex("MOD_RELOJ_FICHADAS_INVALIDA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_RELOJ" } } );
+            Indexes.Add(new ModelIndex("PK_FICHADA_INVALIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_FICHADA_INVALIDA" } } );
             // Only the clock model is constrained. The reader and clock codes are stored as
             // received.
             ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_INVALIDA_MOD_RELOJ_FICHADAS__MODELO_RELOJ") { ReferencedTableName = "MODELO_RELOJ", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_RELOJ", ReferencedColumnName = "ID_MODELO_RELOJ" } } } );

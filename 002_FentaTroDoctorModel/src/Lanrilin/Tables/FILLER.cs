@@ -22,12 +22,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("VALOR") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
             // One value is stored per field of each row of each table. A second insert for the
             // same triple fails.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Index, Columns = new List<string>() { "TABLA", "ID_TABLA", "CAMPO" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TABLA", "ID_TABLA", "CAMPO" } } );
             // This index has the same leading two columns as IX_0, but it is not unique.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Index, Columns = new List<string>() { "TABLA", "ID_TABLA" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TABLA", "ID_TABLA" } } );
             // CLAVE is nullable, so this lookup index may include rows with a null key.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Index, Columns = new List<string>() { "TABLA", "CLAVE" } } );
-            Indexes.Add(new ModelIndex("PK_FILLER") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.PrimaryKey, Columns = new List<string>() { "ID_FILLER" } } );
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TABLA", "CLAVE" } } );
+            Indexes.Add(new ModelIndex("PK_FILLER") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_FILLER" } } );
         }
     }
 }

@@ -11,7 +11,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
         public FRECUENCIA_DEPRECIACION() : base("FRECUENCIA_DEPRECIACION")
         {
             Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false } );
-            Indexes.Add(new ModelIndex("PK_FRECUENCIA_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.PrimaryKey, Columns = new List<string>() { "FRECUENCIA_DEPRECIACION" } } );
+            Indexes.Add(new ModelIndex("PK_FRECUENCIA_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "FRECUENCIA_DEPRECIACION" } } );
         }
     }
 }

@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_BIEN",
@@ -146,14 +146,14 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_BIEN" }
 			});
 			Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA" }
 			});
 			// Every table but BIEN_TIPO_VALORACION clusters on a single int surrogate key. The
@@ -162,7 +162,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_BIEN_ORIGEN" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_BIEN_ORI_COMPROBAN_BIEN")
@@ -216,14 +216,14 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_BIEN" }
 			});
 			Indexes.Add(new ModelIndex("PK_BIEN_PRODUCCION")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_BIEN_PRODUCCION" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_BIEN_PRO_BIEN_CANT_BIEN")
@@ -295,7 +295,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_BIEN_PRODUCCION" }
 			});
 			// One production detail per production record and start date. HASFE_PRODUCCION is not
@@ -305,7 +305,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_BIEN_PRODUCCION",
@@ -316,7 +316,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_BIEN_PRODUCCION_DETALLE" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_BIEN_PRO_BIEN_CANT_BIEN_PRO")
@@ -449,42 +449,42 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_BIEN" }
 			});
 			Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "CRITERIO_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_INDICE_AJUSTE" }
 			});
 			Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION" }
 			});
 			// This is a composite clustered primary key of asset plus valuation type, so each
@@ -494,7 +494,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_BIEN",
@@ -507,7 +507,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_VALORACION" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_BIEN_TIPO_BIEN")
@@ -631,14 +631,14 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "IMP_BILLETE" }
 			});
 			Indexes.Add(new ModelIndex("PK_BILLETE")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_BILLETE" }
 			});
 		}
@@ -831,49 +831,49 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("MEDIDA_CALCULO_DEPRECIACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("PK_CALCULO_DEPRECIACION")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_CALCULO_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("RENGLON_COMP_DEPRECIACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_RENGLON_COMPROBANTE_DEPRECIACION" }
 			});
 			Indexes.Add(new ModelIndex("RENGLON_COMP_ORIGEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_RENGLON_COMPROBANTE_ORIGEN" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_VALORACION_DEPRECIACION_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_VALORACION" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_CALCULO__MEDIDA_CA_MEDIDA")
@@ -1038,7 +1038,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_COMANDA_ORIGEN",
@@ -1052,7 +1052,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_CALL_CENTER_AX_EQUIVALENCIAS" }
 			});
 		}
@@ -1116,7 +1116,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESFE_CAMBIO_DE_HORARIO",
@@ -1128,21 +1128,21 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_HORARIO" }
 			});
 			Indexes.Add(new ModelIndex("LEGAJO_RE_CAMBIO_HORARIO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ID_LEGAJO" }
 			});
 			Indexes.Add(new ModelIndex("PK_CAMBIO_DE_HORARIO")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_CAMBIO_DE_HORARIO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_CAMBIO_DE_HORARIO_HORARIO_CAMBIO_HOR_HORARIO")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.EFCoreModel;
 
 // ReSharper disable All (Generated Code)
 namespace FentaTro.Doctor.Model.Lanrilin.Tables {

@@ -82,16 +82,16 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
             Columns.Add(new ModelColumn("TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("TOPE_SUELDO_ZONA") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
-            Indexes.Add(new ModelIndex("AGRUPACION_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_AGRUPACION",  }});
-            Indexes.Add(new ModelIndex("INDICE_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_INDICE",  }});
-            Indexes.Add(new ModelIndex("NOVEDAD_VACACION_PARAMETROS_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_NOVEDAD_VACACION",  }});
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Primary, Columns = new System.Collections.Generic.List<string> { "ID_PARAMETRO_SU",  }});
-            Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_TIPO_EMPLEADOR_DGI",  }});
+            Indexes.Add(new ModelIndex("AGRUPACION_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_AGRUPACION",  }});
+            Indexes.Add(new ModelIndex("INDICE_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_INDICE",  }});
+            Indexes.Add(new ModelIndex("NOVEDAD_VACACION_PARAMETROS_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_NOVEDAD_VACACION",  }});
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_PARAMETRO_SU",  }});
+            Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_PARAMETRO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_TIPO_EMPLEADOR_DGI",  }});
             // The index named for the JORNALIZADO key covers the MENSUALIZADO column, and the next
             // index does the opposite. A check that goes by column list rather than name must keep
             // this crossed pairing.
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_JORNA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO",  }});
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_MENSUAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO",  }});
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_JORNA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO",  }});
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_MENSUAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO",  }});
             // The key named for JORNALIZADO uses the MENSUALIZADO column, and the next key does
             // the opposite, matching the crossed index names above. Both point at the same target
             // column.

@@ -34,8 +34,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
             Columns.Add(new ModelColumn("ULT_N_INT") { SystemTypeId = 167, MaxLength = 7, IsNullable = true });
             // The generic name IX_0 also appears on PERMISOS_EMBARQUE. Index names only need to be
             // unique within one table, so this is allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "EDICION",  }});
-            Indexes.Add(new ModelIndex("PK_PARAMTG") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Primary, Columns = new System.Collections.Generic.List<string> { "ID_PARAMTG",  }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "EDICION",  }});
+            Indexes.Add(new ModelIndex("PK_PARAMTG") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_PARAMTG",  }});
         }
     }
 }

@@ -46,12 +46,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
             Columns.Add(new ModelColumn("TRABAJA_FERIADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_CONCEPTO_AUSENCIA",  }});
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_LEGAJO",  }});
+            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_CONCEPTO_AUSENCIA",  }});
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_LEGAJO",  }});
             // The unique key has FECHA_PARTE as its first column. A second parte for the same
             // legajo on the same day is rejected. Column order counts when the key is compared.
-            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "FECHA_PARTE", "ID_LEGAJO",  }});
-            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Primary, Columns = new System.Collections.Generic.List<string> { "ID_PARTE_DIARIO",  }});
+            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "FECHA_PARTE", "ID_LEGAJO",  }});
+            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_PARTE_DIARIO",  }});
             // The local column and the target column have different names: ID_CONCEPTO_AUSENCIA
             // refers to CONCEPTO_JUSTIFICACION.ID_CONCEPTO_JUSTIFICACION.
             ForeignKeys.Add(new ModelForeignKey("FK_PARTE_DIARIO_CONCEPTO_PARTE_CONCEPTO_JUSTIFICA") { ReferencedTableName="CONCEPTO_JUSTIFICACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn{ForeignKeyColumnName="ID_CONCEPTO_AUSENCIA",ReferencedColumnName="ID_CONCEPTO_JUSTIFICACION"},  }});

@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
             // The unique index covers nullable columns in the order ID_GVA12DE, COD_DESPACHO,
             // PAIS_AFIP. SQL Server counts NULLs as equal inside a unique index, so a second row
             // with the same values and nulls is rejected.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Normal, Columns = new System.Collections.Generic.List<string> { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP",  }});
-            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Primary, Columns = new System.Collections.Generic.List<string> { "ID_PERMISOS_EMBARQUE",  }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP",  }});
+            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_PERMISOS_EMBARQUE",  }});
         }
     }
 }

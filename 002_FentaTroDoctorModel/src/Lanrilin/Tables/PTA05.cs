@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Core;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

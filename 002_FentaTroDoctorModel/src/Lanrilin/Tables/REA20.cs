@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Attributes;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Lanrilin.Exceptions;
-using FentaTro.Doctor.Model.Lanrilin.Sqlserver;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

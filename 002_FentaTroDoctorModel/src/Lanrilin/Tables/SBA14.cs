@@ -83,41 +83,41 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
 			Columns.Add(new ModelColumn("ULT_T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 			// Index entries follow ordinal name order, so IX_10 to IX_19 sort between IX_1 and
 			// IX_2.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IndexType = IndexType.Nonclustered, Columns = new List<string> { "N_INTERNO" } });
-			Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "FECHA_CHEQ" } });
-			Indexes.Add(new ModelIndex("IX_10") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
-			Indexes.Add(new ModelIndex("IX_11") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_RECEP" } });
-			Indexes.Add(new ModelIndex("IX_12") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "NRO_SUCURS", "FECHA_CHEQ", "N_INTERNO" } });
-			Indexes.Add(new ModelIndex("IX_13") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ESTADO", "CTA_CARTER", "FECHA_CHEQ" } });
-			Indexes.Add(new ModelIndex("IX_14") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "FECHA_SAL", "ESTADO", "TIPO_SAL", "CTA_DESTIN" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IndexType = 2, Columns = new List<string> { "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, Columns = new List<string> { "FECHA_CHEQ" } });
+			Indexes.Add(new ModelIndex("IX_10") { IndexType = 2, Columns = new List<string> { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
+			Indexes.Add(new ModelIndex("IX_11") { IndexType = 2, Columns = new List<string> { "CTA_RECEP" } });
+			Indexes.Add(new ModelIndex("IX_12") { IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "FECHA_CHEQ", "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("IX_13") { IndexType = 2, Columns = new List<string> { "ESTADO", "CTA_CARTER", "FECHA_CHEQ" } });
+			Indexes.Add(new ModelIndex("IX_14") { IndexType = 2, Columns = new List<string> { "FECHA_SAL", "ESTADO", "TIPO_SAL", "CTA_DESTIN" } });
 			// IX_15 is unique over a nullable N_INT_ORI. SQL Server treats NULLs as equal in a
 			// unique index, so for each NRO_SUCURS at most one row may have a null N_INT_ORI.
-			Indexes.Add(new ModelIndex("IX_15") { IsUnique = true, IndexType = IndexType.Nonclustered, Columns = new List<string> { "N_INT_ORI", "NRO_SUCURS" } });
+			Indexes.Add(new ModelIndex("IX_15") { IsUnique = true, IndexType = 2, Columns = new List<string> { "N_INT_ORI", "NRO_SUCURS" } });
 			// IX_16 has the same two columns as IX_15 in the opposite order and is not unique.
 			// Column order is part of an index definition, so the two are distinct entries.
-			Indexes.Add(new ModelIndex("IX_16") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "NRO_SUCURS", "N_INT_ORI" } });
-			Indexes.Add(new ModelIndex("IX_17") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_DESTIN", "ESTADO", "N_INT_ORI", "NRO_SUCURS" } });
-			Indexes.Add(new ModelIndex("IX_18") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_CARTER", "ESTADO", "N_INT_ORI", "NRO_SUCURS" } });
-			Indexes.Add(new ModelIndex("IX_19") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_ULT", "ULT_N_COMP", "ULT_BARRA" } });
-			Indexes.Add(new ModelIndex("IX_2") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_DESTIN", "ESTADO", "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("IX_16") { IndexType = 2, Columns = new List<string> { "NRO_SUCURS", "N_INT_ORI" } });
+			Indexes.Add(new ModelIndex("IX_17") { IndexType = 2, Columns = new List<string> { "CTA_DESTIN", "ESTADO", "N_INT_ORI", "NRO_SUCURS" } });
+			Indexes.Add(new ModelIndex("IX_18") { IndexType = 2, Columns = new List<string> { "CTA_CARTER", "ESTADO", "N_INT_ORI", "NRO_SUCURS" } });
+			Indexes.Add(new ModelIndex("IX_19") { IndexType = 2, Columns = new List<string> { "ID_SBA02_ULT", "ULT_N_COMP", "ULT_BARRA" } });
+			Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, Columns = new List<string> { "CTA_DESTIN", "ESTADO", "N_INTERNO" } });
 			// IX_20, IX_21 and IX_22 mirror IX_3, IX_4 and IX_5. They key the same receipt, exit
 			// and rejection voucher numbers, but by the SBA02 id instead of the voucher type code.
-			Indexes.Add(new ModelIndex("IX_20") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
-			Indexes.Add(new ModelIndex("IX_21") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
-			Indexes.Add(new ModelIndex("IX_22") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
+			Indexes.Add(new ModelIndex("IX_20") { IndexType = 2, Columns = new List<string> { "ID_SBA02_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
+			Indexes.Add(new ModelIndex("IX_21") { IndexType = 2, Columns = new List<string> { "ID_SBA02_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
+			Indexes.Add(new ModelIndex("IX_22") { IndexType = 2, Columns = new List<string> { "ID_SBA02_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
 			// This eight-column key mixes the exit voucher link with bank and customer codes. The
 			// column order given here is the order expected in the live index.
-			Indexes.Add(new ModelIndex("IX_23") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_DESTIN", "ID_SBA14", "COD_GVA14", "ID_BANCO", "ID_SBA02_SAL", "CTA_CARTER", "N_COMP_SAL", "BARRA_SAL" } });
-			Indexes.Add(new ModelIndex("IX_3") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
-			Indexes.Add(new ModelIndex("IX_4") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
-			Indexes.Add(new ModelIndex("IX_5") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
-			Indexes.Add(new ModelIndex("IX_6") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_BANCO" } });
-			Indexes.Add(new ModelIndex("IX_7") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_CARTER", "ESTADO", "N_INTERNO" } });
-			Indexes.Add(new ModelIndex("IX_8") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CLIENTE" } });
-			Indexes.Add(new ModelIndex("IX_9") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "N_CHEQUE" } });
+			Indexes.Add(new ModelIndex("IX_23") { IndexType = 2, Columns = new List<string> { "CTA_DESTIN", "ID_SBA14", "COD_GVA14", "ID_BANCO", "ID_SBA02_SAL", "CTA_CARTER", "N_COMP_SAL", "BARRA_SAL" } });
+			Indexes.Add(new ModelIndex("IX_3") { IndexType = 2, Columns = new List<string> { "T_COMP_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
+			Indexes.Add(new ModelIndex("IX_4") { IndexType = 2, Columns = new List<string> { "T_COMP_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
+			Indexes.Add(new ModelIndex("IX_5") { IndexType = 2, Columns = new List<string> { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
+			Indexes.Add(new ModelIndex("IX_6") { IndexType = 2, Columns = new List<string> { "ID_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_7") { IndexType = 2, Columns = new List<string> { "CTA_CARTER", "ESTADO", "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("IX_8") { IndexType = 2, Columns = new List<string> { "CLIENTE" } });
+			Indexes.Add(new ModelIndex("IX_9") { IndexType = 2, Columns = new List<string> { "N_CHEQUE" } });
 			// This is the only clustered index, and it also carries the primary key flag. Every
 			// other index is declared Nonclustered.
-			Indexes.Add(new ModelIndex("PK_SBA14") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_SBA14" }});
+			Indexes.Add(new ModelIndex("PK_SBA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA14" }});
 			// Each foreign key has a single column. ID_BANCO is nullable, so a row may have no
 			// bank link.
 			ForeignKeys.Add(new ModelForeignKey("FK_BANCO_SBA14") { ReferencedTableName = "BANCO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO" }}});

@@ -74,38 +74,38 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables {
 			// A cheque is unique per bank account, chequebook and cheque number. N_CHEQUE is
 			// nullable, so under SQL Server's unique index rule only one row per account and
 			// chequebook may have a null cheque number.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_BANCO", "N_CHEQUERA", "N_CHEQUE" } });
-			Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "FECHA_CHEQ" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IndexType = 2, Columns = new List<string> { "CTA_BANCO", "N_CHEQUERA", "N_CHEQUE" } });
+			Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, Columns = new List<string> { "FECHA_CHEQ" } });
 			// Index entries follow ordinal name order, so IX_10 to IX_19 sort between IX_1 and
 			// IX_2.
-			Indexes.Add(new ModelIndex("IX_10") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_BANCO", "FECHA_CONC", "FECHA_EMI" } });
-			Indexes.Add(new ModelIndex("IX_11") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_EMISIO", "ESTADO", "FECHA_CHEQ" } });
+			Indexes.Add(new ModelIndex("IX_10") { IndexType = 2, Columns = new List<string> { "CTA_BANCO", "FECHA_CONC", "FECHA_EMI" } });
+			Indexes.Add(new ModelIndex("IX_11") { IndexType = 2, Columns = new List<string> { "CTA_EMISIO", "ESTADO", "FECHA_CHEQ" } });
 			// IX_12 applies the same uniqueness to the issuing account. CTA_EMISIO is nullable,
 			// and NULLs count as equal here, so rows without an issuing account still collide when
 			// chequebook and number match.
-			Indexes.Add(new ModelIndex("IX_12") { IsUnique = true, IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_EMISIO", "N_CHEQUERA", "N_CHEQUE" } });
-			Indexes.Add(new ModelIndex("IX_13") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_12") { IsUnique = true, IndexType = 2, Columns = new List<string> { "CTA_EMISIO", "N_CHEQUERA", "N_CHEQUE" } });
+			Indexes.Add(new ModelIndex("IX_13") { IndexType = 2, Columns = new List<string> { "T_COMP_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO" } });
 			// IX_14, IX_15 and IX_18 mirror IX_13, IX_3 and IX_8. They key the same transfer,
 			// rejection and issue voucher lines, but by the SBA02 id instead of the voucher type
 			// code.
-			Indexes.Add(new ModelIndex("IX_14") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO" } });
-			Indexes.Add(new ModelIndex("IX_15") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO" } });
-			Indexes.Add(new ModelIndex("IX_16") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_BANCO" } });
-			Indexes.Add(new ModelIndex("IX_17") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "COD_CPA01" } });
-			Indexes.Add(new ModelIndex("IX_18") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO" } });
-			Indexes.Add(new ModelIndex("IX_19") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ID_SBA02_ULT", "ULT_N_COMP", "ULT_BARRA" } });
-			Indexes.Add(new ModelIndex("IX_2") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_BANCO", "FECHA_CHEQ" } });
-			Indexes.Add(new ModelIndex("IX_3") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO" } });
-			Indexes.Add(new ModelIndex("IX_4") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "N_CHEQUE" } });
+			Indexes.Add(new ModelIndex("IX_14") { IndexType = 2, Columns = new List<string> { "ID_SBA02_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_15") { IndexType = 2, Columns = new List<string> { "ID_SBA02_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_16") { IndexType = 2, Columns = new List<string> { "ID_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_17") { IndexType = 2, Columns = new List<string> { "COD_CPA01" } });
+			Indexes.Add(new ModelIndex("IX_18") { IndexType = 2, Columns = new List<string> { "ID_SBA02_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO" } });
+			Indexes.Add(new ModelIndex("IX_19") { IndexType = 2, Columns = new List<string> { "ID_SBA02_ULT", "ULT_N_COMP", "ULT_BARRA" } });
+			Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, Columns = new List<string> { "CTA_BANCO", "FECHA_CHEQ" } });
+			Indexes.Add(new ModelIndex("IX_3") { IndexType = 2, Columns = new List<string> { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_4") { IndexType = 2, Columns = new List<string> { "N_CHEQUE" } });
 			// Index names jump from IX_4 to IX_6. Comparison works by name, so these names must
 			// match the live index names exactly.
-			Indexes.Add(new ModelIndex("IX_6") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "CTA_BANCO", "ESTADO", "N_CHEQUERA", "N_CHEQUE" } });
-			Indexes.Add(new ModelIndex("IX_7") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "PROVEEDOR" } });
-			Indexes.Add(new ModelIndex("IX_8") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "T_COMP_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO" } });
-			Indexes.Add(new ModelIndex("IX_9") { IndexType = IndexType.Nonclustered, Columns = new List<string> { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
+			Indexes.Add(new ModelIndex("IX_6") { IndexType = 2, Columns = new List<string> { "CTA_BANCO", "ESTADO", "N_CHEQUERA", "N_CHEQUE" } });
+			Indexes.Add(new ModelIndex("IX_7") { IndexType = 2, Columns = new List<string> { "PROVEEDOR" } });
+			Indexes.Add(new ModelIndex("IX_8") { IndexType = 2, Columns = new List<string> { "T_COMP_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO" } });
+			Indexes.Add(new ModelIndex("IX_9") { IndexType = 2, Columns = new List<string> { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
 			// This is the only clustered index, and it also carries the primary key flag. Every
 			// other index is declared Nonclustered.
-			Indexes.Add(new ModelIndex("PK_SBA15") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_SBA15" }});
+			Indexes.Add(new ModelIndex("PK_SBA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA15" }});
 			ForeignKeys.Add(new ModelForeignKey("FK_BANCO_SBA15") { ReferencedTableName = "BANCO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO" }}});
 			// Four separate foreign keys point at SBA02.ID_SBA02, one each for issue, transfer,
 			// rejection and last voucher. Each uses its own nullable column, so any of the links

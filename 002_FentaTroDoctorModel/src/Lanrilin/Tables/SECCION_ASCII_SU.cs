@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using FentaTro.Common.Dto.Model;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

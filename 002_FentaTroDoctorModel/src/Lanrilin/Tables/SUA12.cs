@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("VALOR") {SystemTypeId = 106, MaxLength = 13, IsNullable = false});
 			// A second row with the same VALOR is rejected. The clustered key stays on ID_SUA12,
 			// not on VALOR.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"VALOR"}});
-			Indexes.Add(new ModelIndex("PK_SUA12"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA12"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"VALOR"}});
+			Indexes.Add(new ModelIndex("PK_SUA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA12"}});
         }
     }
 }

@@ -28,15 +28,15 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TOT_NET") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			Columns.Add(new ModelColumn("TOT_NRE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			Columns.Add(new ModelColumn("TOT_RET") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "FEC_LIQ"}});
 			// Same columns as IX_0 in reverse order, so lookups can seek on either leading column.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"FEC_LIQ", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FEC_LIQ", "NUM_LEG"}});
 			// This key contains both IX_0 columns, so any row IX_0 accepts is also unique here.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
 			// Not unique, because rows for one NUM_LEG in the same year and month may differ only
 			// by FEC_LIQ.
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"ANIO_LIQ", "MES_LIQ", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("PK_SUA13"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA13"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ANIO_LIQ", "MES_LIQ", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("PK_SUA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA13"}});
         }
     }
 }

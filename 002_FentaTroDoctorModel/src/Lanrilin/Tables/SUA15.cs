@@ -33,15 +33,15 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("PER_ULT") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
 			Columns.Add(new ModelColumn("TIP_LIQ") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 			Columns.Add(new ModelColumn("TIPO_ASIEN") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FEC_LIQ"}});
 			// ACTIVO is a nullable varchar(1). The index is not unique, so many rows share one
 			// flag value.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"ACTIVO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ACTIVO"}});
 			// The uniqueness of IX_2 and IX_3 already follows from IX_0, because both keys contain
 			// FEC_LIQ. They still give lookups by their leading columns.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_DEP", "FEC_LIQ"}});
-			Indexes.Add(new ModelIndex("PK_SUA15"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA15"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_DEP", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("PK_SUA15"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA15"}});
         }
     }
 }

@@ -21,13 +21,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("D_H") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
 			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
 			Columns.Add(new ModelColumn("ID_SUA16") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"COD_CUENTA"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CUENTA"}});
 			// With NULLs counted equal in a unique index, each APORTE allows at most one row with
 			// no COD_CONCEP.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"APORTE", "COD_CONCEP"}});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"COD_CONCEP"}});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"CONTRACUEN"}});
-			Indexes.Add(new ModelIndex("PK_SUA16"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA16"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"APORTE", "COD_CONCEP"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CONCEP"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"CONTRACUEN"}});
+			Indexes.Add(new ModelIndex("PK_SUA16"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA16"}});
         }
     }
 }

@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
 			Columns.Add(new ModelColumn("ID_SUA17") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("LEYENDA") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"COD_CUENTA"}});
-			Indexes.Add(new ModelIndex("PK_SUA17"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA17"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CUENTA"}});
+			Indexes.Add(new ModelIndex("PK_SUA17"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA17"}});
         }
     }
 }

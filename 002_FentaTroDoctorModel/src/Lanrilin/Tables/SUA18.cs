@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			// TIP_LIQ is float (62) in this table, while SUA13, SUA15 and SUA23 declare it
 			// smallint. Each table's model has to state its own type.
 			Columns.Add(new ModelColumn("TIP_LIQ") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "COD_CON"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"COD_CON", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("PK_SUA18"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA18"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "COD_CON"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CON", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("PK_SUA18"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA18"}});
         }
     }
 }

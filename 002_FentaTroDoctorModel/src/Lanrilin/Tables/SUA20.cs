@@ -26,8 +26,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("IMPORT5") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			Columns.Add(new ModelColumn("NUM_LEG") {SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 			// IX_0 is unique on NUM_LEG, so adding a sixth pair means new columns, not new rows.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG"}});
-			Indexes.Add(new ModelIndex("PK_SUA20"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA20"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG"}});
+			Indexes.Add(new ModelIndex("PK_SUA20"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA20"}});
         }
     }
 }

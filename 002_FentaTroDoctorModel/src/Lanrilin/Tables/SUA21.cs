@@ -14,13 +14,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			// NUM_LEG is nullable here, unlike most tables in this model.
 			Columns.Add(new ModelColumn("NUM_LEG") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 			// Not unique: one NUM_LEG and FECHA may carry several COD_NOV values.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "FECHA"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "FECHA"}});
 			// A SQL Server unique index treats NULLs as equal. Rows with NULL NUM_LEG or FECHA
 			// still collide when the other key values match.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "COD_NOV", "FECHA"}});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"FECHA", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"COD_NOV"}});
-			Indexes.Add(new ModelIndex("PK_SUA21"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA21"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "COD_NOV", "FECHA"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FECHA", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_NOV"}});
+			Indexes.Add(new ModelIndex("PK_SUA21"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA21"}});
         }
     }
 }

@@ -31,10 +31,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TOT_RET") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			// IX_0, IX_1 and IX_2 repeat SUA13's unique keys. NUM_LEG and FEC_LIQ identify a row
 			// in either order.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "FEC_LIQ"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"FEC_LIQ", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.NonClustered, Columns = new List<string>() {"NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
-			Indexes.Add(new ModelIndex("PK_SUA23"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>() {"ID_SUA23"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"FEC_LIQ", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ"}});
+			Indexes.Add(new ModelIndex("PK_SUA23"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_SUA23"}});
         }
     }
 }

@@ -25,9 +25,9 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
 			// Only one row may exist per COD_BANCO, while the clustered primary key stays on the
 			// surrogate ID_SUA45.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_BANCO"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NOMBRE_BAN"}});
-			Indexes.Add(new ModelIndex("PK_SUA45"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA45"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_BANCO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE_BAN"}});
+			Indexes.Add(new ModelIndex("PK_SUA45"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA45"}});
 		}
 	}
 }

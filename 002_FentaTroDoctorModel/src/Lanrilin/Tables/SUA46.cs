@@ -29,11 +29,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
 			// IX_0 and IX_1 cover the same pair in opposite order and both are unique; the checker
 			// expects both, so neither can be dropped from the model alone.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_DEP", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_LEG", "NUM_DEP"}});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO", "GENERAR", "NUM_DEP", "NUM_LEG"}});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP"}});
-			Indexes.Add(new ModelIndex("PK_SUA46"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA46"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_DEP", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_LEG", "NUM_DEP"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO", "GENERAR", "NUM_DEP", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP"}});
+			Indexes.Add(new ModelIndex("PK_SUA46"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA46"}});
 		}
 	}
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
 			// N_COLUMNA is nullable but part of a unique index; SQL Server treats NULLs as equal
 			// here, so a bank and section can hold only one row with no N_COLUMNA.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO", "SECCION", "N_COLUMNA"}});
-			Indexes.Add(new ModelIndex("PK_SUA47"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA47"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO", "SECCION", "N_COLUMNA"}});
+			Indexes.Add(new ModelIndex("PK_SUA47"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA47"}});
 		}
 	}
 }

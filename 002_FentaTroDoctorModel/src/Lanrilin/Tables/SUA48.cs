@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("REFERENCIA"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
 
 			// NUM_DEP is a float, as in SUA46, and must stay unique on its own here.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_DEP"}});
-			Indexes.Add(new ModelIndex("PK_SUA48"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA48"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_DEP"}});
+			Indexes.Add(new ModelIndex("PK_SUA48"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA48"}});
 		}
 	}
 }

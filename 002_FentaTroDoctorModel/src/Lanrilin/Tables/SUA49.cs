@@ -47,8 +47,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("SEPARA_MIL"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
 
 			// A unique index on BANCO alone permits a single configuration row per bank.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO"}});
-			Indexes.Add(new ModelIndex("PK_SUA49"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA49"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO"}});
+			Indexes.Add(new ModelIndex("PK_SUA49"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA49"}});
 		}
 	}
 }

@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
 			// Within one ANIO and MES, each DESDENETA value may appear only once; since it is
 			// nullable, at most one row per month may leave it empty.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"ANIO", "MES", "DESDENETA"}});
-			Indexes.Add(new ModelIndex("PK_SUA53"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA53"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ANIO", "MES", "DESDENETA"}});
+			Indexes.Add(new ModelIndex("PK_SUA53"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA53"}});
 		}
 	}
 }

@@ -47,8 +47,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 
 			// ANIO is nullable but sits in a unique index with NUM_LEG, so each NUM_LEG can hold
 			// only one row without a year.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_LEG", "ANIO"}});
-			Indexes.Add(new ModelIndex("PK_SUA54"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA54"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_LEG", "ANIO"}});
+			Indexes.Add(new ModelIndex("PK_SUA54"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA54"}});
 		}
 	}
 }

@@ -22,12 +22,12 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TIPO_CTA"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
 
 			// IX_0 and IX_1 enforce the same uniqueness in different key orders.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_LEG", "GRUPO", "BANCO"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO", "GRUPO", "NUM_LEG"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_LEG", "GRUPO", "BANCO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO", "GRUPO", "NUM_LEG"}});
 			// IX_2 is not unique, so the same full account, from BANCO through DIGITO, may be
 			// listed on several rows.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO"}});
-			Indexes.Add(new ModelIndex("PK_SUA55"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA55"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO"}});
+			Indexes.Add(new ModelIndex("PK_SUA55"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA55"}});
 		}
 	}
 }

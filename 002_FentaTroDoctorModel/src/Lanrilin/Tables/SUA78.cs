@@ -26,8 +26,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TELEDISC"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
 
 			// NRO_CUENTA is the only required column apart from the key, and it is unique.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NRO_CUENTA"}});
-			Indexes.Add(new ModelIndex("PK_SUA78"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA78"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_CUENTA"}});
+			Indexes.Add(new ModelIndex("PK_SUA78"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA78"}});
 		}
 	}
 }

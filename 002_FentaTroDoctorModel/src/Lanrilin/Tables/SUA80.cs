@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("TOT_HABERE"){SystemTypeId = 167, MaxLength = 7, IsNullable = true});
 
 			// FECHA_ALTA is nullable, so each NUM_LEG allows only one row without a start date.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"NUM_LEG", "FECHA_ALTA"}});
-			Indexes.Add(new ModelIndex("PK_SUA80"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUA80"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUM_LEG", "FECHA_ALTA"}});
+			Indexes.Add(new ModelIndex("PK_SUA80"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUA80"}});
 		}
 	}
 }

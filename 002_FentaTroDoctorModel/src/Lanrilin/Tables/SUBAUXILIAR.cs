@@ -21,11 +21,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("NRO_ORDEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-			Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"ID_AUXILIAR"}});
-			Indexes.Add(new ModelIndex("PK_SUBAUXILIAR"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_AUXILIAR"}});
+			Indexes.Add(new ModelIndex("PK_SUBAUXILIAR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SUBAUXILIAR"}});
 			// A COD_SUBAUXILIAR need only be unique within its own ID_AUXILIAR, so the same code
 			// may appear under different parents.
-			Indexes.Add(new ModelIndex("SUBAUXILIAR_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"ID_AUXILIAR", "COD_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("SUBAUXILIAR_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_AUXILIAR", "COD_SUBAUXILIAR"}});
 
 			// The key maps ID_AUXILIAR here to ID_AUXILIAR in AUXILIAR, so a sub-account cannot
 			// point to a parent that does not exist. AUXILIAR_SUBAUXILIAR_FK indexes that column

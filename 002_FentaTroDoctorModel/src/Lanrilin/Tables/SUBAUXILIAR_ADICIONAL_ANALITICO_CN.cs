@@ -19,13 +19,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_ANALITICO_CN"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("IMPORTE_ADICIONAL"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUX_SUB_ADIC_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_RENGLON_IMPORTE_ANALITICO_CN","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUX_SUB_ADIC_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_RENGLON_IMPORTE_ANALITICO_CN","ID_AUXILIAR"}});
 			// The primary key is nonclustered, so this table defines no clustered index; the
 			// column order here is part of what gets compared.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ADICIONAL_ANALI"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ADICIONAL_ANALI"){IsUnique=true, IsPrimaryKey=true, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN","ID_SUBAUXILIAR"}});
 			// A second unique index over the same three key columns as the primary key; it is
 			// listed separately because it is a distinct named index in the database.
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ADICIONAL_ANALITICO_CN_PK"){IsUnique=true, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ADICIONAL_ANALITICO_CN_PK"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN","ID_SUBAUXILIAR"}});
 			// Two-column key into the parent auxiliary row; each column pair maps to the
 			// same-named column in AUXILIAR_ANALITICO_CN.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUX_AUX_ADIC_ANALITICO"){ReferencedTableName="AUXILIAR_ANALITICO_CN", Columns=new List<ModelForeignKeyColumn>

@@ -16,10 +16,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("IMPORTE_ADICIONAL"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUX_SUB_ADIC_RESUMEN_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_RENGLON_IMPORTE_RESUMEN_CN","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUX_SUB_ADIC_RESUMEN_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_RENGLON_IMPORTE_RESUMEN_CN","ID_AUXILIAR"}});
 			// Nonclustered primary key; unlike the analytic variant there is no extra unique index
 			// duplicating it.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ADICIONAL_RESUM"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_RESUMEN_CN","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ADICIONAL_RESUM"){IsUnique=true, IsPrimaryKey=true, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_RESUMEN_CN","ID_SUBAUXILIAR"}});
 			// Parent is AUXILIAR_ADICIONAL_RESUMEN_CN, not the plain summary auxiliary table,
 			// matched on auxiliary and summary row ids.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_AUX_AUX_ADIC_DEF"){ReferencedTableName="AUXILIAR_ADICIONAL_RESUMEN_CN", Columns=new List<ModelForeignKeyColumn>

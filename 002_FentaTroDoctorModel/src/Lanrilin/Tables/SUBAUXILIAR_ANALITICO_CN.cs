@@ -19,13 +19,13 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN"}});
 			// Key order starts with the row id here, while the unique index below starts with
 			// ID_SUBAUXILIAR; both orders are checked as written.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ANALITICO_CN"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_RENGLON_IMPORTE_ANALITICO_CN","ID_AUXILIAR","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ANALITICO_CN"){IsUnique=true, IsPrimaryKey=true, IndexType=2, Columns=new List<string>{"ID_RENGLON_IMPORTE_ANALITICO_CN","ID_AUXILIAR","ID_SUBAUXILIAR"}});
 			// Single-column index supporting the foreign key to SUBAUXILIAR.
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ANALITICO_PK"){IsUnique=true, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR","ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ANALITICO_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ANALITICO_PK"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR","ID_AUXILIAR","ID_RENGLON_IMPORTE_ANALITICO_CN"}});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_SUB_ANALITICO_SUBAUXILIAR"){ReferencedTableName="SUBAUXILIAR", Columns=new List<ModelForeignKeyColumn>
 			{
 				new ModelForeignKeyColumn{ForeignKeyColumnName="ID_SUBAUXILIAR", ReferencedColumnName="ID_SUBAUXILIAR" },

@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			// an alternate amount.
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_AF_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_ASIENTO_AF","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_AF_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_ASIENTO_AF","ID_AUXILIAR"}});
 			// Clustered primary key, so rows are stored ordered by entry, auxiliary, then
 			// sub-ledger.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_AF"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_ASIENTO_AF","ID_AUXILIAR","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_AF_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_AF"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_ASIENTO_AF","ID_AUXILIAR","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_AF_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			// Composite reference: the pair of entry and auxiliary must exist in
 			// AUXILIAR_ASIENTO_AF.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUX_ASIENTO_AUXILIAR_AF"){ReferencedTableName="AUXILIAR_ASIENTO_AF", Columns=new List<ModelForeignKeyColumn>

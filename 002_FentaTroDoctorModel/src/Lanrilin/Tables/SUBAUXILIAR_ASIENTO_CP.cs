@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_CP_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_ASIENTO_CP","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_CP_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_ASIENTO_CP","ID_AUXILIAR"}});
 			// Clustered primary key led by ID_ASIENTO_CP; GV and SB lead with ID_AUXILIAR instead.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_CP"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_ASIENTO_CP","ID_AUXILIAR","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_CP_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_CP"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_ASIENTO_CP","ID_AUXILIAR","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_CP_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			// The pair of entry and auxiliary must exist in AUXILIAR_ASIENTO_CP before a
 			// sub-ledger split can be stored.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_SUBAUXILIAR_ASIENTO_CP"){ReferencedTableName="AUXILIAR_ASIENTO_CP", Columns=new List<ModelForeignKeyColumn>

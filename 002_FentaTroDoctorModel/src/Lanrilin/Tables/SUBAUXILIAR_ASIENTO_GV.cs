@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			// Column order is auxiliary first, matching the primary key prefix below rather than
 			// the foreign key order.
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_GV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_GV"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_GV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_GV"}});
 			// Clustered key ordered auxiliary, entry, sub-ledger, which differs from the CP and IV
 			// tables.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_GV"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_GV","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_GV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_GV"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_GV","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_GV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			// Foreign key column order need not match the index order; it only pairs each column
 			// with its referenced column.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_SUBAUXILIAR_ASIENTO_GV"){ReferencedTableName="AUXILIAR_ASIENTO_GV", Columns=new List<ModelForeignKeyColumn>

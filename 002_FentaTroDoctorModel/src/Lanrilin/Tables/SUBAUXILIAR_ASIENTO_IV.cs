@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_IV"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_IV"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_IV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_ASIENTO_IV","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_IV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_ASIENTO_IV","ID_AUXILIAR"}});
 			// Clustered primary key; its first two columns repeat the non-unique index above, so
 			// that index covers the auxiliary foreign key.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_IV"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_ASIENTO_IV","ID_AUXILIAR","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_IV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_IV"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_ASIENTO_IV","ID_AUXILIAR","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_IV_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			// The pair of entry and auxiliary must exist in AUXILIAR_ASIENTO_IV.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_SUBAUXILIAR_ASIENTO_IV"){ReferencedTableName="AUXILIAR_ASIENTO_IV", Columns=new List<ModelForeignKeyColumn>
 			{

@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			// Auxiliary-first order matches the clustered key prefix, not the entry-first order
 			// used by CP and IV.
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_SB_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_SB"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_SB_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_SB"}});
 			// Clustered primary key; a sub-ledger may appear once per auxiliary of each entry.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_SB"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_SB","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_SB_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_SB"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_AUXILIAR","ID_ASIENTO_SB","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_SB_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			// The referenced AUXILIAR_ASIENTO_SB row is found by entry and auxiliary together.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_SUBAUXILIAR_ASIENTO_SB"){ReferencedTableName="AUXILIAR_ASIENTO_SB", Columns=new List<ModelForeignKeyColumn>
 			{

@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
 			this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 			this.Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId=60, MaxLength=8, IsNullable=false});
 			// Four-column index matching the first four primary key columns, in the same order.
-			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_SU_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU","ID_AUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_ASIENTO_SU_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU","ID_AUXILIAR"}});
 			// Five-column clustered key: one row per sub-ledger for each auxiliary of each
 			// numbered line.
-			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_SU"){IsUnique=true, IsPrimaryKey=true, IndexType=ModelIndex.SqlIndexType.CLUSTERED, Columns=new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU","ID_AUXILIAR","ID_SUBAUXILIAR"}});
-			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_SU_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=ModelIndex.SqlIndexType.NONCLUSTERED, Columns=new List<string>{"ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("PK_SUBAUXILIAR_ASIENTO_SU"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU","ID_AUXILIAR","ID_SUBAUXILIAR"}});
+			this.Indexes.Add(new ModelIndex("SUBAUXILIAR_ASIENTO_SU_FK"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ID_SUBAUXILIAR"}});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_SUBAUX_ASIENTO_SU"){ReferencedTableName="SUBAUXILIAR", Columns=new List<ModelForeignKeyColumn>
 			{
 				new ModelForeignKeyColumn{ForeignKeyColumnName="ID_SUBAUXILIAR", ReferencedColumnName="ID_SUBAUXILIAR" },

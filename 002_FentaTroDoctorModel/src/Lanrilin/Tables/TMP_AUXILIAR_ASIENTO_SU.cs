@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.ModelState;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

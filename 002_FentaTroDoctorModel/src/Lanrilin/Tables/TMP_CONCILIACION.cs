@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -35,7 +33,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // The clustered key is the pair (ID_INF, ID_MOVIMIENTO). A movement id may repeat
             // across reports but not within one report.
             Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_INF", 
                     "ID_MOVIMIENTO" }});
         }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -28,35 +26,35 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // The IX_n names are positional, one per lookup column. Renaming or reordering them
             // makes the checker see a missing index and an extra one.
             Indexes.Add(new ModelIndex("IX_0")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_DETALLE_EXTRACTO"}});
             Indexes.Add(new ModelIndex("IX_1")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA05"}});
             Indexes.Add(new ModelIndex("IX_2")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA05_EFECTIVO"}});
             Indexes.Add(new ModelIndex("IX_3")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA14"}});
             Indexes.Add(new ModelIndex("IX_4")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA14_RECH"}});
             Indexes.Add(new ModelIndex("IX_5")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA15"}});
             Indexes.Add(new ModelIndex("IX_6")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_SBA15_RECH"}});
             // ID_INF is indexed alone so a report's rows can be found, or cleared, without
             // scanning the table.
             Indexes.Add(new ModelIndex("IX_7")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string>{
                     "ID_INF"}});
             // This index name is shorter than the table name, so the checker must match this exact
             // string rather than one derived from the table.
             Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO" }});
             // Only ID_DETALLE_EXTRACTO is constrained. A non-null value must exist in
             // DETALLE_EXTRACTO, and null skips the check.

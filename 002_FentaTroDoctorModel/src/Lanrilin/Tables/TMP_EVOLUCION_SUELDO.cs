@@ -1,5 +1,3 @@
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -24,7 +22,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("TIPO_FICHADA")  {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             // Only the surrogate id is unique, so the same punch can be stored twice.
             Indexes.Add(new ModelIndex("PK_TMP_FICHADA")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_TMP_FICHADA" }});
         }
     }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("ID_INF")  {SystemTypeId = 167, MaxLength = 40, IsNullable = false});
             // With the key (ID_INF, ID_DATO_FIJO), an id can appear once per report.
             Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_INF", 
                     "ID_DATO_FIJO" }});
         }

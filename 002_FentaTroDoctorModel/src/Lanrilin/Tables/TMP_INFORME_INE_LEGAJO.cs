@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("ID_LEGAJO")  {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // The composite key rejects the same ID_LEGAJO twice within one ID_INF.
             Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_LEGAJO")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_INF", 
                     "ID_LEGAJO" }});
         }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -55,7 +53,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // This primary key is nonclustered, unlike TMP_CONCILIACION's. The table is left as a
             // heap, and the checker will flag a clustered key as different.
             Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 2,Columns = new List<string>{
                     "ID_INF", 
                     "ID_CUENTA", 
                     "ID_AUXILIAR" }});

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -54,7 +52,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // This is a nonclustered primary key on (ID_INF, ID_CUENTA), giving one row per
             // account per report.
             Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 2,Columns = new List<string>{
                     "ID_INF", 
                     "ID_CUENTA" }});
         }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -17,7 +15,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // The key order is (ID_RUBRO_CN, ID_CUENTA, ID_INF), unlike the other tables, which
             // start with ID_INF. The checker compares the order, so do not sort these columns.
             Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string>{
                     "ID_RUBRO_CN", 
                     "ID_CUENTA", 
                     "ID_INF" }});

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -51,7 +49,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             // This is a four-column nonclustered primary key, in the order ID_INF, ID_CUENTA,
             // ID_AUXILIAR, ID_SUBAUXILIAR. The order matters to the checker.
             Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 2,Columns = new List<string>{
                     "ID_INF", 
                     "ID_CUENTA", 
                     "ID_AUXILIAR", 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Base;
-using FentaTro.SqlClient;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Lanrilin.Tables
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO")  {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // The nonclustered key gives one row per entry type per report.
             Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,Columns = new List<string>{
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 2,Columns = new List<string>{
                     "ID_INF", 
                     "ID_TIPO_ASIENTO" }});
         }

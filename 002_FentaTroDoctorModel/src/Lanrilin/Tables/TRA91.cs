@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Zen.Model;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {

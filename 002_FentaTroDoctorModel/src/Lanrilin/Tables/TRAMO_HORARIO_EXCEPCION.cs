@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Core.Serialization;
 
 namespace FentaTro.Doctor.Model.Lanrilin.Tables
 {
