@@ -29,27 +29,27 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // Every text column in this model uses SystemTypeId 167. They differ only in
                 // MaxLength: 30 here, 1 for DEBE_HABER and 20 for FILLER.
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // MaxLength 1 allows a single character per row.
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // Also nullable, like all columns except the ID. The expected definition includes
                 // it even though no index in this table uses it.
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // This is the only column declared not nullable. It is also the sole column of the
                 // primary key, and a primary key column cannot hold NULL. The name is built from
@@ -57,40 +57,40 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_64") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 // MONTO and UNIDADES share one definition: type 106, MaxLength 13, nullable. If
                 // one of them changes, check whether the other should change with it.
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // Same type and length as COD_CTA. It leads both IX_0 and IX_2, so a change to its
                 // type or length affects what those two indexes are expected to cover.
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // Second key column of the unique index IX_2. Its type and length are part of what
                 // makes each N_ASIENTO/RENGLON pair distinct.
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The index columns are listed in key order, not alphabetically. Here N_ASIENTO
                 // comes before COD_CTA. Swapping them would describe a different composite index,
                 // so the list order must match the live key order.
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -100,8 +100,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // COD_CTA is only the second key of IX_0. A single-column index on it is therefore
                 // not covered by IX_0, and both entries describe real, separate indexes.
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
@@ -111,8 +111,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // for each N_ASIENTO/RENGLON pair. Marking it non-unique here would make every
                 // correctly built table report a difference.
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -123,8 +123,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // 1; the other three use 2. Unlike IX_0 to IX_2, whose names repeat in every
                 // table, the key name carries the table suffix and must change with it.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_64") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_64",
@@ -148,52 +148,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The single non-nullable column, carrying this table's suffix.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_65") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -201,16 +201,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -219,8 +219,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The key name and its one column both end in _65, matching the table.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_65") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_65",
@@ -242,53 +242,53 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The only column with IsNullable false. That is required because it forms the
                 // primary key.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_66") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -296,16 +296,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -315,8 +315,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // The primary key is defined on the suffixed ID column alone. It is the only index
                 // here marked as primary key.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_66") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_66",
@@ -338,53 +338,53 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The suffixed ID column, declared not nullable so that it can serve as the
                 // primary key.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_67") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -392,16 +392,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -411,8 +411,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // The key name and its column both end in _67. The unsuffixed index names IX_0 to
                 // IX_2 are shared by all tables.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_67") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_67",
@@ -434,52 +434,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The suffixed, non-nullable ID column that backs the primary key.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_68") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -487,16 +487,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -506,8 +506,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // The primary key for suffix 68. It is unique, marked IsPrimaryKey, and IndexType
                 // 1.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_68") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_68",
@@ -530,52 +530,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The only non-nullable column, named "ID_" + table name.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_69") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -583,16 +583,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -601,8 +601,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The key on the suffixed ID column, one per table.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_69") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_69",
@@ -628,52 +628,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The only non-nullable column, with the one-digit suffix.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_7") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -681,16 +681,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -699,8 +699,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The key name and its column use the same unpadded suffix 7 as the table.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_7") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_7",
@@ -722,52 +722,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The not-nullable ID column for suffix 70, which the primary key is built on.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_70") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -775,16 +775,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -793,8 +793,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The only unique index besides IX_2, and the only index marked as primary key.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_70") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_70",
@@ -816,52 +816,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The suffixed ID column. It is the single column without NULLs.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_71") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -869,16 +869,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -887,8 +887,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The primary key for suffix 71, on the ID column alone.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_71") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_71",
@@ -909,52 +909,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The non-nullable ID column that backs PK_ACT_CNA11_72.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_72") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -962,16 +962,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -980,8 +980,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // Unique, marked as primary key, IndexType 1, and carrying this table's suffix.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_72") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_72",
@@ -1002,52 +1002,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The only column declared not nullable, named after the table.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_73") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -1055,16 +1055,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -1073,8 +1073,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                     });
                 // The primary key name repeats the table name after "PK_".
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_73") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_73",
@@ -1098,52 +1098,52 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 Columns.Add(new Doctor.Model.ModelColumn("COD_CTA") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("CONCEPTO") {
                         SystemTypeId = 167,
                         MaxLength = 30,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("DEBE_HABER") {
                         SystemTypeId = 167,
                         MaxLength = 1,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("FILLER") {
                         SystemTypeId = 167,
                         MaxLength = 20,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 // The suffixed ID column, not nullable, and the sole key column.
                 Columns.Add(new Doctor.Model.ModelColumn("ID_ACT_CNA11_74") {
                         SystemTypeId = 56,
                         MaxLength = 4,
-                        IsNullable = (bool?)false,
+                        IsNullable = false,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("MONTO") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("N_ASIENTO") {
                         SystemTypeId = 62,
                         MaxLength = 8,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("RENGLON") {
                         SystemTypeId = 52,
                         MaxLength = 2,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Columns.Add(new Doctor.Model.ModelColumn("UNIDADES") {
                         SystemTypeId = 106,
                         MaxLength = 13,
-                        IsNullable = (bool?)true,
+                        IsNullable = true,
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_0") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -1151,16 +1151,16 @@ namespace FentaTro.Doctor.Model.Model_1411001
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_1") {
-                        IsUnique = (bool?)false,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = false,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "COD_CTA",
                         },
                     });
                 Indexes.Add(new Doctor.Model.ModelIndex("IX_2") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)false,
+                        IsUnique = true,
+                        IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string> {
                                 "N_ASIENTO",
@@ -1170,8 +1170,8 @@ namespace FentaTro.Doctor.Model.Model_1411001
                 // The primary key for the last table. Like the others, it sits on the ID column
                 // alone.
                 Indexes.Add(new Doctor.Model.ModelIndex("PK_ACT_CNA11_74") {
-                        IsUnique = (bool?)true,
-                        IsPrimaryKey = (bool?)true,
+                        IsUnique = true,
+                        IsPrimaryKey = true,
                         IndexType = 1,
                         Columns = new List<string> {
                                 "ID_ACT_CNA11_74",

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.SqlServer.Types;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

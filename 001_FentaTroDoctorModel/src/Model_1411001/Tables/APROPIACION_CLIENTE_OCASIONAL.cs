@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
-	using FentaTro.Common;
 
 	public class APROPIACION_CLIENTE_OCASIONAL : ModelTable
 	{
@@ -12,11 +11,11 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
 			this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			this.Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
-			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_COMPROBANTE_CLIENTE_OCASIONAL"})});
-			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_OCASIONAL_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_COMPROBANTE_CLIENTE_OCASIONAL","ID_TIPO_AUXILIAR"})});
-			this.Indexes.Add(new ModelIndex("PK_APROPIACION_CLIENTE_OCASION") {IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_APROPIACION_CLIENTE_OCASIONAL"})});
-			this.Indexes.Add(new ModelIndex("REGLA_APROPIACION_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_REGLA_APROPIACION"})});
-			this.Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROP_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_TIPO_AUXILIAR"})});
+			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_COMPROBANTE_CLIENTE_OCASIONAL"})});
+			this.Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_OCASIONAL_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_COMPROBANTE_CLIENTE_OCASIONAL","ID_TIPO_AUXILIAR"})});
+			this.Indexes.Add(new ModelIndex("PK_APROPIACION_CLIENTE_OCASION") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_APROPIACION_CLIENTE_OCASIONAL"})});
+			this.Indexes.Add(new ModelIndex("REGLA_APROPIACION_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_REGLA_APROPIACION"})});
+			this.Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROP_CLIENTE_OCASIONAL_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new string[]{"ID_TIPO_AUXILIAR"})});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_CLIENTE_OCASIONAL") {ReferencedTableName = "COMPROBANTE_CLIENTE_OCASIONAL", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[]{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_COMPROBANTE_CLIENTE_OCASIONAL", ReferencedColumnName = "ID_COMPROBANTE_CLIENTE_OCASIONAL"}})});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_CLIENTE_OCASIONAL") {ReferencedTableName = "REGLA_APROPIACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[]{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_REGLA_APROPIACION", ReferencedColumnName = "ID_REGLA_APROPIACION"}})});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_APROP_CLIENTE_OCASIONAL") {ReferencedTableName = "TIPO_AUXILIAR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[]{new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TIPO_AUXILIAR", ReferencedColumnName = "ID_TIPO_AUXILIAR"}})});

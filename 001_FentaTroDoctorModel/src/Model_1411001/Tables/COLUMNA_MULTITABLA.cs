@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_MULTITABLA"
                 }
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COLUMNA_MULTITABLA"
                 }
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             this.ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_MULTITABLA_MULTITABLA_COLUMNAS_MULTITABLA")
             {
                 ReferencedTableName = "MULTITABLA",
-                Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+                Columns = new List<ModelForeignKeyColumn>()
                 {
                     new ModelForeignKeyColumn()
                     {

@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "NRO_COLUMNA_PREVIRED"
                 }
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COLUMNA_PREVIRED"
                 }
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_SECCION_PREVIRED"
                 }
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             this.ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_PREVIRED_SECCION_COLUMNA_PRE_SECCION_PREVIRED")
             {
                 ReferencedTableName = "SECCION_PREVIRED",
-                Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+                Columns = new List<ModelForeignKeyColumn>()
                 {
                     new ModelForeignKeyColumn()
                     {

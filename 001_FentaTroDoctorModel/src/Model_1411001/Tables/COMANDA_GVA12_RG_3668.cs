@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "COD_CLIENT",
                     "FECHA_EMIS"
@@ -119,7 +119,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "T_COMP",
                     "N_COMP"
@@ -131,14 +131,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>() { "ID_COMANDA" }
+                Columns = new List<string>() { "ID_COMANDA" }
             });
             this.Indexes.Add(new ModelIndex("PK_COMANDA_GVA12_RG_3668")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COMANDA_GVA12_RG_3668"
                 }

@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "NUMERO_VOUCHER",
                     "ID_COMANDA_APLICA"
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COMANDA_VOUCHER"
                 }

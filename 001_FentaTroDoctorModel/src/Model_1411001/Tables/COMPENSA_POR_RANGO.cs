@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_LEGAJO"
                 }
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_LEGAJO",
                     "DESDE_COMPENSACION"
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             this.ForeignKeys.Add(new ModelForeignKey("FK_COMPENSA_POR_RANGO_LEGAJO_RE_COMPEN_LEGAJO_RE")
             {
                 ReferencedTableName = "LEGAJO_RE",
-                Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+                Columns = new List<ModelForeignKeyColumn>()
                 {
                     new ModelForeignKeyColumn()
                     {

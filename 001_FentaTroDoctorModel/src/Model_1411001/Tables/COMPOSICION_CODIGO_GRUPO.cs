@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COMPOSICION_CODIGO",
                     "CODIGO_GRUPO"
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COMPOSICION_CODIGO_GRUPO"
                 }
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             this.ForeignKeys.Add(new ModelForeignKey("FK_COMPOSICION_CODIGO_GRUPO_ID_COMPOSICION_CODIGO")
             {
                 ReferencedTableName = "COMPOSICION_CODIGO",
-                Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+                Columns = new List<ModelForeignKeyColumn>()
                 {
                     new ModelForeignKeyColumn()
                     {

@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_CUENTA"
                 }
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = false,
                 IsPrimaryKey = false,
                 IndexType = (byte) 2,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "NCOMP_IN_V"
                 }
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
                 IsUnique = true,
                 IsPrimaryKey = true,
                 IndexType = (byte) 1,
-                Columns = (ICollection<string>) new List<string>()
+                Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_CLIENTE_OCASIONAL"
                 }
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             this.ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_OCASIONAL_CUENTA")
             {
                 ReferencedTableName = "CUENTA",
-                Columns = (ICollection<ModelForeignKeyColumn>) new List<ModelForeignKeyColumn>()
+                Columns = new List<ModelForeignKeyColumn>()
                 {
                     new ModelForeignKeyColumn()
                     {

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Base;
 
     /// <summary>
     /// Reference shape of COMPROBANTE_COTIZACION_SB. The type ids and lengths follow the SQL Server

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Base;
 
     /// <summary>
     /// Reference shape of CONCEPTO_CP, a coded concept with an optional account link.

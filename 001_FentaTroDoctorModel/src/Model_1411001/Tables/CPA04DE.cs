@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"NRO_RECEP"}
             });
             // Non-unique, so the same column combination may repeat. Column order matters: a
@@ -51,21 +51,21 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"N_CUIT_PRO", "T_DOC_DTE", "N_COMP"}
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"FE_EMISION"}
             });
             Indexes.Add(new ModelIndex("IX_3")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"FE_ACE_REC"}
             });
             // The primary key name follows the PK_ plus table name pattern used by every table
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA04DE"}
             });
         }

@@ -34,21 +34,21 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"N_CUIT_PRO", "NOM_XML"}
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"FE_RECEP"}
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"FE_AVI_LEC"}
             });
             // The one unique secondary index in this table. Rows with duplicate NRO_RECEP values
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"NRO_RECEP"}
             });
             // The primary key is on the identity column, separate from the unique NRO_RECEP index.
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA04EN"}
             });
         }

@@ -26,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"TCOMP_IN_C", "NCOMP_IN_C"}
             });
             Indexes.Add(new ModelIndex("PK_CPA04TY")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA04TY"}
             });
         }

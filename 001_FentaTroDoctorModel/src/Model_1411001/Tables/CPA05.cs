@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"COD_PROVEE", "T_COMP_FAC", "N_COMP_FAC", "FECHA_VTO"}
             });
             // Shares the leading COD_PROVEE column with IX_0 but continues with the _CAN columns
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"COD_PROVEE", "T_COMP_CAN", "N_COMP_CAN"}
             });
             // The primary key is on the int identity ID_CPA05 only.
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA05"}
             });
         }

@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"COD_PROVEE", "N_ORD_PAGO", "VTO_DOC"}
             });
             // A separate index on VTO_DOC alone. Date lookups that ignore supplier and order
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"VTO_DOC"}
             });
             // The primary key is on the int identity column.
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA07"}
             });
         }

@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"TIPO_ASIEN", "RENGLON"}
             });
             // Non-unique, with CONCEP_ASI first. It does not serve lookups by TIPO_ASIEN alone.
@@ -37,14 +37,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = SQLiteIndexTypeFlags.Index,
+                IndexType = 2,
                 Columns = new List<string> {"CONCEP_ASI", "TIPO_ASIEN"}
             });
             Indexes.Add(new ModelIndex("PK_CPA09")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = SQLiteIndexTypeFlags.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string> {"ID_CPA09"}
             });
         }

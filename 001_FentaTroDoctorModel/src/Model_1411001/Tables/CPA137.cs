@@ -124,12 +124,12 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // COD_PERFIL is nullable but uniquely indexed. SQL Server lets a unique index hold
             // only one NULL, so at most one profile can lack a code.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "COD_PERFIL" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERFIL" } });
             // This index on the description is non-unique, so duplicate descriptions are allowed.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "DESCRIPCIO" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIPCIO" } });
             // The clustered primary key is on the int surrogate, not on the business code. Only
             // one index per table may be clustered.
-            this.Indexes.Add(new ModelIndex("PK_CPA137") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.IndexType.Clustered, Columns = new List<string> { "ID_CPA137" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA137") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA137" } });
         }
     }
 }

@@ -19,10 +19,10 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // The unique index is on the password column, not on the user. Two rows can never hold
             // the same password text, and only one row may leave it NULL.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "CONTRASENI" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CONTRASENI" } });
             // User names are not unique here, so one user can have several rows.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "USUARIO" } });
-            this.Indexes.Add(new ModelIndex("PK_CPA138") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.IndexType.Clustered, Columns = new List<string> { "ID_CPA138" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "USUARIO" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA138") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA138" } });
         }
     }
 }

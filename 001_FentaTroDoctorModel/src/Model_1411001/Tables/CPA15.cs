@@ -33,13 +33,13 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // IX_0 and IX_1 index the same pair in opposite orders. Each serves lookups that start
             // from a different column, and both enforce that a supplier and article pair occurs
             // once.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "COD_PROVEE", "COD_ARTICU" } });
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "COD_ARTICU", "COD_PROVEE" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "COD_ARTICU" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "COD_PROVEE" } });
             // The synonym pair is indexed both ways but is not unique, so two articles of one
             // supplier may share a synonym code.
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "COD_SINONI", "COD_PROVEE" } });
-            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "COD_PROVEE", "COD_SINONI" } });
-            this.Indexes.Add(new ModelIndex("PK_CPA15") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.IndexType.Clustered, Columns = new List<string> { "ID_CPA15" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_SINONI", "COD_PROVEE" } });
+            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "COD_SINONI" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA15" } });
 
             // ID_MEDIDA_COMPRA must reference an existing ID_MEDIDA in MEDIDA. A NULL passes the
             // constraint, so the purchase unit stays optional.

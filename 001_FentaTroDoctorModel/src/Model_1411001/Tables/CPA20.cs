@@ -37,8 +37,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // The document type and number pair is unique. Because the number may be NULL, each
             // document type can have only one row with no number.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Sql.IndexType.NonClusteredIndex, Columns = new List<string> { "TCOMP_IN_C", "NCOMP_IN_C" } });
-            this.Indexes.Add(new ModelIndex("PK_CPA20") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.IndexType.Clustered, Columns = new List<string> { "ID_CPA20" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TCOMP_IN_C", "NCOMP_IN_C" } });
+            this.Indexes.Add(new ModelIndex("PK_CPA20") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA20" } });
         }
     }
 }

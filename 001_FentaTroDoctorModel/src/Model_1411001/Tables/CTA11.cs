@@ -1,19 +1,6 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Engine.Definition;
-using FentaTro.Doctor.Repository;
-using FentaTro.Doctor.Repository.Imp;
-using FentaTro.Doctor.Repository.Imp.Contract;
-using FentaTro.Sql.Dom;
-using FentaTro.Sql.Extensions;
-using FentaTro.Sql.Syntax;
-using FentaTro.Sql.Tokenization;
-using FentaTro.Doctor.Engine.Process;
-using FentaTro.Doctor.Engine.Render;
-using FentaTro.Doctor.Engine.Render.SqlCode;
-using FentaTro.Doctor.Extension;
 using FentaTro.Doctor.Model;
-using Drabetor.SqlDoctor.Model.Tables;
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     /// <summary>

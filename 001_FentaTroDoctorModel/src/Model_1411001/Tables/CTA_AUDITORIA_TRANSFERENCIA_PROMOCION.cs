@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
     using FentaTro.Sql;
-    using FentaTro.Sql.Attributes;
 
     /// <summary>
     /// Auditoria de exportacion de promociones.

@@ -86,42 +86,42 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			// Index names are short positional labels, not the names of the live indexes. The
 			// comparison presumably matches on the column lists, so column order inside each index
 			// is significant.
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL"
 			}});
 
 			// IX_1 to IX_4 share the leading pair ID_CTA_ENCABEZADO_COMANDA, FECHA_COMERCIAL and
 			// differ only in their third column.
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_ENCABEZADO_COMANDA",
 				"FECHA_COMERCIAL",
 				"ID_CTA_ARTICULO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_ENCABEZADO_COMANDA",
 				"FECHA_COMERCIAL",
 				"TIPO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_ENCABEZADO_COMANDA",
 				"FECHA_COMERCIAL",
 				"ID_CTA_SEPARADOR"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_ENCABEZADO_COMANDA",
 				"FECHA_COMERCIAL",
 				"HORA"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_SUCURSAL"
@@ -129,14 +129,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// IX_6 and IX_7 hold the same three columns with the last two swapped. Both are
 			// expected, so they are not duplicates.
-			Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_SUCURSAL",
 				"ID_CTA_ARTICULO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_ARTICULO",
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			}});
 
 			// IX_8 is the non-unique twin of IX_9. It uses FECHA_COMERCIAL where IX_9 uses FECHA.
-			Indexes.Add(new ModelIndex("IX_8"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_8"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_COMANDA_ORIGEN",
 				"RENGLON_ORIGEN",
@@ -153,14 +153,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// This is the only unique secondary index. A source order and line number may appear
 			// once per FECHA value, and FECHA is nullable.
-			Indexes.Add(new ModelIndex("IX_9"){ IsUnique = true, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_9"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_COMANDA_ORIGEN",
 				"RENGLON_ORIGEN",
 				"FECHA"
 			}});
 
-			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_COMANDA"){ IsUnique = true, IsPrimaryKey = true, IndexType = (int)IndexType.Clustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_COMANDA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_DETALLE_COMANDA"
 			}});

@@ -24,12 +24,12 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_SUCURSAL"
@@ -37,20 +37,20 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// IX_2 and IX_4 hold the same three columns in a different order. IX_1 and IX_3 are
 			// their two-column prefixes. All four are expected separately.
-			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_SUCURSAL",
 				"ID_CTA_ARTICULO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_ARTICULO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_ARTICULO",
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// Uniqueness of a dispatch line is per business date, dispatch number, line number and
 			// branch. All four columns are non-nullable.
-			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = true, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"NRO_DESPACHO",
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// The primary key is the clustered index. The natural key in IX_5 is enforced only as
 			// a non-clustered unique index.
-			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_DESPACHO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (int)IndexType.Clustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_DESPACHO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_DETALLE_DESPACHO"
 			}});

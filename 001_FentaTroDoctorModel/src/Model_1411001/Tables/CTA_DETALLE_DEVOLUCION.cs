@@ -31,24 +31,24 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			Columns.Add(new ModelColumn("RENGLON_DEVUELTO_ORIGEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("RENGLON_ORIGEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_TIPO_TURNO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_USUARIO"
 			}});
 
-			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"FECHA_COMERCIAL",
 				"ID_CTA_MOTIVO_DEVOLUCION"
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			// A returned origin line may be recorded only once per source order: the pair
 			// ID_COMANDA_ORIGEN, RENGLON_DEVUELTO_ORIGEN is unique with no date component, unlike
 			// IX_9 in the order table.
-			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = true, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_COMANDA_ORIGEN",
 				"RENGLON_DEVUELTO_ORIGEN"
@@ -65,14 +65,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
 			// This index mirrors IX_8 of the order table, with the same three columns in the same
 			// order.
-			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = (int)IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_COMANDA_ORIGEN",
 				"RENGLON_ORIGEN",
 				"FECHA_COMERCIAL"
 			}});
 
-			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_DEVOLUCION"){ IsUnique = true, IsPrimaryKey = true, IndexType = (int)IndexType.Clustered, Columns = new System.Collections.Generic.List<string>
+			Indexes.Add(new ModelIndex("PK_CTA_DETALLE_DEVOLUCION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>
 			{
 				"ID_CTA_DETALLE_DEVOLUCION"
 			}});

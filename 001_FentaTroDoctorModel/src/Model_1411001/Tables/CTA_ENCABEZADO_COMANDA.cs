@@ -1,4 +1,3 @@
-using FentaTro.Legacy.Attach;
 using FentaTro.Sql;
 using System.Collections.Generic;
 

@@ -99,13 +99,13 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[T_COMP]		CHAR (3) NOT NULL,
 			this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
 					//	CONSTRAINT [IX_0] UNIQUE NONCLUSTERED ([T_COMP] ASC, [N_COMP] ASC, [NRO_SUCURS] ASC, [N_RENGL_V] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"T_COMP", "N_COMP", "NRO_SUCURS", "N_RENGL_V"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"T_COMP", "N_COMP", "NRO_SUCURS", "N_RENGL_V"}});
 					//	CONSTRAINT [IX_1] NONCLUSTERED ([COD_TIPO_PROMOCION] ASC, [DESC_TIPO_PROMOCION] ASC)
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION"}});
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION"}});
 					//	CONSTRAINT [IX_2] NONCLUSTERED ([COD_PROMOCION] ASC, [DESC_PROMOCION] ASC)
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"COD_PROMOCION", "DESC_PROMOCION"}});
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"COD_PROMOCION", "DESC_PROMOCION"}});
 					//	CONSTRAINT [PK_CTA_RENGLON_FACTURA_PROMOCION] PRIMARY KEY CLUSTERED ([ID_CTA_RENGLON_FACTURA_PROMOCION] ASC)    
-			this.Indexes.Add(new ModelIndex("PK_CTA_RENGLON_FACTURA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_RENGLON_FACTURA_PROMOCION"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_RENGLON_FACTURA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_RENGLON_FACTURA_PROMOCION"}});
 					//	CONSTRAINT [CTA_PROMOCION_FACTURA_CTA_RENGLON_FACTURA_PROMOCION] FOREIGN KEY ([ID_CTA_PROMOCION_FACTURA]) REFERENCES [dbo].[CTA_PROMOCION_FACTURA] ([ID_CTA_PROMOCION_FACTURA]),
 			this.ForeignKeys.Add(new ModelForeignKey("CTA_PROMOCION_FACTURA_CTA_RENGLON_FACTURA_PROMOCION") { ReferencedTableName = "CTA_PROMOCION_FACTURA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CTA_PROMOCION_FACTURA", ReferencedColumnName = "ID_CTA_PROMOCION_FACTURA"}}});
 					//	CONSTRAINT [FK_CTA_RENGLON_FACTURA_PROMOCION_SUCURSAL] FOREIGN KEY ([ID_SUCURSAL]) REFERENCES [dbo].[SUCURSAL] ([ID_SUCURSAL]),

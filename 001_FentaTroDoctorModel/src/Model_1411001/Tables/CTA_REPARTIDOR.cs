@@ -29,13 +29,13 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[NOMBRE]		CHAR (20) NULL,
 			this.Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 					//	CONSTRAINT [IX_0] NONCLUSTERED ([NOMBRE] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"NOMBRE"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"NOMBRE"}});
 					//	CONSTRAINT [IX_1] UNIQUE NONCLUSTERED ([COD_REPARTIDOR] ASC)
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"COD_REPARTIDOR"}});
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"COD_REPARTIDOR"}});
 					//	CONSTRAINT [IX_2] UNIQUE NONCLUSTERED ([COD_CTA_REPARTIDOR] ASC)
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"COD_CTA_REPARTIDOR"}});
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"COD_CTA_REPARTIDOR"}});
 					//	CONSTRAINT [PK_CTA_REPARTIDOR] PRIMARY KEY CLUSTERED ([ID_CTA_REPARTIDOR] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_REPARTIDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_REPARTIDOR"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_REPARTIDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_REPARTIDOR"}});
 		}
 	}
 }

@@ -33,9 +33,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[ID_SUCURSAL]		INT NOT NULL,
 			this.Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 					//	CONSTRAINT [IX_1] UNIQUE NONCLUSTERED ([ID_SUCURSAL] ASC, [COD_TRA47] ASC)
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_SUCURSAL", "COD_TRA47"}});
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_SUCURSAL", "COD_TRA47"}});
 					//	CONSTRAINT [PK_CTA_REPARTIDOR_RESTO_POR_SUCURSAL] PRIMARY KEY CLUSTERED ([ID_CTA_REPARTIDOR_RESTO_POR_SUCURSAL] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_REPARTIDOR_RESTO_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_REPARTIDOR_RESTO_POR_SUCURSAL"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_REPARTIDOR_RESTO_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_REPARTIDOR_RESTO_POR_SUCURSAL"}});
 					//	CONSTRAINT [FK_SUCURSAL_CTA_REPARTIDOR_RESTO_POR_SUCURSAL] FOREIGN KEY ([ID_SUCURSAL]) REFERENCES [dbo].[SUCURSAL] ([ID_SUCURSAL])
 			this.ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_REPARTIDOR_RESTO_POR_SUCURSAL") { ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"}}});
 		}

@@ -25,11 +25,11 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[ID_CTA_RUBRO_COMERCIAL]		INT NOT NULL,
 			this.Columns.Add(new ModelColumn("ID_CTA_RUBRO_COMERCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 					//	CONSTRAINT [IX_0] UNIQUE NONCLUSTERED ([COD_CTA_RUBRO_COMERCIAL] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"COD_CTA_RUBRO_COMERCIAL"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"COD_CTA_RUBRO_COMERCIAL"}});
 					//	CONSTRAINT [IX_1] NONCLUSTERED ([DESC_CTA_RUBRO_COMERCIAL] ASC)
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"DESC_CTA_RUBRO_COMERCIAL"}});
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"DESC_CTA_RUBRO_COMERCIAL"}});
 					//	CONSTRAINT [PK_CTA_RUBRO_COMERCIAL] PRIMARY KEY CLUSTERED ([ID_CTA_RUBRO_COMERCIAL] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_RUBRO_COMERCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_RUBRO_COMERCIAL"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_RUBRO_COMERCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_RUBRO_COMERCIAL"}});
 		}
 	}
 }

@@ -50,19 +50,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[ID_SUCURSAL]		INT NOT NULL,
 			this.Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 					//	CONSTRAINT [IX_0] UNIQUE NONCLUSTERED ([FECHA_IMPORTACION] ASC, [ID_SUCURSAL] ASC, [ID_CTA_ARTICULO] ASC, [ID_CTA_DEPOSITO] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO"}});
 					//	CONSTRAINT [IX_1] NONCLUSTERED ([ID_SUCURSAL] ASC, [ID_CTA_ARTICULO] ASC, [ID_CTA_DEPOSITO] ASC)
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO"}});
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO"}});
 					//	CONSTRAINT [IX_2] NONCLUSTERED ([ID_CTA_ARTICULO] ASC)
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_CTA_ARTICULO"}});
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_CTA_ARTICULO"}});
 					//	CONSTRAINT [IX_3] NONCLUSTERED 
-			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_SALDO_ARTICULO_DEPOSITO", "ID_CTA_ARTICULO", "FECHA"}});
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_SALDO_ARTICULO_DEPOSITO", "ID_CTA_ARTICULO", "FECHA"}});
 					//	CONSTRAINT [IX_4] NONCLUSTERED 
-			this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_CTA_DEPOSITO", "FECHA", "ID_CTA_ARTICULO", "ID_SUCURSAL", "ID_CTA_SALDO_ARTICULO_DEPOSITO"}});
+			this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_CTA_DEPOSITO", "FECHA", "ID_CTA_ARTICULO", "ID_SUCURSAL", "ID_CTA_SALDO_ARTICULO_DEPOSITO"}});
 					//	CONSTRAINT [IX_5] NONCLUSTERED 
-			this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO", "FECHA"}});
+			this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"ID_SUCURSAL", "ID_CTA_ARTICULO", "ID_CTA_DEPOSITO", "FECHA"}});
 					//	CONSTRAINT [PK_CTA_SALDO_ARTICULO_DEPOSITO] PRIMARY KEY CLUSTERED ([ID_CTA_SALDO_ARTICULO_DEPOSITO] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_ARTICULO_DEPOSITO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_SALDO_ARTICULO_DEPOSITO"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_ARTICULO_DEPOSITO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_SALDO_ARTICULO_DEPOSITO"}});
 					//	CONSTRAINT [FK_CTA_SALDO_ARTICULO_DEPOSITO_CTA_ARTICULO] FOREIGN KEY ([ID_CTA_ARTICULO]) REFERENCES [dbo].[CTA_ARTICULO] ([ID_CTA_ARTICULO]),
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_ARTICULO_DEPOSITO_CTA_ARTICULO") { ReferencedTableName = "CTA_ARTICULO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CTA_ARTICULO", ReferencedColumnName = "ID_CTA_ARTICULO"}}});
 					//	CONSTRAINT [FK_CTA_SALDO_ARTICULO_DEPOSITO_CTA_DEPOSITO] FOREIGN KEY ([ID_CTA_DEPOSITO]) REFERENCES [dbo].[CTA_DEPOSITO] ([ID_CTA_DEPOSITO]),

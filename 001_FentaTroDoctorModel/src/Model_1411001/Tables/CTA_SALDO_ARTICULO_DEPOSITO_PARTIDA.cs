@@ -43,9 +43,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[N_PARTIDA]		CHAR (25) NOT NULL,
 			this.Columns.Add(new ModelColumn("N_PARTIDA") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
 					//	CONSTRAINT [IX_0] UNIQUE NONCLUSTERED ([FECHA_IMPORTACION] ASC, [ID_SUCURSAL] ASC, [ID_CTA_DEPOSITO] ASC, [ID_CTA_ARTICULO] ASC, [N_PARTIDA] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_DEPOSITO", "ID_CTA_ARTICULO", "N_PARTIDA"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_DEPOSITO", "ID_CTA_ARTICULO", "N_PARTIDA"}});
 					//	CONSTRAINT [PK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA] PRIMARY KEY CLUSTERED ([ID_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA"}});
 					//	CONSTRAINT [FK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA_CTA_ARTICULO] FOREIGN KEY ([ID_CTA_ARTICULO]) REFERENCES [dbo].[CTA_ARTICULO] ([ID_CTA_ARTICULO]),
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA_CTA_ARTICULO") { ReferencedTableName = "CTA_ARTICULO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CTA_ARTICULO", ReferencedColumnName = "ID_CTA_ARTICULO"}}});
 					//	CONSTRAINT [FK_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA_CTA_DEPOSITO] FOREIGN KEY ([ID_CTA_DEPOSITO]) REFERENCES [dbo].[CTA_DEPOSITO] ([ID_CTA_DEPOSITO]),

@@ -39,9 +39,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 					//	[SALDOS_DOCUMENTO_EXTRANJERA]		FLOAT NULL,
 			this.Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 					//	CONSTRAINT [IX_0] UNIQUE NONCLUSTERED ([FECHA_IMPORTACION] ASC, [ID_SUCURSAL] ASC, [ID_CTA_CLIENTE] ASC)
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_CLIENTE"}});
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>  {"FECHA_IMPORTACION", "ID_SUCURSAL", "ID_CTA_CLIENTE"}});
 					//	CONSTRAINT [PK_CTA_SALDO_CLIENTE] PRIMARY KEY CLUSTERED ([ID_CTA_SALDO_CLIENTE] ASC)
-			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_CLIENTE") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>  {"ID_CTA_SALDO_CLIENTE"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_SALDO_CLIENTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>  {"ID_CTA_SALDO_CLIENTE"}});
 					//	CONSTRAINT [FK_CTA_SALDO_CLIENTE_CTA_CLIENTE] FOREIGN KEY ([ID_CTA_CLIENTE]) REFERENCES [dbo].[CTA_CLIENTE] ([ID_CTA_CLIENTE]),
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_CLIENTE_CTA_CLIENTE") { ReferencedTableName = "CTA_CLIENTE", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CTA_CLIENTE", ReferencedColumnName = "ID_CTA_CLIENTE"}}});
 					//	CONSTRAINT [FK_SUCURSAL_CTA_SALDO_CLIENTE] FOREIGN KEY ([ID_SUCURSAL]) REFERENCES [dbo].[SUCURSAL] ([ID_SUCURSAL])

@@ -1,4 +1,3 @@
-using Rhino.Data.Modeling;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables

@@ -326,7 +326,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_ACTIVIDAD_DGI"
@@ -336,7 +336,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_CATEGORIA_IVA"
@@ -346,7 +346,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_COMUNA"
@@ -356,7 +356,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_COMUNA_LEGAL"
@@ -366,7 +366,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_TIPO_DOCUMENTO"
@@ -379,7 +379,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_EXPEDIDO_POR", 
@@ -390,7 +390,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_ACTIVIDAD_IB"
@@ -400,7 +400,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_PAIS"
@@ -410,7 +410,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_PAIS_LEGAL"
@@ -422,7 +422,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA"
@@ -432,7 +432,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_SUCURSAL"

@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA"
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA", 
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA_TELEFONO"

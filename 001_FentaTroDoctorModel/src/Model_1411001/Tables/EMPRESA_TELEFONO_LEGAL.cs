@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA"
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA", 
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"ID_EMPRESA_TELEFONO_LEGAL"

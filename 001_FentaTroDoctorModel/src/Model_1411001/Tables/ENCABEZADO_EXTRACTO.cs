@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_ENCABEZADO_EXTRACTO"
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_PARAMETRO_CONCILIACION_CUENTA"
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"ID_ENCABEZADO_EXTRACTO"

@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_LISTADOR_SU", 
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= false,
 				IsPrimaryKey				= false,
-				IndexType				    = ModelIndexType.NonClustered,
+				IndexType				    = 2,
 				Columns					    = new List<string>
 				{
 					"ID_LISTADOR_SU"
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"ID_ENCABEZADO_LISTADOR_SU"

@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 			{
 				IsUnique					= true,
 				IsPrimaryKey				= true,
-				IndexType				    = ModelIndexType.Clustered,
+				IndexType				    = 1,
 				Columns					    = new List<string>
 				{
 					"COD_ENTIDAD_RECAUDADORA"

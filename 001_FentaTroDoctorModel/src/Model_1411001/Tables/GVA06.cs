@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Base;
 using System.Collections.Generic;
 
 

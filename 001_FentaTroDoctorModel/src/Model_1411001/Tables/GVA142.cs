@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.CrossCutting;
-using FentaTro.Sql.Model.Syntax;
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     public class GVA142: ModelTable

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -1,7 +1,4 @@
-using FentaTro.Doctor.Analysis.Columns;
-using FentaTro.Doctor.Interfaces;
 using FentaTro.Doctor.Model;
-using FentaTro.Sql.Transact.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Diagnostic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

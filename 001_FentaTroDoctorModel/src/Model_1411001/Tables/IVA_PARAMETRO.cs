@@ -1,5 +1,4 @@
 using FentaTro.Sql;
-using FentaTro.Sql.Models;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Infrastructure;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
-using FentaTro.Legacy.Attributes;
 
 /// <summary>
 /// Cost-centre percentages per COD_REGLA. The column set and index layout are the same as

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Api;
 using System.Collections.Generic;
 using System.Xml.XPath;
 

@@ -1,4 +1,3 @@
-using DbToModelConverter.Common;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

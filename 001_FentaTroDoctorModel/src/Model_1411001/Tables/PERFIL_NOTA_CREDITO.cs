@@ -1,4 +1,3 @@
-using FentaTro.Sql.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
@@ -14,105 +13,105 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 		{
 			// Most COMP_, EDITA_, ORIGEN_ and RESPETA_ columns are single-character varchar flags.
 			// A database using bit or char for them would show as a mismatch.
-			Columns.Add("AUTORIZA_COMPROBANTE", 167, 1);
-			Columns.Add("CANCELA_COMP_REFERENCIA", 167, 1);
-			Columns.Add("CANCELA_PERC_IIBB_REF", 167, 1);
-			Columns.Add("CLASIF_VENTA_CITI", 167, 1);
-			Columns.Add("CLASIFICACION_REF", 167, 1);
-			Columns.Add("COD_CLASIF_HABITUAL", 167, 10);
-			Columns.Add("COD_CLIENTE", 167, 10);
-			Columns.Add("COD_COMPROBANTE", 167, 10);
-			Columns.Add("COD_COMPROBANTE_REF", 167, 10);
-			Columns.Add("COD_DEPOSITO", 167, 10);
+			Columns.Add(new ModelColumn("AUTORIZA_COMPROBANTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CANCELA_COMP_REFERENCIA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CANCELA_PERC_IIBB_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASIF_VENTA_CITI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CLASIFICACION_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CLASIF_HABITUAL"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_CLIENTE"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_COMPROBANTE"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_COMPROBANTE_REF"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_DEPOSITO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
 			// Only the code, the id and RECONSTRUYE_PEDIDOS are declared with false, so the other
 			// columns here are expected to accept null.
-			Columns.Add("COD_PERFIL_NOTA_CREDITO", 167, 10, false);
-			Columns.Add("COD_VENDEDOR", 167, 12);
-			Columns.Add("COMP_BONIF_ARTICULO", 167, 1);
-			Columns.Add("COMP_BONIFICACION", 167, 1);
-			Columns.Add("COMP_BONIFICACION_SIMULTANEA", 167, 1);
-			Columns.Add("COMP_CLASIF_COMPROBANTE", 167, 1);
-			Columns.Add("COMP_COD_CLIENTE", 167, 1);
-			Columns.Add("COMP_COD_COMPROBANTE", 167, 1);
-			Columns.Add("COMP_COMPROBANTE_REF", 167, 1);
-			Columns.Add("COMP_COND_VTA", 167, 1);
-			Columns.Add("COMP_DATOS_CITI", 167, 1);
-			Columns.Add("COMP_DEPOSITO", 167, 1);
-			Columns.Add("COMP_DEPOSITO_DESCARGA_STOCK", 167, 1);
-			Columns.Add("COMP_DESCRIPCION_ARTICULO", 167, 1);
-			Columns.Add("COMP_LISTA_PRECIOS", 167, 1);
-			Columns.Add("COMP_MONEDA", 167, 1);
-			Columns.Add("COMP_MOTIVO_NOTA_CREDITO", 167, 1);
-			Columns.Add("COMP_PRECIO_ARTICULO", 167, 1);
-			Columns.Add("COMP_TALONARIO", 167, 1);
-			Columns.Add("COMP_UNIDAD_MEDIDA", 167, 1);
-			Columns.Add("COMP_VENDEDOR", 167, 1);
+			Columns.Add(new ModelColumn("COD_PERFIL_NOTA_CREDITO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_VENDEDOR"){SystemTypeId = 167, MaxLength = 12, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_BONIF_ARTICULO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_BONIFICACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_BONIFICACION_SIMULTANEA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_CLASIF_COMPROBANTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_COD_CLIENTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_COD_COMPROBANTE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_COMPROBANTE_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_COND_VTA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_DATOS_CITI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_DEPOSITO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_DEPOSITO_DESCARGA_STOCK"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_DESCRIPCION_ARTICULO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_LISTA_PRECIOS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_MONEDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_MOTIVO_NOTA_CREDITO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_PRECIO_ARTICULO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_TALONARIO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_UNIDAD_MEDIDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COMP_VENDEDOR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
 			// COND_VTA, LISTA_PRECIOS and TALONARIO are smallint (type 52), so size is the 2-byte
 			// storage length, not a character count.
-			Columns.Add("COND_VTA", 52, 2);
-			Columns.Add("CONTROLA_CLASIFICACION", 167, 1);
-			Columns.Add("CRITERIO_BONIF_ARTICULO", 167, 1);
-			Columns.Add("DESC_PERFIL_NOTA_CREDITO", 167, 40);
-			Columns.Add("EDITA_DIRECCION_ENTREGA", 167, 1);
-			Columns.Add("EDITA_IMPUESTOS_INTERNOS_ADICIONALES", 167, 1);
-			Columns.Add("EDITA_LEYENDAS", 167, 1);
-			Columns.Add("EDITA_OBSERVACIONES", 167, 1);
-			Columns.Add("EDITA_PERCEPCION_DEFINIBLE_FIJA", 167, 1);
-			Columns.Add("FILLER", 167, 100);
-			Columns.Add("ID_MOTIVO_NOTA_CREDITO", 56, 4);
-			Columns.Add("ID_PERFIL_NOTA_CREDITO", 56, 4, false);
+			Columns.Add(new ModelColumn("COND_VTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("CONTROLA_CLASIFICACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("CRITERIO_BONIF_ARTICULO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_PERFIL_NOTA_CREDITO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_DIRECCION_ENTREGA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_IMPUESTOS_INTERNOS_ADICIONALES"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_LEYENDAS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_PERCEPCION_DEFINIBLE_FIJA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MOTIVO_NOTA_CREDITO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PERFIL_NOTA_CREDITO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// For decimal columns (type 106) the size is 13, the byte length of the column, not
 			// its precision or scale.
-			Columns.Add("IMPORTE_COMPROBANTE", 106, 13);
-			Columns.Add("LEYENDA_DEFECTO1", 167, 60);
-			Columns.Add("LEYENDA_DEFECTO2", 167, 60);
-			Columns.Add("LEYENDA_DEFECTO3", 167, 60);
-			Columns.Add("LEYENDA_DEFECTO4", 167, 60);
-			Columns.Add("LEYENDA_DEFECTO5", 167, 60);
-			Columns.Add("LISTA_PRECIOS", 52, 2);
+			Columns.Add(new ModelColumn("IMPORTE_COMPROBANTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA_DEFECTO1"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA_DEFECTO2"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA_DEFECTO3"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA_DEFECTO4"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA_DEFECTO5"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("LISTA_PRECIOS"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 			// A size of -1 is SQL Server's max_length for varchar(max), so OBSERVACIONES is
 			// expected to be unbounded.
-			Columns.Add("OBSERVACIONES", 167, -1);
-			Columns.Add("ORIGEN_BONIFICACION", 167, 1);
-			Columns.Add("ORIGEN_COND_VTA", 167, 1);
-			Columns.Add("ORIGEN_LISTA_PRECIOS", 167, 1);
-			Columns.Add("ORIGEN_UNIDAD_MEDIDA", 167, 1);
-			Columns.Add("PERMITE_ALTA_PARTIDA_DESDE_NC", 167, 1);
-			Columns.Add("PORC_INFERIOR_AUT_BONIF", 106, 13);
-			Columns.Add("PORC_INFERIOR_BONIF_ARTICULO", 106, 13);
-			Columns.Add("PORC_INFERIOR_PRECIO_ARTIC", 106, 13);
-			Columns.Add("PORC_OTRA_BONIFICACION", 106, 13);
-			Columns.Add("PORC_SUPERIOR_AUT_BONIF", 106, 13);
-			Columns.Add("PORC_SUPERIOR_BONIF_ARTICULO", 106, 13);
-			Columns.Add("PORC_SUPERIOR_PRECIO_ARTIC", 106, 13);
-			Columns.Add("PORCFIJO_BONIF_ARTICULO", 106, 13);
-			Columns.Add("RECONSTRUYE_PEDIDOS", 167, 1, false);
-			Columns.Add("RESPETA_AFECTA_STOCK_REF", 167, 1);
-			Columns.Add("RESPETA_ALICUOTAS_REF", 167, 1);
-			Columns.Add("RESPETA_ARTICULOS_REF", 167, 1);
-			Columns.Add("RESPETA_BONIF_REF", 167, 1);
-			Columns.Add("RESPETA_COND_VTA_REF", 167, 1);
-			Columns.Add("RESPETA_DEPOSITO_REF", 167, 1);
-			Columns.Add("RESPETA_LEYENDAS_REF", 167, 1);
-			Columns.Add("RESPETA_MONEDA_REF", 167, 1);
-			Columns.Add("RESPETA_PRECIOS_REF", 167, 1);
-			Columns.Add("TALONARIO", 52, 2);
-			Columns.Add("TIPO_MONEDA", 167, 3);
-			Columns.Add("TIPO_OPERACION_CITI", 167, 1);
-			Columns.Add("VALIDA_CANTIDADES_REF", 167, 1);
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+			Columns.Add(new ModelColumn("ORIGEN_BONIFICACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ORIGEN_COND_VTA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ORIGEN_LISTA_PRECIOS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("ORIGEN_UNIDAD_MEDIDA"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("PERMITE_ALTA_PARTIDA_DESDE_NC"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_INFERIOR_AUT_BONIF"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_INFERIOR_BONIF_ARTICULO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_INFERIOR_PRECIO_ARTIC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_OTRA_BONIFICACION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_SUPERIOR_AUT_BONIF"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_SUPERIOR_BONIF_ARTICULO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORC_SUPERIOR_PRECIO_ARTIC"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PORCFIJO_BONIF_ARTICULO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("RECONSTRUYE_PEDIDOS"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("RESPETA_AFECTA_STOCK_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_ALICUOTAS_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_ARTICULOS_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_BONIF_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_COND_VTA_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_DEPOSITO_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_LEYENDAS_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_MONEDA_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("RESPETA_PRECIOS_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_MONEDA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_OPERACION_CITI"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("VALIDA_CANTIDADES_REF"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
 
 			// COD_PERFIL_NOTA_CREDITO must be unique but is a nonclustered index (type 2). The
 			// clustered slot (type 1) belongs to the primary key on the id.
-			Indexes.Add("IX_0", true, false, 2, new List<string> { "COD_PERFIL_NOTA_CREDITO" });
-			Indexes.Add("IX_1", false, false, 2, new List<string> { "DESC_PERFIL_NOTA_CREDITO" });
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERFIL_NOTA_CREDITO" }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_PERFIL_NOTA_CREDITO" }});
 			// The primary key is the only index flagged as primary and the only clustered one,
 			// matching SQL Server's single clustered index per table.
-			Indexes.Add("PK_PERFIL_NOTA_CREDITO", true, true, 1, new List<string> { "ID_PERFIL_NOTA_CREDITO" });
+			Indexes.Add(new ModelIndex("PK_PERFIL_NOTA_CREDITO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PERFIL_NOTA_CREDITO" }});
 
 			// The reason column stays nullable, so a profile without a reason still satisfies this
 			// key.
-			ForeignKeys.Add("FK_PERFIL_N_FK_PERFIL_MOTIVO_N", "MOTIVO_NOTA_CREDITO", 
-				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MOTIVO_NOTA_CREDITO", ReferencedColumnName = "ID_MOTIVO_NOTA_CREDITO" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_PERFIL_N_FK_PERFIL_MOTIVO_N"){ReferencedTableName = "MOTIVO_NOTA_CREDITO", Columns = 
+				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MOTIVO_NOTA_CREDITO", ReferencedColumnName = "ID_MOTIVO_NOTA_CREDITO" } }});
 		}
     }
 }

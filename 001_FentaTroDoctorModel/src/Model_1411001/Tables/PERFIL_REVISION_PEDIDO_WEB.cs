@@ -1,4 +1,3 @@
-using FentaTro.Sql.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
@@ -13,59 +12,59 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 		{
 			// The _COMPORT columns are one-character varchar codes. The yes/no options further
 			// down are bit (type 104) instead.
-			Columns.Add("BONIFICACION_ARTICULO_COMPORT", 167, 1, false);
-			Columns.Add("BONIFICACION_CLIENTE_ARTICULO_COMPORT", 167, 1, false);
-			Columns.Add("BONIFICACION_CLIENTE_COMPORT", 167, 1, false);
-			Columns.Add("CLASIFICACION_COMPORT", 167, 1, false);
-			Columns.Add("CLASIFICACION_TIPO_CONTROL", 167, 1, false);
-			Columns.Add("COD_PERFIL_REVISION_PEDIDO_WEB", 167, 10, false);
+			Columns.Add(new ModelColumn("BONIFICACION_ARTICULO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("BONIFICACION_CLIENTE_ARTICULO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("BONIFICACION_CLIENTE_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("CLASIFICACION_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("CLASIFICACION_TIPO_CONTROL"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_PERFIL_REVISION_PEDIDO_WEB"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
 			// Bit columns carry a size of 1, which is the storage length SQL Server reports for
 			// bit.
-			Columns.Add("COMPROMETE_STOCK", 104, 1, false);
-			Columns.Add("COND_VTA_COMPORT", 167, 1, false);
-			Columns.Add("CONTROL_STOCK_COMPORT", 167, 1, false);
-			Columns.Add("DEPOSITO_COMPORT", 167, 1, false);
-			Columns.Add("DESC_PERFIL_REVISION_PEDIDO_WEB", 167, 40);
-			Columns.Add("EDITA_DIRECCION_ENTREGA", 104, 1, false);
-			Columns.Add("EDITA_FECHA_PEDIDO", 104, 1, false);
-			Columns.Add("EDITA_MOTIVO_RECHAZO", 104, 1, false);
-			Columns.Add("ID_ASIENTO_MODELO_GV", 56, 4);
-			Columns.Add("ID_GVA23", 56, 4);
-			Columns.Add("ID_GVA43_FACTURA", 56, 4);
+			Columns.Add(new ModelColumn("COMPROMETE_STOCK"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("COND_VTA_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("CONTROL_STOCK_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DEPOSITO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_PERFIL_REVISION_PEDIDO_WEB"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_DIRECCION_ENTREGA"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("EDITA_FECHA_PEDIDO"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("EDITA_MOTIVO_RECHAZO"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA23"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA43_FACTURA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
 			// ID_GVA43_PEDIDO is required while ID_GVA43_FACTURA is optional.
-			Columns.Add("ID_GVA43_PEDIDO", 56, 4, false);
-			Columns.Add("ID_GVA81", 56, 4);
-			Columns.Add("ID_PERFIL_REVISION_PEDIDO_WEB", 56, 4, false);
-			Columns.Add("ID_STA22", 56, 4);
-			Columns.Add("LIMITE_CREDITO_COMPORT", 167, 1, false);
-			Columns.Add("MODELO_ASIENTO_COMPORT", 167, 1, false);
+			Columns.Add(new ModelColumn("ID_GVA43_PEDIDO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_GVA81"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PERFIL_REVISION_PEDIDO_WEB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_STA22"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("LIMITE_CREDITO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("MODELO_ASIENTO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
 			// -1 marks varchar(max).
-			Columns.Add("OBSERVACIONES", 167, -1);
-			Columns.Add("PERMITE_AGREGAR_RENGLON", 104, 1, false);
-			Columns.Add("PERMITE_ELIMINAR_RENGLON", 104, 1, false);
-			Columns.Add("PERMITE_MODIFICAR_CANTIDAD", 104, 1, false);
-			Columns.Add("PLAN_ENTREGA_COMPORT", 167, 1, false);
-			Columns.Add("PRECIO_COMPORT", 167, 1, false);
-			Columns.Add("REQUIERE_APROBACION", 167, 1, false);
-			Columns.Add("TALONARIO_FAC_COMPORT", 167, 1, false);
-			Columns.Add("TALONARIO_FAC_OBLIGATORIO", 104, 1, false);
-			Columns.Add("TALONARIO_PED_COMPORT", 167, 1, false);
-			Columns.Add("TIPO_ASIENTO", 167, 2);
-			Columns.Add("TRANSPORTE_COMPORT", 167, 1, false);
-			Columns.Add("TRASLADA_CANTIDAD", 104, 1, false);
-			Columns.Add("TRASLADA_OBSERVACION_PEDIDO", 104, 1, false);
-			Columns.Add("TRASLADA_OBSERVACION_RENGLON", 104, 1, false);
-			Columns.Add("VENDEDOR_COMPORT", 167, 1, false);
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
+			Columns.Add(new ModelColumn("PERMITE_AGREGAR_RENGLON"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("PERMITE_ELIMINAR_RENGLON"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("PERMITE_MODIFICAR_CANTIDAD"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("PLAN_ENTREGA_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("PRECIO_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("REQUIERE_APROBACION"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TALONARIO_FAC_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TALONARIO_FAC_OBLIGATORIO"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TALONARIO_PED_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO_ASIENTO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("TRANSPORTE_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TRASLADA_CANTIDAD"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TRASLADA_OBSERVACION_PEDIDO"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TRASLADA_OBSERVACION_RENGLON"){SystemTypeId = 104, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("VENDEDOR_COMPORT"){SystemTypeId = 167, MaxLength = 1, IsNullable = false});
 
 			// The code is a unique nonclustered key. The id carries the clustered primary key.
-			Indexes.Add("IX_0", true, false, 2, new List<string> { "COD_PERFIL_REVISION_PEDIDO_WEB" });
-			Indexes.Add("IX_1", false, false, 2, new List<string> { "DESC_PERFIL_REVISION_PEDIDO_WEB" });
-			Indexes.Add("PK_PERFIL_REVISION_PEDIDO_WEB", true, true, 1, new List<string> { "ID_PERFIL_REVISION_PEDIDO_WEB" });
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERFIL_REVISION_PEDIDO_WEB" }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_PERFIL_REVISION_PEDIDO_WEB" }});
+			Indexes.Add(new ModelIndex("PK_PERFIL_REVISION_PEDIDO_WEB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PERFIL_REVISION_PEDIDO_WEB" }});
 
 			// Only the journal model id has a declared foreign key. The other ID_ columns are
 			// expected without one.
-			ForeignKeys.Add("FK_PERFIL_REVISION_PEDIDO_WEB_ASIENTO_MODELO", "ASIENTO_MODELO_GV", 
-				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_PERFIL_REVISION_PEDIDO_WEB_ASIENTO_MODELO"){ReferencedTableName = "ASIENTO_MODELO_GV", Columns = 
+				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" } }});
 		}
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Sql.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
@@ -11,24 +10,24 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public PERIODO() : base("PERIODO") 
 		{
-			Columns.Add("DESC_PERIODO", 167, 40);
-			Columns.Add("DESFE_HABILITADO", 61, 8);
-			Columns.Add("DESFE_PERIODO", 61, 8, false);
-			Columns.Add("HASFE_HABILITADO", 61, 8);
-			Columns.Add("HASFE_PERIODO", 61, 8, false);
-			Columns.Add("ID_EJERCICIO", 56, 4, false);
-			Columns.Add("ID_PERIODO", 56, 4, false);
-			Columns.Add("NRO_PERIODO", 56, 4, false);
-			Columns.Add("OBSERVACIONES", 167, 1000);
+			Columns.Add(new ModelColumn("DESC_PERIODO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("DESFE_HABILITADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("DESFE_PERIODO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("HASFE_HABILITADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("HASFE_PERIODO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_EJERCICIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_PERIODO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_PERIODO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 
-			Indexes.Add("EJERCICIO_PERIODO_FK", false, false, 2, new List<string> { "ID_EJERCICIO" });
+			Indexes.Add(new ModelIndex("EJERCICIO_PERIODO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_EJERCICIO" }});
 			// A period number may repeat across fiscal years but not within one. The unique key is
 			// the pair (ID_EJERCICIO, NRO_PERIODO).
-			Indexes.Add("PERIODO_UK", true, false, 2, new List<string> { "ID_EJERCICIO", "NRO_PERIODO" });
-			Indexes.Add("PK_PERIODO", true, true, 1, new List<string> { "ID_PERIODO" });
+			Indexes.Add(new ModelIndex("PERIODO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_EJERCICIO", "NRO_PERIODO" }});
+			Indexes.Add(new ModelIndex("PK_PERIODO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PERIODO" }});
 
-			ForeignKeys.Add("FK_PERIODO_EJERCICIO", "EJERCICIO", 
-				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_EJERCICIO", ReferencedColumnName = "ID_EJERCICIO" } });
+			ForeignKeys.Add(new ModelForeignKey("FK_PERIODO_EJERCICIO"){ReferencedTableName = "EJERCICIO", Columns = 
+				new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_EJERCICIO", ReferencedColumnName = "ID_EJERCICIO" } }});
 		}
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Sql.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
@@ -11,16 +10,16 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public PERMISOS_EMBARQUE() : base("PERMISOS_EMBARQUE") 
 		{
-			Columns.Add("COD_DESPACHO", 167, 16);
-			Columns.Add("FILLER", 167, 20);
-			Columns.Add("ID_GVA12DE", 56, 4);
-			Columns.Add("ID_PERMISOS_EMBARQUE", 56, 4, false);
-			Columns.Add("PAIS_AFIP", 52, 2);
+			Columns.Add(new ModelColumn("COD_DESPACHO"){SystemTypeId = 167, MaxLength = 16, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA12DE"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PERMISOS_EMBARQUE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PAIS_AFIP"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 
 			// Uniqueness covers the three-column combination in this order. A live index with the
 			// same columns in another order would not match.
-			Indexes.Add("IX_0", true, false, 2, new List<string> { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" });
-			Indexes.Add("PK_PERMISOS_EMBARQUE", true, true, 1, new List<string> { "ID_PERMISOS_EMBARQUE" });
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" }});
+			Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PERMISOS_EMBARQUE" }});
 		}
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Ax.Sql.Domain;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

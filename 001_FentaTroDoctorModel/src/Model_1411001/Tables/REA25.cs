@@ -1,4 +1,3 @@
-using FentaTro.Sql.ModelSerialization;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

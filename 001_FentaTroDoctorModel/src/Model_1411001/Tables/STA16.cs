@@ -1,8 +1,6 @@
-using FentaTro.Doctor.Model.Extensions;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables {
-    using FentaTro.Doctor.Model.Extensions;
     using System.Collections.Generic;
 
     /// <summary>

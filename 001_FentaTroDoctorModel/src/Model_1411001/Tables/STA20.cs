@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using Legacy.Common;
 
     /// <summary>
     /// Expected shape of table STA20. Every column, index and foreign key listed here is what a

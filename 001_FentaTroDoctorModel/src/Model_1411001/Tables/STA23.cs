@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using Legacy.Common;
 
     /// <summary>
     /// Expected shape of table STA23: rows keyed by T_COMP, N_COMP and RENGLON, each with a

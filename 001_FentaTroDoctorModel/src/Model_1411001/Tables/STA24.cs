@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using Legacy.Common;
 
     /// <summary>
     /// Expected shape of table STA24. It has the same document-line key as STA23 but identifies

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
     using System.Collections.Generic;
-    using Legacy.Common;
 
     /// <summary>
     /// Expected shape of table STA26. Only COD_PERFIL and ID_STA26 are required, and every other

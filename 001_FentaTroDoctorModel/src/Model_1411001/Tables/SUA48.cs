@@ -1,6 +1,5 @@
 using FentaTro.Doctor;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Statements;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using FentaTro.Core.Model;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

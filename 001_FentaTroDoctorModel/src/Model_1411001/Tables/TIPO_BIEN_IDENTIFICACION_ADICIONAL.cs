@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy;
-using FentaTro.Legacy.Serializable;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.SqlServer;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411001;
-using FentaTro.Doctor.Model.Model_1411001.Context;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
@@ -37,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelTableIndexType.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string>{"ID_TRABAJO_PESADO"},
             });
             // Unique on COD_TRABAJO_PESADO: two rows with the same code would fail this index.
@@ -45,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"COD_TRABAJO_PESADO"},
             });
             #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411001;
-using FentaTro.Doctor.Model.Model_1411001.Context;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
@@ -32,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelTableIndexType.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string>{"ID_TRAMO_GCIA"},
             });
             // The pair of period and lower bound is unique, so one period cannot hold two brackets
@@ -41,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"PER_TRAMO_GCIA","DESDE_NETA"},
             });
             #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411001;
-using FentaTro.Doctor.Model.Model_1411001.Context;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
@@ -32,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"ID_HORARIO","DIA_HORARIO"},
             });
             // Key order is schedule, day, slot start: a day may hold several slots, but never two
@@ -41,14 +40,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelTableIndexType.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string>{"ID_HORARIO","DIA_HORARIO","DESFEHS_TRAMO_HORARIO"},
             });
             Indexes.Add(new ModelIndex("TIPO_HORA_TRAMO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"ID_TIPO_HORA"},
             });
             #endregion

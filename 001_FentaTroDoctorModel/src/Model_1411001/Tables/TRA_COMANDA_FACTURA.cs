@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411001;
-using FentaTro.Doctor.Model.Model_1411001.Context;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
@@ -38,14 +37,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"ID_COMANDA"},
             });
             Indexes.Add(new ModelIndex("PK_TRA_COMANDA_FACTURA")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelTableIndexType.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string>{"ID_TRA_COMANDA_FACTURA"},
             });
             #endregion

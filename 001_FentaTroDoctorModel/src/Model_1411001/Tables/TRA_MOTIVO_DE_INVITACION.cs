@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_1411001;
-using FentaTro.Doctor.Model.Model_1411001.Context;
 
 namespace FentaTro.Doctor.Model.Model_1411001.Tables
 {
@@ -29,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"COD_TRA_MOTIVO_DE_INVITACION"},
             });
             // Non-unique index on the description, used for lookups only.
@@ -37,14 +36,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelTableIndexType.Index,
+                IndexType = 2,
                 Columns = new List<string>{"DESC_TRA_MOTIVO_DE_INVITACION"},
             });
             Indexes.Add(new ModelIndex("PK_TRA_MOTIVO_DE_INVITACION")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelTableIndexType.PrimaryKey,
+                IndexType = 1,
                 Columns = new List<string>{"ID_TRA_MOTIVO_DE_INVITACION"},
             });
             #endregion
