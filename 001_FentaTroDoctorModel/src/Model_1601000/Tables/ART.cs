@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Context;
-using FentaTro.Doctor.Model.Model_1601000.Maps;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

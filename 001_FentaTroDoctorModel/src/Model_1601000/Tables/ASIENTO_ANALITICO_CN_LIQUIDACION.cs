@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql.Model;
-using FentaTro.Sql.Model.Tables;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Contracts;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

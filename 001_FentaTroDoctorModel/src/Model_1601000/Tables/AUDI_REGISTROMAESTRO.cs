@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Sql.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

@@ -1,8 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
-    using Microsoft.Data.SqlClient;
-    using Microsoft.SqlServer.Types;
-    using Microsoft.EntityFrameworkCore;
     using System.Collections.Generic;
 
     /// <summary>

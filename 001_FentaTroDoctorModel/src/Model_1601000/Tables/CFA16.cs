@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql.Model;
-using FentaTro.Sql.Model.DefaultConstraints;
-using FentaTro.Sql.TableStructure;
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
-    using Models;
 
     /// <summary>
     /// Expected shape of COMANDA_GVA12_RG_3668. It declares no foreign keys, so relationships to

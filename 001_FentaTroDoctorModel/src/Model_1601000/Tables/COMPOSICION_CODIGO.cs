@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
-    using Models;
 
     /// <summary>
     /// Expected shape of COMPOSICION_CODIGO.

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01 : ModelTable {
 		public CPA01() : base(
-			tableName: "CPA01"
+			"CPA01"
 		) {
 			this.Columns.Add(new ModelColumn("ADJUNTO") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
 			this.Columns.Add(new ModelColumn("ART_FLETES") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
@@ -111,12 +110,12 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("TIPO_DOC") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
 			this.Columns.Add(new ModelColumn("WEB") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "COD_PROVEE" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "NOM_PROVEE" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "N_CUIT" } });
-			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "NOM_FANT", "N_CUIT" } });
-			this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "COD_CPA01" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "COD_PROVEE" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "NOM_PROVEE" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "N_CUIT" } });
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "NOM_FANT", "N_CUIT" } });
+			this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "COD_CPA01" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01" } });
 		}
 	}
 }

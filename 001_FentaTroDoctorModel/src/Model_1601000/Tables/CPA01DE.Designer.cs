@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01DE : ModelTable {
 		public CPA01DE() : base(
-			tableName: "CPA01DE"
+			"CPA01DE"
 		) {
 			this.Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
 			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
@@ -12,10 +11,10 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("N_CUIT_PRO") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
 			this.Columns.Add(new ModelColumn("NOM_PROVEE") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "N_CUIT_PRO" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "COD_PROVEE" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "NOM_PROVEE" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01DE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01DE" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "N_CUIT_PRO" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "COD_PROVEE" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "NOM_PROVEE" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01DE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01DE" } });
 		}
 	}
 }

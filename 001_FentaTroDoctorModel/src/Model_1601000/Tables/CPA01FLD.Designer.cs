@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01FLD : ModelTable {
 		public CPA01FLD() : base(
-			tableName: "CPA01FLD"
+			"CPA01FLD"
 		) {
 			this.Columns.Add(new ModelColumn("CLASIFMU") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
 			this.Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
@@ -16,10 +15,10 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
 			this.Columns.Add(new ModelColumn("MODULES") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDPARENT" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "DESCRIP" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01FLD") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01FLD" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDPARENT" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "DESCRIP" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01FLD") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01FLD" } });
 		}
 	}
 }

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01ITC : ModelTable {
 		public CPA01ITC() : base(
-			tableName: "CPA01ITC"
+			"CPA01ITC"
 		) {
 			this.Columns.Add(new ModelColumn("CODE") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
 			this.Columns.Add(new ModelColumn("CODEA") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
@@ -12,11 +11,11 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("ID_CPA01ITC") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
 			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = false });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDFOLDER", "CODE" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "CODE", "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "CODEA" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01ITC") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01ITC" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER", "CODE" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODE", "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODEA" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01ITC") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01ITC" } });
 		}
 	}
 }

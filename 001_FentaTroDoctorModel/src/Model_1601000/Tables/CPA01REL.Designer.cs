@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01REL : ModelTable {
 		public CPA01REL() : base(
-			tableName: "CPA01REL"
+			"CPA01REL"
 		) {
 			this.Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = false });
 			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
@@ -12,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
 			this.Columns.Add(new ModelColumn("SHOW") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDRELATION" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "DESCRIP" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01REL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01REL" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDRELATION" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "DESCRIP" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01REL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01REL" } });
 		}
 	}
 }

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA01RIF : ModelTable {
 		public CPA01RIF() : base(
-			tableName: "CPA01RIF"
+			"CPA01RIF"
 		) {
 			this.Columns.Add(new ModelColumn("CODE") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
 			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
@@ -12,11 +11,11 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
 			this.Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "CODE", "IDRELATION" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "IDRELATION" } });
-			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "CODE", "IDRELATION", "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01RIF") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA01RIF" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODE", "IDRELATION" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDRELATION" } });
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODE", "IDRELATION", "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01RIF") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01RIF" } });
 		}
 	}
 }

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1601000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 	public class CPA02 : ModelTable {
 		public CPA02() : base(
-			tableName: "CPA02"
+			"CPA02"
 		) {
 			this.Columns.Add(new ModelColumn("COD_PROVE") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
 			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
@@ -14,8 +13,8 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 			this.Columns.Add(new ModelColumn("TEXTO_IB_3") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
 			this.Columns.Add(new ModelColumn("TEXTO_IB_4") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)ModelIndexType.Plain, Columns = new List<string>{ "COD_PROVE" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)ModelIndexType.Clustered, Columns = new List<string>{ "ID_CPA02" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "COD_PROVE" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA02" } });
 		}
 	}
 }

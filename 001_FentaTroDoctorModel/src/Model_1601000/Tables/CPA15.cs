@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Extensions;
 
 using System.Collections.Generic;
 

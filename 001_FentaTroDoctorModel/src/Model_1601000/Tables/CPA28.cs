@@ -1,5 +1,3 @@
-using FentaTro.Legacy.Model;
-using FentaTro.Sql.Schema;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

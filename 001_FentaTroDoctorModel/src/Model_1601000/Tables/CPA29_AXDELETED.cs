@@ -1,5 +1,3 @@
-using FentaTro.Legacy.Model;
-using FentaTro.Sql.Schema;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

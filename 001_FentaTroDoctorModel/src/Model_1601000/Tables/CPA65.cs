@@ -55,15 +55,15 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 
 			// The unique index on ID_CARPETA is what makes the folder identifier usable as a
 			// lookup key from CPA66, CPA68, CPA69 and CPA71.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_PROVEE", "ID_CARPETA"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_PROVEE", "ID_CARPETA"}});
 			// Column order matters to the comparison. This index leads with FEC_APERT, while IX_1
 			// leads with COD_PROVEE, so swapping them counts as a difference.
-			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"FEC_APERT", "COD_PROVEE"}});
-			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_CLASIF"}});
+			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FEC_APERT", "COD_PROVEE"}});
+			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CLASIF"}});
 			// The primary key is the only clustered index. The folder identifier is enforced by
 			// the nonclustered unique IX_0 instead.
-			this.Indexes.Add(new ModelIndex("PK_CPA65"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA65"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA65"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA65"}});
 		}
 	}
 }

@@ -42,10 +42,10 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// This unique pair means one item line per folder and line number. Rows with a null
 			// RENGL_CARP still take part in the uniqueness check under the database's null
 			// handling.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_ARTICU", "ID_CARPETA"}});
-			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_CLASIF"}});
-			this.Indexes.Add(new ModelIndex("PK_CPA66"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA66"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "ID_CARPETA"}});
+			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CLASIF"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA66"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA66"}});
 			// Both unit columns reference MEDIDA.ID_MEDIDA through two separately named keys. The
 			// constraint names are compared too, so renaming one is a difference.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CPA66_ID_MEDIDA_COMPRA"){

@@ -33,14 +33,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 
 			// The unique index on ID_EMBARQU makes it the shipment's lookup key. The clustered
 			// primary key stays on ID_CPA67.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_EMBARQU"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"CONOC_EMBA"}});
-			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"FECHA_EMBA", "ID_EMBARQU"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_EMBARQU"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CONOC_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_EMBA", "ID_EMBARQU"}});
 			// This index leads with COD_PROVEE, so a lookup by supplier alone can use it. IX_1
 			// serves lookups by CONOC_EMBA alone.
-			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_PROVEE", "CONOC_EMBA"}});
-			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_CLASIF"}});
-			this.Indexes.Add(new ModelIndex("PK_CPA67"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA67"}});
+			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_PROVEE", "CONOC_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CLASIF"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA67"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA67"}});
 		}
 	}
 }

@@ -31,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 
 			// IX_0 is a prefix of IX_1 except for RENGL_CARP. Both are kept as separate expected
 			// indexes and are compared independently.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA", "ID_EMBARQU", "RENGL_EMBA"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP", "ID_EMBARQU", "RENGL_EMBA"}});
-			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_ARTICU", "ID_EMBARQU"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "ID_EMBARQU", "RENGL_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "RENGL_CARP", "ID_EMBARQU", "RENGL_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "ID_EMBARQU"}});
 			// Uniqueness is on shipment plus shipment line only, so a shipment line belongs to
 			// exactly one folder line. RENGL_EMBA is nullable, though.
-			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
-			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_CLASIF"}});
-			this.Indexes.Add(new ModelIndex("PK_CPA68"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA68"}});
+			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CLASIF"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA68"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA68"}});
 			// The unit keys repeat CPA66's pair under CPA68 names. Both point at MEDIDA.ID_MEDIDA.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CPA68_ID_MEDIDA_COMPRA"){
 															ReferencedTableName = "MEDIDA", 

@@ -27,9 +27,9 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 
 			// COD_GASTO is unique here. In CPA71 it is nullable and not declared as a foreign key,
 			// so the tool checks no link between the two tables.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"COD_GASTO"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"DESC_GASTO"}});
-			this.Indexes.Add(new ModelIndex("PK_CPA70"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA70"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_GASTO"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_GASTO"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA70"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA70"}});
 		}
 	}
 }

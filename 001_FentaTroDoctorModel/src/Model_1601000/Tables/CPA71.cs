@@ -36,14 +36,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 
 			// Four nonclustered indexes overlap on TCOMP_IN_C and NCOMP_IN_C with different
 			// leading columns. Each is compared as its own expected index, including column order.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C", "COD_ARTICU", "COD_GASTO"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
-			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_CARPETA", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
-			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_C", "NCOMP_IN_C", "COD_ARTICU", "COD_GASTO"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "COD_GASTO", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
+			this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_CARPETA", "TCOMP_IN_C", "NCOMP_IN_C", "ID_EMBARQU"}});
+			this.Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_EMBARQU", "RENGL_EMBA"}});
 			// Uniqueness of distributions rests on ID_DISTRIB. The clustered primary key is still
 			// ID_CPA71.
-			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClusteredIndex, Columns = new List<string>(){"ID_DISTRIB"}});
-			this.Indexes.Add(new ModelIndex("PK_CPA71"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_CPA71"}});
+			this.Indexes.Add(new ModelIndex("IX_4"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_DISTRIB"}});
+			this.Indexes.Add(new ModelIndex("PK_CPA71"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CPA71"}});
 		}
 	}
 }

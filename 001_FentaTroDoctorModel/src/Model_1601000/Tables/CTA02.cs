@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_SUCURS","COD_CLIENT","T_COMP","N_COMP",
@@ -179,7 +179,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_SUCURS","T_COMP","FECHA_EMIS","N_COMP",
@@ -193,7 +193,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL",
@@ -203,7 +203,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","ID_SUCURSAL",
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","ID_CTA_PUESTO_CAJA",
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","ID_CTA_CIERRE_CAJA",
@@ -233,7 +233,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","ID_CTA_USUARIO",
@@ -243,7 +243,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","ID_CTA_TIPO_TURNO",
@@ -253,7 +253,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ESTADO",
@@ -264,7 +264,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "LOTE","NRO_SUCURS","FECHA_IMPO","HORA_IMPO",
@@ -277,7 +277,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_SUCURS","T_COMP","N_COMP",
@@ -287,7 +287,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_EMIS","T_COMP","N_COMP",
@@ -298,7 +298,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_SUCURS","FECHA_EMIS","T_COMP","N_COMP",
@@ -310,7 +310,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CLIENT","NRO_SUCURS",
@@ -320,7 +320,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_SUCURS","LOTE_ANU",
@@ -330,7 +330,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "FECHA_COMERCIAL","T_COMP","N_COMP",
@@ -341,7 +341,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "T_DOC_DTE","NRO_SUCURS",
@@ -354,7 +354,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CTA02",

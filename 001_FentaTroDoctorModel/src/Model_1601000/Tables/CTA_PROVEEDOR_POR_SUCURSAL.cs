@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Connections;
-using FentaTro.Legacy.Model;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
@@ -15,14 +13,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public CTA_PROVEEDOR_POR_SUCURSAL()
 			: base("CTA_PROVEEDOR_POR_SUCURSAL")
         {
-            Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = (byte)SqlSystemTypeId.VarChar, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SqlSystemTypeId.VarChar, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_PROVEEDOR_POR_SUCURSAL") { SystemTypeId = (byte)SqlSystemTypeId.Int, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)SqlSystemTypeId.Int, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_PROVEEDOR_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
 
             // Each supplier code can appear only once per branch.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)SqlIndexType.Nonclustered, Columns = new List<string> { "ID_SUCURSAL", "COD_CPA01" } });
-            Indexes.Add(new ModelIndex("PK_CTA_PROVEEDOR_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)SqlIndexType.Clustered, Columns = new List<string> { "ID_CTA_PROVEEDOR_POR_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_SUCURSAL", "COD_CPA01" } });
+            Indexes.Add(new ModelIndex("PK_CTA_PROVEEDOR_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CTA_PROVEEDOR_POR_SUCURSAL" } });
         }
     }
 }

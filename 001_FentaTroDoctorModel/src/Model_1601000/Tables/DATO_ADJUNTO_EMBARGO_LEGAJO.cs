@@ -1,4 +1,3 @@
-using FentaTro.Sql.Sql_1601000;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using FentaTro.Doctor.Model;
-using FentaTro.Sql.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

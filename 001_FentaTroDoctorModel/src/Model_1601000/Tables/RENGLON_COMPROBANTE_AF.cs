@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Sql.Schema.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
@@ -24,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// Float is 8. For Char and VarChar it holds the declared length.
 			Columns.Add(new ModelColumn("ARTICULO")
 			{
-				SystemTypeId = AxSystemType.Char,
+				SystemTypeId = 175,
 				MaxLength = 1,
 				IsNullable = true
 			});
@@ -32,49 +31,49 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// the same value, so they compare equal to the existing ones.
 			Columns.Add(new ModelColumn("CANT_CAPACIDAD_PRODUCCION")
 			{
-				SystemTypeId = AxSystemType.Decimal38,
+				SystemTypeId = 106,
 				MaxLength = 9,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_CLIENTE")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_PROVEEDOR")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COMPROBANTE_COMPRA")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COMPROBANTE_CPA")
 			{
-				SystemTypeId = AxSystemType.Char,
+				SystemTypeId = 175,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COMPROBANTE_VENTA")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_COMPRA")
 			{
-				SystemTypeId = AxSystemType.Decimal38,
+				SystemTypeId = 106,
 				MaxLength = 9,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_VENTA")
 			{
-				SystemTypeId = AxSystemType.Decimal38,
+				SystemTypeId = 106,
 				MaxLength = 9,
 				IsNullable = true
 			});
@@ -84,49 +83,49 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// suffix, so that the columns for one numbered variant stay aligned.
 			Columns.Add(new ModelColumn("DEPRECIACION_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DEPRECIACION_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
@@ -136,37 +135,37 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// foreign key.
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_1")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_2")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_3")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_1")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_2")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_3")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
@@ -174,97 +173,97 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// and to a voucher, and both are enforced by the foreign keys below.
 			Columns.Add(new ModelColumn("ID_BIEN")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_DEPARTAMENTO_DESTINO")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_DEPARTAMENTO_ORIGEN")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MEDIDA")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_1")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_2")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_3")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_1")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_2")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_3")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_1")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_2")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_3")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_COMPRA")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_VENTA")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
@@ -272,79 +271,79 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// primary key is built on it. The replacement foreign key also references it.
 			Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_AF")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_REEMPLAZO")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_RESPONSABLE_DESTINO")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_RESPONSABLE_ORIGEN")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TIPO_VALORACION_1")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TIPO_VALORACION_2")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TIPO_VALORACION_3")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_UBICACION_DESTINO")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_UBICACION_ORIGEN")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP_COMPROBANTE_COMPRA")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP_COMPROBANTE_VENTA")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO")
 			{
-				SystemTypeId = AxSystemType.Float,
+				SystemTypeId = 62,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
@@ -353,79 +352,79 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// nullable column and is not part of that key.
 			Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE_AF")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RAZON_SOCIAL_CLIENTE")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 60,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RAZON_SOCIAL_PROVEEDOR")
 			{
-				SystemTypeId = AxSystemType.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 60,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RDO_BAJA_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RDO_BAJA_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RDO_BAJA_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RDO_BAJA_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
@@ -433,103 +432,103 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			// one-character value here, even when ID_RENGLON_COMPROBANTE_REEMPLAZO is NULL.
 			Columns.Add(new ModelColumn("REEMPLAZO_BIEN")
 			{
-				SystemTypeId = AxSystemType.Char,
+				SystemTypeId = 175,
 				MaxLength = 1,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("VALOR_ASEGURADO")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_MEJORA_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_MEJORA_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_MEJORA_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_MEJORA_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_ORIGEN_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_ORIGEN_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_ORIGEN_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_ORIGEN_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_REVALUO_1")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_REVALUO_2")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_REVALUO_3")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALOR_REVALUO_MONEDA_BIEN")
 			{
-				SystemTypeId = AxSystemType.Money,
+				SystemTypeId = 60,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VIDA_UTIL_1")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VIDA_UTIL_2")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VIDA_UTIL_3")
 			{
-				SystemTypeId = AxSystemType.Int32,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
@@ -541,14 +540,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_BIEN" }
 			});
 			Indexes.Add(new ModelIndex("COMPROBANTE_RENGLON_AF_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_COMPROBANTE_AF" }
 			});
 			// The origin and destination columns for department, location and responsible person
@@ -558,56 +557,56 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_DEPARTAMENTO_DESTINO" }
 			});
 			Indexes.Add(new ModelIndex("DEPARTAMENTO_ORIGEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_DEPARTAMENTO_ORIGEN" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_ANTERIOR_1" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_ANTERIOR_2" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_ANTERIOR_3" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_NUEVO_1" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_NUEVO_2" }
 			});
 			Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "FRECUENCIA_DEPRECIACION_NUEVO_3" }
 			});
 			// The index name uses an abbreviated form, while the column is ID_MEDIDA. Match the
@@ -616,84 +615,84 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA" }
 			});
 			Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL_1" }
 			});
 			Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL_2" }
 			});
 			Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL_3" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_ANTERIOR_1" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_ANTERIOR_2" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_ANTERIOR_3" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_NUEVO_1" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_NUEVO_2" }
 			});
 			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_METODO_DEPRECIACION_NUEVO_3" }
 			});
 			Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_COMPRA_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA_COMPROBANTE_COMPRA" }
 			});
 			Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_VENTA_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA_COMPROBANTE_VENTA" }
 			});
 			// The primary key is the only clustered index in the model. It sits on
@@ -704,7 +703,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = AxIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_RENGLON_COMPROBANTE_AF" }
 			});
 			// This alternate key makes the line number unique within its voucher. For example,
@@ -716,63 +715,63 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_COMPROBANTE_AF", "NRO_RENGLON_COMPROBANTE_AF" }
 			});
 			Indexes.Add(new ModelIndex("RENGLON_COMPROBANTE_REEMPLAZO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_RENGLON_COMPROBANTE_REEMPLAZO" }
 			});
 			Indexes.Add(new ModelIndex("RESPONSABLE_DESTINO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_RESPONSABLE_DESTINO" }
 			});
 			Indexes.Add(new ModelIndex("RESPONSABLE_ORIGEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_RESPONSABLE_ORIGEN" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_VALORACION_1_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_VALORACION_2" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_VALORACION_2_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_VALORACION_3" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_VALORACION_3_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_VALORACION_1" }
 			});
 			Indexes.Add(new ModelIndex("UBICACION_DESTINO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_UBICACION_DESTINO" }
 			});
 			Indexes.Add(new ModelIndex("UBICACION_ORIGEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = AxIndexType.NonClusteredIndex,
+				IndexType = 2,
 				Columns = new List<string> { "ID_UBICACION_ORIGEN" }
 			});
 			// Each foreign key lists a single column pair. ForeignKeyColumnName is the column in

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {

@@ -2,9 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
     using System.Collections.Generic;
     using FentaTro.Sql.Model;
-    using FentaTro.Sql.Model.Abstractions;
-    using FentaTro.Legacy.Model.Legacy_21300;
-    using FentaTro.Legacy.Tfrw.Legacy_21300;
 
     /// <summary>
     /// Expected layout of table SBA18, one row per cheque. A maintenance tool compares a live

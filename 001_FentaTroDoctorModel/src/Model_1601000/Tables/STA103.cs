@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.RecordsAreas;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
@@ -300,7 +299,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "COD_PERFIL" }
             });
 
@@ -309,7 +308,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "DESCRIPCIO" }
             });
 
@@ -319,7 +318,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)BTree.Clustered,
+                IndexType = (byte)1,
                 Columns = new List<string> { "ID_STA103" }
             });
         }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.RecordsAreas;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
@@ -45,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "COD_PERFIL", "USUARIO" }
             });
 
@@ -55,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "USUARIO", "COD_PERFIL" }
             });
 
@@ -64,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)BTree.Clustered,
+                IndexType = (byte)1,
                 Columns = new List<string> { "ID_STA104" }
             });
         }

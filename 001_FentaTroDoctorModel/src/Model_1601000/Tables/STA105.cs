@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.RecordsAreas;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
@@ -52,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "COD_PERFIL", "T_COMP" }
             });
 
@@ -61,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "T_COMP", "COD_PERFIL" }
             });
 
@@ -71,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "COD_PERFIL", "T_MOVIM", "T_COMP" }
             });
 
@@ -81,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)BTree.NonClustered,
+                IndexType = (byte)2,
                 Columns = new List<string> { "T_MOVIM", "COD_PERFIL", "T_COMP" }
             });
 
@@ -90,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)BTree.Clustered,
+                IndexType = (byte)1,
                 Columns = new List<string> { "ID_STA105" }
             });
         }

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using FentaTro.Sql.Model;
 
 #pragma warning disable CS0105
-using FentaTro.Sql.Base;
-using FentaTro.Sql.Dom;
 using FentaTro.Sql.Model;
 #pragma warning restore CS0105
 

@@ -1,10 +1,6 @@
 using FentaTro.Doctor.Model;
 using System.Collections.Generic;
 using System.Collections.Generic;
-using FentaTro.Sql.TableSpec;
-using sb9;
-using sb9.Datos;
-using sb9.Sys;
 
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.Schema.Analysis.Model;
 
     /// <summary>
     /// Expected layout of table TRA21, which a live database is compared against. Column and index

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.Schema.Analysis.Model;
 
     /// <summary>
     /// Expected layout of table TRA23. Each row points at a line of an order through ID_COMANDA and

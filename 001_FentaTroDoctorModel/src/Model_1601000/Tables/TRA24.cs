@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.Schema.Analysis.Model;
 
     /// <summary>
     /// Expected layout of table TRA24. The document is identified by COD_COMP, N_COMP and BARRA,

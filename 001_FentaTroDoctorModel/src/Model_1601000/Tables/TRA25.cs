@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1601000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.Schema.Analysis.Model;
 
     /// <summary>
     /// Expected layout of table TRA25. Each row is one line of a document, keyed by COD_COMP,

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Sql;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1601000.Tables

@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PRESUPUESTO_IMPORTE : ModelTable
     {
-        public PRESUPUESTO_IMPORTE() : base(tableName: "PRESUPUESTO_IMPORTE")
+        public PRESUPUESTO_IMPORTE() : base("PRESUPUESTO_IMPORTE")
         {
             // The credit, debit and four balance columns share one type id and length, so a change
             // to one should be matched in all six.
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PRESUPUESTO_PERIODO : ModelTable
     {
-        public PRESUPUESTO_PERIODO() : base(tableName: "PRESUPUESTO_PERIODO")
+        public PRESUPUESTO_PERIODO() : base("PRESUPUESTO_PERIODO")
         {
             Columns.Add(new ModelColumn(name: "DESC_PERIODO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // Both period bounds are required, so a period always has a closed range.
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PREV_ANORMALIDAD : ModelTable
     {
-        public PREV_ANORMALIDAD() : base(tableName: "PREV_ANORMALIDAD")
+        public PREV_ANORMALIDAD() : base("PREV_ANORMALIDAD")
         {
             Columns.Add(new ModelColumn(name: "DESFE_PREV_ANORMALIDAD") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
             // The start and end times use the same type id as the dates, so all four bounds are
@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PREV_AUSENCIA : ModelTable
     {
-        public PREV_AUSENCIA() : base(tableName: "PREV_AUSENCIA")
+        public PREV_AUSENCIA() : base("PREV_AUSENCIA")
         {
             Columns.Add(new ModelColumn(name: "DESFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn(name: "HASFE_PREV_AUSENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
@@ -214,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PROCESO : ModelTable
     {
-        public PROCESO() : base(tableName: "PROCESO")
+        public PROCESO() : base("PROCESO")
         {
             Columns.Add(new ModelColumn(name: "DESC_PROCESO") { SystemTypeId = 167, MaxLength = 255, IsNullable = false });
             Columns.Add(new ModelColumn(name: "ID_PROCESO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
@@ -227,7 +227,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PROMOCION : ModelTable
     {
-        public PROMOCION() : base(tableName: "PROMOCION")
+        public PROMOCION() : base("PROMOCION")
         {
             Columns.Add(new ModelColumn(name: "APLICA_DOMINGO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn(name: "APLICA_FERIADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
@@ -298,7 +298,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PROMOCION_DESCUENTO_CANTIDAD : ModelTable
     {
-        public PROMOCION_DESCUENTO_CANTIDAD() : base(tableName: "PROMOCION_DESCUENTO_CANTIDAD")
+        public PROMOCION_DESCUENTO_CANTIDAD() : base("PROMOCION_DESCUENTO_CANTIDAD")
         {
             Columns.Add(new ModelColumn(name: "CANTIDAD") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn(name: "ID_PROMOCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
@@ -334,7 +334,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PROMOCION_DESCUENTO_COMPRA_FACTURA : ModelTable
     {
-        public PROMOCION_DESCUENTO_COMPRA_FACTURA() : base(tableName: "PROMOCION_DESCUENTO_COMPRA_FACTURA")
+        public PROMOCION_DESCUENTO_COMPRA_FACTURA() : base("PROMOCION_DESCUENTO_COMPRA_FACTURA")
         {
             Columns.Add(new ModelColumn(name: "APLICA_DOMINGO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn(name: "APLICA_FERIADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
@@ -380,7 +380,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     /// </summary>
     public class PROMOCION_DESCUENTO_IMPORTE : ModelTable
     {
-        public PROMOCION_DESCUENTO_IMPORTE() : base(tableName: "PROMOCION_DESCUENTO_IMPORTE")
+        public PROMOCION_DESCUENTO_IMPORTE() : base("PROMOCION_DESCUENTO_IMPORTE")
         {
             Columns.Add(new ModelColumn(name: "DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn(name: "ID_PROMOCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
