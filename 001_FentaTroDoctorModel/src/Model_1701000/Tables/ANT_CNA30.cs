@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Model_1701000.Primitives;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.Extensions;
-using FentaTro.Sql.Common;
-using FentaTro.Sql.Objects;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Base.Schema;
 
     /// <summary>
     /// Model of the AUSENTE_POR_SU_HORARIO table, which holds at most one row per ID_LEGAJO and

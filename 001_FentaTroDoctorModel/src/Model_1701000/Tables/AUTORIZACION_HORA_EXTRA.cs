@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Base.Schema;
 
     /// <summary>
     /// Model of the AUTORIZACION_HORA_EXTRA table. Each row carries a DESFE/HASFE date pair and an

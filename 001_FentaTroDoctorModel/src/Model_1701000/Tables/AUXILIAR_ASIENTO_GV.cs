@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Base.Schema;
 
     /// <summary>
     /// Model of the AUXILIAR_ASIENTO_GV table, which has the same shape as the CP and IV allocation

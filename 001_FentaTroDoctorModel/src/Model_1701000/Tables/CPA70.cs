@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using FentaTro.Sql;
-using FentaTro.Legacy;
 
-using FentaTro.Sql.Object.Table;
-using FentaTro.Doctor.Model.ModelObject;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

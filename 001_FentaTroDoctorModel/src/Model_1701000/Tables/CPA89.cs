@@ -44,14 +44,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PERFIL", "USUARIO" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "USUARIO", "COD_PERFIL" }
 			});
 			// Every table in this set has a clustered primary key on its own ID_ column, kept
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA89" }
 			});
 		}

@@ -92,14 +92,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "FECHA_AUT", "HORA_AUT", "COD_PROVEE", "T_COMP", "N_COMP" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "USUARIO", "FECHA_AUT", "HORA_AUT" }
 			});
 			// IX_1 and IX_2 both continue with FECHA_AUT and HORA_AUT after their first column.
@@ -108,14 +108,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PROVEE", "FECHA_AUT", "HORA_AUT" }
 			});
 			Indexes.Add(new ModelIndex("IX_3")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PROVEE", "T_COMP", "N_COMP" }
 			});
 			// The clustered primary key remains on the ID_ column.
@@ -123,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA91" }
 			});
 		}

@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PERFIL" }
 			});
 			// DESCRIPCIO is nullable and indexed without uniqueness, so repeated descriptions are
@@ -76,14 +76,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "DESCRIPCIO" }
 			});
 			Indexes.Add(new ModelIndex("PK_CPA92")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA92" }
 			});
 		}

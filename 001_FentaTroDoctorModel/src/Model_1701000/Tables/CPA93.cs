@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "N_PAGO_M" }
 			});
 			// The clustered key stays on the ID_ column, not on N_PAGO_M.
@@ -182,7 +182,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA93" }
 			});
 		}

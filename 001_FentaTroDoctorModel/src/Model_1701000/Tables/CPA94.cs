@@ -92,7 +92,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PROVEE", "T_COMP", "N_COMP", "FECHA_VTO" }
 			});
 			// Unlike the unique N_PAGO_M index in CPA93, this one is not unique, so several rows
@@ -101,7 +101,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "N_PAGO_M" }
 			});
 			// N_COMP_CAN is nullable and indexed without uniqueness.
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "N_COMP_CAN" }
 			});
 			// Clustered primary key on the ID_ column.
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA94" }
 			});
 		}

@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "N_PAGO_M", "COD_PROVEE" }
 			});
 			// Clustered primary key on the ID_ column.
@@ -132,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA95" }
 			});
 		}

@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = DatabaseIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>{ "COD_PROVEE", "NRO_RENGL" }
 			});
 			// Clustered primary key on the ID_ column.
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = DatabaseIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>{ "ID_CPA97" }
 			});
 		}

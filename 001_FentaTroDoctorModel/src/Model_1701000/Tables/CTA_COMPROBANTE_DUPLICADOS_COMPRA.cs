@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
-    using FentaTro.Sql.Infrastructure;
     using System.Collections.Generic;
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		public ESCOLARIDAD() : base("ESCOLARIDAD")
 		{
 #pragma warning disable IDE1006 // Naming Styles
-			Columns.Add(new ModelColumn("ESCOLARIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = (bool?)false });
+			Columns.Add(new ModelColumn("ESCOLARIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
 			Indexes.Add(new ModelIndex("PK_ESCOLARIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ESCOLARIDAD" } });
 #pragma warning restore IDE1006 // Naming Styles
 		}

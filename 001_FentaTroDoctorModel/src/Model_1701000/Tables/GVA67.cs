@@ -1,5 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Sql.Parser;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.Statements.Select;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Meta.ModelSql;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
-    using Legacy;
 
     /// <summary>
     /// One row per name: the primary key is NOMBRE_TYP, not ID_PROCESO, so one ID_PROCESO may

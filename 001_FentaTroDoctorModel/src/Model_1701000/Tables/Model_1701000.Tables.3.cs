@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Legacy;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables{
@@ -96,7 +95,6 @@ public class IVA_COMPROBANTE_IB : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_CLIENTE_COMPROBANTE_IB")
 		{
 			ReferencedTableName = "IVA_CLIENTE",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -109,7 +107,6 @@ public class IVA_COMPROBANTE_IB : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_PROVEEDOR_COMPROBANTE_IB")
 		{
 			ReferencedTableName = "IVA_PROVEEDOR",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -122,7 +119,6 @@ public class IVA_COMPROBANTE_IB : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_COMP_IB_COMPROBANTE")
 		{
 			ReferencedTableName = "IVA_TIPO_COMPROBANTE_IB",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -135,7 +131,6 @@ public class IVA_COMPROBANTE_IB : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_COMPROBANTE_IB")
 		{
 			ReferencedTableName = "PROVINCIA",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -203,7 +198,6 @@ public class IVA_DEFINICION_ASCII : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_DEFINICION_ASCII_IVA_REPORTE")
 		{
 			ReferencedTableName = "IVA_REPORTE",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -271,7 +265,6 @@ public class IVA_DETALLE_IB_COMPROBANTE : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_ACTIVIDAD_IB_COMPROBANTE")
 		{
 			ReferencedTableName = "IVA_ACTIVIDAD_IB",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -286,7 +279,6 @@ public class IVA_DETALLE_IB_COMPROBANTE : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_DETALLE_IB_COMPROBANTE_IVA_COMPROBANTE")
 		{
 			ReferencedTableName = "IVA_COMPROBANTE",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -357,7 +349,6 @@ public class IVA_DETALLE_LETRA_TIPO_COMPROBANTE : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_IVA_DETALLE_LETRA_TIPO_COMPROBANTE")
 		{
 			ReferencedTableName = "IVA_MODELO_INGRESO",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -370,7 +361,6 @@ public class IVA_DETALLE_LETRA_TIPO_COMPROBANTE : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMPR_IVA_DETALLE_LETRA_TIPO_COMPROBANTE")
 		{
 			ReferencedTableName = "IVA_TIPO_COMPROBANTE",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -488,7 +478,6 @@ public class IVA_FORMULA : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_CABECERA_FORMULA")
 		{
 			ReferencedTableName = "IVA_CABECERA_FORMULA",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -501,7 +490,6 @@ public class IVA_FORMULA : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_FORMULA")
 		{
 			ReferencedTableName = "IVA_TIPO_FORMULA",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -514,7 +502,6 @@ public class IVA_FORMULA : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_FORMULA")
 		{
 			ReferencedTableName = "PROVINCIA",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{
@@ -628,7 +615,6 @@ public class IVA_FORMULA_FORMULARIO : ModelTable {
 		this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_FORMULARIO")
 		{
 			ReferencedTableName = "IVA_FORMULARIO",
-			ReferencedKey = null,
 			Columns = new List<ModelForeignKeyColumn>{ 
 				new ModelForeignKeyColumn
 				{

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -17,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			// The key column and its primary key share the name ORIGEN_ASIENTO; the checker
 			// matches by name, so renaming either alone makes the live database appear to differ
 			// from this model.
-			Columns.Add(new ModelColumn("ORIGEN_ASIENTO") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 20, IsNullable = false });
-			Indexes.Add(new ModelIndex("PK_ORIGEN_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ORIGEN_ASIENTO" } });
+			Columns.Add(new ModelColumn("ORIGEN_ASIENTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_ORIGEN_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ORIGEN_ASIENTO" } });
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -17,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			// The single VarChar(15) key is both the column and the clustered primary key, so
 			// values are unique and capped at 15 characters; a longer live column would be
 			// reported as different.
-			Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 15, IsNullable = false });
-			Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ORIGEN_BIEN" } });
+			Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ORIGEN_BIEN" } });
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -16,40 +14,40 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// Address and contact columns are all nullable; only ID_LEGAJO and ID_OTRO_EMPLEO_GCIA
 			// are required, tying each row to one LEGAJO_SU record.
-			Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("CALLE") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
 			// CUIT is nullable yet appears in the unique index with ID_LEGAJO below, so how nulls
 			// count toward that uniqueness follows SQL Server's unique index rules.
-			Columns.Add(new ModelColumn("CUIT") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 80, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = ModelSqlServerSystemType.Integer, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = ModelSqlServerSystemType.Integer, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = ModelSqlServerSystemType.Integer, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 40, IsNullable = true });
-			Columns.Add(new ModelColumn("NOMBRE_LEGAL") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 40, IsNullable = true });
-			Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 1000, IsNullable = true });
-			Columns.Add(new ModelColumn("PISO") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 25, IsNullable = true });
-			Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 25, IsNullable = true });
-			Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 15, IsNullable = true });
-			Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 15, IsNullable = true });
-			Columns.Add(new ModelColumn("TORRE") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 80, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("NOMBRE_LEGAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
 			// This non-unique index on ID_LEGAJO backs the LEGAJO_SU foreign key declared below;
 			// its name differs from the key's name, so both must be kept as they are for the
 			// comparison to match.
-			Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "ID_LEGAJO" } });
+			Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO" } });
 			// Column order in this unique index is ID_LEGAJO then CUIT; the list order is
 			// compared, so reversing it would be reported as a different index.
-			Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "ID_LEGAJO", "CUIT" } });
-			Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_OTRO_EMPLEO_GCIA" } });
+			Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO", "CUIT" } });
+			Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_OTRO_EMPLEO_GCIA" } });
 			// Supports the PROVINCIA foreign key on the nullable ID_PROVINCIA, so rows without a
 			// province still satisfy the key.
-			Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "ID_PROVINCIA" } });
+			Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVINCIA" } });
 			// Each foreign key lists column pairs in order; a multi-column key must keep its pairs
 			// in the same order as the live constraint.
 			ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMP_PROVINCIA_PROVINCI") 

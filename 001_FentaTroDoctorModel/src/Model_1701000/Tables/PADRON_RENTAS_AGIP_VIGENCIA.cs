@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -15,11 +13,11 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// A single set of validity dates for the whole registry; no key or index is declared,
 			// so the comparison covers only these three columns.
-			Columns.Add(new ModelColumn("DESFE_VIGENCIA_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESFE_VIGENCIA_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
 			// Only the publication date is required; either end of the validity period may be
 			// null, leaving that side open.
-			Columns.Add(new ModelColumn("FECHA_PUBLICACION_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = false });
-			Columns.Add(new ModelColumn("HASFE_VIGENCIA_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_PUBLICACION_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("HASFE_VIGENCIA_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -16,17 +14,17 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// Same layout as the AGIP registry without the _AGIP suffix on column names, so
 			// columns are not shared by name between the two.
-			Columns.Add(new ModelColumn("ALICUOTA_MODIFICADA") { SystemTypeId = ModelSqlServerSystemType.Char, MaxLength = 1, IsNullable = false });
-			Columns.Add(new ModelColumn("ALICUOTA_PERCEPCION") { SystemTypeId = ModelSqlServerSystemType.Money, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("ALICUOTA_RETENCION") { SystemTypeId = ModelSqlServerSystemType.Money, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("CUIT_RENTAS") { SystemTypeId = ModelSqlServerSystemType.VarChar, MaxLength = 11, IsNullable = false });
-			Columns.Add(new ModelColumn("NRO_GRUPO_PERCEPCION") { SystemTypeId = ModelSqlServerSystemType.Integer, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("NRO_GRUPO_RETENCION") { SystemTypeId = ModelSqlServerSystemType.Integer, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("SUJETO_MODIFICADO") { SystemTypeId = ModelSqlServerSystemType.Char, MaxLength = 1, IsNullable = false });
-			Columns.Add(new ModelColumn("TIPO_INSC_CONVENIO") { SystemTypeId = ModelSqlServerSystemType.Char, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("ALICUOTA_MODIFICADA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("ALICUOTA_PERCEPCION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("ALICUOTA_RETENCION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIT_RENTAS") { SystemTypeId = 167, MaxLength = 11, IsNullable = false });
+			Columns.Add(new ModelColumn("NRO_GRUPO_PERCEPCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_GRUPO_RETENCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("SUJETO_MODIFICADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_INSC_CONVENIO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
 			// Only a clustered non-unique index on CUIT_RENTAS is declared here, with no
 			// group-number indexes and no primary key, so repeated CUITs are allowed.
-			Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "CUIT_RENTAS" } });
+			Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string> { "CUIT_RENTAS" } });
         }
     }
 }

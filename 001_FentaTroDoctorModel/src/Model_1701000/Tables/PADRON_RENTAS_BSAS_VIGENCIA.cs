@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -15,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// Only FECHA_PUBLICACION is required; the start and end of validity may be null,
 			// meaning that bound is not set.
-			Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = false });
-			Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

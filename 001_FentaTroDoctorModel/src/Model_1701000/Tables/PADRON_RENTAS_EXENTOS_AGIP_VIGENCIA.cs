@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -15,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// Unlike the AGIP and BSAS validity tables, the publication date here is nullable too,
 			// so all three dates may be missing.
-			Columns.Add(new ModelColumn("DESDE_FECHA_VIGENCIA_EXENTOS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FECHA_PUBLICACION_EXENTOS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("HASTA_FECHA_VIGENCIA_EXENTOS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESDE_FECHA_VIGENCIA_EXENTOS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_PUBLICACION_EXENTOS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("HASTA_FECHA_VIGENCIA_EXENTOS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Common;
-using FentaTro.Sql.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
@@ -15,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			// All three dates are nullable, publication date included, matching the exemption
 			// validity table but not the AGIP or BSAS ones.
-			Columns.Add(new ModelColumn("DESDE_FECHA_VIGENCIA_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FECHA_PUBLICACION_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("HASTA_FECHA_VIGENCIA_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = ModelSqlServerSystemType.DateTime, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DESDE_FECHA_VIGENCIA_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_PUBLICACION_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("HASTA_FECHA_VIGENCIA_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

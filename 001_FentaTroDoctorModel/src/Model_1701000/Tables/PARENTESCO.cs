@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using FentaTro.Common;
-using FentaTro.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

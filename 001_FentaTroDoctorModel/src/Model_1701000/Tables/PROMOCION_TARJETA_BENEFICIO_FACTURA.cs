@@ -196,7 +196,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "T_COMP",
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_TIPO_PROMOCION",
@@ -225,7 +225,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_PROMOCION",
@@ -236,7 +236,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_PROMOCION_TARJETA_BENEFICIO_FACTURA"

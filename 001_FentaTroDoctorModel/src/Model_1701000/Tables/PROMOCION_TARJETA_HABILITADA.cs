@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_PROMOCION_TARJETA",
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SBA22",
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_PROMOCION_TARJETA_HABILITADA"

@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_PROVEEDOR"
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CUENTA"
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_MODELO_CREDITO"
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_MODELO_DEBITO"
@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_MODELO_FACTURA"
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CPA01"

@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_PROVEEDOR_CUENTA_IV"
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_IVA02"
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CUENTA_1"
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CUENTA_2"

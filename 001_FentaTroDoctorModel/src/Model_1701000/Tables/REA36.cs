@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using FentaTro.Sql;
-using FentaTro.Sql.Expressions;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Extensibility;
 using FentaTro.Sql.Model;
 using System.Collections.Generic;
 

@@ -549,7 +549,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_BIEN"}),
             });
@@ -557,7 +557,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_COMPROBANTE_AF"}),
             });
@@ -565,7 +565,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_DEPARTAMENTO_DESTINO"}),
             });
@@ -573,7 +573,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_DEPARTAMENTO_ORIGEN"}),
             });
@@ -581,7 +581,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_ANTERIOR_1"}),
             });
@@ -589,7 +589,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_ANTERIOR_2"}),
             });
@@ -597,7 +597,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_ANTERIOR_3"}),
             });
@@ -605,7 +605,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_NUEVO_1"}),
             });
@@ -613,7 +613,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_NUEVO_2"}),
             });
@@ -621,7 +621,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "FRECUENCIA_DEPRECIACION_NUEVO_3"}),
             });
@@ -629,7 +629,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MEDIDA"}),
             });
@@ -637,7 +637,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MEDIDA_VIDA_UTIL_1"}),
             });
@@ -645,7 +645,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MEDIDA_VIDA_UTIL_2"}),
             });
@@ -653,7 +653,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MEDIDA_VIDA_UTIL_3"}),
             });
@@ -661,7 +661,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_ANTERIOR_1"}),
             });
@@ -669,7 +669,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_ANTERIOR_2"}),
             });
@@ -677,7 +677,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_ANTERIOR_3"}),
             });
@@ -685,7 +685,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_NUEVO_1"}),
             });
@@ -693,7 +693,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_NUEVO_2"}),
             });
@@ -701,7 +701,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_METODO_DEPRECIACION_NUEVO_3"}),
             });
@@ -709,7 +709,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MONEDA_COMPROBANTE_COMPRA"}),
             });
@@ -717,7 +717,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_MONEDA_COMPROBANTE_VENTA"}),
             });
@@ -728,7 +728,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>(new string[] {
                             "ID_RENGLON_COMPROBANTE_AF"}),
             });
@@ -740,7 +740,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_COMPROBANTE_AF",
                             "NRO_RENGLON_COMPROBANTE_AF"}),
@@ -749,7 +749,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_RENGLON_COMPROBANTE_REEMPLAZO"}),
             });
@@ -757,7 +757,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_RESPONSABLE_DESTINO"}),
             });
@@ -765,7 +765,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_RESPONSABLE_ORIGEN"}),
             });
@@ -773,7 +773,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_TIPO_VALORACION_2"}),
             });
@@ -781,7 +781,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_TIPO_VALORACION_3"}),
             });
@@ -789,7 +789,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_TIPO_VALORACION_1"}),
             });
@@ -797,7 +797,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_UBICACION_DESTINO"}),
             });
@@ -805,7 +805,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>(new string[] {
                             "ID_UBICACION_ORIGEN"}),
             });

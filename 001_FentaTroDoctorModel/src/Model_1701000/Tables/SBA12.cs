@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using literal = FentaTro.Legacy.LegacyDataTypes;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Data;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO",
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Sql.Schema.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO",
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO",

@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_PROVEEDOR",
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Sql.Schema.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR_REGLA_PROVEEDOR",
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_PROVEEDOR",

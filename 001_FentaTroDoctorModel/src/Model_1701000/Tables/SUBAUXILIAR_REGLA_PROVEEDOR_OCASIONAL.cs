@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_PROVEEDOR_OCASIONAL",
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Sql.Schema.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR_REGLA_PROVEEDOR_OCASIONAL",
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",

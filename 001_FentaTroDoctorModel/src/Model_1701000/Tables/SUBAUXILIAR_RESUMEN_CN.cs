@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR",
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RENGLON_IMPORTE_RESUMEN_CN",
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",
@@ -102,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUBAUXILIAR",

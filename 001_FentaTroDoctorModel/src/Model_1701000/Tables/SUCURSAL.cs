@@ -162,7 +162,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NRO_SUCURSAL",
@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "DESC_SUCURSAL",
@@ -187,7 +187,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUCURSAL",
@@ -198,7 +198,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Sql.Schema.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SUCURSAL",
@@ -210,7 +210,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PROVINCIA",
@@ -221,7 +221,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Sql.Schema.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NRO_SUCURSAL",

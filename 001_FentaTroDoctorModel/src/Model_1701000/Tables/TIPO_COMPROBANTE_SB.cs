@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

@@ -4,33 +4,33 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
    /// Expected shape of TIPO_COTIZACION. It lists five indexes, and all of them are expected on the
    /// live table.
    /// </summary>
-   public class TIPO_COTIZACION : Legacy.ModelTable
+   public class TIPO_COTIZACION : ModelTable
   {
        public TIPO_COTIZACION():base("TIPO_COTIZACION")
        {
-            Columns.Add(new Legacy.ModelColumn("COD_TIPO_COTIZACION"){
+            Columns.Add(new ModelColumn("COD_TIPO_COTIZACION"){
                 SystemTypeId= 167,
                 MaxLength= 10,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("DESC_TIPO_COTIZACION"){
+            Columns.Add(new ModelColumn("DESC_TIPO_COTIZACION"){
                 SystemTypeId= 167,
                 MaxLength= 40,
                 IsNullable= true,
                 });
-            Columns.Add(new Legacy.ModelColumn("ID_TIPO_COTIZACION"){
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION"){
                 SystemTypeId= 56,
                 MaxLength= 4,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("OBSERVACIONES"){
+            Columns.Add(new ModelColumn("OBSERVACIONES"){
                 SystemTypeId= 167,
                 MaxLength= 1000,
                 IsNullable= true,
                 });
             // Both IX_0 and TIPO_COTIZACION_UK cover COD_TIPO_COTIZACION. Removing either one from
             // the model changes what is reported as missing.
-            Indexes.Add(new Legacy.ModelIndex("IX_0"){
+            Indexes.Add(new ModelIndex("IX_0"){
                 IsUnique= true,
                 IsPrimaryKey= false,
                 IndexType= 2,
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     },
                 });
             // This is the only non-unique index, so repeated descriptions are allowed.
-            Indexes.Add(new Legacy.ModelIndex("IX_1"){
+            Indexes.Add(new ModelIndex("IX_1"){
                 IsUnique= false,
                 IsPrimaryKey= false,
                 IndexType= 2,
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     },
                 });
             // IX_2 is a unique nonclustered index on the same column as the clustered primary key.
-            Indexes.Add(new Legacy.ModelIndex("IX_2"){
+            Indexes.Add(new ModelIndex("IX_2"){
                 IsUnique= true,
                 IsPrimaryKey= false,
                 IndexType= 2,
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     "ID_TIPO_COTIZACION"
                     },
                 });
-            Indexes.Add(new Legacy.ModelIndex("PK_TIPO_COTIZACION"){
+            Indexes.Add(new ModelIndex("PK_TIPO_COTIZACION"){
                 IsUnique= true,
                 IsPrimaryKey= true,
                 IndexType= 1,
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     "ID_TIPO_COTIZACION"
                     },
                 });
-            Indexes.Add(new Legacy.ModelIndex("TIPO_COTIZACION_UK"){
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_UK"){
                 IsUnique= true,
                 IsPrimaryKey= false,
                 IndexType= 2,

@@ -3,17 +3,17 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
    /// <summary>
    /// Single-column table holding the allowed values as its own primary key.
    /// </summary>
-   public class TIPO_CUENTA_IV : Legacy.ModelTable
+   public class TIPO_CUENTA_IV : ModelTable
   {
        public TIPO_CUENTA_IV():base("TIPO_CUENTA_IV")
        {
             // varchar(8), not null, as required for a primary key column.
-            Columns.Add(new Legacy.ModelColumn("TIPO_CUENTA_IV"){
+            Columns.Add(new ModelColumn("TIPO_CUENTA_IV"){
                 SystemTypeId= 167,
                 MaxLength= 8,
                 IsNullable= false,
                 });
-            Indexes.Add(new Legacy.ModelIndex("PK_TIPO_CUENTA_IV"){
+            Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV"){
                 IsUnique= true,
                 IsPrimaryKey= true,
                 IndexType= 1,

@@ -4,32 +4,32 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
    /// Expected shape of TIPO_DOCUMENTACION_DGI. The surrogate id is the clustered key, and the
    /// two-character code is kept unique separately.
    /// </summary>
-   public class TIPO_DOCUMENTACION_DGI : Legacy.ModelTable
+   public class TIPO_DOCUMENTACION_DGI : ModelTable
   {
        public TIPO_DOCUMENTACION_DGI():base("TIPO_DOCUMENTACION_DGI")
        {
             // varchar(2), so codes hold at most two characters.
-            Columns.Add(new Legacy.ModelColumn("COD_TIPO_DOCUMENTACION_DGI"){
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_DGI"){
                 SystemTypeId= 167,
                 MaxLength= 2,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("DESC_TIPO_DOCUMENTACION_DGI"){
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_DGI"){
                 SystemTypeId= 167,
                 MaxLength= 40,
                 IsNullable= true,
                 });
-            Columns.Add(new Legacy.ModelColumn("ID_TIPO_DOCUMENTACION_DGI"){
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_DGI"){
                 SystemTypeId= 56,
                 MaxLength= 4,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("OBSERVACIONES"){
+            Columns.Add(new ModelColumn("OBSERVACIONES"){
                 SystemTypeId= 167,
                 MaxLength= 1000,
                 IsNullable= true,
                 });
-            Indexes.Add(new Legacy.ModelIndex("PK_TIPO_DOCUMENTACION_DGI"){
+            Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_DGI"){
                 IsUnique= true,
                 IsPrimaryKey= true,
                 IndexType= 1,
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     },
                 });
             // Keeps each code unique even though the id is the primary key.
-            Indexes.Add(new Legacy.ModelIndex("TIPO_DOCUMENTACION_DGI_UK"){
+            Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_DGI_UK"){
                 IsUnique= true,
                 IsPrimaryKey= false,
                 IndexType= 2,

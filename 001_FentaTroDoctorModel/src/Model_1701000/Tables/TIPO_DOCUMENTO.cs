@@ -4,38 +4,38 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
    /// Expected shape of TIPO_DOCUMENTO. The short TIPO_DOCUMENTO code is unique, while the int id
    /// is the primary key.
    /// </summary>
-   public class TIPO_DOCUMENTO : Legacy.ModelTable
+   public class TIPO_DOCUMENTO : ModelTable
   {
        public TIPO_DOCUMENTO():base("TIPO_DOCUMENTO")
        {
             // Nullable varchar(2), so rows without this code are valid.
-            Columns.Add(new Legacy.ModelColumn("COD_SIRADIG"){
+            Columns.Add(new ModelColumn("COD_SIRADIG"){
                 SystemTypeId= 167,
                 MaxLength= 2,
                 IsNullable= true,
                 });
-            Columns.Add(new Legacy.ModelColumn("DESC_DOCUMENTO"){
+            Columns.Add(new ModelColumn("DESC_DOCUMENTO"){
                 SystemTypeId= 167,
                 MaxLength= 40,
                 IsNullable= true,
                 });
-            Columns.Add(new Legacy.ModelColumn("ID_TIPO_DOCUMENTO"){
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO"){
                 SystemTypeId= 56,
                 MaxLength= 4,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("TIPO_DOCUMENTO"){
+            Columns.Add(new ModelColumn("TIPO_DOCUMENTO"){
                 SystemTypeId= 167,
                 MaxLength= 3,
                 IsNullable= false,
                 });
             // varchar(15) not null, so every document type must carry a value here.
-            Columns.Add(new Legacy.ModelColumn("TIPO_JURISDICCION"){
+            Columns.Add(new ModelColumn("TIPO_JURISDICCION"){
                 SystemTypeId= 167,
                 MaxLength= 15,
                 IsNullable= false,
                 });
-            Indexes.Add(new Legacy.ModelIndex("PK_TIPO_DOCUMENTO"){
+            Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO"){
                 IsUnique= true,
                 IsPrimaryKey= true,
                 IndexType= 1,
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     },
                 });
             // Unique on TIPO_DOCUMENTO alone, so a code cannot repeat across jurisdictions.
-            Indexes.Add(new Legacy.ModelIndex("TIPO_DOCUMENTO_UK"){
+            Indexes.Add(new ModelIndex("TIPO_DOCUMENTO_UK"){
                 IsUnique= true,
                 IsPrimaryKey= false,
                 IndexType= 2,

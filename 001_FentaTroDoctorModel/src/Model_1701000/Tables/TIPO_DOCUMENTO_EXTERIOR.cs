@@ -4,28 +4,28 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
    /// Expected shape of TIPO_DOCUMENTO_EXTERIOR. It has a primary key on the id, and no unique
    /// index is modelled for the code.
    /// </summary>
-   public class TIPO_DOCUMENTO_EXTERIOR : Legacy.ModelTable
+   public class TIPO_DOCUMENTO_EXTERIOR : ModelTable
   {
        public TIPO_DOCUMENTO_EXTERIOR():base("TIPO_DOCUMENTO_EXTERIOR")
        {
             // varchar(5) not null. Only the primary key enforces uniqueness, so duplicate codes
             // are not reported.
-            Columns.Add(new Legacy.ModelColumn("COD_TIPO_DOCUMENTO_EXTERIOR"){
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTO_EXTERIOR"){
                 SystemTypeId= 167,
                 MaxLength= 5,
                 IsNullable= false,
                 });
-            Columns.Add(new Legacy.ModelColumn("DESC_TIPO_DOCUMENTO_EXTERIOR"){
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTO_EXTERIOR"){
                 SystemTypeId= 167,
                 MaxLength= 50,
                 IsNullable= true,
                 });
-            Columns.Add(new Legacy.ModelColumn("ID_TIPO_DOCUMENTO_EXTERIOR"){
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO_EXTERIOR"){
                 SystemTypeId= 56,
                 MaxLength= 4,
                 IsNullable= false,
                 });
-            Indexes.Add(new Legacy.ModelIndex("PK_TIPO_DOCUMENTO_EXTERIOR"){
+            Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO_EXTERIOR"){
                 IsUnique= true,
                 IsPrimaryKey= true,
                 IndexType= 1,

@@ -23,10 +23,10 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // This non-unique index backs the foreign key below on the nullable
             // ID_MODELO_ASIENTO_SU; rows with no model hold NULL and are not checked against
             // MODELO_ASIENTO_SU.
-            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_TIPO_LIQUIDACION_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_TIPO_LIQUIDACION_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
             // The smallint key TIPO_LIQUIDACION is what TIPO_LIQUIDACION_CONCEPTO and
             // TIPO_LIQUIDACION_LISTADOR_SU reference, so its type must stay in step with theirs.
-            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_LIQUIDACION" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_LIQUIDACION" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TIPO_LIQUIDACION_MODELO_ASIENTO_SU_T_MODELO_ASIENTO_SU") { ReferencedTableName = "MODELO_ASIENTO_SU", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_ASIENTO_SU", ReferencedColumnName = "ID_MODELO_ASIENTO_SU" } } });
         }

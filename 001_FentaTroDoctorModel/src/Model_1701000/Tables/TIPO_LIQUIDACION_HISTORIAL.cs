@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("DESC_TIPO_LIQUIDACION_HISTORIAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
 			Columns.Add(new ModelColumn("TIPO_LIQUIDACION_HISTORIAL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_HISTORIAL") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_HISTORIAL") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL" } });
         }
     }
 }

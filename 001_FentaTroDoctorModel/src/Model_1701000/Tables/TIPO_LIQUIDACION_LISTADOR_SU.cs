@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ID_LISTADOR_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("TIPO_LIQUIDACION") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("LISTADOR_SU_TIPO_LIQUIDACION_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_LISTADOR_SU" } });
+            Indexes.Add(new ModelIndex("LISTADOR_SU_TIPO_LIQUIDACION_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_LISTADOR_SU" } });
             // The key name is cut short at PK_TIPO_LIQUIDACION_LISTADOR_S and must be matched
             // exactly as written.
-            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_LISTADOR_S") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_LISTADOR_SU", "TIPO_LIQUIDACION" } });
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_LISTADOR_SU_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "TIPO_LIQUIDACION" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_LIQUIDACION_LISTADOR_S") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_LISTADOR_SU", "TIPO_LIQUIDACION" } });
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_LISTADOR_SU_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "TIPO_LIQUIDACION" } });
 
             // The two foreign keys follow different naming patterns; the checker compares names,
             // so both must stay as they are.

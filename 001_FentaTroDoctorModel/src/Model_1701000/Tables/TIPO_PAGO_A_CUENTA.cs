@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // The only index is the clustered primary key, so nothing here makes the code or
             // description unique.
-            Indexes.Add(new ModelIndex("PK_TIPO_PAGO_A_CUENTA") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_PAGO_A_CUENTA" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_PAGO_A_CUENTA") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_PAGO_A_CUENTA" } });
         }
     }
 }

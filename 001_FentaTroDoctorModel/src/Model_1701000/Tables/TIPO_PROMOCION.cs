@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // IX_0 appears in several tables; here it makes COD_TIPO_PROMOCION unique, separate
             // from the numeric primary key.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = ModelIndex.BTreeIndexType, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_PROMOCION" } });
-            Indexes.Add(new ModelIndex("PK_TIPO_PROMOCION") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_PROMOCION" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_PROMOCION" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_PROMOCION") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_PROMOCION" } });
         }
     }
 }

@@ -12,8 +12,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // The description is the unique business value here, since the table has no separate
             // code column.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = ModelIndex.BTreeIndexType, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "DESC_TIPO_TARJETA_REGALO" } });
-            Indexes.Add(new ModelIndex("PK_TIPO_TARJETA_REGALO") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_TARJETA_REGALO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "DESC_TIPO_TARJETA_REGALO" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_TARJETA_REGALO") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_TARJETA_REGALO" } });
         }
     }
 }

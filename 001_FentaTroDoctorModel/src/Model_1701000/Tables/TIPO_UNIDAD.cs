@@ -10,7 +10,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			// The varchar(20) name is itself the clustered primary key; there is no numeric id.
 			Columns.Add(new ModelColumn("TIPO_UNIDAD") { SystemTypeId = 167, MaxLength = 20, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("PK_TIPO_UNIDAD") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_UNIDAD" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_UNIDAD") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "TIPO_UNIDAD" } });
         }
     }
 }

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // Each foreign key column has its own non-unique index, named after the relationship
             // rather than the column.
-            Indexes.Add(new ModelIndex("INDICE_TIPO_VALORACION_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INDICE_AJUSTE" } });
-            Indexes.Add(new ModelIndex("MONEDA_TIPO_VALORACION_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MONEDA" } });
-            Indexes.Add(new ModelIndex("PK_TIPO_VALORACION") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_VALORACION" } });
+            Indexes.Add(new ModelIndex("INDICE_TIPO_VALORACION_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INDICE_AJUSTE" } });
+            Indexes.Add(new ModelIndex("MONEDA_TIPO_VALORACION_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_VALORACION") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_VALORACION" } });
             // COD_TIPO_VALORACION is unique apart from the integer primary key.
-            Indexes.Add(new ModelIndex("TIPO_VALORACION_UK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_VALORACION" } });
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_UK") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_VALORACION" } });
 
             // Here the referencing and referenced column names differ, so ForeignKeyColumnName and
             // ReferencedColumnName are not interchangeable.

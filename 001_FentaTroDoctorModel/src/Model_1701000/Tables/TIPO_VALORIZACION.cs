@@ -17,9 +17,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // The index name refers to income valuation instead of the table name, and the checker
             // expects it exactly as written.
-            Indexes.Add(new ModelIndex("MONEDA_INGRESO_VALORIZACION_FK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MONEDA" } });
-            Indexes.Add(new ModelIndex("PK_TIPO_VALORIZACION") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_VALORIZACION" } });
-            Indexes.Add(new ModelIndex("TIPO_VALORIZACION_UK") { IndexType = ModelIndex.BTreeIndexType, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_VALORIZACION" } });
+            Indexes.Add(new ModelIndex("MONEDA_INGRESO_VALORIZACION_FK") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_VALORIZACION") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TIPO_VALORIZACION" } });
+            Indexes.Add(new ModelIndex("TIPO_VALORIZACION_UK") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "COD_TIPO_VALORIZACION" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TIPO_VALORIZACION_MONEDA_INGRESO_VALO_MONEDA") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } });
         }

@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // ID_INF groups the rows of one run; the index is non-unique because a run holds many
             // rows.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INF" } });
-            Indexes.Add(new ModelIndex("PK_TMP_ACT_MASIVA_ARTICULOS") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TMP_ACT_MASIVA_ARTICULOS" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INF" } });
+            Indexes.Add(new ModelIndex("PK_TMP_ACT_MASIVA_ARTICULOS") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TMP_ACT_MASIVA_ARTICULOS" } });
         }
     }
 }

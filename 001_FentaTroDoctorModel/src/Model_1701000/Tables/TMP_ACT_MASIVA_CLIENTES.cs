@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // This is the same ID_INF lookup as in the articles table, but named INDEX_1 instead
             // of IX_0.
-            Indexes.Add(new ModelIndex("INDEX_1") { IndexType = ModelIndex.BTreeIndexType, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INF" } });
-            Indexes.Add(new ModelIndex("PK_TMP_ACT_MASIVA_CLIENTES") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TMP_ACT_MASIVA_CLIENTES" } });
+            Indexes.Add(new ModelIndex("INDEX_1") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "ID_INF" } });
+            Indexes.Add(new ModelIndex("PK_TMP_ACT_MASIVA_CLIENTES") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_TMP_ACT_MASIVA_CLIENTES" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TMP_ACT_MASIVA_CLIENTES_GVA14") { ReferencedTableName = "GVA14", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA14", ReferencedColumnName = "ID_GVA14" } } });
         }

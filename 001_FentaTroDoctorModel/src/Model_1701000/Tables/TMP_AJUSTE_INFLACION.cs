@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 
             // The eight-column key begins with ID_INF, so each run's rows cluster together. The
             // same entry line can repeat only with a different date.
-            Indexes.Add(new ModelIndex("PK_TMP_AJUSTE_INFLACION") { IndexType = ModelIndex.ClusteredIndexType, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_INF", "TIPO_CUENTA_AJUSTE", "ID_CUENTA_AJUSTE", "ID_CUENTA", "TIPO_MOVIMIENTO", "NRO_ASIENTO_ANALITICO", "NRO_RENGLON_ANALITICO", "FECHA_ASIENTO" } });
+            Indexes.Add(new ModelIndex("PK_TMP_AJUSTE_INFLACION") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_INF", "TIPO_CUENTA_AJUSTE", "ID_CUENTA_AJUSTE", "ID_CUENTA", "TIPO_MOVIMIENTO", "NRO_ASIENTO_ANALITICO", "NRO_RENGLON_ANALITICO", "FECHA_ASIENTO" } });
         }
     }
 }

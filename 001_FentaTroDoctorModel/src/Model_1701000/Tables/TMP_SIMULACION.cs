@@ -20,19 +20,19 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("VALOR_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8 ,IsNullable = true });
             // IndexType 1 is clustered; the primary key is the single column ID_TMP_SIMULACION, so
             // its values must be unique.
-            Indexes.Add(new ModelIndex("PK_TMP_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new []
+            Indexes.Add(new ModelIndex("PK_TMP_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>
             {
                 "ID_TMP_SIMULACION"
             }});
             // IndexType 2 is nonclustered and non-unique, so many simulation rows can share one
             // total row.
-            Indexes.Add(new ModelIndex("TMP_TOT_SIMULACION_SIMULACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new []
+            Indexes.Add(new ModelIndex("TMP_TOT_SIMULACION_SIMULACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>
             {
                 "ID_TMP_TOT_SIMULACION"
             }});
             // Rows here need a matching ID_TMP_TOT_SIMULACION in TMP_TOT_SIMULACION, so that table
             // must exist before this key can be created.
-            ForeignKeys.Add(new ModelForeignKey("FK_TMP_SIMULACION_TMP_TOT_SIMULACION__TMP_TOT_SIMULACION") { ReferencedTableName = "TMP_TOT_SIMULACION", Columns = new []
+            ForeignKeys.Add(new ModelForeignKey("FK_TMP_SIMULACION_TMP_TOT_SIMULACION__TMP_TOT_SIMULACION") { ReferencedTableName = "TMP_TOT_SIMULACION", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>
             {
                 new ModelForeignKeyColumn() { 
                 ForeignKeyColumnName = "ID_TMP_TOT_SIMULACION",

@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // Clustered composite primary key over eight columns; the order listed is the key
             // order, so the checker compares it as such, and two rows may differ in any one of
             // them.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new []
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>
             {
                 "ID_INF",
                 "NRO_ASIENTO",

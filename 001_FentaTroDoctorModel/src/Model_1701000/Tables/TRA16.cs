@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Sql;
-using Sql.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {

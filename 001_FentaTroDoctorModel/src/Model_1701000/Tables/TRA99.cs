@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Abstractions;
-using FentaTro.Doctor.Configuration;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables

@@ -1,7 +1,5 @@
 using FentaTro.Sql.Model;
-using FentaTro.Common.Model;
 using System.Collections.Generic;
-using FentaTro.Doctor.Mapping;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables {
 

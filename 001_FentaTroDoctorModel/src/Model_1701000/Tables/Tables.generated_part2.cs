@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NetCore.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1701000.Tables
 {
