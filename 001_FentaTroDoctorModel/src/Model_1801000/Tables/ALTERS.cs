@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
     using FentaTro.Doctor.Model;
-    using FentaTro.Legacy.Base;
 
     public class ALTERS : ModelTable
     {

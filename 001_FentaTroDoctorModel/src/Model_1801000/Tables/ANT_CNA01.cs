@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using FentaTro.Doctor.Model;
-    using FentaTro.Legacy.Base;
     using System.Collections.Generic;
 
     /// <summary>

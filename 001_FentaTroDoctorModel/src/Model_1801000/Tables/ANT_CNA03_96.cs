@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
 using FentaTro.Doctor.Model;
-using AggregatorFc = FentaTro.Doctor.Model.Aggregator.Function.FunctionSqlFc;
-using AggregatorFn = FentaTro.Doctor.Model.Aggregator.Function.FunctionNativeFn;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

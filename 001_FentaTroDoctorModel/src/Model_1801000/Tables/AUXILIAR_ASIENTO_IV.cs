@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Config;
-using FentaTro.Legacy.Config;
-using FentaTro.Legacy.DataDefinition;
-using FentaTro.Utils.Doctor.Sr;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Common;
 
     /// <summary>
     /// Expected layout of the CONVENIO table, used as the reference when a live database is

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Common;
 
     public class COTIZACION : ModelTable
     {

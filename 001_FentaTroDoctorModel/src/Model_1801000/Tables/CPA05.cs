@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.Ast;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

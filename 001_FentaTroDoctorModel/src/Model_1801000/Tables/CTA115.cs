@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_0")
                 {
                     IsUnique = true,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "TCOMP_IN_S", 
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_1")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_PRO_CL", 
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_2")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "FECHA_MOV"
@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_3")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "T_COMP", 
@@ -135,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_4")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "TCOMP_IN_S", 
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_5")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "FECHA_ANU", 
@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_6")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "LOTE_ANU"
@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_7")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "LOTE", 
@@ -186,7 +186,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_8")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_PRO_CL",
@@ -198,7 +198,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_9")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_CLASIF"
@@ -212,7 +212,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = IndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_CTA115"

@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_0")
                 {
                     IsUnique = true,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "TCOMP_IN_S", 
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_1")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "N_PARTIDA", 
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_2")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_ARTICU",
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_3")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_ARTICU",
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_4")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "N_PARTIDA",
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = IndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_CTA116"

@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_0")
                 {
                     IsUnique = true,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "NRO_SUCURS", 
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = IndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_CTA12"

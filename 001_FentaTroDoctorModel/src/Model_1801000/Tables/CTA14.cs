@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_0")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_PROVEE", 
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_1")
                 {
                     IsUnique = true,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "NRO_SUCURS", 
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = IndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_CTA14"

@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_0")
                 {
                     IsUnique = true,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "COD_ARTICU", 
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 new ModelIndex("IX_1")
                 {
                     IsUnique = false,
-                    IndexType = IndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "NRO_SUCURS", 
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = IndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_CTA15"

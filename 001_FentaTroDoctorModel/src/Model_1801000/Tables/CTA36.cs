@@ -54,13 +54,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // treats NULLs as equal in a unique index, so two rows that differ only by having NULL
             // in the same place collide. Changing the column order changes the index the tool
             // expects.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_CTA","TERM_ID","LOTE","N_CUPON","CUOTA","NRO_SUCURS"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_CTA","TERM_ID","LOTE","N_CUPON","CUOTA","NRO_SUCURS"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
             // NRO_SUCURS comes last, so this index serves lookups by receipt type and number
             // without a branch.
-            Indexes.Add(new ModelIndex("IX_2") { Columns = new List<string>() {"T_COMP_REC","N_COMP_REC","BARRA_REC","NRO_SUCURS"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_2") { Columns = new List<string>() {"T_COMP_REC","N_COMP_REC","BARRA_REC","NRO_SUCURS"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
             // The clustered primary key is on the identity-style int, not on the business key in
             // IX_0.
-            Indexes.Add(new ModelIndex("PK_CTA36") { Columns = new List<string>() {"ID_CTA36"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA36") { Columns = new List<string>() {"ID_CTA36"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

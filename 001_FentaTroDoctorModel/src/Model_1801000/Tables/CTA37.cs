@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
             // Uniqueness on COD_CLIENT allows at most one CTA37 row per client code. Because the
             // column is NOT NULL, every row takes part in this rule.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_CLIENT"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("PK_CTA37") { Columns = new List<string>() {"ID_CTA37"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_CLIENT"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA37") { Columns = new List<string>() {"ID_CTA37"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

@@ -34,8 +34,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // column here counts as a type mismatch.
             Columns.Add(new ModelColumn("TIPO_DOC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // At most one row per supplier code. COD_PROVEE is NOT NULL, so every row is covered.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_PROVEE"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("PK_CTA38") { Columns = new List<string>() {"ID_CTA38"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"COD_PROVEE"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA38") { Columns = new List<string>() {"ID_CTA38"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

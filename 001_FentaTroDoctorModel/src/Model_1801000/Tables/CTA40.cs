@@ -32,8 +32,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // Six-column unique key: the document (type, number, bar), the branch, the account and
             // the line. All six columns are NOT NULL, so no row escapes the uniqueness check
             // through NULLs.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"T_COMP_SAL","N_COMP_SAL","BARRA_SAL","NRO_SUCURS","COD_CTA","RENGLON"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("PK_CTA40") { Columns = new List<string>() {"ID_CTA40"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"T_COMP_SAL","N_COMP_SAL","BARRA_SAL","NRO_SUCURS","COD_CTA","RENGLON"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA40") { Columns = new List<string>() {"ID_CTA40"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
             // Only one row is allowed per branch and account pair. Dates and lots do not take part
             // in the key, so adding a second row for the same pair fails.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"NRO_SUCURS","COD_CTA"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("PK_CTA41") { Columns = new List<string>() {"ID_CTA41"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"NRO_SUCURS","COD_CTA"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA41") { Columns = new List<string>() {"ID_CTA41"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

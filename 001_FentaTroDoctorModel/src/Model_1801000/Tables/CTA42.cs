@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("T_COMP_TRA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
             // N_INTERNO leads the unique key, so lookups by internal number alone can use it.
             // Swapping the column order defines a different expected index.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"N_INTERNO","T_COMP_TRA","N_COMP_TRA","BARRA_TRA","NRO_SUCURS"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("PK_CTA42") { Columns = new List<string>() {"ID_CTA42"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"N_INTERNO","T_COMP_TRA","N_COMP_TRA","BARRA_TRA","NRO_SUCURS"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA42") { Columns = new List<string>() {"ID_CTA42"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
         }
     }
 }

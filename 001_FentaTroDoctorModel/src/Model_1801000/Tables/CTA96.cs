@@ -61,25 +61,25 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // Type 175 is fixed-length char. This is the only char column here: a varchar(1) in
             // the live database would be reported as different.
             Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"FECHA_MOV"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() {"FECHA_MOV"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
             // IX_1 and IX_4 cover the same two columns in opposite orders. Each is a separate
             // expected index, and removing one is reported as missing.
-            Indexes.Add(new ModelIndex("IX_1") { Columns = new List<string>() {"COD_DEPOSI","COD_ARTICU"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
-            Indexes.Add(new ModelIndex("IX_2") { Columns = new List<string>() {"COD_ARTICU","TCOMP_IN_S","NCOMP_IN_S"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_1") { Columns = new List<string>() {"COD_DEPOSI","COD_ARTICU"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_2") { Columns = new List<string>() {"COD_ARTICU","TCOMP_IN_S","NCOMP_IN_S"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
             // The unique key includes the nullable TCOMP_IN_S and N_RENGL_S. NULLs compare equal
             // in SQL Server unique indexes, so rows that are both NULL in these columns, with the
             // same number and branch, conflict.
-            Indexes.Add(new ModelIndex("IX_3") { Columns = new List<string>() {"TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","NRO_SUCURS"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = true });
-            Indexes.Add(new ModelIndex("IX_4") { Columns = new List<string>() {"COD_ARTICU","COD_DEPOSI"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
-            Indexes.Add(new ModelIndex("IX_5") { Columns = new List<string>() {"COD_ARTICU","FECHA_MOV","TIPO_MOV"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_3") { Columns = new List<string>() {"TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","NRO_SUCURS"}, IndexType = 2, IsPrimaryKey = false, IsUnique = true });
+            Indexes.Add(new ModelIndex("IX_4") { Columns = new List<string>() {"COD_ARTICU","COD_DEPOSI"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_5") { Columns = new List<string>() {"COD_ARTICU","FECHA_MOV","TIPO_MOV"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
             // IX_6 and IX_8 differ only by the leading TALONARIO_OC column, so both must be
             // present to match.
-            Indexes.Add(new ModelIndex("IX_6") { Columns = new List<string>() {"N_ORDEN_CO","N_RENGL_OC","NCOMP_IN_S"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
-            Indexes.Add(new ModelIndex("IX_7") { Columns = new List<string>() {"COD_CLASIF"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
-            Indexes.Add(new ModelIndex("IX_8") { Columns = new List<string>() {"TALONARIO_OC","N_ORDEN_CO","N_RENGL_OC","NCOMP_IN_S"}, IndexType = SqlIndexTypes.NonClustered, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_6") { Columns = new List<string>() {"N_ORDEN_CO","N_RENGL_OC","NCOMP_IN_S"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_7") { Columns = new List<string>() {"COD_CLASIF"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
+            Indexes.Add(new ModelIndex("IX_8") { Columns = new List<string>() {"TALONARIO_OC","N_ORDEN_CO","N_RENGL_OC","NCOMP_IN_S"}, IndexType = 2, IsPrimaryKey = false, IsUnique = false });
             // The clustered primary key is on the int surrogate key. All other indexes are
             // nonclustered.
-            Indexes.Add(new ModelIndex("PK_CTA96") { Columns = new List<string>() {"ID_CTA96"}, IndexType = SqlIndexTypes.Clustered, IsPrimaryKey = true, IsUnique = true });
+            Indexes.Add(new ModelIndex("PK_CTA96") { Columns = new List<string>() {"ID_CTA96"}, IndexType = 1, IsPrimaryKey = true, IsUnique = true });
             // The three unit-of-measure columns each reference MEDIDA.ID_MEDIDA, one constraint
             // per column. ID_MEDIDA_VENTAS has no foreign key in this model. The columns are
             // nullable, so a NULL value skips the reference check.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,14 +9,14 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             // The smallest shape shared by these audit tables: the nullable audit GUID, an int row
             // ID, a 100-character RESULTADO, and one payload column.
-            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = (byte)SystemTypeId.uniqueidentifier, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = 36, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
 
             // The primary key name repeats the table name with a PK_ prefix, as in every other
             // table.
-            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexType.Clustered, Columns = new List<string> { "ID_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD" } });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_AUDITORIA_PASAJE_A_CONTABILIDAD" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,17 +9,17 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             // This table uses short fixed lengths such as 15, 6 and 2 instead of the 1000 or -1
             // seen elsewhere. A database with wider columns will differ from this model.
-            Columns.Add(new ModelColumn("ARTICULO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 15, IsNullable = false });
-            Columns.Add(new ModelColumn("CLIENTE") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPOSITO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = (byte)SystemTypeId.uniqueidentifier, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PEDIDOS") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ARTICULO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("CLIENTE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPOSITO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = 36, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PEDIDOS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Spaces in a column name require the identifier to be quoted.
-            Columns.Add(new ModelColumn("NUMERO DE PEDIDO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("VALIDACION") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("NUMERO DE PEDIDO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("VALIDACION") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PEDIDOS") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexType.Clustered, Columns = new List<string> { "ID_CTA_AUDITORIA_PEDIDOS" } });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PEDIDOS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_AUDITORIA_PEDIDOS" } });
         }
     }
 }

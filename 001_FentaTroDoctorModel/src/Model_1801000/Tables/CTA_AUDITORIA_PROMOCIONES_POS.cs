@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,17 +9,17 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             // CODIGO, MEDIO DE PAGO and SUCURSAL are non-nullable. The other payload columns allow
             // nulls.
-            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = false });
-            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = (byte)SystemTypeId.uniqueidentifier, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PROMOCIONES_POS") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = 36, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_PROMOCIONES_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The name contains spaces and needs quoting in generated SQL.
-            Columns.Add(new ModelColumn("MEDIO DE PAGO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = -1, IsNullable = false });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("SUCURSAL") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = -1, IsNullable = false });
-            Columns.Add(new ModelColumn("TARJETA") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("MEDIO DE PAGO") { SystemTypeId = 167, MaxLength = -1, IsNullable = false });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("SUCURSAL") { SystemTypeId = 167, MaxLength = -1, IsNullable = false });
+            Columns.Add(new ModelColumn("TARJETA") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PROMOCIONES_POS") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexType.Clustered, Columns = new List<string> { "ID_CTA_AUDITORIA_PROMOCIONES_POS" } });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_PROMOCIONES_POS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_AUDITORIA_PROMOCIONES_POS" } });
         }
     }
 }

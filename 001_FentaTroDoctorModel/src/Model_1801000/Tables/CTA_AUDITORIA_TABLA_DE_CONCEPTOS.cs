@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,13 +9,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             // The short lengths of 3 and 30 are compared exactly against the database, so a wider
             // column will be reported as a difference.
-            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = (byte)SystemTypeId.uniqueidentifier, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_TABLA_DE_CONCEPTOS") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)SystemTypeId.varchar, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA") { SystemTypeId = 36, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_TABLA_DE_CONCEPTOS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_TABLA_DE_CONCEPTOS") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexType.Clustered, Columns = new List<string> { "ID_CTA_AUDITORIA_TABLA_DE_CONCEPTOS" } });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_TABLA_DE_CONCEPTOS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_AUDITORIA_TABLA_DE_CONCEPTOS" } });
         }
     }
 }

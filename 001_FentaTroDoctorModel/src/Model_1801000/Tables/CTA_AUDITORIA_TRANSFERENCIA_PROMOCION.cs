@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -9,23 +8,23 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             : base("CTA_AUDITORIA_TRANSFERENCIA_PROMOCION")
         {
             // A bit column is declared with a storage size of 1.
-            Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = (byte)SystemTypeId.bit, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_TRANSFERENCIA") { SystemTypeId = (byte)SystemTypeId.datetime, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_TRANSFERENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // This table has no ID_CTA_AUDITORIA column. Its rows are linked to promotions and
             // branches through foreign keys instead.
-            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_PROMOCION") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL_DESTINO") { SystemTypeId = (byte)SystemTypeId.@int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = (byte)SystemTypeId.bit, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROMOCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL_DESTINO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // This is an nchar column, unlike the varchar used elsewhere. MaxLength is given as 1
             // here.
-            Columns.Add(new ModelColumn("TIPO_PROCESAMIENTO") { SystemTypeId = (byte)SystemTypeId.nchar, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_PROCESAMIENTO") { SystemTypeId = 239, MaxLength = 1, IsNullable = true });
 
             // This unique index allows only one row per promotion and destination branch pair.
             // Repeating a transfer for the same pair violates it. Both columns are non-nullable,
             // so every row takes part.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)IndexType.NonClustered, Columns = new List<string> { "ID_PROMOCION", "ID_SUCURSAL_DESTINO" } });
-            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexType.Clustered, Columns = new List<string> { "ID_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROMOCION", "ID_SUCURSAL_DESTINO" } });
+            Indexes.Add(new ModelIndex("PK_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_AUDITORIA_TRANSFERENCIA_PROMOCION" } });
 
             // The PROMOCION and SUCURSAL tables have to exist with the referenced ID columns
             // before these keys can be created. Each column maps to the named referenced column.

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy;
-using FentaTro.Sql.DataTypes;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,17 +9,17 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public CTA_PROVINCIA() : base("CTA_PROVINCIA")
 		{
-			this.Columns.Add(new ModelColumn("COD_CTA_PROVINCIA") {SystemTypeId = SystemDataType.VARCHAR, MaxLength = 2, IsNullable = false});
-			this.Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA") {SystemTypeId = SystemDataType.VARCHAR, MaxLength = 100, IsNullable = true});
-			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = SystemDataType.VARCHAR, MaxLength = 100, IsNullable = true});
-			this.Columns.Add(new ModelColumn("ID_CTA_PAIS") {SystemTypeId = SystemDataType.INT, MaxLength = 4, IsNullable = true});
-			this.Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") {SystemTypeId = SystemDataType.INT, MaxLength = 4, IsNullable = false});
+			this.Columns.Add(new ModelColumn("COD_CTA_PROVINCIA") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			this.Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			this.Columns.Add(new ModelColumn("ID_CTA_PAIS") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			this.Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
 			// COD_CTA_PROVINCIA is limited to two characters and must be unique. The description
 			// is indexed without uniqueness, so two provinces may share one.
-			this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string> {"COD_CTA_PROVINCIA"}});
-			this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string> {"DESC_CTA_PROVINCIA"}});
-			this.Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA") {IsUnique = true, IsPrimaryKey = true, IndexType = SqlIndexType.Clustered, Columns = new List<string> {"ID_CTA_PROVINCIA"}});
+			this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CTA_PROVINCIA"}});
+			this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESC_CTA_PROVINCIA"}});
+			this.Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CTA_PROVINCIA"}});
 
 			// ID_CTA_PAIS is nullable, so a province may exist with no country linked.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_PROVINCIA_CTA_PAIS") {ReferencedTableName = "CTA_PAIS", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_CTA_PAIS", ReferencedColumnName = "ID_CTA_PAIS"}}});

@@ -1,7 +1,6 @@
 using FentaTro.Doctor;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

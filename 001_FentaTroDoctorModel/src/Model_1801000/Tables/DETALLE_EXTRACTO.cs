@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Expected layout of DETALLE_EXTRACTO for this release. The checker compares a live table

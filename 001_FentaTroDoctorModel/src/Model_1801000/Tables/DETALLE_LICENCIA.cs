@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Leave records per staff file (ID_LEGAJO) and leave type (ID_NOVEDAD). The from-date, the

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Lookup of activity codes. COD_ACT is smallint (type 52, 2 bytes) and unique, while ID_DGI01

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Locality lookup. NRO_LOCALI is a required, unique smallint. COD_ZONA is indexed but not

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Lookup keyed by NACIONALID (varchar 10, required, unique). COD_ANSES is optional, three

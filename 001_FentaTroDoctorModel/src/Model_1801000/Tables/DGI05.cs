@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Lookup keyed by PROVINCIA (varchar 20, required, unique). COD_ANSES here is two characters,

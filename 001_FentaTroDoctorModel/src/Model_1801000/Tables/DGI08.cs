@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Lookup keyed by COD_INCAP. Unlike the other coded lookups it is varchar(2), not smallint, so

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Unlike DGI02, CODIGO here is nullable and its index is not unique. Duplicate or missing

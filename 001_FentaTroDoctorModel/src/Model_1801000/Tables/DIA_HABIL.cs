@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using Legacy;
 
     /// <summary>
     /// Working days per labour agreement and period. There is no surrogate id; the row is

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables {
     using System.Collections.Generic;
-    using Model;
 
     /// <summary>
     /// Reference shape of the retention table. The comparison tool matches live columns, indexes

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables {
     using System.Collections.Generic;
-    using Model;
 
     /// <summary>
     /// Link table between a company and its secondary DGI activities.

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables {
     using System.Collections.Generic;
-    using Model;
 
     /// <summary>
     /// Phone numbers for the company's plain address. The legal address uses

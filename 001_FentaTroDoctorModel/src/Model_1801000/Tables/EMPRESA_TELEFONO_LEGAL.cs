@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables {
     using System.Collections.Generic;
-    using Model;
 
     /// <summary>
     /// Legal-address counterpart of EMPRESA_TELEFONO. The columns and constraints mirror that

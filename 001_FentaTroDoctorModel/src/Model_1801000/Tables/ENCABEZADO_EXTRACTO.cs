@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables {
     using System.Collections.Generic;
-    using Model;
 
     /// <summary>
     /// Header row of a bank statement, optionally tied to a reconciliation account setting.

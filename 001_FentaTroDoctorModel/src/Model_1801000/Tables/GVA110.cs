@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Db.Model;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Diagnosis;
-using FentaTro.Legacy.Operations;
-using FentaTro.Sql.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

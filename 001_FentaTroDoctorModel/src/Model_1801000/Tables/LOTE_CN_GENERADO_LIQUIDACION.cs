@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.ModelMetaData;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

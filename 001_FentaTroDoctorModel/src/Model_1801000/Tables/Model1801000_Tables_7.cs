@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
-    using ModelBase;
 
     public class PADRON_RENTAS_MAGNITUDES_SUPERADAS_AGIP : ModelTable
     {

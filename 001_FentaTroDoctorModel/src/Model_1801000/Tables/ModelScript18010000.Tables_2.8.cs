@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
-using FentaTro.Common.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Comparison;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591 // Falta el comentario XML para tipo o miembro visible públicamente

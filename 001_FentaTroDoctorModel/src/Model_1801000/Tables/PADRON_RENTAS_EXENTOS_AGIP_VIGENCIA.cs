@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
-    using ModelBase;
 
     /// <summary>
     /// Expected shape of this table for this product version; all three date columns may be null,

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -6,28 +6,28 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     /// Expected layout of REA32. Every column other than ID_REA32 is nullable, including the date
     /// and employee columns that every secondary index uses.
     /// </summary>
-    public class REA32 : FentaTro.Legacy.ModelTable
+    public class REA32 : ModelTable
     {
         public REA32()
             : base(@"REA32")
         {
-Columns.Add(new FentaTro.Legacy.ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECHA_RESU"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("ID_REA32"){SystemTypeId=56, MaxLength=4, IsNullable=false});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_RESU"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_REA32"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
             // IX_0 and IX_1 hold the same two columns in opposite orders. Both are expected, and
             // each is compared with its order intact.
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_0")
+            Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
                 IndexType = 2, 
                 Columns = new List<string>() {@"FECHA_RESU", @"COD_LEGAJO" }
             });
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_1")
+            Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
@@ -35,14 +35,14 @@ Columns.Add(new FentaTro.Legacy.ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLe
                 Columns = new List<string>() {@"COD_LEGAJO", @"FECHA_RESU" }
             });
             // IX_2 extends REA29's IX_2 with COD_LEGAJO as a third key column.
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_2")
+            Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
                 IndexType = 2, 
                 Columns = new List<string>() {@"FECHA_MODI", @"FECHA_RESU", @"COD_LEGAJO" }
             });
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("PK_REA32")
+            Indexes.Add(new ModelIndex("PK_REA32")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 

@@ -6,37 +6,37 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     /// Expected layout of REA33. N_ and V_ pairs hold a date and a four-character time each, with a
     /// date and time of modification beside them.
     /// </summary>
-    public class REA33 : FentaTro.Legacy.ModelTable
+    public class REA33 : ModelTable
     {
         public REA33()
             : base(@"REA33")
         {
-Columns.Add(new FentaTro.Legacy.ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("ID_REA33"){SystemTypeId=56, MaxLength=4, IsNullable=false});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("N_FECHA"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("N_HORA"){SystemTypeId=167, MaxLength=4, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("V_FECHA"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("V_HORA"){SystemTypeId=167, MaxLength=4, IsNullable=true});
+Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_REA33"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("N_FECHA"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("N_HORA"){SystemTypeId=167, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+            Columns.Add(new ModelColumn("V_FECHA"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("V_HORA"){SystemTypeId=167, MaxLength=4, IsNullable=true});
             // IX_0 and IX_1 hold the same two columns in opposite orders, and neither is unique.
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_0")
+            Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
                 IndexType = 2, 
                 Columns = new List<string>() {@"COD_LEGAJO", @"FECHA_MODI" }
             });
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_1")
+            Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
                 IndexType = 2, 
                 Columns = new List<string>() {@"FECHA_MODI", @"COD_LEGAJO" }
             });
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("PK_REA33")
+            Indexes.Add(new ModelIndex("PK_REA33")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 

@@ -6,31 +6,31 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     /// Expected layout of REA36. It is REA35 without AFECTA, COD_CENTRO and COD_DEP but with
     /// COD_CONCEP added; COD_CONCEP is varchar(6) here as in REA31 and REA34.
     /// </summary>
-    public class REA36 : FentaTro.Legacy.ModelTable
+    public class REA36 : ModelTable
     {
         public REA36()
             : base(@"REA36")
         {
-Columns.Add(new FentaTro.Legacy.ModelColumn("COD_CONCEP"){SystemTypeId=167, MaxLength=6, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECH_D_ESP"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECH_H_ESP"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("ID_REA36"){SystemTypeId=56, MaxLength=4, IsNullable=false});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("ORIUSUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
-            Columns.Add(new FentaTro.Legacy.ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+Columns.Add(new ModelColumn("COD_CONCEP"){SystemTypeId=167, MaxLength=6, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_LEGAJO"){SystemTypeId=52, MaxLength=2, IsNullable=true});
+            Columns.Add(new ModelColumn("FECH_D_ESP"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FECH_H_ESP"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FECHA_MODI"){SystemTypeId=61, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167, MaxLength=20, IsNullable=true});
+            Columns.Add(new ModelColumn("HORA_MODI"){SystemTypeId=167, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_REA36"){SystemTypeId=56, MaxLength=4, IsNullable=false});
+            Columns.Add(new ModelColumn("ORIUSUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
+            Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
             // Single-column and non-unique index on FECHA_MODI. The primary key follows as the
             // only unique index.
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("IX_0")
+            Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
                 IndexType = 2, 
                 Columns = new List<string>() {@"FECHA_MODI" }
             });
-            Indexes.Add(new FentaTro.Legacy.ModelIndex("PK_REA36")
+            Indexes.Add(new ModelIndex("PK_REA36")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 

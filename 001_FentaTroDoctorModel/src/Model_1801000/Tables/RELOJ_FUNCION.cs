@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.ModelDataProvider.Model;
 
     /// <summary>
     /// Expected shape of RELOJ_FUNCION in this model version. Each row links one RELOJ to one

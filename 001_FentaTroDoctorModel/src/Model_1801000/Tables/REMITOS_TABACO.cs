@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.ModelDataProvider.Model;
 
     /// <summary>
     /// Expected shape of REMITOS_TABACO, with a surrogate int key and no foreign keys declared.

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.ModelDataProvider.Model;
 
     /// <summary>
     /// Expected shape of RENGLON_ADICIONAL_RESUMEN_CN. It has the same column set as the analitico

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Sql.ModelDataProvider.Model;
 
     /// <summary>
     /// Expected shape of RENGLON_ANALITICO_CN, one line of an ASIENTO_ANALITICO_CN entry posted to

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

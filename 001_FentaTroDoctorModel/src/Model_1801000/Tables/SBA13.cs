@@ -1,4 +1,3 @@
-using FentaTro.Sql.Model.Metadata;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables

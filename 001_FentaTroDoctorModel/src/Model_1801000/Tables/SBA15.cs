@@ -407,7 +407,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_BANCO",
@@ -423,7 +423,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "FECHA_CHEQ"
@@ -437,7 +437,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_BANCO",
@@ -452,7 +452,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_EMISIO",
@@ -468,7 +468,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_EMISIO",
@@ -484,7 +484,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "T_COMP_PAS",
@@ -499,7 +499,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SBA02_PAS",
@@ -516,7 +516,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SBA02_RCH",
@@ -532,7 +532,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_BANCO"
@@ -543,7 +543,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CPA01"
@@ -556,7 +556,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SBA02_EMI",
@@ -573,7 +573,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SBA02_ULT",
@@ -586,7 +586,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_BANCO",
@@ -598,7 +598,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "T_COMP_RCH",
@@ -613,7 +613,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "N_CHEQUE"
@@ -627,7 +627,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "CTA_BANCO",
@@ -641,7 +641,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "PROVEEDOR"
@@ -652,7 +652,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "T_COMP_EMI",
@@ -667,7 +667,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ULT_T_COMP",
@@ -682,7 +682,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)DoctorIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SBA15"

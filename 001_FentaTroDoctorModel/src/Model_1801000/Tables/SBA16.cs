@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CONCEPTO_CONCILIACION"
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CTA",
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)DoctorIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SBA16"

@@ -413,7 +413,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "N_INTERNO"
@@ -426,7 +426,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)DoctorIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "FECHA_CHEQ"
@@ -438,7 +438,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)DoctorIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SBA17"

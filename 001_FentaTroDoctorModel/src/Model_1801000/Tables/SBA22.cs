@@ -52,16 +52,16 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // The unique index on COD_TARJET and the unique index IX_6 on COD_SBA22 give the table
             // two alternate keys besides the identity key.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_TARJET"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"DESC_TARJE"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ID_SBA02_ACRE"}});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"TARJ_POS"}});
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ID_HOST"}});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ID_SBA02_DEP"}});
-            Indexes.Add(new ModelIndex("IX_6"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_SBA22"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_TARJET"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_TARJE"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_SBA02_ACRE"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TARJ_POS"}});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_HOST"}});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_SBA02_DEP"}});
+            Indexes.Add(new ModelIndex("IX_6"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_SBA22"}});
             // The clustered primary key is on the int identifier. The business codes above are
             // enforced only by nonclustered unique indexes.
-            Indexes.Add(new ModelIndex("PK_SBA22"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA22"}});
+            Indexes.Add(new ModelIndex("PK_SBA22"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA22"}});
 
             // The two foreign keys to SBA02 reference the same ID_SBA02 column through different
             // local columns. They are told apart only by their names, so each name must stay

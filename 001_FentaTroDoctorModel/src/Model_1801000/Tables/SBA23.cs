@@ -27,17 +27,17 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // Flagged with ExcludedIndex, so it is treated apart from the other indexes when
             // compared. Column order matters in a composite index, so keep these four as listed.
-            Indexes.Add(new ModelIndex("IX_0"){ExcludedIndex = true, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"N_INTERNO", "ESTADO", "FECHA_MOV", "HORA_MOV"}});
+            Indexes.Add(new ModelIndex("IX_0"){ExcludedIndex = true, IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO", "ESTADO", "FECHA_MOV", "HORA_MOV"}});
             // IX_1 and IX_2 both begin with CLIENTE but continue differently: one filters by
             // state, the other orders by date and time.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"CLIENTE", "ESTADO", "SUBESTADO"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"CLIENTE", "FECHA_MOV", "HORA_MOV"}});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"FECHA_MOV", "HORA_MOV"}});
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ESTADO", "SUBESTADO", "N_INTERNO"}});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"T_COMP", "N_COMP", "BARRA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CLIENTE", "ESTADO", "SUBESTADO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CLIENTE", "FECHA_MOV", "HORA_MOV"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_MOV", "HORA_MOV"}});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ESTADO", "SUBESTADO", "N_INTERNO"}});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP", "N_COMP", "BARRA"}});
             // The identity key is the only unique constraint here. Any combination of the other
             // columns may repeat.
-            Indexes.Add(new ModelIndex("PK_SBA23"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA23"}});
+            Indexes.Add(new ModelIndex("PK_SBA23"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA23"}});
         }
     }
 }

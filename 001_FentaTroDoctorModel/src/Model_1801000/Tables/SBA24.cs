@@ -73,10 +73,10 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // Server counts NULL as one value in a unique index, so two rows alike except both
             // having a NULL branch collide. The order of the columns is part of the expected
             // definition.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_CTA", "FECHA_CUPO", "TERM_ID", "LOTE", "N_CUPON", "CUOTA", "NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA", "FECHA_CUPO", "TERM_ID", "LOTE", "N_CUPON", "CUOTA", "NRO_SUCURS"}});
             // Clustered on the identity column. IX_0 is nonclustered even though it is the natural
             // key.
-            Indexes.Add(new ModelIndex("PK_SBA24"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA24"}});
+            Indexes.Add(new ModelIndex("PK_SBA24"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA24"}});
         }
     }
 }

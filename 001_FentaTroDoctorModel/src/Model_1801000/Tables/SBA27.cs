@@ -23,12 +23,12 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // IX_0 and IX_1 are each unique, so a voucher can appear at most once as an original
             // and at most once as a reversal.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"T_COMP_REV", "N_COMP_REV", "BARRA_REV"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"T_COMP_ORI", "N_COMP_ORI", "BARRA_ORI"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP_REV", "N_COMP_REV", "BARRA_REV"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP_ORI", "N_COMP_ORI", "BARRA_ORI"}});
             // The name IX_2 is not used in this table; the index names here go IX_0, IX_1, IX_3.
             // Keep this name exactly, since indexes are matched by name.
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"ID_SBA02_REV", "N_COMP_REV", "BARRA_REV"}});
-            Indexes.Add(new ModelIndex("PK_SBA27"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA27"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_SBA02_REV", "N_COMP_REV", "BARRA_REV"}});
+            Indexes.Add(new ModelIndex("PK_SBA27"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA27"}});
 
             // Both sides point at SBA02. These foreign keys differ only in their local column and
             // their name.

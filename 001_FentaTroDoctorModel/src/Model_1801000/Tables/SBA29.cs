@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("SALDO_CIER"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 
             // Unique on COD_CTA alone, so adding a second row for an account breaks the index.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeConstants.Nonclustered, Columns = new List<string>{"COD_CTA"}});
-            Indexes.Add(new ModelIndex("PK_SBA29"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeConstants.Clustered, Columns = new List<string>{"ID_SBA29"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_SBA29"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_SBA29"}});
         }
     }
 }

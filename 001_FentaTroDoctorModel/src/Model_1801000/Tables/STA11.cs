@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1700001;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables

@@ -1,4 +1,3 @@
-using FentaTro.Sql.Ast.SchemaManipulation.CreateTable;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables

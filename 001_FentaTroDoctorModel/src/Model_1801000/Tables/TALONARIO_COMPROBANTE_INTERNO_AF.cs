@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.Model.Schemas;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_CONTABLE() : base("TIPO_CONTABLE")
 		{
-			Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_TIPO_CONTABLE") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 8, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_TIPO_CONTABLE") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_TIPO_CONTABLE") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_TIPO_CONTABLE") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_CONTABLE") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_TIPO_CONTABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Non-unique index backing the module foreign key, so lookups by COD_MODULO need not
 			// scan the table.
 			Indexes.Add(new ModelIndex("MODULO_TIPO_CONTABLE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODULO" } });

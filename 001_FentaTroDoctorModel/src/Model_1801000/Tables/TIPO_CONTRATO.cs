@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,22 +10,22 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_CONTRATO() : base("TIPO_CONTRATO")
 		{
-			Columns.Add(new ModelColumn("COD_SIJP") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 3, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_TIPO_CONTRATO") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 10, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_TIPO_CONTRATO") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_SIJP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_TIPO_CONTRATO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_CONTRATO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// MOD_PROMOVIDA and RENOVABLE are single-character, non-nullable flags, so every
 			// contract type must state both.
-			Columns.Add(new ModelColumn("MOD_PROMOVIDA") { SystemTypeId = SqlSysDataType.Char, MaxLength = 1, IsNullable = false });
-			Columns.Add(new ModelColumn("NOMBRE_REPORTE") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 255, IsNullable = true });
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("MOD_PROMOVIDA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE_REPORTE") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			// TinyInt limits both terms to 0 through 255, stored in one byte each.
-			Columns.Add(new ModelColumn("PLAZO_MAXIMO") { SystemTypeId = SqlSysDataType.TinyInt, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("PLAZO_MINIMO") { SystemTypeId = SqlSysDataType.TinyInt, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("PLAZO_MAXIMO") { SystemTypeId = 48, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("PLAZO_MINIMO") { SystemTypeId = 48, MaxLength = 1, IsNullable = true });
 			// SmallInt stores two bytes, so the percentage ranges from -32768 to 32767.
-			Columns.Add(new ModelColumn("PORC_MOD_PROMOVIDA") { SystemTypeId = SqlSysDataType.SmallInt, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("RENOVABLE") { SystemTypeId = SqlSysDataType.Char, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("PORC_MOD_PROMOVIDA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("RENOVABLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
 			Indexes.Add(new ModelIndex("PK_TIPO_CONTRATO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_CONTRATO" } });
 			// The code is unique across all contract types, unlike the module-scoped key on
 			// TIPO_CONTABLE.

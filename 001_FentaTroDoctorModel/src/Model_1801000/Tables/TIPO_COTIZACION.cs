@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_COTIZACION() : base("TIPO_COTIZACION")
 		{
-			Columns.Add(new ModelColumn("COD_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 10, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_TIPO_COTIZACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_COTIZACION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			// IX_0 and TIPO_COTIZACION_UK both cover COD_TIPO_COTIZACION uniquely; dropping either
 			// makes the comparison report a missing index.
 			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_COTIZACION" } });

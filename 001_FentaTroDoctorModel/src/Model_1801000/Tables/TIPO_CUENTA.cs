@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,8 +9,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_CUENTA() : base("TIPO_CUENTA")
 		{
-			Columns.Add(new ModelColumn("DESC_TIPO_CUENTA") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 40, IsNullable = true });
-			Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = SqlSysDataType.Char, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TIPO_CUENTA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = 175, MaxLength = 2, IsNullable = false });
 			// IndexType 1 marks the clustered primary key; the other indexes in these tables use
 			// 2.
 			Indexes.Add(new ModelIndex("PK_TIPO_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_CUENTA" } });

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,7 +10,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_CUENTA_ARTICULO() : base("TIPO_CUENTA_ARTICULO")
 		{
-			Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
 			Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_ARTICULO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_CUENTA_ARTICULO" } });
 		}
 	}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,10 +9,10 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_CUENTA_PAGO_TURISMO() : base("TIPO_CUENTA_PAGO_TURISMO")
 		{
-			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = SqlSysDataType.Char, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 175, MaxLength = 2, IsNullable = false });
 			// MaxLength -1 denotes varchar(max), an unbounded description.
-			Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = -1, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_CUENTA_PAGO_TURISMO") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_CUENTA_PAGO_TURISMO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// The unique CODIGO index prevents two payment account types sharing a code.
 			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "CODIGO" } });
 			Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_PAGO_TURISMO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_CUENTA_PAGO_TURISMO" } });

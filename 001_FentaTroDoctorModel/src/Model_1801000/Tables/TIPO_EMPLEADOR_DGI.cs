@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -10,13 +9,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 	{
 		public TIPO_EMPLEADOR_DGI() : base("TIPO_EMPLEADOR_DGI")
 		{
-			Columns.Add(new ModelColumn("COD_TIPO_EMPLEADOR_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
 			// Description allows 100 characters, wider than the 40 used by sibling tables.
-			Columns.Add(new ModelColumn("DESC_TIPO_EMPLEADOR_DGI") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_TIPO_EMPLEADOR_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
 			// FILLER and OBSERVACIONES are optional free text of up to 1000 characters each.
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_EMPLEADOR_DGI") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_EMPLEADOR_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			Indexes.Add(new ModelIndex("PK_TIPO_EMPLEADOR_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_EMPLEADOR_DGI" } });
 			// Each employer type code appears at most once.
 			Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_EMPLEADOR_DGI" } });

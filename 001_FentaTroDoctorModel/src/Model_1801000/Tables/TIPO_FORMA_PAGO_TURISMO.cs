@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -11,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		public TIPO_FORMA_PAGO_TURISMO() : base("TIPO_FORMA_PAGO_TURISMO")
 		{
 			// One character allows at most one distinct code per character value.
-			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = SqlSysDataType.Char, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
 			// MaxLength -1 denotes varchar(max), an unbounded description.
-			Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = -1, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_FORMA_PAGO_TURISMO") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_FORMA_PAGO_TURISMO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// IX_0 enforces one row per payment form code.
 			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "CODIGO" } });
 			Indexes.Add(new ModelIndex("PK_TIPO_FORMA_PAGO_TURISMO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_FORMA_PAGO_TURISMO" } });

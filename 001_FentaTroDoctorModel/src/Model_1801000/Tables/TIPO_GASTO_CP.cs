@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
@@ -13,15 +12,15 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			// Required code that is also the table's unique key, so each expense type has exactly
 			// one.
-			Columns.Add(new ModelColumn("COD_CPA70") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 10, IsNullable = false });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CPA70") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			// The three model entry ids are nullable, so an expense type may lack any of credit,
 			// debit or invoice entries.
-			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TIPO_GASTO_CP") { SystemTypeId = SqlSysDataType.Int, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = SqlSysDataType.VarChar, MaxLength = 1000, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TIPO_GASTO_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			Indexes.Add(new ModelIndex("PK_TIPO_GASTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_GASTO_CP" } });
 			// Each foreign key column has its own non-unique index, so several expense types may
 			// share one model entry.

@@ -1,4 +1,3 @@
-using FentaTroModel;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
    using System.Collections.Generic;
-   using Caching;
 
    /// <summary>
    /// Expected layout of TMP_AUXILIAR_ASIENTO_AF, auxiliary allocations per entry line.
@@ -10,24 +9,24 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
    {
       public TMP_AUXILIAR_ASIENTO_AF() : base("TMP_AUXILIAR_ASIENTO_AF")
       {
-         Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = (byte)SystemTypeInfo.CHAR, MaxLength = 1, IsNullable = false });
-         Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 15, IsNullable = false });
-         Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+         Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
          // Unlike the other auxiliary tables, the model id here is nullable and no source document
          // number column exists besides ID_COMPROBANTE_AF.
-         Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
-         Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
-         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 40, IsNullable = false });
-         Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+         Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
 
          // This key includes FECHA_ASIENTO and orders ID_AUXILIAR before the line number, unlike
          // the sibling auxiliary tables, so the same entry number may recur on different dates.
-         Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_AF") { Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}, IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexTypeInfo.Clustered });
+         Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_AF") { Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1 });
       }
    }
 }

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
    using System.Collections.Generic;
-   using Caching;
 
    /// <summary>
    /// Expected layout of TMP_AUXILIAR_ASIENTO_CP, auxiliary allocations per entry line, with base
@@ -11,25 +10,25 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
    {
       public TMP_AUXILIAR_ASIENTO_CP() : base("TMP_AUXILIAR_ASIENTO_CP")
       {
-         Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = (byte)SystemTypeInfo.CHAR, MaxLength = 1, IsNullable = false });
-         Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 15, IsNullable = false });
-         Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CP") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
-         Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 40, IsNullable = false });
+         Columns.Add(new ModelColumn("ASIENTO_ANULACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+         Columns.Add(new ModelColumn("CLASE_ASIENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_ASIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
          // Both amount columns are required; a row must carry a value in each currency, zero
          // rather than null when one is absent.
-         Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("NCOMP_IN_C") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = true });
-         Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_CP") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("IMPORTE_RENGLON_ALTER_CP") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("NCOMP_IN_C") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+         Columns.Add(new ModelColumn("NRO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
 
          // Key order matters for the clustered index; ID_AUXILIAR comes last, so several
          // auxiliaries can share one entry line but not repeat on it.
-         Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_CP") { Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR"}, IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexTypeInfo.Clustered });
+         Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_CP") { Columns = new List<string> { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1 });
       }
    }
 }

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
    using System.Collections.Generic;
-   using Caching;
 
    /// <summary>
    /// Expected layout of TMP_CONCILIACION, bank reconciliation rows per run.
@@ -10,30 +9,30 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
    {
       public TMP_CONCILIACION() : base("TMP_CONCILIACION")
       {
-         Columns.Add(new ModelColumn("CREDITOS") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("DEBITOS") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("FECHA_CONCILIADO") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("FECHA_DETALLE") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("CREDITOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("DEBITOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("FECHA_CONCILIADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("FECHA_DETALLE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
          // FECHA_GENERACION is required even though every other date here is nullable.
-         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)SystemTypeInfo.DATETIME, MaxLength = 8, IsNullable = false });
-         Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 1000, IsNullable = true });
-         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 40, IsNullable = false });
-         Columns.Add(new ModelColumn("ID_MOVIMIENTO") { SystemTypeId = (byte)SystemTypeInfo.INT, MaxLength = 4, IsNullable = false });
-         Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 100, IsNullable = true });
-         Columns.Add(new ModelColumn("NRO_COMPROBANTE") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 15, IsNullable = true });
+         Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+         Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+         Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+         Columns.Add(new ModelColumn("ID_MOVIMIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+         Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+         Columns.Add(new ModelColumn("NRO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
          // NRO_DETALLE is FLOAT, an approximate type, while NRO_COMPROBANTE is text of up to 15
          // characters.
-         Columns.Add(new ModelColumn("NRO_DETALLE") { SystemTypeId = (byte)SystemTypeInfo.FLOAT, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 60, IsNullable = true });
+         Columns.Add(new ModelColumn("NRO_DETALLE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
          // Credits, debits and balances are all nullable MONEY; a missing amount is null rather
          // than zero.
-         Columns.Add(new ModelColumn("SALDOS") { SystemTypeId = (byte)SystemTypeInfo.MONEY, MaxLength = 8, IsNullable = true });
-         Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = (byte)SystemTypeInfo.VARCHAR, MaxLength = 3, IsNullable = true });
+         Columns.Add(new ModelColumn("SALDOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+         Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 
          // One row per movement within a run; the same ID_MOVIMIENTO can appear under different
          // ID_INF values.
-         Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION") { Columns = new List<string> { "ID_INF", "ID_MOVIMIENTO" }, IsUnique = true, IsPrimaryKey = true, IndexType = (byte)IndexTypeInfo.Clustered });
+         Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION") { Columns = new List<string> { "ID_INF", "ID_MOVIMIENTO" }, IsUnique = true, IsPrimaryKey = true, IndexType = 1 });
       }
    }
 }

@@ -1,11 +1,5 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Doctor;
-using FentaTro.Doctor.Nomenclators;
 using FentaTro.Doctor.Model;
-using FentaTro.Sql.Schema.Tables.Columns;
-using FentaTro.Sql.Model.Tables.Indexes;
-using FentaTro.Sql.SqlServer.Transactions;
-using FentaTro.Sql.SqlServer.Dump;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

@@ -1,6 +1,5 @@
 #pragma warning disable S125 // Sections of code should not be commented out
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Comparer;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

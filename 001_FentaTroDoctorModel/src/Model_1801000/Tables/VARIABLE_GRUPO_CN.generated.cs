@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Doctor.Exceptions;
-using FentaTro.Doctor.Model.Metadata;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {

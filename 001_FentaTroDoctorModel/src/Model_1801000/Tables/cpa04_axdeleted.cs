@@ -1,5 +1,4 @@
 using FentaTro.Sql;
-using FentaTro.Sql.Ast;
 
 namespace FentaTro.Doctor.Model.Model_1801000.Tables
 {
