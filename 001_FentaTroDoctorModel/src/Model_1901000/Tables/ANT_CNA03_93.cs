@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Metadata.Definition;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Sql.Schemas;
 using System.Diagnostics.CodeAnalysis;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables

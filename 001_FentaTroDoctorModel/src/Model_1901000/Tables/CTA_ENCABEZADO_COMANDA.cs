@@ -1,8 +1,5 @@
-using FentaTro.Doctor.Model.Model_1901000.Columns;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using FentaTro.Doctor.Model.Model_1901000.TableAttributes;
-using FentaTro.Data;    
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables {
     /// <summary>

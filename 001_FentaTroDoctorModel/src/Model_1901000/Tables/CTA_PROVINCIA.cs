@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.ModelBuilder;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
@@ -13,18 +12,18 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 	{
 		public CTA_PROVINCIA() : base("CTA_PROVINCIA")
 		{
-			Columns.Add(new ModelColumn("COD_CTA_PROVINCIA") { SystemTypeId = SystemType.VarChar,  MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA") { SystemTypeId = SystemType.VarChar,  MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SystemType.VarChar,  MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CTA_PROVINCIA") { SystemTypeId = 167,  MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CTA_PROVINCIA") { SystemTypeId = 167,  MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167,  MaxLength = 100, IsNullable = true });
 			// ID_CTA_PAIS is nullable, so a province without a country passes the foreign key
 			// check.
-			Columns.Add(new ModelColumn("ID_CTA_PAIS") { SystemTypeId = SystemType.Int,  MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") { SystemTypeId = SystemType.Int,  MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_PAIS") { SystemTypeId = 56,  MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_PROVINCIA") { SystemTypeId = 56,  MaxLength = 4, IsNullable = false });
 
 			// The two-character code must be unique; the description in IX_1 may repeat.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_CTA_PROVINCIA" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "DESC_CTA_PROVINCIA" } });
-			Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_CTA_PROVINCIA" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_PROVINCIA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_PROVINCIA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_PROVINCIA" } });
 
 			// Requires CTA_PAIS with a matching ID_CTA_PAIS column to exist before this key can be
 			// made.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.ModelBuilder;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
@@ -14,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		public CTA_PUESTO_CAJA() : base("CTA_PUESTO_CAJA")
 		{
 			// The code is a smallint, limiting values to -32768..32767, and IX_0 keeps it unique.
-			Columns.Add(new ModelColumn("COD_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.SmallInt,  MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.VarChar,  MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = SystemType.VarChar,  MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_PUESTO_CAJA") { SystemTypeId = SystemType.Int,  MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CTA_PUESTO_CAJA") { SystemTypeId = 52,  MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CTA_PUESTO_CAJA") { SystemTypeId = 167,  MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167,  MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_PUESTO_CAJA") { SystemTypeId = 56,  MaxLength = 4, IsNullable = false });
 
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_CTA_PUESTO_CAJA" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_PUESTO_CAJA" } });
 			// Descriptions may repeat, since IX_1 is not unique.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "DESC_CTA_PUESTO_CAJA" } });
-			Indexes.Add(new ModelIndex("PK_CTA_PUESTO_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_CTA_PUESTO_CAJA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_PUESTO_CAJA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_PUESTO_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_PUESTO_CAJA" } });
 		}
 		
 	}

@@ -16,73 +16,73 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// that alters the storage size would be reported as a difference.
 			Columns.Add(new ModelColumn("CANTIDAD")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD_2")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD_DESPACHO")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD_DESPACHO_2")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA")
 			{
-				SystemTypeId = SqlSystemTypeId.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FECHA_IMPORTACION")
 			{
-				SystemTypeId = SqlSystemTypeId.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_ARTICULO")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CTA_DEPOSITO")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("N_PARTIDA")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 25,
 				IsNullable = false
 			});
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"FECHA_IMPORTACION",
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_SALDO_ARTICULO_DEPOSITO_PARTIDA"

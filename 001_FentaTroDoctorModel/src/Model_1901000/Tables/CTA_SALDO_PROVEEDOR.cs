@@ -15,67 +15,67 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// foreign key.
 			Columns.Add(new ModelColumn("COD_PROVEEDOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 6,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FECHA")
 			{
-				SystemTypeId = SqlSystemTypeId.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FECHA_IMPORTACION")
 			{
-				SystemTypeId = SqlSystemTypeId.DateTime,
+				SystemTypeId = 61,
 				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_SALDO_PROVEEDOR")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("SALDO_CC_UNIDADES")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SALDO_CORRIENTE")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SALDO_EXTRANJERA")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_CORRIENTE")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SALDOS_DOCUMENTO_EXTRANJERA")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"FECHA_IMPORTACION",
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_SALDO_PROVEEDOR"

@@ -13,31 +13,31 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			Columns.Add(new ModelColumn("COD_CTA_SECTOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_SECTOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESC_CTA_SECTOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_SECTOR")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESC_CTA_SECTOR"
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_SECTOR"
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CTA_SECTOR"
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_SECTOR"

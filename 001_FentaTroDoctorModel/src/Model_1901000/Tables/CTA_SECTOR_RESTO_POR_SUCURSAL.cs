@@ -15,38 +15,38 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// it.
 			Columns.Add(new ModelColumn("COD_TRA02")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_SECTOR_RESTO_POR_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ING_CUBIERTO")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 1,
 				IsNullable = true
 			});
 			// A bit column is listed with a MaxLength of 1 byte.
 			Columns.Add(new ModelColumn("SERVICIO_DE_MESA")
 			{
-				SystemTypeId = SqlSystemTypeId.Bit,
+				SystemTypeId = 104,
 				MaxLength = 1,
 				IsNullable = true
 			});
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_SUCURSAL",
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_SECTOR_RESTO_POR_SUCURSAL"

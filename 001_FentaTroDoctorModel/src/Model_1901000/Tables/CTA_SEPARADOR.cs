@@ -12,25 +12,25 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			Columns.Add(new ModelColumn("COD_CTA_SEPARADOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("DESC_CTA_SEPARADOR")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_SEPARADOR")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CTA_SEPARADOR"
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESC_CTA_SEPARADOR"
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_SEPARADOR"

@@ -13,25 +13,25 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			Columns.Add(new ModelColumn("CANT_DEV")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANT_DEV_2")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD_2")
 			{
-				SystemTypeId = SqlSystemTypeId.Decimal,
+				SystemTypeId = 106,
 				MaxLength = 13,
 				IsNullable = true
 			});
@@ -39,55 +39,55 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// have foreign keys.
 			Columns.Add(new ModelColumn("COD_ARTICULO")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_DEPOSITO")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_ARTICULO")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_DEPOSITO")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CTA_STOCK_RENGLON_PARTIDA")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CTA11")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("N_PARTIDA")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 25,
 				IsNullable = true
 			});
@@ -95,25 +95,25 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// required. The branch is also stored separately as a nullable ID_SUCURSAL.
 			Columns.Add(new ModelColumn("N_RENGL_S")
 			{
-				SystemTypeId = SqlSystemTypeId.Int,
+				SystemTypeId = 56,
 				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("NCOMP_IN_S")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("NRO_SUCURSAL")
 			{
-				SystemTypeId = SqlSystemTypeId.SmallInt,
+				SystemTypeId = 52,
 				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("TCOMP_IN_S")
 			{
-				SystemTypeId = SqlSystemTypeId.VarChar,
+				SystemTypeId = 167,
 				MaxLength = 2,
 				IsNullable = false
 			});
@@ -123,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypeEnum.Nonclustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"NRO_SUCURSAL",
@@ -137,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypeEnum.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_STOCK_RENGLON_PARTIDA"

@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED_INDEX,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA",
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED_INDEX,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_GVA14_DEFECTO",
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED_INDEX,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_DEFECTO_CLIENTE_CUENTA",

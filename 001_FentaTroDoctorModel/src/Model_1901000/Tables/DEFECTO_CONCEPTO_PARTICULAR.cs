@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED_INDEX,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONCEPTO",
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED_INDEX,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEFECTO_LEGAJO",
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED_INDEX,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_DEFECTO_LEGAJO",

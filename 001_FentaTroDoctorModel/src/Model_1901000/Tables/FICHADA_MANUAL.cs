@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Core.Model;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

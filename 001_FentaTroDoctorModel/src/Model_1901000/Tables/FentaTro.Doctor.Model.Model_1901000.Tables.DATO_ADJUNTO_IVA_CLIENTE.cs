@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Models;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

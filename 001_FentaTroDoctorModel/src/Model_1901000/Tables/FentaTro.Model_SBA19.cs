@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Data.Sql;
-using FentaTro.Doctor.Data.Model;
-using FentaTro.Doctor.Data.Utility;
-using FentaTro.Doctor.Data.Model.Descriptors;
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
 	/// <summary>

@@ -3,7 +3,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     using System.Collections.Generic;
     using FentaTro.Sql;
 
-    using Framework;
 
     /// <summary>
     /// Reference shape of table GVA28. It has two independent unique codes: COD_AGR is required,

@@ -3,7 +3,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     using System.Collections.Generic;
     using FentaTro.Sql;
 
-    using Framework;
 
     /// <summary>
     /// Reference shape of table GVA31. COD_TEXTO is its required unique code, the same varchar(3)

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Baseline;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Profile;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using fentaTro;
-using renreTro;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using FentaTro.Legacy.Utils;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables

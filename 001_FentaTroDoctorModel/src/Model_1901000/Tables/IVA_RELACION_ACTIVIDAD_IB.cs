@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Sql.SystemTypes;
 
     /// <summary>
     /// Expected layout of IVA_RELACION_ACTIVIDAD_IB, which maps a two-character code to an
@@ -16,15 +15,15 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // COD_ACT_ST uses a raw type id rather than a SystemTypeTable member. It is required
             // and unique through IVA_RELACION_ACTIVIDAD_IB_UK.
             this.Columns.Add(new ModelColumn("COD_ACT_ST"){ SystemTypeId = 52,                       MaxLength = 2,  IsNullable = false, });
-            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
-            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = SystemTypeTable.Varchar,      MaxLength = 20, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167,      MaxLength = 20, IsNullable = true, });
             // The foreign-key column is nullable, so a code may exist without a linked activity.
-            this.Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB"){ SystemTypeId = SystemTypeTable.Int,  MaxLength = 4,  IsNullable = true, });
-            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_ACTIVIDAD_IB"){ SystemTypeId = SystemTypeTable.Int,  MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB"){ SystemTypeId = 56,  MaxLength = 4,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_ACTIVIDAD_IB"){ SystemTypeId = 56,  MaxLength = 4,  IsNullable = false, });
 
-            this.Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_RELACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_IVA_ACTIVIDAD_IB" }, });
-            this.Indexes.Add(new ModelIndex("IVA_RELACION_ACTIVIDAD_IB_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "COD_ACT_ST" }, });
-            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_ACTIVIDAD_IB"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexTypes.Clustered, Columns = new List<string>{ "ID_IVA_RELACION_ACTIVIDAD_IB" }, });
+            this.Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_RELACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_ACTIVIDAD_IB" }, });
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_ACTIVIDAD_IB_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_ACT_ST" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_ACTIVIDAD_IB"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_IVA_RELACION_ACTIVIDAD_IB" }, });
 
             this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_ACTIVIDAD_IB_RELACION"){ ReferencedTableName = "IVA_ACTIVIDAD_IB", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_IVA_ACTIVIDAD_IB", ReferencedColumnName = "ID_IVA_ACTIVIDAD_IB" }, }, });
         }

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Sql.SystemTypes;
 
     /// <summary>
     /// Expected layout of IVA_RELACION_CONCEPTO_CP. Its columns, indexes and foreign key are still
@@ -19,18 +18,18 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
             // CONC_COMPR is required and unique through IVA_RELACION_CONCEPTO_CP_UK, so each
             // purchase concept code maps to one row.
-            this.Columns.Add(new ModelColumn("CONC_COMPR"){     SystemTypeId = SystemTypeTable.Varchar, MaxLength = 4,  IsNullable = false, });
-            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){    SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
-            this.Columns.Add(new ModelColumn("FILLER"){         SystemTypeId = SystemTypeTable.Varchar, MaxLength = 20, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("CONC_COMPR"){     SystemTypeId = 167, MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){    SystemTypeId = 167, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){         SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
             // ID_IVA_FORMULA is nullable, so a concept may have no formula. When it is set, it
             // must reference an existing IVA_FORMULA row.
-            this.Columns.Add(new ModelColumn("ID_IVA_FORMULA"){ SystemTypeId = SystemTypeTable.Int,     MaxLength = 4,  IsNullable = true, });
-            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_CP"){ SystemTypeId = SystemTypeTable.Int, MaxLength = 4,  IsNullable = false, });
-            this.Columns.Add(new ModelColumn("PERCEPCION"){     SystemTypeId = SystemTypeTable.Varchar, MaxLength = 1,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_FORMULA"){ SystemTypeId = 56,     MaxLength = 4,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_CP"){ SystemTypeId = 56, MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("PERCEPCION"){     SystemTypeId = 167, MaxLength = 1,  IsNullable = true, });
 
-            this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_IVA_FORMULA" }, });
-            this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_CP_UK") { IsUnique = true,  IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "CONC_COMPR" }, });
-            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_CP") { IsUnique = true,  IsPrimaryKey = true,  IndexType = ModelIndexTypes.Clustered, Columns = new List<string>{ "ID_IVA_RELACION_CONCEPTO_CP" }, });
+            this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_FORMULA" }, });
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_CP_UK") { IsUnique = true,  IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "CONC_COMPR" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_CP") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>{ "ID_IVA_RELACION_CONCEPTO_CP" }, });
 
             this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_CP") { ReferencedTableName = "IVA_FORMULA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA" }, }, });
         }

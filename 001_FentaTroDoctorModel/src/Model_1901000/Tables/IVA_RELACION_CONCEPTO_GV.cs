@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Sql.SystemTypes;
 
     /// <summary>
     /// Expected layout of IVA_RELACION_CONCEPTO_GV, the counterpart of IVA_RELACION_CONCEPTO_CP
@@ -14,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             : base("IVA_RELACION_CONCEPTO_GV")
         {
             // CONCEPTO_V is required and unique through IVA_RELACION_CONCEPTO_GV_UK.
-            this.Columns.Add(new ModelColumn("CONCEPTO_V"){ SystemTypeId = SystemTypeTable.Varchar, MaxLength = 4,  IsNullable = false, });
-            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
-            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = SystemTypeTable.Varchar,  MaxLength = 20, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("CONCEPTO_V"){ SystemTypeId = 167, MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167,  MaxLength = 20, IsNullable = true, });
             // ID_IVA_FORMULA is nullable and indexed by IVA_FORMULA_RELACION_CONCEPTO_GV_FK to
             // back its foreign key.
-            this.Columns.Add(new ModelColumn("ID_IVA_FORMULA"){ SystemTypeId = SystemTypeTable.Int,   MaxLength = 4,  IsNullable = true, });
-            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_GV"){ SystemTypeId = SystemTypeTable.Int,   MaxLength = 4,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("ID_IVA_FORMULA"){ SystemTypeId = 56,   MaxLength = 4,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_GV"){ SystemTypeId = 56,   MaxLength = 4,  IsNullable = false, });
 
-            this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_IVA_FORMULA" }, });
-            this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_GV_UK") { IsUnique = true,  IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "CONCEPTO_V" }, });
-            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_GV") { IsUnique = true,  IsPrimaryKey = true, IndexType = ModelIndexTypes.Clustered, Columns = new List<string>{ "ID_IVA_RELACION_CONCEPTO_GV" }, });
+            this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_FORMULA" }, });
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_GV_UK") { IsUnique = true,  IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "CONCEPTO_V" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_GV") { IsUnique = true,  IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_IVA_RELACION_CONCEPTO_GV" }, });
 
             this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_GV") { ReferencedTableName = "IVA_FORMULA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_IVA_FORMULA", ReferencedColumnName = "ID_IVA_FORMULA" }, }, });
         }

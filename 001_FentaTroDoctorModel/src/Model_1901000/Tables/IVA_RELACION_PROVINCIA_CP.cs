@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Sql.SystemTypes;
 
     /// <summary>
     /// Expected layout of IVA_RELACION_PROVINCIA_CP, which maps a two-character code in PROV_CPRA
@@ -13,19 +12,19 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         public IVA_RELACION_PROVINCIA_CP()
             : base("IVA_RELACION_PROVINCIA_CP")
         {
-            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = SystemTypeTable.Varchar, MaxLength = 60, IsNullable = true, });
-            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = SystemTypeTable.Varchar,     MaxLength = 20, IsNullable = true, });
-            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_PROVINCIA_CP"){ SystemTypeId = SystemTypeTable.Int, MaxLength = 4, IsNullable = false, });
+            this.Columns.Add(new ModelColumn("DESC_ORIGEN"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167,     MaxLength = 20, IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_IVA_RELACION_PROVINCIA_CP"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             // ID_PROVINCIA is nullable here, unlike in IVA_PROVEEDOR, so an unmapped code is
             // allowed.
-            this.Columns.Add(new ModelColumn("ID_PROVINCIA"){ SystemTypeId = SystemTypeTable.Int,     MaxLength = 4,  IsNullable = true, });
+            this.Columns.Add(new ModelColumn("ID_PROVINCIA"){ SystemTypeId = 56,     MaxLength = 4,  IsNullable = true, });
             // PROV_CPRA is required and unique through IVA_RELACION_PROVINCIA_CP_UK, with a length
             // of 2.
-            this.Columns.Add(new ModelColumn("PROV_CPRA"){ SystemTypeId = SystemTypeTable.Varchar,    MaxLength = 2,  IsNullable = false, });
+            this.Columns.Add(new ModelColumn("PROV_CPRA"){ SystemTypeId = 167,    MaxLength = 2,  IsNullable = false, });
 
-            this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK")  { IsUnique = true,  IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "PROV_CPRA" }, });
-            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_CP")  { IsUnique = true,  IsPrimaryKey = true,  IndexType = ModelIndexTypes.Clustered,    Columns = new List<string>{ "ID_IVA_RELACION_PROVINCIA_CP" }, });
-            this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexTypes.NonClustered, Columns = new List<string>{ "ID_PROVINCIA" }, });
+            this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK")  { IsUnique = true,  IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "PROV_CPRA" }, });
+            this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_CP")  { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1,    Columns = new List<string>{ "ID_IVA_RELACION_PROVINCIA_CP" }, });
+            this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_PROVINCIA" }, });
 
             this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_RELACION_PCIA_CP") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }, }, });
         }

@@ -1,4 +1,3 @@
-using FentaTro.Sql.SqlSyntax;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

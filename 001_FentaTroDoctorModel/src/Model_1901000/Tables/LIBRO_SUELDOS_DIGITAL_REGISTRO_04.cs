@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

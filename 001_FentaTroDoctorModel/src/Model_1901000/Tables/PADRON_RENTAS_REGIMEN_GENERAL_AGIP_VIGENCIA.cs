@@ -1,4 +1,3 @@
-using FentaTros.Model;
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
     /// <summary>

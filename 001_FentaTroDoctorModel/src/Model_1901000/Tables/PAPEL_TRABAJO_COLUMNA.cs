@@ -1,4 +1,3 @@
-using FentaTros.Model;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

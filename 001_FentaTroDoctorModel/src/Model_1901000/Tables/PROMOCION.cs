@@ -63,11 +63,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This makes COD_PROMOCION unique across the table, so two promotions can never share
 			// a code even though the key is ID_PROMOCION.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "COD_PROMOCION" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "ID_TIPO_PROMOCION" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PROMOCION" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_PROMOCION" } });
 			// The clustered primary key is the int ID_PROMOCION. The child tables below reference
 			// this column through their foreign keys.
-			Indexes.Add(new ModelIndex("PK_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){ "ID_PROMOCION" } });
+			Indexes.Add(new ModelIndex("PK_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PROMOCION" } });
 
 			// TIPO_PROMOCION must exist with column ID_PROMOCION_TIPO... ID_TIPO_PROMOCION for
 			// this key to be created. IX_1 indexes the same column.

@@ -42,15 +42,15 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("TIPO_APLICACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
 
 			// The card promotion code is unique within this table.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "COD_PROMOCION_TARJETA" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "DESC_PROMOCION_TARJETA" } });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "ID_BANCO" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PROMOCION_TARJETA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESC_PROMOCION_TARJETA" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BANCO" } });
 			// IX_3 to IX_5 all start with DESFE_VIGENCIA. Each is listed separately, so every one
 			// must exist.
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "DESFE_VIGENCIA" } });
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "DESFE_VIGENCIA", "COD_PROMOCION_TARJETA" } });
-			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>(){ "DESFE_VIGENCIA", "DESC_PROMOCION_TARJETA" } });
-			Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){ "ID_PROMOCION_TARJETA" } });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA" } });
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA", "COD_PROMOCION_TARJETA" } });
+			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA", "DESC_PROMOCION_TARJETA" } });
+			Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PROMOCION_TARJETA" } });
 
 			// BANCO must exist, with ID_BANCO, before this key can be created.
 			ForeignKeys.Add(new ModelForeignKey("FK_BANCO_PROMOCION_TARJETA") { ReferencedTableName = "BANCO", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO" } } });

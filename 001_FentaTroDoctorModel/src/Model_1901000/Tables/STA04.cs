@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
-    using FentaTro.Doctor.Model.Base;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Legacy.Metadata.Objects.Data;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Serialization;
-using FentaTro.Doctor.Attributes;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -13,62 +12,62 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_DETALLE_EXTRACTO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA05")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA05_EFECTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA14")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA14_RECH")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA15")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA15_RECH")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			// The only non-nullable column; it backs the clustered primary key declared below.
 			Columns.Add(new ModelColumn("ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
@@ -79,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_DETALLE_EXTRACTO"
 				}
@@ -88,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA05"
 				}
@@ -97,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA05_EFECTIVO"
 				}
@@ -106,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA14"
 				}
@@ -115,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA14_RECH"
 				}
@@ -124,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA15"
 				}
@@ -133,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_SBA15_RECH"
 				}
@@ -142,7 +141,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_INF"
 				}
@@ -153,7 +152,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.AGRUPADO,
+				IndexType = (byte)1,
 				Columns = new List<string>{
 					"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"
 				}

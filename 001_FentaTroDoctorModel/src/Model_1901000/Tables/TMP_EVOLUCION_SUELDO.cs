@@ -1,4 +1,3 @@
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -12,31 +11,31 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_HISTORIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_LEGAJO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PER_HISTORIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = true
 			});

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -15,49 +14,49 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// of another length is reported as a mismatch.
 			Columns.Add(new ModelColumn("COD_FICHADOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)20,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_RELOJ")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CONNECTIONID")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FECHA_HORA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TAREA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TMP_FICHADA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("TIPO_FICHADA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)15,
 				IsNullable = false
 			});
@@ -67,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.AGRUPADO,
+				IndexType = (byte)1,
 				Columns = new List<string>{
 					"ID_TMP_FICHADA"
 				}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -13,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("ID_DATO_FIJO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = false
 			});
@@ -29,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.AGRUPADO,
+				IndexType = (byte)1,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_DATO_FIJO"

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -13,25 +12,25 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_AUXILIAR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CUENTA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = false
 			});
@@ -39,19 +38,19 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// indexes below.
 			Columns.Add(new ModelColumn("ID_INF_INT")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -59,152 +58,152 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// MONEY alters both type id and length (13 to 8) in the comparison.
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			// The IMP2 group has no _ADIC columns, unlike IMP1.
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_ACTIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -212,79 +211,79 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// MONEY.
 			Columns.Add(new ModelColumn("TOT_CREDITOS_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_CREDITOS_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_DEBITOS_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_DEBITOS_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_PASIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_RDO_NEGATIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_RDO_POSITIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SALDO_ACREEDOR_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SALDO_DEUDOR_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -295,7 +294,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 				ExcludedIndex = true,
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA",
@@ -309,7 +308,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_CUENTA",
 					"ID_INF_INT",
@@ -332,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_AUXILIAR",
 					"ID_CUENTA",

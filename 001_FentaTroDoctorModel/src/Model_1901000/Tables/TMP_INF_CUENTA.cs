@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -14,193 +13,193 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// Two account codes are kept, 10 and 40 characters long, both nullable.
 			Columns.Add(new ModelColumn("COD_CUENTA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_CUENTA_40")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CUENTA")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF_INT")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -211,7 +210,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 				ExcludedIndex = true,
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA"
@@ -223,7 +222,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_CUENTA",
 					"ID_INF",
@@ -248,7 +247,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA",

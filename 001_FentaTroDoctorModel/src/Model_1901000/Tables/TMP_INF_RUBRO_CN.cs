@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dratarel.Legacy.BO;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -13,31 +12,31 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DATETIME,
+				SystemTypeId = (byte)61,
 				MaxLength = (short)8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.VARCHAR,
+				SystemTypeId = (byte)167,
 				MaxLength = (short)40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_RUBRO_CN")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.INT,
+				SystemTypeId = (byte)56,
 				MaxLength = (short)4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -45,145 +44,145 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// columns.
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.DECIMAL,
+				SystemTypeId = (byte)106,
 				MaxLength = (short)13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)Sql.TipoDato.MONEY,
+				SystemTypeId = (byte)60,
 				MaxLength = (short)8,
 				IsNullable = true
 			});
@@ -193,7 +192,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)Sql.TipoIndice.NO_AGRUPADO,
+				IndexType = (byte)2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_RUBRO_CN"

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Sql.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

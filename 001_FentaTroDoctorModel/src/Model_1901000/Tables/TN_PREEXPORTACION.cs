@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Sql.Schema;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESC_TN_TIPO_TAREA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -23,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TN_MODULO")
                 {
-                    SystemTypeId = (byte)GuidType,
+                    SystemTypeId = (byte)36,
                     MaxLength = 16,
                     IsNullable = true,
                 }
@@ -32,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TN_TIPO_TAREA")
                 {
-                    SystemTypeId = (byte)GuidType,
+                    SystemTypeId = (byte)36,
                     MaxLength = 16,
                     IsNullable = false,
                 }
@@ -44,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"DESC_TN_TIPO_TAREA"},
                 }
             );
@@ -53,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_TN_TIPO_TAREA"},
                 }
             );

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -17,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DEDUCCION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 40,
                     IsNullable = false,
                 }
@@ -27,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -35,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_01")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -43,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_02")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -51,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_03")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -59,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_04")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -67,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_05")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -75,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_06")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -83,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_01")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -91,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_02")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -99,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_03")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -107,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_04")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -115,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_05")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -123,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_06")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -131,7 +129,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_LEY_23272")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -139,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE2")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -147,7 +145,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE3")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -157,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("PER_TOPE")
                 {
-                    SystemTypeId = (byte)DateTimeType,
+                    SystemTypeId = (byte)61,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -170,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"DEDUCCION"},
                 }
             );
@@ -181,7 +179,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"DEDUCCION","PER_TOPE"},
                 }
             );

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CALCULO_TOTAL")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -25,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_LISTADOR_SU")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -33,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TOTAL_LISTADOR_SU")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -43,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_TOTAL")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -51,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TITULO_TOTAL")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -62,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"ID_LISTADOR_SU"},
                 }
             );
@@ -71,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_TOTAL_LISTADOR_SU"},
                 }
             );

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -17,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CONTABILIZADO")
                 {
-                    SystemTypeId = (byte)NoteType,
+                    SystemTypeId = (byte)175,
                     MaxLength = 1,
                     IsNullable = false,
                 }
@@ -25,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ESTADO_LIQUIDACION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = false,
                 }
@@ -35,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)DateTimeType,
+                    SystemTypeId = (byte)61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -43,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)DateTimeType,
+                    SystemTypeId = (byte)61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -53,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_DATO_FIJO")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -61,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -71,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_MODELO_ASIENTO_SU")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -80,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_RECIBO")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -88,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("OBSERVACIONES")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1000,
                     IsNullable = true,
                 }
@@ -96,7 +94,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TEMAS_A_REVISAR")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1000,
                     IsNullable = true,
                 }
@@ -104,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TERMINAL_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 255,
                     IsNullable = true,
                 }
@@ -112,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TERMINAL_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 255,
                     IsNullable = true,
                 }
@@ -122,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_APORTES")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -130,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_ASIGNACIONES")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -138,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_HABERES")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -146,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_NETO")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -154,7 +152,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_NO_REMUNERATIVO")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -162,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_RETENCIONES")
                 {
-                    SystemTypeId = (byte)MoneyType,
+                    SystemTypeId = (byte)60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -170,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TRANSFERIDO_CN")
                 {
-                    SystemTypeId = (byte)NoteType,
+                    SystemTypeId = (byte)175,
                     MaxLength = 1,
                     IsNullable = false,
                 }
@@ -178,7 +176,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("USUARIO_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 120,
                     IsNullable = true,
                 }
@@ -186,7 +184,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("USUARIO_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 120,
                     IsNullable = true,
                 }
@@ -198,7 +196,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"ID_DATO_FIJO"},
                 }
             );
@@ -207,7 +205,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"ID_LEGAJO"},
                 }
             );
@@ -216,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"ID_MODELO_ASIENTO_SU"},
                 }
             );
@@ -228,7 +226,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO"},
                 }
             );

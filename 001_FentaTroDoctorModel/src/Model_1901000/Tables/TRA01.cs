@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -17,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_TRAMO")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -27,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CONTINUO")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -35,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DOMINGO")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -43,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FERIADOS")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -51,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -61,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("HORA_DESDE")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 6,
                     IsNullable = true,
                 }
@@ -69,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("HORA_HASTA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 6,
                     IsNullable = true,
                 }
@@ -77,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TRA01")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -85,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("JUEVES")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -93,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("LUNES")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -101,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("MARTES")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -109,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("MIERCOLES")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -117,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NOM_TRAMO")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -125,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SABADO")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -133,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TIPO")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -141,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("VIERNES")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -153,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_TRAMO"},
                 }
             );
@@ -163,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"HORA_DESDE"},
                 }
             );
@@ -172,7 +170,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"NOM_TRAMO"},
                 }
             );
@@ -182,7 +180,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_TRA01"},
                 }
             );

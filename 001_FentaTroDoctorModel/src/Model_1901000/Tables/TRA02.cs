@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -16,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CAJA_MOZO")
                 {
-                    SystemTypeId = (byte)ShortType,
+                    SystemTypeId = (byte)52,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -24,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_DEP")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -34,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_SECTOR")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -44,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_TRA02")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -53,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COLOR")
                 {
-                    SystemTypeId = (byte)LargeIntegerType,
+                    SystemTypeId = (byte)62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -61,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -69,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TRA02")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -77,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ING_CUBIER")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -85,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NOM_SECTOR")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -93,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SERV_MESA")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -103,7 +101,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_SECTOR"},
                 }
             );
@@ -112,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"NOM_SECTOR"},
                 }
             );
@@ -123,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_TRA02"},
                 }
             );
@@ -132,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_TRA02"},
                 }
             );

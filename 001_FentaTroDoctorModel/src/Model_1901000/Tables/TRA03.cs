@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
-using static FentaTro.Sql.Ax.SystemType;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
@@ -15,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ASOCIA_UNI")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -23,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_CONTAB")
                 {
-                    SystemTypeId = (byte)LargeIntegerType,
+                    SystemTypeId = (byte)62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -33,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_CTA")
                 {
-                    SystemTypeId = (byte)LargeIntegerType,
+                    SystemTypeId = (byte)62,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -41,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_FONDOS")
                 {
-                    SystemTypeId = (byte)LargeIntegerType,
+                    SystemTypeId = (byte)62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -49,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_MONEDA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 3,
                     IsNullable = true,
                 }
@@ -57,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_SHOP")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -65,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESC_COBR")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 10,
                     IsNullable = true,
                 }
@@ -73,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESCRIP")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 30,
                     IsNullable = true,
                 }
@@ -81,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EMITE")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -89,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EMPRESA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -97,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EXP_SALDO")
                 {
-                    SystemTypeId = (byte)LogicalType,
+                    SystemTypeId = (byte)104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -105,7 +103,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_INI")
                 {
-                    SystemTypeId = (byte)DateTimeType,
+                    SystemTypeId = (byte)61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -113,7 +111,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -123,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FONDO_FIJO")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -133,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("GLOSA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 30,
                     IsNullable = false,
                 }
@@ -143,7 +141,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_CUENTA")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -151,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TRA03")
                 {
-                    SystemTypeId = (byte)IntegerType,
+                    SystemTypeId = (byte)56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -159,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("LIQ_IVA")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -169,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_DELIVERY")
                 {
-                    SystemTypeId = (byte)ShortType,
+                    SystemTypeId = (byte)52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -177,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_MOSTRADOR")
                 {
-                    SystemTypeId = (byte)ShortType,
+                    SystemTypeId = (byte)52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -185,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_SALON")
                 {
-                    SystemTypeId = (byte)ShortType,
+                    SystemTypeId = (byte)52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -193,7 +191,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("PERSONALIZ")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -201,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_CTE")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -209,7 +207,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_EXT")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -217,7 +215,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_I_MO")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -225,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_I_UN")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -233,7 +231,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_INI")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -241,7 +239,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_MON")
                 {
-                    SystemTypeId = (byte)DecimalType,
+                    SystemTypeId = (byte)106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -249,7 +247,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TARJ_SHOP")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -257,7 +255,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TIPO")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -267,7 +265,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("URL_APERTURA_PAGO")
                 {
-                    SystemTypeId = (byte)StringType,
+                    SystemTypeId = (byte)167,
                     MaxLength = 255,
                     IsNullable = false,
                 }
@@ -278,7 +276,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_CTA"},
                 }
             );
@@ -288,7 +286,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"TIPO"},
                 }
             );
@@ -297,7 +295,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_CONTAB"},
                 }
             );
@@ -306,7 +304,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_FONDOS"},
                 }
             );
@@ -315,7 +313,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"COD_MONEDA"},
                 }
             );
@@ -324,7 +322,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"DESCRIP"},
                 }
             );
@@ -333,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.StandardIndex,
+                    IndexType = (byte)2,
                     Columns = new List<string>{"EMPRESA"},
                 }
             );
@@ -342,7 +340,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)Ax.SqlCommon.IndexType.PrimaryKeyIndex,
+                    IndexType = (byte)1,
                     Columns = new List<string>{"ID_TRA03"},
                 }
             );

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1901000.Tables
 {
-    using ModelColumn = FentaTro.Doctor.ModelColumn;
-    using ModelIndex = FentaTro.Doctor.ModelIndex;
-    using ModelTable = FentaTro.Doctor.ModelTable;
+    using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+    using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+    using ModelTable = FentaTro.Doctor.Model.ModelTable;
     
     /// <summary>
     /// Expected layout of the TRA16 table. Each column records the SQL Server catalog values that

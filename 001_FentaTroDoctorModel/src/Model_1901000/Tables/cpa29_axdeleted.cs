@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1901000.Interfaces;
 
 /*
  * Retenciones/cpapagos
