@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_CP") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // Indexes.
-            this.Indexes.Add(new ModelIndex("ASIENTO_CP_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_CP" } });
-            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("ASIENTO_CP_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_CP" } });
+            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
             // The key lists ID_ASIENTO_CP before ID_AUXILIAR, so the same auxiliary cannot appear
             // twice on one entry.
-            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = TpIn.TpInPrimaryKey, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_CP", "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_CP", "ID_AUXILIAR" } });
             // ForeignKeys.
             this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CP_AUXILIAR") { ReferencedTableName = "ASIENTO_CP", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_CP", ReferencedColumnName = "ID_ASIENTO_CP" } } });
             // Each row must point to an existing AUXILIAR as well as an existing ASIENTO_CP.

@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // Indexes.
-            this.Indexes.Add(new ModelIndex("ASIENTO_SB_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_SB" } });
-            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_SB_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("ASIENTO_SB_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_SB" } });
+            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_SB_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
             // As in GV, this key lists ID_AUXILIAR before the entry id, and that order is what the
             // description expects.
-            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = TpIn.TpInPrimaryKey, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR", "ID_ASIENTO_SB" } });
+            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR", "ID_ASIENTO_SB" } });
             // ForeignKeys.
             this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_SB_AUXILIAR") { ReferencedTableName = "ASIENTO_SB", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_SB", ReferencedColumnName = "ID_ASIENTO_SB" } } });
             // Both the entry and the auxiliary must exist for a split row to be stored.

@@ -13,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // Indexes.
-            this.Indexes.Add(new ModelIndex("ASIENTO_TR_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_TR" } });
-            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_TR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = TpIn.TpInForeignKey, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
-            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = TpIn.TpInPrimaryKey, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_TR", "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("ASIENTO_TR_AUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_TR" } });
+            this.Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_TR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_ASIENTO_TR", "ID_AUXILIAR" } });
             // ForeignKeys.
             this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TR_AUXILIAR") { ReferencedTableName = "ASIENTO_TR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ASIENTO_TR", ReferencedColumnName = "ID_ASIENTO_TR" } } });
             this.ForeignKeys.Add(new ModelForeignKey("FK_AUXILIAR_ASIENTO_TR") { ReferencedTableName = "AUXILIAR", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } } });

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-using FentaTro.Legacy.Model;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 		{
 			// Kept on company copy.
 			CopiarEmpresaBorrar = false;
-			Columns.Add(new ModelColumn("COD_COMPAR") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 6, IsNullable = false });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CFA18") { SystemTypeId = ModelSqlDbType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_COMPAR") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CFA18") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Unlike CFA16 and CFA17, N_COMPARA here is nullable, so the unique key IX_0 can
 			// include a null comparison number.
-			Columns.Add(new ModelColumn("N_COMPARA") { SystemTypeId = ModelSqlDbType.SmallInt, MaxLength = 2, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>() { "COD_COMPAR", "N_COMPARA" } });
-			Indexes.Add(new ModelIndex("PK_CFA18") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_CFA18" } });
+			Columns.Add(new ModelColumn("N_COMPARA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_COMPAR", "N_COMPARA" } });
+			Indexes.Add(new ModelIndex("PK_CFA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CFA18" } });
 
 		}
 	}

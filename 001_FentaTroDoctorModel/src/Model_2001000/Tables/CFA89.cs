@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 		{
 			// Cleared on company copy.
 			CopiarEmpresaBorrar = true;
-			Columns.Add(new ModelColumn("ARCHIVO") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 25, IsNullable = true });
-			Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CFA89") { SystemTypeId = ModelSqlDbType.Int, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ARCHIVO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CFA89") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Not unique: the same ARCHIVO and CODIGO pair may occur on several rows.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>() { "ARCHIVO", "CODIGO" } });
-			Indexes.Add(new ModelIndex("PK_CFA89") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_CFA89" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ARCHIVO", "CODIGO" } });
+			Indexes.Add(new ModelIndex("PK_CFA89") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CFA89" } });
 
 		}
 	}

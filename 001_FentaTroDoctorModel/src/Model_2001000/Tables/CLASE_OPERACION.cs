@@ -14,10 +14,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			CopiarEmpresaBorrar = false;
 			// The two-character code has no unique index, so duplicate codes are not rejected by
 			// this structure.
-			Columns.Add(new ModelColumn("COD_CLASE_OPERACION") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CLASE_OPERACION") { SystemTypeId = ModelSqlDbType.VarChar, MaxLength = 50, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_CLASE_OPERACION") { SystemTypeId = ModelSqlDbType.Int, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("PK_CLASE_OPERACION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_CLASE_OPERACION" } });
+			Columns.Add(new ModelColumn("COD_CLASE_OPERACION") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CLASE_OPERACION") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CLASE_OPERACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Indexes.Add(new ModelIndex("PK_CLASE_OPERACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CLASE_OPERACION" } });
 
 		}
 	}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.DatabaseSchema;
-using FentaTro.Sql.DatabaseSchema.VersionXml;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

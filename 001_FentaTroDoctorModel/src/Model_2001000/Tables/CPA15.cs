@@ -1,5 +1,3 @@
-using FentaTro.DatAdaptor.Ast.SemanticAnalyzer.SystemTypes;
-using FentaTro.Doctor.Externals.Data.AccessService.Dat.Service;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

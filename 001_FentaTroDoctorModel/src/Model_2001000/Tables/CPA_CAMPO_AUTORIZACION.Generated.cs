@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
-using FentaTro.Doctor.Model.Model_2001000.Procedures;
-using FentaTro.Doctor.Model.Model_2001000.UserDefinedTypes;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables {
   /// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using FentaTro.Reports;
 using FentaTro.Doctor;
-using FentaTro.ModelDefinition;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

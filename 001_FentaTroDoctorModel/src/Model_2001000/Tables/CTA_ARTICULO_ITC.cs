@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using FentaTro.Sql.XmlMappings;
-using FentaTro.Sql.AxTables;
-using FentaTro.Doctor.Repairs;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

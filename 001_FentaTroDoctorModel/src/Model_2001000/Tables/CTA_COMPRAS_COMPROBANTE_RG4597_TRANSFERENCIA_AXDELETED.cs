@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Catalog;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

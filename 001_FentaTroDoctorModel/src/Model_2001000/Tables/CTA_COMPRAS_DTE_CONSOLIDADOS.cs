@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Catalog;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

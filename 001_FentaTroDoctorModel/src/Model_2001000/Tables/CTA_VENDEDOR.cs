@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
-using FentaTro.Sql.ModelContext;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
     /// <summary>

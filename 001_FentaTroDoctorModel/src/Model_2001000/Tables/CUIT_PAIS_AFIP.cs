@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("ID_CUIT_PAIS_AFIP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
             // CUIT is unique on its own, so each tax ID maps to at most one row and inserting a
             // duplicate CUIT fails even with a new ID_CUIT_PAIS_AFIP.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "CUIT" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("PK_CUIT_PAIS_AFIP") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUIT_PAIS_AFIP" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "CUIT" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_CUIT_PAIS_AFIP") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUIT_PAIS_AFIP" }, IndexType = 1 });
         }
     }
 }

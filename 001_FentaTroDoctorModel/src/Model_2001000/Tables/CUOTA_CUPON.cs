@@ -32,12 +32,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("RENGLON_ACRE") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
             // Uniqueness spans all eight columns in this order. Several of them are nullable, so
             // how rows with NULLs collide depends on the server's unique-index rules.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_RESUMEN_TARJETA" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_RESUMEN_TARJETA" }, IndexType = 2 });
             // Leads with ID_SBA01, so lookups that filter only on FECHA_ESTIMADA_ACREDITACION
             // cannot seek on this index.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA01", "FECHA_ESTIMADA_ACREDITACION" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("PK_CUOTA_CUPON") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUOTA_CUPON" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA01", "FECHA_ESTIMADA_ACREDITACION" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_CUOTA_CUPON") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUOTA_CUPON" }, IndexType = 1 });
             // No key is declared for ID_SBA01 or ID_SBA22, so those columns are checked only by
             // the unique index.
             ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_CUPON_RESUMEN_TARJETA") {

@@ -14,10 +14,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("ID_HISTORIAL_EXPORTACION_ENTIDAD") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
             // Holds the same two columns as the primary key in reverse order and is not unique. It
             // serves lookups by history entry first.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_HISTORIAL_EXPORTACION_ENTIDAD", "ID_GVA46" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_HISTORIAL_EXPORTACION_ENTIDAD", "ID_GVA46" }, IndexType = 2 });
             // The composite key allows each GVA46 row to link to a given export history entry only
             // once.
-            Indexes.Add(new ModelIndex("PK_CUOTA_EXPORTACION_ENTIDAD") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_GVA46", "ID_HISTORIAL_EXPORTACION_ENTIDAD" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("PK_CUOTA_EXPORTACION_ENTIDAD") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_GVA46", "ID_HISTORIAL_EXPORTACION_ENTIDAD" }, IndexType = 1 });
             ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_EXPORTACION_ENTIDAD_ID_GVA46") {
                 ReferencedTableName = "GVA46",
                 Columns = new List<ModelForeignKeyColumn>() {

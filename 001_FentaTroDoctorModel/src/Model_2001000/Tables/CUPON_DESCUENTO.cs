@@ -29,13 +29,13 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Mirrors the CUOTA_CUPON key, but uses NRO_CUPON and the discount concept where that
             // table uses N_CUPON and CUOTA. The nullable ID_SUCURSAL, ID_TERMINAL_POS and ID_SBA01
             // take part in the uniqueness.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "NRO_CUPON", "FECHA_CUPON", "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA01" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "NRO_CUPON", "FECHA_CUPON", "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA01" }, IndexType = 2 });
             // IX_1 and IX_2 hold the same pair in opposite order, so seeks can start from either
             // column.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_CONCEPTO_DESCUENTO_TARJETA" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA22" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "FECHA_CUPON" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
-            Indexes.Add(new ModelIndex("PK_CUPON_DESCUENTO") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUPON_DESCUENTO" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_CONCEPTO_DESCUENTO_TARJETA" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_CONCEPTO_DESCUENTO_TARJETA", "ID_SBA22" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "FECHA_CUPON" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_CUPON_DESCUENTO") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_CUPON_DESCUENTO" }, IndexType = 1 });
             // This key name lacks a column suffix; the comparison goes by name, so renaming it
             // makes it look like a different key.
             ForeignKeys.Add(new ModelForeignKey("FK_CUPON_DESCUENTO") {

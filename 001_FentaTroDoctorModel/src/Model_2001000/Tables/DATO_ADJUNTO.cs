@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
             // Only the primary key is declared; ID_REGISTRO has neither an index nor a foreign
             // key.
-            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO" }, IndexType = 1 });
         }
     }
 }

@@ -19,12 +19,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
             Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
             Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_ASIENTO_RESUMEN_CN" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_ASIENTO_RESUMEN_CN" }, IndexType = 2 });
             // One attachment name per summary entry; a NULL name takes a unique slot per entry.
-            Indexes.Add(new ModelIndex("DATO_ADJUNTO_ASIENTO_RESUMEN_CN_UK") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "NOMBRE_DATO_ADJUNTO", "ID_ASIENTO_RESUMEN_CN" }, IndexType = Model.Infrastructure.IndexType.Nonclustered });
+            Indexes.Add(new ModelIndex("DATO_ADJUNTO_ASIENTO_RESUMEN_CN_UK") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "NOMBRE_DATO_ADJUNTO", "ID_ASIENTO_RESUMEN_CN" }, IndexType = 2 });
             // Name cut to 30 characters; keep it exactly as written so it matches the existing
             // primary key.
-            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_ASIENTO_RESUME") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO_ASIENTO_RESUMEN_CN" }, IndexType = Model.Infrastructure.IndexType.Clustered });
+            Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_ASIENTO_RESUME") { IsUnique = true, IsPrimaryKey = true, Columns = new List<String>() { "ID_DATO_ADJUNTO_ASIENTO_RESUMEN_CN" }, IndexType = 1 });
             // The truncated name, with a doubled underscore, must match the database exactly.
             ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_ASIEN_ASIENTO_RESUMEN_CN__ASIENTO_RESUMEN_CN") {
                 ReferencedTableName = "ASIENTO_RESUMEN_CN",

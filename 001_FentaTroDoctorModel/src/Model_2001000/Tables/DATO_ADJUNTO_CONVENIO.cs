@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using Calbetec.Abraxas.Persistance;
-using Calbetec.Millennium.Common.DataAccess;
-using Calbetec.Millennium.Consistency;
-using Calbetec.Millennium.Configuration;
-using Calbetec.Millennium.Common;
 
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

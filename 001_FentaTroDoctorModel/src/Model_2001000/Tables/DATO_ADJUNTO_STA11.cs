@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy;
 using FentaTro.Sql;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

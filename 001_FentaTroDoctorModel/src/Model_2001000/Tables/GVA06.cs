@@ -48,10 +48,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables {
 			#region Indices
 
 			// Non-unique, so several rows may share one COD_CLIENT.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"COD_CLIENT",
 			}});
-			Indexes.Add(new ModelIndex("PK_GVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.TypeClustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("PK_GVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
 				"ID_GVA06",
 			}});
 

@@ -50,31 +50,31 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables {
 
 			// Column order matters in a composite index; the comparison should treat a reordered
 			// index as different.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"T_COMP",
 				"N_COMP",
 				"FECHA_VTO",
 			}});
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"T_COMP_CAN",
 				"N_COMP_CAN",
 			}});
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"ID_GVA12_CAN",
 			}});
 			// Shares its T_COMP, N_COMP prefix with IX_0 but differs in its third column, so both
 			// entries are needed.
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"T_COMP",
 				"N_COMP",
 				"T_COMP_CAN",
 			}});
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.TypeNonclustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {
 				"MISMO_CLIE",
 				"N_COMP_CAN",
 				"T_COMP_CAN",
 			}});
-			Indexes.Add(new ModelIndex("PK_GVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.TypeClustered, Columns = new List<string>() {
+			Indexes.Add(new ModelIndex("PK_GVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {
 				"ID_GVA07",
 			}});
 

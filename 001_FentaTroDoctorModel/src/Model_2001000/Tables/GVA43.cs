@@ -87,23 +87,23 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("VAL_FECHA") { SystemTypeId = (Byte)104, MaxLength = (Int16)1, IsNullable = true });
       // IndexType 2 is a nonclustered index. A duplicate TALONARIO in existing data would make
       // this unique index fail to build.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "TALONARIO"
       } });
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "DESCRIP"
       } });
-      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_DOC_DTE"
       } });
       // IndexType 1 is clustered. The primary key is the only clustered index here, so the table
       // is physically ordered by ID_GVA43.
-      this.Indexes.Add(new ModelIndex("PK_GVA43") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA43") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA43"
       } });
       // The foreign key column ID_GVA113 is nullable, so rows without a GVA113 link remain valid.
       // Any non-null value must exist in GVA113.
-      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA43_GVA113") { ReferencedTableName = "GVA113", Columns = (System.Collections.Generic.ICollection<ModelForeignKeyColumn>)new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA43_GVA113") { ReferencedTableName = "GVA113", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA113", ReferencedColumnName = "ID_GVA113" }
       } });
     }

@@ -19,7 +19,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("ISDELETE") { SystemTypeId = (Byte)104, MaxLength = (Int16)1, IsNullable = true });
       this.Columns.Add(new ModelColumn("STATE") { SystemTypeId = (Byte)52, MaxLength = (Int16)2, IsNullable = true });
       // Column order matters. Lookups filter on ISDELETE first, then range over DATE.
-      this.Indexes.Add(new ModelIndex("IX_GVA43_DSYNC") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_GVA43_DSYNC") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "ISDELETE",
         "DATE"
       } });

@@ -22,16 +22,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (Byte)167, MaxLength = (Int16)4, IsNullable = true });
       // Non-unique, so repeated TALONARIO/TIPO/HABITUAL combinations are allowed. The leading
       // columns also serve TALONARIO-only searches.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "TALONARIO",
         "TIPO",
         "HABITUAL"
       } });
       // Separate index because TIPO is not the leading column of IX_0.
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "TIPO"
       } });
-      this.Indexes.Add(new ModelIndex("PK_GVA44") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA44") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA44"
       } });
     }

@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (Byte)52, MaxLength = (Int16)2, IsNullable = true });
       // Unique across five nullable columns. SQL Server treats NULLs as equal in unique indexes,
       // so two rows that differ only by NULL in the same positions conflict.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "TALONARIO",
         "T_COMP",
         "N_COMP",
@@ -33,18 +33,18 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         "COD_MODELO"
       } });
       // Leads with COD_MODELO so lookups by model don't scan.
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "COD_MODELO",
         "N_RENGLON"
       } });
       // Same leading four columns as IX_0, without COD_MODELO, and not unique.
-      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "TALONARIO",
         "T_COMP",
         "N_COMP",
         "N_RENGLON"
       } });
-      this.Indexes.Add(new ModelIndex("PK_GVA45") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA45") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA45"
       } });
     }

@@ -38,27 +38,27 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("UNIDADES_TOTAL_2") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
       // At most one row per voucher and due date. FECHA_VTO is nullable, and in a unique index a
       // NULL counts as one value.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_COMP",
         "N_COMP",
         "FECHA_VTO"
       } });
       // IX_1 and IX_2 list the same columns. Both are expected, so the check matches them by name.
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_COMP",
         "N_COMP"
       } });
-      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_COMP",
         "N_COMP"
       } });
       // Leads with T_COMP, then ESTADO_UNI, for status lookups within a voucher type.
-      this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_COMP",
         "ESTADO_UNI"
       } });
       // Clustered on the surrogate ID_GVA46, not on the voucher key.
-      this.Indexes.Add(new ModelIndex("PK_GVA46") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA46") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA46"
       } });
     }

@@ -21,12 +21,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (Byte)167, MaxLength = (Int16)14, IsNullable = true });
       this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (Byte)167, MaxLength = (Int16)3, IsNullable = true });
       // Same columns as GVA46.IX_0 but not unique, so repeated voucher/date rows are allowed here.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "T_COMP",
         "N_COMP",
         "FECHA_VTO"
       } });
-      this.Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA47"
       } });
     }

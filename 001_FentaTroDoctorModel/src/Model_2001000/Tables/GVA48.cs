@@ -58,25 +58,25 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("UTILIZA_BONIFICACION_ARTICULO") { SystemTypeId = (Byte)167, MaxLength = (Int16)1, IsNullable = true });
       this.Columns.Add(new ModelColumn("VENDEDOR_C") { SystemTypeId = (Byte)104, MaxLength = (Int16)1, IsNullable = true });
       // Duplicate COD_MODELO values in existing data prevent this unique index from being built.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "COD_MODELO"
       } });
       // Non-unique, so several models may share a description.
-      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "DESC_MODEL"
       } });
       // The primary key is clustered on the surrogate ID_GVA48.
-      this.Indexes.Add(new ModelIndex("PK_GVA48") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA48") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA48"
       } });
       // The foreign key column is nullable, so a model without an activity is valid. A non-null
       // value must exist in the referenced table.
-      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA48_ACTIVIDAD_EMPRESA_AFIP") { ReferencedTableName = "ACTIVIDAD_EMPRESA_AFIP", Columns = (System.Collections.Generic.ICollection<ModelForeignKeyColumn>)new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA48_ACTIVIDAD_EMPRESA_AFIP") { ReferencedTableName = "ACTIVIDAD_EMPRESA_AFIP", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ACTIVIDAD_EMPRESA_AFIP", ReferencedColumnName = "ID_ACTIVIDAD_EMPRESA_AFIP" }
       } });
       // The key name ends in ASIENTO_MODELO while the table is ASIENTO_MODELO_GV. The check looks
       // it up by the name written here.
-      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA48_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO_GV", Columns = (System.Collections.Generic.ICollection<ModelForeignKeyColumn>)new System.Collections.Generic.List<ModelForeignKeyColumn>() {
+      this.ForeignKeys.Add(new ModelForeignKey("FK_GVA48_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO_GV", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
         new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" }
       } });
     }

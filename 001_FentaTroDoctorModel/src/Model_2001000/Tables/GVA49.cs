@@ -20,13 +20,13 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       this.Columns.Add(new ModelColumn("ID_GVA49") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
       // Unique per model, customer and delivery address. COD_CLIENT and ID_DIRECCION_ENTREGA are
       // nullable, and NULLs compare equal here, so one model allows only one row with no customer.
-      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<String>() {
         "COD_MODELO",
         "COD_CLIENT",
         "ID_DIRECCION_ENTREGA"
       } });
       // The primary key is clustered on the surrogate ID_GVA49.
-      this.Indexes.Add(new ModelIndex("PK_GVA49") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = (System.Collections.Generic.ICollection<String>)new System.Collections.Generic.List<String>() {
+      this.Indexes.Add(new ModelIndex("PK_GVA49") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<String>() {
         "ID_GVA49"
       } });
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Ixberex.DataBase.Model;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Quaberio.SqlDoctor2001;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

@@ -107,28 +107,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			// Indexes ending in _FK are non-unique, non-clustered, single-column indexes on the
 			// matching foreign key column. Each is paired by column with an FK_ constraint further
 			// down, so renaming a column means editing both lists.
-			Indexes.Add(new ModelIndex("CATEGORIA_IVA_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_CATEGORIA_IVA" }});
-			Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_CLASIFICACION_CITI" }});
-			Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SIAP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_CLASIFICACION_SIAP" }});
-			Indexes.Add(new ModelIndex("IVA_CLIENTE_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_CLIENTE" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_EXCEPCION_RG3668_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_EXCEPCION_RG3668_AFIP" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_IVA_ACTIVIDAD_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_ACTIVIDAD_IB" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_OPERACION_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_OPERACION_AFIP" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_PERSONERIA_RG3668_AFIP_FIRMANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_PERSONERIA_RG3668_AFIP_FIRMANTE" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_REF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_COMPROBANTE_REF" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_RIB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_COMPROBANTE_RIB" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_COMPROBANTE_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_TIPO_COMPROBANTE_AFIP" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_COMPROBANTE_RET_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_TIPO_COMP_RETENCION" }});
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_DOC_FIRMANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_TIPO_DOC_FIRMANTE" }});
+			Indexes.Add(new ModelIndex("CATEGORIA_IVA_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_CATEGORIA_IVA" }});
+			Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_CLASIFICACION_CITI" }});
+			Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SIAP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_CLASIFICACION_SIAP" }});
+			Indexes.Add(new ModelIndex("IVA_CLIENTE_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_CLIENTE" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_EXCEPCION_RG3668_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_EXCEPCION_RG3668_AFIP" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_IVA_ACTIVIDAD_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_ACTIVIDAD_IB" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_OPERACION_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_OPERACION_AFIP" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_PERSONERIA_RG3668_AFIP_FIRMANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_PERSONERIA_RG3668_AFIP_FIRMANTE" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_REF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_COMPROBANTE_REF" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_RIB_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_COMPROBANTE_RIB" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_COMPROBANTE_AFIP_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TIPO_COMPROBANTE_AFIP" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_COMPROBANTE_RET_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_TIPO_COMP_RETENCION" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_TIPO_DOC_FIRMANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TIPO_DOC_FIRMANTE" }});
 			// The only unique index besides the primary key. It enforces one row per N_INTERNO.
-			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "N_INTERNO" }});
-			Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_MODELO_INGRESO" }});
-			Indexes.Add(new ModelIndex("IVA_OPERACION_CITI_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_OPERACION_CITI" }});
-			Indexes.Add(new ModelIndex("IVA_PROVEEDOR_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_PROVEEDOR" }});
-			Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Types.NonClustered, Columns = new List<string>{ "ID_IVA_TIPO_COMPROBANTE" }});
+			Indexes.Add(new ModelIndex("IVA_COMPROBANTE_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "N_INTERNO" }});
+			Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_MODELO_INGRESO" }});
+			Indexes.Add(new ModelIndex("IVA_OPERACION_CITI_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_OPERACION_CITI" }});
+			Indexes.Add(new ModelIndex("IVA_PROVEEDOR_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_PROVEEDOR" }});
+			Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_IVA_TIPO_COMPROBANTE" }});
 			// The only clustered index. A table holds at most one, so adding another clustered
 			// entry here could never be satisfied.
-			Indexes.Add(new ModelIndex("PK_IVA_COMPROBANTE") {IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Types.Clustered, Columns = new List<string>{ "ID_IVA_COMPROBANTE" }});
+			Indexes.Add(new ModelIndex("PK_IVA_COMPROBANTE") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_IVA_COMPROBANTE" }});
 			// Each foreign key names the referenced table and column explicitly. In most entries
 			// they share the FK column's name, but not in all: see
 			// FK_IVA_COMPROBANTE_OPERACION_SUJETO_VINCULADO,

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sql.ModelLoader;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Legacy.Databases.Platform.SystemDataAccess;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

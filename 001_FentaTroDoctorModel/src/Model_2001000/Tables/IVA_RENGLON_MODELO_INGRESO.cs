@@ -1,4 +1,3 @@
-using FentaTro.Legacy.Databases.Platform.SystemDataAccess;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -28,8 +27,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_DEFINICION_ASCII"
 				}
@@ -40,8 +39,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"NRO_SECCION",
 					"ID_IVA_SECCION_ASCII"
@@ -51,8 +50,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_SECCION_ASCII"
 				}
@@ -62,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_SECCION_ASCII_IVA_DEFINICION_ASCII")
 			{
 				ReferencedTableName = "IVA_DEFINICION_ASCII",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -22,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_FORMULA"
 				}
@@ -32,8 +31,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_SUJETO_VINCULADO_FORMULA"
 				}
@@ -43,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_SUJETO_VINCULADO_FORMULA")
 			{
 				ReferencedTableName = "IVA_FORMULA",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{
@@ -57,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_IMPORTE_SUJETO_VINCULADO")
 			{
 				ReferencedTableName = "IVA_TIPO_IMPORTE_SUJETO_VINCULADO",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -45,8 +44,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_CLASIFICACION_SIAP"
 				}
@@ -55,8 +54,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_CLASIFICACION_SIFERE"
 				}
@@ -65,8 +64,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_TIPO_COMPROBANTE_AFIP"
 				}
@@ -75,8 +74,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_MODELO_INGRESO"
 				}
@@ -85,8 +84,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"COD_IVA03"
 				}
@@ -95,8 +94,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_TIPO_COMPROBANTE"
 				}
@@ -107,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_CLASIFICACION_SIAP_TCOMP")
 			{
 				ReferencedTableName = "IVA_CLASIFICACION_SIAP",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{
@@ -119,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_CLASIFICACION_SIFERE_TCOMP")
 			{
 				ReferencedTableName = "IVA_CLASIFICACION_SIFERE",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{
@@ -131,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_COMPROBANTE_AFIP")
 			{
 				ReferencedTableName = "IVA_TIPO_COMPROBANTE_AFIP",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{
@@ -143,7 +142,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_COMPROBANTE_MODELO_ING")
 			{
 				ReferencedTableName = "IVA_MODELO_INGRESO",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{

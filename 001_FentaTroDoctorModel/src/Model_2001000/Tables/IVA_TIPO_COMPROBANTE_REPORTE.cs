@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -25,8 +24,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_TIPO_COMPROBANTE"
 				}
@@ -35,8 +34,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_REPORTE"
 				}
@@ -47,8 +46,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_REPORTE",
 					"ID_IVA_TIPO_COMPROBANTE"
@@ -60,8 +59,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_TIPO_COMPROBANTE_REPORTE"
 				}
@@ -70,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_REPORTE_TIPO_COMP_EXCLUIDO")
 			{
 				ReferencedTableName = "IVA_TIPO_COMPROBANTE",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{
@@ -82,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_TIPO_COMPROBANTE_REPORTE")
 			{
 				ReferencedTableName = "IVA_REPORTE",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -21,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"COD_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"
 				}
@@ -31,8 +30,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"
 				}

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Legacy;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -23,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.Type.NONCLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 2,
+				Columns = new List<string>
 				{
 					"ID_IVA_EQUIVALENCIA_REPORTE"
 				}
@@ -33,8 +32,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.Type.CLUSTERED,
-				Columns = (ICollection<string>)new List<string>
+				IndexType = 1,
+				Columns = new List<string>
 				{
 					"ID_IVA_VALOR_EQUIVALENCIA_REPORTE"
 				}
@@ -43,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_VALOR_EQUIVALENCIA_REPORTE_EQUIVALENCIA_REPORTE")
 			{
 				ReferencedTableName = "IVA_EQUIVALENCIA_REPORTE",
-				Columns = (ICollection<ModelForeignKeyColumn>)new List<ModelForeignKeyColumn>
+				Columns = new List<ModelForeignKeyColumn>
 				{
 					new ModelForeignKeyColumn
 					{

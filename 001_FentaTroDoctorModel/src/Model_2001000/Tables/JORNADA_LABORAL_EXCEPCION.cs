@@ -17,21 +17,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.CopiarEmpresaBorrar = false;
 
             // Columnas
-            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
             // DIA_HORARIO_EXCEPCION is the only column that sets an exception apart from its
             // parent working day. It is the third column of the primary key.
-            this.Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
             // The foreign key maps DIA_HORARIO and ID_HORARIO name for name onto JORNADA_LABORAL.
             // Both columns are NOT NULL, so every exception must point at an existing schedule
             // day.
-            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
 
             // Indices.
-            this.Indexes.Add(new ModelIndex("JORNADA_LABORAL_EXCEPCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>() { "ID_HORARIO", "DIA_HORARIO" } });
+            this.Indexes.Add(new ModelIndex("JORNADA_LABORAL_EXCEPCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_HORARIO", "DIA_HORARIO" } });
             // The first two key columns match the clustered key of JORNADA_LABORAL. Each parent
             // day can therefore hold many exceptions, but a given DIA_HORARIO_EXCEPCION only once
             // per day.
-            this.Indexes.Add(new ModelIndex("PK_JORNADA_LABORAL_EXCEPCION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" } });
+            this.Indexes.Add(new ModelIndex("PK_JORNADA_LABORAL_EXCEPCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_HORARIO", "DIA_HORARIO", "DIA_HORARIO_EXCEPCION" } });
 
             // Keys.
             this.ForeignKeys.Add(new ModelForeignKey("FK_JORNADA__JORNADA_L_JORNADA_") { ReferencedTableName = "JORNADA_LABORAL", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "DIA_HORARIO", ReferencedColumnName = "DIA_HORARIO" }, new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO" } } });

@@ -17,16 +17,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.CopiarEmpresaBorrar = false;
 
             // Columnas
-            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
             // This column is nullable, so a row may exist with no link to OTRO_EMPLEO_GCIA. The
             // foreign key below is only checked when a value is present.
-            this.Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
 
             // Indices.
-            this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_LEGAJO_ADICIONAL_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
+            this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_LEGAJO_ADICIONAL_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
             // The primary key is ID_LEGAJO alone, so each ID_LEGAJO has at most one row of extra
             // income-tax data. No foreign key on ID_LEGAJO is declared here.
-            this.Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>() { "ID_LEGAJO" } });
+            this.Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO" } });
 
             // Keys.
             this.ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_A_OTRO_EMPL_OTRO_EMP") { ReferencedTableName = "OTRO_EMPLEO_GCIA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_OTRO_EMPLEO_GCIA", ReferencedColumnName = "ID_OTRO_EMPLEO_GCIA" } } });

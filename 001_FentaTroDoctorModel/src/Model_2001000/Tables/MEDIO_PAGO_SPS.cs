@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using FentaTro.Sql;
 using FentaTro.Sql.Model;
-using FentaTro.Sql.Model.Generic;
-using FentaTro.Sql.Model.Tables;
-using FentaTro.Sql.ModelDefinition.SystemTypes;
-using FentaTro.Sql.ModelDefinition.TypeDescriptors;
 
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Legacy;
 
 #pragma warning disable 1591
 

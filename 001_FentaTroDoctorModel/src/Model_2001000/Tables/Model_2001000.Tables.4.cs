@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
-	using Codes;
 	
 	/// <summary>
 	/// Working-paper columns. CopiarEmpresaBorrar is true here and false on the *_DEFECTO template

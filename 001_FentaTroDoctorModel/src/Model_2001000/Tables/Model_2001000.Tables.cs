@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.SystemTypes;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Base;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
@@ -28,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_OCASIONAL_LEGAJO")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -36,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -44,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO_CONTABLE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -55,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_REGLA_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = true
                 });
@@ -63,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_TIPO_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -74,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PER_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.DateTime, 
+                    SystemTypeId = (byte)61, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -84,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Timestamp, 
+                    SystemTypeId = (byte)189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -94,7 +92,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("TIPO_REGLA")
                 {
-                    SystemTypeId = (byte)SystemTypeId.VarChar, 
+                    SystemTypeId = (byte)167, 
                     MaxLength = 15, 
                     IsNullable = false
                 });
@@ -108,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_LEGAJO",
                         "ID_TIPO_AUXILIAR",
@@ -124,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION"
                     } 
@@ -136,7 +134,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_TIPO_AUXILIAR"
                     } 
@@ -148,7 +146,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_LEGAJO"
                     } 
@@ -162,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_OCASIONAL_LEGAJO"
                     } 
@@ -250,7 +248,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("EDITA_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Char, 
+                    SystemTypeId = (byte)175, 
                     MaxLength = 1, 
                     IsNullable = false
                 });
@@ -258,7 +256,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -266,7 +264,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -274,7 +272,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_REGLA_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -284,7 +282,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -292,7 +290,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Timestamp, 
+                    SystemTypeId = (byte)189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -302,7 +300,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -317,7 +315,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION",
                         "ID_AUXILIAR",
@@ -333,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_REGLA_APROPIACION"
@@ -348,7 +346,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA"
                     } 
@@ -362,7 +360,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION"
                     } 
@@ -418,7 +416,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_ARTICULO")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -426,7 +424,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -434,7 +432,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -442,7 +440,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -450,7 +448,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Timestamp, 
+                    SystemTypeId = (byte)189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -460,7 +458,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO"
                     } 
@@ -472,7 +470,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -487,7 +485,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_ARTICULO"
@@ -500,7 +498,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_ARTICULO"
                     } 
@@ -555,7 +553,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_ARTICULO_CT")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -563,7 +561,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -571,7 +569,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -579,7 +577,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -589,7 +587,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO_CT"
                     } 
@@ -601,7 +599,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -616,7 +614,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO_CT",
                         "ID_AUXILIAR"
@@ -629,7 +627,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_ARTICULO_CT"
                     } 
@@ -681,7 +679,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_BIEN")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -689,7 +687,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -697,7 +695,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_BIEN")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -705,7 +703,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -715,7 +713,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_BIEN"
                     } 
@@ -727,7 +725,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -741,7 +739,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_BIEN",
                         "ID_AUXILIAR"
@@ -754,7 +752,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_BIEN"
                     } 
@@ -809,7 +807,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -817,7 +815,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -825,7 +823,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -833,7 +831,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -841,7 +839,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Timestamp, 
+                    SystemTypeId = (byte)189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -851,7 +849,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE"
                     } 
@@ -863,7 +861,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -877,7 +875,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_CLIENTE"
@@ -890,7 +888,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE"
                     } 
@@ -944,7 +942,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE_IV")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -952,7 +950,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -960,7 +958,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE_IV")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -968,7 +966,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -978,7 +976,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_IV"
                     } 
@@ -992,7 +990,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_IV",
                         "ID_AUXILIAR"
@@ -1005,7 +1003,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -1017,7 +1015,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE_IV"
                     } 
@@ -1071,7 +1069,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1079,7 +1077,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1087,7 +1085,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Int, 
+                    SystemTypeId = (byte)56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1095,7 +1093,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)SystemTypeId.Money, 
+                    SystemTypeId = (byte)60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -1105,7 +1103,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_OCASIONAL"
                     } 
@@ -1117,7 +1115,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -1129,7 +1127,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)SystemTypeIndex.ForeignKey, 
+                    IndexType = (byte)2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_CLIENTE_OCASIONAL"
@@ -1144,7 +1142,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)SystemTypeIndex.PrimaryKey, 
+                    IndexType = (byte)1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL"
                     } 

@@ -6,11 +6,11 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
-    using ModelColumn = Legacy.DataAccess.Handlers.ModelColumn;
-    using ModelIndex = Legacy.DataAccess.Handlers.ModelIndex;
-    using ModelForeignKey = Legacy.DataAccess.Handlers.ModelForeignKey;
-    using ModelForeignKeyColumn = Legacy.DataAccess.Handlers.ModelForeignKeyColumn;
-    using ModelTable = Legacy.DataAccess.Handlers.ModelTable;
+    using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+    using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+    using ModelForeignKey = FentaTro.Doctor.Model.ModelForeignKey;
+    using ModelForeignKeyColumn = FentaTro.Doctor.Model.ModelForeignKeyColumn;
+    using ModelTable = FentaTro.Doctor.Model.ModelTable;
     /// <summary>
     /// Expected schema of the NEXO_PEDIDOS_RENGLON_ORDEN table. The checking tool compares every
     /// column, index and foreign key declared here against the live database, so each value must

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
-    using ModelColumn = Legacy.DataAccess.Handlers.ModelColumn;
-    using ModelIndex = Legacy.DataAccess.Handlers.ModelIndex;
-    using ModelForeignKey = Legacy.DataAccess.Handlers.ModelForeignKey;
-    using ModelForeignKeyColumn = Legacy.DataAccess.Handlers.ModelForeignKeyColumn;
-    using ModelTable = Legacy.DataAccess.Handlers.ModelTable;
+    using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+    using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+    using ModelTable = FentaTro.Doctor.Model.ModelTable;
     /// <summary>
     /// Expected schema of NEXO_RELACION_CLIENTE_TIENDA, which holds customer and billing data
     /// received from a web store order. Most text columns are non-nullable, so the live columns

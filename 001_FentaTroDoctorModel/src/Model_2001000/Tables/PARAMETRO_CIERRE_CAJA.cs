@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Quaberio.Modelo;
-using Quaberio.Modelo.Comun;
-using Quaberio.Util.Extensiones;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_2001000.ForeignKeys;
-using FentaTro.Doctor.Model.Model_2001000.Indexes;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

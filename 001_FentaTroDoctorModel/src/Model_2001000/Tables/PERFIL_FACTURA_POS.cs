@@ -1,7 +1,6 @@
 using FentaTro.Doctor.Model.Model_2001000;
 using FentaTro.Doctor.Model.Model_2001000.Tables;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_2001000.Indexes;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

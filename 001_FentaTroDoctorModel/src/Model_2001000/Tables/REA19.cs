@@ -18,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A varchar of length 1. Every index except IX_4 leads with this column, so changing
             // its type or length affects IX_0 to IX_3.
-            Columns.Add(new(ColumnName: "AFECTA")
+            Columns.Add(new("AFECTA")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CENTRO")
+            Columns.Add(new("COD_CENTRO")
             {
                 SystemTypeId = 167,
                 MaxLength = 2,
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_DEP")
+            Columns.Add(new("COD_DEP")
             {
                 SystemTypeId = 167,
                 MaxLength = 2,
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A smallint is 2 bytes, so MaxLength must stay 2 to match what sys.columns reports.
             // The column is nullable here, unlike in REA20.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A datetime is 8 bytes. This column is the last key column of every non-primary
             // index, so renaming it means editing all five index lists.
-            Columns.Add(new(ColumnName: "FECH_D_ESP")
+            Columns.Add(new("FECH_D_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECH_H_ESP")
+            Columns.Add(new("FECH_H_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_INGR")
+            Columns.Add(new("FECHA_INGR")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -88,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Stored as a varchar of 4 characters, not as a time type. Comparisons against it are
             // therefore string comparisons.
-            Columns.Add(new(ColumnName: "HORA_INGRE")
+            Columns.Add(new("HORA_INGRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The only non-nullable column, because it is the primary key column.
-            Columns.Add(new(ColumnName: "ID_REA19")
+            Columns.Add(new("ID_REA19")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "USUARIO")
+            Columns.Add(new("USUARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // IndexType 2 is nonclustered, as in sys.indexes. Column order is significant: IX_0,
             // IX_1 and IX_2 differ only in their middle column, and reordering a list gives a
             // different index.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -133,7 +133,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_2")
+            Indexes.Add(new("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // IX_3 and IX_4 are prefixes of the longer indexes' trailing columns. They stay
             // separate entries, so each is expected on its own.
-            Indexes.Add(new(IndexName: "IX_3")
+            Indexes.Add(new("IX_3")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -153,7 +153,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_4")
+            Indexes.Add(new("IX_4")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -164,7 +164,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // IndexType 1 is clustered. The primary key is the only clustered index and sits on
             // the int id alone.
-            Indexes.Add(new(IndexName: "PK_REA19")
+            Indexes.Add(new("PK_REA19")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

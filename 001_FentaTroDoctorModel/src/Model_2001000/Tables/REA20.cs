@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 
 
-            Columns.Add(new(ColumnName: "COD_CONCEP")
+            Columns.Add(new("COD_CONCEP")
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Not nullable here, unlike in REA19 and REA21. It is part of the unique IX_0, so rows
             // must always carry it.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Nullable, yet it is part of the unique IX_0. How NULLs count toward uniqueness then
             // follows SQL Server's rule, which treats NULLs as equal.
-            Columns.Add(new(ColumnName: "FECH_D_ESP")
+            Columns.Add(new("FECH_D_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECH_H_ESP")
+            Columns.Add(new("FECH_H_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_INGR")
+            Columns.Add(new("FECHA_INGR")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_INGRE")
+            Columns.Add(new("HORA_INGRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA20")
+            Columns.Add(new("ID_REA20")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "USUARIO")
+            Columns.Add(new("USUARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Unique. At most one row per COD_LEGAJO and FECH_D_ESP pair, so inserting a duplicate
             // pair fails.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_2")
+            Indexes.Add(new("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // The clustered primary key is on the int id, separate from the unique business key in
             // IX_0.
-            Indexes.Add(new(IndexName: "PK_REA20")
+            Indexes.Add(new("PK_REA20")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

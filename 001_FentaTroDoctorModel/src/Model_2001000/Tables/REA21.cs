@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A one-character varchar that leads IX_0 to IX_3. A change here has to stay in step
             // with REA19, whose index layout is identical.
-            Columns.Add(new(ColumnName: "AFECTA")
+            Columns.Add(new("AFECTA")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CENTRO")
+            Columns.Add(new("COD_CENTRO")
             {
                 SystemTypeId = 167,
                 MaxLength = 2,
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_DEP")
+            Columns.Add(new("COD_DEP")
             {
                 SystemTypeId = 167,
                 MaxLength = 2,
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A varchar of 8, paired with T_HORARIO in IX_5.
-            Columns.Add(new(ColumnName: "COD_HORARI")
+            Columns.Add(new("COD_HORARI")
             {
                 SystemTypeId = 167,
                 MaxLength = 8,
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A nullable smallint, as in REA19. In contrast, REA20 and REA22 and later declare
             // this column non-nullable.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECH_D_ESP")
+            Columns.Add(new("FECH_D_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECH_H_ESP")
+            Columns.Add(new("FECH_H_ESP")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_INGR")
+            Columns.Add(new("FECHA_INGR")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_INGRE")
+            Columns.Add(new("HORA_INGRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA21")
+            Columns.Add(new("ID_REA21")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A varchar of length 1. It is the leading column of IX_5, so lookups by T_HORARIO
             // alone can use that index.
-            Columns.Add(new(ColumnName: "T_HORARIO")
+            Columns.Add(new("T_HORARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "USUARIO")
+            Columns.Add(new("USUARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
@@ -126,7 +126,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // IX_0 to IX_4 must match REA19 entry for entry. The order of columns inside each list
             // is part of the definition.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -135,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_2")
+            Indexes.Add(new("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -153,7 +153,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_3")
+            Indexes.Add(new("IX_3")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -162,7 +162,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_4")
+            Indexes.Add(new("IX_4")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Nonclustered and not unique. The order T_HORARIO then COD_HORARI matters for which
             // prefixes the index serves.
-            Indexes.Add(new(IndexName: "IX_5")
+            Indexes.Add(new("IX_5")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -183,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id only.
-            Indexes.Add(new(IndexName: "PK_REA21")
+            Indexes.Add(new("PK_REA21")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A bit column, nullable. It has three states: NULL, 0 and 1.
-            Columns.Add(new(ColumnName: "AUSENTE")
+            Columns.Add(new("AUSENTE")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CON_AU")
+            Columns.Add(new("COD_CON_AU")
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Not nullable, because it is part of both unique indexes IX_0 and IX_1.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Quantity columns from here on are varchar of 4 characters, not numeric types.
             // Arithmetic on them needs a conversion, and a value wider than 4 characters does not
             // fit.
-            Columns.Add(new(ColumnName: "DESCUENTO1")
+            Columns.Add(new("DESCUENTO1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "DESCUENTO2")
+            Columns.Add(new("DESCUENTO2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ESPERADA_N")
+            Columns.Add(new("ESPERADA_N")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "EXTRAS_1_D")
+            Columns.Add(new("EXTRAS_1_D")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "EXTRAS_1_N")
+            Columns.Add(new("EXTRAS_1_N")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "EXTRAS_2_D")
+            Columns.Add(new("EXTRAS_2_D")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "EXTRAS_2_N")
+            Columns.Add(new("EXTRAS_2_N")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Not nullable, because it is part of both unique indexes. A datetime is 8 bytes.
-            Columns.Add(new(ColumnName: "FECHA_RESU")
+            Columns.Add(new("FECHA_RESU")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -116,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HS_JUST_D")
+            Columns.Add(new("HS_JUST_D")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HS_JUST_N")
+            Columns.Add(new("HS_JUST_N")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -132,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA22")
+            Columns.Add(new("ID_REA22")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -140,7 +140,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "NORMALES_D")
+            Columns.Add(new("NORMALES_D")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -148,7 +148,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "NORMALES_N")
+            Columns.Add(new("NORMALES_N")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // PRE_SIN_PE and PROCESADO are nullable bit flags, like AUSENTE.
-            Columns.Add(new(ColumnName: "PRE_SIN_PE")
+            Columns.Add(new("PRE_SIN_PE")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -165,7 +165,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "PROCESADO")
+            Columns.Add(new("PROCESADO")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "R_ACUM_EX1")
+            Columns.Add(new("R_ACUM_EX1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -181,7 +181,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "R_ACUM_EX2")
+            Columns.Add(new("R_ACUM_EX2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -189,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "R_ACUM_NOR")
+            Columns.Add(new("R_ACUM_NOR")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -197,7 +197,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "REALES_EX1")
+            Columns.Add(new("REALES_EX1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -205,7 +205,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "REALES_EX2")
+            Columns.Add(new("REALES_EX2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "REALES_NOR")
+            Columns.Add(new("REALES_NOR")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A varchar of 1, not a bit, unlike the other flags in this table. The checker
             // compares the type id, so a bit here would be reported as a mismatch.
-            Columns.Add(new(ColumnName: "REVISADO")
+            Columns.Add(new("REVISADO")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -231,7 +231,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
             // Unique on FECHA_RESU then COD_LEGAJO. This enforces one row per COD_LEGAJO per day.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -242,7 +242,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // The same two columns as IX_0 in the reverse order. Both are listed, so both are
             // expected, and dropping either would be seen as a difference.
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -252,7 +252,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA22")
+            Indexes.Add(new("PK_REA22")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

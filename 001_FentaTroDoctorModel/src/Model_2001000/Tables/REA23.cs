@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // AUT_EX and AUT_SAL are nullable bit flags.
-            Columns.Add(new(ColumnName: "AUT_EX")
+            Columns.Add(new("AUT_EX")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "AUT_SAL")
+            Columns.Add(new("AUT_SAL")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A nullable smallint of 2 bytes.
-            Columns.Add(new(ColumnName: "CANTFI")
+            Columns.Add(new("CANTFI")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CON_AU")
+            Columns.Add(new("COD_CON_AU")
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_HORARI")
+            Columns.Add(new("COD_HORARI")
             {
                 SystemTypeId = 167,
                 MaxLength = 8,
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Not nullable, because it is part of the unique indexes IX_0 and IX_1.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // DESDE_EX_n and HASTA_EX_n come in three numbered sets, with matching INTER and
             // T_EXTRA columns. Adding a fourth set means adding every one of these columns.
-            Columns.Add(new(ColumnName: "DESDE_EX_1")
+            Columns.Add(new("DESDE_EX_1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "DESDE_EX_2")
+            Columns.Add(new("DESDE_EX_2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "DESDE_EX_3")
+            Columns.Add(new("DESDE_EX_3")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "DESVIO")
+            Columns.Add(new("DESVIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Not nullable, because it keys both unique indexes and IX_2.
-            Columns.Add(new(ColumnName: "FECHA_RESU")
+            Columns.Add(new("FECHA_RESU")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A bit column, while INTER1 to INTER3 below are varchar of 1. The type ids differ
             // even though both hold a single value.
-            Columns.Add(new(ColumnName: "FICHA_INT")
+            Columns.Add(new("FICHA_INT")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -126,7 +126,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HASTA_EX_1")
+            Columns.Add(new("HASTA_EX_1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -134,7 +134,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HASTA_EX_2")
+            Columns.Add(new("HASTA_EX_2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -142,7 +142,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HASTA_EX_3")
+            Columns.Add(new("HASTA_EX_3")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -152,7 +152,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Entry, exit and tolerance times are varchar of 4 characters, not time types. They
             // compare as strings.
-            Columns.Add(new(ColumnName: "HORA_ENTR1")
+            Columns.Add(new("HORA_ENTR1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -160,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_ENTR2")
+            Columns.Add(new("HORA_ENTR2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -168,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_SALE1")
+            Columns.Add(new("HORA_SALE1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -176,7 +176,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_SALE2")
+            Columns.Add(new("HORA_SALE2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -185,7 +185,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The int identity of the row, used by the clustered primary key.
-            Columns.Add(new(ColumnName: "ID_REA23")
+            Columns.Add(new("ID_REA23")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -193,7 +193,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "INTER1")
+            Columns.Add(new("INTER1")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -201,7 +201,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "INTER2")
+            Columns.Add(new("INTER2")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -209,7 +209,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "INTER3")
+            Columns.Add(new("INTER3")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -218,7 +218,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // T_EXTRA_1 to T_EXTRA_3 are smallint, unlike the varchar times around them.
-            Columns.Add(new(ColumnName: "T_EXTRA_1")
+            Columns.Add(new("T_EXTRA_1")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -226,7 +226,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "T_EXTRA_2")
+            Columns.Add(new("T_EXTRA_2")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -234,7 +234,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "T_EXTRA_3")
+            Columns.Add(new("T_EXTRA_3")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -243,7 +243,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A varchar of 1. Together with COD_HORARI it forms the tail of IX_2.
-            Columns.Add(new(ColumnName: "T_HORARIO")
+            Columns.Add(new("T_HORARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -251,7 +251,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "TOL_ENTRA1")
+            Columns.Add(new("TOL_ENTRA1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -259,7 +259,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "TOL_ENTRA2")
+            Columns.Add(new("TOL_ENTRA2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -267,7 +267,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "TOL_SALE1")
+            Columns.Add(new("TOL_SALE1")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -275,7 +275,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "TOL_SALE2")
+            Columns.Add(new("TOL_SALE2")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -284,7 +284,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A nullable bit flag.
-            Columns.Add(new(ColumnName: "TRABAJA_FE")
+            Columns.Add(new("TRABAJA_FE")
             {
                 SystemTypeId = 104,
                 MaxLength = 1,
@@ -293,7 +293,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Unique on COD_LEGAJO then FECHA_RESU: one row per COD_LEGAJO per day. IX_1 repeats
             // the pair in reverse order, and both are expected to exist.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -302,7 +302,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -313,7 +313,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Not unique. It leads with FECHA_RESU, so one day's rows can be reached by T_HORARIO
             // and COD_HORARI. Column order matters.
-            Indexes.Add(new(IndexName: "IX_2")
+            Indexes.Add(new("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -323,7 +323,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA23")
+            Indexes.Add(new("PK_REA23")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Nullable, yet it is the last column of the unique IX_0. Rows that differ only by a
             // NULL versus a value in APLICADO are distinct keys.
-            Columns.Add(new(ColumnName: "APLICADO")
+            Columns.Add(new("APLICADO")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CONCEP")
+            Columns.Add(new("COD_CONCEP")
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Not nullable, because it leads the unique IX_0.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Not nullable, because it is part of IX_0 and also indexed alone in IX_2. FECHA_HAST,
             // by contrast, may be NULL.
-            Columns.Add(new(ColumnName: "FECHA_DESD")
+            Columns.Add(new("FECHA_DESD")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_HAST")
+            Columns.Add(new("FECHA_HAST")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_INGR")
+            Columns.Add(new("FECHA_INGR")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A varchar of 4 that is required, because it is part of the unique key. HORA_HASTA
             // stays nullable.
-            Columns.Add(new(ColumnName: "HORA_DESDE")
+            Columns.Add(new("HORA_DESDE")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_HASTA")
+            Columns.Add(new("HORA_HASTA")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -92,7 +92,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HORA_INGRE")
+            Columns.Add(new("HORA_INGRE")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA25")
+            Columns.Add(new("ID_REA25")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "USUARIO")
+            Columns.Add(new("USUARIO")
             {
                 SystemTypeId = 167,
                 MaxLength = 30,
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Unique on COD_LEGAJO, FECHA_DESD, HORA_DESDE and APLICADO, in that order. A second
             // row with the same start date and time for the same COD_LEGAJO is allowed only if
             // APLICADO differs.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_2")
+            Indexes.Add(new("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -146,7 +146,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA25")
+            Indexes.Add(new("PK_REA25")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

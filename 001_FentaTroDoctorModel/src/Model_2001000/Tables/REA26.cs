@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // A nullable varchar of 1. It is the last column of the unique IX_0, so otherwise
             // identical rows can coexist when it differs.
-            Columns.Add(new(ColumnName: "BORRADANUE")
+            Columns.Add(new("BORRADANUE")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // FECHA, FECHA_RESU and HORA are all non-nullable, because each is part of the unique
             // IX_0.
-            Columns.Add(new(ColumnName: "FECHA")
+            Columns.Add(new("FECHA")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_RESU")
+            Columns.Add(new("FECHA_RESU")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // A time kept as a varchar of 4 characters.
-            Columns.Add(new(ColumnName: "HORA")
+            Columns.Add(new("HORA")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA26")
+            Columns.Add(new("ID_REA26")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ORIGEN")
+            Columns.Add(new("ORIGEN")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Unique over five columns. The order COD_LEGAJO, FECHA_RESU, FECHA, HORA, BORRADANUE
             // is part of the definition.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA26")
+            Indexes.Add(new("PK_REA26")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

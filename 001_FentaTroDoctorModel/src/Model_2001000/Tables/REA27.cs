@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 
 
-            Columns.Add(new(ColumnName: "APLICADO")
+            Columns.Add(new("APLICADO")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Spelled BORRADONUE here, unlike BORRADANUE in REA26. The name is matched exactly, so
             // it must stay as written.
-            Columns.Add(new(ColumnName: "BORRADONUE")
+            Columns.Add(new("BORRADONUE")
             {
                 SystemTypeId = 167,
                 MaxLength = 1,
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "COD_CONCEP")
+            Columns.Add(new("COD_CONCEP")
             {
                 SystemTypeId = 167,
                 MaxLength = 6,
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // Nullable here, although REA26 and REA28 require it.
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // DESH and HASH are varchar of 4 characters, like the other time columns.
-            Columns.Add(new(ColumnName: "DESH")
+            Columns.Add(new("DESH")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA")
+            Columns.Add(new("FECHA")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FECHA_RESU")
+            Columns.Add(new("FECHA_RESU")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "HASH")
+            Columns.Add(new("HASH")
             {
                 SystemTypeId = 167,
                 MaxLength = 4,
@@ -90,7 +90,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA27")
+            Columns.Add(new("ID_REA27")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
             // Not unique. Several rows may share COD_LEGAJO and FECHA_RESU.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Indexes.Add(new(IndexName: "IX_1")
+            Indexes.Add(new("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA27")
+            Indexes.Add(new("PK_REA27")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

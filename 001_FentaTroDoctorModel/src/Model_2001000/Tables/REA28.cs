@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 
 
-            Columns.Add(new(ColumnName: "COD_LEGAJO")
+            Columns.Add(new("COD_LEGAJO")
             {
                 SystemTypeId = 52,
                 MaxLength = 2,
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Nullable, although it is part of the unique IX_0. SQL Server lets only one NULL
             // through per COD_LEGAJO.
-            Columns.Add(new(ColumnName: "FECHA_RESU")
+            Columns.Add(new("FECHA_RESU")
             {
                 SystemTypeId = 61,
                 MaxLength = 8,
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "FILLER")
+            Columns.Add(new("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
 
-            Columns.Add(new(ColumnName: "ID_REA28")
+            Columns.Add(new("ID_REA28")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             });
 
             // Unique: at most one row per COD_LEGAJO and FECHA_RESU.
-            Indexes.Add(new(IndexName: "IX_0")
+            Indexes.Add(new("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
 
             // The clustered primary key is on the int id.
-            Indexes.Add(new(IndexName: "PK_REA28")
+            Indexes.Add(new("PK_REA28")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
     using System.Collections.Generic;
     using FentaTro.Sql;
-    using FentaTro.Legacy;
     
     /// <summary>
     /// Expected shape of REGISTRO_FIJO. It is kept on company copy. It has one row per

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
     using System.Collections.Generic;
     using FentaTro.Sql;
-    using FentaTro.Legacy;
     
     /// <summary>
     /// Expected shape of RELACION_DTES_RESUMEN_VENTAS_DIARIAS. Rows are cleared when a company is

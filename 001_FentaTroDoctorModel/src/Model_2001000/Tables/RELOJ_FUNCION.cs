@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.Common;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

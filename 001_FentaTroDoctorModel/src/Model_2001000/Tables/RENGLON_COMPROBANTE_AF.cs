@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Abstract;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using FentaTro.Sql.Diff;
-using FentaTro.Sql.Names;
 
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FensaVex;
-using FensaVex.Models;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

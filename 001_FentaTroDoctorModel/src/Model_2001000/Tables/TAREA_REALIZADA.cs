@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.ModelConstants;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables {
 	/// <summary>
 	/// Expected shape of TAREA_REALIZADA: one row per daily report, task and day/night shift.

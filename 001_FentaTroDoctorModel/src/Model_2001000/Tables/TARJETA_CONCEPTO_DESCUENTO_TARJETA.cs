@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.ModelConstants;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables {
 	/// <summary>
 	/// Expected shape of TARJETA_CONCEPTO_DESCUENTO_TARJETA, a link between discount concepts and

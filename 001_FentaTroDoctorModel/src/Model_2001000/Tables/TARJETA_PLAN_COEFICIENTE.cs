@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.ModelConstants;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables {
 	/// <summary>
 	/// Expected shape of TARJETA_PLAN_COEFICIENTE, sale and accreditation coefficients per SBA21

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Legacy.Legacy_3001;
-using FentaTro.Sql.SqlStructures_3001;
-using DbColumn = FentaTro.Sql.SqlStructures_3001.DbColumn;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
     /// <summary>

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using FentaTro.Sql.Model.Temporal;
-using ModelTable = FentaTro.Doctor.Model.Model_2001000.ModelTable;
-using ModelColumn = FentaTro.Doctor.Model.Model_2001000.ModelColumn;
-using ModelIndex = FentaTro.Doctor.Model.Model_2001000.ModelIndex;
-using ModelForeignKey = FentaTro.Doctor.Model.Model_2001000.ModelForeignKey;
-using ModelForeignKeyColumn = FentaTro.Doctor.Model.Model_2001000.ModelForeignKeyColumn;
+using ModelTable = FentaTro.Doctor.Model.ModelTable;
+using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
+using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
+using ModelForeignKey = FentaTro.Doctor.Model.ModelForeignKey;
+using ModelForeignKeyColumn = FentaTro.Doctor.Model.ModelForeignKeyColumn;
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
     /// <summary>

@@ -23,9 +23,9 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Columns.Add(new ModelColumn("LETRA_COMPROBANTE") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
 			// IX_0 and TIPO_COMPROBANTE_AFIP_UK both cover COD_TIPO_COMPROBANTE_AFIP. Each name is
 			// checked on its own, so both are expected to exist.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_TIPO_COMPROBANTE_AFIP" } });
-			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AFIP") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_TIPO_COMPROBANTE_AFIP" } });
-			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AFIP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_TIPO_COMPROBANTE_AFIP" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_TIPO_COMPROBANTE_AFIP" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AFIP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TIPO_COMPROBANTE_AFIP" } });
+			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AFIP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_TIPO_COMPROBANTE_AFIP" } });
 		}
 	}
 }

@@ -23,14 +23,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false });
-			Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"ID_ASIENTO_MODELO_HABITUAL" } });
-			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_TIPO_COMPROBANTE_GV" } });
+			Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_ASIENTO_MODELO_HABITUAL" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TIPO_COMPROBANTE_GV" } });
 			// A unique index on the nullable ID_GVA15 means each GVA15 row maps to at most one
 			// voucher type. SQL Server's unique indexes also let only one row hold null.
-			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_ID_GVA15_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"ID_GVA15" } });
+			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_ID_GVA15_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_GVA15" } });
 			// Uniqueness on COD_GVA15 is separate from uniqueness on ID_GVA15, so both indexes are
 			// expected.
-			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_GVA15" } });
+			Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_GVA15" } });
 			// This points at ASIENTO_MODELO_GV, whereas the CP table points at ASIENTO_MODELO_CP.
 			// The two are not interchangeable.
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_MODELO_HABITUAL_GV") { ReferencedTableName = "ASIENTO_MODELO_GV", Columns = new List<ModelForeignKeyColumn>

@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Columns.Add(new ModelColumn("DESC_TIPO_COMPROBANTE_INTERNO") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
 			Columns.Add(new ModelColumn("ID_CLASE_OPERACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_INTERNO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_MODULO" } });
+			Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_MODULO" } });
 			// The clustered primary key sits on the varchar(6) code. ID_TIPO_COMPROBANTE_INTERNO
 			// has no index of its own in this model.
-			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"COD_TIPO_COMPROBANTE_INTERNO" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"COD_TIPO_COMPROBANTE_INTERNO" } });
 			ForeignKeys.Add(new ModelForeignKey("FK_MODULO_TIPO_COMP_INTERNO") { ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn>
 			{
 				new ModelForeignKeyColumn { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" },

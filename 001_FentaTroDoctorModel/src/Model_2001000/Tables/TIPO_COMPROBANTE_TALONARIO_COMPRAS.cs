@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
 			Columns.Add(new ModelColumn("DESC_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
 			Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_TIPO_COMPROBANTE_TALONARIO_COMPRAS" } });
-			Indexes.Add(new ModelIndex("UK_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_TIPO_COMPROBANTE_TALONARIO_COMPRAS" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_TIPO_COMPROBANTE_TALONARIO_COMPRAS" } });
+			Indexes.Add(new ModelIndex("UK_TIPO_COMPROBANTE_TALONARIO_COMPRAS") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_TIPO_COMPROBANTE_TALONARIO_COMPRAS" } });
 		}
 	}
 }

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
-using Zenletia.FentaTro;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Tables;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {

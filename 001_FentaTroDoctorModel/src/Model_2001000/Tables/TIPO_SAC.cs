@@ -13,12 +13,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = false;
             // CopiarEmpresaBorrar is false here, as on every lookup table in this model. Only the
             // TMP_ tables set it to true.
-            this
-            .AddColumn(new ModelColumn("COD_TIPO_SAC") { SystemTypeId = ModelColumn.Variable, MaxLength = 10, IsNullable = false })
-            .AddColumn(new ModelColumn("DESC_TIPO_SAC") { SystemTypeId = ModelColumn.Variable, MaxLength = 40, IsNullable = false })
-            .AddColumn(new ModelColumn("ID_TIPO_SAC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false })
-            .AddIndex(new ModelIndex("PK_TIPO_SAC") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = { "ID_TIPO_SAC" } })
-            .AddIndex(new ModelIndex("TIPO_SAC_COD_TIPO_SAC_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NotClustered, Columns = { "COD_TIPO_SAC" } })
+            Columns.Add(new ModelColumn("COD_TIPO_SAC") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TIPO_SAC") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_SAC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_SAC") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = { "ID_TIPO_SAC" } });
+            Indexes.Add(new ModelIndex("TIPO_SAC_COD_TIPO_SAC_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = { "COD_TIPO_SAC" } });
             ;
         }
     }

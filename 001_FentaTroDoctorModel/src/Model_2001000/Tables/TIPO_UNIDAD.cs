@@ -10,9 +10,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base("TIPO_UNIDAD")
         {
             CopiarEmpresaBorrar = false;
-            this
-            .AddColumn(new ModelColumn("TIPO_UNIDAD") { SystemTypeId = ModelColumn.Variable, MaxLength = 20, IsNullable = false })
-            .AddIndex(new ModelIndex("PK_TIPO_UNIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = { "TIPO_UNIDAD" } })
+            Columns.Add(new ModelColumn("TIPO_UNIDAD") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_UNIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = { "TIPO_UNIDAD" } });
             ;
         }
     }

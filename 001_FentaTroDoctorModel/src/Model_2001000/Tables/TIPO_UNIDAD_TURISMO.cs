@@ -13,11 +13,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base("TIPO_UNIDAD_TURISMO")
         {
             CopiarEmpresaBorrar = false;
-            this
-            .AddColumn(new ModelColumn("CODIGO") { SystemTypeId = ModelColumn.Character, MaxLength = 4, IsNullable = true })
-            .AddColumn(new ModelColumn("DESCRIPCION") { SystemTypeId = ModelColumn.Variable, MaxLength = ModelColumn.Max, IsNullable = false })
-            .AddColumn(new ModelColumn("ID_TIPO_UNIDAD_TURISMO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false })
-            .AddIndex(new ModelIndex("PK_TIPO_UNIDAD_TURISMO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = { "ID_TIPO_UNIDAD_TURISMO" } })
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 175, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_UNIDAD_TURISMO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_UNIDAD_TURISMO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = { "ID_TIPO_UNIDAD_TURISMO" } });
             ;
         }
     }

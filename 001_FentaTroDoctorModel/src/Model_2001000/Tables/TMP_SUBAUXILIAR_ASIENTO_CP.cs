@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Common.Model;
 
 	/// <summary>
 	/// Temporary breakdown rows keyed by report run (ID_INF), entry and line. The column and index

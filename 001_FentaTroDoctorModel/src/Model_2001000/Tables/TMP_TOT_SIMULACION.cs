@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Common.Model;
 
 	/// <summary>
 	/// Per-employee simulation totals. Rows are identified only by a surrogate id, so the same

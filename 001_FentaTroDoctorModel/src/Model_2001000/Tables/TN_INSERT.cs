@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Common.Model;
 
 	/// <summary>
 	/// Same layout as TN_FINEXPORTACION: a task id, an order and a varchar(max) body.

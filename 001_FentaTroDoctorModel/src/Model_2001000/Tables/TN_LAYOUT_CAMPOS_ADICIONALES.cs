@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Common.Model;
 
 	/// <summary>
 	/// This table has no primary key. Uniqueness comes only from the unique index on TABLA.

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Common.Model;
 
 	/// <summary>
 	/// Package rows keyed by an int ID, with a separate task uniqueidentifier.

@@ -1,8 +1,6 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enums;
-using FentaTro.Doctor.Model.Interfaces;
 using FentaTro.Doctor.Model.Model_2001000.Tables;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables

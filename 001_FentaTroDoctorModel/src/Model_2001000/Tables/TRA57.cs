@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Dbi = DbInformation;
-using Tools;
 
 using FentaTro.Doctor.Model;
 

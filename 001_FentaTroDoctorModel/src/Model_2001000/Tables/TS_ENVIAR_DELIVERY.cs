@@ -1,4 +1,3 @@
-using FentaTro.Legacy.Metadata.Enums;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
@@ -14,16 +13,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)SystemType.DateTime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TS_ENVIAR_DELIVERY") { SystemTypeId = (byte)SystemType.Guid, MaxLength = 16 });
-            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("REINTENTO") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_ENVIAR_DELIVERY") { SystemTypeId = (byte)36, MaxLength = 16 });
+            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REINTENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
 
             // Here the Guid primary key is clustered. The otherwise identical TS_ENVIAR_PEDIDO
             // uses a nonclustered one.
-            Indexes.Add(new ModelIndex("PK_TS_ENVIAR_DELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)IndexType.ClusteredIndex, Columns = new List<string>() { "ID_TS_ENVIAR_DELIVERY" } });
+            Indexes.Add(new ModelIndex("PK_TS_ENVIAR_DELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_ENVIAR_DELIVERY" } });
         }
     }
 }

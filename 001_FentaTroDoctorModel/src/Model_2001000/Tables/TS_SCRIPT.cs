@@ -1,4 +1,3 @@
-using FentaTro.Legacy.Metadata.Enums;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_2001000.Tables
@@ -14,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = false;
 
-            Columns.Add(new ModelColumn("ID_TS_SCRIPT") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4 });
-            Columns.Add(new ModelColumn("ID_TS_TAREA") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_SCRIPT") { SystemTypeId = (byte)56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("ID_TS_TAREA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
             // ORDEN is nullable and no index includes it.
-            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = (byte)SystemType.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
             // SCRIPT is limited to 255 characters, unlike the varchar(max) text columns elsewhere.
-            Columns.Add(new ModelColumn("SCRIPT") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("TABLA_WEB") { SystemTypeId = (byte)SystemType.Varchar, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("SCRIPT") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TABLA_WEB") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_TS_SCRIPT") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)IndexType.ClusteredIndex, Columns = new List<string>() { "ID_TS_SCRIPT" } });
+            Indexes.Add(new ModelIndex("PK_TS_SCRIPT") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_SCRIPT" } });
         }
     }
 }
