@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -12,15 +11,15 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         public APROPIACION_CLIENTE() : base("APROPIACION_CLIENTE")
         {
             // MaxLength 4 is the storage size in bytes of an int column, not a digit count.
-            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_CLIENTE") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CLIENTE") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // The only nullable column, so a row may exist without a rule; the foreign key to
             // REGLA_APROPIACION does not apply while it is null.
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Unlike the three non-nullable int columns, this is the only text column; values
             // longer than 15 characters do not fit.
-            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = (int) SystemTypes.VarChar, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = /*NONCLUSTERED=*/2, Columns = new List<string>() { "ID_CLIENTE" } });
             // At most one row per auxiliary type and customer pair. Key order is auxiliary type
             // first, then customer.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -12,12 +11,12 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         public APROPIACION_CLIENTE_IV() : base("APROPIACION_CLIENTE_IV")
         {
             // MaxLength 4 is the int size in bytes; all ID columns share it.
-            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_IV") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_CLIENTE_CUENTA_IV") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CLIENTE_CUENTA_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Nullable, so a row may carry no allocation rule; only this column allows null.
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = (int) SystemTypes.VarChar, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = /*NONCLUSTERED=*/2, Columns = new List<string>() { "ID_CLIENTE_CUENTA_IV" } });
             // This unique index carries the name APROPIACION_CLIENTE_UK, the same name as in
             // APROPIACION_CLIENTE, but it covers ID_CLIENTE_CUENTA_IV. It allows one row per

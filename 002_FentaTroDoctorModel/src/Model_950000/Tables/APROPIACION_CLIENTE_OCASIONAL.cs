@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -12,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         public APROPIACION_CLIENTE_OCASIONAL() : base("APROPIACION_CLIENTE_OCASIONAL")
         {
             // Int columns are described with a byte length of 4.
-            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_OCASIONAL") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_COMPROBANTE_CLIENTE_OCASIONAL") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_OCASIONAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_COMPROBANTE_CLIENTE_OCASIONAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Nullable rule reference, so rows without a rule are valid here.
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Required text column, at most 15 characters.
-            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = (int) SystemTypes.VarChar, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_OCASIONAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = /*NONCLUSTERED=*/2, Columns = new List<string>() { "ID_COMPROBANTE_CLIENTE_OCASIONAL" } });
             // Unlike the customer tables, the unique key lists the voucher column first and the
             // auxiliary type second; column order is part of the expected definition.

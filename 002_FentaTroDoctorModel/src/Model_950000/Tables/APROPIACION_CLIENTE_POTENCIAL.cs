@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -12,12 +11,12 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         public APROPIACION_CLIENTE_POTENCIAL() : base("APROPIACION_CLIENTE_POTENCIAL")
         {
             // The four int columns each take 4 bytes; only ID_REGLA_APROPIACION below is nullable.
-            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_POTENCIAL") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_APROPIACION_CLIENTE_POTENCIAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CLIENTE_POTENCIAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // TIPO_REGLA is required and limited to 15 characters.
-            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = (int) SystemTypes.VarChar, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_CLIENTE_POTENCIAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = /*NONCLUSTERED=*/2, Columns = new List<string>() { "ID_CLIENTE_POTENCIAL" } });
             // One row per auxiliary type and prospect, with the auxiliary type as the leading key
             // column.

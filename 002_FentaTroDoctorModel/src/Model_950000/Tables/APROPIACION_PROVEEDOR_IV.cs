@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -12,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         public APROPIACION_PROVEEDOR_IV() : base("APROPIACION_PROVEEDOR_IV")
         {
             // Every int column carries a 4-byte length.
-            Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Nullable, so a row may have no rule; all other columns are required.
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = (int) SystemTypes.Int, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // TIPO_REGLA is limited to 15 characters and may not be null.
-            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = (int) SystemTypes.VarChar, MaxLength = 15, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO_REGLA") {SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = /*NONCLUSTERED=*/2, Columns = new List<string>() { "ID_PROVEEDOR_CUENTA_IV" } });
             // The unique pair puts the auxiliary type first, reversing the order used in
             // APROPIACION_PROVEEDOR.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -23,15 +22,15 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // mainly fixes a lookup order.
             Indexes.Add(new ModelIndex("AUTORIZA_HORA_EXTRA_ORDEN_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"DESFE_AUT_HORA_EXTRA", "ID_LEGAJO", "ID_AUTORIZACION_HORA_EXTRA", }
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DESFE_AUT_HORA_EXTRA", "ID_LEGAJO", "ID_AUTORIZACION_HORA_EXTRA", }
             });
             Indexes.Add(new ModelIndex("LEGAJO_RE_AUT_EXTRAS_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_LEGAJO", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_LEGAJO", }
             });
             Indexes.Add(new ModelIndex("PK_AUTORIZACION_HORA_EXTRA")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUTORIZACION_HORA_EXTRA", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_AUTORIZACION_HORA_EXTRA", }
             });
             // Every authorization must point at an existing LEGAJO_RE row through ID_LEGAJO.
             ForeignKeys.Add(new ModelForeignKey("FK_AUTORIZACION_HORA__LEGAJO_RE_AUT_EXTRA_LEGAJO_RE")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -23,17 +22,17 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("NRO_ORDEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Indexes.Add(new ModelIndex("AGRUPACION_CONTABLE_GRUPO_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_TIPO_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_TIPO_AUXILIAR", }
             });
             // A code is unique only within its type: the same COD_AUXILIAR may appear under two
             // different ID_TIPO_AUXILIAR values.
             Indexes.Add(new ModelIndex("GRUPO_CONTABLE_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_TIPO_AUXILIAR", "COD_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_TIPO_AUXILIAR", "COD_AUXILIAR", }
             });
             Indexes.Add(new ModelIndex("PK_AUXILIAR")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             // Each auxiliary code must belong to an existing TIPO_AUXILIAR row.
             ForeignKeys.Add(new ModelForeignKey("FK_AUX_TIPO_AUXILIAR_AUX")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -19,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // index on this table.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ADICIONAL_ANALITIC")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", "ID_AUXILIAR", }
             });
             // Composite reference: the pair (ID_AUXILIAR, ID_RENGLON_IMPORTE_ANALITICO_CN) must
             // already exist in AUXILIAR_ANALITICO_CN, so that row has to be present before its

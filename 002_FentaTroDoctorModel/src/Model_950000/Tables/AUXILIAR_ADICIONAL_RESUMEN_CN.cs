@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -18,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // The primary key is nonclustered, with the line id first and the auxiliary second.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ADICIONAL_RESUMEN_")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_RENGLON_IMPORTE_RESUMEN_CN", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string>() {"ID_RENGLON_IMPORTE_RESUMEN_CN", "ID_AUXILIAR", }
             });
             // The pair must already exist in AUXILIAR_RESUMEN_CN, so that parent row comes before
             // this one.

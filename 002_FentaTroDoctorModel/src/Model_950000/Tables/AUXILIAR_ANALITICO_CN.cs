@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -22,21 +21,21 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // unique index, and the tool expects both indexes.
             Indexes.Add(new ModelIndex("AUXILIAR_ANALITICO_PK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", "ID_RENGLON_IMPORTE_ANALITICO_CN", }
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", "ID_RENGLON_IMPORTE_ANALITICO_CN", }
             });
             Indexes.Add(new ModelIndex("AUXILIAR_AUXILIAR_ANALITICO_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             Indexes.Add(new ModelIndex("DETALLE_ANALITICO_AUXILIAR_FK2")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", }
             });
             // The primary key is nonclustered and starts with the line id; the
             // AUXILIAR_ADICIONAL_ANALITICO_CN foreign key targets this column pair.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ANALITICO_CN")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string>() {"ID_RENGLON_IMPORTE_ANALITICO_CN", "ID_AUXILIAR", }
             });
             ForeignKeys.Add(new ModelForeignKey("FK_AUX_ANALITICO_AUX")
             {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -18,22 +17,22 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("ASIENTO_AF_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_AF", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_ASIENTO_AF", }
             });
             Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_AF_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             // Declares the same unique column pair as the primary key, in the same order; the tool
             // expects both indexes to be present.
             Indexes.Add(new ModelIndex("DETALLE_AUXILIAR_AF_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_AF", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_ASIENTO_AF", "ID_AUXILIAR", }
             });
             // Clustered on entry then auxiliary, so an entry's allocations are stored together.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_AF")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_ASIENTO_AF", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ASIENTO_AF", "ID_AUXILIAR", }
             });
             ForeignKeys.Add(new ModelForeignKey("FK_AUX_ASIENTO_AF")
             {

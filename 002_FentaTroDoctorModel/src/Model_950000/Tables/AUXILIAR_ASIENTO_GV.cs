@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -21,17 +20,17 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // and not with the entry.
             Indexes.Add(new ModelIndex("ASIENTO_GV_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_GV", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_ASIENTO_GV", }
             });
             Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_GV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             // The key order here is auxiliary then entry, the reverse of the CP, IV and TR tables;
             // the tool checks column order, so this layout is the expected one.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_GV")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_GV", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_GV", }
             });
             // Each row must reference an existing ASIENTO_GV entry.
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_GV_AUXILIAR")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -19,16 +18,16 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("ASIENTO_IV_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_IV", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_ASIENTO_IV", }
             });
             Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_IV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             // Clustered on entry then auxiliary; each auxiliary appears at most once per entry.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_IV")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_ASIENTO_IV", "ID_AUXILIAR", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ASIENTO_IV", "ID_AUXILIAR", }
             });
             // Each row must reference an existing ASIENTO_IV entry.
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_IV_AUXILIAR")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -20,17 +19,17 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // Supports lookups by entry, because the clustered key below leads with the auxiliary.
             Indexes.Add(new ModelIndex("ASIENTO_SB_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_ASIENTO_SB", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_ASIENTO_SB", }
             });
             Indexes.Add(new ModelIndex("AUXILIAR_ASIENTO_SB_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_AUXILIAR", }
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_AUXILIAR", }
             });
             // The key order is auxiliary then entry, the same as GV and reversed from CP, IV and
             // TR; the tool checks this order as written.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_ASIENTO_SB")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_SB", }
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_AUXILIAR", "ID_ASIENTO_SB", }
             });
             // Each row must reference an existing ASIENTO_SB entry.
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_SB_AUXILIAR")

@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                 }
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_TIPO_AUXILIAR", 
                     "ID_CUENTA", 
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CapObjType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_TIPO_AUXILIAR", 
                     "ID_CUENTA", 

@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_LEGAJO", 
                     "ID_TIPO_AUXILIAR", 
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_REGLA_APROPIACION", 
                 }
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_TIPO_AUXILIAR", 
                 }
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_LEGAJO", 
                 }
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CapObjType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR_OCASIONAL_LEGAJO", 
                 }

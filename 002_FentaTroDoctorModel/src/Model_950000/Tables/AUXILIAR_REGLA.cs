@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                 }
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_REGLA_APROPIACION", 
                     "ID_AUXILIAR", 
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                     "ID_REGLA_APROPIACION", 
@@ -90,7 +90,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CapObjType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR_REGLA", 
                 }
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_REGLA_APROPIACION", 
                 }

@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_APROPIACION_ARTICULO", 
                 }
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                 }
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                     "ID_APROPIACION_ARTICULO", 
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CapObjType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR_REGLA_ARTICULO", 
                 }

@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_APROPIACION_CLIENTE_OCASIONAL", 
                 }
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                 }
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.CapObjType.NonclusteredIndex,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR", 
                     "ID_APROPIACION_CLIENTE_OCASIONAL", 
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CapObjType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {
                     "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL", 
                 }

@@ -1,4 +1,3 @@
-using FentaTro.Model;
 using System;
 using System.Collections.Generic;
 

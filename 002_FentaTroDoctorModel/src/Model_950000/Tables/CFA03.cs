@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Unique over the pair, so each account appears at most once per COD_MODELO. COD_CTA
             // is nullable, so the rule also covers rows with no account.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_MODELO", "COD_CTA" } } );
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_MODELO", "VA_SECCION" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODELO", "COD_CTA" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODELO", "VA_SECCION" } } );
             // Primary key on the surrogate ID_CFA03, kept clustered. The natural keys are checked
             // as separate indexes.
-            Indexes.Add(new ModelIndex("PK_CFA03") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA03" } } );
+            Indexes.Add(new ModelIndex("PK_CFA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA03" } } );
         }
     }
 }

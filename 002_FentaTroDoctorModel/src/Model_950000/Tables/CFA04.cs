@@ -18,13 +18,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
 
             // Unique on COD_CONCEP alone, so a concept code identifies one row whatever its TIPO.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_CONCEP" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONCEP" } } );
             // Non-unique and ordered TIPO then COD_CONCEP. Swapping the column order would make
             // this a different index from what the checker expects.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "TIPO", "COD_CONCEP" } } );
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "DESCRIPCIO" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO", "COD_CONCEP" } } );
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIPCIO" } } );
             // Clustered primary key on the surrogate id, separate from the unique code index.
-            Indexes.Add(new ModelIndex("PK_CFA04") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA04" } } );
+            Indexes.Add(new ModelIndex("PK_CFA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA04" } } );
         }
     }
 }

@@ -21,11 +21,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Two non-unique indexes share the same two columns in opposite orders. Both are
             // expected, so neither should be removed as a duplicate.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_CONCEP", "FECHA" } } );
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "FECHA", "COD_CONCEP" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONCEP", "FECHA" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA", "COD_CONCEP" } } );
             // Clustered primary key on ID_CFA05. The other indexes are not unique, so repeated
             // concept and date pairs are allowed.
-            Indexes.Add(new ModelIndex("PK_CFA05") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA05" } } );
+            Indexes.Add(new ModelIndex("PK_CFA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA05" } } );
         }
     }
 }

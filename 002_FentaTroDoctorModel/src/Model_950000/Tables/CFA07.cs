@@ -35,20 +35,20 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // All eight IX indexes begin with N_REPORTE then N_COMPONEN. They differ only in the
             // optional middle column (none, COD_CLI_PR, COD_GRUPO or COD_FON_CO) and in the final
             // date: FECHA_OPCI for even numbers, FECHA_REAL for odd. None is unique.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "FECHA_OPCI" } } );
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "FECHA_REAL" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "FECHA_OPCI" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "FECHA_REAL" } } );
             // IX_2 through IX_7 come in pairs that keep the same middle column. Each pair has one
             // index ending in the option date and one ending in the real date, so removing one
             // breaks the pairing the checker expects.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CLI_PR", "FECHA_OPCI" } } );
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CLI_PR", "FECHA_REAL" } } );
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_GRUPO", "FECHA_OPCI" } } );
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_GRUPO", "FECHA_REAL" } } );
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_FON_CO", "FECHA_OPCI" } } );
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_FON_CO", "FECHA_REAL" } } );
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CLI_PR", "FECHA_OPCI" } } );
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CLI_PR", "FECHA_REAL" } } );
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_GRUPO", "FECHA_OPCI" } } );
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_GRUPO", "FECHA_REAL" } } );
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_FON_CO", "FECHA_OPCI" } } );
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_FON_CO", "FECHA_REAL" } } );
             // Clustered primary key on ID_CFA07. No combination of the report columns is required
             // to be unique.
-            Indexes.Add(new ModelIndex("PK_CFA07") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA07" } } );
+            Indexes.Add(new ModelIndex("PK_CFA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA07" } } );
         }
     }
 }

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Unique over report, component and account, so an account appears once per report
             // component. Putting the key columns in a different order counts as a different index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CTA" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_COMPONEN", "COD_CTA" } } );
             // Clustered primary key on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_CFA08") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA08" } } );
+            Indexes.Add(new ModelIndex("PK_CFA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA08" } } );
         }
     }
 }

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Unique over report, section and date, which allows one amount row per date within
             // each section of a report.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_SECCION", "FECHA" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_SECCION", "FECHA" } } );
             // Clustered primary key on ID_CFA09.
-            Indexes.Add(new ModelIndex("PK_CFA09") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA09" } } );
+            Indexes.Add(new ModelIndex("PK_CFA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA09" } } );
         }
     }
 }

@@ -86,9 +86,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("VA_INGRESO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // Unique on N_REPORTE, so each report number has at most one row of this kind.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE" } } );
             // Clustered primary key on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_CFA10") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA10" } } );
+            Indexes.Add(new ModelIndex("PK_CFA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA10" } } );
         }
     }
 }

@@ -21,9 +21,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Unique over report and section, so each section of a report has at most one title
             // row.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "N_SECCION" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "N_SECCION" } } );
             // Clustered primary key on ID_CFA11.
-            Indexes.Add(new ModelIndex("PK_CFA11") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA11" } } );
+            Indexes.Add(new ModelIndex("PK_CFA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA11" } } );
         }
     }
 }

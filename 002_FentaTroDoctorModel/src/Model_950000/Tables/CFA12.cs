@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Non-unique, unlike the unique (COD_MODELO, COD_CTA) index in CFA03. One account may
             // repeat within a report section.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "N_REPORTE", "VA_SECCION" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_REPORTE", "VA_SECCION" } } );
             // Clustered primary key on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_CFA12") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA12" } } );
+            Indexes.Add(new ModelIndex("PK_CFA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA12" } } );
         }
     }
 }

@@ -21,10 +21,10 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Both the code and the name must be unique, each on its own. Two entries cannot share
             // a NOMBRE even when their codes differ.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_ANALIS" } } );
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "NOMBRE" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ANALIS" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE" } } );
             // Clustered primary key on ID_CFA13.
-            Indexes.Add(new ModelIndex("PK_CFA13") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA13" } } );
+            Indexes.Add(new ModelIndex("PK_CFA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA13" } } );
         }
     }
 }

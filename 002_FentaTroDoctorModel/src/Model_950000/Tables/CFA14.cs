@@ -25,12 +25,12 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Unique over COD_ANALIS and RENGLON, so each RENGLON appears at most once for a given
             // COD_ANALIS code.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_ANALIS", "RENGLON" } } );
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ANALIS", "RENGLON" } } );
             // Non-unique lookup by code, item origin and item, which lets the same item appear on
             // several rows.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string> { "COD_ANALIS", "ORIGEN_ITE", "COD_ITEM" } } );
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ANALIS", "ORIGEN_ITE", "COD_ITEM" } } );
             // Clustered primary key on ID_CFA14.
-            Indexes.Add(new ModelIndex("PK_CFA14") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_CFA14" } } );
+            Indexes.Add(new ModelIndex("PK_CFA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA14" } } );
 
             // These link by id to CUENTA and RUBRO_CN, not to CFA13, so COD_ANALIS carries no
             // declared foreign key. Each key has a single column whose name is the same on both

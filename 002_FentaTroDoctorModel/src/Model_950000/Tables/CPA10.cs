@@ -240,7 +240,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = DbIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>() { "ID_CPA10" }
                 });
         }

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_950000.Base;
 using FentaTro.Doctor.Model.Model_950000.Tables;
-using FentaTro.Doctor.Model.Model_950000.MetaData;
-using DataAccessHelper;
-using DataAccessHelper.PXDB;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using FentaTro.Repositories.Attributes;
 using FentaTro.Doctor.Model;
-using FentaTro.Repositories;
-using FentaTro.Repositories.Validations;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {

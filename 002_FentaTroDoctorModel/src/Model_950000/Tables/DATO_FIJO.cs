@@ -129,16 +129,16 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Non-unique index on ID_BANCO, backing the FK_DATO_FIJO_BANCO_ULTIMO_DEPOSI_BANCO
             // foreign key. ID_BANCO is nullable, so rows with no bank are allowed.
-            Indexes.Add(new ModelIndex("BANCO_ULTIMO_DEPOSITO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Index, Columns = new List<string>() { @"ID_BANCO" } });
+            Indexes.Add(new ModelIndex("BANCO_ULTIMO_DEPOSITO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_BANCO" } });
             // Non-unique index backing the foreign key to MODELO_ASIENTO_SU. The column is
             // nullable, so a company may have no accounting-entry model.
-            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Index, Columns = new List<string>() { @"ID_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_MODELO_ASIENTO_SU" } });
             // ID_DATO_FIJO alone is the primary key, so each ID_DATO_FIJO value may appear only
             // once. Its column comment says it holds the same value as ID_EMPRESA.
-            Indexes.Add(new ModelIndex("PK_DATO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.PrimaryKey, Columns = new List<string>() { @"ID_DATO_FIJO" } });
+            Indexes.Add(new ModelIndex("PK_DATO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_DATO_FIJO" } });
             // TIPO_LIQUIDACION is a two-character, non-nullable char column. This index and the
             // foreign key below expect it to match a key in TIPO_LIQUIDACION.
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Index, Columns = new List<string>() { @"TIPO_LIQUIDACION" } });
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_DATO_FIJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"TIPO_LIQUIDACION" } });
 
             #endregion
 

@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // The primary key covers VERSION_SISTEMA, so adding a second column to the model would
             // also require changing this key definition.
-            Indexes.Add(new ModelIndex("PK_DATO_SISTEMA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.PrimaryKey, Columns = new List<string>() { @"VERSION_SISTEMA" } });
+            Indexes.Add(new ModelIndex("PK_DATO_SISTEMA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"VERSION_SISTEMA" } });
 
             #endregion
         }

@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // DEDUCCION is the primary key, so names must be unique and at most 40 characters.
             // PORC_TOPE is nullable, so a deduction may have no maximum percentage.
-            Indexes.Add(new ModelIndex("PK_DEDUCCION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.PrimaryKey, Columns = new List<string>() { @"DEDUCCION" } });
+            Indexes.Add(new ModelIndex("PK_DEDUCCION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"DEDUCCION" } });
 
             #endregion
         }

@@ -46,14 +46,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             // Separate non-unique index on ID_CONCEPTO. The composite primary key starts with
             // ID_DEFECTO_LEGAJO, so it does not serve lookups by concept alone.
-            Indexes.Add(new ModelIndex("CONCEPTO_PARTICULAR_DEFECTOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Index, Columns = new List<string>() { @"ID_CONCEPTO" } });
+            Indexes.Add(new ModelIndex("CONCEPTO_PARTICULAR_DEFECTOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_CONCEPTO" } });
             // This index duplicates the leading column of the primary key. It is still listed
             // because the real database is expected to contain it under this name.
-            Indexes.Add(new ModelIndex("DEFECTOS_CONCEPTO_PARTICULAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Index, Columns = new List<string>() { @"ID_DEFECTO_LEGAJO" } });
+            Indexes.Add(new ModelIndex("DEFECTOS_CONCEPTO_PARTICULAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_DEFECTO_LEGAJO" } });
             // Composite primary key with column order ID_DEFECTO_LEGAJO, then ID_CONCEPTO. A pair
             // may appear only once; the order follows the Columns list, so swapping the two
             // entries changes the model.
-            Indexes.Add(new ModelIndex("PK_DEFECTO_CONCEPTO_PARTICULAR") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.PrimaryKey, Columns = new List<string>() { @"ID_DEFECTO_LEGAJO", @"ID_CONCEPTO" } });
+            Indexes.Add(new ModelIndex("PK_DEFECTO_CONCEPTO_PARTICULAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_DEFECTO_LEGAJO", @"ID_CONCEPTO" } });
 
             #endregion
 

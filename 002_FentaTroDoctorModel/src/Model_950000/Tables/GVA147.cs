@@ -71,11 +71,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		Columns.Add(new ModelColumn("SIMBOL_NUM") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 		// The index is unique on a nullable column. SQL Server treats NULLs as equal for this
 		// purpose, so at most one row may have a NULL COD_MODELO.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO" }});
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO" }});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO" }});
 		// The primary key is clustered on the int identity column. Every other index in this table
 		// is nonclustered.
-		Indexes.Add(new ModelIndex("PK_GVA147"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA147" }});
+		Indexes.Add(new ModelIndex("PK_GVA147"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA147" }});
         
 	  }
   }

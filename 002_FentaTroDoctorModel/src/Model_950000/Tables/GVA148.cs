@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		Columns.Add(new ModelColumn("VARIABLE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 		// Column order matters for this composite unique index. It leads with COD_MODELO, so a
 		// lookup by model alone can use it, but a lookup by SECCION alone cannot.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","SECCION","COLUMNA" }});
-		Indexes.Add(new ModelIndex("PK_GVA148"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA148" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","SECCION","COLUMNA" }});
+		Indexes.Add(new ModelIndex("PK_GVA148"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA148" }});
         
 	  }
   }

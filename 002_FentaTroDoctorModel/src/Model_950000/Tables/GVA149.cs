@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		Columns.Add(new ModelColumn("TIPO_DOCUM") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 		// Each combination of COD_MODELO and TIPO_DOCUM may appear only once. Rows where both
 		// values are NULL also count as duplicates of each other.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","TIPO_DOCUM" }});
-		Indexes.Add(new ModelIndex("PK_GVA149"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA149" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO","TIPO_DOCUM" }});
+		Indexes.Add(new ModelIndex("PK_GVA149"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA149" }});
         
 	  }
   }

@@ -15,13 +15,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
 		// IX_0 and IX_1 enforce the same uniqueness on the same two columns in opposite order.
 		// Each order serves lookups that begin with its leading column.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"IDFOLDER","CODE" }});
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"CODE","IDFOLDER" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"IDFOLDER","CODE" }});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"CODE","IDFOLDER" }});
 		// IX_2 repeats the leading column of IX_0 as a separate non-unique index. It is kept so
 		// the live index set still matches the model.
-		Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"IDFOLDER" }});
-		Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"CODEA" }});
-		Indexes.Add(new ModelIndex("PK_GVA14ITC"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA14ITC" }});
+		Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"IDFOLDER" }});
+		Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"CODEA" }});
+		Indexes.Add(new ModelIndex("PK_GVA14ITC"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA14ITC" }});
         
 	  }
   }

@@ -13,11 +13,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		// Type 62 is float (8 bytes). The same type is used for IDRELATION in GVA14RIF.
 		Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
 		Columns.Add(new ModelColumn("SHOW") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"IDRELATION" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"IDRELATION" }});
 		// DESCRIP is NOT NULL and unique, so each relation needs a distinct, non-empty
 		// description.
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"DESCRIP" }});
-		Indexes.Add(new ModelIndex("PK_GVA14REL"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA14REL" }});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIP" }});
+		Indexes.Add(new ModelIndex("PK_GVA14REL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA14REL" }});
         
 	  }
   }

@@ -13,10 +13,10 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 		Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 		Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 		Columns.Add(new ModelColumn("ID_GVA150") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"CLA_IMP_CL" }});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"CLA_IMP_CL" }});
 		// Descriptions may repeat, so IX_1 is only a lookup index.
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO" }});
-		Indexes.Add(new ModelIndex("PK_GVA150"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA150" }});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO" }});
+		Indexes.Add(new ModelIndex("PK_GVA150"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA150" }});
         
 	  }
   }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Extentions;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables {
     public class GVA28 : ModelTable

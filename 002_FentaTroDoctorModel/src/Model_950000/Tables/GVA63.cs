@@ -6,28 +6,28 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// Expected layout of GVA63. Each row is keyed by document type and number, a rate, and a
     /// classification.
     /// </summary>
-    public class GVA63 : Common.ModelTable
+    public class GVA63 : ModelTable
     {
         public GVA63() : base("GVA63")
         {
-            this.Columns.Add(new Common.ModelColumn("CLASIF_SIA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("ID_GVA63") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            this.Columns.Add(new Common.ModelColumn("IMP_RNI_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("IMPORT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("IMPORT_RNI") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            this.Columns.Add(new Common.ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
-            this.Columns.Add(new Common.ModelColumn("PO_AL_NG_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CLASIF_SIA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_GVA63") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("IMP_RNI_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORT_RNI") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            this.Columns.Add(new ModelColumn("PO_AL_NG_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // POR_ALI_NG is a non-null decimal that forms part of the unique key. PO_AL_NG_E is
             // its nullable counterpart and is not indexed.
-            this.Columns.Add(new Common.ModelColumn("POR_ALI_NG") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
-            this.Columns.Add(new Common.ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("POR_ALI_NG") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
+            this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
             // A decimal column sits in a unique key, so two rows for the same document must differ
             // in rate or in CLASIF_SIA. CLASIF_SIA is nullable, and one null is allowed for each
             // T_COMP, N_COMP and rate.
-            this.Indexes.Add(new Common.ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "POR_ALI_NG", "CLASIF_SIA" } });
-            this.Indexes.Add(new Common.ModelIndex("PK_GVA63") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA63" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "POR_ALI_NG", "CLASIF_SIA" } });
+            this.Indexes.Add(new ModelIndex("PK_GVA63") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA63" } });
         }
     }
 }

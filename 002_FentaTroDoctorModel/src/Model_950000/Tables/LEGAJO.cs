@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Base;
-using Smk.Data;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -24,37 +22,37 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// them would not match.
 			Columns.Add(new ModelColumn("APELLIDO")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("APELLIDO_CONYUGE")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("APELLIDO_MATERNO")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("BLOQUE")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 5, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("CALLE")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 30, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("CODIGO_POSTAL")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 8, 
                 IsNullable = true
             });
@@ -62,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// giving it any other length, would no longer match a live char(1).
 			Columns.Add(new ModelColumn("CONFIDENCIAL")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
@@ -70,25 +68,25 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// different.
 			Columns.Add(new ModelColumn("CUIL")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 13, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 10, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("EMAIL")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 80, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ESTADO_CIVIL")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 15, 
                 IsNullable = true
             });
@@ -97,14 +95,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// image uses 16.
 			Columns.Add(new ModelColumn("FECHA_NACIMIENTO")
             {
-                SystemTypeId = SystemTypes.Datetime,
+                SystemTypeId = 61,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			// FILLER and OBSERVACIONES share the widest character length in this table, 1000.
 			Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 1000, 
                 IsNullable = true
             });
@@ -112,19 +110,19 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// picture's size.
 			Columns.Add(new ModelColumn("FOTO_LEGAJO")
             {
-                SystemTypeId = SystemTypes.Image,
+                SystemTypeId = 34,
                 MaxLength = 16, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_EXPEDIDO_POR")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
@@ -132,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// ID_LEGAJO_JEFE also points at this column.
 			Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = false
             });
@@ -140,55 +138,55 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// from this same table (see FK_LEGAJO_ES_JEFE_DE_LEGAJO).
 			Columns.Add(new ModelColumn("ID_LEGAJO_JEFE")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_NACIONALIDAD")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 40, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("NOMBRE")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("NRO_DOCUMENTO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("NRO_DOMIC")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 10, 
                 IsNullable = true
             });
@@ -196,37 +194,37 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// share an employee number, even though ID_LEGAJO differs.
 			Columns.Add(new ModelColumn("NRO_LEGAJO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 1000, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("PISO")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 10, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("SEXO")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 10, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("TAREA_HABITUAL")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 30, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("TORRE")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 5, 
                 IsNullable = true
             });
@@ -239,14 +237,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_COMUNA" }
             });
 			Indexes.Add(new ModelIndex("DOC_LEGAJO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_TIPO_DOCUMENTO" }
             });
 			// A composite index whose column order is part of the definition.
@@ -255,14 +253,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_PROVINCIA","ID_TIPO_DOCUMENTO" }
             });
 			Indexes.Add(new ModelIndex("ES_JEFE_DE_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_LEGAJO_JEFE" }
             });
 			// LEGAJO_UK already makes NRO_LEGAJO unique by itself. This pair index is listed
@@ -272,28 +270,28 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "NRO_LEGAJO","ID_LEGAJO" }
             });
 			Indexes.Add(new ModelIndex("LEGAJO_UK")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "NRO_LEGAJO" }
             });
 			Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_LEGAJO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_MODELO_ASIENTO_SU" }
             });
 			Indexes.Add(new ModelIndex("NACIONALIDAD_LEGAJO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_NACIONALIDAD" }
             });
 			// The only clustered index and the only primary key in this table. A table can hold
@@ -302,14 +300,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_LEGAJO" }
             });
 			Indexes.Add(new ModelIndex("PROVINCIA_LEGAJO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_EXPEDIDO_POR" }
             });
 			#endregion

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Base;
-using Smk.Data;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -18,14 +16,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// ID_LEGAJO.
 			Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = false
             });
 			// Nullable. A NULL value means the row does not reference any OTRO_EMPLEO_GCIA entry.
 			Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
@@ -36,14 +34,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_OTRO_EMPLEO_GCIA" }
             });
 			Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_LEGAJO" }
             });
 			#endregion

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Base;
-using Smk.Data;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -18,31 +16,31 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// DESAHUCIO, REDUCCION and SEGURO_CESANTIA are all required.
 			Columns.Add(new ModelColumn("AFECTA_ASCII")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
@@ -50,25 +48,25 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// applies to every Money column in this table.
 			Columns.Add(new ModelColumn("APORTE_VOLUNTARIO")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DESAHUCIO")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("DESFE_APV")
             {
-                SystemTypeId = SystemTypes.Datetime,
+                SystemTypeId = 61,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DESFE_INDEM_SUSTITUTIVA")
             {
-                SystemTypeId = SystemTypes.Datetime,
+                SystemTypeId = 61,
                 MaxLength = 8, 
                 IsNullable = true
             });
@@ -76,79 +74,79 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// alongside ID_SITUACION_LEGAJO1_DGI to ID_SITUACION_LEGAJO3_DGI.
 			Columns.Add(new ModelColumn("DIA_SITUACION1")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DIA_SITUACION2")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DIA_SITUACION3")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("DIAS_TRABAJADOS")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 1000, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("FORMA_PAGO_APV")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 15, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("HASFE_INDEM_SUSTITUTIVA")
             {
-                SystemTypeId = SystemTypes.Datetime,
+                SystemTypeId = 61,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_AFJP_CESANTIA")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
@@ -156,25 +154,25 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// requires a matching ID_LEGAJO in LEGAJO_SU.
 			Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_ORGANISMO_APV")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
@@ -183,25 +181,25 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// foreign key.
 			Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO1_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO2_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO3_DGI")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("ID_TIPO_CONTRATO")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
@@ -209,127 +207,127 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// comparison, so each column keeps the type shown.
 			Columns.Add(new ModelColumn("IMP_BONIFICACION_LEY")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_CONVENIDO_APV")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_CREDITO_CCAF")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_DENTAL_CCAF")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_EXCEDENTE_OS")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_EXCEDENTE_SS")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_LEASING_CCAF")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_LRT")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_OTROS_CCAF")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_SEGURO_CCAF")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("IMP_VOLUNTARIO_APV")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("NRO_INDEM_SUSTITUTIVA")
             {
-                SystemTypeId = SystemTypes.Int,
+                SystemTypeId = 56,
                 MaxLength = 4, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 1000, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("PORC_ADICIONAL")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("PORC_INDEM_SUSTITUTIVA")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("PORC_OTROS_ISAPRE")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("RECTIFICA_REMUN")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
 			Columns.Add(new ModelColumn("REDUCCION")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("SEGURO_CESANTIA")
             {
-                SystemTypeId = SystemTypes.Char,
+                SystemTypeId = 175,
                 MaxLength = 1, 
                 IsNullable = false
             });
@@ -337,19 +335,19 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 			// wide.
 			Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS")
             {
-                SystemTypeId = SystemTypes.Varchar,
+                SystemTypeId = 167,
                 MaxLength = 20, 
                 IsNullable = false
             });
 			Columns.Add(new ModelColumn("TOT_LIR")
             {
-                SystemTypeId = SystemTypes.Money,
+                SystemTypeId = 60,
                 MaxLength = 8, 
                 IsNullable = true
             });
@@ -363,14 +361,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_ACTIVIDAD_LEGAJO_DGI" }
             });
 			Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_AFJP_CESANTIA" }
             });
 			// This entry covers ID_CONCEPTO_IMPORTE_ADIC_OS, and the next entry covers
@@ -379,42 +377,42 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_CONCEPTO_IMPORTE_ADIC_OS" }
             });
 			Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_CONCEPTO_APORTE_ADIC_OS" }
             });
 			Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_CONDICION_LEGAJO_DGI" }
             });
 			Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_INCAPACIDAD_LEGAJO_DGI" }
             });
 			Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_LUGAR_TRABAJO" }
             });
 			Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_ORGANISMO_APV" }
             });
 			// The only clustered index here, and it is on the employee key, which matches the
@@ -423,7 +421,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_LEGAJO" }
             });
 			// The four SITUACION_* indexes pair names and columns as listed. For example,
@@ -432,35 +430,35 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_SITUACION_LEGAJO3_DGI" }
             });
 			Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_SITUACION_LEGAJO2_DGI" }
             });
 			Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_SITUACION_LEGAJO1_DGI" }
             });
 			Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_SITUACION_LEGAJO_DGI" }
             });
 			Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexTypes.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>(){ "ID_TIPO_CONTRATO" }
             });
 			#endregion

@@ -1,4 +1,3 @@
-using FentaTro.Core.Model;
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
     /// <summary>

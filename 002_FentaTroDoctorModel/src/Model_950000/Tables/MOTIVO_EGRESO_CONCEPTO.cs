@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {

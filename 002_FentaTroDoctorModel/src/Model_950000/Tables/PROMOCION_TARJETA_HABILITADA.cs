@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -13,17 +12,17 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PROMOCION_TARJETA_HABILITADA() : base("PROMOCION_TARJETA_HABILITADA")
     {
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 100, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_HABILITADA") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_HABILITADA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
       // IX_0 and IX_1 cover the same two columns in opposite orders, so each pair stays unique and
       // a lookup can start from either column.
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_PROMOCION_TARJETA", "ID_SBA22" } });
-      Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_SBA22", "ID_PROMOCION_TARJETA" } });
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROMOCION_TARJETA", "ID_SBA22" } });
+      Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SBA22", "ID_PROMOCION_TARJETA" } });
       // The primary key's name is shorter than the table name, so it cannot be built from the
       // table name.
-      Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA_HABILITAD") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PROMOCION_TARJETA_HABILITADA" } });
+      Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA_HABILITAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PROMOCION_TARJETA_HABILITADA" } });
       ForeignKeys.Add(new ModelForeignKey("FK_PROMOCION_TARJETA_HABILITADA_PROMOCION_TARJETA") { ReferencedTableName = "PROMOCION_TARJETA", 
         Columns = new List<ModelForeignKeyColumn>()
         {

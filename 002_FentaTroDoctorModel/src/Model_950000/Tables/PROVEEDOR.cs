@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -12,25 +11,25 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PROVEEDOR() : base("PROVEEDOR")
     {
-      Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 10, IsNullable = false } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1000, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_CPA01") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
       // The three ID_ASIENTO_MODELO_* columns are nullable, so a supplier may lack any model
       // entry, and each has its own foreign key and supporting index.
-      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
       // ID_CUENTA is nullable, so the foreign key on it only applies when a value is present.
-      Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PROVEEDOR") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Indexes.Add(new ModelIndex("PK_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PROVEEDOR" } });
+      Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PROVEEDOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Indexes.Add(new ModelIndex("PK_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PROVEEDOR" } });
       // Each foreign key column has its own non-unique index whose name ends in _FK, matching the
       // foreign key it supports.
-      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA" } });
-      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_CREDITO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_ASIENTO_MODELO_CREDITO" } });
-      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_DEBITO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_ASIENTO_MODELO_DEBITO" } });
-      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_FACTURA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_ASIENTO_MODELO_FACTURA" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_CREDITO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_MODELO_CREDITO" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_DEBITO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_MODELO_DEBITO" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_FACTURA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ASIENTO_MODELO_FACTURA" } });
       // PROVEEDOR_UK makes COD_CPA01 unique across suppliers, and the column is non-nullable.
-      Indexes.Add(new ModelIndex("PROVEEDOR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_CPA01" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CPA01" } });
       ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR_CUENTA") { ReferencedTableName = "CUENTA", 
         Columns = new List<ModelForeignKeyColumn>()
         {

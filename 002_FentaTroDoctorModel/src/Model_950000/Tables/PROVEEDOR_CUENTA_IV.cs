@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -13,17 +12,17 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PROVEEDOR_CUENTA_IV() : base("PROVEEDOR_CUENTA_IV")
     {
-      Columns.Add(new ModelColumn("COD_IVA02") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 10, IsNullable = false } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1000, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 8, IsNullable = false } );
-      Indexes.Add(new ModelIndex("PK_PROVEEDOR_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PROVEEDOR_CUENTA_IV" } });
-      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA" } });
+      Columns.Add(new ModelColumn("COD_IVA02") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false } );
+      Indexes.Add(new ModelIndex("PK_PROVEEDOR_CUENTA_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PROVEEDOR_CUENTA_IV" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA" } });
       // In spite of the _UK suffix, this index has IsUnique = false, so duplicate COD_IVA02 and
       // TIPO_CUENTA_IV pairs are allowed.
-      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_IV_UK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_IVA02", "TIPO_CUENTA_IV" } });
-      Indexes.Add(new ModelIndex("PROVEEDOR_TIPO_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "TIPO_CUENTA_IV" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_CUENTA_IV_UK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_IVA02", "TIPO_CUENTA_IV" } });
+      Indexes.Add(new ModelIndex("PROVEEDOR_TIPO_CUENTA_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_CUENTA_IV" } });
       // Foreign key names here do not follow the column names, so keep them exactly as they are
       // when comparing.
       ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR_CUENTA_IV") { ReferencedTableName = "CUENTA", 

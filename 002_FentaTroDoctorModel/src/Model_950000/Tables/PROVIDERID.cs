@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -12,11 +11,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PROVIDERID() : base("PROVIDERID")
     {
-      Columns.Add(new ModelColumn("TABLA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 128, IsNullable = false } );
-      Columns.Add(new ModelColumn("ULTIMOID") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("TABLA") { SystemTypeId = 167, MaxLength = 128, IsNullable = false } );
+      Columns.Add(new ModelColumn("ULTIMOID") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
       // The primary key spans both columns, so one TABLA value may appear with several ULTIMOID
       // values.
-      Indexes.Add(new ModelIndex("PK_PROVIDERID") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "TABLA", "ULTIMOID" } });
+      Indexes.Add(new ModelIndex("PK_PROVIDERID") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TABLA", "ULTIMOID" } });
     }
   }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -12,26 +11,26 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PTA01() : base("PTA01")
     {
-      Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 10, IsNullable = true } );
-      Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 38, IsNullable = false } );
-      Columns.Add(new ModelColumn("COD_TRABA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 38, IsNullable = false } );
-      Columns.Add(new ModelColumn("ESTA_TRABA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1, IsNullable = false } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = 167, MaxLength = 10, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false } );
+      Columns.Add(new ModelColumn("COD_TRABA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false } );
+      Columns.Add(new ModelColumn("ESTA_TRABA") { SystemTypeId = 167, MaxLength = 1, IsNullable = false } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
       // Times are kept as six-character varchar separate from the datetime columns, so the date
       // and the time of start and end are checked as separate columns.
-      Columns.Add(new ModelColumn("FIN_HTRABA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("FIN_TRABA") { SystemTypeId = (byte)SystemTypesIds.datetime, MaxLength = 8, IsNullable = true } );
-      Columns.Add(new ModelColumn("FUNC_TRABA") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PTA01") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("INI_HTRABA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("INI_TRABA") { SystemTypeId = (byte)SystemTypesIds.datetime, MaxLength = 8, IsNullable = true } );
+      Columns.Add(new ModelColumn("FIN_HTRABA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("FIN_TRABA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+      Columns.Add(new ModelColumn("FUNC_TRABA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PTA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("INI_HTRABA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("INI_TRABA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
       // text columns report MaxLength 16, the size of the pointer rather than the data.
-      Columns.Add(new ModelColumn("PAR_TRABA") { SystemTypeId = (byte)SystemTypesIds.text, MaxLength = 16, IsNullable = true } );
-      Columns.Add(new ModelColumn("RESU_TRABA") { SystemTypeId = (byte)SystemTypesIds.text, MaxLength = 16, IsNullable = true } );
+      Columns.Add(new ModelColumn("PAR_TRABA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true } );
+      Columns.Add(new ModelColumn("RESU_TRABA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true } );
       // No foreign keys are declared here, so COD_TAREA and COD_FRECU are not checked against
       // PTA02 or PTA03.
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_TRABA" } });
-      Indexes.Add(new ModelIndex("PK_PTA01") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PTA01" } });
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TRABA" } });
+      Indexes.Add(new ModelIndex("PK_PTA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PTA01" } });
     }
   }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -13,24 +12,24 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     public PTA02() : base("PTA02")
     {
       // ACT_TAREA is a non-nullable bit, while BORR_TAREA may be null.
-      Columns.Add(new ModelColumn("ACT_TAREA") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = false } );
-      Columns.Add(new ModelColumn("BORR_TAREA") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 38, IsNullable = false } );
-      Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 38, IsNullable = false } );
-      Columns.Add(new ModelColumn("DESC_TAREA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 100, IsNullable = true } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
-      Columns.Add(new ModelColumn("HOST") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 255, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PTA02") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("NOM_PROCE") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 255, IsNullable = true } );
-      Columns.Add(new ModelColumn("ORD_TAREA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("ACT_TAREA") { SystemTypeId = 104, MaxLength = 1, IsNullable = false } );
+      Columns.Add(new ModelColumn("BORR_TAREA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false } );
+      Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = 167, MaxLength = 38, IsNullable = false } );
+      Columns.Add(new ModelColumn("DESC_TAREA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("HOST") { SystemTypeId = 167, MaxLength = 255, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PTA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("NOM_PROCE") { SystemTypeId = 167, MaxLength = 255, IsNullable = true } );
+      Columns.Add(new ModelColumn("ORD_TAREA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
       // PAR_TAREA is text, so MaxLength 16 is the pointer size.
-      Columns.Add(new ModelColumn("PAR_TAREA") { SystemTypeId = (byte)SystemTypesIds.text, MaxLength = 16, IsNullable = true } );
-      Columns.Add(new ModelColumn("TIPO_PROCE") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 3, IsNullable = true } );
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_TAREA" } });
+      Columns.Add(new ModelColumn("PAR_TAREA") { SystemTypeId = 35, MaxLength = 16, IsNullable = true } );
+      Columns.Add(new ModelColumn("TIPO_PROCE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true } );
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TAREA" } });
       // IX_1 is non-unique, so many tasks may share a COD_TTARE, and no foreign key to PTA05 is
       // declared.
-      Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_TTARE" } });
-      Indexes.Add(new ModelIndex("PK_PTA02") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PTA02" } });
+      Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TTARE" } });
+      Indexes.Add(new ModelIndex("PK_PTA02") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PTA02" } });
     }
   }
 }

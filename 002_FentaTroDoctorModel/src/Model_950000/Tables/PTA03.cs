@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -12,44 +11,44 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PTA03() : base("PTA03")
     {
-      Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 10, IsNullable = false } );
-      Columns.Add(new ModelColumn("DESC_FRECU") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 100, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false } );
+      Columns.Add(new ModelColumn("DESC_FRECU") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
       // Only EJECUCION and VIG_SINFIN are required, and all the schedule detail columns are
       // nullable.
-      Columns.Add(new ModelColumn("ED_CADA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJE_R_CADA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("ED_CADA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_R_CADA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
       // Time-of-day values are six-character varchar, like the time columns in PTA01 and PTA04.
-      Columns.Add(new ModelColumn("EJE_R_HFIN") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJE_R_HINI") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJE_R_TIPO") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJE_TIPO") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJE_U_HORA") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("EJECUCION") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1, IsNullable = false } );
-      Columns.Add(new ModelColumn("EM_F_CADA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EM_F_DIA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EM_R_CADA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EM_R_DIA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EM_R_ORD") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("EM_TIPO") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_CADA") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_R_HFIN") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_R_HINI") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_R_TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJE_U_HORA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("EJECUCION") { SystemTypeId = 167, MaxLength = 1, IsNullable = false } );
+      Columns.Add(new ModelColumn("EM_F_CADA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EM_F_DIA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EM_R_CADA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EM_R_DIA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EM_R_ORD") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("EM_TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_CADA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
       // The seven ES_ bit columns are one nullable flag per weekday, DOM through SAB.
-      Columns.Add(new ModelColumn("ES_DOM") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_JUE") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_LUN") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_MAR") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_MIE") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_SAB") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("ES_VIE") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PTA03") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("ES_DOM") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_JUE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_LUN") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_MAR") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_MIE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_SAB") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("ES_VIE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PTA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
       // VIG_INI and VIG_FIN are nullable datetimes, and VIG_SINFIN is a separate required bit.
-      Columns.Add(new ModelColumn("VIG_FIN") { SystemTypeId = (byte)SystemTypesIds.datetime, MaxLength = 8, IsNullable = true } );
-      Columns.Add(new ModelColumn("VIG_INI") { SystemTypeId = (byte)SystemTypesIds.datetime, MaxLength = 8, IsNullable = true } );
+      Columns.Add(new ModelColumn("VIG_FIN") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
+      Columns.Add(new ModelColumn("VIG_INI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true } );
       // The model only checks the columns' types and nullability, not any rule that joins
       // VIG_SINFIN to VIG_FIN.
-      Columns.Add(new ModelColumn("VIG_SINFIN") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = false } );
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_FRECU" } });
-      Indexes.Add(new ModelIndex("PK_PTA03") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PTA03" } });
+      Columns.Add(new ModelColumn("VIG_SINFIN") { SystemTypeId = 104, MaxLength = 1, IsNullable = false } );
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FRECU" } });
+      Indexes.Add(new ModelIndex("PK_PTA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PTA03" } });
     }
   }
 }

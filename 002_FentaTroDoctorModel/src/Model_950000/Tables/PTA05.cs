@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -12,14 +11,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public PTA05() : base("PTA05")
     {
-      Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 38, IsNullable = false } );
-      Columns.Add(new ModelColumn("DESC_TTARE") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 100, IsNullable = true } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_PTA05") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("COD_TTARE") { SystemTypeId = 167, MaxLength = 38, IsNullable = false } );
+      Columns.Add(new ModelColumn("DESC_TTARE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_PTA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
       // IX_0 keeps COD_TTARE unique, even though PTA02 refers to it without a declared foreign
       // key.
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "COD_TTARE" } });
-      Indexes.Add(new ModelIndex("PK_PTA05") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_PTA05" } });
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TTARE" } });
+      Indexes.Add(new ModelIndex("PK_PTA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_PTA05" } });
     }
   }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -14,14 +13,14 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     {
       // HAS_NUMERO is a smallint here but a decimal in RANGO_MATRIZ, and there is no DES_NUMERO
       // column.
-      Columns.Add(new ModelColumn("HAS_NUMERO") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = false } );
-      Columns.Add(new ModelColumn("ID_MATRIZ_SUELDO") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
-      Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = (byte)SystemTypesIds.@decimal, MaxLength = 13, IsNullable = false } );
-      Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = (byte)SystemTypesIds.@decimal, MaxLength = 13, IsNullable = true } );
-      Indexes.Add(new ModelIndex("MATRIZ_SUELDO_RANGOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypeId.NonclusteredIndex, Columns = new List<string> { "ID_MATRIZ_SUELDO" } });
+      Columns.Add(new ModelColumn("HAS_NUMERO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false } );
+      Columns.Add(new ModelColumn("ID_MATRIZ_SUELDO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = 106, MaxLength = 13, IsNullable = false } );
+      Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true } );
+      Indexes.Add(new ModelIndex("MATRIZ_SUELDO_RANGOS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MATRIZ_SUELDO" } });
       // The key is ID_MATRIZ_SUELDO plus HAS_NUMERO, so each upper bound is unique within a
       // matrix.
-      Indexes.Add(new ModelIndex("PK_RANGO_MATRIZ_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_MATRIZ_SUELDO", "HAS_NUMERO" } });
+      Indexes.Add(new ModelIndex("PK_RANGO_MATRIZ_SUELDO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_MATRIZ_SUELDO", "HAS_NUMERO" } });
       // The foreign key name is cut short as SUELD, and it must match the live database exactly.
       ForeignKeys.Add(new ModelForeignKey("FK_RANGO_MATRIZ_SUELD_MATRIZ_SUELDO_RANGO_MATRIZ_SUELDO") { ReferencedTableName = "MATRIZ_SUELDO", 
         Columns = new List<ModelForeignKeyColumn>()

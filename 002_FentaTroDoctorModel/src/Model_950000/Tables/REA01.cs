@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using FentaTro.CrossCutting.Contracts;
 
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
@@ -13,20 +12,20 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
   {
     public REA01() : base("REA01")
     {
-      Columns.Add(new ModelColumn("COD_RELOJ") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("COD_RELOJ") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
       // DESVIO, EXTRAS_1 and EXTRAS_2 are short varchar fields, not numeric columns.
-      Columns.Add(new ModelColumn("DESVIO") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 4, IsNullable = true } );
-      Columns.Add(new ModelColumn("DETECTA_FI") { SystemTypeId = (byte)SystemTypesIds.bit, MaxLength = 1, IsNullable = true } );
+      Columns.Add(new ModelColumn("DESVIO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true } );
+      Columns.Add(new ModelColumn("DETECTA_FI") { SystemTypeId = 104, MaxLength = 1, IsNullable = true } );
       // DIRECTORIO allows up to 60 characters, and every column except the key is nullable.
-      Columns.Add(new ModelColumn("DIRECTORIO") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 60, IsNullable = true } );
-      Columns.Add(new ModelColumn("EXTRAS_1") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("EXTRAS_2") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 6, IsNullable = true } );
-      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 20, IsNullable = true } );
-      Columns.Add(new ModelColumn("ID_REA01") { SystemTypeId = (byte)SystemTypesIds.@int, MaxLength = 4, IsNullable = false } );
+      Columns.Add(new ModelColumn("DIRECTORIO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true } );
+      Columns.Add(new ModelColumn("EXTRAS_1") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("EXTRAS_2") { SystemTypeId = 167, MaxLength = 6, IsNullable = true } );
+      Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true } );
+      Columns.Add(new ModelColumn("ID_REA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
       // INTERVALO is a nullable smallint.
-      Columns.Add(new ModelColumn("INTERVALO") { SystemTypeId = (byte)SystemTypesIds.smallint, MaxLength = 2, IsNullable = true } );
-      Columns.Add(new ModelColumn("NOM_EMPRES") { SystemTypeId = (byte)SystemTypesIds.varchar, MaxLength = 40, IsNullable = true } );
-      Indexes.Add(new ModelIndex("PK_REA01") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypeId.ClusteredIndex, Columns = new List<string> { "ID_REA01" } });
+      Columns.Add(new ModelColumn("INTERVALO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true } );
+      Columns.Add(new ModelColumn("NOM_EMPRES") { SystemTypeId = 167, MaxLength = 40, IsNullable = true } );
+      Indexes.Add(new ModelIndex("PK_REA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA01" } });
     }
   }
 }

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Expected schema for table SBA41. The checking tool compares a live database against these

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Expected schema for table SBA42. Its natural key is MED_PAGO, and ID_SBA42 is the surrogate

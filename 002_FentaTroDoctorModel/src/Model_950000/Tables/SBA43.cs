@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Expected schema for table SBA43. Its natural key is the three-character TIPO_MONE, and

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Expected schema for table SBA50. None of its secondary indexes is unique, so duplicate card

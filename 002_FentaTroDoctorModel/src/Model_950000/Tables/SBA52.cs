@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Expected schema for table SBA52. COD_CTA is required here and unique through IX_0, whereas

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static FentaTro.Framework.Constants.Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -22,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "SELECCIONADO_POR"

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static FentaTro.Framework.Constants.Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -185,7 +184,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_COMUNA"
@@ -196,7 +195,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SERVICIO_EVENTUAL"
@@ -209,7 +208,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_SERVICIO_EVENTUAL"

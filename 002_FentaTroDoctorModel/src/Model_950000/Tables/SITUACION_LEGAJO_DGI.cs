@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static FentaTro.Framework.Constants.Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -55,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_SITUACION_LEGAJO_DGI"
@@ -66,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_SITUACION_LEGAJO_DGI"

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static FentaTro.Framework.Constants.Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -84,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_ARTICU",
@@ -96,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_INSUMO"
@@ -109,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_ARTICU",
@@ -122,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_STA03"

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static FentaTro.Framework.Constants.Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
@@ -90,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TCOMP_IN_S",
@@ -107,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_ARTICU",
@@ -120,7 +119,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "N_SERIE",
@@ -133,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_DEPOSI",
@@ -146,7 +145,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_STA07"

@@ -68,12 +68,12 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("VALORI_POR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
             // IX_0 is unique but not the primary key. It enforces one row per COD_PERFIL on top of
             // the surrogate key.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL"}});
             // IX_1 on DESCRIPCIO is not unique, so two profiles may share a description.
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"DESCRIPCIO"}});
             // The primary key is the only clustered index. A table can hold just one, so no other
             // index here may be declared clustered.
-            Indexes.Add(new ModelIndex("PK_STA110"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA110"}});
+            Indexes.Add(new ModelIndex("PK_STA110"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA110"}});
         }
     }
 }

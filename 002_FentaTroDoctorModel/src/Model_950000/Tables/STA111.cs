@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // IX_0 and IX_1 cover the same pair in opposite orders, so lookups can start from
             // either column. Both are unique, so a given profile and user pair appears at most
             // once.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL", "USUARIO"}});
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"USUARIO", "COD_PERFIL"}});
-            Indexes.Add(new ModelIndex("PK_STA111"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA111"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL", "USUARIO"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"USUARIO", "COD_PERFIL"}});
+            Indexes.Add(new ModelIndex("PK_STA111"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA111"}});
         }
     }
 }

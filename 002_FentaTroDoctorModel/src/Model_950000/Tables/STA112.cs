@@ -13,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ID_STA112"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // The same pair is indexed in both orders, and both indexes are unique. A null
             // COD_MODELO therefore counts once per profile.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL", "COD_MODELO"}});
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_MODELO", "COD_PERFIL"}});
-            Indexes.Add(new ModelIndex("PK_STA112"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA112"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_PERFIL", "COD_MODELO"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_MODELO", "COD_PERFIL"}});
+            Indexes.Add(new ModelIndex("PK_STA112"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA112"}});
         }
     }
 }

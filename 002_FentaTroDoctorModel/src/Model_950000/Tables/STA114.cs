@@ -27,16 +27,16 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = false});
             // IX_0 is the non-unique prefix of IX_1 without HORA. It appears as its own index, so
             // a live database needs both.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "FECHA"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "FECHA"}});
             // IX_1 is unique across the voucher key plus FECHA and HORA. Two rows for the same
             // voucher therefore need different date or time values.
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "FECHA", "HORA"}});
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "TIPO", "USUARIO"}});
-            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"T_COMP", "T_MOVIM"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "FECHA", "HORA"}});
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_MOVIM", "T_COMP", "N_COMP", "TIPO", "USUARIO"}});
+            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_COMP", "T_MOVIM"}});
             // IX_4 leads with FECHA so that date-range scans can use it. The voucher columns
             // follow in the same order as in IX_0.
-            Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"FECHA", "T_MOVIM", "T_COMP", "N_COMP"}});
-            Indexes.Add(new ModelIndex("PK_STA114"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA114"}});
+            Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA", "T_MOVIM", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("PK_STA114"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA114"}});
         }
     }
 }

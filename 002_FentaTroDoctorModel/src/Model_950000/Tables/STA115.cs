@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ESCALA_2"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
             Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
             Columns.Add(new ModelColumn("ID_STA115"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_PLANTI"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_PLANTI"}});
             // The description index is not unique, so duplicate descriptions are allowed.
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"DES_PLANTI"}});
-            Indexes.Add(new ModelIndex("PK_STA115"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA115"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"DES_PLANTI"}});
+            Indexes.Add(new ModelIndex("PK_STA115"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA115"}});
         }
     }
 }

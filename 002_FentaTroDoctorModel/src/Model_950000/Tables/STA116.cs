@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("VALOR_2"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
             // IX_0 is not unique. Repeated COD_PLANTI, VALOR_1 and VALOR_2 combinations are
             // therefore allowed, and only ID_STA116 tells them apart.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_PLANTI", "VALOR_1", "VALOR_2"}});
-            Indexes.Add(new ModelIndex("PK_STA116"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA116"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_PLANTI", "VALOR_1", "VALOR_2"}});
+            Indexes.Add(new ModelIndex("PK_STA116"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA116"}});
         }
     }
 }

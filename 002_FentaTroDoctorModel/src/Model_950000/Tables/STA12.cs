@@ -24,8 +24,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("PRECIO_S_L"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             Columns.Add(new ModelColumn("PRECIO_U_E"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             Columns.Add(new ModelColumn("PRECIO_U_L"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.NonClustered, Columns = new System.Collections.Generic.List<string>{"COD_ARTICU"}});
-            Indexes.Add(new ModelIndex("PK_STA12"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_STA12"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_STA12"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_STA12"}});
         }
     }
 }

@@ -1,7 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950000.Tables {
-    using FentaTro.Doctor.Common;
     using System.Collections.Generic;
-    using FentaTro.Doctor.Common.Resources;
 
     /// <summary>
     /// Expected layout of table SUA29. Each entry mirrors a catalog row of the live table, so a
@@ -210,7 +208,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables {
             this.Indexes.Add(new ModelIndex("IX_0") {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Doctor.Model.ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_REP" }
             });
 
@@ -219,7 +217,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables {
             this.Indexes.Add(new ModelIndex("PK_SUA29") {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Doctor.Model.ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_SUA29" }
             });
         }

@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // 52 is smallint (2 bytes). The foreign key column name is the same as the referenced
             // table's name and column.
             Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("PK_SUBTIPO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<String>() { "COD_SUBTIPO" } });
-            Indexes.Add(new ModelIndex("TIPO_SUBTIPO_CONCEPTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "TIPO_CONCEPTO" } });
+            Indexes.Add(new ModelIndex("PK_SUBTIPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "COD_SUBTIPO" } });
+            Indexes.Add(new ModelIndex("TIPO_SUBTIPO_CONCEPTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "TIPO_CONCEPTO" } });
             // Every subtipo must belong to an existing TIPO_CONCEPTO.
             ForeignKeys.Add(new ModelForeignKey("FK_SUBTIPO_TIPO_SUBTIPO_CONCEP_TIPO_CONCEPTO") { ReferencedTableName = "TIPO_CONCEPTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="TIPO_CONCEPTO", ReferencedColumnName = "TIPO_CONCEPTO" }  } });
         }

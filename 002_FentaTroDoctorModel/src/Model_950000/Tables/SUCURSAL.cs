@@ -41,15 +41,15 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
             // IX_0 and SUCURSAL_UK both enforce uniqueness of NRO_SUCURSAL. Both are expected, so
             // removing either makes the checker report a missing index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "NRO_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "NRO_SUCURSAL" } });
             // Not unique: two branches may share a description.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "DESC_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DESC_SUCURSAL" } });
             // IX_2 duplicates the primary key's uniqueness on ID_SUCURSAL and is still part of the
             // expected model.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "ID_SUCURSAL" } });
-            Indexes.Add(new ModelIndex("PK_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<String>() { "ID_SUCURSAL" } });
-            Indexes.Add(new ModelIndex("PROVINCIA_SUCURSAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "ID_PROVINCIA" } });
-            Indexes.Add(new ModelIndex("SUCURSAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<String>() { "NRO_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("PK_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("PROVINCIA_SUCURSAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("SUCURSAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "NRO_SUCURSAL" } });
             ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_SUCURSAL") { ReferencedTableName = "PROVINCIA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_PROVINCIA", ReferencedColumnName = "ID_PROVINCIA" }  } });
         }
     }    

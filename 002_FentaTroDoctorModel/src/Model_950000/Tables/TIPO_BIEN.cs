@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         /// The table name passed to the base class must match the database table name exactly,
         /// because it is how this model is paired with the real table.
         /// </summary>
-        public TIPO_BIEN() : base(tableName: "TIPO_BIEN")
+        public TIPO_BIEN() : base("TIPO_BIEN")
         {
             // SystemTypeId follows SQL Server's sys.types ids: 167 is varchar, 175 is char, 56 is
             // int and 60 is money. MaxLength is in bytes, as sys.columns reports it, so a

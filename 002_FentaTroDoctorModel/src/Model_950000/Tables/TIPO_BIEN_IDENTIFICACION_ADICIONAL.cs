@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// </summary>
     public class TIPO_BIEN_IDENTIFICACION_ADICIONAL : ModelTable
     {
-        public TIPO_BIEN_IDENTIFICACION_ADICIONAL() : base(tableName: "TIPO_BIEN_IDENTIFICACION_ADICIONAL")
+        public TIPO_BIEN_IDENTIFICACION_ADICIONAL() : base("TIPO_BIEN_IDENTIFICACION_ADICIONAL")
         {
             // Both columns are NOT NULL, as primary key columns must be.
             Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });

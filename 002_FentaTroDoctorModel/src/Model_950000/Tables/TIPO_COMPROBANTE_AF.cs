@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// </summary>
     public class TIPO_COMPROBANTE_AF : ModelTable
     {
-        public TIPO_COMPROBANTE_AF() : base(tableName: "TIPO_COMPROBANTE_AF")
+        public TIPO_COMPROBANTE_AF() : base("TIPO_COMPROBANTE_AF")
         {
             // The char(1) columns CLASE_ASIENTO_TENENCIA, EDITA_ASIENTO_MODELO, GENERA_ASIENTO_AF
             // and HABILITADO are all NOT NULL.

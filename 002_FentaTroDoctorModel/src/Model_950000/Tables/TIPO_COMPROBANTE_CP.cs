@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// </summary>
     public class TIPO_COMPROBANTE_CP : ModelTable
     {
-        public TIPO_COMPROBANTE_CP() : base(tableName: "TIPO_COMPROBANTE_CP")
+        public TIPO_COMPROBANTE_CP() : base("TIPO_COMPROBANTE_CP")
         {
             // This is the business code, NOT NULL and unique through TIPO_COMPROBANTE_CP_UK.
             // ID_TIPO_COMPROBANTE_CP is the clustered primary key.

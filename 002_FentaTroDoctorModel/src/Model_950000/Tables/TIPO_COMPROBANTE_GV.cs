@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// </summary>
     public class TIPO_COMPROBANTE_GV : ModelTable
     {
-        public TIPO_COMPROBANTE_GV() : base(tableName: "TIPO_COMPROBANTE_GV")
+        public TIPO_COMPROBANTE_GV() : base("TIPO_COMPROBANTE_GV")
         {
             // This is the business code, NOT NULL and unique through TIPO_COMPROBANTE_GV_UK. The
             // clustered primary key is the int column ID_TIPO_COMPROBANTE_GV.

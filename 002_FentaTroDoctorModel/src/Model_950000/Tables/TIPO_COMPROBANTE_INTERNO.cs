@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
     /// </summary>
     public class TIPO_COMPROBANTE_INTERNO : ModelTable
     {
-        public TIPO_COMPROBANTE_INTERNO() : base(tableName: "TIPO_COMPROBANTE_INTERNO")
+        public TIPO_COMPROBANTE_INTERNO() : base("TIPO_COMPROBANTE_INTERNO")
         {
             // This is a varchar(3) reference to MODULO.COD_MODULO and is NOT NULL, so every
             // internal type belongs to one module.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Model;
 
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {

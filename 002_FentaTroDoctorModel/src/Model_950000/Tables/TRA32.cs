@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Net.Http.Headers;
-using FentaTro.Doctor.Model.Model_950000.Columns;
-using FentaTro.Doctor.Model.Model_950000.Indexes;
 namespace FentaTro.Doctor.Model.Model_950000.Tables
 {
     /// <summary>

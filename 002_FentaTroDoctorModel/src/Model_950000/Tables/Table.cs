@@ -27,10 +27,10 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // Key column order is ID_LEGAJO, ANIO_VACACION, DESFE_VACACION, not the alphabetical
             // order in which the columns are listed. A comparison against a live index that checks
             // column order depends on this list order.
-            Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_LEGAJO","ANIO_VACACION","DESFE_VACACION" }});
+            Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_LEGAJO","ANIO_VACACION","DESFE_VACACION" }});
             // This index covers the first two key columns in the same order, matching the
             // two-column foreign key to SALDO_VACACION below.
-            Indexes.Add(new ModelIndex("SALDO_VACACIONES_PLANIFICACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_LEGAJO","ANIO_VACACION" }});
+            Indexes.Add(new ModelIndex("SALDO_VACACIONES_PLANIFICACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_LEGAJO","ANIO_VACACION" }});
             // Both columns must match a SALDO_VACACION row, so a vacation plan can only exist for
             // a year that already has a balance row for that employee file.
             ForeignKeys.Add(new ModelForeignKey("FK_PLANIFICACION_VACA_SALDO_VACACIONES_PL_SALDO_VACACION"){ReferencedTableName = "SALDO_VACACION", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ANIO_VACACION", ReferencedColumnName = "ANIO_VACACION"},new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
@@ -52,8 +52,8 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("PLANTILLA"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
             // Index names like IX_0 recur in other tables here, so an index is identified by its
             // name together with its table, not by its name alone.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "NOMBRE" }});
-            Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PLANTILLA_CONCILIACION_CUPONES" }});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NOMBRE" }});
+            Indexes.Add(new ModelIndex("PK_PLANTILLA_CONCILIACION_CUPO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PLANTILLA_CONCILIACION_CUPONES" }});
         }
     }
     
@@ -73,11 +73,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // always carries two amounts.
             Columns.Add(new ModelColumn("IMP_PLAN_OS"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("UF_PLAN_OS"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
-            Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_OBRA_SOCIAL" }});
-            Indexes.Add(new ModelIndex("PK_PLAN_OS"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PLAN_OS" }});
+            Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_OBRA_SOCIAL" }});
+            Indexes.Add(new ModelIndex("PK_PLAN_OS"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PLAN_OS" }});
             // COD_PLAN_OS is unique only within one ID_OBRA_SOCIAL, so the same code may appear
             // under different OBRA_SOCIAL rows.
-            Indexes.Add(new ModelIndex("PLAN_OS_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_OBRA_SOCIAL","COD_PLAN_OS" }});
+            Indexes.Add(new ModelIndex("PLAN_OS_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_OBRA_SOCIAL","COD_PLAN_OS" }});
             ForeignKeys.Add(new ModelForeignKey("FK_PLAN_OS_OSOCIAL_PLANES_OBRA_SOCIAL"){ReferencedTableName = "OBRA_SOCIAL", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_OBRA_SOCIAL", ReferencedColumnName = "ID_OBRA_SOCIAL"}}});
         }
     }
@@ -99,9 +99,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
             // The unique index makes COD_PLAN_TARJETA a second identifier besides ID_PLAN_TARJETA.
             // The index on DESC_PLAN_TARJETA allows duplicates.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "COD_PLAN_TARJETA" }});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESC_PLAN_TARJETA" }});
-            Indexes.Add(new ModelIndex("PK_PLAN_TARJETA"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PLAN_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PLAN_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESC_PLAN_TARJETA" }});
+            Indexes.Add(new ModelIndex("PK_PLAN_TARJETA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PLAN_TARJETA" }});
         }
     }
     
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         {
 
             Columns.Add(new ModelColumn("PREFIJO_BIEN"){SystemTypeId = 167, MaxLength = 25, IsNullable = false});
-            Indexes.Add(new ModelIndex("PK_PREFIJO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "PREFIJO_BIEN" }});
+            Indexes.Add(new ModelIndex("PK_PREFIJO_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "PREFIJO_BIEN" }});
         }
     }
     
@@ -139,11 +139,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("TIPO_CARGA_PRESUPUESTO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
             Columns.Add(new ModelColumn("TIPO_IMPORTE_PRESUPUESTO"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
             Columns.Add(new ModelColumn("TIPO_PERIODICIDAD"){SystemTypeId = 167, MaxLength = 30, IsNullable = false});
-            Indexes.Add(new ModelIndex("EJERCICIO_PRESUP_IMPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_EJERCICIO" }});
-            Indexes.Add(new ModelIndex("MONEDA_PRESUPUESTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_MONEDA" }});
-            Indexes.Add(new ModelIndex("PK_PRESUPUESTO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
+            Indexes.Add(new ModelIndex("EJERCICIO_PRESUP_IMPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_EJERCICIO" }});
+            Indexes.Add(new ModelIndex("MONEDA_PRESUPUESTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MONEDA" }});
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
             // COD_PRESUPUESTO is unique across all exercises, not per ID_EJERCICIO.
-            Indexes.Add(new ModelIndex("PRESUPUESTO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "COD_PRESUPUESTO" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PRESUPUESTO" }});
             ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUESTO_EJERCICIO_PRESUPUES_EJERCICIO"){ReferencedTableName = "EJERCICIO", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_EJERCICIO", ReferencedColumnName = "ID_EJERCICIO"}}});
             ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUESTO_MONEDA_PRESUPUESTO_MONEDA_CONTABLE"){ReferencedTableName = "MONEDA_CONTABLE", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"}}});
         }
@@ -162,11 +162,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ID_PRESUPUESTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_PRESUPUESTO_COMPONENTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-            Indexes.Add(new ModelIndex("COMPONENTE_PRESUPUESTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
-            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PRESUPUESTO_COMPONENTE" }});
+            Indexes.Add(new ModelIndex("COMPONENTE_PRESUPUESTO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PRESUPUESTO_COMPONENTE" }});
             // CLASSGUID is unique across the whole table, not per ID_PRESUPUESTO, so the same
             // value cannot be reused under a second budget.
-            Indexes.Add(new ModelIndex("PRESUPUESTO_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "CLASSGUID" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "CLASSGUID" }});
             ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUESTO_COMPON_COMPONENTE_PRESUPUE_PRESUPUESTO"){ReferencedTableName = "PRESUPUESTO", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_PRESUPUESTO", ReferencedColumnName = "ID_PRESUPUESTO"}}});
         }
     }
@@ -191,13 +191,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("SALDO_ACREEDOR_PRESUPUESTO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("SALDO_DEUDOR_ACUMULADO_PRESUPUESTO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("SALDO_DEUDOR_PRESUPUESTO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
-            Indexes.Add(new ModelIndex("CTA_PRESUP_IMPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_CUENTA" }});
-            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_IMPORTE"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PRESUPUESTO_IMPORTE" }});
-            Indexes.Add(new ModelIndex("PRESUPUESTO_PER_IMP_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO" }});
+            Indexes.Add(new ModelIndex("CTA_PRESUP_IMPORTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA" }});
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_IMPORTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PRESUPUESTO_IMPORTE" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_PER_IMP_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO" }});
             // This unique pair allows at most one row per ID_PRESUPUESTO_PERIODO and ID_CUENTA.
             // The separate PRESUPUESTO_PER_IMP_FK index covers the same leading column without
             // uniqueness.
-            Indexes.Add(new ModelIndex("PRESUPUESTO_RUBRO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO","ID_CUENTA" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_RUBRO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO","ID_CUENTA" }});
             // The short name FK_PRESUPUE_PERIODO does not follow the longer naming pattern of the
             // other foreign keys. A name-based comparison has to use it as written.
             ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUE_PERIODO"){ReferencedTableName = "PRESUPUESTO_PERIODO", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_PRESUPUESTO_PERIODO", ReferencedColumnName = "ID_PRESUPUESTO_PERIODO"}}});
@@ -221,11 +221,11 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ID_PRESUPUESTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_PRESUPUESTO_PERIODO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("NRO_PERIODO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_PERIODO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO" }});
-            Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_PERIODO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PRESUPUESTO_PERIODO" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PRESUPUESTO" }});
             // Despite the UK suffix, this index is declared non-unique, so a live database must
             // not have it unique to match. The pair ID_PRESUPUESTO, NRO_PERIODO may repeat.
-            Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_UK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_PRESUPUESTO","NRO_PERIODO" }});
+            Indexes.Add(new ModelIndex("PRESUPUESTO_PERIODO_UK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PRESUPUESTO","NRO_PERIODO" }});
             // The name FK_PRESUPUE_PRESUPUE is shortened like FK_PRESUPUE_PERIODO and must be
             // matched exactly as written.
             ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUE_PRESUPUE"){ReferencedTableName = "PRESUPUESTO", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_PRESUPUESTO", ReferencedColumnName = "ID_PRESUPUESTO"}}});
@@ -251,13 +251,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_PREV_ANORMALIDAD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-            Indexes.Add(new ModelIndex("CONCEPTO_PREV_ANOR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_CONCEPTO_JUSTIFICACION" }});
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_ANORM_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_LEGAJO" }});
-            Indexes.Add(new ModelIndex("PK_PREV_ANORMALIDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PREV_ANORMALIDAD" }});
+            Indexes.Add(new ModelIndex("CONCEPTO_PREV_ANOR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CONCEPTO_JUSTIFICACION" }});
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_ANORM_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_LEGAJO" }});
+            Indexes.Add(new ModelIndex("PK_PREV_ANORMALIDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PREV_ANORMALIDAD" }});
             // Uniqueness includes ID_PREV_ANORMALIDAD, which is already unique on its own, so this
             // never rejects a row. Its column order start date, start hour, employee file supports
             // ordered reads.
-            Indexes.Add(new ModelIndex("PREV_ANORMALIDAD_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESFE_PREV_ANORMALIDAD","DESHS_PREV_ANORMALIDAD","ID_LEGAJO","ID_PREV_ANORMALIDAD" }});
+            Indexes.Add(new ModelIndex("PREV_ANORMALIDAD_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_PREV_ANORMALIDAD","DESHS_PREV_ANORMALIDAD","ID_LEGAJO","ID_PREV_ANORMALIDAD" }});
             ForeignKeys.Add(new ModelForeignKey("FK_PREV_ANORMALIDAD_CONCEPTO_PREV_ANOR_CONCEPTO_JUSTIFICA"){ReferencedTableName = "CONCEPTO_JUSTIFICACION", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION"}}});
             // The referenced table is LEGAJO_RE, not a table named LEGAJO.
             ForeignKeys.Add(new ModelForeignKey("FK_PREV_ANORMALIDAD_LEGAJO_RESU_PREV_AN_LEGAJO_RE"){ReferencedTableName = "LEGAJO_RE", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
@@ -280,12 +280,12 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("ID_PREV_AUSENCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
             Columns.Add(new ModelColumn("ORIGEN_PREV_AUSENCIA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
-            Indexes.Add(new ModelIndex("CONCEPTO_PREV_AUS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_CONCEPTO_JUSTIFICACION" }});
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_AUS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_LEGAJO" }});
-            Indexes.Add(new ModelIndex("PK_PREV_AUSENCIA"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PREV_AUSENCIA" }});
+            Indexes.Add(new ModelIndex("CONCEPTO_PREV_AUS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CONCEPTO_JUSTIFICACION" }});
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_PREV_AUS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_LEGAJO" }});
+            Indexes.Add(new ModelIndex("PK_PREV_AUSENCIA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PREV_AUSENCIA" }});
             // As in PREV_ANORMALIDAD, the primary key column makes this unique index accept any
             // row. It orders rows by start date and then by employee file.
-            Indexes.Add(new ModelIndex("PREV_AUSENCIA_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESFE_PREV_AUSENCIA","ID_LEGAJO","ID_PREV_AUSENCIA" }});
+            Indexes.Add(new ModelIndex("PREV_AUSENCIA_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_PREV_AUSENCIA","ID_LEGAJO","ID_PREV_AUSENCIA" }});
             ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_CONCEPTO_PREV_AUS_CONCEPTO_JUSTIFICA"){ReferencedTableName = "CONCEPTO_JUSTIFICACION", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION"}}});
             ForeignKeys.Add(new ModelForeignKey("FK_PREV_AUSENCIA_LEGAJO_RESU_PREV_AU_LEGAJO_RE"){ReferencedTableName = "LEGAJO_RE", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
         }
@@ -301,7 +301,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
 
             Columns.Add(new ModelColumn("DESC_PROCESO"){SystemTypeId = 167, MaxLength = 255, IsNullable = false});
             Columns.Add(new ModelColumn("ID_PROCESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-            Indexes.Add(new ModelIndex("PK_PROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PROCESO" }});
+            Indexes.Add(new ModelIndex("PK_PROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PROCESO" }});
         }
     }
     
@@ -345,15 +345,15 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             Columns.Add(new ModelColumn("PORC_RECARGO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             Columns.Add(new ModelColumn("PORC_REINTEGRO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             Columns.Add(new ModelColumn("TIPO_APLICACION"){SystemTypeId = 175, MaxLength = 1, IsNullable = true});
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "COD_PROMOCION_TARJETA" }});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESC_PROMOCION_TARJETA" }});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "ID_BANCO" }});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PROMOCION_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESC_PROMOCION_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BANCO" }});
             // IX_3 is a leading prefix of both IX_4 and IX_5, yet all three are expected to exist
             // and must each be present in a live database.
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESFE_VIGENCIA" }});
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESFE_VIGENCIA","COD_PROMOCION_TARJETA" }});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Noclustered, Columns = new List<string>(){ "DESFE_VIGENCIA","DESC_PROMOCION_TARJETA" }});
-            Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>(){ "ID_PROMOCION_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA" }});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA","COD_PROMOCION_TARJETA" }});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_VIGENCIA","DESC_PROMOCION_TARJETA" }});
+            Indexes.Add(new ModelIndex("PK_PROMOCION_TARJETA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_PROMOCION_TARJETA" }});
             ForeignKeys.Add(new ModelForeignKey("FK_BANCO_PROMOCION_TARJETA"){ReferencedTableName = "BANCO", Columns= new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_BANCO", ReferencedColumnName = "ID_BANCO"}}});
         }
     }
