@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TordeRio.FentaTro.Models;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -18,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("ID_ACTIVIDAD_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
             // The code is unique on its own, apart from the clustered ID key.
-            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_ACTIVIDAD_DGI"}});
-            Indexes.Add(new ModelIndex("PK_ACTIVIDAD_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACTIVIDAD_DGI"}});
+            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ACTIVIDAD_DGI"}});
+            Indexes.Add(new ModelIndex("PK_ACTIVIDAD_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACTIVIDAD_DGI"}});
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TordeRio.FentaTro.Models;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -20,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
             Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-            Indexes.Add(new ModelIndex("ACTIVIDAD_LEGAJO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_ACTIVIDAD_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("PK_ACTIVIDAD_LEGAJO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("ACTIVIDAD_LEGAJO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ACTIVIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("PK_ACTIVIDAD_LEGAJO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"}});
         }
     }
 }

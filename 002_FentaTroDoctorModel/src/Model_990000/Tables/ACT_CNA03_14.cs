@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TordeRio.FentaTro.Models;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -24,11 +23,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
             // Unique on N_ASIENTO, separate from the clustered ID key. Inserting a repeated entry
             // number fails.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_ASIENTO"}});
             // Non-unique, so many entries may share a date.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_VAL"}});
-            Indexes.Add(new ModelIndex("PK_ACT_CNA03_14"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACT_CNA03_14"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_VAL"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_14"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACT_CNA03_14"}});
         }
     }
 }

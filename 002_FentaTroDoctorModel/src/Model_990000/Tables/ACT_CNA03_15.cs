@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TordeRio.FentaTro.Models;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -23,12 +22,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = false});
             // TIPO is varchar(1), not char: type 167 rather than 175.
             Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"N_ASIENTO"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_VAL"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_VAL"}});
             // Clustered primary key on the int ID. Only one clustered index per table is allowed,
             // so the others stay NonClustered.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA03_15"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACT_CNA03_15"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_15"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACT_CNA03_15"}});
         }
     }
 }

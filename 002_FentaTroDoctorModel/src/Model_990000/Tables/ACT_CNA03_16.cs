@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TordeRio.FentaTro.Models;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -24,11 +23,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
             // The IX_0 to IX_2 names repeat in every entry table. SQL Server scopes index names to
             // their own table.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"N_ASIENTO"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_VAL"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_AS", "N_ASIENTO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_VAL"}});
             // Clustered int key. N_ASIENTO stays unique separately through IX_0.
-            Indexes.Add(new ModelIndex("PK_ACT_CNA03_16"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>{"ID_ACT_CNA03_16"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA03_16"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ACT_CNA03_16"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.BusinessLogic.Models;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -57,20 +56,20 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The order of the listed columns is the key order of the index. Reordering them
 			// describes a different index.
-			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX")        { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "NRO_ASIENTO_ANALITICO", "ASIENTO_EXTRACONTABLE", "FECHA_ASIENTO", "ORIGEN_ASIENTO", "CLASE_ASIENTO", "ID_TIPO_ASIENTO", "ESTADO_ASIENTO_ANALITICO" } });
-			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX2")       { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "FECHA_ASIENTO", "NRO_ASIENTO_ANALITICO", "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX")        { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "NRO_ASIENTO_ANALITICO", "ASIENTO_EXTRACONTABLE", "FECHA_ASIENTO", "ORIGEN_ASIENTO", "CLASE_ASIENTO", "ID_TIPO_ASIENTO", "ESTADO_ASIENTO_ANALITICO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX2")       { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "FECHA_ASIENTO", "NRO_ASIENTO_ANALITICO", "ID_ASIENTO_ANALITICO_CN" } });
 			// Supports the self-referencing foreign key. Looking up the reversals of an entry then
 			// avoids a table scan.
-			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_REVERSION_FK")  { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_REVERSION_ANALITICO" } });
-			Indexes.Add(new ModelIndex("ASIENTO_INT_ANALITICO_UK")        { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NRO_INTERNO_ANALITICO" } });
-			Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_ANALITICO_FK")    { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_ASIENTO_RESUMEN_CN" } });
-			Indexes.Add(new ModelIndex("LOTE_CN_RECIBIDO_ASIENTO_ANALITICO_CN_FK"){ IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_LOTE_CN_RECIBIDO" } });
-			Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_ANALITICO_FK"){ IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_MONEDA_ASIENTO" } });
-			Indexes.Add(new ModelIndex("PERIODO_ASIENTO_ANALITICO_FK")    { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_PERIODO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_REVERSION_FK")  { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_REVERSION_ANALITICO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_INT_ANALITICO_UK")        { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NRO_INTERNO_ANALITICO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_ANALITICO_FK")    { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_ASIENTO_RESUMEN_CN" } });
+			Indexes.Add(new ModelIndex("LOTE_CN_RECIBIDO_ASIENTO_ANALITICO_CN_FK"){ IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_LOTE_CN_RECIBIDO" } });
+			Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_ANALITICO_FK"){ IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_MONEDA_ASIENTO" } });
+			Indexes.Add(new ModelIndex("PERIODO_ASIENTO_ANALITICO_FK")    { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_PERIODO" } });
 			// Clustered primary key. Only one clustered index may exist per table, so every other
 			// index here is nonclustered.
-			Indexes.Add(new ModelIndex("PK_ASIENTO_ANALITICO_CN")         { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
-			Indexes.Add(new ModelIndex("TIPO_ASIENTO_ANALITICO_FK")       { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_TIPO_ASIENTO" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_ANALITICO_CN")         { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_ANALITICO_FK")       { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_TIPO_ASIENTO" } });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_ANALITICO_PERIODO")   { ReferencedTableName="PERIODO",   Columns=new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_PERIODO", ReferencedColumnName="ID_PERIODO" } } });
 			// Self-reference. A reversal entry points to the entry it reverses in this same table.

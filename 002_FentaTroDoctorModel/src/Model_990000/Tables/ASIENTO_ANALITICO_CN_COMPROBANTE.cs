@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -16,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 		{
 			Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN")        { SystemTypeId=56, MaxLength=       4, IsNullable=false});
 
-			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP")              { IndexType=IndexType.Clustered, IsUnique = true,  IsPrimaryKey = true,  Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP")              { IndexType=1, IsUnique = true,  IsPrimaryKey = true,  Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
 
 			// The column must stay int (56) to match the referenced primary key.
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CN_COMPROBANTE") { ReferencedTableName ="ASIENTO_ANALITICO_CN", Columns=new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_ASIENTO_ANALITICO_CN", ReferencedColumnName="ID_ASIENTO_ANALITICO_CN" } } });

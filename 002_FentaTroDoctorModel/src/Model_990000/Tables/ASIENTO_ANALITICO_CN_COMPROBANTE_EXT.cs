@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -34,11 +33,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// This separate index on the leading primary key column makes lookups by entry id
 			// possible from both the clustered and the nonclustered side.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_EXT_FK")      { IndexType=IndexType.Nonclustered, IsUnique = false, IsPrimaryKey = false, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
-			Indexes.Add(new ModelIndex("ASIENTO_TIPO_COMPROBANTE_INTERNO_FK") { IndexType=IndexType.Nonclustered, IsUnique = false, IsPrimaryKey = false, Columns=new List<string>() { "COD_TIPO_COMPROBANTE_INTERNO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_EXT_FK")      { IndexType=2, IsUnique = false, IsPrimaryKey = false, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("ASIENTO_TIPO_COMPROBANTE_INTERNO_FK") { IndexType=2, IsUnique = false, IsPrimaryKey = false, Columns=new List<string>() { "COD_TIPO_COMPROBANTE_INTERNO" } });
 			// Five-column clustered key. Its order starts with the entry id, so the rows of one
 			// entry are stored together.
-			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP_EXT")          { IndexType=IndexType.Clustered,    IsUnique = true, IsPrimaryKey = true, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN", "COD_TIPO_COMPROBANTE_INTERNO", "NRO_COMPROBANTE_INTERNO", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP_EXT")          { IndexType=1,    IsUnique = true, IsPrimaryKey = true, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN", "COD_TIPO_COMPROBANTE_INTERNO", "NRO_COMPROBANTE_INTERNO", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION" } });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CN_COMP_EXT") { ReferencedTableName="ASIENTO_ANALITICO_CN", Columns=new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_ASIENTO_ANALITICO_CN", ReferencedColumnName="ID_ASIENTO_ANALITICO_CN" } } });
 			// Ties COD_TIPO_COMPROBANTE_INTERNO to TIPO_COMPROBANTE_INTERNO. The varchar(6) must

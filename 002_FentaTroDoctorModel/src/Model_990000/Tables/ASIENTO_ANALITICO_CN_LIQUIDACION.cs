@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -18,12 +17,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_DATO_FIJO")                   { SystemTypeId= 56, MaxLength=       4, IsNullable=false });
 			Columns.Add(new ModelColumn("ID_LEGAJO")                      { SystemTypeId= 56, MaxLength=       4, IsNullable=false });
 
-			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK")         { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK")         { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN" } });
 			// The key starts with ID_LEGAJO, ID_DATO_FIJO, so lookups by settlement total use the
 			// clustered index. TOT_LIQUIDACION_FK repeats that prefix as a separate nonclustered
 			// index.
-			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ")               { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO", "ID_ASIENTO_ANALITICO_CN" } });
-			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK")              { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ")               { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO", "ID_ASIENTO_ANALITICO_CN" } });
+			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK")              { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO" } });
 
 			// Composite foreign key. Both column pairs must be kept together in one key, and
 			// TOT_LIQUIDACION must have a unique key on the same two columns.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -29,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The entry id leads the key, so the only foreign key, FK_ASIENTO_TOT_LIQ_EXT, is
 			// served by this clustered index without a separate index.
-			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT")           { IndexType=IndexType.Clustered,    IsUnique = true,  IsPrimaryKey = true,  Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT")           { IndexType=1,    IsUnique = true,  IsPrimaryKey = true,  Columns=new List<string>() { "ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO" } });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT") { ReferencedTableName="ASIENTO_ANALITICO_CN", Columns=new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_ASIENTO_ANALITICO_CN", ReferencedColumnName="ID_ASIENTO_ANALITICO_CN" } } });
 		}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -26,10 +25,10 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// Unique on the voucher together with the void flag. Each voucher allows one row per
 			// flag value, so at most two rows when the flag has two values.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK")       { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ID_COMPROBANTE_AF", "ASIENTO_ANULACION" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK")       { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ID_COMPROBANTE_AF", "ASIENTO_ANULACION" } });
 			// Non-unique single-column index. It backs the foreign key to COMPROBANTE_AF.
-			Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK")              { IndexType=IndexType.Nonclustered, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_COMPROBANTE_AF" } });
-			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF")       { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_AF" } });
+			Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK")              { IndexType=2, IsUnique=  false, IsPrimaryKey=  false, Columns=new List<string>() { "ID_COMPROBANTE_AF" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF")       { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_AF" } });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__COMP_ASIE_COMPROBA") { ReferencedTableName="COMPROBANTE_AF", Columns=new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName="ID_COMPROBANTE_AF", ReferencedColumnName="ID_COMPROBANTE_AF" } } });
 		}

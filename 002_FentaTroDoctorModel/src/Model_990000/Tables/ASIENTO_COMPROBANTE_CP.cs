@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -27,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// Allows one row per voucher and void flag. IX_0 below is stricter and allows one row
 			// per voucher in all, so the second row is never admitted.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK")       { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_C", "ASIENTO_ANULACION" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK")       { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_C", "ASIENTO_ANULACION" } });
 			// The name IX_0 is also used in ASIENTO_COMPROBANTE_GV and _SB. SQL Server index names
 			// only need to be unique within a table.
-			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_C" } });
-			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP")       { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_CP" } });
+			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_C" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP")       { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_CP" } });
 		}
 	}
 }

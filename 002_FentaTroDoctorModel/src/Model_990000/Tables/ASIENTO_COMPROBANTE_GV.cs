@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -27,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// Here the void flag leads the key, unlike in the CP table. Column order is compared,
 			// so it must stay as listed.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK")       { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "NCOMP_IN_V" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK")       { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "NCOMP_IN_V" } });
 			// Unique on NCOMP_IN_V alone. Together with the composite key above, this admits only
 			// one row per sales voucher.
-			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_V" } });
-			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV")       { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_GV" } });
+			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "NCOMP_IN_V" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV")       { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_GV" } });
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -27,8 +26,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The void flag leads the key. The order must match the live index exactly, or it is
 			// reported as a difference.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_IV_UK")       { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "ID_IVA_COMPROBANTE" } });
-			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_IV")       { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_IV" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_IV_UK")       { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "ID_IVA_COMPROBANTE" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_IV")       { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_IV" } });
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.DatabaseIndependants;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -27,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The void flag comes first, as in GV and IV. The column order counts in the
 			// comparison.
-			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_SB_UK")       { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_SB_UK")       { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "ASIENTO_ANULACION", "N_INTERNO" } });
 			// Unique on N_INTERNO alone. This limits each voucher to one row whatever the void
 			// flag is.
-			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=IndexType.Nonclustered, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "N_INTERNO" } });
-			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_SB")       { IndexType=IndexType.Clustered,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_SB" } });
+			Indexes.Add(new ModelIndex("IX_0")                            { IndexType=2, IsUnique=   true, IsPrimaryKey=  false, Columns=new List<string>() { "N_INTERNO" } });
+			Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_SB")       { IndexType=1,    IsUnique=   true, IsPrimaryKey=   true, Columns=new List<string>() { "ID_ASIENTO_COMPROBANTE_SB" } });
 		}
 	}
 }

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Classes;
-using FentaTro.Doctor.Model.Model_990000.Types;
-using FentaTro.Doctor.Mgt.Infrastructure;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Core;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -85,35 +84,35 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // COD_BIEN is non-null and has its own unique index, separate from the ID_BIEN key, so
             // two assets can never share a code. The index is nonclustered because the clustered
             // slot is taken by PK_BIEN.
-            Indexes.Add(new ModelIndex("BIEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "COD_BIEN" } });
+            Indexes.Add(new ModelIndex("BIEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_BIEN" } });
             // These indexes carry names ending in _FK, but they are ordinary non-unique
             // nonclustered indexes. The constraints themselves are declared separately in
             // ForeignKeys. Each single-column index lines up with one foreign key column.
-            Indexes.Add(new ModelIndex("CUENTA_BAJA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_BAJA" } });
-            Indexes.Add(new ModelIndex("CUENTA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_BIEN" } });
-            Indexes.Add(new ModelIndex("CUENTA_COMPRA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_COMPRA" } });
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_ACUM" } });
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_DEPRECIACION" } });
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_EXTRA" } });
-            Indexes.Add(new ModelIndex("CUENTA_MEJORA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_MEJORA" } });
-            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_RDO_AJUSTE" } });
-            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_RDO_TENENCIA" } });
-            Indexes.Add(new ModelIndex("CUENTA_REVALUO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_CUENTA_REVALUO" } });
-            Indexes.Add(new ModelIndex("DEPARTAMENTO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_DEPARTAMENTO" } });
-            Indexes.Add(new ModelIndex("ES_BIEN_PRINCIPAL_DE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_BIEN_PRINCIPAL" } });
-            Indexes.Add(new ModelIndex("ESTADO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_ESTADO_BIEN" } });
-            Indexes.Add(new ModelIndex("MEDIDA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_MEDIDA" } });
-            Indexes.Add(new ModelIndex("MONEDA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_MONEDA_BIEN" } });
-            Indexes.Add(new ModelIndex("MONEDA_SEGURO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_MONEDA_SEGURO" } });
-            Indexes.Add(new ModelIndex("ORIGEN_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ORIGEN_BIEN" } });
+            Indexes.Add(new ModelIndex("CUENTA_BAJA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_BAJA" } });
+            Indexes.Add(new ModelIndex("CUENTA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_BIEN" } });
+            Indexes.Add(new ModelIndex("CUENTA_COMPRA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_COMPRA" } });
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_ACUM" } });
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_EXTRA" } });
+            Indexes.Add(new ModelIndex("CUENTA_MEJORA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_MEJORA" } });
+            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_RDO_AJUSTE" } });
+            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_RDO_TENENCIA" } });
+            Indexes.Add(new ModelIndex("CUENTA_REVALUO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_REVALUO" } });
+            Indexes.Add(new ModelIndex("DEPARTAMENTO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_DEPARTAMENTO" } });
+            Indexes.Add(new ModelIndex("ES_BIEN_PRINCIPAL_DE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_BIEN_PRINCIPAL" } });
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ESTADO_BIEN" } });
+            Indexes.Add(new ModelIndex("MEDIDA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MEDIDA" } });
+            Indexes.Add(new ModelIndex("MONEDA_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA_BIEN" } });
+            Indexes.Add(new ModelIndex("MONEDA_SEGURO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA_SEGURO" } });
+            Indexes.Add(new ModelIndex("ORIGEN_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ORIGEN_BIEN" } });
             // ID_BIEN is the primary key and the only clustered index on the table.
             // ID_BIEN_PRINCIPAL and the self-referencing foreign key below both point at this
             // column, so it has to stay unique and non-null.
-            Indexes.Add(new ModelIndex("PK_BIEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.ClusteredIndex, Columns = new List<string> { "ID_BIEN" } });
-            Indexes.Add(new ModelIndex("RESPONSABLE_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_RESPONSABLE" } });
-            Indexes.Add(new ModelIndex("RUBRO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_RUBRO_BIEN" } });
-            Indexes.Add(new ModelIndex("TIPO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_TIPO_BIEN" } });
-            Indexes.Add(new ModelIndex("UBICACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonclusteredIndex, Columns = new List<string> { "ID_UBICACION_BIEN" } });
+            Indexes.Add(new ModelIndex("PK_BIEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_BIEN" } });
+            Indexes.Add(new ModelIndex("RESPONSABLE_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RESPONSABLE" } });
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RUBRO_BIEN" } });
+            Indexes.Add(new ModelIndex("TIPO_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_BIEN" } });
+            Indexes.Add(new ModelIndex("UBICACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_UBICACION_BIEN" } });
             ForeignKeys.Add(new ModelForeignKey("FK_BIEN_DEPARTAME_DEPARTAM"){ ReferencedTableName = "DEPARTAMENTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_DEPARTAMENTO", ReferencedColumnName = "ID_DEPARTAMENTO" } } });
             // This self-reference lets one asset hang under another asset in the same table.
             // ID_BIEN_PRINCIPAL is nullable, so an asset with no parent stores null here rather

@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -7,7 +6,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// Expected shape of COLUMNA_LISTADOR_SU; each column, index and foreign key listed here is one
     /// item a live database is compared against.
     /// </summary>
-    public class COLUMNA_LISTADOR_SU : Cluster.ModelTable
+    public class COLUMNA_LISTADOR_SU : ModelTable
     {
         public COLUMNA_LISTADOR_SU()
             : base("COLUMNA_LISTADOR_SU")
@@ -33,12 +32,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Clustered primary key (IndexType 1); a table can have only one clustered index.
             Indexes.Add(new ModelIndex("PK_COLUMNA_LISTADOR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_COLUMNA_LISTADOR_SU" } });
 
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COLUMNA_LISTADOR_S_LISTADOR_SU_COLUMNA_LISTADOR_SU") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_LISTADOR_S_LISTADOR_SU_COLUMNA_LISTADOR_SU") 
             {
                 ReferencedTableName = "LISTADOR_SU",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_LISTADOR_SU",
                         ReferencedColumnName = "ID_LISTADOR_SU"

@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COLUMNA_MULTITABLA, compared column by column against the live table.
     /// </summary>
-    public class COLUMNA_MULTITABLA : Cluster.ModelTable
+    public class COLUMNA_MULTITABLA : ModelTable
     {
         public COLUMNA_MULTITABLA()
             : base("COLUMNA_MULTITABLA")
@@ -27,12 +26,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Indexes.Add(new ModelIndex("MULTITABLA_COLUMNAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MULTITABLA" } });
             Indexes.Add(new ModelIndex("PK_COLUMNA_MULTITABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_COLUMNA_MULTITABLA" } });
 
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COLUMNA_MULTITABLA_MULTITABLA_COLUMNAS_MULTITABLA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_MULTITABLA_MULTITABLA_COLUMNAS_MULTITABLA") 
             {
                 ReferencedTableName = "MULTITABLA",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_MULTITABLA",
                         ReferencedColumnName = "ID_MULTITABLA"

@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COLUMNA_PREVIRED.
     /// </summary>
-    public class COLUMNA_PREVIRED : Cluster.ModelTable
+    public class COLUMNA_PREVIRED : ModelTable
     {
         public COLUMNA_PREVIRED()
             : base("COLUMNA_PREVIRED")
@@ -28,12 +27,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Non-unique index supporting the SECCION_PREVIRED foreign key below.
             Indexes.Add(new ModelIndex("SECCION_COLUMNA_PREVIRED_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_SECCION_PREVIRED" } });
 
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COLUMNA_PREVIRED_SECCION_COLUMNA_PRE_SECCION_PREVIRED") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COLUMNA_PREVIRED_SECCION_COLUMNA_PRE_SECCION_PREVIRED") 
             {
                 ReferencedTableName = "SECCION_PREVIRED",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_SECCION_PREVIRED",
                         ReferencedColumnName = "ID_SECCION_PREVIRED"

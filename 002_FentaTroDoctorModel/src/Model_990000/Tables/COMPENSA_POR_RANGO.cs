@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COMPENSA_POR_RANGO; it has no surrogate id column.
     /// </summary>
-    public class COMPENSA_POR_RANGO : Cluster.ModelTable
+    public class COMPENSA_POR_RANGO : ModelTable
     {
         public COMPENSA_POR_RANGO()
             : base("COMPENSA_POR_RANGO")
@@ -22,12 +21,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // from being below DESDE.
             Indexes.Add(new ModelIndex("PK_COMPENSA_POR_RANGO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_LEGAJO", "DESDE_COMPENSACION" } });
 
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPENSA_POR_RANGO_LEGAJO_RE_COMPEN_LEGAJO_RE") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPENSA_POR_RANGO_LEGAJO_RE_COMPEN_LEGAJO_RE") 
             {
                 ReferencedTableName = "LEGAJO_RE",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_LEGAJO",
                         ReferencedColumnName = "ID_LEGAJO"

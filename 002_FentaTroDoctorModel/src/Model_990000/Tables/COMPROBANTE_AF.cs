@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COMPROBANTE_AF, the table the other AF tables here refer to.
     /// </summary>
-    public class COMPROBANTE_AF : Cluster.ModelTable
+    public class COMPROBANTE_AF : ModelTable
     {
         public COMPROBANTE_AF()
             : base("COMPROBANTE_AF")
@@ -57,12 +56,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
             // Four foreign keys follow, one per referenced table; each single column maps to the
             // same-named column of its target.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_ASIENTO_M_ASIENTO_") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_ASIENTO_M_ASIENTO_") 
             {
                 ReferencedTableName = "ASIENTO_MODELO_AF",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_ASIENTO_MODELO_AF",
                         ReferencedColumnName = "ID_ASIENTO_MODELO_AF"
@@ -71,36 +70,36 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             });
             // Joins on the varchar state code, so both sides must keep compatible types and
             // lengths.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_ESTADO_CO_ESTADO_C") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_ESTADO_CO_ESTADO_C") 
             {
                 ReferencedTableName = "ESTADO_COMPROBANTE_AF",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ESTADO_COMPROBANTE_AF",
                         ReferencedColumnName = "ESTADO_COMPROBANTE_AF"
                     }
                 }
             });
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_TALONARIO_TALONARI") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_TALONARIO_TALONARI") 
             {
                 ReferencedTableName = "TALONARIO_AF",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_TALONARIO_AF",
                         ReferencedColumnName = "ID_TALONARIO_AF"
                     }
                 }
             });
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_TIPO_COMP_TIPO_COM") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_TIPO_COMP_TIPO_COM") 
             {
                 ReferencedTableName = "TIPO_COMPROBANTE_AF",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_TIPO_COMPROBANTE_AF",
                         ReferencedColumnName = "ID_TIPO_COMPROBANTE_AF"

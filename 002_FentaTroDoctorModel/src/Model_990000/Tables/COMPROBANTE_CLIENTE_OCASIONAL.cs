@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COMPROBANTE_CLIENTE_OCASIONAL.
     /// </summary>
-    public class COMPROBANTE_CLIENTE_OCASIONAL : Cluster.ModelTable
+    public class COMPROBANTE_CLIENTE_OCASIONAL : ModelTable
     {
         public COMPROBANTE_CLIENTE_OCASIONAL()
             : base("COMPROBANTE_CLIENTE_OCASIONAL")
@@ -24,12 +23,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
             // Single-column link from ID_CUENTA to CUENTA; null ID_CUENTA rows are not checked by
             // it.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_CLIENTE_OCASIONAL_CUENTA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_CLIENTE_OCASIONAL_CUENTA") 
             {
                 ReferencedTableName = "CUENTA",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_CUENTA",
                         ReferencedColumnName = "ID_CUENTA"

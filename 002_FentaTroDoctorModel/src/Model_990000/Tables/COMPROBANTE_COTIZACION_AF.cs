@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COMPROBANTE_COTIZACION_AF, one exchange rate per voucher and currency.
     /// </summary>
-    public class COMPROBANTE_COTIZACION_AF : Cluster.ModelTable
+    public class COMPROBANTE_COTIZACION_AF : ModelTable
     {
         public COMPROBANTE_COTIZACION_AF()
             : base("COMPROBANTE_COTIZACION_AF")
@@ -30,12 +29,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Indexes.Add(new ModelIndex("TIPO_COTIZACION_COMPROBANTE_AF_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_COTIZACION" } });
 
             // Links each rate to its voucher in COMPROBANTE_AF, so those rows must exist first.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_COTIZACIO_COMPROBA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_COTIZACIO_COMPROBA") 
             {
                 ReferencedTableName = "COMPROBANTE_AF",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_COMPROBANTE_AF",
                         ReferencedColumnName = "ID_COMPROBANTE_AF"
@@ -43,12 +42,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 }
             });
             // The currency must already exist in MONEDA.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_MONEDA_CO_MONEDA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_MONEDA_CO_MONEDA") 
             {
                 ReferencedTableName = "MONEDA",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_MONEDA",
                         ReferencedColumnName = "ID_MONEDA"
@@ -56,12 +55,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 }
             });
             // The rate type must already exist in TIPO_COTIZACION.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBA_TIPO_COTI_TIPO_COT") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBA_TIPO_COTI_TIPO_COT") 
             {
                 ReferencedTableName = "TIPO_COTIZACION",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_TIPO_COTIZACION",
                         ReferencedColumnName = "ID_TIPO_COTIZACION"

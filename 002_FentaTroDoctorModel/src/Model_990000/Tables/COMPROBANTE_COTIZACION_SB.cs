@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -7,7 +6,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// Expected shape of COMPROBANTE_COTIZACION_SB; unlike the AF variant, almost every column is
     /// nullable.
     /// </summary>
-    public class COMPROBANTE_COTIZACION_SB : Cluster.ModelTable
+    public class COMPROBANTE_COTIZACION_SB : ModelTable
     {
         public COMPROBANTE_COTIZACION_SB()
             : base("COMPROBANTE_COTIZACION_SB")
@@ -35,36 +34,36 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
             // The three foreign keys all sit on nullable columns; rows leaving them null are not
             // checked against MONEDA, TIPO_COTIZACION or SBA02.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_ID_MONEDA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_ID_MONEDA") 
             {
                 ReferencedTableName = "MONEDA",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_MONEDA",
                         ReferencedColumnName = "ID_MONEDA"
                     }
                 }
             });
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_ID_TIPO_COTIZACION") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_ID_TIPO_COTIZACION") 
             {
                 ReferencedTableName = "TIPO_COTIZACION",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_TIPO_COTIZACION",
                         ReferencedColumnName = "ID_TIPO_COTIZACION"
                     }
                 }
             });
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_SBA02") 
+            ForeignKeys.Add(new ModelForeignKey("FK_COMPROBANTE_COTIZACION_SB_SBA02") 
             {
                 ReferencedTableName = "SBA02",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_SBA02",
                         ReferencedColumnName = "ID_SBA02"

@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -7,7 +6,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// Expected shape of COMPROBANTE_PROVEEDOR_OCASIONAL, the supplier counterpart of
     /// COMPROBANTE_CLIENTE_OCASIONAL.
     /// </summary>
-    public class COMPROBANTE_PROVEEDOR_OCASIONAL : Cluster.ModelTable
+    public class COMPROBANTE_PROVEEDOR_OCASIONAL : ModelTable
     {
         public COMPROBANTE_PROVEEDOR_OCASIONAL()
             : base("COMPROBANTE_PROVEEDOR_OCASIONAL")
@@ -23,12 +22,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Indexes.Add(new ModelIndex("PROVEEDOR_OCASIONAL_CUENTA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA" } });
 
             // Optional link to CUENTA; rows with null ID_CUENTA are not checked.
-            ForeignKeys.Add(new Cluster.ModelForeignKey("FK_PROVEEDOR_OCASIONAL_CUENTA") 
+            ForeignKeys.Add(new ModelForeignKey("FK_PROVEEDOR_OCASIONAL_CUENTA") 
             {
                 ReferencedTableName = "CUENTA",
                 Columns = new List<ModelForeignKeyColumn>
                 {
-                    new Cluster.ModelForeignKeyColumn
+                    new ModelForeignKeyColumn
                     {
                         ForeignKeyColumnName = "ID_CUENTA",
                         ReferencedColumnName = "ID_CUENTA"

@@ -1,4 +1,3 @@
-using FentaTro.Cluster;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -6,7 +5,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
     /// <summary>
     /// Expected shape of COMUNA; it has no foreign keys.
     /// </summary>
-    public class COMUNA : Cluster.ModelTable
+    public class COMUNA : ModelTable
     {
         public COMUNA()
             : base("COMUNA")

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -29,14 +28,14 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"NRO_SUCURS","T_COMP","N_COMP","COD_IMPUES"} });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_SII","COD_ALICUO","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_SUCURS","T_COMP","N_COMP","COD_IMPUES"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_SII","COD_ALICUO","NRO_SUCURS"} });
 			// This unique key mixes nullable columns. SQL Server treats NULLs as equal in a unique
 			// index, so two rows with the same NULLs in these columns would clash.
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_ALICUO","T_COMP","N_COMP","COD_IMPUES","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ALICUO","T_COMP","N_COMP","COD_IMPUES","NRO_SUCURS"} });
 			// The clustered primary key is the int surrogate ID_CTA26, not the business key in
 			// IX_2.
-			Indexes.Add(new ModelIndex("PK_CTA26") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelDbIndexType.Clustered, Columns = new List<string>{"ID_CTA26"} });
+			Indexes.Add(new ModelIndex("PK_CTA26") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA26"} });
 
         }
     }

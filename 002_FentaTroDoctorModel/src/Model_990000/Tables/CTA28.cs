@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -43,15 +42,15 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 
 			// Every column in this unique key is non-null, so no NULL collisions can arise in it.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"FECHA","COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"N_INTERNO","NRO_SUCURS"} });
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"FECHA_ING","HORA_ING"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA","COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_ING","HORA_ING"} });
 			// The column order serves lookups that start with branch and lot. IX_5 starts with the
 			// lot instead, for the import date and time.
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"NRO_SUCURS","LOTE","FECHA_ING","HORA_ING"} });
-			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"LOTE","NRO_SUCURS","FECHA_IMPO","HORA_IMPO"} });
-			Indexes.Add(new ModelIndex("PK_CTA28") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelDbIndexType.Clustered, Columns = new List<string>{"ID_CTA28"} });
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_SUCURS","LOTE","FECHA_ING","HORA_ING"} });
+			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"LOTE","NRO_SUCURS","FECHA_IMPO","HORA_IMPO"} });
+			Indexes.Add(new ModelIndex("PK_CTA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA28"} });
 
         }
     }

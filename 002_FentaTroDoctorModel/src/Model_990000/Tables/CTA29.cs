@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -40,14 +39,14 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// Unique per voucher line. Dropping RENGLON from this list would reject any voucher
 			// that has more than one line.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS","RENGLON"} });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_CTA","FECHA","COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"FECHA","COD_CTA"} });
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_OPERAC","FECHA"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS","RENGLON"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA","FECHA","COD_COMP","N_COMP","BARRA","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA","COD_CTA"} });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_OPERAC","FECHA"} });
 			// FECHA_CONC is nullable, and rows that are not yet reconciled share a NULL in the
 			// second key column.
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_CTA","FECHA_CONC","FECHA"} });
-			Indexes.Add(new ModelIndex("PK_CTA29") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelDbIndexType.Clustered, Columns = new List<string>{"ID_CTA29"} });
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CTA","FECHA_CONC","FECHA"} });
+			Indexes.Add(new ModelIndex("PK_CTA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA29"} });
 
         }
     }

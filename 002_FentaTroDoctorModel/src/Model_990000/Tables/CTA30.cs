@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -24,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The unique key extends the CTA29 line key with COD_CENTRO. COD_CENTRO is nullable,
 			// so a line can hold only one row with a NULL centre.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS","RENGLON","COD_CENTRO"} });
-			Indexes.Add(new ModelIndex("PK_CTA30") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelDbIndexType.Clustered, Columns = new List<string>{"ID_CTA30"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_COMP","N_COMP","BARRA","NRO_SUCURS","RENGLON","COD_CENTRO"} });
+			Indexes.Add(new ModelIndex("PK_CTA30") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA30"} });
 
         }
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -31,15 +30,15 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// Not unique, so one cheque can record the same state at the same date and time more
 			// than once.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"N_INTERNO","NRO_SUCURS","ESTADO","FECHA_MOV","HORA_MOV"} });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"CLIENTE","ESTADO","SUBESTADO"} });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"CLIENTE","FECHA_MOV","HORA_MOV"} });
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"ESTADO","SUBESTADO","N_INTERNO"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO","NRO_SUCURS","ESTADO","FECHA_MOV","HORA_MOV"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CLIENTE","ESTADO","SUBESTADO"} });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CLIENTE","FECHA_MOV","HORA_MOV"} });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ESTADO","SUBESTADO","N_INTERNO"} });
 			// The voucher lookup is ordered T_COMP, N_COMP, BARRA, NRO_SUCURS. This is the order
 			// of the CTA31 voucher indexes, unlike the COD_COMP-first order used in CTA28.
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"T_COMP","N_COMP","BARRA","NRO_SUCURS"} });
-			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelDbIndexType.NonClustered, Columns = new List<string>{"FECHA_MOV","HORA_MOV"} });
-			Indexes.Add(new ModelIndex("PK_CTA32") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelDbIndexType.Clustered, Columns = new List<string>{"ID_CTA32"} });
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP","N_COMP","BARRA","NRO_SUCURS"} });
+			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_MOV","HORA_MOV"} });
+			Indexes.Add(new ModelIndex("PK_CTA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CTA32"} });
 
         }
     }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model;
-using FentaTro.Model.SqlObjects;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,5 +1,3 @@
-using FentaTro.Compiler;
-using FentaTro.Doctor.Model.Base;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

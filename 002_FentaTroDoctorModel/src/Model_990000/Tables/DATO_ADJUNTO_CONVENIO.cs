@@ -1,4 +1,3 @@
-using Cen.Common.Dtos.Model;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using App.Libraries.DataAccess.SqlDoctor;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

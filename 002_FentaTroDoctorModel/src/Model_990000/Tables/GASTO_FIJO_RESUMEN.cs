@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model;
 
 #pragma warning disable 1591
 

@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_CONCEPTO_JUSTIFICACION",
@@ -143,7 +143,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_PARTE_DIARIO",
@@ -155,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "EXT_ID_PARTE_DIARIO",
@@ -169,7 +169,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndex.ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>()
                     {
                         "ID_HORA_COMPENSADA",
@@ -181,7 +181,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",
@@ -193,7 +193,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "EXT_ID_TIPO_HORA",

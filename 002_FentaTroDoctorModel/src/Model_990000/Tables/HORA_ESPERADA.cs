@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_PARTE_DIARIO",
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndex.ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",

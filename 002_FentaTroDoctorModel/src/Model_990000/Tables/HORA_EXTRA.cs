@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_MODELO_INTEG_SU",
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_NOVEDAD",
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndex.ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",
@@ -114,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",

@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_PARTE_DIARIO",
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndex.ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>()
                     {
                         "ID_PARTE_DIARIO",
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_TIPO_HORA",

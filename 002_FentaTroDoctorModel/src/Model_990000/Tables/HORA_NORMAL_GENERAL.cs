@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_MODELO_INTEG_SU",
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndex.ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string>()
                     {
                         "ID_NOVEDAD",
@@ -103,7 +103,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndex.ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string>()
                     {
                         "ID_MODELO_INTEG_SU",

@@ -117,77 +117,77 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 				Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK")
 			{
 				Columns = new List<string>{"ID_AFJP_CESANTIA"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK")
 			{
 				Columns = new List<string>{"ID_CONCEPTO_IMPORTE_ADIC_OS"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK")
 			{
 				Columns = new List<string>{"ID_CONCEPTO_APORTE_ADIC_OS"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_CONDICION_LEGAJO_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_INCAPACIDAD_LEGAJO_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_LUGAR_TRABAJO"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK")
 			{
 				Columns = new List<string>{"ID_ORGANISMO_APV_ANT"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK")
 			{
 				Columns = new List<string>{"ID_ORGANISMO_APV"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK")
 			{
 				Columns = new List<string>{"ID_ORGANISMO_APVC_ANT"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK")
 			{
 				Columns = new List<string>{"ID_ORGANISMO_APVC"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			// The primary key is the only clustered and the only unique index. It is keyed on
 			// ID_LEGAJO alone, matching the single-row-per-employee rule.
@@ -196,7 +196,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 				Columns = new List<string>{"ID_LEGAJO"},
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndex.IndexTypes.CLUSTERED,
+				IndexType = 1,
 			});
 			// The four SITUACION indexes each cover a different one of the four situation columns.
 			// Check the column list rather than the digit in the index name when editing them.
@@ -205,35 +205,35 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 				Columns = new List<string>{"ID_SITUACION_LEGAJO3_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2")
 			{
 				Columns = new List<string>{"ID_SITUACION_LEGAJO2_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_SITUACION_LEGAJO1_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_SITUACION_LEGAJO_DGI"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK")
 			{
 				Columns = new List<string>{"ID_TIPO_CONTRATO"},
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndex.IndexTypes.NONCLUSTERED,
+				IndexType = 2,
 			});
 			// The foreign key column and the referenced column have different names here, so both
 			// are spelled out. ORGANISMO_APV is referenced by four columns: APV and APVC, each

@@ -16,11 +16,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// be null.
 			Columns.Add(new ModelColumn("IMP_COSTO_LABORAL") { SystemTypeId = 60, MaxLength = 8,  IsNullable = true });
 
-			Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL"} });
-			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL"} });
+			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO"} });
 			// The composite key makes each ID_ITEM_COSTO_LABORAL and ID_LEGAJO pair unique, so a
 			// legajo holds at most one amount per cost item.
-			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL", "ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ITEM_COSTO_LABORAL", "ID_LEGAJO"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_COST_ITEM_COS")
 			{

@@ -24,13 +24,13 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// TIPO_CUENTA key it references.
 			Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = 175, MaxLength = 2,  IsNullable = false });
 
-			Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_CTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_BANCO"} });
-			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_CTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_BANCO"} });
+			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO"} });
 			// Seven-column unique key over the full account identity; SUCURSAL_CUENTA and
 			// DIGITO_CUENTA are nullable, so rows differing only by null in those columns are
 			// still compared under the database's own null rules for unique indexes.
-			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO", "ID_BANCO", "NRO_ORDEN", "SUCURSAL_CUENTA", "TIPO_CUENTA", "NRO_CUENTA", "DIGITO_CUENTA"} });
-			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_CUENTA_BANCARIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEGAJO_SU_CUENTA_BANCARIA"} });
+			Indexes.Add(new ModelIndex("LEGAJO_SU_CUENTA_BANCARIA_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "ID_BANCO", "NRO_ORDEN", "SUCURSAL_CUENTA", "TIPO_CUENTA", "NRO_CUENTA", "DIGITO_CUENTA"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_CUENTA_BANCARIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO_SU_CUENTA_BANCARIA"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SU_CTA_BANCARIA_BANCO")
 			{

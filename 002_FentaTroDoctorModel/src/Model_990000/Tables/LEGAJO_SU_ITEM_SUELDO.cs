@@ -23,11 +23,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// keeps four decimal places.
 			Columns.Add(new ModelColumn("PORC_ITEM_SUELDO") { SystemTypeId = 60, MaxLength = 8,  IsNullable = true });
 
-			Indexes.Add(new ModelIndex("ITEM_SUELDO_LEGAJO_SU_ITEM_SUELDO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_ITEM_SUELDO"} });
-			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_ITEM_SUELDO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("ITEM_SUELDO_LEGAJO_SU_ITEM_SUELDO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ITEM_SUELDO"} });
+			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_ITEM_SUELDO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO"} });
 			// Composite key on item and legajo; the two single-column FK indexes let lookups by
 			// either side avoid scanning the key.
-			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_ITEM_SUELDO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_ITEM_SUELDO", "ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_ITEM_SUELDO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ITEM_SUELDO", "ID_LEGAJO"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_SUEL_ITEM_SUE")
 			{

@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25,  IsNullable = false });
 			Columns.Add(new ModelColumn("TIPO_TELEFONO") { SystemTypeId = 167, MaxLength = 15,  IsNullable = false });
 
-			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO"} });
 			// Unique on legajo and phone type, so each legajo keeps at most one number per type; a
 			// second one of the same type would violate this index.
-			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO", "TIPO_TELEFONO"} });
-			Indexes.Add(new ModelIndex("PK_LEGAJO_TELEFONO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEGAJO_TELEFONO"} });
+			Indexes.Add(new ModelIndex("LEGAJO_TELEFONO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "TIPO_TELEFONO"} });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_TELEFONO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO_TELEFONO"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_TELEFONO_LEGAJO_TELEFONO_LEGAJO")
 			{

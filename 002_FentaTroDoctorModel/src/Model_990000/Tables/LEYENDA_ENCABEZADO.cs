@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
 			// The business code is unique separately from the clustered surrogate key, so codes
 			// cannot repeat even though rows are addressed by id.
-			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"COD_LEYENDA_ENCABEZADO"} });
-			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO"} });
+			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LEYENDA_ENCABEZADO"} });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO"} });
 		}
     }
 }

@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// TIPO_ASIENTO may carry it.
 			Columns.Add(new ModelColumn("LEYENDA_DEFECTO") { SystemTypeId = 175, MaxLength = 1,  IsNullable = false });
 
-			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_TIPO_ASIENTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO"} });
+			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_TIPO_ASIENTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO"} });
 			// Composite key allows each legend at most once per TIPO_ASIENTO; index names are kept
 			// exactly as the database names them.
-			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO_TIPO_ASI"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO", "ID_TIPO_ASIENTO"} });
-			Indexes.Add(new ModelIndex("TIPO_ASIENTO_LEYENDA_ENCABEZADO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_TIPO_ASIENTO"} });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO_TIPO_ASI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEYENDA_ENCABEZADO", "ID_TIPO_ASIENTO"} });
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_LEYENDA_ENCABEZADO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"} });
 
 			// Both keys are checked by name, so a renamed constraint in the live database shows as
 			// a difference.

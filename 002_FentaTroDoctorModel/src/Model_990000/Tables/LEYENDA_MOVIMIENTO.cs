@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000,  IsNullable = true });
 
 			// Business code is unique apart from the surrogate primary key.
-			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"COD_LEYENDA_MOVIMIENTO"} });
-			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO"} });
+			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LEYENDA_MOVIMIENTO"} });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO"} });
 		}
     }
 }

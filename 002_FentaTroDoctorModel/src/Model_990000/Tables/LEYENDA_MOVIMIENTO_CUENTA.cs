@@ -15,13 +15,13 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_LEYENDA_MOVIMIENTO") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
 			Columns.Add(new ModelColumn("LEYENDA_DEFECTO") { SystemTypeId = 175, MaxLength = 1,  IsNullable = false });
 
-			Indexes.Add(new ModelIndex("CUENTA_LEYENDA_MOVIMIENTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_CUENTA"} });
-			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO"} });
+			Indexes.Add(new ModelIndex("CUENTA_LEYENDA_MOVIMIENTO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"} });
+			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO"} });
 			// Unique index named like a key but not the primary key; it covers the same three
 			// columns as the real key in another order, so both must be present to match.
-			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_PK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO", "ID_CUENTA", "D_H"} });
+			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_CUENTA_PK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEYENDA_MOVIMIENTO", "ID_CUENTA", "D_H"} });
 			// Clustered primary key starts with ID_CUENTA, so rows are stored grouped by account.
-			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_CUENTA", "ID_LEYENDA_MOVIMIENTO", "D_H"} });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CUENTA", "ID_LEYENDA_MOVIMIENTO", "D_H"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LEY_MOV_CTA")
 			{

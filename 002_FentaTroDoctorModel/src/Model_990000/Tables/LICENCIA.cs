@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// numeric id.
 			Columns.Add(new ModelColumn("TIPO_LICENCIA") { SystemTypeId = 167, MaxLength = 20,  IsNullable = false });
 
-			Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_LICENCIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_CONCEPTO_JUSTIFICACION"} });
+			Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_LICENCIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CONCEPTO_JUSTIFICACION"} });
 			// Key is ID_NOVEDAD alone, so each novedad has at most one LICENCIA row.
-			Indexes.Add(new ModelIndex("PK_LICENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_NOVEDAD"} });
-			Indexes.Add(new ModelIndex("TIPO_LICENCIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"TIPO_LICENCIA"} });
+			Indexes.Add(new ModelIndex("PK_LICENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_NOVEDAD"} });
+			Indexes.Add(new ModelIndex("TIPO_LICENCIA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TIPO_LICENCIA"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LICENCIA_CONCEPTO_JUSTIFICAC_CONCEPTO_JUSTIFICA")
 			{

@@ -17,14 +17,14 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("IMP_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8,  IsNullable = false });
 			Columns.Add(new ModelColumn("VALOR_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8,  IsNullable = true });
 
-			Indexes.Add(new ModelIndex("CONCEPTO_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_CONCEPTO"} });
-			Indexes.Add(new ModelIndex("DATOS_FIJOS_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_DATO_FIJO"} });
-			Indexes.Add(new ModelIndex("LEGSU_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO"} });
+			Indexes.Add(new ModelIndex("CONCEPTO_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CONCEPTO"} });
+			Indexes.Add(new ModelIndex("DATOS_FIJOS_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_DATO_FIJO"} });
+			Indexes.Add(new ModelIndex("LEGSU_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO"} });
 			// Three-column key allows each concept once per legajo and ID_DATO_FIJO.
-			Indexes.Add(new ModelIndex("PK_LIQUIDACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "ID_CONCEPTO"} });
+			Indexes.Add(new ModelIndex("PK_LIQUIDACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "ID_CONCEPTO"} });
 			// Index on the two leading key columns backs the composite foreign key to
 			// TOT_LIQUIDACION.
-			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"} });
+			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_LIQUIDACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LIQUIDACION_CONCEPTO_LIQUIDACIO_CONCEPTO")
 			{

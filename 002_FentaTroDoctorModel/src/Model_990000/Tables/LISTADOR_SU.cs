@@ -27,9 +27,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("VIGENCIA_LEGAJOS") { SystemTypeId = 167, MaxLength = 30,  IsNullable = false });
 
 			// Business code unique apart from the clustered surrogate key.
-			Indexes.Add(new ModelIndex("LISTADOR_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"COD_LISTADOR_SU"} });
-			Indexes.Add(new ModelIndex("PK_LISTADOR_SU"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LISTADOR_SU"} });
-			Indexes.Add(new ModelIndex("SELECCIONADO_POR_LISTADOR_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"SELECCIONADO_POR"} });
+			Indexes.Add(new ModelIndex("LISTADOR_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LISTADOR_SU"} });
+			Indexes.Add(new ModelIndex("PK_LISTADOR_SU"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LISTADOR_SU"} });
+			Indexes.Add(new ModelIndex("SELECCIONADO_POR_LISTADOR_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"SELECCIONADO_POR"} });
 
 			ForeignKeys.Add(new ModelForeignKey("FK_LISTADOR_SU_SELECCIONADO_POR_LI_SELECCIONADO_POR")
 			{

@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
 
 			// Locality code is unique apart from the surrogate key.
-			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexDiscriminator.NonClustered, Columns = new List<string>{"COD_LOCALIDAD_DGI"} });
-			Indexes.Add(new ModelIndex("PK_LOCALIDAD_DGI"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexDiscriminator.Clustered, Columns = new List<string>{"ID_LOCALIDAD_DGI"} });
+			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_LOCALIDAD_DGI"} });
+			Indexes.Add(new ModelIndex("PK_LOCALIDAD_DGI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LOCALIDAD_DGI"} });
 		}
     }
 }

@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// A duplicate code is rejected even though the primary key is ID, so code lookups
 			// resolve to one row.
-			Indexes.Add(new ModelIndex("MOTIVO_FICHADA_MANUAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_MOTIVO_FICHADA_MANUAL"}});
-			Indexes.Add(new ModelIndex("PK_MOTIVO_FICHADA_MANUAL"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_MOTIVO_FICHADA_MANUAL"}});
+			Indexes.Add(new ModelIndex("MOTIVO_FICHADA_MANUAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MOTIVO_FICHADA_MANUAL"}});
+			Indexes.Add(new ModelIndex("PK_MOTIVO_FICHADA_MANUAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_MOTIVO_FICHADA_MANUAL"}});
 		}
 	}
 }

@@ -15,12 +15,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
 			// Index names IX_0, IX_1, IX_2 must match the live database exactly for the comparison
 			// to pair them up.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_MOTIVO_NOTA_CREDITO"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"DESC_MOTIVO_NOTA_CREDITO"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MOTIVO_NOTA_CREDITO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_MOTIVO_NOTA_CREDITO"}});
 			// IX_2 and the primary key both cover ID_MOTIVO_NOTA_CREDITO alone; both are listed so
 			// the comparison expects each as a separate index.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_MOTIVO_NOTA_CREDITO"}});
-			Indexes.Add(new ModelIndex("PK_MOTIVO_NOTA_CREDITO"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_MOTIVO_NOTA_CREDITO"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_MOTIVO_NOTA_CREDITO"}});
+			Indexes.Add(new ModelIndex("PK_MOTIVO_NOTA_CREDITO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_MOTIVO_NOTA_CREDITO"}});
 		}
 	}
 }

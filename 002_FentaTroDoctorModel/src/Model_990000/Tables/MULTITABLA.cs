@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_MULTITABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// Keeps COD_MULTITABLA unique apart from the surrogate ID.
-			Indexes.Add(new ModelIndex("MULTITABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_MULTITABLA"}});
-			Indexes.Add(new ModelIndex("PK_MULTITABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_MULTITABLA"}});
+			Indexes.Add(new ModelIndex("MULTITABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_MULTITABLA"}});
+			Indexes.Add(new ModelIndex("PK_MULTITABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_MULTITABLA"}});
 		}
 	}
 }

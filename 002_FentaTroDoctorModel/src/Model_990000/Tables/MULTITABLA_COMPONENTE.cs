@@ -16,11 +16,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_MULTITABLA_COMPONENTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// A non-unique index on the foreign key column, so a parent may own many components.
-			Indexes.Add(new ModelIndex("MULTITABLA_COMPONENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_MULTITABLA"}});
+			Indexes.Add(new ModelIndex("MULTITABLA_COMPONENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_MULTITABLA"}});
 			// CLASSGUID is unique across the whole table, not just within one MULTITABLA, so the
 			// same value cannot be reused under another parent.
-			Indexes.Add(new ModelIndex("MULTITABLA_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"CLASSGUID"}});
-			Indexes.Add(new ModelIndex("PK_MULTITABLA_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_MULTITABLA_COMPONENTE"}});
+			Indexes.Add(new ModelIndex("MULTITABLA_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CLASSGUID"}});
+			Indexes.Add(new ModelIndex("PK_MULTITABLA_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_MULTITABLA_COMPONENTE"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_MULTITABLA_COMPONE_MULTITABLA_COMPONEN_MULTITABLA"){ReferencedTableName = "MULTITABLA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_MULTITABLA", ReferencedColumnName = "ID_MULTITABLA"}}});
 		}
 	}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -77,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_BANCO", "N_CHEQUERA", "N_CHEQUE", "NRO_SUCURS" }
       }); 
        
@@ -85,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "FECHA_CHEQ" }
       }); 
        
@@ -95,7 +94,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_BANCO", "FECHA_CONC", "FECHA_EMI" }
       }); 
        
@@ -103,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_EMISIO", "ESTADO", "FECHA_CHEQ" }
       }); 
        
@@ -114,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_EMISIO", "N_CHEQUERA", "N_CHEQUE", "NRO_SUCURS" }
       }); 
        
@@ -124,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_PAS", "N_COMP_PAS", "BARRA_PASA", "CTA_BANCO" }
       }); 
        
@@ -132,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_BANCO", "FECHA_CHEQ" }
       }); 
        
@@ -140,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_BANCO" }
       }); 
        
@@ -148,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "N_CHEQUE" }
       }); 
        
@@ -156,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "ID_BANCO" }
       }); 
        
@@ -165,7 +164,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "CTA_BANCO", "ESTADO", "N_CHEQUERA", "N_CHEQUE", "NRO_SUCURS" }
       }); 
        
@@ -173,7 +172,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "PROVEEDOR" }
       }); 
        
@@ -181,7 +180,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_EMI", "N_COMP_EMI", "BARRA_EMI", "CTA_EMISIO" }
       }); 
        
@@ -190,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" }
       }); 
        
@@ -200,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = IndexTypeEnum.Cluster
+        IndexType = 1
 , Columns = new List<string> { "ID_CTA33" }
       }); 
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -63,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "COD_CTA", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" }
       }); 
        
@@ -71,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_REC", "N_COMP_REC", "BARRA_REC" }
       }); 
        
@@ -81,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "COD_CTA", "FECHA_CUPO", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" }
       }); 
        
@@ -89,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "COD_CTA", "FECHA_DEP", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" }
       }); 
        
@@ -97,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "COD_CTA", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" }
       }); 
        
@@ -105,7 +104,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_DEP", "N_COMP_DEP" }
       }); 
        
@@ -113,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "FECHA_CUPO" }
       }); 
        
@@ -122,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "NRO_SUCURS", "FECHA_CUPO", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" }
       }); 
        
@@ -131,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = IndexTypeEnum.Cluster
+        IndexType = 1
 , Columns = new List<string> { "ID_CTA34" }
       }); 
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -30,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_REV", "N_COMP_REV", "BARRA_REV", "NRO_SUCURS" }
       }); 
        
@@ -40,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_ORI", "N_COMP_ORI", "BARRA_ORI", "NRO_SUCURS" }
       }); 
        
@@ -50,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = IndexTypeEnum.Cluster
+        IndexType = 1
 , Columns = new List<string> { "ID_CTA35" }
       }); 
 

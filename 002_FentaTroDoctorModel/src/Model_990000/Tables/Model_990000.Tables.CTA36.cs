@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -59,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "COD_CTA", "TERM_ID", "LOTE", "N_CUPON", "CUOTA", "NRO_SUCURS" }
       }); 
        
@@ -69,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_REC", "N_COMP_REC", "BARRA_REC", "NRO_SUCURS" }
       }); 
        
@@ -78,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = IndexTypeEnum.Cluster
+        IndexType = 1
 , Columns = new List<string> { "ID_CTA36" }
       }); 
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -41,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = IndexTypeEnum.Noncluster,
+        IndexType = 2,
         Columns = new List<string> { "T_COMP_SAL", "N_COMP_SAL", "BARRA_SAL", "NRO_SUCURS", "COD_CTA" }
       }); 
        
@@ -50,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = IndexTypeEnum.Cluster
+        IndexType = 1
 , Columns = new List<string> { "ID_CTA40" }
       }); 
 

@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("NACIONALIDAD"){SystemTypeId = 167, MaxLength = 25, IsNullable = false});
 			// The unique key is on the required NACIONALIDAD text, not on COD_ANSES_NAC, which may
 			// be null.
-			Indexes.Add(new ModelIndex("NACIONALIDAD_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"NACIONALIDAD"}});
-			Indexes.Add(new ModelIndex("PK_NACIONALIDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NACIONALIDAD"}});
+			Indexes.Add(new ModelIndex("NACIONALIDAD_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NACIONALIDAD"}});
+			Indexes.Add(new ModelIndex("PK_NACIONALIDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NACIONALIDAD"}});
 		}
 	}
 }

@@ -14,8 +14,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("DESC_NIVEL_ESTUDIO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
 			Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_NIVEL_ESTUDIO_DGI"}});
-			Indexes.Add(new ModelIndex("PK_NIVEL_ESTUDIO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NIVEL_ESTUDIO_DGI"}});
+			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_NIVEL_ESTUDIO_DGI"}});
+			Indexes.Add(new ModelIndex("PK_NIVEL_ESTUDIO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NIVEL_ESTUDIO_DGI"}});
 		}
 	}
 }

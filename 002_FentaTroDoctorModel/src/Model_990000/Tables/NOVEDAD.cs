@@ -27,8 +27,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("TOPE_VALOR_OTORGABLE"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 			Columns.Add(new ModelColumn("UNIDAD_CANTIDAD"){SystemTypeId = 167, MaxLength = 15, IsNullable = false});
 			Columns.Add(new ModelColumn("VALOR_OTORGABLE"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
-			Indexes.Add(new ModelIndex("NOVEDAD_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_NOVEDAD"}});
-			Indexes.Add(new ModelIndex("PK_NOVEDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NOVEDAD"}});
+			Indexes.Add(new ModelIndex("NOVEDAD_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_NOVEDAD"}});
+			Indexes.Add(new ModelIndex("PK_NOVEDAD"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NOVEDAD"}});
 		}
 	}
 }

@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_NOVEDAD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("ID_NOVEDAD_COMPONENTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-			Indexes.Add(new ModelIndex("NOVEDAD_COMPONENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_NOVEDAD"}});
+			Indexes.Add(new ModelIndex("NOVEDAD_COMPONENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_NOVEDAD"}});
 			// CLASSGUID is unique across the whole table, whichever NOVEDAD row owns the
 			// component.
-			Indexes.Add(new ModelIndex("NOVEDAD_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"CLASSGUID"}});
-			Indexes.Add(new ModelIndex("PK_NOVEDAD_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NOVEDAD_COMPONENTE"}});
+			Indexes.Add(new ModelIndex("NOVEDAD_COMPONENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CLASSGUID"}});
+			Indexes.Add(new ModelIndex("PK_NOVEDAD_COMPONENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NOVEDAD_COMPONENTE"}});
 			// Every component must point at an existing NOVEDAD row; ID_NOVEDAD may not be null.
 			ForeignKeys.Add(new ModelForeignKey("FK_NOVEDAD_COMPONENTE_NOVEDAD_COMPONENTE_NOVEDAD"){ReferencedTableName = "NOVEDAD", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_NOVEDAD", ReferencedColumnName = "ID_NOVEDAD"}}});
 		}

@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_NOVEDAD"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("ORIGEN_NOVEDAD"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
 			Columns.Add(new ModelColumn("VALOR_NOVEDAD"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
-			Indexes.Add(new ModelIndex("LEGAJO_RESU_NOVEDADES_REGISTRADAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_LEGAJO"}});
-			Indexes.Add(new ModelIndex("NOVEDAD_NOVEDADES_REGISTRADAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_NOVEDAD"}});
+			Indexes.Add(new ModelIndex("LEGAJO_RESU_NOVEDADES_REGISTRADAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("NOVEDAD_NOVEDADES_REGISTRADAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_NOVEDAD"}});
 			// Only one record is allowed per NOVEDAD, ID_LEGAJO and datetime. Two entries at the
 			// same instant collide, but different times on the same day do not.
-			Indexes.Add(new ModelIndex("PK_NOVEDAD_REGISTRADA"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_NOVEDAD", "ID_LEGAJO", "FECHA_NOVEDAD"}});
+			Indexes.Add(new ModelIndex("PK_NOVEDAD_REGISTRADA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NOVEDAD", "ID_LEGAJO", "FECHA_NOVEDAD"}});
 			// ID_LEGAJO here points at LEGAJO_RESU, not at LEGAJO_DGI as in
 			// MOVIMIENTO_PERSONAL_PREVIRED.
 			ForeignKeys.Add(new ModelForeignKey("FK_NOVEDAD_REGISTRADA_LEGAJO_RESU_NOVEDAD_LEGAJO_RESU"){ReferencedTableName = "LEGAJO_RESU", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});

@@ -47,11 +47,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("WEB_SITE"){SystemTypeId = 167, MaxLength = 80, IsNullable = true});
 			// Non-unique indexes on the two optional foreign keys, so many OBRA_SOCIAL rows may
 			// share one COMUNA or one OBRA_SOCIAL_DGI.
-			Indexes.Add(new ModelIndex("COMUNA_OBRA_SOCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_COMUNA"}});
-			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"ID_OBRA_SOCIAL_DGI"}});
+			Indexes.Add(new ModelIndex("COMUNA_OBRA_SOCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_COMUNA"}});
+			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_OBRA_SOCIAL_DGI"}});
 			// COD_OBRA_SOCIAL is the unique business key, separate from the integer primary key.
-			Indexes.Add(new ModelIndex("OBRA_SOCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_OBRA_SOCIAL"}});
-			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_OBRA_SOCIAL"}});
+			Indexes.Add(new ModelIndex("OBRA_SOCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_OBRA_SOCIAL"}});
+			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_OBRA_SOCIAL"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_OBRA_SOCIAL_COMUNA_OBRA_SOCIAL_COMUNA"){ReferencedTableName = "COMUNA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_COMUNA", ReferencedColumnName = "ID_COMUNA"}}});
 			ForeignKeys.Add(new ModelForeignKey("FK_OBRA_SOCIAL_OBRA_SOCIAL_DGI_OBRA_SOCIAL_DGI"){ReferencedTableName = "OBRA_SOCIAL_DGI", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_OBRA_SOCIAL_DGI", ReferencedColumnName = "ID_OBRA_SOCIAL_DGI"}}});
 			// Any non-null ID_PROVINCIA must exist in PROVINCIA, and null passes the check. Unlike

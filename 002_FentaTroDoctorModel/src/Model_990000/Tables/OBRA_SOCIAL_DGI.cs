@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("ID_OBRA_SOCIAL_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// The unique key is on the padded char code.
-			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClusteredIndex, Columns = new List<string>(){"COD_OBRA_SOCIAL_DGI"}});
-			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string>(){"ID_OBRA_SOCIAL_DGI"}});
+			Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_OBRA_SOCIAL_DGI"}});
+			Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_OBRA_SOCIAL_DGI"}});
 		}
 	}
 }

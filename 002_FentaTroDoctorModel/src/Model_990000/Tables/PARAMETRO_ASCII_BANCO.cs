@@ -1,4 +1,3 @@
-using FentaTro.Model.Core;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables

@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -57,14 +56,14 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             // Each foreign key column gets its own nonclustered index. Dropping one here would
             // make the checker expect the live index to be absent.
-            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_CONCEPTO_AUSENCIA" } });
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_CONCEPTO_AUSENCIA" } });
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO" } });
             // At most one daily record per ID_LEGAJO and FECHA_PARTE. Key order is FECHA_PARTE
             // then ID_LEGAJO, and that order must match the live index.
-            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "FECHA_PARTE", "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_PARTE", "ID_LEGAJO" } });
             // The surrogate key ID_PARTE_DIARIO is the clustered primary key. The date and
             // employee pair is only a secondary unique index.
-            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_PARTE_DIARIO" } });
+            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_PARTE_DIARIO" } });
             // ID_CONCEPTO_AUSENCIA points at a column with a different name,
             // ID_CONCEPTO_JUSTIFICACION. Since the column is nullable, rows without an absence
             // concept satisfy the key.

@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -110,12 +109,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("VALIDA_CANTIDADES_REF") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // The index names IX_0 and IX_1 are generic and repeat in other tables. They only need
             // to be unique within this table.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "COD_PERFIL_NOTA_CREDITO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_PERFIL_NOTA_CREDITO" } });
             // The description index is not unique, so two profiles may share a description.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "DESC_PERFIL_NOTA_CREDITO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "DESC_PERFIL_NOTA_CREDITO" } });
             // Clustered primary key on the integer identifier. The business code is enforced
             // separately by IX_0.
-            Indexes.Add(new ModelIndex("PK_PERFIL_NOTA_CREDITO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_PERFIL_NOTA_CREDITO" } });
+            Indexes.Add(new ModelIndex("PK_PERFIL_NOTA_CREDITO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_PERFIL_NOTA_CREDITO" } });
             // Constraint name as it exists in the database. The checker looks foreign keys up by
             // name, so a rename there must be mirrored here.
             ForeignKeys.Add(new ModelForeignKey("FK_PERFIL_N_FK_PERFIL_MOTIVO_N")

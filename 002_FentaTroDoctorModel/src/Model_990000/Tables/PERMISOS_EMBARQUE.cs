@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -20,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Unique on ID_GVA12DE, COD_DESPACHO and PAIS_AFIP in that order. SQL Server unique
             // indexes treat nulls as equal, so only one row may have all three null. ID_GVA12DE
             // has no foreign key declared here.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" } });
-            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_PERMISOS_EMBARQUE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" } });
+            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_PERMISOS_EMBARQUE" } });
         }
     }
 }

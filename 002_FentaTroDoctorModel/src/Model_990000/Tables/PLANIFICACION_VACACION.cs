@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -20,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The composite primary key allows several planned ranges per employee and year, as
             // long as their start dates differ. Nothing here prevents overlapping ranges.
-            Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO", "ANIO_VACACION", "DESFE_VACACION" } });
+            Indexes.Add(new ModelIndex("PK_PLANIFICACION_VACACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO", "ANIO_VACACION", "DESFE_VACACION" } });
             // Indexes the two-column prefix used by the foreign key to SALDO_VACACION.
-            Indexes.Add(new ModelIndex("SALDO_VACACIONES_PLANIFICACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO", "ANIO_VACACION" } });
+            Indexes.Add(new ModelIndex("SALDO_VACACIONES_PLANIFICACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_LEGAJO", "ANIO_VACACION" } });
             // Two-column key. Every plan needs a SALDO_VACACION row for the same ID_LEGAJO and
             // ANIO_VACACION. The pairs are listed year first, the reverse of the index order.
             ForeignKeys.Add(new ModelForeignKey("FK_PLANIFICACION_VACA_SALDO_VACACIONES_PL_SALDO_VACACION")

@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {
@@ -16,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Type 60 is money (8 bytes). Both IMP_PLAN_OS and UF_PLAN_OS are required.
             Columns.Add(new ModelColumn("IMP_PLAN_OS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn("UF_PLAN_OS") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
-            Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL" } });
-            Indexes.Add(new ModelIndex("PK_PLAN_OS") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_PLAN_OS" } });
+            Indexes.Add(new ModelIndex("OSOCIAL_PLANES_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL" } });
+            Indexes.Add(new ModelIndex("PK_PLAN_OS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_PLAN_OS" } });
             // COD_PLAN_OS is unique only within its OBRA_SOCIAL. The same code may repeat under
             // another one.
-            Indexes.Add(new ModelIndex("PLAN_OS_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL", "COD_PLAN_OS" } });
+            Indexes.Add(new ModelIndex("PLAN_OS_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_OBRA_SOCIAL", "COD_PLAN_OS" } });
             ForeignKeys.Add(new ModelForeignKey("FK_PLAN_OS_OSOCIAL_PLANES_OBRA_SOCIAL")
             {
                 ReferencedTableName = "OBRA_SOCIAL",

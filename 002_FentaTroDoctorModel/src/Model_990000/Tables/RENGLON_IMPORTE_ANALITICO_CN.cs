@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 
             // Lookup index on the parent analytic line. The foreign key to RENGLON_ANALITICO_CN
             // below uses this column.
-            Indexes.Add(new ModelIndex("DETALLE_ALTERNATIVAS_ANALITICO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "ID_RENGLON_ANALITICO_CN" } });
-            Indexes.Add(new ModelIndex("MDACONT_REN_IMP_ANCN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "ID_MONEDA" } });
+            Indexes.Add(new ModelIndex("DETALLE_ALTERNATIVAS_ANALITICO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RENGLON_ANALITICO_CN" } });
+            Indexes.Add(new ModelIndex("MDACONT_REN_IMP_ANCN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MONEDA" } });
             // The primary key is the clustered index on the surrogate id, so the table's physical
             // order follows this column.
-            Indexes.Add(new ModelIndex("PK_RENGLON_IMPORTE_ANALITICO_C") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_RENGLON_IMPORTE_ANALITICO_CN" } });
+            Indexes.Add(new ModelIndex("PK_RENGLON_IMPORTE_ANALITICO_C") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_RENGLON_IMPORTE_ANALITICO_CN" } });
 
             // A single-column foreign key. Its column pair must name the same column on both sides
             // for the comparison to match.

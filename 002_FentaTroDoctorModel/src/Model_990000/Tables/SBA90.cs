@@ -1,5 +1,3 @@
-using FentaTro.Model.Structure;
-using FentaTro.Model.Structure.Enum;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
@@ -168,24 +166,24 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Index column order matters: a lookup can use this index only when it filters on the
             // leading columns, which here start with TER then CTA. Reordering the list changes the
             // expected index and makes it differ from the live one.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "TER", "CTA", "IDE", "RENGLON" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TER", "CTA", "IDE", "RENGLON" } });
             // IX_1, IX_2 and IX_3 all start with IDE, so each row kind can be found through its
             // own key columns.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "IDE", "R14_N_INT" } });
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "IDE", "R15_N_CHRA", "R15_N_CHEQ" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDE", "R14_N_INT" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDE", "R15_N_CHRA", "R15_N_CHEQ" } });
             // IX_3 holds the same six columns as the tail of IX_6 but is not unique. IDE leads it
             // so rows of a single kind can be reached without scanning.
-            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "IDE", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
-            this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "R4_ID_BANCO" } });
-            this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "R5_ID_BANCO" } });
+            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDE", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
+            this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "R4_ID_BANCO" } });
+            this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "R5_ID_BANCO" } });
             // This uniqueness spans all nine columns together. Because SQL Server treats nulls as
             // equal in a unique index, two rows with nulls in the same positions and equal values
             // elsewhere collide. For example, two rows where only TACTA=5 and LOTE='0001' are set,
             // and everything else is null, cannot both be stored.
-            this.Indexes.Add(new ModelIndex("IX_6") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "R14_N_INT", "R5CTA_EMIS", "R15_N_CHRA", "R15_N_CHEQ", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
+            this.Indexes.Add(new ModelIndex("IX_6") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "R14_N_INT", "R5CTA_EMIS", "R15_N_CHRA", "R15_N_CHEQ", "TACTA", "TANROSUC", "TERM_ID", "LOTE", "TANCUPON" } });
             // The primary key is clustered, so rows are physically ordered by ID_SBA90 rather than
             // by any business key.
-            this.Indexes.Add(new ModelIndex("PK_SBA90") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_SBA90" } });
+            this.Indexes.Add(new ModelIndex("PK_SBA90") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA90" } });
         }
     }
 }

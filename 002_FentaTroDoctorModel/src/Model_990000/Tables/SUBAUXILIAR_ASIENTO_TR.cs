@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Controllers.Modeling;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Helpers.Security;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

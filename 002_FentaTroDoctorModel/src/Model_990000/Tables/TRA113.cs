@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using FentaTro.Doctor.Model.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables
 {

@@ -1,7 +1,3 @@
-using FentaTro.Common.Enums;
-using FentaTro.Common.Extensions;
-using FentaTro.Doctor.Contracts;
-using FentaTro.Doctor.Model.Interfaces;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990000.Tables

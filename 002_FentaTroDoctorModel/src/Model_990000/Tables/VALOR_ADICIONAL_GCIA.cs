@@ -26,10 +26,10 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS"){SystemTypeId = 60,MaxLength = 8,IsNullable = true});
             // Non-unique index on the foreign key column alone, so lookups by parent row don't
             // depend on the composite primary key.
-            this.Indexes.Add(new ModelIndex("OTROS_EMPLEOS_VALORES_ADIC_GCIAS_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_OTRO_EMPLEO_GCIA"}});
+            this.Indexes.Add(new ModelIndex("OTROS_EMPLEOS_VALORES_ADIC_GCIAS_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_OTRO_EMPLEO_GCIA"}});
             // Composite clustered key: one row per parent record and PER_ADICIONAL value; a second
             // row for the same pair would break uniqueness.
-            this.Indexes.Add(new ModelIndex("PK_VALOR_ADICIONAL_GCIA"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_OTRO_EMPLEO_GCIA", "PER_ADICIONAL"}});
+            this.Indexes.Add(new ModelIndex("PK_VALOR_ADICIONAL_GCIA"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_OTRO_EMPLEO_GCIA", "PER_ADICIONAL"}});
             // The parent table OTRO_EMPLEO_GCIA must exist in the model for this reference to be
             // checked.
             this.ForeignKeys.Add(new ModelForeignKey("FK_VALOR_ADICIONAL_GC_OTROS_EMPLEOS_VALOR_OTRO_EMPLEO_GCIA"){

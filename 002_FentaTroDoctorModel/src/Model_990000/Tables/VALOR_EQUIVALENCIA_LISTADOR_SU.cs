@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("ID_VALOR_EQUIVALENCIA_LISTADOR_SU"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
             this.Columns.Add(new ModelColumn("RESULTADO"){SystemTypeId = 167,MaxLength = 1000,IsNullable = false});
             this.Columns.Add(new ModelColumn("VALOR"){SystemTypeId = 167,MaxLength = 1000,IsNullable = false});
-            this.Indexes.Add(new ModelIndex("EQUIVALENCIA_LISTADOR_SU_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_EQUIVALENCIA_LISTADOR_SU"}});
+            this.Indexes.Add(new ModelIndex("EQUIVALENCIA_LISTADOR_SU_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_EQUIVALENCIA_LISTADOR_SU"}});
             // The primary key name differs from the table name (no trailing _SU); the checker
             // matches this exact name.
-            this.Indexes.Add(new ModelIndex("PK_VALOR_EQUIVALENCIA_LISTADOR"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VALOR_EQUIVALENCIA_LISTADOR_SU"}});
+            this.Indexes.Add(new ModelIndex("PK_VALOR_EQUIVALENCIA_LISTADOR"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VALOR_EQUIVALENCIA_LISTADOR_SU"}});
             // Links each value row to its parent; ID_EQUIVALENCIA_LISTADOR_SU is non-nullable, so
             // every row needs a parent.
             this.ForeignKeys.Add(new ModelForeignKey("FK_EQUIVALENCIA_LISTADOR_SU"){

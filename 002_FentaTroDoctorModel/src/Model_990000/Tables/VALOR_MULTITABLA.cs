@@ -22,12 +22,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("VALOR"){SystemTypeId = 106,MaxLength = 13,IsNullable = false});
             // One non-unique index per foreign key column, since only ID_FILA_MULTITABLA leads the
             // primary key.
-            this.Indexes.Add(new ModelIndex("COLUMNA_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_COLUMNA_MULTITABLA"}});
-            this.Indexes.Add(new ModelIndex("FILA_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_FILA_MULTITABLA"}});
-            this.Indexes.Add(new ModelIndex("PERIODO_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_PERIODO_MULTITABLA"}});
+            this.Indexes.Add(new ModelIndex("COLUMNA_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_COLUMNA_MULTITABLA"}});
+            this.Indexes.Add(new ModelIndex("FILA_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_FILA_MULTITABLA"}});
+            this.Indexes.Add(new ModelIndex("PERIODO_VALORES_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_PERIODO_MULTITABLA"}});
             // Key order is row, column, period, which differs from the column declaration order; a
             // checker that compares index column order needs this sequence kept.
-            this.Indexes.Add(new ModelIndex("PK_VALOR_MULTITABLA"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_FILA_MULTITABLA", "ID_COLUMNA_MULTITABLA", "ID_PERIODO_MULTITABLA"}});
+            this.Indexes.Add(new ModelIndex("PK_VALOR_MULTITABLA"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_FILA_MULTITABLA", "ID_COLUMNA_MULTITABLA", "ID_PERIODO_MULTITABLA"}});
             // Three separate single-column foreign keys, one per dimension table; all three
             // columns are non-nullable, so every value must reference existing row, column and
             // period records.

@@ -31,12 +31,12 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("TIPO_VARIABLE"){SystemTypeId = 167,MaxLength = 20,IsNullable = false});
             // 175 is char; VISIBLE is a fixed single character.
             this.Columns.Add(new ModelColumn("VISIBLE"){SystemTypeId = 175,MaxLength = 1,IsNullable = false});
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE"}});
-            this.Indexes.Add(new ModelIndex("VAR_COM_VAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE_COMPONENTE"}});
-            this.Indexes.Add(new ModelIndex("VAR_GRUPO_VAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE_GRUPO"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE"}});
+            this.Indexes.Add(new ModelIndex("VAR_COM_VAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE_COMPONENTE"}});
+            this.Indexes.Add(new ModelIndex("VAR_GRUPO_VAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE_GRUPO"}});
             // COD_VARIABLE must be unique besides the surrogate ID_VARIABLE key; two variables
             // cannot share a code.
-            this.Indexes.Add(new ModelIndex("VARIABLE_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"COD_VARIABLE"}});
+            this.Indexes.Add(new ModelIndex("VARIABLE_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_VARIABLE"}});
             // ID_CAMPO_ADICIONAL has no foreign key here, only the group and component references
             // do.
             this.ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_VAR_GRUPO"){

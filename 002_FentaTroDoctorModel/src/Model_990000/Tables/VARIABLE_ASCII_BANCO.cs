@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // TIPO_DATO is a fixed single character.
             this.Columns.Add(new ModelColumn("TIPO_DATO"){SystemTypeId = 175,MaxLength = 1,IsNullable = false});
             this.Columns.Add(new ModelColumn("TIPO_VARIABLE_ASCII_BANCO"){SystemTypeId = 167,MaxLength = 20,IsNullable = false});
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE_ASCII_BANCO"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE_ASCII_BANCO"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE_ASCII_BANCO"}});
             // Codes are unique independently of the surrogate key.
-            this.Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"COD_VARIABLE_ASCII_BANCO"}});
+            this.Indexes.Add(new ModelIndex("VARIABLE_ASCII_BANCO_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_VARIABLE_ASCII_BANCO"}});
         }
     }
 }

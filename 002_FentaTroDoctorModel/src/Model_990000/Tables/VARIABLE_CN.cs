@@ -31,11 +31,11 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("VISIBLE"){SystemTypeId = 175,MaxLength = 1,IsNullable = false});
             // Index names here end in _FK, unlike the VAR_ prefixed names in VARIABLE; the checker
             // compares names as written.
-            this.Indexes.Add(new ModelIndex("COMPONENTE_VARIABLE_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE_COMPONENTE_CN"}});
-            this.Indexes.Add(new ModelIndex("GRUPO_VARIABLE_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE_CN"}});
+            this.Indexes.Add(new ModelIndex("COMPONENTE_VARIABLE_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE_COMPONENTE_CN"}});
+            this.Indexes.Add(new ModelIndex("GRUPO_VARIABLE_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE_CN"}});
             // COD_VARIABLE_CN must be unique.
-            this.Indexes.Add(new ModelIndex("VARIABLE_CN_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"COD_VARIABLE_CN"}});
+            this.Indexes.Add(new ModelIndex("VARIABLE_CN_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_VARIABLE_CN"}});
             // References VARIABLE_COMPONENTE_CN, not VARIABLE_COMPONENTE.
             this.ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_CN_COMPONENTE_VARIABLE_VARIABLE_COMPONENT"){
                                 ReferencedTableName = "VARIABLE_COMPONENTE_CN", 

@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // Unlike VARIABLE_GRUPO, the name is nullable here while still under a unique index;
             // SQL Server then allows only one row with a null name.
             this.Columns.Add(new ModelColumn("VARIABLE_GRUPO"){SystemTypeId = 167,MaxLength = 40,IsNullable = true});
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE_GRUPO_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
-            this.Indexes.Add(new ModelIndex("VARIABLE_GRUPO_CN_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"VARIABLE_GRUPO"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE_GRUPO_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE_GRUPO_CN"}});
+            this.Indexes.Add(new ModelIndex("VARIABLE_GRUPO_CN_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"VARIABLE_GRUPO"}});
         }
     }
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
             this.Columns.Add(new ModelColumn("TIPO_PARAMETRO"){SystemTypeId = 167,MaxLength = 15,IsNullable = false});
             // Parameters have their own surrogate key; the owning variable is only a foreign key.
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE_PARAMETRO"}});
-            this.Indexes.Add(new ModelIndex("VAR_VAR_PAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE_PARAMETRO"}});
+            this.Indexes.Add(new ModelIndex("VAR_VAR_PAR_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE"}});
             // Every parameter must belong to an existing VARIABLE row.
             this.ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_VARIABLE_PARAM"){
                                 ReferencedTableName = "VARIABLE", 

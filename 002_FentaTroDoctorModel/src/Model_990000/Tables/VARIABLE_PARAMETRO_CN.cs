@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // variable.
             this.Columns.Add(new ModelColumn("ORDEN"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
             this.Columns.Add(new ModelColumn("TIPO_PARAMETRO"){SystemTypeId = 167,MaxLength = 15,IsNullable = false});
-            this.Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VARIABLE_PARAMETRO_CN"}});
-            this.Indexes.Add(new ModelIndex("VARIABLE_PARAMETRO_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_VARIABLE_CN"}});
+            this.Indexes.Add(new ModelIndex("PK_VARIABLE_PARAMETRO_CN"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VARIABLE_PARAMETRO_CN"}});
+            this.Indexes.Add(new ModelIndex("VARIABLE_PARAMETRO_CN_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_VARIABLE_CN"}});
             // The constraint name says VARIABLE, but the reference is to VARIABLE_CN.
             this.ForeignKeys.Add(new ModelForeignKey("FK_VARIABLE_PARAM_VARIABLE"){
                                 ReferencedTableName = "VARIABLE_CN", 

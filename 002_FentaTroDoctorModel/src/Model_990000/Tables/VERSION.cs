@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("VERSION"){SystemTypeId = 167,MaxLength = 7,IsNullable = true});
             // MODULO plus VERSION must be unique; VERSION is nullable, so only one null version
             // per module fits under this index.
-            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"MODULO", "VERSION"}});
-            this.Indexes.Add(new ModelIndex("PK_VERSION"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_VERSION"}});
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"MODULO", "VERSION"}});
+            this.Indexes.Add(new ModelIndex("PK_VERSION"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_VERSION"}});
         }
     }
 }

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("ID_PROCESO"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
             this.Columns.Add(new ModelColumn("ID_XML_COMPONENTE"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
             this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
-            this.Indexes.Add(new ModelIndex("PK_XML_COMPONENTE"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_XML_COMPONENTE"}});
+            this.Indexes.Add(new ModelIndex("PK_XML_COMPONENTE"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_XML_COMPONENTE"}});
             // Non-unique, so one process may have several XML components.
-            this.Indexes.Add(new ModelIndex("PROCESO_XMLS_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"ID_PROCESO"}});
+            this.Indexes.Add(new ModelIndex("PROCESO_XMLS_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"ID_PROCESO"}});
             // Requires the PROCESO table in the model.
             this.ForeignKeys.Add(new ModelForeignKey("FK_XML_COMPONENTE_PROCESO_XMLS_PROCESO"){
                                 ReferencedTableName = "PROCESO", 

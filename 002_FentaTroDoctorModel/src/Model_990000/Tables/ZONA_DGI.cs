@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true});
             // PORC_REDUCCION is money (60), a fixed four-decimal value, and is required.
             this.Columns.Add(new ModelColumn("PORC_REDUCCION"){SystemTypeId = 60,MaxLength = 8,IsNullable = false});
-            this.Indexes.Add(new ModelIndex("PK_ZONA_DGI"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.Clustered,Columns = new List<string>{"ID_ZONA_DGI"}});
+            this.Indexes.Add(new ModelIndex("PK_ZONA_DGI"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_ZONA_DGI"}});
             // The description, not the code, carries the unique index; COD_ZONA_DGI may repeat.
-            this.Indexes.Add(new ModelIndex("ZONA_DGI_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.NonClustered,Columns = new List<string>{"DESC_ZONA_DGI"}});
+            this.Indexes.Add(new ModelIndex("ZONA_DGI_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"DESC_ZONA_DGI"}});
             // Every zone must belong to an existing PROVINCIA.
             this.ForeignKeys.Add(new ModelForeignKey("FK_ZONA_DGI_PROVINCIA_ZONA_DGI_PROVINCIA"){
                                 ReferencedTableName = "PROVINCIA", 
