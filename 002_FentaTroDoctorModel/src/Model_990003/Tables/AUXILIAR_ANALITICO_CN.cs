@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Modeling;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

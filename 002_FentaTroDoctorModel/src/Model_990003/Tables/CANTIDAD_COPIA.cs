@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -14,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
         public CANTIDAD_COPIA()
             : base("CANTIDAD_COPIA")
         {
-            this.Columns.Add(new ModelColumn("DESC_CANTIDAD_COPIA") { SystemTypeId = SqlType.VarChar, MaxLength = 20, IsNullable = false });
-            this.Columns.Add(new ModelColumn("ID_CANTIDAD_COPIA") { SystemTypeId = SqlType.Int, MaxLength = 4, IsNullable = false });
-            this.Indexes.Add(new ModelIndex("PK_CANTIDAD_COPIA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexModelingType.Clustered, Columns = new System.Collections.Generic.List<string> { "ID_CANTIDAD_COPIA"} });
+            this.Columns.Add(new ModelColumn("DESC_CANTIDAD_COPIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_CANTIDAD_COPIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Indexes.Add(new ModelIndex("PK_CANTIDAD_COPIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CANTIDAD_COPIA"} });
         }
     }
 }

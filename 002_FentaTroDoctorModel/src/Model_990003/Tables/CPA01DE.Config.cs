@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Drivers.MetaData;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

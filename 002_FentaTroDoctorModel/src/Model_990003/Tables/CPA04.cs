@@ -128,36 +128,36 @@ public class CPA04 : ModelTable
         Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
         // Index names are checked by their exact string. They are added in string order, which
         // puts IX_10 to IX_12 before IX_2, so this is not a numeric sequence.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "COD_PROVEE", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "T_COMP", "N_COMP" } });
         // IX_1 begins with the same COD_PROVEE column as IX_0 but adds FECHA_EMIS in second place.
         // Column order is part of the definition, so the two indexes are not interchangeable.
-        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "COD_PROVEE", "FECHA_EMIS", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "FECHA_EMIS", "T_COMP", "N_COMP" } });
         // IX_10 to IX_12 fall between IX_1 and IX_2 because the list follows string order, not
         // numeric order.
-        Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "N_INT_MES" } });
+        Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_INT_MES" } });
         // This index follows the column order T_COMP_FON, N_COMP_FON, BARRA_FON. Reordering the
         // list describes a different index.
-        Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "T_COMP_FON", "N_COMP_FON", "BARRA_FON" } });
-        Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "COD_CLASIF" } });
+        Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP_FON", "N_COMP_FON", "BARRA_FON" } });
+        Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLASIF" } });
         // IX_2, IX_3 and IX_4 all end in T_COMP, N_COMP and differ only in their leading column.
         // Each one is a separate index with its own name.
-        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "FECHA_EMIS", "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "FECHA_CONT", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_EMIS", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_CONT", "T_COMP", "N_COMP" } });
         // IX_5 is the only unique non-key index on this table. No two rows may share the same
         // TCOMP_IN_C and NCOMP_IN_C pair.
-        Indexes.Add(new ModelIndex("IX_5") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "TCOMP_IN_C", "NCOMP_IN_C" } });
+        Indexes.Add(new ModelIndex("IX_5") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TCOMP_IN_C", "NCOMP_IN_C" } });
         // IX_6 repeats the second column of IX_5 on its own. Lookups by NCOMP_IN_C alone cannot
         // use IX_5, which leads with TCOMP_IN_C.
-        Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "NCOMP_IN_C" } });
-        Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "LOTE" } });
+        Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NCOMP_IN_C" } });
+        Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "LOTE" } });
         // IX_8 has five columns with DIFERENCIA first. It extends IX_1's column list by placing
         // that column in front.
-        Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "DIFERENCIA", "COD_PROVEE", "FECHA_EMIS", "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "T_DOC_DTE" } });
+        Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DIFERENCIA", "COD_PROVEE", "FECHA_EMIS", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_DOC_DTE" } });
         // The primary key is the table's single clustered index. Every other index above is
         // nonclustered, so rows are physically ordered by ID_CPA04.
-        Indexes.Add(new ModelIndex("PK_CPA04") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CPA04" } });
+        Indexes.Add(new ModelIndex("PK_CPA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA04" } });
         // The only foreign key among these tables. It links the nullable ID_ASIENTO_MODELO_CP to
         // the column of the same name in ASIENTO_MODELO_CP, and a null value there references no
         // row.

@@ -50,9 +50,9 @@ public class CPA06 : ModelTable
         Columns.Add(new ModelColumn("TIPO_COMPR") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
         // IX_0 is the only secondary index on this table. It has the same columns and order as
         // CPA04's IX_0, and duplicates are allowed.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string> { "COD_PROVEE", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "T_COMP", "N_COMP" } });
         // ID_CPA06 is the only non-nullable column and the clustered key.
-        Indexes.Add(new ModelIndex("PK_CPA06") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CPA06" } });
+        Indexes.Add(new ModelIndex("PK_CPA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA06" } });
     }
 }
 // @formatter:on

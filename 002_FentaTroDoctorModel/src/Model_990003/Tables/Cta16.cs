@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_990003.Interfaces;
-using FentaTro.Doctor.Model.Model_990003.Model;
-using FentaTro.Doctor.Model.Model_990003.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

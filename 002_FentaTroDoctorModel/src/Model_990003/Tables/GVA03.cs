@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Engine.Interface.Model;
-using FentaTro.Doctor.Engine.Model;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

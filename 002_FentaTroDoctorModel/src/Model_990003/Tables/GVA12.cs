@@ -182,52 +182,52 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
             // Indexes are listed by name. Each one's column list is ordered and gives the expected
             // key order, so reordering the strings describes a different index.
-            Indexes.Add(new ModelIndex("AX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ESTADO", @"T_COMP" } });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("AX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ESTADO", @"T_COMP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"N_COMP" } });
             // IX_1 and IX_26 list the same columns, FECHA_EMIS and HORA_COMP, in the same order.
             // Both names are expected to exist.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_EMIS", @"HORA_COMP" } });
-            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"LOTE", @"NRO_SUCURS" } });
-            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ID_CFISCAL", @"NUMERO_Z" } });
-            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ID_TURNO", @"COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ID_TURNOX", @"COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_14") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_ANU", @"HORA_ANU" } });
-            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CLASIF" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_EMIS", @"HORA_COMP" } });
+            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"LOTE", @"NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_CFISCAL", @"NUMERO_Z" } });
+            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_TURNO", @"COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_TURNOX", @"COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_14") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_ANU", @"HORA_ANU" } });
+            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CLASIF" } });
             // Several indexes start with COD_CAJA and ID_CIERRE: IX_8, IX_16 and IX_17. They
             // differ only in their trailing columns and in the order of those columns.
-            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"TICKET", @"T_COMP", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"AFEC_CIERR", @"ESTADO", @"T_COMP", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_18") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"T_DOC_DTE" } });
-            Indexes.Add(new ModelIndex("IX_19") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"NCOMP_IN_V" } });
+            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"TICKET", @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"AFEC_CIERR", @"ESTADO", @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_18") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"T_DOC_DTE" } });
+            Indexes.Add(new ModelIndex("IX_19") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"NCOMP_IN_V" } });
             // IX_2 is the only unique index besides the primary key. Under it, a given T_COMP and
             // N_COMP pair may appear at most once among rows whose values are both non-null; in a
             // unique index SQL Server treats NULL as a value, so only one row may hold NULL in
             // both columns. It is nonclustered because the clustered slot belongs to PK_GVA12.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"T_COMP", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_20") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_21") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ID_PUESTO_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_22") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"T_COMP", @"N_COMP", @"PORC_BONIF", @"DESC_PANT", @"REC_PANT", @"COTIZ" } });
-            Indexes.Add(new ModelIndex("IX_23") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CLIENT", @"ESTADO", @"ID_GVA12" } });
-            Indexes.Add(new ModelIndex("IX_24") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ESTADO_STK", @"TCOMP_IN_V", @"ID_GVA12" } });
-            Indexes.Add(new ModelIndex("IX_25") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_EMIS", @"COD_SUCURS", @"ID_GVA12", @"T_COMP", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_26") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_EMIS", @"HORA_COMP" } });
-            Indexes.Add(new ModelIndex("IX_27") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_EMIS", @"COD_VENDED", @"ESTADO" } });
-            Indexes.Add(new ModelIndex("IX_28") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ESTADO_STK", @"NCOMP_IN_V" } });
-            Indexes.Add(new ModelIndex("IX_29") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"ESTADO", @"ESTADO_UNI", @"T_COMP", @"COD_CLIENT" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_VENDED" } });
-            Indexes.Add(new ModelIndex("IX_30") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_VENDED", @"FECHA_EMIS", @"T_COMP", @"TIPO_VEND" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_20") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_21") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ID_PUESTO_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_22") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"T_COMP", @"N_COMP", @"PORC_BONIF", @"DESC_PANT", @"REC_PANT", @"COTIZ" } });
+            Indexes.Add(new ModelIndex("IX_23") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CLIENT", @"ESTADO", @"ID_GVA12" } });
+            Indexes.Add(new ModelIndex("IX_24") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ESTADO_STK", @"TCOMP_IN_V", @"ID_GVA12" } });
+            Indexes.Add(new ModelIndex("IX_25") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_EMIS", @"COD_SUCURS", @"ID_GVA12", @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_26") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_EMIS", @"HORA_COMP" } });
+            Indexes.Add(new ModelIndex("IX_27") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_EMIS", @"COD_VENDED", @"ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_28") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ESTADO_STK", @"NCOMP_IN_V" } });
+            Indexes.Add(new ModelIndex("IX_29") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"ESTADO", @"ESTADO_UNI", @"T_COMP", @"COD_CLIENT" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_VENDED" } });
+            Indexes.Add(new ModelIndex("IX_30") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_VENDED", @"FECHA_EMIS", @"T_COMP", @"TIPO_VEND" } });
             // IX_31 has the same column list as IX_9: COD_CLIENT, T_COMP and FECHA_EMIS. Both
             // names are listed.
-            Indexes.Add(new ModelIndex("IX_31") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"FECHA_EMIS" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"FECHA_EMIS", @"T_COMP", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"TCOMP_IN_V", @"N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"TIPO_VEND" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_VENDED", @"TIPO_VEND" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"ESTADO", @"AFEC_CIERR" } });
-            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"FECHA_EMIS" } });
+            Indexes.Add(new ModelIndex("IX_31") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"FECHA_EMIS" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"FECHA_EMIS", @"T_COMP", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"TCOMP_IN_V", @"N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"TIPO_VEND" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_VENDED", @"TIPO_VEND" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CAJA", @"ID_CIERRE", @"ESTADO", @"AFEC_CIERR" } });
+            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { @"COD_CLIENT", @"T_COMP", @"FECHA_EMIS" } });
             // PK_GVA12 is the only clustered index. A table can have only one clustered index, so
             // every other entry must stay NONCLUSTERED.
-            Indexes.Add(new ModelIndex("PK_GVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = INDEX_TYPE.CLUSTERED, Columns = new List<string>() { @"ID_GVA12" } });
+            Indexes.Add(new ModelIndex("PK_GVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_GVA12" } });
             // The foreign key column has the same name in both tables. ID_ASIENTO_MODELO_GV is
             // nullable here, so rows without a value are not checked against ASIENTO_MODELO_GV.
             ForeignKeys.Add(new ModelForeignKey("FK_GVA12_ASIENTO_MODELO") { ReferencedTableName = @"ASIENTO_MODELO_GV", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = @"ID_ASIENTO_MODELO_GV", ReferencedColumnName = @"ID_ASIENTO_MODELO_GV" } } });

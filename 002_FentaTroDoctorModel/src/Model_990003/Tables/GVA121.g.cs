@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
-using FentaTro.Doctor.Model.Metadata;
-using FentaTro.Doctor.Model.Metadata.Implementation;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

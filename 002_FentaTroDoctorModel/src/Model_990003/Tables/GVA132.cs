@@ -61,12 +61,12 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
 			// Unique across these four columns together, so the same ORDEN may repeat under a
 			// different fiscal id or task.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered,
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string> { "ID_CFISCAL", "TIPO_TAREA", "ID_TAREA", "ORDEN" }});
             
 			// The identity-style key is the only non-nullable column and holds the clustered
 			// primary key.
-			Indexes.Add(new ModelIndex("PK_GVA132") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered,
+			Indexes.Add(new ModelIndex("PK_GVA132") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
 				Columns = new List<string> { "ID_GVA132" }});
             
 		}

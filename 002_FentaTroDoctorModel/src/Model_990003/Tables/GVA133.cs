@@ -39,13 +39,13 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
 			// Unique on COD_PAIS, a nullable column. SQL Server lets a unique index hold only one
 			// NULL, so a second row without a code fails.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered,
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string> { "COD_PAIS" }});
 			// Non-unique, so two rows may share the same NOM_PAIS.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered,
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string> { "NOM_PAIS" }});
             
-			Indexes.Add(new ModelIndex("PK_GVA133") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered,
+			Indexes.Add(new ModelIndex("PK_GVA133") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
 				Columns = new List<string> { "ID_GVA133" }});
             
 		}

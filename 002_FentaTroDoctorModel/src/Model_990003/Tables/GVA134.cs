@@ -32,10 +32,10 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
                                   
 			
 
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered,
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string> { "DESDE" }});
             
-			Indexes.Add(new ModelIndex("PK_GVA134") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered,
+			Indexes.Add(new ModelIndex("PK_GVA134") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
 				Columns = new List<string> { "ID_GVA134" }});
             
 		}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Core.Common;
-using FentaTro.Doctor.Model.Model;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

@@ -24,10 +24,10 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("T_COMP") { SystemTypeId =167, MaxLength=3, IsNullable = false });
             // Unique key over voucher type, number, rate and classification. Because CLASIF_SIA is
             // nullable, rows whose classification is null still take part in the uniqueness check.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "POR_ALI_NG", "CLASIF_SIA" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "T_COMP", "N_COMP", "POR_ALI_NG", "CLASIF_SIA" } });
             // The identity-style integer ID is the clustered primary key, so physical row order
             // follows ID_GVA63 and not the business key.
-            Indexes.Add(new ModelIndex("PK_GVA63"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA63" } });
+            Indexes.Add(new ModelIndex("PK_GVA63"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA63" } });
         }
     }
 }

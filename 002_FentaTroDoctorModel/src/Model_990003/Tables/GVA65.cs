@@ -15,9 +15,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("ID_GVA65") { SystemTypeId =56, MaxLength=4, IsNullable = false });
             // COD_PERDID is non-nullable and unique, so each code appears at most once. IX_1 lets
             // rows be searched by description.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERDID" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "DESCRIPCIO" } });
-            Indexes.Add(new ModelIndex("PK_GVA65"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA65" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PERDID" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA65"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA65" } });
         }
     }
 }

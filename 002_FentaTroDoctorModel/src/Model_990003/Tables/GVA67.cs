@@ -26,13 +26,13 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("T_RET_CPR") { SystemTypeId =167, MaxLength=3, IsNullable = true });
             // The voucher type, number and line number together must be unique. N_RENGLON is a
             // nullable smallint, so a null line number also counts toward uniqueness.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "N_RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "T_COMP", "N_COMP", "N_RENGLON" } });
             // IX_1 and IX_2 hold the same four columns in a different leading order. One serves
             // lookups by code then date, the other by date then code. Keep the two definitions in
             // step.
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_RET", "FECHA_CONT", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "FECHA_CONT", "COD_RET", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("PK_GVA67"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA67" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_RET", "FECHA_CONT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FECHA_CONT", "COD_RET", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("PK_GVA67"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA67" } });
         }
     }
 }

@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("T_COMP") { SystemTypeId =167, MaxLength=3, IsNullable = false });
             // Voucher type, number and the varchar line column N_RENGLON_ form the unique business
             // key.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "N_RENGLON_" } });
-            Indexes.Add(new ModelIndex("PK_GVA68"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA68" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "T_COMP", "N_COMP", "N_RENGLON_" } });
+            Indexes.Add(new ModelIndex("PK_GVA68"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA68" } });
         }
     }
 }

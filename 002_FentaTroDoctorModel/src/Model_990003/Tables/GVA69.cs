@@ -25,10 +25,10 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("TCOMP_CANC") { SystemTypeId =167, MaxLength=3, IsNullable = false });
             // This uniqueness covers the pair of vouchers, so the same two vouchers can be linked
             // only once. NCOMP_CANC is nullable while TCOMP_CANC is not.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "T_COMP", "N_COMP", "TCOMP_CANC", "NCOMP_CANC" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "T_COMP", "N_COMP", "TCOMP_CANC", "NCOMP_CANC" } });
             // Non-unique index that allows lookups starting from the linked voucher side.
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "TCOMP_CANC", "NCOMP_CANC" } });
-            Indexes.Add(new ModelIndex("PK_GVA69"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA69" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "TCOMP_CANC", "NCOMP_CANC" } });
+            Indexes.Add(new ModelIndex("PK_GVA69"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA69" } });
         }
     }
 }

@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("TEXTO_PI_3") { SystemTypeId =167, MaxLength=10, IsNullable = true });
             // The only index is the clustered primary key, so there is no business-key uniqueness
             // on this table.
-            Indexes.Add(new ModelIndex("PK_GVA70"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA70" } });
+            Indexes.Add(new ModelIndex("PK_GVA70"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA70" } });
         }
     }
 }

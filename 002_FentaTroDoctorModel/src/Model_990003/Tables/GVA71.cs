@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("RUBRO_LOCA") { SystemTypeId =167, MaxLength=4, IsNullable = true });
             // Only the primary key is indexed, so nothing prevents duplicate values in the other
             // columns.
-            Indexes.Add(new ModelIndex("PK_GVA71"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA71" } });
+            Indexes.Add(new ModelIndex("PK_GVA71"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA71" } });
         }
     }
 }

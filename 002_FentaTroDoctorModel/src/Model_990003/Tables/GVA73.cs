@@ -56,8 +56,8 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("T_COMP_VTA") { SystemTypeId =167, MaxLength=1, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_COTIZ") { SystemTypeId =167, MaxLength=1, IsNullable = true });
             // Uniqueness of COD_PERFIL limits each profile to at most one row of these settings.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL" } });
-            Indexes.Add(new ModelIndex("PK_GVA73"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA73" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA73"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA73" } });
         }
     }
 }

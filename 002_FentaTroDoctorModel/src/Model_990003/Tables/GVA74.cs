@@ -15,9 +15,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("USUARIO") { SystemTypeId =167, MaxLength=30, IsNullable = false });
             // Both orderings of the same pair are unique. That allows a fast lookup from either
             // side, and it means a given user-profile pair can occur only once.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL", "USUARIO" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "USUARIO", "COD_PERFIL" } });
-            Indexes.Add(new ModelIndex("PK_GVA74"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA74" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA74"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA74" } });
         }
     }
 }

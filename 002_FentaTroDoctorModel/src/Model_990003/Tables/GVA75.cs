@@ -21,9 +21,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             // length checks must allow 250.
             Columns.Add(new ModelColumn("SKIN_APROB") { SystemTypeId =167, MaxLength=250, IsNullable = true });
             // COD_PERFIL is unique. IX_1 is a non-unique index used for searching by description.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "DESCRIPCIO" } });
-            Indexes.Add(new ModelIndex("PK_GVA75"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA75" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA75"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA75" } });
         }
     }
 }

@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("USUARIO") { SystemTypeId =167, MaxLength=30, IsNullable = false });
             // Both column orders are unique, so each pair appears only once and either side can be
             // looked up through its own index.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_PERFIL", "USUARIO" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "USUARIO", "COD_PERFIL" } });
-            Indexes.Add(new ModelIndex("PK_GVA76"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_GVA76" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA76"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_GVA76" } });
         }
     }
 }

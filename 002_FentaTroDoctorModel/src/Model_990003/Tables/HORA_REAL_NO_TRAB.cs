@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Validation;
-using FentaTro.Doctor.Model.Visitor;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

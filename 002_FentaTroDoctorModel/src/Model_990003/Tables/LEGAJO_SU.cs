@@ -91,30 +91,30 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             // Most foreign-key columns have a single-column, non-unique, non-clustered index whose
             // name ends in _FK. These index names differ from the foreign-key constraint names,
             // and both must match the live database separately.
-            Indexes.Add(new ModelIndex("ACTIVIDAD_INE_LEGAJO_SU_FK"){Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("AFJP_LEGAJO_SU_FK"){Columns = new List<string>{"ID_AFJP"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("ART_LEGAJO_SU_FK"){Columns = new List<string>{"ID_ART"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("BANCO_AUXILIAR_LEGAJO_SU_FK"){Columns = new List<string>{"ID_BANCO_AUXILIAR"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_BANCO"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("CATEGORIA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CATEGORIA"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("CCAF_ANT_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CCAF_ANT"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("CCAF_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CCAF"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("EX_CAJA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_EX_CAJA"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("FORMA_PAGO_LEGAJO_SU_FK"){Columns = new List<string>{"FORMA_PAGO"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_SU_FK"){Columns = new List<string>{"ID_GRUPO_JERARQUICO"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LEGAJO_SU_FK"){Columns = new List<string>{"ID_LOCALIDAD_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_LEGAJO_SU_FK"){Columns = new List<string>{"ID_NIVEL_ESTUDIO_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("OSOCIAL_LEGAJO_SU_FK"){Columns = new List<string>{"ID_OBRA_SOCIAL"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
+            Indexes.Add(new ModelIndex("ACTIVIDAD_INE_LEGAJO_SU_FK"){Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("AFJP_LEGAJO_SU_FK"){Columns = new List<string>{"ID_AFJP"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("ART_LEGAJO_SU_FK"){Columns = new List<string>{"ID_ART"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("BANCO_AUXILIAR_LEGAJO_SU_FK"){Columns = new List<string>{"ID_BANCO_AUXILIAR"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_BANCO"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("CATEGORIA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CATEGORIA"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("CCAF_ANT_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CCAF_ANT"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("CCAF_LEGAJO_SU_FK"){Columns = new List<string>{"ID_CCAF"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("EX_CAJA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_EX_CAJA"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("FORMA_PAGO_LEGAJO_SU_FK"){Columns = new List<string>{"FORMA_PAGO"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_SU_FK"){Columns = new List<string>{"ID_GRUPO_JERARQUICO"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LEGAJO_SU_FK"){Columns = new List<string>{"ID_LOCALIDAD_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_LEGAJO_SU_FK"){Columns = new List<string>{"ID_NIVEL_ESTUDIO_DGI"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("OSOCIAL_LEGAJO_SU_FK"){Columns = new List<string>{"ID_OBRA_SOCIAL"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
             // This is the only unique index and the only clustered one, and it is the primary key
             // on ID_LEGAJO. A table can hold one clustered index, so no other entry here may be
             // marked Clustered.
-            Indexes.Add(new ModelIndex("PK_LEGAJO_SU"){Columns = new List<string>{"ID_LEGAJO"}, IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered});
-            Indexes.Add(new ModelIndex("PLAN_OS_LEGAJO_SU_FK"){Columns = new List<string>{"ID_PLAN_OS"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("REGIMEN_LEGAJO_SU_FK"){Columns = new List<string>{"REGIMEN"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("SINDICATO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_SINDICATO"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("SITUACION_REVISTA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_SITUACION_REVISTA"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("TIPO_CUENTA_AUXILIAR_LEGAJO_SU_FK"){Columns = new List<string>{"TIPO_CUENTA_AUXILIAR"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
-            Indexes.Add(new ModelIndex("TRABAJO_PESADO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_TRABAJO_PESADO"}, IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered});
+            Indexes.Add(new ModelIndex("PK_LEGAJO_SU"){Columns = new List<string>{"ID_LEGAJO"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1});
+            Indexes.Add(new ModelIndex("PLAN_OS_LEGAJO_SU_FK"){Columns = new List<string>{"ID_PLAN_OS"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("REGIMEN_LEGAJO_SU_FK"){Columns = new List<string>{"REGIMEN"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("SINDICATO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_SINDICATO"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("SITUACION_REVISTA_LEGAJO_SU_FK"){Columns = new List<string>{"ID_SITUACION_REVISTA"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("TIPO_CUENTA_AUXILIAR_LEGAJO_SU_FK"){Columns = new List<string>{"TIPO_CUENTA_AUXILIAR"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
+            Indexes.Add(new ModelIndex("TRABAJO_PESADO_LEGAJO_SU_FK"){Columns = new List<string>{"ID_TRABAJO_PESADO"}, IsUnique = false, IsPrimaryKey = false, IndexType = 2});
             // ID_CCAF_ANT points at CCAF.ID_CCAF, the same target as ID_CCAF below. A row can
             // reference two different CCAF entries, or the same one twice.
             ForeignKeys.Add(new ModelForeignKey("FK_CCAF_ANT_LEGAJO_SU") {ReferencedTableName = "CCAF", Columns = new List<ModelForeignKeyColumn>{new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_CCAF_ANT", ReferencedColumnName = "ID_CCAF"}}});

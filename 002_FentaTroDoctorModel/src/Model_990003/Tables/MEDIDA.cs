@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"COD_MEDIDA"}
             });
 
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"DESC_MEDIDA"}
             });
 
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"ID_MEDIDA"}
             });
 
@@ -126,7 +126,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"COD_MEDIDA"}
             });
 
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"ID_MEDIDA"}
             });
 
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"TIPO_UNIDAD"}
             });
             #endregion

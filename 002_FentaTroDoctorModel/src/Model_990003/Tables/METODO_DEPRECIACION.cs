@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"METODO_DEPRECIACION_INTERNO"}
             });
 
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"COD_METODO_DEPRECIACION"}
             });
 
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"ID_METODO_DEPRECIACION"}
             });
             #endregion

@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"METODO_DEPRECIACION_INTERNO"}
             });
             #endregion

@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"COD_MODELO_ASIENTO_SU"}
             });
 
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"ID_MODELO_ASIENTO_SU"}
             });
 
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"ID_TIPO_ASIENTO"}
             });
             #endregion

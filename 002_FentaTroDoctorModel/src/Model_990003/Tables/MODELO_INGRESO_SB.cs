@@ -390,7 +390,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"COD_MODELO_INGRESO_SB"}
             });
 
@@ -398,7 +398,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"DESC_MODELO_INGRESO_SB"}
             });
 
@@ -407,7 +407,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"CLASE_COMP"}
             });
 
@@ -415,7 +415,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA02"}
             });
 
@@ -425,7 +425,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"ID_MODELO_INGRESO_SB"}
             });
             #endregion

@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = FentaTro.Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>{"ID_MODELO_INGRESO_SB", "RENGLON"}
             });
 
@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = FentaTro.Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>{"ID_MODELO_INGRESO_SB_CUENTAS"}
             });
             #endregion

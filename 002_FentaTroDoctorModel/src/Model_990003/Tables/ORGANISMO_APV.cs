@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -49,10 +48,10 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
             // Each foreign key column has its own non-clustered index, named with an _FK suffix; a
             // foreign key added without one loses that pairing.
-            Indexes.Add(new ModelIndex("COMUNA_ORGANISMO_APV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_COMUNA" } });
-            Indexes.Add(new ModelIndex("ORGANISMO_APV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "COD_ORGANISMO_APV" } });
-            Indexes.Add(new ModelIndex("PK_ORGANISMO_APV") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "ID_ORGANISMO_APV" } });
-            Indexes.Add(new ModelIndex("PROVINCIA_ORGANISMO_APV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("COMUNA_ORGANISMO_APV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMUNA" } });
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ORGANISMO_APV" } });
+            Indexes.Add(new ModelIndex("PK_ORGANISMO_APV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ORGANISMO_APV" } });
+            Indexes.Add(new ModelIndex("PROVINCIA_ORGANISMO_APV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } });
 
             // The constraint name must match the live database exactly, because a name differing
             // only in length or spelling counts as a schema difference.

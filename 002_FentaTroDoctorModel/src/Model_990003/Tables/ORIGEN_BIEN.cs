@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -15,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             // The value is its own key, so it is not nullable and at most 15 characters.
             Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "ORIGEN_BIEN" } });
+            Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ORIGEN_BIEN" } });
 
         }
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -27,8 +26,8 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
             // Uniqueness of the visible number is enforced apart from the primary key, so two rows
             // can never share one.
-            Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "NRO_ORIGEN_EXPORTACION" } });
-            Indexes.Add(new ModelIndex("PK_ORIGEN_EXPORTACION") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "ID_ORIGEN_EXPORTACION" } });
+            Indexes.Add(new ModelIndex("ORIGEN_EXPORTACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_ORIGEN_EXPORTACION" } });
+            Indexes.Add(new ModelIndex("PK_ORIGEN_EXPORTACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ORIGEN_EXPORTACION" } });
 
         }
     }

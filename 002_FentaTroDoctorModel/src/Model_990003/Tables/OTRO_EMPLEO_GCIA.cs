@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -39,12 +38,12 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
             // This plain index on ID_LEGAJO backs the LEGAJO_SU foreign key, even though the
             // unique index also starts with ID_LEGAJO.
-            Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
             // One row per employee and CUIT; because CUIT is nullable, at most one row per
             // employee can have a null CUIT under SQL Server unique rules.
-            Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_LEGAJO", "CUIT" } });
-            Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
-            Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeNonClustered, Columns = new List<string>() { "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO", "CUIT" } });
+            Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
+            Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } });
 
             // The province is optional, since ID_PROVINCIA is nullable.
             ForeignKeys.Add(new ModelForeignKey("FK_OTRO_EMP_PROVINCIA_PROVINCI")

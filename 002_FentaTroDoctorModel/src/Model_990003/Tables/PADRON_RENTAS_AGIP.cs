@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -24,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             Columns.Add(new ModelColumn("TIPO_INSC_CONVENIO_AGIP") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
 
             // The clustered index is not unique, so the same CUIT may appear more than once.
-            Indexes.Add(new ModelIndex("PADRON_RENTAS_AGIP_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "CUIT_RENTAS_AGIP" } });
+            Indexes.Add(new ModelIndex("PADRON_RENTAS_AGIP_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string>() { "CUIT_RENTAS_AGIP" } });
 
         }
     }

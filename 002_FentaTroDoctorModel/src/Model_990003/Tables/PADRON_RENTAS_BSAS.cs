@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Interface;
 
 // ReSharper disable InconsistentNaming
 namespace FentaTro.Doctor.Model.Model_990003.Tables
@@ -25,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 
             // The clustered index is not unique, so duplicate CUIT rows are allowed and the table
             // has no primary key.
-            Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeClustered, Columns = new List<string>() { "CUIT_RENTAS" } });
+            Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string>() { "CUIT_RENTAS" } });
 
         }
     }

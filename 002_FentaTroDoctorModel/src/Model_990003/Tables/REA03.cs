@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Data.Model;
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
   /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Metadata.ModelBuilding;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

@@ -1,12 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.DatabaseObjects.Base;
-using FentaTro.Doctor.Model.DatabaseObjects.General;
-using FentaTro.Doctor.Model.Enums;
-using static FentaTro.Doctor.Model.Enums.SystemTypes;
-using FentaTro.Doctor.Model.DatabaseObjects.MetadataBuilders;
-using FentaTro.Doctor.Model.Tools;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

@@ -1,6 +1,5 @@
 /* THIS IS AN AUTO-GENERATED FILE. */
 using System.Collections.Generic;
-using FentaTro.Doctor.Framework.Models;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -80,12 +78,12 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// Unique on COD_PERFIL alone. A live index that also includes other columns would not
 			// match this definition.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_PERFIL", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "COD_PERFIL", }});
 			// Non-unique, so several profiles may share a description.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "DESCRIPCIO", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "DESCRIPCIO", }});
 			// Each table in this set clusters on its own ID_ column. Business keys are always
 			// non-clustered secondary indexes.
-			Indexes.Add(new ModelIndex("PK_STA110"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA110", }});
+			Indexes.Add(new ModelIndex("PK_STA110"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA110", }});
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -21,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 			// IX_0 and IX_1 cover the same two columns in opposite order. Both are unique, so each
 			// direction of lookup has a leading column. The checker compares column order, so
 			// swapping them is a mismatch.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_PERFIL","USUARIO", }});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "USUARIO","COD_PERFIL", }});
-			Indexes.Add(new ModelIndex("PK_STA111"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA111", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "COD_PERFIL","USUARIO", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "USUARIO","COD_PERFIL", }});
+			Indexes.Add(new ModelIndex("PK_STA111"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA111", }});
         }
     }
 }

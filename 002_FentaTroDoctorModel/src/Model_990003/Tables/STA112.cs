@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -22,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// The same column pair is indexed in both orders, both unique. Order matters for the
 			// comparison.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_PERFIL","COD_MODELO", }});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_MODELO","COD_PERFIL", }});
-			Indexes.Add(new ModelIndex("PK_STA112"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA112", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "COD_PERFIL","COD_MODELO", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "COD_MODELO","COD_PERFIL", }});
+			Indexes.Add(new ModelIndex("PK_STA112"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA112", }});
         }
     }
 }

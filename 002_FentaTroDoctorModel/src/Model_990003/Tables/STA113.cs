@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -20,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 			Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167,MaxLength = 30,IsNullable = false });
             
 			// USUARIO is unique, so each user has at most one row.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "USUARIO", }});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "CONTRASENI", }});
-			Indexes.Add(new ModelIndex("PK_STA113"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA113", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "USUARIO", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "CONTRASENI", }});
+			Indexes.Add(new ModelIndex("PK_STA113"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA113", }});
         }
     }
 }

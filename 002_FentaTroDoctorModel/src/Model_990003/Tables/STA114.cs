@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -36,14 +34,14 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// IX_0 is the non-unique prefix of IX_1. Uniqueness holds only once HORA is added, so
 			// two changes to one voucher on the same date are allowed if their times differ.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","FECHA", }});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","FECHA","HORA", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","FECHA", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","FECHA","HORA", }});
 			// These columns lead with the voucher and then split by TIPO and USUARIO.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","TIPO","USUARIO", }});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "T_COMP","T_MOVIM", }});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "T_MOVIM","T_COMP","N_COMP","TIPO","USUARIO", }});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "T_COMP","T_MOVIM", }});
 			// This index leads with FECHA so lookups can start from a date range.
-			Indexes.Add(new ModelIndex("IX_4"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "FECHA","T_MOVIM","T_COMP","N_COMP", }});
-			Indexes.Add(new ModelIndex("PK_STA114"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA114", }});
+			Indexes.Add(new ModelIndex("IX_4"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "FECHA","T_MOVIM","T_COMP","N_COMP", }});
+			Indexes.Add(new ModelIndex("PK_STA114"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA114", }});
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -22,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// This index is non-unique, so duplicate value pairs under one template are allowed by
 			// the schema.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "COD_PLANTI","VALOR_1","VALOR_2", }});
-			Indexes.Add(new ModelIndex("PK_STA116"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA116", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "COD_PLANTI","VALOR_1","VALOR_2", }});
+			Indexes.Add(new ModelIndex("PK_STA116"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA116", }});
         }
     }
 }

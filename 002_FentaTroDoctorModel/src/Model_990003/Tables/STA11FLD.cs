@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -29,11 +27,11 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// The unique folder id is what other tables reference. The int primary key is never
 			// used across tables here.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "IDFOLDER", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "IDFOLDER", }});
 			// This index serves child lookups by parent.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "IDPARENT", }});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "DESCRIP", }});
-			Indexes.Add(new ModelIndex("PK_STA11FLD"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA11FLD", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "IDPARENT", }});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "DESCRIP", }});
+			Indexes.Add(new ModelIndex("PK_STA11FLD"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA11FLD", }});
         }
     }
 }

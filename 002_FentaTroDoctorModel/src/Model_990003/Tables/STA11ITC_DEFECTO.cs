@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -20,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
 			Columns.Add(new ModelColumn("ID_STA11ITC_DEFECTO") {SystemTypeId = 56,MaxLength = 4,IsNullable = false });
 			Columns.Add(new ModelColumn("IDFOLDER") {SystemTypeId = 167,MaxLength = 20,IsNullable = false });
             
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "ID_STA11_DEFECTO","IDFOLDER", }});
-			Indexes.Add(new ModelIndex("PK_STA11ITC_DEFECTO"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA11ITC_DEFECTO", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "ID_STA11_DEFECTO","IDFOLDER", }});
+			Indexes.Add(new ModelIndex("PK_STA11ITC_DEFECTO"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA11ITC_DEFECTO", }});
         }
     }
 }

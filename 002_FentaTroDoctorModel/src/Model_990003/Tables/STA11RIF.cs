@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Constants;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
@@ -21,13 +19,13 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             
 			// These non-unique indexes are prefixes or single columns of IX_3, one for each lookup
 			// path.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "CODE","IDRELATION", }});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "IDFOLDER", }});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "IDRELATION", }});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "CODE","IDRELATION", }});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "IDFOLDER", }});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "IDRELATION", }});
 			// Uniqueness covers all three columns together. Nulls count as equal under a SQL
 			// Server unique index, so only one row per identical null combination is allowed.
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true,IsPrimaryKey = false,IndexType = IndexTypeEnum.NonClustered,Columns = new List<string> { "CODE","IDRELATION","IDFOLDER", }});
-			Indexes.Add(new ModelIndex("PK_STA11RIF"){IsUnique = true,IsPrimaryKey = true,IndexType = IndexTypeEnum.Clustered,Columns = new List<string> { "ID_STA11RIF", }});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> { "CODE","IDRELATION","IDFOLDER", }});
+			Indexes.Add(new ModelIndex("PK_STA11RIF"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string> { "ID_STA11RIF", }});
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_990003.Modelo;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

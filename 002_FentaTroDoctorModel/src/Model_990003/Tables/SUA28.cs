@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
-using FentaTro.Common.Attributes;
 
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {

@@ -214,12 +214,12 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             // IX_0 is a unique nonclustered index on COD_REP alone. A live table with duplicate
             // COD_REP values cannot carry this index. Because the column is NOT NULL, the index
             // never has to deal with NULL keys.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = DbIndexType.NonClustered, Columns = new List<string> { "COD_REP"} });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_REP"} });
             // PK_SUA29 is the clustered primary key on ID_SUA29. It uses
             // DbIndexType.UniqueClustered, not NonClustered, so the table's rows are stored in
             // ID_SUA29 order. A table can have only one clustered index, so no other index in this
             // model may be declared clustered.
-            Indexes.Add(new ModelIndex("PK_SUA29") { IsUnique = true, IsPrimaryKey = true, IndexType = DbIndexType.UniqueClustered, Columns = new List<string> { "ID_SUA29"} });
+            Indexes.Add(new ModelIndex("PK_SUA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SUA29"} });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Contracts;
 namespace FentaTro.Doctor.Model.Model_990003.Tables
 {
     ///<Summary>

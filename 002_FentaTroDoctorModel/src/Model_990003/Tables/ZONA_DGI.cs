@@ -1,4 +1,3 @@
-using ModelSchema = FentaTro.Doctor.Model.ModelSchema;
 using ModelTable = FentaTro.Doctor.Model.ModelTable;
 using ModelColumn = FentaTro.Doctor.Model.ModelColumn;
 using ModelIndex = FentaTro.Doctor.Model.ModelIndex;
