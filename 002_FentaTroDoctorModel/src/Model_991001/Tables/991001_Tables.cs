@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Helpers;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Model_991001.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
@@ -21,12 +19,12 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
             // 60 is money, stored in 8 bytes. The percentage is held as money, not decimal.
             Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_ARTICULO"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_ARTICULO"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR"}});
             // Column order here is ID_AUXILIAR first. Sibling tables use the opposite order, so
             // copy the order per table.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR","ID_APROPIACION_ARTICULO"}});
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_ARTICULO"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR","ID_APROPIACION_ARTICULO"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_AUXILIAR_REGLA_ARTICULO"}});
 
             // Both the referenced table name and the column pair must match the live constraint.
             ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_ARTICULO"){ReferencedTableName = "APROPIACION_ARTICULO", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_APROPIACION_ARTICULO", ReferencedColumnName="ID_APROPIACION_ARTICULO"}}});

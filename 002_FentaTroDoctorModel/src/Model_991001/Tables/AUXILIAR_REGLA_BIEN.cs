@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Model_991001.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
@@ -20,11 +18,11 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
             // 60 is money, stored in 8 bytes.
             Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_BIEN"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_BIEN"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR"}});
             // The unique pair puts the appropriation column first, then ID_AUXILIAR.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_BIEN","ID_AUXILIAR"}});
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_BIEN"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_BIEN","ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_AUXILIAR_REGLA_BIEN"}});
 
             // This constraint name does not follow the FK_APROPIACION_AUXILIAR_ pattern used by
             // its siblings. It is listed exactly as named.

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Model_991001.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
@@ -19,12 +17,12 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
             // 60 is money, stored in 8 bytes.
             Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_CLIENTE"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_CLIENTE"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR"}});
             // This unique key lists ID_AUXILIAR first, matching AUXILIAR_REGLA_ARTICULO rather
             // than the _BIEN layout.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR","ID_APROPIACION_CLIENTE"}});
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_CLIENTE"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR","ID_APROPIACION_CLIENTE"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_AUXILIAR_REGLA_CLIENTE"}});
 
             // Both foreign keys are single-column references with identical column names on each
             // side.

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Model_991001.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
@@ -19,13 +17,13 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
             // 60 is money, stored in 8 bytes.
             Columns.Add(new ModelColumn("PORC_APROPIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_POTENCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_CLIENTE_POTENCIAL"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_POTENCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_POTENCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_CLIENTE_POTENCIAL"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_POTENCIAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR"}});
             // The unique pair puts the appropriation column first, then ID_AUXILIAR.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_POTENCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_APROPIACION_CLIENTE_POTENCIAL","ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_POTENCIAL_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_APROPIACION_CLIENTE_POTENCIAL","ID_AUXILIAR"}});
             // The primary key name is shortened while the column keeps the full name. Edit the two
             // strings separately.
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_POTE"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_CLIENTE_POTENCIAL"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_POTE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_AUXILIAR_REGLA_CLIENTE_POTENCIAL"}});
 
             // The constraint name, referenced table and column all use the full _POTENCIAL suffix.
             ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_CLIENTE_POTENCIAL"){ReferencedTableName = "APROPIACION_CLIENTE_POTENCIAL", Columns = new List<ModelForeignKeyColumn> {new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_APROPIACION_CLIENTE_POTENCIAL", ReferencedColumnName="ID_APROPIACION_CLIENTE_POTENCIAL"}}});

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Model_991001.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
@@ -21,11 +19,11 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 
             // Despite its name, this index covers ID_AUXILIAR_HABITUAL_LEGAJO. The index on
             // ID_AUXILIAR is GRUPO_AUXREGLA_HAB_LEGAJO_FK.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_HABITUAL_LEGAJO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR_HABITUAL_LEGAJO"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_HABITUAL_LEGAJO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR_HABITUAL_LEGAJO","ID_AUXILIAR"}});
-            Indexes.Add(new ModelIndex("GRUPO_AUXREGLA_HAB_LEGAJO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint) ModelIndexType.Nonclustered, Columns = new List<string> {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_HABITUAL_LEGAJO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR_HABITUAL_LEGAJO"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_HABITUAL_LEGAJO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR_HABITUAL_LEGAJO","ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("GRUPO_AUXREGLA_HAB_LEGAJO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_AUXILIAR"}});
             // The primary key name is shortened while the column name is full length.
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_HABITUAL_LEG"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint) ModelIndexType.Clustered, Columns = new List<string> {"ID_AUXILIAR_REGLA_HABITUAL_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_HABITUAL_LEG"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_AUXILIAR_REGLA_HABITUAL_LEGAJO"}});
 
             // This long constraint name must be kept character for character to match the live
             // foreign key.

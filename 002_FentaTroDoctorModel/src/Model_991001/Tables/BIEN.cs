@@ -84,37 +84,37 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
     
             // Unique non-clustered index on COD_BIEN; together with COD_BIEN being NOT NULL, each
             // asset code appears at most once.
-            Indexes.Add(new ModelIndex("BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_BIEN" } } );
+            Indexes.Add(new ModelIndex("BIEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_BIEN" } } );
             // Each single-column foreign key is paired with a non-clustered, non-unique index of
             // its own, named *_FK. Adding a foreign key without also adding its index here will
             // make the check flag a missing index.
-            Indexes.Add(new ModelIndex("CUENTA_BAJA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_BAJA" } } );
-            Indexes.Add(new ModelIndex("CUENTA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_BIEN" } } );
-            Indexes.Add(new ModelIndex("CUENTA_COMPRA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_COMPRA" } } );
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION_ACUM" } } );
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION" } } );
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION_EXTRA" } } );
-            Indexes.Add(new ModelIndex("CUENTA_MEJORA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_MEJORA" } } );
-            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_RDO_AJUSTE" } } );
-            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_RDO_TENENCIA" } } );
-            Indexes.Add(new ModelIndex("CUENTA_REVALUO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_CUENTA_REVALUO" } } );
-            Indexes.Add(new ModelIndex("DEPARTAMENTO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_DEPARTAMENTO" } } );
+            Indexes.Add(new ModelIndex("CUENTA_BAJA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_BAJA" } } );
+            Indexes.Add(new ModelIndex("CUENTA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_BIEN" } } );
+            Indexes.Add(new ModelIndex("CUENTA_COMPRA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_COMPRA" } } );
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION_ACUM" } } );
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION" } } );
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_DEPRECIACION_EXTRA" } } );
+            Indexes.Add(new ModelIndex("CUENTA_MEJORA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_MEJORA" } } );
+            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_RDO_AJUSTE" } } );
+            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_RDO_TENENCIA" } } );
+            Indexes.Add(new ModelIndex("CUENTA_REVALUO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CUENTA_REVALUO" } } );
+            Indexes.Add(new ModelIndex("DEPARTAMENTO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_DEPARTAMENTO" } } );
             // This index backs the self-referencing key FK_BIEN_ES_BIEN_P_BIEN, which links a
             // secondary asset to its main asset.
-            Indexes.Add(new ModelIndex("ES_BIEN_PRINCIPAL_DE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN_PRINCIPAL" } } );
-            Indexes.Add(new ModelIndex("ESTADO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_ESTADO_BIEN" } } );
-            Indexes.Add(new ModelIndex("MEDIDA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MEDIDA" } } );
-            Indexes.Add(new ModelIndex("MONEDA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MONEDA_BIEN" } } );
-            Indexes.Add(new ModelIndex("MONEDA_SEGURO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MONEDA_SEGURO" } } );
+            Indexes.Add(new ModelIndex("ES_BIEN_PRINCIPAL_DE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN_PRINCIPAL" } } );
+            Indexes.Add(new ModelIndex("ESTADO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_ESTADO_BIEN" } } );
+            Indexes.Add(new ModelIndex("MEDIDA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MEDIDA" } } );
+            Indexes.Add(new ModelIndex("MONEDA_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MONEDA_BIEN" } } );
+            Indexes.Add(new ModelIndex("MONEDA_SEGURO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MONEDA_SEGURO" } } );
             // ORIGEN_BIEN_FK indexes the varchar column ORIGEN_BIEN rather than an ID_ column.
-            Indexes.Add(new ModelIndex("ORIGEN_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ORIGEN_BIEN" } } );
+            Indexes.Add(new ModelIndex("ORIGEN_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ORIGEN_BIEN" } } );
             // PK_BIEN is the only clustered index; a table can have at most one, so no other entry
             // may be marked Clustered.
-            Indexes.Add(new ModelIndex("PK_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_BIEN" } } );
-            Indexes.Add(new ModelIndex("RESPONSABLE_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_RESPONSABLE" } } );
-            Indexes.Add(new ModelIndex("RUBRO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_RUBRO_BIEN" } } );
-            Indexes.Add(new ModelIndex("TIPO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_TIPO_BIEN" } } );
-            Indexes.Add(new ModelIndex("UBICACION_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_UBICACION_BIEN" } } );
+            Indexes.Add(new ModelIndex("PK_BIEN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BIEN" } } );
+            Indexes.Add(new ModelIndex("RESPONSABLE_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_RESPONSABLE" } } );
+            Indexes.Add(new ModelIndex("RUBRO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_RUBRO_BIEN" } } );
+            Indexes.Add(new ModelIndex("TIPO_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_BIEN" } } );
+            Indexes.Add(new ModelIndex("UBICACION_BIEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_UBICACION_BIEN" } } );
     
             // The foreign key names are shortened forms that must match the constraint names in
             // the database exactly, even where they are truncated, as in

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
-using static FentaTro.Common.ModelCommon;
 
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Sdk.Plugin;
-using FentaTro.Doctor.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -604,7 +604,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", },
       });
       // Several indexes begin with the same columns. IX_1 and IX_13 both start with
@@ -614,35 +614,35 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL", },
       });
       Indexes.Add(new ModelIndex("IX_10")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "DIA_DE_LA_SEMANA", },
       });
       Indexes.Add(new ModelIndex("IX_11")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_USUARIO", },
       });
       Indexes.Add(new ModelIndex("IX_12")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CIERRE_CAJA", },
       });
       Indexes.Add(new ModelIndex("IX_13")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO", "ID_SUCURSAL", },
       });
       // This is the only unique index besides the primary key. No two rows may share the same
@@ -654,14 +654,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "ID_COMANDA_ORIGEN", "ID_SUCURSAL", "FECHA", },
       });
       Indexes.Add(new ModelIndex("IX_2")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_PUESTO_CAJA_CIERRE", },
       });
       // This index has the same two leading columns as IX_14 but ends on FECHA_COMERCIAL instead
@@ -671,49 +671,49 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "ID_COMANDA_ORIGEN", "ID_SUCURSAL", "FECHA_COMERCIAL", },
       });
       Indexes.Add(new ModelIndex("IX_4")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CLIENTE", },
       });
       Indexes.Add(new ModelIndex("IX_5")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO", },
       });
       Indexes.Add(new ModelIndex("IX_6")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_MEDIO_DE_PAGO", },
       });
       Indexes.Add(new ModelIndex("IX_7")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_MOZO", },
       });
       Indexes.Add(new ModelIndex("IX_8")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_HORARIO", },
       });
       Indexes.Add(new ModelIndex("IX_9")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = ModelIndexType.NonClustered,
+        IndexType = 2,
         Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_CONDICION_VENTA", },
       });
       // Only this index is clustered, and a table can have at most one clustered index.
@@ -721,7 +721,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = ModelIndexType.Clustered,
+        IndexType = 1,
         Columns = new List<string>() { "ID_CTA_ENCABEZADO_COMANDA", },
       });
       // The constraint names are matched as they stand, including this shortened one, so renaming

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Doctor.Model.Model_801001;
 
     /// <summary>
     /// Reference layout for table GVA120. The checking tool compares the live table against these

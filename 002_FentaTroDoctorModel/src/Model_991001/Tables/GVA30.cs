@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_PERFIL" }
 			});
 
@@ -133,7 +133,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "DESCRIPCIO" }
 			});
 
@@ -143,7 +143,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (int)EIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_GVA30" }
 			});
 

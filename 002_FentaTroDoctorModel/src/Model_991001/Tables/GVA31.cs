@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_TEXTO" }
 			});
 
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "DESC_TEXTO" }
 			});
 
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (int)EIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_GVA31" }
 			});
 		}

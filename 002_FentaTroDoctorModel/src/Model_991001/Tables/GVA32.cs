@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_TEXTO", "RENG_TEXTO" }
 			});
 
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (int)EIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_GVA32" }
 			});
 		}

@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "TALONARIO", "N_COTIZ", "RENG_TEXTO" }
 			});
 
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (int)EIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_GVA33" }
 			});
 		}

@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (int)EIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "TALONARIO", "N_COTIZ", "N_RENGLON" }
 			});
 
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (int)EIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_GVA39" }
 			});
 		}

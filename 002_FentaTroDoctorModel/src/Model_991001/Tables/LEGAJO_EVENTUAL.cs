@@ -23,10 +23,10 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables {
 			// Each nullable foreign key column gets its own nonclustered, non-unique index. Index
 			// names are compared separately from foreign key names, so renaming one does not
 			// rename the other.
-			Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_GRUPO_JERARQUICO"}});
-			Indexes.Add(new ModelIndex("PK_LEGAJO_EVENTUAL"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexTypes.Clustered,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
-			Indexes.Add(new ModelIndex("SERVICIO_EVENTUAL_LEGAJO_TEMPORAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_SERVICIO_EVENTUAL"}});
-			Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_TIPO_CONTRATO"}});
+			Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_GRUPO_JERARQUICO"}});
+			Indexes.Add(new ModelIndex("PK_LEGAJO_EVENTUAL"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("SERVICIO_EVENTUAL_LEGAJO_TEMPORAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_SERVICIO_EVENTUAL"}});
+			Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_EVENTUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_TIPO_CONTRATO"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_EVENTUAL_GRUPOJ_LEGAJO_EVENT_GRUPO_JERARQUICO"){ReferencedTableName="GRUPO_JERARQUICO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_GRUPO_JERARQUICO",ReferencedColumnName="ID_GRUPO_JERARQUICO"}}});
 			// The primary key column doubles as this foreign key, so a LEGAJO_RESU row must exist
 			// before a row can be inserted here.

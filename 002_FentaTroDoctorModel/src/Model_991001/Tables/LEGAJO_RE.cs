@@ -38,10 +38,10 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables {
 			Columns.Add(new ModelColumn("TIPO_PRIORIDAD"){SystemTypeId=167,MaxLength=15,IsNullable=false});
 			Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL"){SystemTypeId=52,MaxLength=2,IsNullable=false});
 			Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL"){SystemTypeId=52,MaxLength=2,IsNullable=false});
-			Indexes.Add(new ModelIndex("HORARIO_LEGAJO_RE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_HORARIO"}});
-			Indexes.Add(new ModelIndex("MODELO_INTEG_LEGAJO_RE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_MODELO_INTEG_SU"}});
+			Indexes.Add(new ModelIndex("HORARIO_LEGAJO_RE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_HORARIO"}});
+			Indexes.Add(new ModelIndex("MODELO_INTEG_LEGAJO_RE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_MODELO_INTEG_SU"}});
 			// The primary key is the only unique index, and it is clustered on ID_LEGAJO.
-			Indexes.Add(new ModelIndex("PK_LEGAJO_RE"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexTypes.Clustered,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("PK_LEGAJO_RE"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
 			// A LEGAJO_RESU row with the same ID_LEGAJO must already exist.
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RE_HER_LEG_RESU_LEGAJO_RESU"){ReferencedTableName="LEGAJO_RESU",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_LEGAJO",ReferencedColumnName="ID_LEGAJO"}}});
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RE_HORARIO_LEGAJO_RE_HORARIO"){ReferencedTableName="HORARIO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_HORARIO",ReferencedColumnName="ID_HORARIO"}}});

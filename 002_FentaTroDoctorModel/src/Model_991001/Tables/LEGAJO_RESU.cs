@@ -13,9 +13,9 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables {
 			Columns.Add(new ModelColumn("ID_DEPARTAMENTO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
 			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId=56,MaxLength=4,IsNullable=false});
 			Columns.Add(new ModelColumn("ID_PUESTO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
-			Indexes.Add(new ModelIndex("DEPTO_LEGAJO_RESU_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_DEPARTAMENTO"}});
-			Indexes.Add(new ModelIndex("PK_LEGAJO_RESU"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexTypes.Clustered,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
-			Indexes.Add(new ModelIndex("PUESTO_LEGAJO_RESU_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.Nonclustered,Columns=new System.Collections.Generic.List<string>(){"ID_PUESTO"}});
+			Indexes.Add(new ModelIndex("DEPTO_LEGAJO_RESU_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_DEPARTAMENTO"}});
+			Indexes.Add(new ModelIndex("PK_LEGAJO_RESU"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("PUESTO_LEGAJO_RESU_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>(){"ID_PUESTO"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_RESU_DEPTO_LEGAJO_RESU_DEPARTAMENTO"){ReferencedTableName="DEPARTAMENTO",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_DEPARTAMENTO",ReferencedColumnName="ID_DEPARTAMENTO"}}});
 			// Insert order follows the chain LEGAJO, then LEGAJO_RESU, then the dependent tables.
 			// Deletes go in the reverse order.

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
-    using Model;
 
     /// <summary>
     /// Expected layout of LEGAJO_SU: the columns, the indexes, and foreign keys to reference tables

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

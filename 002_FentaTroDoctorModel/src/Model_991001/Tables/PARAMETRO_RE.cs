@@ -188,7 +188,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_CONCEPTO_FERIADO",
@@ -201,7 +201,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = true,
-                        IndexType = (int)IndexType.IndexTypeClustered,
+                        IndexType = 1,
                         Columns = new List<string>
                         {
                             "ID_PARAMETRO_RE",
@@ -214,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_TIPO_HORA_DEFECTO",
@@ -225,7 +225,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_TIPO_HORA_INTERMEDIAS_TRAB",

@@ -469,7 +469,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_AGRUPACION",
@@ -480,7 +480,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_INDICE",
@@ -491,7 +491,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_NOVEDAD_VACACION",
@@ -503,7 +503,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = true,
-                        IndexType = (int)IndexType.IndexTypeClustered,
+                        IndexType = 1,
                         Columns = new List<string>
                         {
                             "ID_PARAMETRO_SU",
@@ -514,7 +514,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "ID_TIPO_EMPLEADOR_DGI",
@@ -527,7 +527,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO",
@@ -538,7 +538,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO",

@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = true,
-                        IndexType = (int)IndexType.IndexTypeClustered,
+                        IndexType = 1,
                         Columns = new List<string>
                         {
                             "ID_PARAMETRO_TR",

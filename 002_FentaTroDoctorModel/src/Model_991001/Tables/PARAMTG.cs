@@ -183,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (int)IndexType.IndexTypeNonClustered,
+                        IndexType = 2,
                         Columns = new List<string>
                         {
                             "EDICION",
@@ -195,7 +195,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = true,
-                        IndexType = (int)IndexType.IndexTypeClustered,
+                        IndexType = 1,
                         Columns = new List<string>
                         {
                             "ID_PARAMTG",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstractions.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -1,4 +1,3 @@
-using Privino.Doctor.Model.Interfaces;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables

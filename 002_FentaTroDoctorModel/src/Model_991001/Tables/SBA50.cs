@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Sma.Common.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -138,10 +138,10 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 
             // IX_0 keeps COD_STA11_DEFECTO unique apart from the primary key. The same name IX_0
             // appears on other tables, so index names are only distinct within one table.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_STA11_DEFECTO"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_STA11_DEFECTO"}});
             // The primary key is the only clustered index listed. It is keyed on the int ID
             // column, not on the business code in IX_0.
-            Indexes.Add(new ModelIndex("PK_STA11_DEFECTO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_STA11_DEFECTO"}});
+            Indexes.Add(new ModelIndex("PK_STA11_DEFECTO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA11_DEFECTO"}});
         }
     }
 }

@@ -32,8 +32,8 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 
             // Uniqueness on COD_ARTICU sits in a separate non-clustered index. The clustered
             // primary key stays on ID_STA12.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"COD_ARTICU"}});
-            Indexes.Add(new ModelIndex("PK_STA12"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_STA12"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_ARTICU"}});
+            Indexes.Add(new ModelIndex("PK_STA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA12"}});
         }
     }
 }

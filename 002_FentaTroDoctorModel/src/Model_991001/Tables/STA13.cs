@@ -32,14 +32,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
             Columns.Add(new ModelColumn("VALORIZADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
 
 
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"T_COMP"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"T_COMP"}});
             // IX_1 leads with T_MOVIM and then T_COMP. Column order inside the list is the key
             // order of the index, so these two entries cannot be swapped.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"T_MOVIM", "T_COMP"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> {"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"T_MOVIM", "T_COMP"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESCRIPCIO"}});
             // The clustered primary key is on ID_STA13. IX_0 keeps the business code unique
             // separately.
-            Indexes.Add(new ModelIndex("PK_STA13"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> {"ID_STA13"}});
+            Indexes.Add(new ModelIndex("PK_STA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_STA13"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Common;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

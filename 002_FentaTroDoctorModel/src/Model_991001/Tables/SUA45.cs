@@ -3,13 +3,6 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
     using System.Collections.Generic;
     
     using FentaTro.Doctor;
-    using FentaTro.Doctor.Providers;
-    using FentaTro.Doctor.Providers.SqlServerProvider;
-    using FentaTro.Doctor.Providers.SqlServerProvider.Domains;
-    using FentaTro.Doctor.Providers.SqlServerProvider.Constraints;
-    using FentaTro.Doctor.Providers.SqlServerProvider.Domains.Constraints;
-    using FentaTro.Doctor.Providers.SqlServerProvider.Indexes;
-    using FentaTro.Doctor.Providers.SqlServerProvider.Triggers;
     
     /// <summary>
     /// Expected shape of table SUA45, checked against the live database. Type ids follow SQL Server

@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_ARTICULO", } 
 			} );
 			// Primary key on the surrogate id; uniqueness of the business pair is enforced by the
@@ -26,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = true, 
-				IndexType = IndexType.Clustered, 
+				IndexType = 1, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR_REGLA_ARTICULO", } 
 			} );
 			Indexes.Add( new ModelIndex( "SUBAUXILIAR_REGLA_ARTICULO_FK" ) 
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", } 
 			} );
 			// Column order here is rule then sub-auxiliary, the reverse of SUBAUXILIAR_REGLA_UK.
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_ARTICULO", "ID_SUBAUXILIAR", } 
 			} );
 			

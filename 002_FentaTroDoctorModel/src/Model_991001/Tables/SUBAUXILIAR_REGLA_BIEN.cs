@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_BIEN", } 
 			} );
 			// Clustered primary key on the surrogate id only, so rows are stored in id order
@@ -26,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = true, 
-				IndexType = IndexType.Clustered, 
+				IndexType = 1, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR_REGLA_BIEN", } 
 			} );
 			Indexes.Add( new ModelIndex( "SUBAUXILIAR_REGLA_BIEN_FK" ) 
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", } 
 			} );
 			// Blocks a second allocation of the same sub-auxiliary to one asset rule line.
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_BIEN", "ID_SUBAUXILIAR", } 
 			} );
 			

@@ -19,21 +19,21 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_CLIENTE", } 
 			} );
 			Indexes.Add( new ModelIndex( "PK_SUBAUXILIAR_REGLA_CLIENTE" ) 
 			{
 				IsUnique = true, 
 				IsPrimaryKey = true, 
-				IndexType = IndexType.Clustered, 
+				IndexType = 1, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR_REGLA_CLIENTE", } 
 			} );
 			Indexes.Add( new ModelIndex( "SUBAUXILIAR_REGLA_CLIENTE_FK" ) 
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", } 
 			} );
 			// Sub-auxiliary is listed first here, unlike the item and asset tables; the order must
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", "ID_AUXILIAR_REGLA_CLIENTE", } 
 			} );
 			

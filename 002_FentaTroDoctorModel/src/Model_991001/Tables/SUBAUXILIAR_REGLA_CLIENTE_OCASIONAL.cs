@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL", } 
 			} );
 			// The name is truncated to thirty characters ("_O"), while other names here are
@@ -26,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = true, 
-				IndexType = IndexType.Clustered, 
+				IndexType = 1, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR_REGLA_CLIENTE_OCASIONAL", } 
 			} );
 			Indexes.Add( new ModelIndex( "SUBAUXILIAR_REGLA_CLIENTE_OCASIONAL_FK" ) 
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", } 
 			} );
 			// Rule id is the leading column here, the reverse of the CLIENTE and CLIENTE_IV
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL", "ID_SUBAUXILIAR", } 
 			} );
 			

@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_AUXILIAR_REGLA_CONCEPTO_CP", } 
 			} );
 			// The name is cut at thirty characters and ends in an underscore; keep it as is for
@@ -26,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = true, 
-				IndexType = IndexType.Clustered, 
+				IndexType = 1, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR_REGLA_CONCEPTO_CP", } 
 			} );
 			Indexes.Add( new ModelIndex( "SUBAUXILIAR_REGLA_CONCEPTO_CP_FK" ) 
 			{
 				IsUnique = false, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", } 
 			} );
 			// One allocation per sub-auxiliary and concept rule line pair; inserting a duplicate
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			{
 				IsUnique = true, 
 				IsPrimaryKey = false, 
-				IndexType = IndexType.NonClustered, 
+				IndexType = 2, 
 				Columns = new System.Collections.Generic.List<string> { "ID_SUBAUXILIAR", "ID_AUXILIAR_REGLA_CONCEPTO_CP", } 
 			} );
 			

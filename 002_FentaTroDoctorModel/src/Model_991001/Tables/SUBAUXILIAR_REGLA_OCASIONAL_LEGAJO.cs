@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Doctor.Model.Common;
 
 	/// <summary>
 	/// Reference shape of the table that splits an AUXILIAR_REGLA_OCASIONAL_LEGAJO rule across

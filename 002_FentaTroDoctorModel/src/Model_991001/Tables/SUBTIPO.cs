@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Doctor.Model.Common;
 
 	/// <summary>
 	/// Reference shape of the concept subtype catalogue, keyed by a short code.

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 {
     using System.Collections.Generic;
 
-    using FentaTro.Doctor.Model.Common;
 
 	/// <summary>
 	/// Reference shape of the branch table. Only ID_SUCURSAL and NRO_SUCURSAL are required, and

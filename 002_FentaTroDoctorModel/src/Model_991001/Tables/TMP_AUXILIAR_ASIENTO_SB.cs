@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model.Model_991001;
-using Newtonsoft.Json;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("PER_FAMILIARES"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
 			// A clustered primary key on a single int column. A model that names a different key
 			// column or index type will not match a database built from this one.
-			Indexes.Add(new ModelIndex("PK_TMP_CANTIDAD_FAMILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_CANTIDAD_FAMILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_LEGAJO"

@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("TIPO_COMPROBANTE"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true});
 			// The composite key puts ID_INF first, so rows with the same ID_INF are stored
 			// together in the clustered order.
-			Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_INF", "ID_MOVIMIENTO"

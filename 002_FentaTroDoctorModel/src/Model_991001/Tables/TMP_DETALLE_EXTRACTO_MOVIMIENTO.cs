@@ -26,43 +26,43 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			// IX_0 to IX_7 are single-column, non-unique indexes, one for each reference column.
 			// The names hold only a number, so a comparison has to match them by name and column
 			// rather than by meaning.
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_DETALLE_EXTRACTO"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA05"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA05_EFECTIVO"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA14"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA14_RECH"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA15"
 				}
 			});
-			Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_SBA15_RECH"
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			});
 			// ID_INF has its own index here. In the other report tables it is reached through the
 			// leading column of a composite primary key.
-			Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_INF"
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			});
 			// The key name is shortened compared with the table name. The model has to carry the
 			// exact name that exists in the database, not one derived from the table.
-			Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"

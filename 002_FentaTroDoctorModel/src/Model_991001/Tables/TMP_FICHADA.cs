@@ -19,7 +19,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			// ID_TMP_FICHADA on its own is the clustered primary key.
 			Columns.Add(new ModelColumn("ID_TMP_FICHADA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			Columns.Add(new ModelColumn("TIPO_FICHADA"){ SystemTypeId = 167, MaxLength = 15, IsNullable = false});
-			Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_TMP_FICHADA"

@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("ID_INF"){ SystemTypeId = 167, MaxLength = 40, IsNullable = false});
 			// The composite key leads with ID_INF, so each pair of ID_INF and ID_DATO_FIJO may
 			// appear only once.
-			Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_INF", "ID_DATO_FIJO"

@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 			// The primary key is nonclustered, unlike the clustered keys on the smaller tables. A
 			// clustered key here would not match the model.
-			Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_INF", "ID_CUENTA", "ID_AUXILIAR"

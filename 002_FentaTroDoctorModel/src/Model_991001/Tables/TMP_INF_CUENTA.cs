@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 			// The primary key is nonclustered, the same as in the other report-total tables.
-			Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.NonClustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 2, 
 				Columns = new List<string>() 
 				{ 
 					"ID_INF", "ID_CUENTA"

@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			Columns.Add(new ModelColumn("ID_RUBRO_CN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// The clustered key leads with ID_RUBRO_CN rather than ID_INF, unlike the other report
 			// tables. The column order has to stay as listed to match.
-			Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = Enums.IndexType.Clustered, 
+			Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
 				Columns = new List<string>() 
 				{ 
 					"ID_RUBRO_CN", "ID_CUENTA", "ID_INF"

@@ -1,4 +1,3 @@
-using global::Belsavo.Data.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

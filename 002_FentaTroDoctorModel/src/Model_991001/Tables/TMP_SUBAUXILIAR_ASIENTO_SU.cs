@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using global::Belsavo.Data.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Framework.SqlObjects;
-using FentaTro.Doctor.Model.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Framework.SqlObjects;
-using FentaTro.Doctor.Model.Model;
 
 namespace FentaTro.Doctor.Model.Model_991001.Tables
 {

@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			// The primary key is nonclustered, so a database with a clustered key on these columns
 			// is reported as different. The key column order is significant: ID_INF, ID_CUENTA,
 			// ID_AUXILIAR, ID_SUBAUXILIAR.
-			Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,
+			Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 2,
 				 Columns = new List<string>{ "ID_INF", "ID_CUENTA", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
 		}
 	}
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 
 			// This is also a nonclustered primary key. The column order ID_INF, ID_TIPO_ASIENTO
 			// has to match the live index.
-			Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Nonclustered,
+			Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 2,
 				 Columns = new List<string>{ "ID_INF", "ID_TIPO_ASIENTO" } });
 		}
 	}
@@ -173,13 +173,13 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 
 			// Unlike the TMP_INF tables, this primary key is clustered. Its column order is
 			// ID_LEGAJO, then ID_DATO_FIJO.
-			Indexes.Add(new ModelIndex("PK_TMP_LIQUIDACION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered,
+			Indexes.Add(new ModelIndex("PK_TMP_LIQUIDACION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
 				 Columns = new List<string>{ "ID_LEGAJO", "ID_DATO_FIJO" } });
 
 			// The checker expects a separate non-unique nonclustered index on the same two columns
 			// as the primary key, in the same order. Removing it from the model makes an existing
 			// index count as unexpected.
-			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_TMP_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered,
+			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_TMP_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				 Columns = new List<string>{ "ID_LEGAJO", "ID_DATO_FIJO" } });
 
 			// This composite foreign key points to TOT_LIQUIDACION. Each pair maps a local column
