@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Columns;
-using FentaTro.Doctor.Model.Model_1000000.Indexes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -28,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Index,
+                IndexType = 2,
                 Columns = new List<string> {
                     "T_INDICE",
                     "ANIO_IND",
@@ -41,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Index,
+                IndexType = 2,
                 Columns = new List<string> {
                     "ANIO_IND",
                     "MES_IND",
@@ -51,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_ANT_CNA08",
                 },

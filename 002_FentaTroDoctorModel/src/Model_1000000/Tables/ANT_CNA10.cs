@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Columns;
-using FentaTro.Doctor.Model.Model_1000000.Indexes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -32,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Index,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_ASIENTO",
                     "COD_CTA",
@@ -42,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Index,
+                IndexType = 2,
                 Columns = new List<string> {
                     "COD_CTA",
                 },
@@ -53,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Index,
+                IndexType = 2,
                 Columns = new List<string> {
                     "N_ASIENTO",
                     "RENGLON",
@@ -63,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> {
                     "ID_ANT_CNA10",
                 },

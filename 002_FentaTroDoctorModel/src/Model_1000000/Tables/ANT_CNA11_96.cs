@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using xt.sqldoctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>C. ANT_CNA11_96 PERSONALIZADO CNA11: 011_APUNTES_RENGLONES</summary>
-    public class ANT_CNA11_96: xt.sqldoctor.Model.ModelTable
+    public class ANT_CNA11_96: ModelTable
     {
         /// <summary>
         /// This layout matches the other ANT_CNA11 yearly tables, differing only in the table and
@@ -24,15 +23,15 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
         Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
         Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "N_ASIENTO", "COD_CTA" } }
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "N_ASIENTO", "COD_CTA" } }
 );
-        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_CTA" } }
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_CTA" } }
 );
         // IX_2 is unique on (N_ASIENTO, RENGLON), so one entry cannot repeat a line number. SQL
         // Server treats NULLs as equal here, so only one row may have both columns NULL.
-        Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "N_ASIENTO", "RENGLON" } }
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "N_ASIENTO", "RENGLON" } }
 );
-        Indexes.Add(new ModelIndex("PK_ANT_CNA11_96") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA11_96"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA11_96") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA11_96"}});
         }
     }
 } 

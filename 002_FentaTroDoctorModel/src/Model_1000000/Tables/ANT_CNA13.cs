@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using xt.sqldoctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>C. ANT_CNA13 PERSONALIZADO CNA13: 013_SALDOS_ASIENTO</summary>
-    public class ANT_CNA13: xt.sqldoctor.Model.ModelTable
+    public class ANT_CNA13: ModelTable
     {
         /// <summary>
         /// This table has no secondary indexes, so only its clustered identity key is checked and
@@ -23,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
         Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
         Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-        Indexes.Add(new ModelIndex("PK_ANT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA13"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA13"}});
         }
     }
 } 

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using xt.sqldoctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>C. ANT_CNA15 PERSONALIZADO CNA15: 015_MOV_MENSUAL</summary>
-    public class ANT_CNA15: xt.sqldoctor.Model.ModelTable
+    public class ANT_CNA15: ModelTable
     {
         /// <summary>
         /// IX_0 makes (N_PERIODO, COD_CTA) unique, which allows one monthly row per account and
@@ -19,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
         Columns.Add(new ModelColumn("SALDO_A_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
         Columns.Add(new ModelColumn("SALDO_A_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "N_PERIODO", "COD_CTA" } }
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "N_PERIODO", "COD_CTA" } }
 );
-        Indexes.Add(new ModelIndex("PK_ANT_CNA15") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA15"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA15"}});
         }
     }
 } 

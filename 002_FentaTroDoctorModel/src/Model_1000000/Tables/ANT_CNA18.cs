@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using xt.sqldoctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>C. ANT_CNA18 PERSONALIZADO CNA18: 018_MOV_MENSUALES_FCD</summary>
-    public class ANT_CNA18: xt.sqldoctor.Model.ModelTable
+    public class ANT_CNA18: ModelTable
     {
         /// <summary>
         /// This table is keyed like ANT_CNA15: one row per (N_PERIODO, COD_CTA), enforced by IX_0.
@@ -19,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
         Columns.Add(new ModelColumn("SALDO_F_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
         Columns.Add(new ModelColumn("SALDO_F_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "N_PERIODO", "COD_CTA" } }
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "N_PERIODO", "COD_CTA" } }
 );
-        Indexes.Add(new ModelIndex("PK_ANT_CNA18") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA18"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA18"}});
         }
     }
 } 

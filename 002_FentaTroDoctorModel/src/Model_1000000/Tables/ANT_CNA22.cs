@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using xt.sqldoctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>C. ANT_CNA22 PERSONALIZADO CNA22: 022_FONDOS_FIJOS_ASIENTOS</summary>
-    public class ANT_CNA22: xt.sqldoctor.Model.ModelTable
+    public class ANT_CNA22: ModelTable
     {
         /// <summary>
         /// NUMERO is non-nullable, but RENGLON is nullable. The unique IX_0 therefore allows only
@@ -24,15 +23,15 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         Columns.Add(new ModelColumn("MONTO_EXTR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
         Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
         Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "NUMERO", "RENGLON" } }
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "NUMERO", "RENGLON" } }
 );
-        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "FECHA", "NUMERO" } }
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FECHA", "NUMERO" } }
 );
         // IX_2 leads with COD_CTA and is not unique, so one account can have many rows on the same
         // date.
-        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "COD_CTA", "FECHA" } }
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_CTA", "FECHA" } }
 );
-        Indexes.Add(new ModelIndex("PK_ANT_CNA22") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){"ID_ANT_CNA22"}});
+        Indexes.Add(new ModelIndex("PK_ANT_CNA22") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA22"}});
         }
     }
 } 

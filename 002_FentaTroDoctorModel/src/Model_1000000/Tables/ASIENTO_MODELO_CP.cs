@@ -35,14 +35,14 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Two unique indexes, this one and IX_0, both cover COD_ASIENTO_MODELO_CP. Each is
             // expected by name, so dropping either makes the checker report it as missing.
-            Indexes.Add(new ModelIndex("ASIENTO_MODELO_CP_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"COD_ASIENTO_MODELO_CP"}});
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"COD_ASIENTO_MODELO_CP"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"DESC_ASIENTO_MODELO_CP"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_MODELO_CP"}});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_CP_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_CP"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_CP"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_ASIENTO_MODELO_CP"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_MODELO_CP"}});
             // The only Index-type entry and the only primary key. ID_ASIENTO_MODELO_CP is also
             // unique through IX_2.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_CP"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_MODELO_CP"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_CP_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_CP"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_MODELO_CP"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_CP_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
 
             // ID_TIPO_ASIENTO must match a TIPO_ASIENTO row. The column is non-null, so every row
             // needs a valid type.

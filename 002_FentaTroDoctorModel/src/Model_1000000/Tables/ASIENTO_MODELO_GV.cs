@@ -34,12 +34,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Two unique indexes, this one and IX_0, both cover the code column. Both names are
             // expected to exist.
-            Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"DESC_ASIENTO_MODELO_GV"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_ASIENTO_MODELO_GV"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
 
             // Links the non-null ID_TIPO_ASIENTO to TIPO_ASIENTO.ID_TIPO_ASIENTO.
             ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_GV")

@@ -32,18 +32,18 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("TERMINAL_INGRESO"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
             Columns.Add(new ModelColumn("USUARIO_INGRESO"){SystemTypeId = 167, MaxLength = 120, IsNullable = true});
 
-            Indexes.Add(new ModelIndex("ASIENTO_INT_RESUMEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NRO_INTERNO_RESUMEN"}});
+            Indexes.Add(new ModelIndex("ASIENTO_INT_RESUMEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_INTERNO_RESUMEN"}});
             // Column order in a composite index is significant. This list is compared in this
             // order, leading with NRO_ASIENTO_RESUMEN.
-            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_IDX"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NRO_ASIENTO_RESUMEN", "ASIENTO_EXTRACONTABLE", "FECHA_ASIENTO", "CLASE_ASIENTO", "ID_TIPO_ASIENTO"}});
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_IDX"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_ASIENTO_RESUMEN", "ASIENTO_EXTRACONTABLE", "FECHA_ASIENTO", "CLASE_ASIENTO", "ID_TIPO_ASIENTO"}});
             // Same columns as partly covered above, but led by FECHA_ASIENTO. Both orders are
             // expected as separate indexes.
-            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_IDX2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"FECHA_ASIENTO", "NRO_ASIENTO_RESUMEN", "ID_ASIENTO_RESUMEN_CN"}});
-            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_KEY"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NRO_ASIENTO_RESUMEN"}});
-            Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_MONEDA_ASIENTO"}});
-            Indexes.Add(new ModelIndex("PERIODO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_PERIODO"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_RESUMEN_CN"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_RESUMEN_CN"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_CN_IDX2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_ASIENTO", "NRO_ASIENTO_RESUMEN", "ID_ASIENTO_RESUMEN_CN"}});
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_KEY"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_ASIENTO_RESUMEN"}});
+            Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA_ASIENTO"}});
+            Indexes.Add(new ModelIndex("PERIODO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_PERIODO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_RESUMEN_CN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_RESUMEN_CN"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_RESUMEN_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
 
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_DEF_TIPO_ASIE")
             {

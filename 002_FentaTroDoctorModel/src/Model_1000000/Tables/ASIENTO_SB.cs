@@ -31,16 +31,16 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_SB"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("ASIENTO_COMP_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_SB"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_SB"}});
             // Uniqueness over line number, account and ID_ASIENTO_SB, in that order. Since
             // ID_ASIENTO_SB alone is the primary key, any combination including it is already
             // unique.
-            Indexes.Add(new ModelIndex("ASIENTO_SB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NRO_RENGLON_ASIENTO_SB", "ID_CUENTA", "ID_ASIENTO_SB"}});
-            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_CUENTA"}});
-            Indexes.Add(new ModelIndex("MONEDA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("ASIENTO_SB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_RENGLON_ASIENTO_SB", "ID_CUENTA", "ID_ASIENTO_SB"}});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("MONEDA_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA"}});
             // Primary key on the single int column ID_ASIENTO_SB.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_SB"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_SB"}});
-            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_SB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_SB"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ASIENTO_SB_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
 
             // Each line must reference an existing ASIENTO_COMPROBANTE_SB header through the
             // non-null ID_ASIENTO_COMPROBANTE_SB.

@@ -20,13 +20,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Same three columns, in the same order, as the primary key below. Both are expected
             // under their own names.
-            Indexes.Add(new ModelIndex("ASIENTO_SU_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "NRO_RENGLON_ASIENTO_SU"}});
-            Indexes.Add(new ModelIndex("CUENTA_DIARIO_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("ASIENTO_SU_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "NRO_RENGLON_ASIENTO_SU"}});
+            Indexes.Add(new ModelIndex("CUENTA_DIARIO_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"}});
             // Composite primary key. The column order ID_LEGAJO, ID_DATO_FIJO,
             // NRO_RENGLON_ASIENTO_SU is part of what gets compared.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_SU"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "NRO_RENGLON_ASIENTO_SU"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_SU"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "NRO_RENGLON_ASIENTO_SU"}});
             // Covers the leading two key columns that the TOT_LIQUIDACION foreign key uses.
-            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_DIARIO_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"}});
+            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_DIARIO_SU_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"}});
 
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_SU_CUENTA_DIARIO_SU_CUENTA")
             {

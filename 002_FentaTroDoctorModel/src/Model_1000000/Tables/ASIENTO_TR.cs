@@ -28,12 +28,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("IMPORTE_RENGLON_BASE_TR"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_TR"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("ASIENTO_COMP_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}});
             // Composite unique index that leads with ID_ASIENTO_TR, unlike ASIENTO_SB_UK, which
             // leads with the line number. The order is compared as listed.
-            Indexes.Add(new ModelIndex("ASIENTO_TR_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_ASIENTO_TR", "NRO_RENGLON_ASIENTO_TR", "ID_CUENTA"}});
-            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_CUENTA"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_TR"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_ASIENTO_TR"}});
+            Indexes.Add(new ModelIndex("ASIENTO_TR_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_TR", "NRO_RENGLON_ASIENTO_TR", "ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("CUENTA_ASIENTO_TR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_TR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_TR"}});
 
             // Each line must reference an existing ASIENTO_COMPROBANTE_TR through the non-null
             // ID_ASIENTO_COMPROBANTE_TR.

@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("PROBLEMA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
 
             // Non-unique index on NOMBRE, then FECHA. Both columns are nullable.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"NOMBRE", "FECHA"}});
-            Indexes.Add(new ModelIndex("PK_AUDI"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_AUDI"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE", "FECHA"}});
+            Indexes.Add(new ModelIndex("PK_AUDI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI"}});
         }
     }
 }

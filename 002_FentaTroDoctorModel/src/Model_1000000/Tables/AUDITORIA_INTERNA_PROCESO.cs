@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("TERMINAL"){SystemTypeId = 167, MaxLength = 255, IsNullable = true});
             Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 120, IsNullable = true});
 
-            Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_AUDITORIA_INTERNA_PROCESO"}});
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDITORIA_INTERNA_PROCESO"}});
         }
     }
 }

@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength = 120, IsNullable = false});
 
             // Order matters: the relation id first, then FECHA and HORA.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_RELACION_PEDIDO_WEB_PEDIDOS", "FECHA", "HORA"}});
-            Indexes.Add(new ModelIndex("PK_AUDITORIA_PEDIDO_WEB"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_AUDITORIA_PEDIDO_WEB"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_RELACION_PEDIDO_WEB_PEDIDOS", "FECHA", "HORA"}});
+            Indexes.Add(new ModelIndex("PK_AUDITORIA_PEDIDO_WEB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDITORIA_PEDIDO_WEB"}});
         }
     }
 }

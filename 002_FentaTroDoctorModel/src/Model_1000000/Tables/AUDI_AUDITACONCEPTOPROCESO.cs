@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             Columns.Add(new ModelColumn("IDCONCEPTOPROCESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("PK_AUDI_AUDITACONCEPTOPROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"IDCONCEPTOPROCESO"}});
+            Indexes.Add(new ModelIndex("PK_AUDI_AUDITACONCEPTOPROCESO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"IDCONCEPTOPROCESO"}});
         }
     }
 }

@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("REGISTRODETALLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("VIEJOVALOR"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
 
-            Indexes.Add(new ModelIndex("PK_AUDI_CAMPODETALLE"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Index, Columns = new List<string>{"ID_AUDI_CAMPODETALLE"}});
+            Indexes.Add(new ModelIndex("PK_AUDI_CAMPODETALLE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI_CAMPODETALLE"}});
             // Covers the same two columns, in the same order, as the composite foreign key below.
-            Indexes.Add(new ModelIndex("RLDCAMPODETALLE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Hash, Columns = new List<string>{"ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE"}});
+            Indexes.Add(new ModelIndex("RLDCAMPODETALLE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE"}});
 
             // Two-column foreign key into AUDI_REGISTROLOGICODETALLE. Both non-null columns must
             // together match a single parent row.

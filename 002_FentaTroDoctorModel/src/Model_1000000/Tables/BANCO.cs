@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
-using FentaTro.Doctor.Model.Model_1000000.Database;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {	

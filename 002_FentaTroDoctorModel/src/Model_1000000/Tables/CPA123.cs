@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1000000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -79,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TAL_SOLIC",
@@ -96,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NRO_OC",
@@ -110,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CPA123"

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1000000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -88,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TAL_SOLIC",
@@ -103,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_MOV",
@@ -118,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_MOTIVO",
@@ -132,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CPA124"

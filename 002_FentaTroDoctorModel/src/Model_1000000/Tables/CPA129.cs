@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1000000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -46,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_PERFIL",
@@ -59,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "USUARIO",
@@ -70,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CPA129"

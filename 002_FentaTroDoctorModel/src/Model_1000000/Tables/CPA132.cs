@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1000000.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -77,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_DOC_DTE",
@@ -90,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CPA56"
@@ -100,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CPA132"

@@ -642,7 +642,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // IX_1 and IX_5 list the same four columns in a different order. Both are kept because
@@ -658,7 +658,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // Indexes are added in string order of their names, so IX_10 through IX_16 come before
@@ -672,7 +672,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_11")
@@ -684,7 +684,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_12")
@@ -696,7 +696,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_13")
@@ -708,7 +708,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_14")
@@ -720,7 +720,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_15")
@@ -732,7 +732,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_16")
@@ -743,7 +743,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // Column order in an index is part of its definition. Here LOTE comes before
@@ -760,7 +760,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // This is the only unique index besides the primary key. Within one NRO_SUCURS and
@@ -777,7 +777,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=true,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // FECHA_EMIS, T_COMP and N_COMP are all non-null, so every row has a full entry in
@@ -792,7 +792,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_5")
@@ -806,7 +806,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // This index has the same two columns as the first two of IX_0 but in reverse order.
@@ -820,7 +820,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // LOTE_ANU is a nullable float, so rows never annulled carry NULL in the second
@@ -834,7 +834,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             this.Indexes.Add(new ModelIndex("IX_8")
@@ -847,7 +847,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // T_DOC_DTE is nullable, so rows without it still appear in this index with a NULL
@@ -861,7 +861,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=false,
                     IsPrimaryKey=false,
-                    IndexType=ModelIndex.enumIndexType.NORMAL,
+                    IndexType=2,
                 }
             );
             // The primary key is a single int column that is declared non-null further up. Its
@@ -875,7 +875,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		            },
                     IsUnique=true,
                     IsPrimaryKey=true,
-                    IndexType=ModelIndex.enumIndexType.PRIMARY,
+                    IndexType=1,
                 }
             );
             // This key name has no FK_ prefix, unlike every other key here. Names are stored

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -58,25 +57,25 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             // A cheque is unique by bank account, chequebook, cheque number and branch together.
             // Two branches can therefore issue the same cheque number from the same account and
             // chequebook.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_BANCO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"FECHA_CHEQ"}});
-            Indexes.Add(new ModelIndex("IX_10"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_BANCO","FECHA_CONC","FECHA_EMI"}});
-            Indexes.Add(new ModelIndex("IX_11"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_EMISIO","ESTADO","FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_BANCO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_10"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_BANCO","FECHA_CONC","FECHA_EMI"}});
+            Indexes.Add(new ModelIndex("IX_11"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_EMISIO","ESTADO","FECHA_CHEQ"}});
             // This is a second uniqueness rule over the nullable CTA_EMISIO. How rows with a null
             // CTA_EMISIO behave depends on how the database treats nulls in unique indexes.
-            Indexes.Add(new ModelIndex("IX_12"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_EMISIO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("IX_13"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_PAS","N_COMP_PAS","BARRA_PASA","CTA_BANCO"}});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_BANCO","FECHA_CHEQ"}});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_RCH","N_COMP_RCH","BARRA_RECH","CTA_BANCO"}});
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"N_CHEQUE"}});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"ID_BANCO"}});
-            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"CTA_BANCO","ESTADO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"PROVEEDOR"}});
-            Indexes.Add(new ModelIndex("IX_8"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_EMI","N_COMP_EMI","BARRA_EMI","CTA_EMISIO"}});
-            Indexes.Add(new ModelIndex("IX_9"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"ULT_T_COMP","ULT_N_COMP","ULT_BARRA"}});
+            Indexes.Add(new ModelIndex("IX_12"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_EMISIO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_13"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_PAS","N_COMP_PAS","BARRA_PASA","CTA_BANCO"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_BANCO","FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_RCH","N_COMP_RCH","BARRA_RECH","CTA_BANCO"}});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"N_CHEQUE"}});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"ID_BANCO"}});
+            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"CTA_BANCO","ESTADO","N_CHEQUERA","N_CHEQUE","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"PROVEEDOR"}});
+            Indexes.Add(new ModelIndex("IX_8"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_EMI","N_COMP_EMI","BARRA_EMI","CTA_EMISIO"}});
+            Indexes.Add(new ModelIndex("IX_9"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"ULT_T_COMP","ULT_N_COMP","ULT_BARRA"}});
             // The primary key is the surrogate integer ID_CTA33. It is the only index declared as
             // IndexType.Index, while the business keys use Inline.
-            Indexes.Add(new ModelIndex("PK_CTA33"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA33"}});
+            Indexes.Add(new ModelIndex("PK_CTA33"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA33"}});
             // Every non-null ID_BANCO must exist in BANCO.ID_BANCO. Because ID_BANCO is nullable,
             // a cheque row can exist with no bank.
             ForeignKeys.Add(new ModelForeignKey("FK_BANCO_CTA33"){ReferencedTableName="BANCO",Columns=new() {new() {ForeignKeyColumnName="ID_BANCO",ReferencedColumnName="ID_BANCO"}}});

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -42,21 +41,21 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             Columns.Add(new ModelColumn("TERM_ID"){SystemTypeId=167,MaxLength=8,IsNullable=true});
             // A coupon instalment is unique by account, branch, terminal, batch, coupon number and
             // instalment. TERM_ID and LOTE are nullable even though both are part of this key.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_REC","N_COMP_REC","BARRA_REC"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_REC","N_COMP_REC","BARRA_REC"}});
             // IX_2 and IX_3 lead with the account and then a date, followed by the full unique
             // key. They serve lookups by coupon date and by deposit date within an account.
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CTA","FECHA_CUPO","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CTA","FECHA_DEP","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CTA","FECHA_CUPO","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CTA","FECHA_DEP","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
             // IX_4 repeats the column list of IX_0 in the same order, but it is declared
             // non-unique. A repair tool will expect both indexes to be present.
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_DEP","N_COMP_DEP"}});
-            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"FECHA_CUPO"}});
-            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"NRO_SUCURS","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_DEP","N_COMP_DEP"}});
+            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"FECHA_CUPO"}});
+            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"NRO_SUCURS","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA"}});
             // The surrogate primary key is ID_CTA34. No foreign keys are declared, so the
             // ID_*_TARJETA columns are not checked against any other table.
-            Indexes.Add(new ModelIndex("PK_CTA34"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA34"}});
+            Indexes.Add(new ModelIndex("PK_CTA34"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA34"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -18,9 +17,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             Columns.Add(new ModelColumn("T_COMP_REV"){SystemTypeId=167,MaxLength=3,IsNullable=false});
             // Both unique indexes include NRO_SUCURS. Within a branch, a voucher can therefore be
             // reversed at most once, and it can act as a reversal at most once.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_REV","N_COMP_REV","BARRA_REV","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_ORI","N_COMP_ORI","BARRA_ORI","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("PK_CTA35"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA35"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_REV","N_COMP_REV","BARRA_REV","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_ORI","N_COMP_ORI","BARRA_ORI","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("PK_CTA35"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA35"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -43,11 +42,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             // The unique key uses the same columns as CTA34 IX_0, but in a different order, with
             // NRO_SUCURS placed last. The order matters when an existing index is matched against
             // this one.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CTA","TERM_ID","LOTE","N_CUPON","CUOTA","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CTA","TERM_ID","LOTE","N_CUPON","CUOTA","NRO_SUCURS"}});
             // IX_1 is not declared for this table, so the expected index set jumps from IX_0 to
             // IX_2.
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_REC","N_COMP_REC","BARRA_REC","NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("PK_CTA36"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA36"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_REC","N_COMP_REC","BARRA_REC","NRO_SUCURS"}});
+            Indexes.Add(new ModelIndex("PK_CTA36"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA36"}});
         }
     }
 }

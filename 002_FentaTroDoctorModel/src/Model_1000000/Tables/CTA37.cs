@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -14,8 +13,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             Columns.Add(new ModelColumn("RAZON_SOCI"){SystemTypeId=167,MaxLength=60,IsNullable=true});
             // Each client code appears at most once. COD_CTA37 itself is required but carries no
             // uniqueness rule, so several clients can share the same value.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_CLIENT"}});
-            Indexes.Add(new ModelIndex("PK_CTA37"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA37"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_CLIENT"}});
+            Indexes.Add(new ModelIndex("PK_CTA37"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA37"}});
         }
     }
 }

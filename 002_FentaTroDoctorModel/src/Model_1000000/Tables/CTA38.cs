@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -14,8 +13,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             Columns.Add(new ModelColumn("ID_CTA38"){SystemTypeId=56,MaxLength=4,IsNullable=false});
             Columns.Add(new ModelColumn("NOM_PROVEE"){SystemTypeId=167,MaxLength=60,IsNullable=true});
             // Each supplier code appears at most once.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"COD_PROVEE"}});
-            Indexes.Add(new ModelIndex("PK_CTA38"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA38"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"COD_PROVEE"}});
+            Indexes.Add(new ModelIndex("PK_CTA38"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA38"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -27,8 +26,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             // A balance line is unique by voucher type, number, bar, branch, account and line
             // number. The same account can therefore appear on several lines of one voucher only
             // when RENGLON differs.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"T_COMP_SAL","N_COMP_SAL","BARRA_SAL","NRO_SUCURS","COD_CTA","RENGLON"}});
-            Indexes.Add(new ModelIndex("PK_CTA40"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA40"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"T_COMP_SAL","N_COMP_SAL","BARRA_SAL","NRO_SUCURS","COD_CTA","RENGLON"}});
+            Indexes.Add(new ModelIndex("PK_CTA40"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA40"}});
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Misc;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables {
     /// <summary>
@@ -19,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables {
             Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId=106,MaxLength=13,IsNullable=false});
             // Each branch has at most one row per account, so the balance date FECHSALDSB is not
             // part of the key.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.Inline,Columns=new() {"NRO_SUCURS","COD_CTA"}});
-            Indexes.Add(new ModelIndex("PK_CTA41"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Index,Columns=new() {"ID_CTA41"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new() {"NRO_SUCURS","COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_CTA41"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new() {"ID_CTA41"}});
         }
     }
 }

@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_COMANDA_ORIGEN",
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_COMANDA_ASOCIADA"

@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CONCEPTO"
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_CONCEPTO"

@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CTA_CONDICION_VENTA"
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"DESC_CTA_CONDICION_VENTA"
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_CONDICION_VENTA"

@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_SUCURSAL",
@@ -133,7 +133,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"COD_CTA"
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_CUENTA_RESTO_POR_SUCURSAL"

@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string>
 				{
 					"ID_SUCURSAL",
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL"

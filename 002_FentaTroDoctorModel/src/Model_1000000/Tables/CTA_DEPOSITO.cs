@@ -1,7 +1,5 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Extensions;
-using SqlDoctor.Models;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>
@@ -68,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CUENTA_TENENCIA",
@@ -78,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CUENTA_RDO_TENENCIA_NEGATIVO",
@@ -88,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CUENTA_RDO_TENENCIA_POSITIVO",
@@ -100,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
             {
                 "ID_CUENTA",
@@ -110,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_TIPO_ASIENTO",

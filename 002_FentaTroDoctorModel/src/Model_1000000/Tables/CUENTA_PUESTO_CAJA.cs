@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>
@@ -37,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_PUESTO_CAJA",
@@ -49,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
             {
                 "ID_CUENTA_PUESTO_CAJA",

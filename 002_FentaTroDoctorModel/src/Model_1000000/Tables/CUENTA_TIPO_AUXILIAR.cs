@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>
@@ -89,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_TIPO_AUXILIAR",
@@ -102,7 +101,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CUENTA",
@@ -115,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CUENTA",
@@ -125,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_REGLA_APROPIACION",
@@ -137,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
             {
                 "ID_TIPO_AUXILIAR",

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>
@@ -121,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_SBA22",
@@ -139,7 +138,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_RESUMEN_TARJETA",
@@ -150,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_SBA01",
@@ -161,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
             {
                 "ID_CUOTA_CUPON",

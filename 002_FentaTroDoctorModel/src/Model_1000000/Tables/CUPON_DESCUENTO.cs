@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common.Model;
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
     /// <summary>
@@ -114,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_SBA22",
@@ -133,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_SBA22",
@@ -144,7 +143,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "ID_CONCEPTO_DESCUENTO_TARJETA",
@@ -156,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
             {
                 "FECHA_CUPON",
@@ -166,7 +165,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
             {
                 "ID_CUPON_DESCUENTO",

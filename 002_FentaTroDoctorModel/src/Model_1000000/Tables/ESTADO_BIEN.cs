@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn(@"DESC_ESTADO_BIEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
             Columns.Add(new ModelColumn(@"ID_ESTADO_BIEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn(@"OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
-            Indexes.Add(new ModelIndex(@"ESTADO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.IndexType.NonClustered, Columns = new List<string>(){"COD_ESTADO_BIEN" }});
+            Indexes.Add(new ModelIndex(@"ESTADO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ESTADO_BIEN" }});
             // The primary key is on the integer ID, while COD_ESTADO_BIEN is kept unique by the
             // separate index above.
-            Indexes.Add(new ModelIndex(@"PK_ESTADO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.IndexType.Clustered, Columns = new List<string>(){"ID_ESTADO_BIEN" }});
+            Indexes.Add(new ModelIndex(@"PK_ESTADO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ESTADO_BIEN" }});
         }
     }
 }

@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn(@"ESTADO_COMPROBANTE_AF") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
             // The clustered primary key is on the varchar code itself, since there is no separate
             // ID column.
-            Indexes.Add(new ModelIndex(@"PK_ESTADO_COMPROBANTE_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.IndexType.Clustered, Columns = new List<string>(){"ESTADO_COMPROBANTE_AF" }});
+            Indexes.Add(new ModelIndex(@"PK_ESTADO_COMPROBANTE_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ESTADO_COMPROBANTE_AF" }});
         }
     }
 }

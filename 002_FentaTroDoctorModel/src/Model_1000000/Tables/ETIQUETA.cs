@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn(@"NOMBRE_TYP") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
             // The index name must match the live database exactly, because the comparison is by
             // name.
-            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.IndexType.NonClustered, Columns = new List<string>(){"NOMBRE_TYP" }});
-            Indexes.Add(new ModelIndex(@"PK_ETIQUETA") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.IndexType.Clustered, Columns = new List<string>(){"ID_ETIQUETA" }});
+            Indexes.Add(new ModelIndex(@"IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NOMBRE_TYP" }});
+            Indexes.Add(new ModelIndex(@"PK_ETIQUETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ETIQUETA" }});
         }
     }
 }

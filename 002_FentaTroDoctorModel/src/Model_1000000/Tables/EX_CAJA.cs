@@ -48,12 +48,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Each foreign key column has its own non-unique index named after its relationship.
             // The index and the foreign key must be kept together when either is renamed or
             // removed.
-            Indexes.Add(new ModelIndex(@"COMUNA_EX_CAJA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.IndexType.NonClustered, Columns = new List<string>(){"ID_COMUNA" }});
-            Indexes.Add(new ModelIndex(@"EX_CAJA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.IndexType.NonClustered, Columns = new List<string>(){"COD_EX_CAJA" }});
+            Indexes.Add(new ModelIndex(@"COMUNA_EX_CAJA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_COMUNA" }});
+            Indexes.Add(new ModelIndex(@"EX_CAJA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_EX_CAJA" }});
             // The clustered primary key is on ID_EX_CAJA, while the business code COD_EX_CAJA is
             // kept unique by EX_CAJA_UK.
-            Indexes.Add(new ModelIndex(@"PK_EX_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.IndexType.Clustered, Columns = new List<string>(){"ID_EX_CAJA" }});
-            Indexes.Add(new ModelIndex(@"PROVINCIA_EX_CAJA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.IndexType.NonClustered, Columns = new List<string>(){"ID_PROVINCIA" }});
+            Indexes.Add(new ModelIndex(@"PK_EX_CAJA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_EX_CAJA" }});
+            Indexes.Add(new ModelIndex(@"PROVINCIA_EX_CAJA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_PROVINCIA" }});
             // The referenced table and column names must exist in the live database. The checker
             // compares these names as text, so a rename in COMUNA or PROVINCIA must be repeated
             // here.

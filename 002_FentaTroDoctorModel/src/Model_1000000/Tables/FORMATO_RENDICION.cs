@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Libs;
 using FentaTro.Doctor.Model; 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {

@@ -1,6 +1,3 @@
-using FentaTro.Doctor.Model.Model_1000000.Columns;
-using FentaTro.Doctor.Model.Model_1000000.Indexes;
-using FentaTro.Doctor.Model.Model_1000000.TableDescriptors;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables

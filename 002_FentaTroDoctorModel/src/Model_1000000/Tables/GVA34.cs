@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model;
 // ReSharper disable InconsistentNaming
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables

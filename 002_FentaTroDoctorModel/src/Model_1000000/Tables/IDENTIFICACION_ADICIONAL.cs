@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("NRO_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             // Two rows may never share a NRO, even though the primary key is on ID.
-            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "NRO_IDENTIFICACION_ADICIONAL" } });
-            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_IDENTIFICACION_ADICIONAL" } });
+            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "NRO_IDENTIFICACION_ADICIONAL" } });
+            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IDENTIFICACION_ADICIONAL" } });
         }
     }
 }

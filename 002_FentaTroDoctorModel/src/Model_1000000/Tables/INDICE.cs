@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_INDICE") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             // COD_INDICE is unique, so it can identify an index apart from its ID.
-            Indexes.Add(new ModelIndex("INDICE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "COD_INDICE" } });
-            Indexes.Add(new ModelIndex("PK_INDICE") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_INDICE" } });
+            Indexes.Add(new ModelIndex("INDICE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_INDICE" } });
+            Indexes.Add(new ModelIndex("PK_INDICE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INDICE" } });
         }
     }
 }

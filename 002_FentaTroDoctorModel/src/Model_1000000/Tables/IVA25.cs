@@ -27,11 +27,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // Neither index is unique, so NUMERO and FECHA_AS may repeat; rows differ only by
             // ID_IVA25.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "FECHA_AS", "NUMERO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_AS", "NUMERO" } });
             // IX_1 duplicates the second column of IX_0, because IX_0 cannot serve searches on
             // NUMERO alone.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "NUMERO" } });
-            Indexes.Add(new ModelIndex("PK_IVA25") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>() { "ID_IVA25" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "NUMERO" } });
+            Indexes.Add(new ModelIndex("PK_IVA25") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA25" } });
         }
     }
 }

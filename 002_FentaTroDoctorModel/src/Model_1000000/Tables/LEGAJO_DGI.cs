@@ -112,32 +112,32 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Every index below except the primary key is nonclustered, non-unique and
             // single-column. Each one sits on a column that also has a foreign key.
-            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_ACTIVIDAD_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_AFJP_CESANTIA"}});
+            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_ACTIVIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_AFJP_CESANTIA"}});
             // This index and the next one have names that point to the other's column.
             // CONCEPTO_APORTE_ADICIONAL_OS_FK covers ID_CONCEPTO_IMPORTE_ADIC_OS, and the reverse
             // holds too. Keep these pairs exactly as they are, and do not reorder them to match
             // the names.
-            Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_CONCEPTO_IMPORTE_ADIC_OS"}});
-            Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_CONCEPTO_APORTE_ADIC_OS"}});
-            Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_CONDICION_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_INCAPACIDAD_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_LUGAR_TRABAJO"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_ORGANISMO_APV_ANT"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_ORGANISMO_APV"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_ORGANISMO_APVC_ANT"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_ORGANISMO_APVC"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_CONCEPTO_IMPORTE_ADIC_OS"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_CONCEPTO_APORTE_ADIC_OS"}});
+            Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_CONDICION_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_INCAPACIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_LUGAR_TRABAJO"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_ORGANISMO_APV_ANT"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_ORGANISMO_APV"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_ORGANISMO_APVC_ANT"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_ORGANISMO_APVC"}});
             // This is the clustered unique primary key on ID_LEGAJO alone. Together with the key
             // to LEGAJO_SU, it allows at most one row per row in LEGAJO_SU.
-            Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") {IsUnique = true,IsPrimaryKey = true,IndexType = SqlIndexType.Clustered, Columns = new List<string> {"ID_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") {IsUnique = true,IsPrimaryKey = true,IndexType = 1, Columns = new List<string> {"ID_LEGAJO"}});
             // The SITUACION index names do not follow the column numbers. The unnumbered name
             // covers column 3, DGI1 covers column 2, DGI2 covers column 1, and DGI3 covers the
             // unnumbered column. Match them by the pairs written here, not by the digits.
-            Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_SITUACION_LEGAJO3_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_SITUACION_LEGAJO2_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_SITUACION_LEGAJO1_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_SITUACION_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = SqlIndexType.Nonclustered,Columns = new List<string> {"ID_TIPO_CONTRATO"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SITUACION_LEGAJO3_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SITUACION_LEGAJO2_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SITUACION_LEGAJO1_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_SITUACION_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string> {"ID_TIPO_CONTRATO"}});
 
             // All four organism columns (APV, APVC and their _ANT copies) reference
             // ORGANISMO_APV.ID_ORGANISMO_APV. This key name has no APVC in it, yet it is the one

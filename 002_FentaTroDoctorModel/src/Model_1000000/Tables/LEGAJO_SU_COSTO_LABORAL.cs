@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 
@@ -20,11 +17,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			// Type 60 is SQL Server money (8 bytes). Nullable, so a pairing can exist without an
 			// amount.
 			Columns.Add(new ModelColumn("IMP_COSTO_LABORAL"){ SystemTypeId = 60, MaxLength = 8, IsNullable = true });
-			Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_ITEM_COSTO_LABORAL" } });
-			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_LEGAJO" } });
+			Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_ITEM_COSTO_LABORAL" } });
+			Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEGAJO" } });
 			// The composite key allows at most one row per cost item and employee. Its column
 			// order (item first) is part of what gets compared.
-			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_ITEM_COSTO_LABORAL", "ID_LEGAJO" } });
+			Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ITEM_COSTO_LABORAL", "ID_LEGAJO" } });
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_COST_ITEM_COS"){ ReferencedTableName = "ITEM_COSTO_LABORAL", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_ITEM_COSTO_LABORAL", ReferencedColumnName = "ID_ITEM_COSTO_LABORAL" } } });
 			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_LEGAJO_LE_LEGAJO"){ ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
 		}

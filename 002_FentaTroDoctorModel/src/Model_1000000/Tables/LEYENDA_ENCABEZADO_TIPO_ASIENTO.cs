@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 
@@ -18,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Required char(1) flag marking the default legend for an entry type.
 			Columns.Add(new ModelColumn("LEYENDA_DEFECTO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
-			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_LEYENDA_ENCABEZADO" } });
+			Indexes.Add(new ModelIndex("LEYENDA_ENCABEZADO_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_LEYENDA_ENCABEZADO" } });
 			// The composite key lists the legend first. Its separate non-unique index covers the
 			// entry-type side.
-			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO_TIPO_ASI") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_LEYENDA_ENCABEZADO", "ID_TIPO_ASIENTO" } });
-			Indexes.Add(new ModelIndex("TIPO_ASIENTO_LEYENDA_ENCABEZADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "ID_TIPO_ASIENTO" } });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_ENCABEZADO_TIPO_ASI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_LEYENDA_ENCABEZADO", "ID_TIPO_ASIENTO" } });
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_LEYENDA_ENCABEZADO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TIPO_ASIENTO" } });
 			ForeignKeys.Add(new ModelForeignKey("FK_LEY_ENCAB_TIPO_ASIENTO1"){ ReferencedTableName = "LEYENDA_ENCABEZADO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_LEYENDA_ENCABEZADO", ReferencedColumnName = "ID_LEYENDA_ENCABEZADO" } } });
 			// Both sides are enforced, so neither a legend nor an entry type can be removed while
 			// linked.

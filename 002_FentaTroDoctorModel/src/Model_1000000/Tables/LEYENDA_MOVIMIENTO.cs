@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 
@@ -22,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			// The unique code allows no duplicates even though the surrogate id is the primary
 			// key.
-			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "COD_LEYENDA_MOVIMIENTO" } });
-			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_LEYENDA_MOVIMIENTO" } });
+			Indexes.Add(new ModelIndex("LEYENDA_MOVIMIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LEYENDA_MOVIMIENTO" } });
+			Indexes.Add(new ModelIndex("PK_LEYENDA_MOVIMIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_LEYENDA_MOVIMIENTO" } });
 		}
 	}
 }

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 
@@ -30,11 +27,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			Columns.Add(new ModelColumn("SUBTOTAL_POR_SELECCION"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
 			Columns.Add(new ModelColumn("VIGENCIA_LEGAJOS"){ SystemTypeId = 167, MaxLength = 30, IsNullable = false });
 			// The report code must be unique, alongside the int primary key.
-			Indexes.Add(new ModelIndex("LISTADOR_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "COD_LISTADOR_SU" } });
-			Indexes.Add(new ModelIndex("PK_LISTADOR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_LISTADOR_SU" } });
+			Indexes.Add(new ModelIndex("LISTADOR_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LISTADOR_SU" } });
+			Indexes.Add(new ModelIndex("PK_LISTADOR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_LISTADOR_SU" } });
 			// SELECCIONADO_POR is nullable. Unset rows skip the foreign key check, and non-null
 			// values must exist in SELECCIONADO_POR.
-			Indexes.Add(new ModelIndex("SELECCIONADO_POR_LISTADOR_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "SELECCIONADO_POR" } });
+			Indexes.Add(new ModelIndex("SELECCIONADO_POR_LISTADOR_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "SELECCIONADO_POR" } });
 			ForeignKeys.Add(new ModelForeignKey("FK_LISTADOR_SU_SELECCIONADO_POR_LI_SELECCIONADO_POR"){ ReferencedTableName = "SELECCIONADO_POR", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "SELECCIONADO_POR", ReferencedColumnName = "SELECCIONADO_POR" } } });
 		}
 	}

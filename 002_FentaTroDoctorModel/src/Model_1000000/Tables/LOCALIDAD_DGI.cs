@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 
@@ -21,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			// Free varchar(1000) column, nullable.
 			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NC, Columns = new List<string> { "COD_LOCALIDAD_DGI" } });
-			Indexes.Add(new ModelIndex("PK_LOCALIDAD_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_LOCALIDAD_DGI" } });
+			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LOCALIDAD_DGI" } });
+			Indexes.Add(new ModelIndex("PK_LOCALIDAD_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_LOCALIDAD_DGI" } });
 		}
 	}
 }

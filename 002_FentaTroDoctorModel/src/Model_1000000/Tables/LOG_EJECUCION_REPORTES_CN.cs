@@ -1,6 +1,3 @@
-using FentaTro.Doctor.Common.Extensions;
-using FentaTro.Doctor.Core.Data;
-using FentaTro.Doctor.Model.Serialization;
 
 #pragma warning disable 1591
 

@@ -28,13 +28,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 and MEDIDA_UK both declare a unique index on COD_MEDIDA. Both are listed, so a
             // database with only one of them differs from this model.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MEDIDA"}});
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"DESC_MEDIDA"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MEDIDA"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DESC_MEDIDA"}});
             // IX_2 is unique on ID_MEDIDA, the same column as the clustered primary key.
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_MEDIDA"}});
-            Indexes.Add(new ModelIndex("MEDIDA_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MEDIDA"}});
-            Indexes.Add(new ModelIndex("PK_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MEDIDA" } });
-            Indexes.Add(new ModelIndex("TIPO_UNIDAD_MEDIDA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"TIPO_UNIDAD"}});
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_MEDIDA"}});
+            Indexes.Add(new ModelIndex("MEDIDA_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MEDIDA"}});
+            Indexes.Add(new ModelIndex("PK_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MEDIDA" } });
+            Indexes.Add(new ModelIndex("TIPO_UNIDAD_MEDIDA_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"TIPO_UNIDAD"}});
             
             // TIPO_UNIDAD is nullable, so a row may leave the unit type empty. When it is set, it
             // must match a TIPO_UNIDAD row.

@@ -18,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // The code is unique and the integer ID is the clustered primary key. Both are
             // checked.
-            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MODELO_ASIENTO_SU"}});
-            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_TIPO_ASIENTO"}});
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MODELO_ASIENTO_SU"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_TIPO_ASIENTO"}});
             
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO"){ ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"} }});
 

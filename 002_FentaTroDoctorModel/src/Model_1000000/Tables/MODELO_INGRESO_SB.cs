@@ -76,13 +76,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 is the only unique index besides the primary key and enforces one row per
             // COD_MODELO_INGRESO_SB. No index here is named with a _UK suffix.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MODELO_INGRESO_SB"}});
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"DESC_MODELO_INGRESO_SB"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MODELO_INGRESO_SB"}});
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DESC_MODELO_INGRESO_SB"}});
             // IX_2 and IX_3 are non-unique lookups on the class and on ID_SBA02. ID_SBA02 also
             // carries a foreign key.
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"CLASE_COMP"}});
-            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_SBA02"}});
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB" } });
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"CLASE_COMP"}});
+            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_SBA02"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_INGRESO_SB" } });
             
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CODIGO_RELACION"){ ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION"} }});
             // Two foreign keys point at GVA81. Both ID_GVA81 and ID_GVA81_RENGLON reference

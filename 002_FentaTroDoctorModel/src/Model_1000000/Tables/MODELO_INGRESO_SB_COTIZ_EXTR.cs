@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 is a non-unique index over three columns, listed in this order. Repeated
             // combinations of model, currency and quotation type are allowed.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "ID_MONEDA", "ID_TIPO_COTIZACION"}});
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "ID_MONEDA", "ID_TIPO_COTIZACION"}});
             // The primary key name is cut to end in COTIZ_EXT, unlike the table and column names
             // ending in COTIZ_EXTR. Names are compared as written.
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_COTIZ_EXT") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_COTIZ_EXTR" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_COTIZ_EXT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_COTIZ_EXTR" } });
             
             // This key makes MODELO_INGRESO_SB a required parent table for these rows.
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_COTIZ_EXTR_MODELO_INGRESO_SB"){ ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB"} }});

@@ -31,8 +31,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 is a composite index with the parent ID first and then RENGLON, so column order
             // is part of the comparison.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "RENGLON"}});
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_MODELO_INGRESO_SB", "RENGLON"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
             
             // Six foreign keys, each a single integer column whose name matches the referenced
             // column. ID_LEGAJO is constrained here but not in the parent table.

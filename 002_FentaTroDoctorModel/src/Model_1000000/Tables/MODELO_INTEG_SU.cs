@@ -16,8 +16,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // The unique key name reads SUELDOS, not the table name. Index names are compared as
             // written here.
-            Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MODELO_INTEG_SU"}});
-            Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_INTEG_SU" } });
+            Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MODELO_INTEG_SU"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_INTEG_SU" } });
             
         }
     }

@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // COD_MODELO_RELOJ is a unique business key. The integer ID stays the clustered
             // primary key.
-            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Nonclustered, Columns = new List<string>() {"COD_MODELO_RELOJ"}});
-            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Clustered, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
+            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_MODELO_RELOJ"}});
+            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
             
         }
     }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -63,13 +61,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Non-unique indexes on the foreign key columns. They are listed separately from the
             // keys because the checker compares indexes and foreign keys on their own.
-            this.Indexes.Add(new ModelIndex("COMUNA_OBRA_SOCIAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_COMUNA" } });
-            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_OBRA_SOCIAL_DGI" } });
+            this.Indexes.Add(new ModelIndex("COMUNA_OBRA_SOCIAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMUNA" } });
+            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_OBRA_SOCIAL_DGI" } });
             // A unique index on the code, separate from the primary key, which is on the numeric
             // id.
-            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "COD_OBRA_SOCIAL" } });
+            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_OBRA_SOCIAL" } });
             // IndexType.Pk together with IsPrimaryKey marks the primary key index.
-            this.Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { "ID_OBRA_SOCIAL" } });
+            this.Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_OBRA_SOCIAL" } });
 
             // Each foreign key maps a local column to the column of the same name in the
             // referenced table. The constraint name must match the live database exactly.

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -22,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 
             // A unique index on the code, separate from the primary key on the id.
-            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "COD_OBRA_SOCIAL_DGI" } });
-            this.Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { "ID_OBRA_SOCIAL_DGI" } });
+            this.Indexes.Add(new ModelIndex("OBRA_SOCIAL_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_OBRA_SOCIAL_DGI" } });
+            this.Indexes.Add(new ModelIndex("PK_OBRA_SOCIAL_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_OBRA_SOCIAL_DGI" } });
         }
     }
 }

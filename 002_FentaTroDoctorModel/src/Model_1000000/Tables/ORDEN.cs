@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -22,12 +20,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Unique on ARCHIVO plus INDICE. INDICE is nullable, so SQL Server allows only one
             // null INDICE for each ARCHIVO under this index.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ARCHIVO", "INDICE" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ARCHIVO", "INDICE" } });
             // Unique on ARCHIVO plus CAMPO, with the same single-null rule for CAMPO.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ARCHIVO", "CAMPO" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ARCHIVO", "CAMPO" } });
             // Non-unique, so descriptions may repeat within an ARCHIVO.
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ARCHIVO", "DESCRIPCIO" } });
-            this.Indexes.Add(new ModelIndex("PK_ORDEN") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { "ID_ORDEN" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ARCHIVO", "DESCRIPCIO" } });
+            this.Indexes.Add(new ModelIndex("PK_ORDEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ORDEN" } });
         }
     }
 }

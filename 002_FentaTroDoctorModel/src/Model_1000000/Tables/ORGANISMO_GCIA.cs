@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -40,11 +38,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             this.Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
 
             // Keeps COD_ORGANISMO_GCIA unique.
-            this.Indexes.Add(new ModelIndex("COD_ORGANISMO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "COD_ORGANISMO_GCIA" } });
+            this.Indexes.Add(new ModelIndex("COD_ORGANISMO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ORGANISMO_GCIA" } });
             // The index name does not follow the table or column names, but the checker compares
             // it against the live database exactly as written.
-            this.Indexes.Add(new ModelIndex("CONCEPTO_ORGANISMO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_PROVINCIA" } });
-            this.Indexes.Add(new ModelIndex("PK_ORGANISMO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { "ID_ORGANISMO_GCIA" } });
+            this.Indexes.Add(new ModelIndex("CONCEPTO_ORGANISMO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } });
+            this.Indexes.Add(new ModelIndex("PK_ORGANISMO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ORGANISMO_GCIA" } });
 
             // The constraint name is short and truncated, and it must be kept exactly as it
             // stands.

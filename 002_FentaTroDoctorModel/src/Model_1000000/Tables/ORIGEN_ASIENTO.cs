@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -18,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             this.Columns.Add(new ModelColumn(nameof(ORIGEN_ASIENTO)) { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
 
             // The values themselves are the key, so no duplicate origin can exist.
-            this.Indexes.Add(new ModelIndex("PK_ORIGEN_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { nameof(ORIGEN_ASIENTO) } });
+            this.Indexes.Add(new ModelIndex("PK_ORIGEN_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { nameof(ORIGEN_ASIENTO) } });
         }
     }
 }

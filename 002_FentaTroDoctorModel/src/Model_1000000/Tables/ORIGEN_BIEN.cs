@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -17,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             this.Columns.Add(new ModelColumn(nameof(ORIGEN_BIEN)) { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
 
             // The value itself is the primary key, so origins cannot repeat.
-            this.Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { nameof(ORIGEN_BIEN) } });
+            this.Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { nameof(ORIGEN_BIEN) } });
         }
     }
 }

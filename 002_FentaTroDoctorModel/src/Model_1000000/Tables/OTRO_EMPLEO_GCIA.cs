@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -41,12 +39,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // A single-column index on ID_LEGAJO for the foreign key. The unique index below also
             // starts with ID_LEGAJO.
-            this.Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_LEGAJO" } });
+            this.Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
             // The same CUIT cannot be recorded twice for one legajo.
-            this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_LEGAJO", "CUIT" } });
-            this.Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Pk, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
+            this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_GCIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO", "CUIT" } });
+            this.Indexes.Add(new ModelIndex("PK_OTRO_EMPLEO_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
             // Index for the nullable provincia foreign key.
-            this.Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Default, Columns = new List<string>() { "ID_PROVINCIA" } });
+            this.Indexes.Add(new ModelIndex("PROVINCIA_OTRO_EMPLEO_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } });
 
             // The constraint names below are compared exactly as written, truncated forms
             // included.

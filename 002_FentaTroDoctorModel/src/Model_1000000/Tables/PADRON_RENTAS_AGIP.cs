@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -26,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Non-unique and not marked as a primary key, yet typed as Pk. The checker compares
             // these properties as they stand, so the same CUIT may appear more than once.
-            this.Indexes.Add(new ModelIndex("PADRON_RENTAS_AGIP_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Pk, Columns = new List<string>() { "CUIT_RENTAS_AGIP" } });
+            this.Indexes.Add(new ModelIndex("PADRON_RENTAS_AGIP_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string>() { "CUIT_RENTAS_AGIP" } });
         }
     }
 }

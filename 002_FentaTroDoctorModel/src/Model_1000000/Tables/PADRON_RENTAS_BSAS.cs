@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -26,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Non-unique, and typed Pk without IsPrimaryKey, as in the AGIP roll. Keep these
             // values matching the live database.
-            this.Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Pk, Columns = new List<string>() { "CUIT_RENTAS" } });
+            this.Indexes.Add(new ModelIndex("PADRON_RENTAS_BSAS_IDX") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string>() { "CUIT_RENTAS" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 #pragma warning disable 0105
-using FentaTro.Utils;
 
 #pragma warning restore 0105
 namespace FentaTro.Doctor.Model.Model_1000000.Tables

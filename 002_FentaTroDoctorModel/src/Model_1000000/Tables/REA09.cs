@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -19,8 +18,8 @@ public class REA09 : ModelTable
         Columns.Add(new ModelColumn("ID_REA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
         // One row per COD_HORARI and DIA_SEMANA pair. DIA_SEMANA is nullable here, and a SQL
         // Server unique index admits only one NULL per COD_HORARI.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA" } });
-        Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA09" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA" } });
+        Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA09" } });
     }
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -21,8 +20,8 @@ public class REA10 : ModelTable
         Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
         // Unique per COD_HORARI, DIA_SEMANA and N_REN_EX. Since N_REN_EX is nullable, each
         // COD_HORARI and DIA_SEMANA pair can hold only one row with it null.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" } });
-        Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA10" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" } });
+        Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA10" } });
     }
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -19,11 +18,11 @@ public class REA18 : ModelTable
         // IX_0 and IX_1 cover the same three columns, so either one alone keeps each COD_FICHAD,
         // FECHA_FICH, HORA_FICHA triple unique. Their key order differs, and in SQL Server that
         // order decides which leading column a seek can use.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_FICHAD", "FECHA_FICH", "HORA_FICHA" } });
-        Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "FECHA_FICH", "HORA_FICHA", "COD_FICHAD" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FICHAD", "FECHA_FICH", "HORA_FICHA" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_FICH", "HORA_FICHA", "COD_FICHAD" } });
         // Non-unique; it leads with COD_FICHAD like IX_0, then FECHA_RESU.
-        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "COD_FICHAD", "FECHA_RESU" } });
-        Indexes.Add(new ModelIndex("PK_REA18") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA18" } });
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FICHAD", "FECHA_RESU" } });
+        Indexes.Add(new ModelIndex("PK_REA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA18" } });
     }
 }
 }

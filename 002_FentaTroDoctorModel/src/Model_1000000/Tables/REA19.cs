@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -24,13 +23,13 @@ public class REA19 : ModelTable
         Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
         // IX_0 to IX_3 all lead with AFECTA and end with FECH_D_ESP, so each serves searches
         // filtered on AFECTA. None of them is unique.
-        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_LEGAJO", "FECH_D_ESP" } });
-        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_DEP", "FECH_D_ESP" } });
-        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "COD_CENTRO", "FECH_D_ESP" } });
-        Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "AFECTA", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "AFECTA", "COD_LEGAJO", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "AFECTA", "COD_DEP", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "AFECTA", "COD_CENTRO", "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "AFECTA", "FECH_D_ESP" } });
         // The other indexes lead with AFECTA, so searches on FECH_D_ESP alone rely on this one.
-        Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "FECH_D_ESP" } });
-        Indexes.Add(new ModelIndex("PK_REA19") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_REA19" } });
+        Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECH_D_ESP" } });
+        Indexes.Add(new ModelIndex("PK_REA19") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA19" } });
     }
 }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {    

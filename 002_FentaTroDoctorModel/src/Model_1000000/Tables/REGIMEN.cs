@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Doctor.Functions;
-using FentaTro.Sql.Objects.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -13,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		public REGIMEN()
 			: base("REGIMEN")
 		{
-			this.Columns.Add(new Model.ModelColumn("DESC_REGIMEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new Model.ModelColumn("REGIMEN") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
-			this.Indexes.Add(new Model.ModelIndex("PK_REGIMEN") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<string>() { "REGIMEN" } });
+			this.Columns.Add(new ModelColumn("DESC_REGIMEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+			this.Indexes.Add(new ModelIndex("PK_REGIMEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "REGIMEN" } });
 		}
 	}
 }

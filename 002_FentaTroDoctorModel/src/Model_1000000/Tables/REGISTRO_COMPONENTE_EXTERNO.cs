@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using FentaTro.Doctor.Functions;
-using FentaTro.Sql.Objects.Enums;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -13,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 		public REGISTRO_COMPONENTE_EXTERNO()
 			: base("REGISTRO_COMPONENTE_EXTERNO")
 		{
-			this.Columns.Add(new Model.ModelColumn("CLASSID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
-			this.Columns.Add(new Model.ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
-			this.Columns.Add(new Model.ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			this.Indexes.Add(new Model.ModelIndex("PK_REGISTRO_COMPONENTE_EXTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
+			this.Columns.Add(new ModelColumn("CLASSID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Indexes.Add(new ModelIndex("PK_REGISTRO_COMPONENTE_EXTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
 			// The key column is also the reference to MODELO_RELOJ, giving a one-to-zero-or-one
 			// extension of that table.
-			this.ForeignKeys.Add(new Model.ModelForeignKey("FK_REGISTRO_COMPONENT_HER_REG3_MODELO_RELOJ") { ReferencedTableName = "MODELO_RELOJ", Columns = new List<Model.ModelForeignKeyColumn> { new Model.ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MODELO_RELOJ", ReferencedColumnName = "ID_MODELO_RELOJ" } } });
+			this.ForeignKeys.Add(new ModelForeignKey("FK_REGISTRO_COMPONENT_HER_REG3_MODELO_RELOJ") { ReferencedTableName = "MODELO_RELOJ", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MODELO_RELOJ", ReferencedColumnName = "ID_MODELO_RELOJ" } } });
 		}
 	}
 }

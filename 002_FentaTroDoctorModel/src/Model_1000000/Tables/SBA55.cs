@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Diagnostics.CodeAnalysis;
-using FentaTro.Doctor.Model.SqlServer;
 
 #pragma warning disable 1591
 

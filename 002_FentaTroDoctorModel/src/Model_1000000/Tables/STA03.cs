@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Common;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Contracts;
-using FentaTro.Index.Contracts;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -20,11 +18,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 and IX_1 hold the same two columns in opposite order. Both must stay listed,
             // because they are separate indexes and each is compared on its own.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
             // The key is the surrogate ID column, not COD_PERFIL, so the same profile may appear
             // on several rows.
-            Indexes.Add(new ModelIndex("PK_STA107") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_STA107" } });
+            Indexes.Add(new ModelIndex("PK_STA107") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_STA107" } });
         }
     }
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Contracts;
-using FentaTro.Index.Contracts;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -61,12 +59,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Unique on COD_PERFIL alone: each profile has at most one settings row, even though
             // the clustered key is ID_STA108.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERFIL" } });
             // Non-unique: different profiles may share a description.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" } });
             // The primary key is the clustered index. The other two indexes are nonclustered, so a
             // live table clustered on COD_PERFIL would not match.
-            Indexes.Add(new ModelIndex("PK_STA108") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_STA108" } });
+            Indexes.Add(new ModelIndex("PK_STA108") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_STA108" } });
         }
     }
 }

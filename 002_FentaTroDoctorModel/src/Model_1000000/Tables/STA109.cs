@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Contracts;
-using FentaTro.Index.Contracts;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -20,11 +18,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 and IX_1 are both unique over the same pair of columns in opposite order. The
             // model expects both to exist as separate indexes.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
             // The key is the surrogate ID column, so uniqueness of profile–user pairs comes only
             // from IX_0 and IX_1.
-            Indexes.Add(new ModelIndex("PK_STA109") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_STA109" } });
+            Indexes.Add(new ModelIndex("PK_STA109") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_STA109" } });
         }
     }
 }

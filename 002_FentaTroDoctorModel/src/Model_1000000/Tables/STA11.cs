@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_1000000.Indexes;
-using FentaTro.Doctor.Model.Model_1000000.ForeignKeys;
-using FentaTro.Doctor.Model.Model_1000000.CheckConstraints;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {

@@ -11,15 +11,15 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // COD_ESCALA has the same type and length here as in STA32. No foreign key to STA32 is
             // declared, so the checker expects none.
-            Columns.Add(new ModelColumn("COD_ESCALA") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_VALOR") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_VALOR") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA33") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_ESCALA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_VALOR") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_VALOR") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA33") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Within one COD_ESCALA, each COD_VALOR may appear only once.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "COD_ESCALA", "COD_VALOR" }, });
-            Indexes.Add(new ModelIndex("PK_STA33") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA33" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_ESCALA", "COD_VALOR" }, });
+            Indexes.Add(new ModelIndex("PK_STA33") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA33" }, });
         }
     }
 }

@@ -9,32 +9,32 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public STA38() : base("STA38")
         {
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPOSITO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPOSITO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // ID_MEDIDA_STOCK and ID_MEDIDA_STOCK_2 are nullable, so a row may carry no measure at
             // all. Each one is checked against MEDIDA by its own foreign key below.
-            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK"){SystemTypeId = ModelSystemType.Id_Int,MaxLength = 4,IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA38") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 13, IsNullable = false });
-            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("SALDO_SIST") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK"){SystemTypeId = 56,MaxLength = 4,IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_SIST") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // SALDO_SISTEMA_STOCK_2 pairs with SALDO_SIST the way CANTIDAD_2 pairs with CANTIDAD,
             // and it has the same decimal size.
-            Columns.Add(new ModelColumn("SALDO_SISTEMA_STOCK_2") { SystemTypeId = ModelSystemType.Id_Decimal, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_SISTEMA_STOCK_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
 
             // RENGLON is nullable but part of this unique key, so only one row per T_COMP and
             // N_COMP pair can have a null RENGLON.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON" }, });
             // IX_1 and IX_2 are non-unique lookup indexes. IX_2 orders rows by DEPOSITO first and
             // then by COD_ARTICU.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "COD_ARTICU", "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "DEPOSITO", "COD_ARTICU" }, });
-            Indexes.Add(new ModelIndex("PK_STA38") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA38" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_ARTICU", "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "DEPOSITO", "COD_ARTICU" }, });
+            Indexes.Add(new ModelIndex("PK_STA38") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA38" }, });
 
             // Both keys point at MEDIDA.ID_MEDIDA and differ only by column, so each key name must
             // keep its own suffix to stay distinct.

@@ -9,16 +9,16 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public STA39() : base("STA39")
         {
-            Columns.Add(new ModelColumn("COD_UBIC") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_UBIC") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA39") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_UBIC") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_UBIC") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // COD_UBIC is unique yet nullable, so on SQL Server at most one row may have no code.
             // DESC_UBIC in IX_1 may repeat.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "COD_UBIC" }, });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "DESC_UBIC" }, });
-            Indexes.Add(new ModelIndex("PK_STA39") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA39" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_UBIC" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "DESC_UBIC" }, });
+            Indexes.Add(new ModelIndex("PK_STA39") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA39" }, });
         }
     }
 }

@@ -9,32 +9,32 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public STA40() : base("STA40")
         {
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = ModelSystemType.Id_Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = ModelSystemType.Id_Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA40") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA40") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // LIBROFINAL and TRACK_ID are floats, so the checker expects a float type and not an
             // integer or decimal.
-            Columns.Add(new ModelColumn("LIBROFINAL") { SystemTypeId = ModelSystemType.Id_Float, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("LIBROFINAL") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // MOTIVORECH is by far the widest varchar in these tables. Shrinking it in the model
             // would make the checker flag the live column.
-            Columns.Add(new ModelColumn("MOTIVORECH") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 1000, IsNullable = true });
-            Columns.Add(new ModelColumn("N_SEGMENTO") { SystemTypeId = ModelSystemType.Id_Smallint, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_ENVIO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_LIBRO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("TRACK_ID") { SystemTypeId = ModelSystemType.Id_Float, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("MOTIVORECH") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("N_SEGMENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_ENVIO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_LIBRO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TRACK_ID") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // XML_LIBRO uses the legacy text type. The 16 is the pointer size the server reports,
             // not a character limit.
-            Columns.Add(new ModelColumn("XML_LIBRO") { SystemTypeId = ModelSystemType.Id_Text, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_LIBRO") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
 
             // Every secondary index here is non-unique. IX_3 orders rows by FECHA_DES and then
             // FECHA_HAS.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "LIBROFINAL" }, });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "TIPO_LIBRO" }, });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "ESTADO" }, });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "FECHA_DES", "FECHA_HAS" }, });
-            Indexes.Add(new ModelIndex("PK_STA40") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA40" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "LIBROFINAL" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "TIPO_LIBRO" }, });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "ESTADO" }, });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "FECHA_DES", "FECHA_HAS" }, });
+            Indexes.Add(new ModelIndex("PK_STA40") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA40" }, });
         }
     }
 }

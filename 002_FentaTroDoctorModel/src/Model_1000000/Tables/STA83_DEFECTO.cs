@@ -12,16 +12,16 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // FILLER is varchar(100) here, while it is varchar(20) in the other tables of this
             // set.
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA11_DEFECTO") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_STA83_DEFECTO") { SystemTypeId = ModelSystemType.Id_Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = ModelSystemType.Id_Smallint, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = ModelSystemType.Id_Varchar, MaxLength = 200, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA11_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_STA83_DEFECTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = 167, MaxLength = 200, IsNullable = true });
 
             // ID_STA11_DEFECTO plus NRO_RENGL is unique. No foreign key for ID_STA11_DEFECTO is
             // declared, so the checker expects none.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)ModelIndexType.NONCLUSTERED, Columns = new List<string> { "ID_STA11_DEFECTO", "NRO_RENGL" }, });
-            Indexes.Add(new ModelIndex("PK_STA83_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)ModelIndexType.CLUSTERED, Columns = new List<string> { "ID_STA83_DEFECTO" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "ID_STA11_DEFECTO", "NRO_RENGL" }, });
+            Indexes.Add(new ModelIndex("PK_STA83_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA83_DEFECTO" }, });
         }
     }
 }

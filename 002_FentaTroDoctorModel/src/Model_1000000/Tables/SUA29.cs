@@ -9,7 +9,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     /// The table name given to the base class must match the physical table name. The columns and
     /// indexes added below are checked against that table.
     /// </summary>
-    public SUA29() : base(tableName: "SUA29")
+    public SUA29() : base("SUA29")
     {
       // SystemTypeId values follow SQL Server's sys.types numbering: 167 is varchar and 56 is int.
       // MaxLength is counted in bytes, as in sys.columns. For varchar that equals the character

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Extensions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -45,26 +44,26 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			Columns.Add(new ModelColumn("VIDA_UTIL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 			// Each nonclustered "_FK" index covers one foreign key column; the comparison checks
 			// names and column order, so renaming one reports it as missing.
-			Indexes.Add(new ModelIndex("CUENTA_BAJA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_BAJA" } });
-			Indexes.Add(new ModelIndex("CUENTA_COMPRA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_COMPRA" } });
-			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_ACUM" } });
-			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_EXTRA" } });
-			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_DEPRECIACION" } });
-			Indexes.Add(new ModelIndex("CUENTA_MEJORA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_MEJORA" } });
-			Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_RDO_AJUSTE" } });
-			Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_RDO_TENENCIA" } });
-			Indexes.Add(new ModelIndex("CUENTA_REVALUO_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_REVALUO" } });
-			Indexes.Add(new ModelIndex("CUENTA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_CUENTA_BIEN" } });
-			Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_RUBRO_BIEN" } });
+			Indexes.Add(new ModelIndex("CUENTA_BAJA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_BAJA" } });
+			Indexes.Add(new ModelIndex("CUENTA_COMPRA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_COMPRA" } });
+			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_ACUM" } });
+			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION_EXTRA" } });
+			Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_DEPRECIACION" } });
+			Indexes.Add(new ModelIndex("CUENTA_MEJORA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_MEJORA" } });
+			Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_RDO_AJUSTE" } });
+			Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_RDO_TENENCIA" } });
+			Indexes.Add(new ModelIndex("CUENTA_REVALUO_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_REVALUO" } });
+			Indexes.Add(new ModelIndex("CUENTA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CUENTA_BIEN" } });
+			Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RUBRO_BIEN" } });
 			// Unique on (ID_RUBRO_BIEN, COD_TIPO_BIEN); TIPO_BIEN_UK below already makes
 			// COD_TIPO_BIEN unique by itself, so both must exist for the layout to match.
-			Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_RUBRO_BIEN", "COD_TIPO_BIEN" } });
-			Indexes.Add(new ModelIndex("FRECUENCIA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "FRECUENCIA_DEPRECIACION" } });
-			Indexes.Add(new ModelIndex("MEDIDA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL" } });
-			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "ID_METODO_DEPRECIACION" } });
+			Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RUBRO_BIEN", "COD_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("FRECUENCIA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FRECUENCIA_DEPRECIACION" } });
+			Indexes.Add(new ModelIndex("MEDIDA_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_MEDIDA_VIDA_UTIL" } });
+			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_TIPO_BIEN_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_METODO_DEPRECIACION" } });
 			// Clustered primary key on the int id; the other tables reference ID_TIPO_BIEN.
-			Indexes.Add(new ModelIndex("PK_TIPO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.CLUSTERED, Columns = new List<string> { "ID_TIPO_BIEN" } });
-			Indexes.Add(new ModelIndex("TIPO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NONCLUSTERED, Columns = new List<string> { "COD_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("PK_TIPO_BIEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TIPO_BIEN" } });
+			Indexes.Add(new ModelIndex("TIPO_BIEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TIPO_BIEN" } });
 			// Foreign key names are short and fixed and are compared as written, so they must
 			// match the live constraint names exactly.
 			ForeignKeys.Add(new ModelForeignKey("FK_TBIEN_CTA_DEP_ACUM") { ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CUENTA_DEPRECIACION_ACUM", ReferencedColumnName = "ID_CUENTA" } } });

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
-    using Model;
 
 #pragma warning disable 1591
 

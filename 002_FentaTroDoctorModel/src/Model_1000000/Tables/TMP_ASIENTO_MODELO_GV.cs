@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
-    using Model;
 
 #pragma warning disable 1591
 

@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -27,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             Columns.Add(new ModelColumn("VALOR_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
 
             // The clustered primary key is on ID_TMP_SIMULACION alone.
-            Indexes.Add(new ModelIndex("PK_TMP_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_TMP_SIMULACION" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TMP_SIMULACION" } });
 
             // A non-unique nonclustered index backs the foreign key column below. Many simulation
             // rows may share one total row.
-            Indexes.Add(new ModelIndex("TMP_TOT_SIMULACION_SIMULACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClusteredNonUnique, Columns = new List<string>() { "ID_TMP_TOT_SIMULACION" } });
+            Indexes.Add(new ModelIndex("TMP_TOT_SIMULACION_SIMULACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TMP_TOT_SIMULACION" } });
 
             // ID_TMP_TOT_SIMULACION references the column of the same name in TMP_TOT_SIMULACION.
             ForeignKeys.Add(new ModelForeignKey("FK_TMP_SIMULACION_TMP_TOT_SIMULACION__TMP_TOT_SIMULACION") { ReferencedTableName = "TMP_TOT_SIMULACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TMP_TOT_SIMULACION", ReferencedColumnName = "ID_TMP_TOT_SIMULACION" } } });

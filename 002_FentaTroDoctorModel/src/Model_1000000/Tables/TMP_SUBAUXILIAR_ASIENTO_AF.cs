@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -42,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // The clustered primary key has eight columns, and their order matters to the
             // comparison. It is the only key in this family that includes both ASIENTO_ANULACION
             // and FECHA_ASIENTO. Every key column is declared NOT NULL, as a primary key requires.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO" } });
         }
     }
 }

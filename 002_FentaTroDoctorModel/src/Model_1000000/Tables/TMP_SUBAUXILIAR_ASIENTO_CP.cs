@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -43,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // The seven-column clustered key uses FECHA_ASIENTO but leaves out ASIENTO_ANULACION.
             // So an entry and its reversal with the same number, date and class would collide.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
         }
     }
 }

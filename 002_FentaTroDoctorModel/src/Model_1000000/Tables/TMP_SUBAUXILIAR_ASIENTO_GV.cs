@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -42,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // The key has the same column order as the CP table: ID_INF, NRO_ASIENTO,
             // FECHA_ASIENTO, CLASE_ASIENTO, line number, ID_AUXILIAR, ID_SUBAUXILIAR.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
         }
     }
 }

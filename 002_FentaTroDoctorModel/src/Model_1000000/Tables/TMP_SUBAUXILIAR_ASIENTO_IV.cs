@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -44,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // This key uses ASIENTO_ANULACION instead of FECHA_ASIENTO. The same entry number and
             // class on two dates would therefore collide, while a reversal would not.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
         }
     }
 }

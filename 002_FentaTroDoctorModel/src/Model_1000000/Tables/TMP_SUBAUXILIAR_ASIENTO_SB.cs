@@ -1,4 +1,3 @@
-using FentaTro.Legacy;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
@@ -42,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // The key has the same column order as the IV table, with ASIENTO_ANULACION in the key
             // and FECHA_ASIENTO left out.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredUnique, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_SB", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_SB", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
         }
     }
 }

@@ -216,7 +216,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 			// on ID_TRA16 alone. The key column is declared NOT NULL, which a primary key
 			// requires. Adding columns to the list, or changing the clustering, would make a
 			// database that matches today appear to differ.
-			Indexes.Add(new ModelIndex("PK_TRA16") {IsUnique = true, IsPrimaryKey = true, IndexType = DmIndexType.Clustered, Columns = new List<string>{"ID_TRA16"}});
+			Indexes.Add(new ModelIndex("PK_TRA16") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_TRA16"}});
 		}
 	}
 }

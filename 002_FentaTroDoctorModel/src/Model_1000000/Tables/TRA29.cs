@@ -6,7 +6,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     /// Expected schema of table TRA29 as the checking tool compares it against a live database.
     /// Column and index names must match the database exactly, since they are plain string keys.
     /// </summary>
-    public class TRA29 : Model.ModelTable
+    public class TRA29 : ModelTable
     {
         /// <summary>
         /// The name passed to the base constructor is the table name looked up in the database, so
@@ -20,47 +20,47 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             ExcludedTable = true;
             // SystemTypeId follows SQL Server sys.types: 167 is varchar, so MaxLength is a byte
             // count. For example, 30 here means varchar(30).
-            Columns.Add(new Model.ModelColumn("AUTORIZA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("AUTORIZA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // Type 52 is smallint, which always has a MaxLength of 2 bytes. A different length
             // would never match a live smallint column.
-            Columns.Add(new Model.ModelColumn("CAJA_AFEC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("CAJA_ANT") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("CERRADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_AFEC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_ANT") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CERRADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // Type 104 is bit, reported with MaxLength 1.
-            Columns.Add(new Model.ModelColumn("CHEQUES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CHEQUES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // Type 62 is float, reported with MaxLength 8 for float(53).
-            Columns.Add(new Model.ModelColumn("CIERR_AFEC") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("COD_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("FALLIDO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CIERR_AFEC") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FALLIDO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // Type 61 is datetime, which is always 8 bytes.
-            Columns.Add(new Model.ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("HAST_FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HAST_FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // HORA is stored as varchar(6), not as a time type, so any comparison of its values is
             // textual.
-            Columns.Add(new Model.ModelColumn("HORA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // The identity-style key is int (type 56, 4 bytes). It is the only NOT NULL column
             // here, and it must stay non-nullable because the primary key covers it.
-            Columns.Add(new Model.ModelColumn("ID_TRA29") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new Model.ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_TURNOA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("MOTIVO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("TICKETS") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA29") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TURNOA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("MOTIVO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TICKETS") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // Type 106 is decimal. SQL Server stores precisions 20 to 28 in 13 bytes, so MaxLength
             // 13 only says the precision falls in that band. It does not pin down the exact
             // precision or scale.
-            Columns.Add(new Model.ModelColumn("TOTAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("USUARI_ANT") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TOTAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARI_ANT") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // IndexType follows sys.indexes: 2 is nonclustered and 1 is clustered. Each table
             // therefore has exactly one clustered index, its primary key.
             Indexes.Add(
-                new Model.ModelIndex("IX_0")
+                new ModelIndex("IX_0")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Column order inside an index is significant. COD_COMP followed by N_COMP is a
             // different index from the reverse.
             Indexes.Add(
-                new Model.ModelIndex("IX_1")
+                new ModelIndex("IX_1")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_2")
+                new ModelIndex("IX_2")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_3")
+                new ModelIndex("IX_3")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -111,7 +111,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // IX_4 and IX_5 both lead with ID_CIERRE but differ in their second column. Both are
             // expected, so neither may be dropped as a duplicate.
             Indexes.Add(
-                new Model.ModelIndex("IX_4")
+                new ModelIndex("IX_4")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -123,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_5")
+                new ModelIndex("IX_5")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -135,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_6")
+                new ModelIndex("IX_6")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -147,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_7")
+                new ModelIndex("IX_7")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -161,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // This index's key order is FECHA, HORA, TIPO. A live index holding the same columns
             // in another order would be a different index.
             Indexes.Add(
-                new Model.ModelIndex("IX_8")
+                new ModelIndex("IX_8")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -176,7 +176,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // The primary key is unique and clustered on ID_TRA29. Every other index here is
             // non-unique.
             Indexes.Add(
-                new Model.ModelIndex("PK_TRA29")
+                new ModelIndex("PK_TRA29")
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,

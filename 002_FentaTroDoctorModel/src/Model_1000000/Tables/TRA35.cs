@@ -6,18 +6,18 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     /// Expected schema of table TRA35. COD_TARJET is the unique business key, and TRA36 also
     /// carries a COD_TARJET column of the same type.
     /// </summary>
-    public class TRA35 : Model.ModelTable
+    public class TRA35 : ModelTable
     {
         public TRA35() : base("TRA35")
         {
             // COD_TARJET is varchar(3) NOT NULL, the same definition it has in TRA36, so the two
             // columns keep the same type and length.
-            Columns.Add(new Model.ModelColumn("COD_TARJET") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
-            Columns.Add(new Model.ModelColumn("DESC_TARJE") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_TRA35") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TARJET") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TARJE") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA35") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Indexes.Add(
-                new Model.ModelIndex("IX_0")
+                new ModelIndex("IX_0")
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             );
             // Descriptions may repeat, since this index is not unique.
             Indexes.Add(
-                new Model.ModelIndex("IX_1")
+                new ModelIndex("IX_1")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("PK_TRA35")
+                new ModelIndex("PK_TRA35")
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,

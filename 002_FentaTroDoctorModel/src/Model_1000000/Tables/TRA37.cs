@@ -6,29 +6,29 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     /// Expected schema of table TRA37. It has four NOT NULL columns: COD_CAJA, ID_CIERRE, ID_TRA37
     /// and TIPO.
     /// </summary>
-    public class TRA37 : Model.ModelTable
+    public class TRA37 : ModelTable
     {
         public TRA37() : base("TRA37")
         {
-            Columns.Add(new Model.ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new Model.ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
             // ID_COMANDA is nullable but part of the unique IX_0. On SQL Server, NULLs count as
             // equal in a unique index, so only one row per COD_CAJA and ID_CIERRE may have a NULL
             // ID_COMANDA.
-            Columns.Add(new Model.ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_TRA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new Model.ModelColumn("MEDIO_PAGO") { SystemTypeId = 167, MaxLength = 12, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MEDIO_PAGO") { SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
             // SALDO_PRO is decimal with 13-byte storage, meaning precision 20 to 28.
-            Columns.Add(new Model.ModelColumn("SALDO_PRO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("SALDO_PRO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
             // Key order is COD_CAJA, ID_CIERRE, ID_COMANDA. A unique index on the same columns in
             // a different order would not match this definition.
             Indexes.Add(
-                new Model.ModelIndex("IX_0")
+                new ModelIndex("IX_0")
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // IX_1 leads with ID_CIERRE, while IX_0 and IX_2 lead with COD_CAJA. All three are
             // expected.
             Indexes.Add(
-                new Model.ModelIndex("IX_1")
+                new ModelIndex("IX_1")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // IX_2 adds TIPO between ID_CIERRE and ID_COMANDA and is non-unique. It is a separate
             // index from IX_0, not a replacement for it.
             Indexes.Add(
-                new Model.ModelIndex("IX_2")
+                new ModelIndex("IX_2")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("PK_TRA37")
+                new ModelIndex("PK_TRA37")
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,

@@ -5,23 +5,23 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     /// <summary>
     /// Expected schema of table TRA38. Each COD_TRAMO and NRO_LISTA pair may appear only once.
     /// </summary>
-    public class TRA38 : Model.ModelTable
+    public class TRA38 : ModelTable
     {
         public TRA38() : base("TRA38")
         {
             // Both COD_TRAMO and NRO_LISTA are NOT NULL, so the unique indexes on them never
             // involve NULLs.
-            Columns.Add(new Model.ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
             // DEFECTO is a nullable varchar(1). Nothing in this schema limits how many rows per
             // COD_TRAMO may set it.
-            Columns.Add(new Model.ModelColumn("DEFECTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new Model.ModelColumn("ID_TRA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new Model.ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DEFECTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             // IX_0 and IX_2 enforce the same uniqueness with the columns in opposite orders. Both
             // must exist in the live database.
             Indexes.Add(
-                new Model.ModelIndex("IX_0")
+                new ModelIndex("IX_0")
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             );
             // IX_1 pairs COD_TRAMO with DEFECTO and is not unique.
             Indexes.Add(
-                new Model.ModelIndex("IX_1")
+                new ModelIndex("IX_1")
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
                 }
             );
             Indexes.Add(
-                new Model.ModelIndex("IX_2")
+                new ModelIndex("IX_2")
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             );
             // The clustered primary key is on the int column ID_TRA38.
             Indexes.Add(
-                new Model.ModelIndex("PK_TRA38")
+                new ModelIndex("PK_TRA38")
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -12,11 +10,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA54() : base("TRA54")
         {
-            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (int)smallint, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = true });
             // A unique key that includes the nullable NRO_LISTA, so rows that differ only by a
             // null list number depend on how the database treats nulls in unique indexes.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_SECTOR", "COD_TRAMO", "NRO_LISTA" } });

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -12,13 +10,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA55() : base("TRA55")
         {
-            Columns.Add(new ModelColumn("DIVISION") { SystemTypeId = (int)varchar, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DIVISION") { SystemTypeId = (int)167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
             // ID_COMANDA is float with length 8 here and in TRA68; a type change must be made in
             // both tables so the values keep comparing equal.
-            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = (int)float_, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_TRA55") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = (int)smallint, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = (int)62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TRA55") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "NRO_MESA", "ID_COMANDA" } });
             // Same column pair as IX_0 in reverse order; both are unique, so either column can
             // lead a lookup.

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -12,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA58() : base("TRA58")
         {
-            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
             // Two unique indexes over the same pair in opposite orders; both must exist for the
             // table to match, even though one implies the other's uniqueness.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_MOZO", "COD_AGRUP" } });

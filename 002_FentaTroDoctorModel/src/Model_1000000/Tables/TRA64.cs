@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -14,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // The three CAJA amounts are nullable decimals that store 13 bytes, so a row can exist
             // before any amount is set.
-            Columns.Add(new ModelColumn("CAJA_CTE") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("CAJA_EXT") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("CAJA_MON") { SystemTypeId = (int)decimal_, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (int)smallint, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (int)float_, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA64") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("CAJA_CTE") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_EXT") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_MON") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (int)62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA64") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
             // The same pair is indexed in both column orders, and both indexes are unique and
             // compared separately.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_CTA", "COD_CAJA" } });

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -14,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // COLOR is a nullable float with a non-unique index, so several states may share a
             // color.
-            Columns.Add(new ModelColumn("COLOR") { SystemTypeId = (int)float_, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (int)varchar, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA67") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COLOR") { SystemTypeId = (int)62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (int)167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA67") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "ESTADO" } });
             Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COLOR" } });
             Indexes.Add(new ModelIndex("PK_TRA67") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>{ "ID_TRA67" } });

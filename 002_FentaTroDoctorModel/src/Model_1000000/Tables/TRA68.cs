@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -15,26 +13,26 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // BARRIO and OBSERVACION hold up to 100 characters and are the widest columns here;
             // all the address parts are nullable.
-            Columns.Add(new ModelColumn("BARRIO") { SystemTypeId = (int)varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = (int)varchar, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("CALLE2_ENV") { SystemTypeId = (int)varchar, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPTO") { SystemTypeId = (int)varchar, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("BARRIO") { SystemTypeId = (int)167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE2_ENV") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPTO") { SystemTypeId = (int)167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
             // ID_COMANDA is float, matching TRA55; it is not declared as a foreign key, so the
             // database does not enforce the link.
-            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = (int)float_, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_TRA68") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = (int)62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TRA68") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
             // This nullable int is the only column here with a foreign key. A null leaves the row
             // without a zone, and a non-null value must exist in ZONA_DE_ENTREGA.
-            Columns.Add(new ModelColumn("ID_ZONA_DE_ENTREGA") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = (int)varchar, MaxLength = 9, IsNullable = true });
-            Columns.Add(new ModelColumn("OBSERVACION") { SystemTypeId = (int)varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("PARTIDOENV") { SystemTypeId = (int)varchar, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("PISO") { SystemTypeId = (int)varchar, MaxLength = 12, IsNullable = true });
-            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TELEFONO_DOMICILIO_ENTREGA") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ZONA") { SystemTypeId = (int)varchar, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ZONA_DE_ENTREGA") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = (int)167, MaxLength = 9, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACION") { SystemTypeId = (int)167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("PARTIDOENV") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = (int)167, MaxLength = 12, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO_DOMICILIO_ENTREGA") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ZONA") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = true });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "ID_COMANDA" } });
             Indexes.Add(new ModelIndex("PK_TRA68") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>{ "ID_TRA68" } });
             // The foreign key names its referenced table and column by string, so renaming

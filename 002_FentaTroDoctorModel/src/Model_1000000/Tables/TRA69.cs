@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static FentaTro.Doctor.Model.Model_1000000.Enum.SystemType;
-using FentaTro.Doctor.Model.Model_1000000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_1000000.Tables
 {
@@ -12,11 +10,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA69() : base("TRA69")
         {
-            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (int)varchar, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)varchar, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA69") { SystemTypeId = (int)int_, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (int)varchar, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (int)varchar, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (int)167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA69") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (int)167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = false });
             // The TIPO and USUARIO pair is unique in both orders. IX_2 is led by COD_PERFIL and is
             // non-unique, so many users can share a profile.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "TIPO", "USUARIO" } });
