@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.ProjectSchemas.Tables;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables

@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_BIEN"
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_BAJA"
@@ -128,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_BIEN"
@@ -138,7 +138,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_COMPRA"
@@ -148,7 +148,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_DEPRECIACION_ACUM"
@@ -158,7 +158,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_DEPRECIACION"
@@ -168,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_DEPRECIACION_EXTRA"
@@ -178,7 +178,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_MEJORA"
@@ -188,7 +188,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_RDO_AJUSTE"
@@ -198,7 +198,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_RDO_TENENCIA"
@@ -208,7 +208,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA_REVALUO"
@@ -218,7 +218,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEPARTAMENTO"
@@ -230,7 +230,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BIEN_PRINCIPAL"
@@ -240,7 +240,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ESTADO_BIEN"
@@ -250,7 +250,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MEDIDA"
@@ -260,7 +260,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MONEDA_BIEN"
@@ -270,7 +270,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MONEDA_SEGURO"
@@ -281,7 +281,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ORIGEN_BIEN"
@@ -293,7 +293,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_BIEN"
@@ -303,7 +303,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RESPONSABLE"
@@ -313,7 +313,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RUBRO_BIEN"
@@ -323,7 +323,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_BIEN"
@@ -333,7 +333,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_UBICACION_BIEN"

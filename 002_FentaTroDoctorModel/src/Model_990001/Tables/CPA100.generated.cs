@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -35,10 +34,10 @@ public class CPA100 : ModelTable
 		Columns.Add(new ModelColumn("UNIDAD_MEDIDA_CONTROL_STOCK"){SystemTypeId=167, MaxLength=2, IsNullable=true});
 		// This six-column key must stay unique. The position columns NRENGL_ORI and N_RENGLON,
 		// plus TIPO_DIFE, let one document line hold several difference rows.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROVEE","TCOMP_IN_C","NCOMP_INT","NRENGL_ORI","N_RENGLON","TIPO_DIFE"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROVEE","TCOMP_IN_C","NCOMP_INT","NRENGL_ORI","N_RENGLON","TIPO_DIFE"}});
 		// The clustered primary key is the int surrogate ID_CPA100, not the business key declared
 		// in IX_0.
-		Indexes.Add(new ModelIndex("PK_CPA100"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA100"}});
+		Indexes.Add(new ModelIndex("PK_CPA100"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA100"}});
 	}
 }
 }

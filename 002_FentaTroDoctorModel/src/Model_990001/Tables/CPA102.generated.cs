@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -24,9 +23,9 @@ public class CPA102 : ModelTable
 		Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=true});
 		// FECHA, HORA and N_COMP are nullable but still part of this unique key. SQL Server counts
 		// NULLs as equal in a unique index, so rows that differ only by NULLs collide.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROVEE","T_COMP","N_COMP","FECHA","HORA"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROVEE","T_COMP","N_COMP","FECHA","HORA"}});
 		// The surrogate ID_CPA102 is the clustered primary key.
-		Indexes.Add(new ModelIndex("PK_CPA102"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA102"}});
+		Indexes.Add(new ModelIndex("PK_CPA102"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA102"}});
 	}
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -18,9 +17,9 @@ public class CPA104 : ModelTable
 		Columns.Add(new ModelColumn("ID_CPA104"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 		Columns.Add(new ModelColumn("PROC_DTE"){SystemTypeId=104, MaxLength=1, IsNullable=true});
 		// COD_PER is unique on its own. CPA105 repeats this code per user.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PER"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PER"}});
 		// The surrogate ID_CPA104 is the clustered primary key.
-		Indexes.Add(new ModelIndex("PK_CPA104"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA104"}});
+		Indexes.Add(new ModelIndex("PK_CPA104"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA104"}});
 	}
 }
 }

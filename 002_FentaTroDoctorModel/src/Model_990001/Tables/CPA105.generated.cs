@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -17,8 +16,8 @@ public class CPA105 : ModelTable
 		Columns.Add(new ModelColumn("USUARIO"){SystemTypeId=167, MaxLength=30, IsNullable=false});
 		// A given COD_PER and USUARIO pair may appear only once. Both columns are non-nullable, so
 		// no NULL collisions occur.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PER","USUARIO"}});
-		Indexes.Add(new ModelIndex("PK_CPA105"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA105"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PER","USUARIO"}});
+		Indexes.Add(new ModelIndex("PK_CPA105"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA105"}});
 	}
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -18,10 +17,10 @@ public class CPA108 : ModelTable
 		Columns.Add(new ModelColumn("ID_CPA108"){SystemTypeId=56, MaxLength=4, IsNullable=false});
 		Columns.Add(new ModelColumn("NOM_PAIS"){SystemTypeId=167, MaxLength=20, IsNullable=true});
 		// COD_PAIS must be unique.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PAIS"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PAIS"}});
 		// NOM_PAIS is indexed for lookups but is not unique, so two rows may share a name.
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"NOM_PAIS"}});
-		Indexes.Add(new ModelIndex("PK_CPA108"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA108"}});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"NOM_PAIS"}});
+		Indexes.Add(new ModelIndex("PK_CPA108"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA108"}});
 	}
 }
 }

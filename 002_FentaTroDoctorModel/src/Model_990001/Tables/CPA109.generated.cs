@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -23,9 +22,9 @@ public class CPA109 : ModelTable
 		Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167, MaxLength=3, IsNullable=true});
 		// This key is non-unique, so duplicate rows for the same supplier, document and due date
 		// are allowed. T_COMP is nullable here, unlike in CPA102.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROVEE","T_COMP","N_COMP","FECHA_VTO"}});
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"N_PAGO_M"}});
-		Indexes.Add(new ModelIndex("PK_CPA109"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA109"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROVEE","T_COMP","N_COMP","FECHA_VTO"}});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"N_PAGO_M"}});
+		Indexes.Add(new ModelIndex("PK_CPA109"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA109"}});
 	}
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -32,10 +31,10 @@ public class CPA11 : ModelTable
 		Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId=106, MaxLength=13, IsNullable=true});
 		// Neither index is unique. Nothing at the schema level prevents duplicate FECHA_AS and
 		// NUMERO pairs.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"FECHA_AS","NUMERO"}});
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"NUMERO"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"FECHA_AS","NUMERO"}});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"NUMERO"}});
 		// The surrogate ID_CPA11 is the clustered primary key.
-		Indexes.Add(new ModelIndex("PK_CPA11"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA11"}});
+		Indexes.Add(new ModelIndex("PK_CPA11"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA11"}});
 	}
 }
 }

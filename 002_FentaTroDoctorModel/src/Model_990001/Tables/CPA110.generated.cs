@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -64,22 +63,22 @@ public class CPA110 : ModelTable
 		Columns.Add(new ModelColumn("USUARIO_INGRESO"){SystemTypeId=167, MaxLength=120, IsNullable=true});
 		// This is the only unique key besides the primary key. Each TAL_SOLIC and NRO_SOLIC pair
 		// must occur once, and neither column can be NULL.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC"}});
 		// The date-led indexes end with the business key, so scans by date return requests in key
 		// order.
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"FECHA_ING","TAL_SOLIC","NRO_SOLIC"}});
-		Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"FECHA_AUT","TAL_SOLIC","NRO_SOLIC"}});
-		Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"FECHA_EMI","TAL_SOLIC","NRO_SOLIC"}});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"FECHA_ING","TAL_SOLIC","NRO_SOLIC"}});
+		Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"FECHA_AUT","TAL_SOLIC","NRO_SOLIC"}});
+		Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"FECHA_EMI","TAL_SOLIC","NRO_SOLIC"}});
 		// These indexes lead with a filter column followed by FECHA_ING, supporting date ranges
 		// within a branch or classification.
-		Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"NRO_SUCURS","FECHA_ING"}});
-		Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_CLASI1","FECHA_ING"}});
-		Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_CLASI2","FECHA_ING"}});
+		Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"NRO_SUCURS","FECHA_ING"}});
+		Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_CLASI1","FECHA_ING"}});
+		Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_CLASI2","FECHA_ING"}});
 		// ESTADO and COD_CLASIF are indexed alone, without the date.
-		Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"ESTADO"}});
-		Indexes.Add(new ModelIndex("IX_8"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_CLASIF"}});
+		Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ESTADO"}});
+		Indexes.Add(new ModelIndex("IX_8"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_CLASIF"}});
 		// The surrogate ID_CPA110 is the clustered primary key.
-		Indexes.Add(new ModelIndex("PK_CPA110"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA110"}});
+		Indexes.Add(new ModelIndex("PK_CPA110"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA110"}});
 	}
 }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
@@ -74,20 +73,20 @@ public class CPA111 : ModelTable
 		// must tell these apart.
 		Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA"){SystemTypeId=175, MaxLength=1, IsNullable=true});
 		// A line number may appear only once per request. All three key columns are non-nullable.
-		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC","NRO_RENGL"}});
+		Indexes.Add(new ModelIndex("IX_0"){IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"TAL_SOLIC","NRO_SOLIC","NRO_RENGL"}});
 		// IX_1 and IX_2 cover the same two columns in opposite order. Both are expected, since
 		// order changes which column leads a seek.
-		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_ARTICU","TIPO_ARTI"}});
-		Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"TIPO_ARTI","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_ARTICU","TIPO_ARTI"}});
+		Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"TIPO_ARTI","COD_ARTICU"}});
 		// Each of these indexes pairs a filter column with COD_ARTICU, for article lookups within
 		// a state or provider slot.
-		Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"ESTADO","COD_ARTICU"}});
-		Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV1","COD_ARTICU"}});
-		Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV2","COD_ARTICU"}});
-		Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_PROV3","COD_ARTICU"}});
-		Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey=false, IndexType=IndexType.ComposedIndex, Columns=new List<string>{"COD_CLASIF"}});
+		Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"ESTADO","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROV1","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROV2","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_PROV3","COD_ARTICU"}});
+		Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey=false, IndexType=2, Columns=new List<string>{"COD_CLASIF"}});
 		// The surrogate ID_CPA111 is the clustered primary key.
-		Indexes.Add(new ModelIndex("PK_CPA111"){IsUnique=true, IsPrimaryKey=true, IndexType=IndexType.ClusteredIndex, Columns=new List<string>{"ID_CPA111"}});
+		Indexes.Add(new ModelIndex("PK_CPA111"){IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns=new List<string>{"ID_CPA111"}});
 		// Three separate foreign keys point at the same MEDIDA.ID_MEDIDA column. Each is named
 		// after its source column, so renaming a column also changes which key name the check
 		// expects.

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Shared.Model;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.Model;
-using FentaTro.Doctor.Model.Core.Model.Interfaces.Model;
-using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Index;
-using FentaTro.Doctor.Model.Core.Model.Interfaces.Model.Definition.Table;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {

@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_CTA_PAIS" }
             });
             // Non-unique index, so several countries may share the same description.
@@ -50,14 +50,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "DESC_CTA_PAIS" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PAIS")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PAIS" }
             });
         }

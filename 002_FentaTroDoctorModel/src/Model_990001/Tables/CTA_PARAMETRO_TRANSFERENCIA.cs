@@ -556,7 +556,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PARAMETRO_TRANSFERENCIA" }
             });
         }

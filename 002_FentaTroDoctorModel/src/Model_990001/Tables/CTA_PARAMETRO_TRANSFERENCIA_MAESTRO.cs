@@ -60,14 +60,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "MAESTRO" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PARAMETRO_TRANSFERENCIA_MAESTRO")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PARAMETRO_TRANSFERENCIA_MAESTRO" }
             });
         }

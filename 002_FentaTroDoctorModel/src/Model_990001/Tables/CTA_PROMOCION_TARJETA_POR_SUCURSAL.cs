@@ -40,14 +40,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_SUCURSAL", "ID_PROMOCION_TARJETA" }
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_PROMOCION_TARJETA", "ID_SUCURSAL" }
             });
             // The name is shorter than the table name. The comparison matches indexes by name, so
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL" }
             });
             // Only the promotion side is constrained. ID_SUCURSAL has no foreign key declared in

@@ -41,14 +41,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_SUCURSAL", "COD_CPA01" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PROVEEDOR_POR_SUCURSAL")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PROVEEDOR_POR_SUCURSAL" }
             });
         }

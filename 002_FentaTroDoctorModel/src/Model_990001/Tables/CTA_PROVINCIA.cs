@@ -47,21 +47,21 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_CTA_PROVINCIA" }
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "DESC_CTA_PROVINCIA" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PROVINCIA")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PROVINCIA" }
             });
             // Depends on CTA_PAIS having ID_CTA_PAIS as a unique key. If the check recreates

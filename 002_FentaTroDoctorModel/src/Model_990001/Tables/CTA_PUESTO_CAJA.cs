@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_CTA_PUESTO_CAJA" }
             });
             // Non-unique, so several cash points may share a description.
@@ -47,14 +47,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "DESC_CTA_PUESTO_CAJA" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PUESTO_CAJA")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PUESTO_CAJA" }
             });
         }

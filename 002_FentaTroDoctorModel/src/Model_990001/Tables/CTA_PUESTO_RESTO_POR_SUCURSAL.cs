@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_SUCURSAL", "COD_CAJA" }
             });
             // Supports lookups by cash code across all branches, since IX_1 leads with
@@ -57,14 +57,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_CAJA" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_PUESTO_RESTO_POR_SUCURSAL")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_PUESTO_RESTO_POR_SUCURSAL" }
             });
             // Requires the SUCURSAL table to have ID_SUCURSAL as its key. A row cannot point to a

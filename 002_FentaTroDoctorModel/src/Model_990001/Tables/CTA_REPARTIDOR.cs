@@ -56,28 +56,28 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "NOMBRE" }
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_REPARTIDOR" }
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string> { "COD_CTA_REPARTIDOR" }
             });
             Indexes.Add(new ModelIndex("PK_CTA_REPARTIDOR")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_CTA_REPARTIDOR" }
             });
         }

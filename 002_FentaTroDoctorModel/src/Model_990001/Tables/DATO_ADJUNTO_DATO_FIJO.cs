@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Services;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {

@@ -13,16 +13,16 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DETALLE_LICENCIA")
 		{
 		 
-			Columns.Add(new ModelColumn("CANT_LICENCIA") { SystemTypeId = (int)SystemTypeIds.DECIMAL, MaxLength = 8, IsNullable = true});
-			Columns.Add(new ModelColumn("DESFE_LICENCIA") { SystemTypeId = (int)SystemTypeIds.DATETIME, MaxLength = 8, IsNullable = false});
-			Columns.Add(new ModelColumn("ESTADO_DE_NOVEDAD") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 15, IsNullable = false});
-			Columns.Add(new ModelColumn("FECHA_NOVEDAD") { SystemTypeId = (int)SystemTypeIds.DATETIME, MaxLength = 8, IsNullable = true});
-			Columns.Add(new ModelColumn("HASFE_LICENCIA") { SystemTypeId = (int)SystemTypeIds.DATETIME, MaxLength = 8, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_DETALLE_LICENCIA") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_NOVEDAD") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 1000, IsNullable = true});
-			Columns.Add(new ModelColumn("VALOR_LICENCIA") { SystemTypeId = (int)SystemTypeIds.DECIMAL, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("CANT_LICENCIA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("DESFE_LICENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ESTADO_DE_NOVEDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_NOVEDAD") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("HASFE_LICENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_DETALLE_LICENCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("VALOR_LICENCIA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 		 
 			// Unique on (ID_LEGAJO, DESFE_LICENCIA, ID_DETALLE_LICENCIA). DETALLE_AUSENCIA_UK
 			// already makes the first two unique, so this index adds no further rule. It is listed
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_LEGAJO", "DESFE_LICENCIA", "ID_DETALLE_LICENCIA"}
 			});
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_LEGAJO", "DESFE_LICENCIA"}
 			});
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_LEGAJO"}
 			});
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_NOVEDAD"}
 			});
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DETALLE_LICENCIA"}
 			});

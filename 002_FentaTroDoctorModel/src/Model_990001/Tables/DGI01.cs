@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI01")
 		{
 		 
-			Columns.Add(new ModelColumn("APOR_DIF") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 1, IsNullable = true});
-			Columns.Add(new ModelColumn("COD_ACT") { SystemTypeId = (int)SystemTypeIds.INT, MaxLength = 2, IsNullable = false});
-			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 50, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI01") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("APOR_DIF") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ACT") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			// COD_ACT must be unique across the table, so it can serve as a second key next to
 			// ID_DGI01.
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"COD_ACT"}
 			});
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI01"}
 			});

@@ -11,10 +11,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI02")
 		{
 		 
-			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 6, IsNullable = false});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI02") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 50, IsNullable = true});
 		 
 			// CODIGO is unique and not nullable, so every row has exactly one distinct code of at
 			// most 6 characters.
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"CODIGO"}
 			});
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI02"}
 			});

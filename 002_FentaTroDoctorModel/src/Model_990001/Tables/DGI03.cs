@@ -11,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI03")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_ZONA") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI03") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("NRO_LOCALI") { SystemTypeId = (int)SystemTypeIds.INT, MaxLength = 2, IsNullable = false});
-			Columns.Add(new ModelColumn("POR_REDUC") { SystemTypeId = (int)SystemTypeIds.MONTO, MaxLength = 13, IsNullable = true});
-			Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ZONA") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ZONA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_LOCALI") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("POR_REDUC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ZONA") { SystemTypeId = 167, MaxLength = 50, IsNullable = true});
 		 
 			// This index is not unique, so many rows can share one COD_ZONA, and rows with a null
 			// COD_ZONA are allowed.
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"COD_ZONA"}
 			});
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"NRO_LOCALI"}
 			});
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI03"}
 			});

@@ -11,10 +11,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI04")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 3, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI04") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("NACIONALID") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NACIONALID") { SystemTypeId = 167, MaxLength = 10, IsNullable = false});
 		 
 			// NACIONALID is unique and not nullable. COD_ANSES, by contrast, may be null or repeat
 			// across rows.
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"NACIONALID"}
 			});
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI04"}
 			});

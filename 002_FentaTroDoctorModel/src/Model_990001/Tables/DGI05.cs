@@ -11,10 +11,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI05")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI05") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false});
 		 
 			// PROVINCIA is unique and required. COD_ANSES is limited to 2 characters here, whereas
 			// DGI04 allows 3.
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"PROVINCIA"}
 			});
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI05"}
 			});

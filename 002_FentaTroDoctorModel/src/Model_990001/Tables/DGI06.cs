@@ -11,17 +11,17 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI06")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_SITUAC") { SystemTypeId = (int)SystemTypeIds.INT, MaxLength = 2, IsNullable = false});
-			Columns.Add(new ModelColumn("DESC_SITUA") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 40, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI06") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_SITUAC") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_SITUA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI06") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			// COD_SITUAC is unique and required, so each code maps to at most one description.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"COD_SITUAC"}
 			});
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI06"}
 			});

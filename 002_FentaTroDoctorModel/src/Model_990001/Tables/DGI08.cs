@@ -12,17 +12,17 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGI08")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_INCAP") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = false});
-			Columns.Add(new ModelColumn("DESC_INCAP") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 60, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGI08") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_INCAP") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_INCAP") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGI08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			// COD_INCAP is unique and required.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"COD_INCAP"}
 			});
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGI08"}
 			});

@@ -11,17 +11,17 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DGIACT")
 		{
 		 
-			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 6, IsNullable = true});
-			Columns.Add(new ModelColumn("DESC") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 60, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DGIACT") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC") { SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DGIACT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			// A lookup index only; it is not unique, so duplicate CODIGO values are allowed.
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"CODIGO"}
 			});
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DGIACT"}
 			});

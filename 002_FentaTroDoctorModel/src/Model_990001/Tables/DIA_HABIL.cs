@@ -12,15 +12,15 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DIA_HABIL")
 		{
 		 
-			Columns.Add(new ModelColumn("DIAS_HABILES") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("PER_LABORAL") { SystemTypeId = (int)SystemTypeIds.DATETIME, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("DIAS_HABILES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PER_LABORAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
 		 
 			Indexes.Add(new ModelIndex("DIAS_HABILES_CONVENIO_FK")
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_CONVENIO"}
 			});
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_CONVENIO"
 , "PER_LABORAL"}

@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DISMINUCION_GCIA")
 		{
 		 
-			Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = (int)SystemTypeIds.DECIMAL, MaxLength = 8, IsNullable = false});
-			Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = (int)SystemTypeIds.DECIMAL, MaxLength = 8, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_DISMINUCION_GCIA") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("PER_DISMINUCION") { SystemTypeId = (int)SystemTypeIds.DATETIME, MaxLength = 8, IsNullable = false});
-			Columns.Add(new ModelColumn("PORC_APLICA") { SystemTypeId = (int)SystemTypeIds.DECIMAL, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_DISMINUCION_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("PER_DISMINUCION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("PORC_APLICA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true});
 		 
 			// Within one period, only one row may start at a given DESDE_NETA. For example, two
 			// rows for the same period that both start at 0 are rejected.
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"PER_DISMINUCION", "DESDE_NETA"}
 			});
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_DISMINUCION_GCIA"}
 			});

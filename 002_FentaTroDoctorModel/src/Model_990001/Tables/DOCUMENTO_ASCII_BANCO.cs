@@ -12,15 +12,15 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DOCUMENTO_ASCII_BANCO")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_DOCUMENTO_ASCII_BANCO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 3, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_PARAMETRO_ASCII_BANCO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_DOCUMENTO_ASCII_BANCO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_PARAMETRO_ASCII_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			Indexes.Add(new ModelIndex("PARAM_ASCII_BANCO_DOCUM_FK")
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_PARAMETRO_ASCII_BANCO"}
 			});
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_PARAMETRO_ASCII_BANCO"
 , "ID_TIPO_DOCUMENTO"}
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_TIPO_DOCUMENTO"}
 			});

@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DOC_NACIONAL")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			Indexes.Add(new ModelIndex("PK_DOC_NACIONAL")
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_TIPO_DOCUMENTO"}
 			});

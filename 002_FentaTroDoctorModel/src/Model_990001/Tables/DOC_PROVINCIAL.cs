@@ -12,9 +12,9 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			: base("DOC_PROVINCIAL")
 		{
 		 
-			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 2, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ANSES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 		 
 			// Indexes ID_TIPO_DOCUMENTO alone, because it is the second column of the composite
 			// key.
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = false
 				, IsPrimaryKey = false
-				, IndexType = (int)IndexTypes.NONCLUSTERED
+				, IndexType = 2
 				, Columns = new List<string> 
 				{"ID_TIPO_DOCUMENTO"}
 			});
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"ID_PROVINCIA"
 , "ID_TIPO_DOCUMENTO"}

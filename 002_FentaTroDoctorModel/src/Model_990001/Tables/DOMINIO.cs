@@ -14,19 +14,19 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 		 
 			// MINVAL and MAXVAL are stored as text so that any TIPODATO can hold its bounds.
 			// Either bound may be null.
-			Columns.Add(new ModelColumn("DOMINIO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 120, IsNullable = false});
-			Columns.Add(new ModelColumn("IDDOMINIO") { SystemTypeId = (int)SystemTypeIds.INTEGER, MaxLength = 4, IsNullable = false});
-			Columns.Add(new ModelColumn("MAXVAL") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 100, IsNullable = true});
-			Columns.Add(new ModelColumn("MINVAL") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 100, IsNullable = true});
-			Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 8, IsNullable = false});
-			Columns.Add(new ModelColumn("REVISADO") { SystemTypeId = (int)SystemTypeIds.LOGICO, MaxLength = 1, IsNullable = false});
-			Columns.Add(new ModelColumn("TIPODATO") { SystemTypeId = (int)SystemTypeIds.VARCHAR, MaxLength = 15, IsNullable = false});
+			Columns.Add(new ModelColumn("DOMINIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = false});
+			Columns.Add(new ModelColumn("IDDOMINIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("MAXVAL") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("MINVAL") { SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("REVISADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPODATO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
 		 
 			Indexes.Add(new ModelIndex("PK_DOMINIO")
 			{
 				IsUnique = true
 				, IsPrimaryKey = true
-				, IndexType = (int)IndexTypes.CLUSTERED
+				, IndexType = 1
 				, Columns = new List<string> 
 				{"IDDOMINIO"}
 			});

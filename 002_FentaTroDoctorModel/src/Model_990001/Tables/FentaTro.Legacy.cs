@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Providers.Sqlserver;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
-    using FentaTro.Doctor.Model.Entities.CoreEntities;
 
     /// <summary>
     /// Expected shape of the GVA08 table. A database checking tool compares live databases against

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
-    using FentaTro.Doctor.Model.Entities.CoreEntities;
 
     /// <summary>
     /// Expected shape of GVA08TY. It is keyed by TALONARIO and N_COTIZ, the same pair used in

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
-    using FentaTro.Doctor.Model.Entities.CoreEntities;
 
     /// <summary>
     /// Expected shape of GVA09. Its rows are tied to a parent by TALONARIO and N_COTIZ and numbered

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
-    using FentaTro.Doctor.Model.Entities.CoreEntities;
 
     /// <summary>
     /// Expected shape of GVA102, with one row per N_RENGLON within T_COMP and N_COMP.

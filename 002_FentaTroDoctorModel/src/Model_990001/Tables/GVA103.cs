@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
-    using FentaTro.Doctor.Model.Entities.CoreEntities;
 
     /// <summary>
     /// Expected shape of GVA103. It pairs a T_COMP_V and N_COMP_V with a T_COMP_SEN and N_COMP_SEN,

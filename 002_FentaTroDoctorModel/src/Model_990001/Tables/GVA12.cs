@@ -871,7 +871,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLIENT",
@@ -885,7 +885,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -896,7 +896,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "LOTE",
@@ -907,7 +907,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CFISCAL",
@@ -918,7 +918,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TURNO",
@@ -929,7 +929,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TURNOX",
@@ -940,7 +940,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_ANU",
@@ -951,7 +951,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLASIF",
@@ -964,7 +964,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CAJA",
@@ -980,7 +980,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CAJA",
@@ -995,7 +995,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_DOC_DTE",
@@ -1005,7 +1005,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NCOMP_IN_V",
@@ -1018,7 +1018,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP",
@@ -1029,7 +1029,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CAJA",
@@ -1039,7 +1039,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PUESTO_CAJA",
@@ -1051,7 +1051,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP",
@@ -1068,7 +1068,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLIENT",
@@ -1080,7 +1080,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ESTADO_STK",
@@ -1094,7 +1094,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -1108,7 +1108,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -1119,7 +1119,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -1131,7 +1131,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ESTADO_STK",
@@ -1142,7 +1142,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ESTADO",
@@ -1155,7 +1155,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_VENDED",
@@ -1165,7 +1165,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_VENDED",
@@ -1178,7 +1178,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLIENT",
@@ -1190,7 +1190,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -1202,7 +1202,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TCOMP_IN_V",
@@ -1213,7 +1213,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TIPO_VEND",
@@ -1223,7 +1223,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_VENDED",
@@ -1235,7 +1235,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CAJA",
@@ -1248,7 +1248,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLIENT",
@@ -1262,7 +1262,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_GVA12",

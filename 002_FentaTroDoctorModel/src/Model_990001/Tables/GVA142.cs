@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 
             // Unique on the pair, so one COD_IMPUES value may repeat across different CLA_IMP_CL
             // values but never twice with the same one.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "CLA_IMP_CL"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "CLA_IMP_CL"}});
             // Clustered primary key on the int surrogate column, the same layout as every other
             // table in this set.
-            Indexes.Add(new ModelIndex("PK_GVA142"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA142"}});
+            Indexes.Add(new ModelIndex("PK_GVA142"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA142"}});
         }
     }
 }

@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 
             // Uniqueness is per pair, so COD_ALICUO values restart under each COD_IMPUES. For
             // example, (01, 1) and (02, 1) can coexist.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_ALICUO"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_ALICUO"}});
             // Not unique, so two rows may share a description. COD_IMPUES follows DES_ALICUO in
             // the key order.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"DES_ALICUO", "COD_IMPUES"}});
-            Indexes.Add(new ModelIndex("PK_GVA143"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA143"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DES_ALICUO", "COD_IMPUES"}});
+            Indexes.Add(new ModelIndex("PK_GVA143"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA143"}});
         }
     }
 }

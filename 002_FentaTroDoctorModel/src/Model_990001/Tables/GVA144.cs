@@ -23,11 +23,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 
             // Both IX_0 and IX_1 are unique on the same two columns in opposite order. Either one
             // enforces the same rule; the second serves lookups that start from the customer.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_CLIENT"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_CLIENT"}});
             // Removing either index changes the expected index set, even though uniqueness would
             // still hold.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_CLIENT", "COD_IMPUES"}});
-            Indexes.Add(new ModelIndex("PK_GVA144"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA144"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CLIENT", "COD_IMPUES"}});
+            Indexes.Add(new ModelIndex("PK_GVA144"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA144"}});
         }
     }
 }

@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 
             // The key pair is declared twice with reversed column order, matching GVA144. Both
             // indexes are unique.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_CLIENT"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_CLIENT", "COD_IMPUES"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "COD_CLIENT"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CLIENT", "COD_IMPUES"}});
             // The clustered primary key stays on ID_GVA145 rather than on the natural pair.
-            Indexes.Add(new ModelIndex("PK_GVA145"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA145"}});
+            Indexes.Add(new ModelIndex("PK_GVA145"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA145"}});
         }
     }
 }

@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 
             // A four-column unique key, so each tax code may appear only once per voucher.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "TALONARIO", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_IMPUES", "TALONARIO", "T_COMP", "N_COMP"}});
             // The same four columns as IX_0 with COD_IMPUES moved last, for lookups by voucher. It
             // is also unique.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"TALONARIO", "T_COMP", "N_COMP", "COD_IMPUES"}});
-            Indexes.Add(new ModelIndex("PK_GVA146"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA146"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"TALONARIO", "T_COMP", "N_COMP", "COD_IMPUES"}});
+            Indexes.Add(new ModelIndex("PK_GVA146"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA146"}});
         }
     }
 }

@@ -72,10 +72,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             Columns.Add(new ModelColumn("SIMBOL_NUM"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
 
             // COD_MODELO is unique here. GVA148 and GVA149 repeat it as part of their own keys.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO"}});
             // Not unique, so two entries can share a description.
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
-            Indexes.Add(new ModelIndex("PK_GVA147"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA147"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("PK_GVA147"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA147"}});
         }
     }
 }

@@ -25,8 +25,8 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 
             // Unique on the triple, so one section and column slot per COD_MODELO holds only one
             // row.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO", "SECCION", "COLUMNA"}});
-            Indexes.Add(new ModelIndex("PK_GVA148"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA148"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO", "SECCION", "COLUMNA"}});
+            Indexes.Add(new ModelIndex("PK_GVA148"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA148"}});
         }
     }
 }

@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             Columns.Add(new ModelColumn("TIPO_DOCUM"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
 
             // Unique on the pair, so each COD_MODELO has at most one row per TIPO_DOCUM.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO", "TIPO_DOCUM"}});
-            Indexes.Add(new ModelIndex("PK_GVA149"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new System.Collections.Generic.List<string>(){"ID_GVA149"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO", "TIPO_DOCUM"}});
+            Indexes.Add(new ModelIndex("PK_GVA149"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_GVA149"}});
         }
     }
 }

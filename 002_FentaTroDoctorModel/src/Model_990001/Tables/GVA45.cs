@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_990001.DataTypes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
@@ -11,38 +10,38 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 	{
 		public GVA45() : base("GVA45")
 		{
-			Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 6, IsNullable = true, });
-			Columns.Add(new ModelColumn("DESC") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 30, IsNullable = true, });
-			Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 20, IsNullable = true, });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 20, IsNullable = true, });
-			Columns.Add(new ModelColumn("ID_GVA45") { SystemTypeId = ModelSystemType.INT, MaxLength = 4, IsNullable = false, });
-			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = ModelSystemType.INT, MaxLength = 4, IsNullable = true, });
-			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 3, IsNullable = true, });
-			Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = ModelSystemType.SMALLINT, MaxLength = 2, IsNullable = true, });
+			Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true, });
+			Columns.Add(new ModelColumn("DESC") { SystemTypeId = 167, MaxLength = 30, IsNullable = true, });
+			Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+			Columns.Add(new ModelColumn("ID_GVA45") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true, });
+			Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true, });
 
 			// Uniqueness spans five nullable columns, so rows differing only in COD_MODELO are
 			// allowed for the same voucher line.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"TALONARIO",
 				"T_COMP",
 				"N_COMP",
 				"N_RENGLON",
 				"COD_MODELO",
 			}, });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"COD_MODELO",
 				"N_RENGLON",
 			}, });
 			// This is a prefix of IX_0's columns, minus COD_MODELO. It is kept as its own
 			// non-unique index, and the tool checks it separately.
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"TALONARIO",
 				"T_COMP",
 				"N_COMP",
 				"N_RENGLON",
 			}, });
-			Indexes.Add(new ModelIndex("PK_GVA45") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("PK_GVA45") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
 				"ID_GVA45",
 			}, });
 		}

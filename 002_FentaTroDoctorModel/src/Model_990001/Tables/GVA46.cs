@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_990001.DataTypes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
@@ -11,27 +10,27 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 	{
 		public GVA46() : base("GVA46")
 		{
-			Columns.Add(new ModelColumn("ESTADO_UNI") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 3, IsNullable = true, });
-			Columns.Add(new ModelColumn("ESTADO_VTO") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 3, IsNullable = true, });
-			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = ModelSystemType.DATETIME, MaxLength = 8, IsNullable = true, });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 20, IsNullable = true, });
-			Columns.Add(new ModelColumn("ID_GVA46") { SystemTypeId = ModelSystemType.INT, MaxLength = 4, IsNullable = false, });
-			Columns.Add(new ModelColumn("IM_VT_UN_E") { SystemTypeId = ModelSystemType.DECIMAL, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("IMP_VT_EXT") { SystemTypeId = ModelSystemType.DECIMAL, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("IMP_VT_UNI") { SystemTypeId = ModelSystemType.DECIMAL, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = ModelSystemType.DECIMAL, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 13, IsNullable = false, });
-			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 3, IsNullable = false, });
+			Columns.Add(new ModelColumn("ESTADO_UNI") { SystemTypeId = 167, MaxLength = 3, IsNullable = true, });
+			Columns.Add(new ModelColumn("ESTADO_VTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true, });
+			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+			Columns.Add(new ModelColumn("ID_GVA46") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("IM_VT_UN_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("IMP_VT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("IMP_VT_UNI") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false, });
+			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false, });
 
 			// One row per voucher and due date: a second row with the same T_COMP, N_COMP and
 			// FECHA_VTO violates this index. FECHA_VTO is nullable, so NULL handling in the unique
 			// index applies.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"T_COMP",
 				"N_COMP",
 				"FECHA_VTO",
 			}, });
-			Indexes.Add(new ModelIndex("PK_GVA46") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("PK_GVA46") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
 				"ID_GVA46",
 			}, });
 		}

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_990001.DataTypes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
@@ -10,21 +9,21 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 	{
 		public GVA47() : base("GVA47")
 		{
-			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = ModelSystemType.DATETIME, MaxLength = 8, IsNullable = true, });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 20, IsNullable = true, });
-			Columns.Add(new ModelColumn("ID_GVA47") { SystemTypeId = ModelSystemType.INT, MaxLength = 4, IsNullable = false, });
-			Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = ModelSystemType.DECIMAL, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 13, IsNullable = true, });
-			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 3, IsNullable = true, });
+			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+			Columns.Add(new ModelColumn("ID_GVA47") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("IMPORTE_VT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true, });
+			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true, });
 
 			// The same three columns as GVA46.IX_0 but not unique, so duplicate due dates per
 			// voucher are accepted here.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"T_COMP",
 				"N_COMP",
 				"FECHA_VTO",
 			}, });
-			Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("PK_GVA47") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
 				"ID_GVA47",
 			}, });
 		}

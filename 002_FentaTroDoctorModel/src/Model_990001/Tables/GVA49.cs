@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_990001.DataTypes;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
@@ -10,18 +9,18 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
 	{
 		public GVA49() : base("GVA49")
 		{
-			Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 6, IsNullable = true, });
-			Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 6, IsNullable = false, });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = ModelSystemType.VARCHAR, MaxLength = 20, IsNullable = true, });
-			Columns.Add(new ModelColumn("ID_GVA49") { SystemTypeId = ModelSystemType.INT, MaxLength = 4, IsNullable = false, });
+			Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = true, });
+			Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = 167, MaxLength = 6, IsNullable = false, });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+			Columns.Add(new ModelColumn("ID_GVA49") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
 
 			// A client may be attached to a given COD_MODELO only once; COD_CLIENT is nullable, so
 			// NULL handling in the unique index applies.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){
 				"COD_MODELO",
 				"COD_CLIENT",
 			}, });
-			Indexes.Add(new ModelIndex("PK_GVA49") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>(){
+			Indexes.Add(new ModelIndex("PK_GVA49") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){
 				"ID_GVA49",
 			}, });
 		}

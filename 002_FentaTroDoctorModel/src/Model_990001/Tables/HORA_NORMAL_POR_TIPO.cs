@@ -1,4 +1,3 @@
-using FentaTro.Model.Abstract;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables

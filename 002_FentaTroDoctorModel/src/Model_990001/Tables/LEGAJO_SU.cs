@@ -385,63 +385,63 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
                 Columns = new List<string> { "ID_ACTIVIDAD_LEGAJO_DGI" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("AFJP_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_AFJP" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("ART_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_ART" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("BANCO_AUXILIAR_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_BANCO_AUXILIAR" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_BANCO" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("CATEGORIA_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_CATEGORIA" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("CCAF_ANT_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_CCAF_ANT" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("CCAF_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_CCAF" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("EX_CAJA_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_EX_CAJA" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             // This index is on a varchar column, not an int id. It backs the FORMA_PAGO foreign
             // key.
@@ -450,35 +450,35 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
                 Columns = new List<string> { "FORMA_PAGO" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_GRUPO_JERARQUICO" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_LOCALIDAD_DGI" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_NIVEL_ESTUDIO_DGI" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("OSOCIAL_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_OBRA_SOCIAL" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             // The primary key is the only unique and only clustered index. Rows are stored in
             // ID_LEGAJO order, and this same key also serves the foreign key to LEGAJO_RESU.
@@ -487,14 +487,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
                 Columns = new List<string> { "ID_LEGAJO" },
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered
+                IndexType = 1
             });
             Indexes.Add(new ModelIndex("PLAN_OS_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_PLAN_OS" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             // This index is on the varchar REGIMEN column and backs its foreign key.
             Indexes.Add(new ModelIndex("REGIMEN_LEGAJO_SU_FK")
@@ -502,21 +502,21 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
                 Columns = new List<string> { "REGIMEN" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("SINDICATO_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_SINDICATO" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("SITUACION_REVISTA_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_SITUACION_REVISTA" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             // This index covers only TIPO_CUENTA_AUXILIAR. The TIPO_CUENTA column has a foreign
             // key below but no index of its own in this list.
@@ -525,14 +525,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
                 Columns = new List<string> { "TIPO_CUENTA_AUXILIAR" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
             Indexes.Add(new ModelIndex("TRABAJO_PESADO_LEGAJO_SU_FK")
             {
                 Columns = new List<string> { "ID_TRABAJO_PESADO" },
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered
+                IndexType = 2
             });
 
             // The column here is named ID_CCAF_ANT, yet it points at CCAF.ID_CCAF. The table

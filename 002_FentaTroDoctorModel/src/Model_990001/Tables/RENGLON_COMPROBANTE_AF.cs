@@ -573,7 +573,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BIEN",
@@ -583,7 +583,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_COMPROBANTE_AF",
@@ -593,7 +593,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEPARTAMENTO_DESTINO",
@@ -603,7 +603,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEPARTAMENTO_ORIGEN",
@@ -615,7 +615,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_1",
@@ -625,7 +625,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_2",
@@ -635,7 +635,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_3",
@@ -645,7 +645,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_1",
@@ -655,7 +655,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_2",
@@ -665,7 +665,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_3",
@@ -677,7 +677,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MEDIDA",
@@ -687,7 +687,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MEDIDA_VIDA_UTIL_1",
@@ -697,7 +697,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MEDIDA_VIDA_UTIL_2",
@@ -707,7 +707,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MEDIDA_VIDA_UTIL_3",
@@ -717,7 +717,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_1",
@@ -727,7 +727,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_2",
@@ -737,7 +737,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_3",
@@ -747,7 +747,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_1",
@@ -757,7 +757,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_2",
@@ -767,7 +767,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_3",
@@ -777,7 +777,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MONEDA_COMPROBANTE_COMPRA",
@@ -787,7 +787,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MONEDA_COMPROBANTE_VENTA",
@@ -800,7 +800,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_RENGLON_COMPROBANTE_AF",
@@ -813,7 +813,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_COMPROBANTE_AF",
@@ -826,7 +826,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RENGLON_COMPROBANTE_REEMPLAZO",
@@ -836,7 +836,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RESPONSABLE_DESTINO",
@@ -846,7 +846,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_RESPONSABLE_ORIGEN",
@@ -856,7 +856,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_VALORACION_2",
@@ -866,7 +866,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_VALORACION_3",
@@ -876,7 +876,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_VALORACION_1",
@@ -886,7 +886,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_UBICACION_DESTINO",
@@ -896,7 +896,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_UBICACION_ORIGEN",

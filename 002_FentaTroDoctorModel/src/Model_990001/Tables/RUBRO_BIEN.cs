@@ -1,4 +1,3 @@
-using NortaNo.Tools.DataAccess.DatabaseSchema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables

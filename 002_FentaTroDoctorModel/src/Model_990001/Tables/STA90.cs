@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.ORM.ModelDefinition;
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
     /// <summary>

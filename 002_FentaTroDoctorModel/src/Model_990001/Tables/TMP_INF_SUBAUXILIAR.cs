@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             // that order. One report run can hold only one row per sub-auxiliary of an auxiliary
             // of an account, and a duplicate insert fails. Reordering the list would make the
             // model differ from a live index built in this order.
-            Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Doctor.Model.DmdIndexType.Clustered, Columns = new List<String>(new String[] { @"ID_INF", @"ID_CUENTA", @"ID_AUXILIAR", @"ID_SUBAUXILIAR" }) });
+            Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>(new String[] { @"ID_INF", @"ID_CUENTA", @"ID_AUXILIAR", @"ID_SUBAUXILIAR" }) });
         }
     }
 }

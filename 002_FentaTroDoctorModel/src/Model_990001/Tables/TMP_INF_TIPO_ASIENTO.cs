@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The composite key allows each voucher type once per ID_INF. Adding a type twice to
             // the same run fails.
-            Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Doctor.Model.DmdIndexType.Clustered, Columns = new List<String>(new String[] { @"ID_INF", @"ID_TIPO_ASIENTO" }) });
+            Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>(new String[] { @"ID_INF", @"ID_TIPO_ASIENTO" }) });
         }
     }
 }

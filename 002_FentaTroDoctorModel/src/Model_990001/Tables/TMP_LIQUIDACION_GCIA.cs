@@ -107,10 +107,10 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             // is physically ordered by employee and fixed-data id. Marking both as clustered would
             // describe a table that SQL Server cannot build, since it allows one clustered index
             // per table.
-            Indexes.Add(new ModelIndex("PK_TMP_LIQUIDACION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Doctor.Model.DmdIndexType.Nonclustered, Columns = new List<String>(new String[] { @"ID_LEGAJO", @"ID_DATO_FIJO" }) });
+            Indexes.Add(new ModelIndex("PK_TMP_LIQUIDACION_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<String>(new String[] { @"ID_LEGAJO", @"ID_DATO_FIJO" }) });
             // This non-unique index duplicates the primary-key columns. It exists as its own named
             // index so the check finds it by name on a live database.
-            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_TMP_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Doctor.Model.DmdIndexType.Clustered, Columns = new List<String>(new String[] { @"ID_LEGAJO", @"ID_DATO_FIJO" }) });
+            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_TMP_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<String>(new String[] { @"ID_LEGAJO", @"ID_DATO_FIJO" }) });
             // Every ID_LEGAJO and ID_DATO_FIJO pair must already exist in TOT_LIQUIDACION. A row
             // for an employee with no matching total cannot be inserted, and the parent row cannot
             // be removed while rows here point to it. The column pairs are matched by name, so the

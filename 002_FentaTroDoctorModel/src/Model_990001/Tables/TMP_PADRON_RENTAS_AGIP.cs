@@ -1,4 +1,3 @@
-using DBSync2.Core.Databases.Model;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {

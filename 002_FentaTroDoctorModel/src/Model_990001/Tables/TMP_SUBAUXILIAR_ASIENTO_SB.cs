@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DBSync2.Core.Databases.Model;
 
 namespace FentaTro.Doctor.Model.Model_990001.Tables
 {
