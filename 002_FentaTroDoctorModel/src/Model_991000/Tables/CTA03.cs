@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Common;
-using FentaTro.Doctor.Model.Common;
-using FentaTro.LegacyConnectivity.SystemEnums;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

@@ -27,15 +27,15 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
             // The index column lists are in key order. Reordering them describes a different index
             // than the one installed databases are expected to have.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>()
                 {"NRO_SUCURS", "T_COMP", "N_COMP", "COD_IMPUES"}});
-            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>()
                 {"COD_SII", "COD_ALICUO", "NRO_SUCURS"}});
             // IX_2 is unique over the five nullable-heavy columns, so a real database must reject
             // a second row with the same combination, including matching NULLs.
-            Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>()
                 {"COD_ALICUO", "T_COMP", "N_COMP", "COD_IMPUES", "NRO_SUCURS"}});
-            Indexes.Add(new ModelIndex("PK_CTA26") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("PK_CTA26") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>()
                 {"ID_CTA26"}});
         }
     }

@@ -27,9 +27,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
             // IX_0 is non-unique, so repeated rejections for the same branch, batch and timestamp
             // are allowed.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>()
                 {"SUCURSAL", "LOTE", "FECHA_RECH", "HORA_RECH", "MODULO"}});
-            Indexes.Add(new ModelIndex("PK_CTA27") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>()
+            Indexes.Add(new ModelIndex("PK_CTA27") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>()
                 {"ID_CTA27"}});
         }
     }

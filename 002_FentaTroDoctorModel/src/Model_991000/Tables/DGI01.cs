@@ -3,9 +3,6 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics.Contracts;
-    using FentaTro.Doctor.Model.Attributes;
-    using FentaTro.Doctor.Model.Model_991000.Types;
-    using FentaTro.Model;
 
     /// <summary>
     /// Lookup table keyed by a surrogate ID_DGI01. COD_ACT is the business code and is kept unique

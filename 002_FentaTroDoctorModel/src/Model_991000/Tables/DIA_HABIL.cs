@@ -3,9 +3,6 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics.Contracts;
-    using FentaTro.Doctor.Model.Attributes;
-    using FentaTro.Doctor.Model.Model_991000.Types;
-    using FentaTro.Model;
 
     /// <summary>
     /// One row per ID_CONVENIO and PER_LABORAL, given by the composite primary key. There is no

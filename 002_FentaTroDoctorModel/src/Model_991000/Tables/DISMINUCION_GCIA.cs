@@ -3,9 +3,6 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics.Contracts;
-    using FentaTro.Doctor.Model.Attributes;
-    using FentaTro.Doctor.Model.Model_991000.Types;
-    using FentaTro.Model;
 
     /// <summary>
     /// Table of ranges keyed by ID_DISMINUCION_GCIA. Each PER_DISMINUCION period allows one row per

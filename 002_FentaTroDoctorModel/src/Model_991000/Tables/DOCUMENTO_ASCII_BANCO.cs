@@ -3,9 +3,6 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics.Contracts;
-    using FentaTro.Doctor.Model.Attributes;
-    using FentaTro.Doctor.Model.Model_991000.Types;
-    using FentaTro.Model;
 
     /// <summary>
     /// Link table with no surrogate key. The pair ID_PARAMETRO_ASCII_BANCO and ID_TIPO_DOCUMENTO is

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Translators.Interfaces;
-using FentaTro.Common.Types;
-using FentaTro.Doctor.Types;
-using FentaTro.Doctor.Model.Interfaces;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

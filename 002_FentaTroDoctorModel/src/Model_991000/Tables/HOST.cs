@@ -1,8 +1,3 @@
-using FentaTro.Doctor.Model.Model_931000;
-using FentaTro.Doctor.Model.Model_941000;
-using FentaTro.Doctor.Model.Model_951000;
-using FentaTro.Doctor.Model.Model_961000;
-using FentaTro.Doctor.Model.Model_971000;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

@@ -548,7 +548,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK")
                 {
@@ -558,7 +558,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             // This index is named after APORTE but lists ID_CONCEPTO_IMPORTE_ADIC_OS. The next
             // index is named after IMPORTE but lists ID_CONCEPTO_APORTE_ADIC_OS. Each entry pairs
@@ -571,7 +571,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK")
                 {
@@ -581,7 +581,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK")
                 {
@@ -591,7 +591,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK")
                 {
@@ -601,7 +601,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK")
                 {
@@ -611,7 +611,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK")
                 {
@@ -621,7 +621,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK")
                 {
@@ -631,7 +631,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK")
                 {
@@ -641,7 +641,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK")
                 {
@@ -651,7 +651,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             // This is the only unique, primary-key, clustered index in the table. It covers
             // ID_LEGAJO alone, so rows are stored in ID_LEGAJO order and no two rows share one.
@@ -663,7 +663,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = ModelIndexTypes.Clustered, 
+                    IndexType = 1, 
                 });
             // The four SITUACION indexes map names to columns in a crossed order. The name ending
             // in SU_FK covers LEGAJO3, DGI1 covers LEGAJO2, DGI2 covers LEGAJO1 and DGI3 covers
@@ -676,7 +676,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2")
                 {
@@ -686,7 +686,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK")
                 {
@@ -696,7 +696,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK")
                 {
@@ -706,7 +706,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK")
                 {
@@ -716,7 +716,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
                     }), 
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = ModelIndexTypes.NonClustered, 
+                    IndexType = 2, 
                 });
             // This key points ID_ORGANISMO_APVC at ORGANISMO_APV. The APV and APVC organism
             // columns, both current and _ANT, therefore all reference the same table and the same

@@ -96,49 +96,49 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Indexes.Add(new ModelIndex("ACTIVIDAD_INE_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_ACTIVIDAD_LEGAJO_DGI" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("AFJP_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_AFJP" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("ART_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_ART" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("BANCO_AUXILIAR_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_BANCO_AUXILIAR" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_BANCO" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("CATEGORIA_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_CATEGORIA" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             // CCAF_ANT and CCAF get separate indexes even though both columns reference the same
             // table, because each index covers only its own column.
             Indexes.Add(new ModelIndex("CCAF_ANT_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_CCAF_ANT" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("CCAF_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_CCAF" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("EX_CAJA_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_EX_CAJA" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             // Indexes on FORMA_PAGO, REGIMEN and TIPO_CUENTA_AUXILIAR cover varchar/char code
             // columns, not int ids. Their names end in _FK because each backs a foreign key
@@ -146,27 +146,27 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Indexes.Add(new ModelIndex("FORMA_PAGO_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "FORMA_PAGO" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_GRUPO_JERARQUICO" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_LOCALIDAD_DGI" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_NIVEL_ESTUDIO_DGI" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("OSOCIAL_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_OBRA_SOCIAL" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             // This is the only unique and only clustered index, and it is the primary key on
             // ID_LEGAJO. A comparison run against a database whose clustered index sits on a
@@ -174,39 +174,39 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Indexes.Add(new ModelIndex("PK_LEGAJO_SU")
             {
                 Columns = new List<string>() { "ID_LEGAJO" },
-                IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1
             });
             Indexes.Add(new ModelIndex("PLAN_OS_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_PLAN_OS" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             // REGIMEN is both indexed and a foreign key to REGIMEN.REGIMEN. Its varchar(20) length
             // has to match the referenced column for the constraint to exist.
             Indexes.Add(new ModelIndex("REGIMEN_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "REGIMEN" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("SINDICATO_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_SINDICATO" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("SITUACION_REVISTA_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_SITUACION_REVISTA" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("TIPO_CUENTA_AUXILIAR_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "TIPO_CUENTA_AUXILIAR" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             Indexes.Add(new ModelIndex("TRABAJO_PESADO_LEGAJO_SU_FK")
             {
                 Columns = new List<string>() { "ID_TRABAJO_PESADO" },
-                IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2
             });
             
             // Neither the column nor the index name matches the referenced column here:

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Server.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables

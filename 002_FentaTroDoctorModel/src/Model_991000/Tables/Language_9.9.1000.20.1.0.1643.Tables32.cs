@@ -1,4 +1,3 @@
-using FentaTro.Core;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 #pragma warning disable 1591

@@ -1,4 +1,3 @@
-using FentaTro.Model.Doctor;
 
 #pragma warning disable 1591, 0168
 

@@ -1,4 +1,3 @@
-using FentaTro.Common.Modeling.Model;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.ForeignKey;
-using FentaTro.Doctor.Model.Column;
-using Type = FentaTro.Doctor.Model.Column.Type;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables

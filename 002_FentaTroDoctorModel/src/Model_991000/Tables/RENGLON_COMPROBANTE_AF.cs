@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Definitions;
-using FentaTro.Doctor.Model.Definitions.Enums;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {
@@ -387,7 +385,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_BIEN"
@@ -399,7 +397,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_AF"
@@ -409,7 +407,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_DEPARTAMENTO_DESTINO"
@@ -419,7 +417,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_DEPARTAMENTO_ORIGEN"
@@ -432,7 +430,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_1"
@@ -442,7 +440,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_2"
@@ -452,7 +450,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_ANTERIOR_3"
@@ -462,7 +460,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_1"
@@ -472,7 +470,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_2"
@@ -482,7 +480,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "FRECUENCIA_DEPRECIACION_NUEVO_3"
@@ -494,7 +492,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MEDIDA"
@@ -504,7 +502,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MEDIDA_VIDA_UTIL_1"
@@ -514,7 +512,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MEDIDA_VIDA_UTIL_2"
@@ -524,7 +522,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MEDIDA_VIDA_UTIL_3"
@@ -534,7 +532,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_1"
@@ -544,7 +542,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_2"
@@ -554,7 +552,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_ANTERIOR_3"
@@ -564,7 +562,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_1"
@@ -574,7 +572,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_2"
@@ -584,7 +582,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_METODO_DEPRECIACION_NUEVO_3"
@@ -594,7 +592,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MONEDA_COMPROBANTE_COMPRA"
@@ -604,7 +602,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_MONEDA_COMPROBANTE_VENTA"
@@ -616,7 +614,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.ClusteredIndex, 
+                IndexType = 1, 
                 Columns = new List<string>()
                 {
                     "ID_RENGLON_COMPROBANTE_AF"
@@ -628,7 +626,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_AF",
@@ -641,7 +639,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_RENGLON_COMPROBANTE_REEMPLAZO"
@@ -651,7 +649,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_RESPONSABLE_DESTINO"
@@ -661,7 +659,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_RESPONSABLE_ORIGEN"
@@ -673,7 +671,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_TIPO_VALORACION_2"
@@ -684,7 +682,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_TIPO_VALORACION_3"
@@ -695,7 +693,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_TIPO_VALORACION_1"
@@ -705,7 +703,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_UBICACION_DESTINO"
@@ -715,7 +713,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             { 
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonclusteredIndex, 
+                IndexType = 2, 
                 Columns = new List<string>()
                 {
                     "ID_UBICACION_ORIGEN"

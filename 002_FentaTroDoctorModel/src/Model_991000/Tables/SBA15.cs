@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "N_CHEQUERA", "N_CHEQUE"}
             });
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {  "FECHA_CHEQ"}
             });
@@ -119,7 +119,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "FECHA_CONC", "FECHA_EMI"}
             });
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_EMISIO", "ESTADO", "FECHA_CHEQ"}
             });
@@ -138,7 +138,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_EMISIO", "N_CHEQUERA", "N_CHEQUE"}
             });
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "T_COMP_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO"}
             });
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "ID_SBA02_PAS", "N_COMP_PAS", "BARRA_PASA", "RENGLON_PASA", "CTA_BANCO"}
             });
@@ -165,7 +165,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "ID_SBA02_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO"}
             });
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"ID_BANCO"}
             });
@@ -181,7 +181,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"COD_CPA01"}
             });
@@ -189,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "ID_SBA02_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO"}
             });
@@ -199,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "ID_SBA02_ULT", "ULT_N_COMP", "ULT_BARRA"}
             });
@@ -207,7 +207,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "FECHA_CHEQ"}
             });
@@ -215,7 +215,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "RENGLON_RECH", "CTA_BANCO"}
             });
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"N_CHEQUE"}
             });
@@ -233,7 +233,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "ESTADO", "N_CHEQUERA", "N_CHEQUE"}
             });
@@ -241,7 +241,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"PROVEEDOR"}
             });
@@ -249,7 +249,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "T_COMP_EMI", "N_COMP_EMI", "BARRA_EMI", "RENGLON_EMI", "CTA_EMISIO"}
             });
@@ -257,7 +257,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA"}
             });
@@ -267,7 +267,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType= IndexType.Clustered,
+                IndexType= 1,
                 Columns = new ()
                 {"ID_SBA15"}
             });

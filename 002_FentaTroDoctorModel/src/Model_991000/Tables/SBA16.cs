@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"ID_CONCEPTO_CONCILIACION"}
             });
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "COD_CTA", "FECHA"}
             });
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType= IndexType.Clustered,
+                IndexType= 1,
                 Columns = new ()
                 {"ID_SBA16"}
             });

@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {"N_INTERNO"}
             });
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {  "FECHA_CHEQ"}
             });
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType= IndexType.Clustered,
+                IndexType= 1,
                 Columns = new ()
                 {"ID_SBA17"}
             });

@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "N_CHEQUERA", "N_CHEQUE"}
             });
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 {  "FECHA_CHEQ"}
             });
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType= IndexType.NonClustered,
+                IndexType= 2,
                 Columns = new ()
                 { "CTA_BANCO", "FECHA_CHEQ"}
             });
@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType= IndexType.Clustered,
+                IndexType= 1,
                 Columns = new ()
                 {"ID_SBA18"}
             });

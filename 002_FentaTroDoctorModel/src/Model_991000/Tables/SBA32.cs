@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -19,7 +17,7 @@ Columns.Add(new ModelColumn("ID_SBA32") {SystemTypeId = 56,MaxLength = 4,IsNulla
 Columns.Add(new ModelColumn("PORCENTAJE") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
 // Unique on the pair, so one PORCENTAJE row per account and centre. Column order is part of the
 // definition.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CUENTA", "COD_CENTRO"}});
-Indexes.Add(new ModelIndex("PK_SBA32") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA32"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CUENTA", "COD_CENTRO"}});
+Indexes.Add(new ModelIndex("PK_SBA32") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA32"}});
     }}
 }

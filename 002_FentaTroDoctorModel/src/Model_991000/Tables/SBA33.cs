@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -20,8 +18,8 @@ Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52,MaxLength = 2,IsNullab
 Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
 // A five-column unique key. Both BARRA and RENGLON (smallint, id 52) are part of it, so each
 // voucher line per centre appears once.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA", "RENGLON", "COD_CENTRO"}});
-Indexes.Add(new ModelIndex("PK_SBA33") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA33"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA", "RENGLON", "COD_CENTRO"}});
+Indexes.Add(new ModelIndex("PK_SBA33") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA33"}});
 // The foreign key pairs ID_SBA02 here with ID_SBA02 in SBA02. The referenced column needs a
 // primary or unique key there.
 ForeignKeys.Add(new ModelForeignKey("FK_SBA33_SBA02") {ReferencedTableName = "SBA02",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA02",ReferencedColumnName = "ID_SBA02"}}});

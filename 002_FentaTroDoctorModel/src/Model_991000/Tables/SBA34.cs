@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -20,7 +18,7 @@ Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52,MaxLength = 2,IsNullab
 Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106,MaxLength = 13,IsNullable =  true});
 // Not unique, so repeated NUMERO/RENGLON pairs are allowed. Marking it unique would fail on data
 // that already has duplicates.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NUMERO", "RENGLON"}});
-Indexes.Add(new ModelIndex("PK_SBA34") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA34"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "NUMERO", "RENGLON"}});
+Indexes.Add(new ModelIndex("PK_SBA34") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA34"}});
     }}
 }

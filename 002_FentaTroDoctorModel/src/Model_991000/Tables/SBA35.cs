@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -18,7 +16,7 @@ Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNulla
 Columns.Add(new ModelColumn("ID_SBA35") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
 Columns.Add(new ModelColumn("TARJ_SHOP") {SystemTypeId = 167,MaxLength = 2,IsNullable =  true});
 // Unique on COD_CTA alone, so a second row for the same account is rejected.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CTA"}});
-Indexes.Add(new ModelIndex("PK_SBA35") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA35"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CTA"}});
+Indexes.Add(new ModelIndex("PK_SBA35") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA35"}});
     }}
 }

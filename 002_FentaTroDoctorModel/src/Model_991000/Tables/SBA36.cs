@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -19,7 +17,7 @@ Columns.Add(new ModelColumn("ID_SBA36") {SystemTypeId = 56,MaxLength = 4,IsNulla
 Columns.Add(new ModelColumn("SUBESTADO") {SystemTypeId = 167,MaxLength = 1,IsNullable =  false});
 // Uniqueness covers only COD_CUENTA and ESTADO. SUBESTADO is left out, so one account cannot
 // repeat a state with a different substate.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CUENTA", "ESTADO"}});
-Indexes.Add(new ModelIndex("PK_SBA36") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA36"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CUENTA", "ESTADO"}});
+Indexes.Add(new ModelIndex("PK_SBA36") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA36"}});
     }}
 }

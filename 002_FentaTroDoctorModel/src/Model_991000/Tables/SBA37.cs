@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -23,7 +21,7 @@ Columns.Add(new ModelColumn("ID_SBA37") {SystemTypeId = 56,MaxLength = 4,IsNulla
 Columns.Add(new ModelColumn("SIGLA_MON") {SystemTypeId = 167,MaxLength = 3,IsNullable =  true});
 Columns.Add(new ModelColumn("TIPO_MONE") {SystemTypeId = 167,MaxLength = 3,IsNullable =  true});
 // ID_MONEDA is unique, so each currency has only one row here.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_MONEDA"}});
-Indexes.Add(new ModelIndex("PK_SBA37") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA37"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "ID_MONEDA"}});
+Indexes.Add(new ModelIndex("PK_SBA37") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA37"}});
     }}
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -18,9 +16,9 @@ Columns.Add(new ModelColumn("NINT_GEST") {SystemTypeId = 62,MaxLength = 8,IsNull
 Columns.Add(new ModelColumn("NINT_REST") {SystemTypeId = 62,MaxLength = 8,IsNullable =  false});
 Columns.Add(new ModelColumn("NRO_SUCURS") {SystemTypeId = 52,MaxLength = 2,IsNullable =  false});
 // Unique per branch, NINT_REST and HIST_REST, in this order.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NRO_SUCURS", "NINT_REST", "HIST_REST"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "NRO_SUCURS", "NINT_REST", "HIST_REST"}});
 // A second unique key. NINT_GEST cannot repeat across branches either.
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "NINT_GEST"}});
-Indexes.Add(new ModelIndex("PK_SBA38") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA38"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "NINT_GEST"}});
+Indexes.Add(new ModelIndex("PK_SBA38") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA38"}});
     }}
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -22,10 +20,10 @@ Columns.Add(new ModelColumn("LEYENDA_C") {SystemTypeId = 167,MaxLength = 1,IsNul
 Columns.Add(new ModelColumn("LEYENDA_CC") {SystemTypeId = 167,MaxLength = 30,IsNullable =  true});
 // Non-unique lookup on COD_CTA alone. IX_1 begins with ID_SBA41, so it cannot serve account-first
 // searches.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CTA"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CTA"}});
 // One row per SBA41 row and account pair.
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_SBA41", "COD_CTA"}});
-Indexes.Add(new ModelIndex("PK_SBA39") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA39"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "ID_SBA41", "COD_CTA"}});
+Indexes.Add(new ModelIndex("PK_SBA39") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA39"}});
 // ID_SBA41 is non-null, so every row must point at an existing SBA41 row.
 ForeignKeys.Add(new ModelForeignKey("FK_SBA39_SBA41") {ReferencedTableName = "SBA41",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA41",ReferencedColumnName = "ID_SBA41"}}});
     }}

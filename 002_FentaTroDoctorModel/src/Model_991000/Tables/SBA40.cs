@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -17,9 +15,9 @@ Columns.Add(new ModelColumn("ID_SBA41") {SystemTypeId = 56,MaxLength = 4,IsNulla
 Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167,MaxLength = 30,IsNullable =  false});
 // IX_0 and IX_1 hold the same columns in opposite order. Each one serves lookups led by its own
 // first column.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_SBA41", "USUARIO"}});
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "USUARIO", "ID_SBA41"}});
-Indexes.Add(new ModelIndex("PK_SBA40") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA40"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "ID_SBA41", "USUARIO"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "USUARIO", "ID_SBA41"}});
+Indexes.Add(new ModelIndex("PK_SBA40") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA40"}});
 // SBA41 must exist before this key is created. Deleting an SBA41 row still referenced here is
 // rejected.
 ForeignKeys.Add(new ModelForeignKey("FK_SBA40_SBA41") {ReferencedTableName = "SBA41",Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA41",ReferencedColumnName = "ID_SBA41"}}});

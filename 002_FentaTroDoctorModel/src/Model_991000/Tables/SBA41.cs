@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -39,11 +37,11 @@ Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 35,MaxLength = 16,I
 Columns.Add(new ModelColumn("PAGO_A_CTA") {SystemTypeId = 104,MaxLength = 1,IsNullable =  true});
 Columns.Add(new ModelColumn("RESPETA_CUENTA_COMPROBANTE") {SystemTypeId = 167,MaxLength = 1,IsNullable =  true});
 // Both COD_PER (IX_0) and COD_SBA41 (IX_3) are unique on their own, so either can identify a row.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_PER"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_PER"}});
 // DESC_PER and COD_CTA are indexed for lookups only and may repeat or be null.
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "DESC_PER"}});
-Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CTA"}});
-Indexes.Add(new ModelIndex("IX_3") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_SBA41"}});
-Indexes.Add(new ModelIndex("PK_SBA41") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA41"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "DESC_PER"}});
+Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CTA"}});
+Indexes.Add(new ModelIndex("IX_3") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_SBA41"}});
+Indexes.Add(new ModelIndex("PK_SBA41") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA41"}});
     }}
 }

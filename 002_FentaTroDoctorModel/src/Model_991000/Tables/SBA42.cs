@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -17,7 +15,7 @@ Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNulla
 Columns.Add(new ModelColumn("ID_SBA42") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
 Columns.Add(new ModelColumn("MED_PAGO") {SystemTypeId = 52,MaxLength = 2,IsNullable =  false});
 // MED_PAGO is unique, so each payment code has only one description.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "MED_PAGO"}});
-Indexes.Add(new ModelIndex("PK_SBA42") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA42"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "MED_PAGO"}});
+Indexes.Add(new ModelIndex("PK_SBA42") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA42"}});
     }}
 }

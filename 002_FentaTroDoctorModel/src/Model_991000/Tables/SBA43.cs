@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -16,7 +14,7 @@ Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNulla
 Columns.Add(new ModelColumn("ID_SBA43") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
 Columns.Add(new ModelColumn("TIPO_MONE") {SystemTypeId = 167,MaxLength = 3,IsNullable =  false});
 // SBA37 also has a TIPO_MONE column, but no foreign key ties the two tables.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "TIPO_MONE"}});
-Indexes.Add(new ModelIndex("PK_SBA43") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA43"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "TIPO_MONE"}});
+Indexes.Add(new ModelIndex("PK_SBA43") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA43"}});
     }}
 }

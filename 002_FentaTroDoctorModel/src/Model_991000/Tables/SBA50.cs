@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -21,11 +19,11 @@ Columns.Add(new ModelColumn("TARJ_POS") {SystemTypeId = 167,MaxLength = 4,IsNull
 Columns.Add(new ModelColumn("TARJETA") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
 // TARJ_POS is indexed alone and also as the second column of IX_2 and IX_3. Lookups that lead with
 // TARJ_POS can use only IX_0.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "TARJ_POS"}});
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "TARJETA"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "TARJ_POS"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "TARJETA"}});
 // ID_TERMINAL_POS is an int with no foreign key, so values are not checked against any table.
-Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_TERMINAL_POS", "TARJ_POS"}});
-Indexes.Add(new ModelIndex("IX_3") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_HOST", "TARJ_POS"}});
-Indexes.Add(new ModelIndex("PK_SBA50") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA50"}});
+Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "ID_TERMINAL_POS", "TARJ_POS"}});
+Indexes.Add(new ModelIndex("IX_3") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_HOST", "TARJ_POS"}});
+Indexes.Add(new ModelIndex("PK_SBA50") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA50"}});
     }}
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -20,10 +18,10 @@ Columns.Add(new ModelColumn("NOM_PLAN") {SystemTypeId = 167,MaxLength = 20,IsNul
 Columns.Add(new ModelColumn("TARJ_POS") {SystemTypeId = 167,MaxLength = 4,IsNullable =  true});
 // IX_0 leads with TARJ_POS and IX_1 with COD_PLAN. IX_2 adds ID_TERMINAL_POS in front for
 // terminal-scoped searches.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "TARJ_POS", "COD_PLAN"}});
-Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_PLAN"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "TARJ_POS", "COD_PLAN"}});
+Indexes.Add(new ModelIndex("IX_1") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_PLAN"}});
 // Three-column order matters. It helps queries that filter on ID_TERMINAL_POS first.
-Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "ID_TERMINAL_POS", "TARJ_POS", "COD_PLAN"}});
-Indexes.Add(new ModelIndex("PK_SBA51") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA51"}});
+Indexes.Add(new ModelIndex("IX_2") {IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "ID_TERMINAL_POS", "TARJ_POS", "COD_PLAN"}});
+Indexes.Add(new ModelIndex("PK_SBA51") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA51"}});
     }}
 }

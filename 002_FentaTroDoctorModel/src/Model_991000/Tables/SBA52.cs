@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -27,7 +25,7 @@ Columns.Add(new ModelColumn("TIPO_EXCEP") {SystemTypeId = 167,MaxLength = 1,IsNu
 // TIPO_FECHA is varchar(4), the same width as COD_FECHA in SBA53, but no foreign key joins them.
 Columns.Add(new ModelColumn("TIPO_FECHA") {SystemTypeId = 167,MaxLength = 4,IsNullable =  true});
 // Unique on COD_CTA, so there is at most one rule row per account.
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_CTA"}});
-Indexes.Add(new ModelIndex("PK_SBA52") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA52"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_CTA"}});
+Indexes.Add(new ModelIndex("PK_SBA52") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA52"}});
     }}
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Core.SQL;
-using FentaTro.Doctor.Model.Core.SQL.Indexing;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {    
@@ -16,7 +14,7 @@ Columns.Add(new ModelColumn("COD_FECHA") {SystemTypeId = 167,MaxLength = 4,IsNul
 Columns.Add(new ModelColumn("DESC_FECHA") {SystemTypeId = 167,MaxLength = 100,IsNullable =  true});
 Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167,MaxLength = 20,IsNullable =  true});
 Columns.Add(new ModelColumn("ID_SBA53") {SystemTypeId = 56,MaxLength = 4,IsNullable =  false});
-Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = IndexType.INDEX,Columns = new List<string>() { "COD_FECHA"}});
-Indexes.Add(new ModelIndex("PK_SBA53") {IsUnique = true,IsPrimaryKey = true,IndexType = IndexType.PRIMARY_KEY,Columns = new List<string>() { "ID_SBA53"}});
+Indexes.Add(new ModelIndex("IX_0") {IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>() { "COD_FECHA"}});
+Indexes.Add(new ModelIndex("PK_SBA53") {IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_SBA53"}});
     }}
 }

@@ -84,23 +84,23 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // Because NUM_LEG alone is unique, every composite unique index that ends in NUM_LEG
             // is also unique. Removing IX_0 would not make those indexes allow duplicates of
             // NUM_LEG.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CAT", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_10") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "BANCO", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CAT", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_10") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "BANCO", "NUM_LEG", } });
             // CUIL is not unique, so two employee rows may share a CUIL or both leave it null.
-            Indexes.Add(new ModelIndex("IX_11") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "CUIL", } });
-            Indexes.Add(new ModelIndex("IX_2") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CEN", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_3") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_GRU", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_4") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_5") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_SIN", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_6") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "CONDICI", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_7") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "APELLIDO", } });
+            Indexes.Add(new ModelIndex("IX_11") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "CUIL", } });
+            Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CEN", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_3") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_GRU", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_4") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_5") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_SIN", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_6") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "CONDICI", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_7") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "APELLIDO", } });
             // IX_8 is a composite unique index over COD_OBR, COD_PLA and NUM_LEG. COD_PLA is
             // non-nullable in this table but nullable in SUA09.
-            Indexes.Add(new ModelIndex("IX_8") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "COD_PLA", "NUM_LEG", } });
-            Indexes.Add(new ModelIndex("IX_9") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "CON_FUE", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_8") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "COD_PLA", "NUM_LEG", } });
+            Indexes.Add(new ModelIndex("IX_9") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "CON_FUE", "NUM_LEG", } });
             // Index names are compared as given, so PK_SUA01 has to keep this exact name.
-            Indexes.Add(new ModelIndex("PK_SUA01") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA01", } });
+            Indexes.Add(new ModelIndex("PK_SUA01") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA01", } });
         }
 
     }

@@ -28,10 +28,10 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("PORCENT") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             // COD_CON must be unique, so two rows with the same code count as a structural
             // mismatch.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CON", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "COD_FOR", } });
-            Indexes.Add(new ModelIndex("IX_2") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
-            Indexes.Add(new ModelIndex("PK_SUA02") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA02", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CON", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "COD_FOR", } });
+            Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
+            Indexes.Add(new ModelIndex("PK_SUA02") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA02", } });
         }
     }
 }

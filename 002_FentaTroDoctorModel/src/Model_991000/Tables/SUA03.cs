@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("IMPRIME") { IsNullable = true, MaxLength = 1, SystemTypeId = 104 });
             Columns.Add(new ModelColumn("LEY_FOR") { IsNullable = true, MaxLength = 10, SystemTypeId = 167 });
             // SUA02.COD_FOR also has smallint type, matching this unique COD_FOR column.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_FOR", } });
-            Indexes.Add(new ModelIndex("PK_SUA03") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA03", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_FOR", } });
+            Indexes.Add(new ModelIndex("PK_SUA03") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA03", } });
         }
     }
 }

@@ -29,9 +29,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("UNIDADES") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             // IX_0 and IX_1 are both non-unique, so repeated NUMERO values, even on the same
             // FECHA_AS, are allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "FECHA_AS", "NUMERO", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NUMERO", } });
-            Indexes.Add(new ModelIndex("PK_SUA04") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA04", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "FECHA_AS", "NUMERO", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NUMERO", } });
+            Indexes.Add(new ModelIndex("PK_SUA04") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA04", } });
         }
     }
 }

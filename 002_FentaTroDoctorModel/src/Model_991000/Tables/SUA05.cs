@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("RESPONS") { IsNullable = true, MaxLength = 30, SystemTypeId = 167 });
             Columns.Add(new ModelColumn("TITULAR") { IsNullable = true, MaxLength = 30, SystemTypeId = 167 });
             Columns.Add(new ModelColumn("UBICACI") { IsNullable = true, MaxLength = 30, SystemTypeId = 167 });
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CEN", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_CEN", } });
             // DESCRIP is only indexed for lookups, so repeated descriptions are allowed.
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
-            Indexes.Add(new ModelIndex("PK_SUA05") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA05", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
+            Indexes.Add(new ModelIndex("PK_SUA05") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA05", } });
         }
     }
 }

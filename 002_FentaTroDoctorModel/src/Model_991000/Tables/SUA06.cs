@@ -26,10 +26,10 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("POR_APO") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             Columns.Add(new ModelColumn("POR_RET") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             Columns.Add(new ModelColumn("TEL_OBR") { IsNullable = true, MaxLength = 13, SystemTypeId = 167 });
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", } });
             // NOM_OBR is indexed for lookups but is not unique.
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NOM_OBR", } });
-            Indexes.Add(new ModelIndex("PK_SUA06") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA06", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NOM_OBR", } });
+            Indexes.Add(new ModelIndex("PK_SUA06") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA06", } });
         }
     }
 }

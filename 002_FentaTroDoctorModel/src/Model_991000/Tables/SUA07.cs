@@ -25,9 +25,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("POR_RET") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             Columns.Add(new ModelColumn("TEL_SIN") { IsNullable = true, MaxLength = 13, SystemTypeId = 167 });
             // Unique on COD_SIN, so a duplicate code is a structural mismatch.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_SIN", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NOM_SIN", } });
-            Indexes.Add(new ModelIndex("PK_SUA07") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA07", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_SIN", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NOM_SIN", } });
+            Indexes.Add(new ModelIndex("PK_SUA07") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA07", } });
         }
     }
 }

@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("ID_SUA09") { IsNullable = false, MaxLength = 4, SystemTypeId = 56 });
             Columns.Add(new ModelColumn("IMPORTE") { IsNullable = true, MaxLength = 13, SystemTypeId = 106 });
             // The pair of COD_OBR and COD_PLA is unique, but COD_OBR on its own may repeat.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "COD_PLA", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
-            Indexes.Add(new ModelIndex("PK_SUA09") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA09", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "COD_OBR", "COD_PLA", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "DESCRIP", } });
+            Indexes.Add(new ModelIndex("PK_SUA09") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA09", } });
         }
     }
 }

@@ -51,11 +51,11 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("TRABAJA") { IsNullable = true, MaxLength = 1, SystemTypeId = 104 });
             // IX_0 is not unique, so the same NUM_LEG and PARENTE pair may appear in more than one
             // row.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NUM_LEG", "PARENTE", } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "ID", } });
-            Indexes.Add(new ModelIndex("IX_2") { IndexType = IndexType.NonClustered, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "APELLIDO", } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "NUM_LEG", "PARENTE", } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsPrimaryKey = false, IsUnique = true, Columns = new List<String> { "ID", } });
+            Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, IsPrimaryKey = false, IsUnique = false, Columns = new List<String> { "APELLIDO", } });
             // The clustered primary key is ID_SUA10, not ID.
-            Indexes.Add(new ModelIndex("PK_SUA10") { IndexType = IndexType.Clustered, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA10", } });
+            Indexes.Add(new ModelIndex("PK_SUA10") { IndexType = 1, IsPrimaryKey = true, IsUnique = true, Columns = new List<String> { "ID_SUA10", } });
         }
     }
 }

@@ -88,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CAT" }
 			});
 			// IX_1 is non-unique, so DESCRIP values may repeat.
@@ -96,14 +96,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "DESCRIP" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA11")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA11" }
 			});
 		}

@@ -33,14 +33,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "VALOR" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA12")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA12" }
 			});
 		}

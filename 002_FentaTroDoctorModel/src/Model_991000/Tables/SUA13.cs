@@ -116,14 +116,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "FEC_LIQ" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FEC_LIQ", "NUM_LEG" }
 			});
 			// IX_2 adds ANIO_LIQ and MES_LIQ to the unique pair NUM_LEG and FEC_LIQ.
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ" }
 			});
 			// IX_3 is non-unique, so several rows may share a year, month and NUM_LEG.
@@ -139,14 +139,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ANIO_LIQ", "MES_LIQ", "NUM_LEG" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA13")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA13" }
 			});
 		}

@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "FEC_LIQ", "COD_CON" }
 			});
 			// IX_1 and IX_2 are non-unique lookups that start with FEC_LIQ and with COD_CON.
@@ -73,21 +73,21 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FEC_LIQ", "COD_CON" }
 			});
 			Indexes.Add(new ModelIndex("IX_2")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CON" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA14")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA14" }
 			});
 		}

@@ -138,7 +138,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FEC_LIQ" }
 			});
 			// IX_1 is a non-unique index on the one-character ACTIVO column.
@@ -146,7 +146,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ACTIVO" }
 			});
 			// IX_2 prefixes FEC_LIQ with ANIO_LIQ and MES_LIQ. All three columns are required.
@@ -154,21 +154,21 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "ANIO_LIQ", "MES_LIQ", "FEC_LIQ" }
 			});
 			Indexes.Add(new ModelIndex("IX_3")
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_DEP", "FEC_LIQ" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA15")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA15" }
 			});
 		}

@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CUENTA" }
 			});
 			// IX_1 allows one row for each pair of APORTE and COD_CONCEP.
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "APORTE", "COD_CONCEP" }
 			});
 			// IX_2 gives a separate lookup on COD_CONCEP, which IX_1 cannot serve because APORTE
@@ -84,21 +84,21 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CONCEP" }
 			});
 			Indexes.Add(new ModelIndex("IX_3")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "CONTRACUEN" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA16")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA16" }
 			});
 		}

@@ -47,14 +47,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CUENTA" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA17")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA17" }
 			});
 		}

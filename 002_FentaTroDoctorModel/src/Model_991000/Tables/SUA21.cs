@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "FECHA" }
 			});
 			// IX_1 is the only unique secondary index. Without COD_NOV, IX_0 may hold duplicate
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "COD_NOV", "FECHA" }
 			});
 			// IX_2 has the columns of IX_0 in reverse order and is likewise non-unique.
@@ -69,21 +69,21 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FECHA", "NUM_LEG" }
 			});
 			Indexes.Add(new ModelIndex("IX_3")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_NOV" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA21")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA21" }
 			});
 		}

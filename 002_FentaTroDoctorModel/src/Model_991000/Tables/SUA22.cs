@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG" }
 			});
 			// Both columns of IX_1 are nullable, so how nulls count toward uniqueness depends on
@@ -62,21 +62,21 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "COD_CON" }
 			});
 			Indexes.Add(new ModelIndex("IX_2")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "COD_CON" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA22")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA22" }
 			});
 		}

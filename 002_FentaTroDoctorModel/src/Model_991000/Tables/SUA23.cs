@@ -120,14 +120,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "FEC_LIQ" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "FEC_LIQ", "NUM_LEG" }
 			});
 			// IX_2 widens the unique pair NUM_LEG and FEC_LIQ with ANIO_LIQ and MES_LIQ.
@@ -135,14 +135,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = new List<string> { "NUM_LEG", "ANIO_LIQ", "MES_LIQ", "FEC_LIQ" }
 			});
 			Indexes.Add(new ModelIndex("PK_SUA23")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string> { "ID_SUA23" }
 			});
 		}

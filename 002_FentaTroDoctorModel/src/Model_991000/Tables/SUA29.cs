@@ -222,11 +222,11 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // needs its own report code of at most 5 bytes. A second row with the same code would
             // fail the uniqueness rule. The index name IX_0 is part of the definition, so an index
             // of the same shape under another name is a different entry in this model.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>{ "COD_REP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{ "COD_REP" } });
             // The clustered primary key sits on ID_SUA29, a 4-byte int declared NOT NULL. A table
             // has at most one clustered index, so IX_0 has to stay nonclustered. Making it
             // clustered as well would give a definition that SQL Server can never create.
-            Indexes.Add(new ModelIndex("PK_SUA29") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new System.Collections.Generic.List<string>{ "ID_SUA29" } });
+            Indexes.Add(new ModelIndex("PK_SUA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{ "ID_SUA29" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_Base;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

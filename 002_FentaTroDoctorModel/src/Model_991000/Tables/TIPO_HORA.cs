@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using AxBusinessRules;
-using AxBusinessRules.Util;
-using AxToolsBasic;
-using AxToolsOrm;
-using AxToolsSolution;
 using FentaTro;
 
 

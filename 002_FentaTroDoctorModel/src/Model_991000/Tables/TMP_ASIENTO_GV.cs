@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Key order matters for a clustered key. A table with the same six columns in a
             // different order would not match this definition.
-            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = DataModelIndexType.ClusteredIndex, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_CUENTA" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_CUENTA" } });
         }
     }
 

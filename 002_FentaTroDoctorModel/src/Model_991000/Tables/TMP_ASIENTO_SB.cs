@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The six-column clustered key matches the GV, IV and TR tables except for the module
             // suffix on the line number.
-            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = DataModelIndexType.ClusteredIndex, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_SB", "ID_CUENTA" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_SB", "ID_CUENTA" } });
         }
     }
 

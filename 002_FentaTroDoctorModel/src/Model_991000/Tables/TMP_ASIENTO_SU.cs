@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             this.Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Five-column key. The same account and line can repeat once per ID_DATO_FIJO and
             // ID_LEGAJO pair.
-            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = DataModelIndexType.ClusteredIndex, Columns = new List<string>() { "ID_INF", "ID_CUENTA", "NRO_RENGLON_ASIENTO_SU", "ID_DATO_FIJO", "ID_LEGAJO" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "ID_CUENTA", "NRO_RENGLON_ASIENTO_SU", "ID_DATO_FIJO", "ID_LEGAJO" } });
         }
     }
 

@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // One row per auxiliary per entry line. Repeating an auxiliary on the same line
             // violates the key.
-            this.Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = DataModelIndexType.ClusteredIndex, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR" } });
         }
     }
 

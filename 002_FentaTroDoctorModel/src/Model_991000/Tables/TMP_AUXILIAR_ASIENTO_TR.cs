@@ -27,7 +27,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // Money-typed percentage with four decimals, required.
             this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // Same six-column key shape as the SB auxiliary table.
-            this.Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = DataModelIndexType.ClusteredIndex, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_TR", "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_AUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_INF", "NRO_ASIENTO", "ASIENTO_ANULACION", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_TR", "ID_AUXILIAR" } });
         }
     }
 

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Sql;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

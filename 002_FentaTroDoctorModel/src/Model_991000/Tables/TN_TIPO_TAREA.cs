@@ -1,4 +1,3 @@
-using FentaTro.Model.Core;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Base.Docs;
-using FentaTro.Doctor.Model.Base.Errors;
-using FentaTro.Doctor.Model.Base.Extensions;
-using FentaTro.Doctor.Model.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
@@ -104,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "FECHA_COM",
@@ -119,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "FECHA",
@@ -130,7 +126,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_TRA113"

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Base.Docs;
-using FentaTro.Doctor.Model.Base.Errors;
-using FentaTro.Doctor.Model.Base.Extensions;
-using FentaTro.Doctor.Model.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
@@ -64,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_COMP",
@@ -76,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "LOTE_PASAJ"
@@ -87,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "FECHA_ASIG",
@@ -102,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "LOTE_PASAJ",
@@ -116,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_TRA117"

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Base.Docs;
-using FentaTro.Doctor.Model.Base.Errors;
-using FentaTro.Doctor.Model.Base.Extensions;
-using FentaTro.Doctor.Model.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
@@ -129,7 +125,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_COMP_R",
@@ -144,7 +140,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_COMP",
@@ -160,7 +156,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_TRA121"

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Base.Docs;
-using FentaTro.Doctor.Model.Base.Errors;
-using FentaTro.Doctor.Model.Base.Extensions;
-using FentaTro.Doctor.Model.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
@@ -70,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "MONTO",
@@ -84,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CTA",
@@ -95,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CTA",
@@ -108,7 +104,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_MONTO"
@@ -118,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_TRA122"

@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Base.Docs;
-using FentaTro.Doctor.Model.Base.Errors;
-using FentaTro.Doctor.Model.Base.Extensions;
-using FentaTro.Doctor.Model.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
@@ -45,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_MAPA",
@@ -56,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_MAPA"
@@ -68,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusteredIndex,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_SECTOR"
@@ -78,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.ClusteredIndex,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_TRA124"

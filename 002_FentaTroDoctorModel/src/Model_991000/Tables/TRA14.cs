@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SqlDoctorDotNet.ModelTable;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {

@@ -1013,7 +1013,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // list must name a column added above.
             Indexes.Add(new ModelIndex("PK_TRA16")
             {
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 IsUnique = true,
                 IsPrimaryKey = true,
                 Columns = new List<string>

@@ -23,10 +23,10 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 
             // IX_0, IX_1 and IX_2 all enforce uniqueness on the same three columns. Each leads
             // with a different column so that each can drive a seek from that column.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"COD_CTA", "COD_CAJA", "ID_CIERRE"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"COD_CAJA", "COD_CTA", "ID_CIERRE"}});
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_CIERRE", "COD_CAJA", "COD_CTA"}});
-            Indexes.Add(new ModelIndex("PK_TRA75") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA75"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CTA", "COD_CAJA", "ID_CIERRE"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CAJA", "COD_CTA", "ID_CIERRE"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_CIERRE", "COD_CAJA", "COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_TRA75") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TRA75"}});
         }
     }
 }

@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 
             // Both unique indexes cover the same three columns. A row is a duplicate when
             // ID_COMANDA, COD_CTA and NRO_RENGL all match, whichever index is checked.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_COMANDA", "COD_CTA", "NRO_RENGL"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_COMANDA", "NRO_RENGL", "COD_CTA"}});
-            Indexes.Add(new ModelIndex("PK_TRA77") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA77"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_COMANDA", "COD_CTA", "NRO_RENGL"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_COMANDA", "NRO_RENGL", "COD_CTA"}});
+            Indexes.Add(new ModelIndex("PK_TRA77") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TRA77"}});
         }
     }
 }

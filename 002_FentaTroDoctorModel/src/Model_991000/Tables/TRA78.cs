@@ -25,11 +25,11 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 
             // Unique over four columns. IX_2 adds TIPO in the middle and is not unique, so it
             // cannot enforce this rule itself.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"COD_CAJA", "ID_CIERRE", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CAJA", "ID_CIERRE", "T_COMP", "N_COMP"}});
             // Lets lookups by closing id seek without knowing COD_CAJA.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"ID_CIERRE", "COD_CAJA"}});
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"COD_CAJA", "ID_CIERRE", "TIPO", "T_COMP", "N_COMP"}});
-            Indexes.Add(new ModelIndex("PK_TRA78") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA78"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ID_CIERRE", "COD_CAJA"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CAJA", "ID_CIERRE", "TIPO", "T_COMP", "N_COMP"}});
+            Indexes.Add(new ModelIndex("PK_TRA78") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TRA78"}});
         }
     }
 }

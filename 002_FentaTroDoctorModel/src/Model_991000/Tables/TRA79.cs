@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 
             // IX_0 and IX_1 hold the same four columns, one leading with NRO_DESP and the other
             // with T_COMP_C. Each supports seeks from its own side.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"NRO_DESP", "T_COMP_C", "N_COMP_C", "BARRA_C"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"T_COMP_C", "N_COMP_C", "BARRA_C", "NRO_DESP"}});
-            Indexes.Add(new ModelIndex("PK_TRA79") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA79"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NRO_DESP", "T_COMP_C", "N_COMP_C", "BARRA_C"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"T_COMP_C", "N_COMP_C", "BARRA_C", "NRO_DESP"}});
+            Indexes.Add(new ModelIndex("PK_TRA79") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TRA79"}});
         }
     }
 }

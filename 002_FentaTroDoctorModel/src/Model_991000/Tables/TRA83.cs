@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
 
             // Uniqueness includes COD_TRAMO. IX_1 omits it and is not unique, so several codes may
             // end at the same moment.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"TIPO", "COD_TRAMO", "FECHA_HAST", "HORA_HASTA"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() {"TIPO", "FECHA_HAST", "HORA_HASTA"}});
-            Indexes.Add(new ModelIndex("PK_TRA83") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() {"ID_TRA83"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"TIPO", "COD_TRAMO", "FECHA_HAST", "HORA_HASTA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"TIPO", "FECHA_HAST", "HORA_HASTA"}});
+            Indexes.Add(new ModelIndex("PK_TRA83") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TRA83"}});
         }
     }
 }

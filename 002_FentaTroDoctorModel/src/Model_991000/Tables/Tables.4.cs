@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {
 	using System.Collections.Generic;
-	using FentaTro.Doctor.Global.Libraries.Model;
 
 /// <summary>
 /// Describes table CFA02. Columns are listed alphabetically by name, not in their physical order in

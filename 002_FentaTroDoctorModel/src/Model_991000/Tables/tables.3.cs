@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Generic;
 
 namespace FentaTro.Doctor.Model.Model_991000.Tables
 {
