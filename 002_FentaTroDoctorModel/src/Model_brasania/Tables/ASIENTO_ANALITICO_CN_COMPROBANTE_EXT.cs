@@ -29,12 +29,12 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // NRO_SUCURSAL is the only nullable int here. Marking it not nullable would make
             // databases that are correct today report a mismatch.
             Columns.Add(new ModelColumn("NRO_SUCURSAL") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});            
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_EXT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
-            Indexes.Add(new ModelIndex("ASIENTO_TIPO_COMPROBANTE_INTERNO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"COD_TIPO_COMPROBANTE_INTERNO"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_EXT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("ASIENTO_TIPO_COMPROBANTE_INTERNO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_TIPO_COMPROBANTE_INTERNO"}});
             // The clustered primary key has five columns, so one entry can hold the same internal
             // voucher more than once, separated by CLASE_ASIENTO_COMP and ASIENTO_ANULACION.
             // Column order is part of the definition.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP_EXT") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "COD_TIPO_COMPROBANTE_INTERNO", "NRO_COMPROBANTE_INTERNO", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP_EXT") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "COD_TIPO_COMPROBANTE_INTERNO", "NRO_COMPROBANTE_INTERNO", "CLASE_ASIENTO_COMP", "ASIENTO_ANULACION"}});
 
             // Both foreign keys are single-column and point at columns with the same name in the
             // referenced table.

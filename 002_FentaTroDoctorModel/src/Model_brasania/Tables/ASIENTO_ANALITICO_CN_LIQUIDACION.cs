@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("ID_DATO_FIJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             
-            Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
             // The key starts with ID_LEGAJO and ID_DATO_FIJO, so it also covers lookups by those
             // two columns. ASIENTO_ANALITICO_CN_FK covers lookups by entry.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "ID_ASIENTO_ANALITICO_CN"}});
-            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO", "ID_ASIENTO_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO", "ID_DATO_FIJO"}});
 
             // This is a two-column key into TOT_LIQUIDACION. Both pairs must stay together, and
             // the name is kept exactly as spelled so that it matches the database.

@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // The key uses NRO_LEGAJO here, not ID_LEGAJO as in ASIENTO_ANALITICO_CN_LIQUIDACION.
             // No index or foreign key ties this table to the payroll totals.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO"}});
 
             // This is the only foreign key on the table, and it points to the entry header.
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT") {

@@ -23,11 +23,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Uniqueness on ID_COMPROBANTE_AF plus ASIENTO_ANULACION lets one voucher have an
             // entry and a reversing entry, but not two of either.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_COMPROBANTE_AF", "ASIENTO_ANULACION"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_COMPROBANTE_AF", "ASIENTO_ANULACION"}});
             // This non-unique single-column index is listed separately, so it must exist in the
             // database as well as the unique key.
-            Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_COMPROBANTE_AF"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_AF"}});
 
             // The double underscore in the key name is part of the expected name.
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__COMP_ASIE_COMPROBA") {

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Key order is NCOMP_IN_C first, then ASIENTO_ANULACION; the GV and IV tables use the
             // reverse order.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"NCOMP_IN_C", "ASIENTO_ANULACION"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NCOMP_IN_C", "ASIENTO_ANULACION"}});
             // IX_0 is unique on NCOMP_IN_C alone, which is stricter than the composite key. With
             // both present, a voucher can have only one row here.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"NCOMP_IN_C"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_CP"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NCOMP_IN_C"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_CP"}});
         }
     }
 }

@@ -22,10 +22,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Columns are listed as ASIENTO_ANULACION then NCOMP_IN_V. Swapping them changes the
             // expected index.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ASIENTO_ANULACION", "NCOMP_IN_V"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_GV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ASIENTO_ANULACION", "NCOMP_IN_V"}});
             // The unique IX_0 on NCOMP_IN_V alone allows at most one row per voucher.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"NCOMP_IN_V"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_GV"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NCOMP_IN_V"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_GV") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_GV"}});
         }
     }
 }

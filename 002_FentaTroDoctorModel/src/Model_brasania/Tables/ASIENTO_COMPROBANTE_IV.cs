@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // N_INTERNO is nullable and part of this unique index, so rows with no voucher number
             // are also constrained by it in the database.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_IV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ASIENTO_ANULACION", "N_INTERNO"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_IV") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_IV"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_IV_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ASIENTO_ANULACION", "N_INTERNO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_IV") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_IV"}});
         }
     }
 }

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Columns are listed as ASIENTO_ANULACION then N_INTERNO, the same order as GV and the
             // reverse of TR.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_SB_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ASIENTO_ANULACION", "N_INTERNO"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_SB_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ASIENTO_ANULACION", "N_INTERNO"}});
             // IX_0 makes N_INTERNO unique by itself, so the composite key never allows an extra
             // reversing row.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"N_INTERNO"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_SB") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_SB"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_SB") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_SB"}});
         }
     }
 }

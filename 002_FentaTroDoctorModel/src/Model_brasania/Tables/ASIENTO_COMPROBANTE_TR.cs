@@ -22,10 +22,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Columns are listed as N_INTERNO then ASIENTO_ANULACION. Keep this order when
             // comparing against SB.
-            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_TR_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"N_INTERNO", "ASIENTO_ANULACION"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_TR_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO", "ASIENTO_ANULACION"}});
             // A unique IX_0 on N_INTERNO alone allows only one entry row per voucher number.
-            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"N_INTERNO"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_TR") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}});
+            Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_TR") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COMPROBANTE_TR"}});
         }
     }
 }

@@ -19,13 +19,13 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("ID_MONEDA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             
-            Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_COTIZACION_ALTERNATIVA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_COTIZACION_ALTERNATIVA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
             // Only one rate per entry and currency is allowed. ID_TIPO_COTIZACION is not part of
             // this key, so each entry can have a single rate type per currency.
-            Indexes.Add(new ModelIndex("ASIENTO_COTIZACION_ANALITICO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "ID_MONEDA"}});
-            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_COTIZACION_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_MONEDA"}});
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COTIZACION_ANALITIC") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COTIZACION_ANALITICO_CN"}});
-            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ALTERNATIVA_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COTIZACION_ANALITICO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_COTIZACION_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COTIZACION_ANALITIC") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COTIZACION_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ALTERNATIVA_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
 
             // There are three single-column foreign keys, to rate type, entry header and
             // alternative currency. Each one has a matching non-unique index listed above.

@@ -21,12 +21,12 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // ID_ASIENTO_COTIZACION_RESUMEN_CN, and not with ID_ASIENTO_RESUMEN_CN as in the
             // analytic table. Since that id is already the primary key, this index does not limit
             // one rate per entry and currency.
-            Indexes.Add(new ModelIndex("ASIENTO_COTIZACION_RESUMEN_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_COTIZACION_RESUMEN_CN", "ID_MONEDA"}});
-            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_COTIZACION_ALTERNATIVA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_ASIENTO_RESUMEN_CN"}});
-            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_COTIZACION_ASIENTO_RESUMEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("ASIENTO_COTIZACION_RESUMEN_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_COTIZACION_RESUMEN_CN", "ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_COTIZACION_ALTERNATIVA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_RESUMEN_CN"}});
+            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_COTIZACION_ASIENTO_RESUMEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA"}});
             // This primary key name ends in an underscore, and it is compared exactly as written.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_COTIZACION_RESUMEN_") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexTypes.Clustered, Columns = new List<string>{"ID_ASIENTO_COTIZACION_RESUMEN_CN"}});
-            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ALTERNATIVA_ASIENTO_RESUMEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = IndexTypes.NonClustered, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COTIZACION_RESUMEN_") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COTIZACION_RESUMEN_CN"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ALTERNATIVA_ASIENTO_RESUMEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
 
             ForeignKeys.Add(new ModelForeignKey("FK_ASI_COTIZ_RESUMEN") {
                 ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_brasania.Base;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -35,10 +34,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       // Composite unique key over asset, voucher, line and supplier; line and supplier are
       // nullable, so how duplicates with nulls are treated depends on the database's unique-index
       // rules.
-      Indexes.Add(new ModelIndex("BIEN_ORIGEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN", "COMPROBANTE", "NRO_RENGLON_COMPROBANTE", "COD_PROVEEDOR"} });
-      Indexes.Add(new ModelIndex("COMPROBANTES_ORIGEN_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN"} });
-      Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MONEDA"} });
-      Indexes.Add(new ModelIndex("PK_BIEN_ORIGEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_BIEN_ORIGEN"} });
+      Indexes.Add(new ModelIndex("BIEN_ORIGEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN", "COMPROBANTE", "NRO_RENGLON_COMPROBANTE", "COD_PROVEEDOR"} });
+      Indexes.Add(new ModelIndex("COMPROBANTES_ORIGEN_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN"} });
+      Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MONEDA"} });
+      Indexes.Add(new ModelIndex("PK_BIEN_ORIGEN"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BIEN_ORIGEN"} });
       // Each foreign key here has a matching non-unique index declared above on the same column.
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_ORI_COMPROBAN_BIEN"){ReferencedTableName = "BIEN", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN"} }});
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_ORI_MONEDA_CO_MONEDA"){ReferencedTableName = "MONEDA", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"} }});

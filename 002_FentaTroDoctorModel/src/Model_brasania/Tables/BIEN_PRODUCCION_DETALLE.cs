@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -18,11 +17,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("ID_BIEN_PRODUCCION_DETALLE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
       Columns.Add(new ModelColumn("IMP_BIEN"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
       Columns.Add(new ModelColumn("PORC_BIEN"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
-      Indexes.Add(new ModelIndex("BIEN_CANTIDAD_DETALLE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN_PRODUCCION"} });
+      Indexes.Add(new ModelIndex("BIEN_CANTIDAD_DETALLE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN_PRODUCCION"} });
       // At most one detail row per production and start date; for example two rows for the same
       // production both starting on one day are rejected.
-      Indexes.Add(new ModelIndex("BIEN_PRODUCCION_DETALLE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN_PRODUCCION", "DESFE_PRODUCCION"} });
-      Indexes.Add(new ModelIndex("PK_BIEN_PRODUCCION_DETALLE"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_BIEN_PRODUCCION_DETALLE"} });
+      Indexes.Add(new ModelIndex("BIEN_PRODUCCION_DETALLE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN_PRODUCCION", "DESFE_PRODUCCION"} });
+      Indexes.Add(new ModelIndex("PK_BIEN_PRODUCCION_DETALLE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BIEN_PRODUCCION_DETALLE"} });
       // Detail rows hang off BIEN_PRODUCCION, not directly off BIEN.
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_PRO_BIEN_CANT_BIEN_PRO"){ReferencedTableName = "BIEN_PRODUCCION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_BIEN_PRODUCCION", ReferencedColumnName = "ID_BIEN_PRODUCCION"} }});
     }

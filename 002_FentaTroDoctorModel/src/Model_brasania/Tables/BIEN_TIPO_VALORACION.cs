@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -32,20 +31,20 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("VIDA_UTIL_RESIDUAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
       // Duplicates the leading column of the primary key but is still expected; the checker
       // reports its absence.
-      Indexes.Add(new ModelIndex("BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_BIEN"} });
+      Indexes.Add(new ModelIndex("BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN"} });
       // CRITERIO_DEPRECIACION and FRECUENCIA_DEPRECIACION are varchar codes used directly as
       // foreign keys, not integer ids.
-      Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "CRITERIO_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "FRECUENCIA_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_INDICE_AJUSTE"} });
-      Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MEDIDA_VIDA_UTIL"} });
-      Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_METODO_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "CRITERIO_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FRECUENCIA_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_INDICE_AJUSTE"} });
+      Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MEDIDA_VIDA_UTIL"} });
+      Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_METODO_DEPRECIACION"} });
       // The clustered key is the pair (ID_BIEN, ID_TIPO_VALORACION), so each asset holds at most
       // one row per valuation type; there is no surrogate identity column.
-      Indexes.Add(new ModelIndex("PK_BIEN_TIPO_VALORACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_BIEN", "ID_TIPO_VALORACION"} });
+      Indexes.Add(new ModelIndex("PK_BIEN_TIPO_VALORACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BIEN", "ID_TIPO_VALORACION"} });
       // The leading key column is ID_BIEN, so a separate index is needed for lookups by valuation
       // type alone.
-      Indexes.Add(new ModelIndex("TIPO_VALORACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_TIPO_VALORACION"} });
+      Indexes.Add(new ModelIndex("TIPO_VALORACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_VALORACION"} });
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_BIEN_TIPO_BIEN"){ReferencedTableName = "BIEN", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN"} }});
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_CRITERIO__CRITERIO"){ReferencedTableName = "CRITERIO_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "CRITERIO_DEPRECIACION", ReferencedColumnName = "CRITERIO_DEPRECIACION"} }});
       ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_FRECUENCI_FRECUENC"){ReferencedTableName = "FRECUENCIA_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "FRECUENCIA_DEPRECIACION", ReferencedColumnName = "FRECUENCIA_DEPRECIACION"} }});

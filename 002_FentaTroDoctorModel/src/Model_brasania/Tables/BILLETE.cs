@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -13,8 +12,8 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("ID_BILLETE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
       Columns.Add(new ModelColumn("IMP_BILLETE"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
       // Unique on the amount, so each denomination value appears only once.
-      Indexes.Add(new ModelIndex("BILLETE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "IMP_BILLETE"} });
-      Indexes.Add(new ModelIndex("PK_BILLETE"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_BILLETE"} });
+      Indexes.Add(new ModelIndex("BILLETE_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "IMP_BILLETE"} });
+      Indexes.Add(new ModelIndex("PK_BILLETE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BILLETE"} });
     }
   }
 }

@@ -11,7 +11,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_LIQUIDACION : ModelTable
     {
-        public TIPO_LIQUIDACION() : base(tableName: "TIPO_LIQUIDACION")
+        public TIPO_LIQUIDACION() : base("TIPO_LIQUIDACION")
         {
             // AFECTA_LEGAJOS is varchar(30), while the other two AFECTA_ flags are char(1).
             // Changing it to match them would make every database built with this shape fail the
@@ -132,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_LIQUIDACION_CONCEPTO : ModelTable
     {
-        public TIPO_LIQUIDACION_CONCEPTO() : base(tableName: "TIPO_LIQUIDACION_CONCEPTO")
+        public TIPO_LIQUIDACION_CONCEPTO() : base("TIPO_LIQUIDACION_CONCEPTO")
         {
             Columns.Add(new ModelColumn(name: "ID_CONCEPTO")
             {
@@ -220,7 +220,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_LIQUIDACION_HISTORIAL : ModelTable
     {
-        public TIPO_LIQUIDACION_HISTORIAL() : base(tableName: "TIPO_LIQUIDACION_HISTORIAL")
+        public TIPO_LIQUIDACION_HISTORIAL() : base("TIPO_LIQUIDACION_HISTORIAL")
         {
             // The description is nullable here, unlike DESC_TIPO_LIQUIDACION in TIPO_LIQUIDACION.
             Columns.Add(new ModelColumn(name: "DESC_TIPO_LIQUIDACION_HISTORIAL")
@@ -255,7 +255,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_LIQUIDACION_LISTADOR_SU : ModelTable
     {
-        public TIPO_LIQUIDACION_LISTADOR_SU() : base(tableName: "TIPO_LIQUIDACION_LISTADOR_SU")
+        public TIPO_LIQUIDACION_LISTADOR_SU() : base("TIPO_LIQUIDACION_LISTADOR_SU")
         {
             Columns.Add(new ModelColumn(name: "ID_LISTADOR_SU")
             {
@@ -339,7 +339,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_UNIDAD : ModelTable
     {
-        public TIPO_UNIDAD() : base(tableName: "TIPO_UNIDAD")
+        public TIPO_UNIDAD() : base("TIPO_UNIDAD")
         {
             Columns.Add(new ModelColumn(name: "TIPO_UNIDAD")
             {
@@ -367,7 +367,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_VALORACION : ModelTable
     {
-        public TIPO_VALORACION() : base(tableName: "TIPO_VALORACION")
+        public TIPO_VALORACION() : base("TIPO_VALORACION")
         {
             // varchar(10), and unique through TIPO_VALORACION_UK. Two rows can never share a code
             // even though their ids differ.
@@ -503,7 +503,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TIPO_VALORIZACION : ModelTable
     {
-        public TIPO_VALORIZACION() : base(tableName: "TIPO_VALORIZACION")
+        public TIPO_VALORIZACION() : base("TIPO_VALORIZACION")
         {
             Columns.Add(new ModelColumn(name: "COD_TIPO_VALORIZACION")
             {
@@ -590,7 +590,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TMP_AJUSTE_INFLACION : ModelTable
     {
-        public TMP_AJUSTE_INFLACION() : base(tableName: "TMP_AJUSTE_INFLACION")
+        public TMP_AJUSTE_INFLACION() : base("TMP_AJUSTE_INFLACION")
         {
             Columns.Add(new ModelColumn(name: "DESC_ASIENTO_ANALITICO")
             {
@@ -732,7 +732,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TMP_AJUSTE_INFLACION_AF : ModelTable
     {
-        public TMP_AJUSTE_INFLACION_AF() : base(tableName: "TMP_AJUSTE_INFLACION_AF")
+        public TMP_AJUSTE_INFLACION_AF() : base("TMP_AJUSTE_INFLACION_AF")
         {
             // Every amount column here is a nullable money field. Only the key columns,
             // FECHA_GENERACION and TIPO_MOVIMIENTO are required.
@@ -915,7 +915,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TMP_ASIENTO_AF : ModelTable
     {
-        public TMP_ASIENTO_AF() : base(tableName: "TMP_ASIENTO_AF")
+        public TMP_ASIENTO_AF() : base("TMP_ASIENTO_AF")
         {
             // char(1) and part of the primary key, so the same line may exist once for each
             // ASIENTO_ANULACION value.
@@ -1048,7 +1048,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TMP_ASIENTO_CP : ModelTable
     {
-        public TMP_ASIENTO_CP() : base(tableName: "TMP_ASIENTO_CP")
+        public TMP_ASIENTO_CP() : base("TMP_ASIENTO_CP")
         {
             Columns.Add(new ModelColumn(name: "ASIENTO_ANULACION")
             {
@@ -1181,7 +1181,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
     /// </summary>
     public class TMP_ASIENTO_GV : ModelTable
     {
-        public TMP_ASIENTO_GV() : base(tableName: "TMP_ASIENTO_GV")
+        public TMP_ASIENTO_GV() : base("TMP_ASIENTO_GV")
         {
             Columns.Add(new ModelColumn(name: "ASIENTO_ANULACION")
             {

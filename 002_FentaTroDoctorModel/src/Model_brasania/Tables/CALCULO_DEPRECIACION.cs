@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -49,13 +48,13 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("VALOR_RESIDUAL_MONEDA_BIEN"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
       Columns.Add(new ModelColumn("VIDA_UTIL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
       Columns.Add(new ModelColumn("VIDA_UTIL_TRANSCURRIDA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
-      Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "FRECUENCIA_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("MEDIDA_CALCULO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_MEDIDA"} });
-      Indexes.Add(new ModelIndex("METODO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_METODO_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("PK_CALCULO_DEPRECIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_CALCULO_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("RENGLON_COMP_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_RENGLON_COMPROBANTE_DEPRECIACION"} });
-      Indexes.Add(new ModelIndex("RENGLON_COMP_ORIGEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_RENGLON_COMPROBANTE_ORIGEN"} });
-      Indexes.Add(new ModelIndex("TIPO_VALORACION_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_TIPO_VALORACION"} });
+      Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FRECUENCIA_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("MEDIDA_CALCULO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MEDIDA"} });
+      Indexes.Add(new ModelIndex("METODO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_METODO_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("PK_CALCULO_DEPRECIACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_CALCULO_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("RENGLON_COMP_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_RENGLON_COMPROBANTE_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("RENGLON_COMP_ORIGEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_RENGLON_COMPROBANTE_ORIGEN"} });
+      Indexes.Add(new ModelIndex("TIPO_VALORACION_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_VALORACION"} });
       ForeignKeys.Add(new ModelForeignKey("FK_CALCULO__MEDIDA_CA_MEDIDA"){ReferencedTableName = "MEDIDA", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_MEDIDA", ReferencedColumnName = "ID_MEDIDA"} }});
       ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_FRECUENCIA_1"){ReferencedTableName = "FRECUENCIA_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "FRECUENCIA_DEPRECIACION", ReferencedColumnName = "FRECUENCIA_DEPRECIACION"} }});
       ForeignKeys.Add(new ModelForeignKey("FK_CALCULO_METODO_DEPRECIACION_1"){ReferencedTableName = "METODO_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_METODO_DEPRECIACION", ReferencedColumnName = "ID_METODO_DEPRECIACION"} }});

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -27,8 +26,8 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("TIPO_NOTIFICACION"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
       // One row per combination of origin order, order, sender, receiver and shared point; all
       // five are non-nullable, so the key has no null gaps.
-      Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_COMANDA_ORIGEN", "ID_COMANDA", "AX_EMISOR", "AX_RECEPTOR", "AX_SHAREDPOINT"} });
-      Indexes.Add(new ModelIndex("PK_CALL_CENTER_AX_EQUIVALENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_CALL_CENTER_AX_EQUIVALENCIAS"} });
+      Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_COMANDA_ORIGEN", "ID_COMANDA", "AX_EMISOR", "AX_RECEPTOR", "AX_SHAREDPOINT"} });
+      Indexes.Add(new ModelIndex("PK_CALL_CENTER_AX_EQUIVALENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_CALL_CENTER_AX_EQUIVALENCIAS"} });
     }
   }
 }

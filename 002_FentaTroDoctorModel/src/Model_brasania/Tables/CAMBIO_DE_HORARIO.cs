@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Domain;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -20,10 +19,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
       Columns.Add(new ModelColumn("TIPO_AUT_EXTRAS"){SystemTypeId = 167, MaxLength = 25, IsNullable = false});
       // Including the primary key column makes this unique always satisfiable; it orders changes
       // by start date and employee rather than limiting them to one per date.
-      Indexes.Add(new ModelIndex("CAMBIO_HORARIO_ORDEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "DESFE_CAMBIO_DE_HORARIO", "ID_LEGAJO", "ID_CAMBIO_DE_HORARIO"} });
-      Indexes.Add(new ModelIndex("HORARIO_CAMBIO_HOR_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_HORARIO"} });
-      Indexes.Add(new ModelIndex("LEGAJO_RE_CAMBIO_HORARIO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>(){ "ID_LEGAJO"} });
-      Indexes.Add(new ModelIndex("PK_CAMBIO_DE_HORARIO"){ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ "ID_CAMBIO_DE_HORARIO"} });
+      Indexes.Add(new ModelIndex("CAMBIO_HORARIO_ORDEN_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "DESFE_CAMBIO_DE_HORARIO", "ID_LEGAJO", "ID_CAMBIO_DE_HORARIO"} });
+      Indexes.Add(new ModelIndex("HORARIO_CAMBIO_HOR_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_HORARIO"} });
+      Indexes.Add(new ModelIndex("LEGAJO_RE_CAMBIO_HORARIO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_LEGAJO"} });
+      Indexes.Add(new ModelIndex("PK_CAMBIO_DE_HORARIO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_CAMBIO_DE_HORARIO"} });
       ForeignKeys.Add(new ModelForeignKey("FK_CAMBIO_DE_HORARIO_HORARIO_CAMBIO_HOR_HORARIO"){ReferencedTableName = "HORARIO", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_HORARIO", ReferencedColumnName = "ID_HORARIO"} }});
       // ID_LEGAJO references LEGAJO_RE, not a table named LEGAJO.
       ForeignKeys.Add(new ModelForeignKey("FK_CAMBIO_DE_HORARIO_LEGAJO_RE_CAMBIO_HO_LEGAJO_RE"){ReferencedTableName = "LEGAJO_RE", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"} }});

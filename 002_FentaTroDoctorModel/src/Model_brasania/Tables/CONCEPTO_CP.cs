@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -43,21 +42,21 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "COD_CPA45" }
 			});
 			Indexes.Add(new ModelIndex(name:"CONCEPTO_CUENTA_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_CUENTA" }
 			});
 			Indexes.Add(new ModelIndex(name:"PK_CONCEPTO_CP")
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONCEPTO_CP" }
 			});
 			// ID_CUENTA is nullable, so a row may have no account; when set it must exist in

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -114,28 +113,28 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "NRO_CONCEPTO_DESCUENTO_TARJETA" }
 			});
 			Indexes.Add(new ModelIndex(name:"IX_1")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "DESC_CONCEPTO_DESCUENTO_TARJETA" }
 			});
 			Indexes.Add(new ModelIndex(name:"IX_2")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "COD_IVA" }
 			});
 			Indexes.Add(new ModelIndex(name:"PK_CONCEPTO_DESCUENTO_TARJETA")
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONCEPTO_DESCUENTO_TARJETA" }
 			});
 		}

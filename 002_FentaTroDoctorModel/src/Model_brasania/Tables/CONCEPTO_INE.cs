@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -40,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONCEPTO_INE" }
 			});
 		}

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -65,14 +64,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "COD_CONCEPTO_JUSTIFICACION" }
 			});
 			Indexes.Add(new ModelIndex(name:"PK_CONCEPTO_JUSTIFICACION")
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONCEPTO_JUSTIFICACION" }
 			});
 		}

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -39,14 +38,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_CONCEPTO" }
 			});
 			Indexes.Add(new ModelIndex(name:"LEGSU_CONCEPTO_PARTICULAR_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_LEGAJO" }
 			});
 			// The composite key allows each ID_LEGAJO and ID_CONCEPTO pair once; column order puts
@@ -55,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_LEGAJO", "ID_CONCEPTO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey(name:"FK_CONCEPTO_PARTICULA_CONC_C_PARTICULAR_CONCEPTO")

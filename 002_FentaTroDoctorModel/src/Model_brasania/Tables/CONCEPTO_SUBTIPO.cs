@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -27,14 +26,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "COD_SUBTIPO" }
 			});
 			Indexes.Add(new ModelIndex(name:"CONCEPTOS_SUBTIPOS2_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_CONCEPTO" }
 			});
 			// The key starts with ID_CONCEPTO, so one concept may hold several subtypes but each
@@ -43,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONCEPTO", "COD_SUBTIPO" }
 			});
 			// Despite its name this key refers to CONCEPTO; FK_SUBTIPO_CONCEPTOS_SUBTIPOS below

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -208,7 +207,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "COD_CONSOLIDACION_CN" }
 			});
 			// Each nullable reference column has its own non-clustered index; those indexes and
@@ -217,21 +216,21 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_JERARQUIA" }
 			});
 			Indexes.Add(new ModelIndex(name:"MDA_CONTABLE_CONSOLIDACION_CN_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_MONEDA" }
 			});
 			Indexes.Add(new ModelIndex(name:"PK_CONSOLIDACION_CN")
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONSOLIDACION_CN" }
 			});
 			// A NULL ID_JERARQUIA is not checked; a non-NULL value must exist in JERARQUIA.

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -33,14 +32,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_CONSOLIDACION_CN" }
 			});
 			Indexes.Add(new ModelIndex(name:"ORIGEN_ASIENTO_CONSOLIDACION_CN_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ORIGEN_ASIENTO" }
 			});
 			// ORIGEN_EXTERNO is part of the key, so the same ORIGEN_ASIENTO may appear twice for
@@ -49,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONSOLIDACION_CN", "ORIGEN_ASIENTO", "ORIGEN_EXTERNO" }
 			});
 			// This links by the varchar value ORIGEN_ASIENTO, so that column must match

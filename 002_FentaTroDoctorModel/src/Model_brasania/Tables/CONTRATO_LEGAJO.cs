@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -80,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "NRO_CONTRATO", "NRO_RENOVACION", "ID_CONTRATO_LEGAJO" }
 			});
 			// Each NRO_CONTRATO and NRO_RENOVACION pair may appear only once in the whole table,
@@ -89,28 +88,28 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "NRO_CONTRATO", "NRO_RENOVACION" }
 			});
 			Indexes.Add(new ModelIndex(name:"LEGAJO_RESU_CONTRATO_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_LEGAJO" }
 			});
 			Indexes.Add(new ModelIndex(name:"PK_CONTRATO_LEGAJO")
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONTRATO_LEGAJO" }
 			});
 			Indexes.Add(new ModelIndex(name:"TIPO_CONTRATO_CONTRATOS_FK")
 			{
 				IsUnique=false
 				,IsPrimaryKey=false
-				,IndexType=((int)DataModel.IndexType.NonClustered)
+				,IndexType=2
 				,Columns=new List<string>() { "ID_TIPO_CONTRATO" }
 			});
 			// This links to LEGAJO_RESU, whereas CONCEPTO_PARTICULAR links its ID_LEGAJO to

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -27,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			{
 				IsUnique=true
 				,IsPrimaryKey=true
-				,IndexType=((int)DataModel.IndexType.Clustered)
+				,IndexType=1
 				,Columns=new List<string>() { "ID_CONTROL_RECIBO_SUELDO" }
 			});
 		}

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.DataAccess;
 
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables

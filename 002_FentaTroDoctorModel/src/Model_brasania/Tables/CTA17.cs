@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Model.Model_brasania.Constraints;
-using static FentaTro.Doctor.Model.Model_brasania.Constraints.CHK_COMPRA_COMPARATIVA_PRECIOS_ESTADO;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables

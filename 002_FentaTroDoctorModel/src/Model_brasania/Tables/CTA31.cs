@@ -1,4 +1,3 @@
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

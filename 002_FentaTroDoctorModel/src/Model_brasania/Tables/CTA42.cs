@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Text.Json;
 using FentaTro.Doctor.Model;
-using FentaTro.Engine.Common.Model.Attributes;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

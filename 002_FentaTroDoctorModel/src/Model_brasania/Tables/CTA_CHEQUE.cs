@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Definitions;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

@@ -1,7 +1,6 @@
 #nullable enable
 
 using System.Collections.Generic;
-using FentaTro.CodeGeneration;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

@@ -81,27 +81,27 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         // In a SQL Server unique index, NULLs compare as equal. So for a given TCOMP_IN_S only one
         // row may have a NULL NCOMP_IN_S, and rows already duplicated on this pair will make the
         // index fail to build.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S" } });
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_PRO_CL", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_PRO_CL", "T_COMP", "N_COMP" } });
         // Indexes are listed in string order of their names, so IX_10 and IX_11 come before IX_2.
-        Indexes.Add(new ModelIndex("IX_10"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_CLASIF" } });
-        Indexes.Add(new ModelIndex("IX_11"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "T_DOC_DTE" } });
-        Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "FECHA_MOV" } });
+        Indexes.Add(new ModelIndex("IX_10"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_CLASIF" } });
+        Indexes.Add(new ModelIndex("IX_11"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "T_DOC_DTE" } });
+        Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "FECHA_MOV" } });
         // IX_3 has the same key as the tail of IX_1 and IX_4, but with T_COMP leading. Lookups by
         // T_COMP and N_COMP alone depend on this index.
-        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP" } });
         // This is the same key as IX_1 with TCOMP_IN_S added in front, and it is not unique.
-        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "COD_PRO_CL", "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "SUC_ORIG", "TCOMP_ORIG", "NCOMP_ORIG" } });
+        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "COD_PRO_CL", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "SUC_ORIG", "TCOMP_ORIG", "NCOMP_ORIG" } });
         // Key order matters: this index serves FECHA_ANU first, and IX_7 covers LOTE_ANU on its
         // own.
-        Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "FECHA_ANU", "LOTE_ANU" } });
-        Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "LOTE_ANU" } });
-        Indexes.Add(new ModelIndex("IX_8"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "LOTE", "NRO_SUCURS" } });
-        Indexes.Add(new ModelIndex("IX_9"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_PRO_CL", "FECHA_MOV" } });
+        Indexes.Add(new ModelIndex("IX_6"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "FECHA_ANU", "LOTE_ANU" } });
+        Indexes.Add(new ModelIndex("IX_7"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "LOTE_ANU" } });
+        Indexes.Add(new ModelIndex("IX_8"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "LOTE", "NRO_SUCURS" } });
+        Indexes.Add(new ModelIndex("IX_9"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_PRO_CL", "FECHA_MOV" } });
         // The primary key is clustered on the int identity column, and every other index on the
         // table is nonclustered. A database can hold only one clustered index per table.
-        Indexes.Add(new ModelIndex("PK_STA14"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14" } });
+        Indexes.Add(new ModelIndex("PK_STA14"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14" } });
 
         }
     }
@@ -146,14 +146,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
         // IX_0 and IX_1 have the same three columns in a different order, so both enforce the same
         // uniqueness, while each supports lookups led by its own first column.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP", "ESTADO_DE" } });
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "ESTADO_DE", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP", "ESTADO_DE" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "ESTADO_DE", "T_COMP", "N_COMP" } });
         // Uniqueness on LOTE_DE, T_COMP and N_COMP also treats NULL LOTE_DE values as equal, so a
         // given comprobante pair can appear only once without a LOTE_DE.
-        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "LOTE_DE", "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "ESTADO_DE" } });
+        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "LOTE_DE", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "ESTADO_DE" } });
         // This is a clustered primary key on the non-nullable int identity column.
-        Indexes.Add(new ModelIndex("PK_STA14DE"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14DE" } });
+        Indexes.Add(new ModelIndex("PK_STA14DE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14DE" } });
 
         }
     }
@@ -174,8 +174,8 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         Columns.Add(new ModelColumn("TCOMP_IN_S"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
 
         // Each TCOMP_IN_S and NCOMP_IN_S pair may occur only once in this table.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S" } });
-        Indexes.Add(new ModelIndex("PK_STA14TY"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14TY" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S" } });
+        Indexes.Add(new ModelIndex("PK_STA14TY"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA14TY" } });
 
         }
     }
@@ -200,9 +200,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
         // The key is TCOMP_IN_S, NCOMP_IN_S and N_RENGL_S in that order. Reordering it changes
         // which prefixes the index can seek on, and the live index would then no longer match.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S" } });
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "FECHA_MOV" } });
-        Indexes.Add(new ModelIndex("PK_STA15"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA15" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "FECHA_MOV" } });
+        Indexes.Add(new ModelIndex("PK_STA15"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA15" } });
 
         }
     }
@@ -272,7 +272,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         Columns.Add(new ModelColumn("VALIDA_SER"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 
         // This is the clustered primary key on the int column ID_STA16, the table's only index.
-        Indexes.Add(new ModelIndex("PK_STA16"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA16" } });
+        Indexes.Add(new ModelIndex("PK_STA16"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA16" } });
 
         }
     }
@@ -301,10 +301,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         // identifies at most one row.
         Columns.Add(new ModelColumn("TALONARIO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TALONARIO" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TALONARIO" } });
         // This is a non-unique lookup index on a nullable varchar of 30.
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "DESCRIP" } });
-        Indexes.Add(new ModelIndex("PK_STA17"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA17" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "DESCRIP" } });
+        Indexes.Add(new ModelIndex("PK_STA17"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA17" } });
 
         }
     }
@@ -327,10 +327,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         // IX_0 and IX_1 cover the same four columns, led by different pairs. Both are unique, so
         // either one alone would reject the same duplicates, but each supports seeks from its own
         // leading pair.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "T_COMP", "N_COMP" } });
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP", "TCOMP_IN_S", "NCOMP_IN_S" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "TCOMP_IN_S", "NCOMP_IN_S", "T_COMP", "N_COMP" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "T_COMP", "N_COMP", "TCOMP_IN_S", "NCOMP_IN_S" } });
         // This is the clustered primary key on the int identity column.
-        Indexes.Add(new ModelIndex("PK_STA18"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA18" } });
+        Indexes.Add(new ModelIndex("PK_STA18"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA18" } });
 
         }
     }
@@ -364,16 +364,16 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
         // IX_0 and IX_1 are the same unique pair in both orders, so lookups can be led by either
         // the deposit or the article.
-        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_DEPOSI", "COD_ARTICU" } });
-        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_ARTICU", "COD_DEPOSI" } });
-        Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC1" } });
-        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC2" } });
-        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC3" } });
+        Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_DEPOSI", "COD_ARTICU" } });
+        Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_ARTICU", "COD_DEPOSI" } });
+        Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC1" } });
+        Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC2" } });
+        Indexes.Add(new ModelIndex("IX_4"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "COD_UBIC3" } });
         // This is a non-unique index on the 40-character UBIC_TXT varchar. SQL Server nonclustered
         // keys are limited to 1700 bytes, which this column is well under.
-        Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Model.SqlIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(){ "UBIC_TXT" } });
+        Indexes.Add(new ModelIndex("IX_5"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){ "UBIC_TXT" } });
         // This is the clustered primary key on the int column ID_STA19.
-        Indexes.Add(new ModelIndex("PK_STA19"){ IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Model.SqlIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(){ "ID_STA19" } });
+        Indexes.Add(new ModelIndex("PK_STA19"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){ "ID_STA19" } });
 
         }
     }

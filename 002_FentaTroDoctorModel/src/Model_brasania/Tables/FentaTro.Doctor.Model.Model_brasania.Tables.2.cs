@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Extract.Metadata;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

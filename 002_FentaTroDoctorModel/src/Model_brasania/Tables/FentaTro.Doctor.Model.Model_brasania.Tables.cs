@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_brasania.Base;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -31,13 +30,13 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			// decimal, 167 varchar, 175 char, 61 datetime, 62 float and 35 text. MaxLength is the
 			// stored byte size, not a character count for every type. For example, a decimal with
 			// 13 bytes is the SQL Server storage size for a precision of 20 to 28 digits.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL", "N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_ORDEN_CO", "RENGLON_OC", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL", "N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_ORDEN_CO", "RENGLON_OC", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"N_ORDEN_CO", "RENGLON_OC", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "TAL_SOLIC", "NRO_SOLIC", "NRO_RENGL"}});
 			// The clustered primary key is the int identity column. The natural keys are only
 			// unique nonclustered indexes, so changing them does not rebuild the table's physical
 			// order.
-			Indexes.Add(new ModelIndex("PK_CPA127"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA127"}});
+			Indexes.Add(new ModelIndex("PK_CPA127"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA127"}});
 		}
 	}
 
@@ -152,10 +151,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("USA_PRO_AR"){SystemTypeId = 104, MaxLength=1, IsNullable = true});
 			Columns.Add(new ModelColumn("VERIF_CTA"){SystemTypeId = 104, MaxLength=1, IsNullable = true});
 			Columns.Add(new ModelColumn("VERIF_DESV"){SystemTypeId = 167, MaxLength=1, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_PERFIL"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"COD_PERFIL"}});
 			// Non-unique, so two profiles may share the same description.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"DESCRIPCIO"}});
-			Indexes.Add(new ModelIndex("PK_CPA128"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA128"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_CPA128"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA128"}});
 			// ID_GVA81 is nullable, so rows without a link pass the constraint. Any non-null value
 			// must exist in GVA81.ID_GVA81, and repairs that create this key need GVA81 to exist
 			// first.
@@ -177,11 +176,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength=30, IsNullable = false});
 			// Unique on the pair, so the same user can hold several profiles but each pair appears
 			// only once.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_PERFIL", "USUARIO"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"COD_PERFIL", "USUARIO"}});
 			// The same two columns in reverse order. This index serves lookups by USUARIO alone
 			// and is non-unique, because the pair is already enforced by IX_0.
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"USUARIO", "COD_PERFIL"}});
-			Indexes.Add(new ModelIndex("PK_CPA129"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA129"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"USUARIO", "COD_PERFIL"}});
+			Indexes.Add(new ModelIndex("PK_CPA129"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA129"}});
 		}
 	}
 
@@ -198,9 +197,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength=20, IsNullable = true});
 			Columns.Add(new ModelColumn("ID_CPA131"){SystemTypeId = 56, MaxLength=4, IsNullable = false});
 			Columns.Add(new ModelColumn("NOM_SOLIC"){SystemTypeId = 167, MaxLength=30, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_SOLIC"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"NOM_SOLIC"}});
-			Indexes.Add(new ModelIndex("PK_CPA131"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA131"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"COD_SOLIC"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"NOM_SOLIC"}});
+			Indexes.Add(new ModelIndex("PK_CPA131"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA131"}});
 		}
 	}
 
@@ -223,9 +222,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("T_DOC_DTE"){SystemTypeId = 167, MaxLength=3, IsNullable = false});
 			// text (35). MaxLength 16 is the size of the in-row pointer, not the content length.
 			Columns.Add(new ModelColumn("XML_FOLIO"){SystemTypeId = 35, MaxLength=16, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"T_DOC_DTE", "FOLIO_DES"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"ID_CPA56"}});
-			Indexes.Add(new ModelIndex("PK_CPA132"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA132"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"T_DOC_DTE", "FOLIO_DES"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"ID_CPA56"}});
+			Indexes.Add(new ModelIndex("PK_CPA132"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA132"}});
 		}
 	}
 
@@ -249,12 +248,12 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("TIPO_LIBRO"){SystemTypeId = 167, MaxLength=10, IsNullable = true});
 			Columns.Add(new ModelColumn("TRACK_ID"){SystemTypeId = 62, MaxLength=8, IsNullable = true});
 			Columns.Add(new ModelColumn("XML_LIBRO"){SystemTypeId = 35, MaxLength=16, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"LIBROFINAL"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"LIBROFINAL"}});
 			// FECHA_DES leads this index, so a search on FECHA_HAS alone cannot seek on it.
-			Indexes.Add(new ModelIndex("IX_2"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"FECHA_DES", "FECHA_HAS"}});
-			Indexes.Add(new ModelIndex("IX_3"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"TIPO_LIBRO"}});
-			Indexes.Add(new ModelIndex("IX_4"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"ESTADO"}});
-			Indexes.Add(new ModelIndex("PK_CPA133"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA133"}});
+			Indexes.Add(new ModelIndex("IX_2"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"FECHA_DES", "FECHA_HAS"}});
+			Indexes.Add(new ModelIndex("IX_3"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"TIPO_LIBRO"}});
+			Indexes.Add(new ModelIndex("IX_4"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"ESTADO"}});
+			Indexes.Add(new ModelIndex("PK_CPA133"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA133"}});
 		}
 	}
 
@@ -276,9 +275,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			// SQL Server treats NULLs as equal within a unique index. Since all four columns are
 			// nullable, only one row may have all of them null, and the same applies to each
 			// repeated combination of nulls.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"ID_CPA133", "T_COMP", "N_COMP", "COD_PROVEE"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"T_COMP", "N_COMP", "COD_PROVEE"}});
-			Indexes.Add(new ModelIndex("PK_CPA134"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA134"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"ID_CPA133", "T_COMP", "N_COMP", "COD_PROVEE"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"T_COMP", "N_COMP", "COD_PROVEE"}});
+			Indexes.Add(new ModelIndex("PK_CPA134"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA134"}});
 		}
 	}
 
@@ -296,9 +295,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			Columns.Add(new ModelColumn("USUARIO"){SystemTypeId = 167, MaxLength=30, IsNullable = true});
 			// With nullable columns, each combination that includes a NULL may appear only once
 			// under this unique index.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_PERFIL", "USUARIO"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"USUARIO", "COD_PERFIL"}});
-			Indexes.Add(new ModelIndex("PK_CPA135"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA135"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"COD_PERFIL", "USUARIO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"USUARIO", "COD_PERFIL"}});
+			Indexes.Add(new ModelIndex("PK_CPA135"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA135"}});
 		}
 	}
 
@@ -317,9 +316,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 			// The unique pair lets a profile hold several talonarios, and a talonario belong to
 			// several profiles, without repeating a pair. The same single-NULL rule for unique
 			// indexes applies here as well.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"COD_PERFIL", "TALONARIO"}});
-			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = IndexType.NonClustered, Columns = new List<string>{"TALONARIO", "COD_PERFIL"}});
-			Indexes.Add(new ModelIndex("PK_CPA136"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = IndexType.Clustered, Columns = new List<string>{"ID_CPA136"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"COD_PERFIL", "TALONARIO"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = Convert.ToBoolean(0), IsPrimaryKey = Convert.ToBoolean(0), IndexType = 2, Columns = new List<string>{"TALONARIO", "COD_PERFIL"}});
+			Indexes.Add(new ModelIndex("PK_CPA136"){IsUnique = Convert.ToBoolean(1), IsPrimaryKey = Convert.ToBoolean(1), IndexType = 1, Columns = new List<string>{"ID_CPA136"}});
 		}
 	}
 }

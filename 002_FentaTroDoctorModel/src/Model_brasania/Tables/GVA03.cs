@@ -41,16 +41,16 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // Unique over TALON_PED, NRO_PEDIDO and N_RENGLON, in that order. Reordering the list
             // describes a different index, so a matching live index would be reported as
             // different.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","N_RENGLON"}});
-            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_ARTICU"}});
-            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","COD_ARTICU"}});
-            this.Indexes.Add(new ModelIndex("IX_3")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"CANT_A_FAC","TALON_PED","NRO_PEDIDO"}});
-            this.Indexes.Add(new ModelIndex("IX_4")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"CANT_A_DES","TALON_PED","NRO_PEDIDO"}});
-            this.Indexes.Add(new ModelIndex("IX_5")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLASIF"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","N_RENGLON"}});
+            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ARTICU"}});
+            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","COD_ARTICU"}});
+            this.Indexes.Add(new ModelIndex("IX_3")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CANT_A_FAC","TALON_PED","NRO_PEDIDO"}});
+            this.Indexes.Add(new ModelIndex("IX_4")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"CANT_A_DES","TALON_PED","NRO_PEDIDO"}});
+            this.Indexes.Add(new ModelIndex("IX_5")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLASIF"}});
             // A six-column composite. The column order must match the live index exactly for the
             // comparison to accept it.
-            this.Indexes.Add(new ModelIndex("IX_6")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","ID_GVA03","COD_ARTICU","CANT_A_DES","CANT_A_FAC"}});
-            this.Indexes.Add(new ModelIndex("PK_GVA03")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA03"}});
+            this.Indexes.Add(new ModelIndex("IX_6")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALON_PED","NRO_PEDIDO","ID_GVA03","COD_ARTICU","CANT_A_DES","CANT_A_FAC"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA03")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA03"}});
         }
     }
 }

@@ -33,9 +33,9 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
             // FECHA_AS comes before NUMERO. IX_1 also covers NUMERO alone, so both are expected to
             // exist separately.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_AS","NUMERO"}});
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"NUMERO"}});
-            this.Indexes.Add(new ModelIndex("PK_GVA04") { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA04"}});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_AS","NUMERO"}});
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NUMERO"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA04") { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA04"}});
         }
     }
 }

@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
             // A unique nonclustered index, separate from the clustered primary key on ID_GVA05. A
             // duplicate COD_ZONA value would prevent this index from being created.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_ZONA"}});
-            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"NOMBRE_ZON"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ZONA"}});
+            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE_ZON"}});
             // COD_GVA05 is non-nullable but indexed as non-unique.
-            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_GVA05"}});
-            this.Indexes.Add(new ModelIndex("PK_GVA05")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA05"}});
+            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_GVA05"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA05")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA05"}});
         }
     }
 }

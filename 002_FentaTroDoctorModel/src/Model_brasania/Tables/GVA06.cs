@@ -33,10 +33,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("TCOMP_IN_V") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
 
             // Non-unique, so several rows may share a COD_CLIENT value, including NULL.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLIENT"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIENT"}});
             // The clustered primary key is ID_GVA06 (int) alone. IsUnique and IsPrimaryKey are
             // both set, since a primary key is always unique.
-            this.Indexes.Add(new ModelIndex("PK_GVA06")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA06"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA06")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA06"}});
         }
     }
 }

@@ -34,10 +34,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Order is T_COMP, N_COMP, then FECHA_VTO. The first two have the same types and
             // lengths as T_COMP_CAN and N_COMP_CAN in IX_1.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"T_COMP","N_COMP","FECHA_VTO"}});
-            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"T_COMP_CAN","N_COMP_CAN"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP","N_COMP","FECHA_VTO"}});
+            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP_CAN","N_COMP_CAN"}});
             // Clustered primary key on the int column ID_GVA07.
-            this.Indexes.Add(new ModelIndex("PK_GVA07")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA07"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA07")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA07"}});
         }
     }
 }

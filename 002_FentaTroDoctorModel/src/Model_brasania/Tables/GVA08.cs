@@ -75,27 +75,27 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
             // Unique over TALONARIO and N_COTIZ. Because N_COTIZ is nullable, the unique index
             // allows at most one NULL N_COTIZ per TALONARIO value.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"TALONARIO","N_COTIZ"}});
-            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"USUARIO"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"TALONARIO","N_COTIZ"}});
+            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"USUARIO"}});
             // Index names sort as text: IX_10 through IX_14 come between IX_1 and IX_2. The list
             // follows that order, and no step here depends on the numeric order.
-            this.Indexes.Add(new ModelIndex("IX_10")               { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_EMIS"}});
-            this.Indexes.Add(new ModelIndex("IX_11")               { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_PERDID"}});
+            this.Indexes.Add(new ModelIndex("IX_10")               { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_EMIS"}});
+            this.Indexes.Add(new ModelIndex("IX_11")               { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PERDID"}});
             // COD_VENDED comes before FECHA_ALTA. IX_13 uses the same pattern with COD_CLIENT.
-            this.Indexes.Add(new ModelIndex("IX_12")               { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_VENDED","FECHA_ALTA"}});
-            this.Indexes.Add(new ModelIndex("IX_13")               { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLIENT","FECHA_ALTA"}});
-            this.Indexes.Add(new ModelIndex("IX_14")               { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLASIF"}});
-            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_ALTA"}});
-            this.Indexes.Add(new ModelIndex("IX_3")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_VIG"}});
+            this.Indexes.Add(new ModelIndex("IX_12")               { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_VENDED","FECHA_ALTA"}});
+            this.Indexes.Add(new ModelIndex("IX_13")               { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIENT","FECHA_ALTA"}});
+            this.Indexes.Add(new ModelIndex("IX_14")               { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLASIF"}});
+            this.Indexes.Add(new ModelIndex("IX_2")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_ALTA"}});
+            this.Indexes.Add(new ModelIndex("IX_3")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_VIG"}});
             // The three-column key is T_CLIENTE, COD_CLIENT, ESTADO. Any other order is a
             // different index.
-            this.Indexes.Add(new ModelIndex("IX_4")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"T_CLIENTE","COD_CLIENT","ESTADO"}});
-            this.Indexes.Add(new ModelIndex("IX_5")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLASI1"}});
-            this.Indexes.Add(new ModelIndex("IX_6")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"COD_CLASI2"}});
-            this.Indexes.Add(new ModelIndex("IX_7")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"N_COTIZ"}});
-            this.Indexes.Add(new ModelIndex("IX_8")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_ADI1"}});
-            this.Indexes.Add(new ModelIndex("IX_9")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"FECHA_ADI2"}});
-            this.Indexes.Add(new ModelIndex("PK_GVA08")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA08"}});
+            this.Indexes.Add(new ModelIndex("IX_4")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_CLIENTE","COD_CLIENT","ESTADO"}});
+            this.Indexes.Add(new ModelIndex("IX_5")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLASI1"}});
+            this.Indexes.Add(new ModelIndex("IX_6")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLASI2"}});
+            this.Indexes.Add(new ModelIndex("IX_7")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_COTIZ"}});
+            this.Indexes.Add(new ModelIndex("IX_8")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_ADI1"}});
+            this.Indexes.Add(new ModelIndex("IX_9")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_ADI2"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA08")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA08"}});
         }
     }
 }

@@ -30,11 +30,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             
             // Unique on NRO_DE_LIS alone. A duplicate value would prevent this index from being
             // created.
-            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"NRO_DE_LIS"}});
-            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new List<string>{"NOMBRE_LIS"}});
+            this.Indexes.Add(new ModelIndex("IX_0")                { IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NRO_DE_LIS"}});
+            this.Indexes.Add(new ModelIndex("IX_1")                { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE_LIS"}});
             // Clustered primary key on the int column ID_GVA10, separate from the unique index on
             // NRO_DE_LIS.
-            this.Indexes.Add(new ModelIndex("PK_GVA10")            { IsUnique = true , IsPrimaryKey = true,  IndexType = ModelIndexType.Clustered   , Columns = new List<string>{"ID_GVA10"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA10")            { IsUnique = true , IsPrimaryKey = true,  IndexType = 1   , Columns = new List<string>{"ID_GVA10"}});
         }
     }
 }

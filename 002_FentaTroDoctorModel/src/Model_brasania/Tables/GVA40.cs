@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DbConector.Dto;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

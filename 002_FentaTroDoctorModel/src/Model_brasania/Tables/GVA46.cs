@@ -1,4 +1,3 @@
-using FentaTro.Common.ModelBase;
 
 // ReSharper disable All
 

@@ -1,5 +1,4 @@
 using FentaTro.Doctor.Model.Model_brasania;
-using FentaTro.Doctor.Model.Model_brasania.TypeExtentions;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables

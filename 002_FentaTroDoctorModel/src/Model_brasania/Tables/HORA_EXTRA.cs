@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Internal;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables {
     ///<summary>Tabla <code>HORA_EXTRA</code></summary>

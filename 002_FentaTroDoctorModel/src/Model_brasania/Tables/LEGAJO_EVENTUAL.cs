@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Shared.Core.Model;
-using FentaTro.Doctor.Shared.Core.Model.Enums;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -15,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         {
             // MaxLength is the storage size in bytes, not a display width: Int is 4, Money 8, and
             // Char or Varchar equal their character count.
-            Columns.Add(new ModelColumn("AFECTA_LIBROLEY") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_CATEGORIA") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SERVICIO_EVENTUAL") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("SUELDO") { SystemTypeId = (int) SystemTypeEnum.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("UNIDAD_SUELDO") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_LIBROLEY") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CATEGORIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SERVICIO_EVENTUAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("SUELDO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_SUELDO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
 
             // IndexType 1 goes with the clustered primary key and 2 with the nonclustered
             // foreign-key indexes. Each nullable foreign-key column has its own single-column

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Shared.Core.Model;
-using FentaTro.Doctor.Shared.Core.Model.Enums;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
@@ -15,34 +13,34 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // Almost every column is NOT NULL, so a row added here has to supply a value for each
             // flag and setting. Only DESHS_NOCTURNO, HASHS_NOCTURNO, ID_HORARIO and
             // ID_MODELO_INTEG_SU may be left empty.
-            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("AUT_SALIR") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 20, IsNullable = false });
-            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("AUT_SALIR") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             // The Datetime columns DESHS_NOCTURNO and HASHS_NOCTURNO are nullable as a pair in
             // this model. The model itself does not require that both be set together.
-            Columns.Add(new ModelColumn("DESHS_NOCTURNO") { SystemTypeId = (int) SystemTypeEnum.Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("FICHA_INTERVALO") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("FRAC_DESCUENTO") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("DESHS_NOCTURNO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FICHA_INTERVALO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FRAC_DESCUENTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
             // Smallint takes 2 bytes, so these columns hold values from -32768 to 32767.
-            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") { SystemTypeId = (int) SystemTypeEnum.Smallint, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             // In LEGAJO_RE this HABILITADO is NOT NULL, whereas the column of the same name in
             // LEGAJO_EVENTUAL allows null. The two are compared separately, table by table.
-            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("HASHS_NOCTURNO") { SystemTypeId = (int) SystemTypeEnum.Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("PER_COMPENSACION") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 15, IsNullable = false });
-            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") { SystemTypeId = (int) SystemTypeEnum.Char, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 15, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 15, IsNullable = false });
-            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = (int) SystemTypeEnum.Smallint, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = (int) SystemTypeEnum.Smallint, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("HASHS_NOCTURNO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_COMPENSACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // The nullable foreign-key columns ID_HORARIO and ID_MODELO_INTEG_SU each get a
             // nonclustered index (IndexType 2). The referenced key ID_LEGAJO relies on the primary

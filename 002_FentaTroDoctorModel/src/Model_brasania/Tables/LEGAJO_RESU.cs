@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Shared.Core.Model;
-using FentaTro.Doctor.Shared.Core.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
@@ -14,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         {
             // CONDICION is NOT NULL, unlike the department and position references. This means an
             // employee file can exist here before either of those is assigned.
-            Columns.Add(new ModelColumn("CONDICION") { SystemTypeId = (int) SystemTypeEnum.Varchar, MaxLength = 15, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_DEPARTAMENTO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_PUESTO") { SystemTypeId = (int) SystemTypeEnum.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("CONDICION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PUESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 
             Indexes.Add(new ModelIndex("DEPTO_LEGAJO_RESU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_DEPARTAMENTO"} });
             // This unique clustered key on ID_LEGAJO allows at most one summary row per LEGAJO

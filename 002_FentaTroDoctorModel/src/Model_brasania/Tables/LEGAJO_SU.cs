@@ -102,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_ACTIVIDAD_LEGAJO_DGI" },
             });
 
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_AFJP" },
             });
 
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_ART" },
             });
 
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_BANCO_AUXILIAR" },
             });
 
@@ -139,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_BANCO" },
             });
 
@@ -147,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_CATEGORIA" },
             });
 
@@ -155,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_CCAF" },
             });
 
@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_EX_CAJA" },
             });
 
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "FORMA_PAGO" },
             });
 
@@ -181,7 +181,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_GRUPO_JERARQUICO" },
             });
 
@@ -189,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LOCALIDAD_DGI" },
             });
 
@@ -197,7 +197,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_NIVEL_ESTUDIO_DGI" },
             });
 
@@ -205,7 +205,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_OBRA_SOCIAL" },
             });
 
@@ -215,7 +215,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.IndexTypes.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_LEGAJO" },
             });
 
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_PLAN_OS" },
             });
 
@@ -232,7 +232,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "REGIMEN" },
             });
 
@@ -240,7 +240,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_SINDICATO" },
             });
 
@@ -248,7 +248,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_SITUACION_REVISTA" },
             });
 
@@ -258,7 +258,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "TIPO_CUENTA_AUXILIAR" },
             });
 
@@ -266,7 +266,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.IndexTypes.Nonclustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_TRABAJO_PESADO" },
             });
 

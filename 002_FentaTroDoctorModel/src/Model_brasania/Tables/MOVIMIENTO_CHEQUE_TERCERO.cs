@@ -15,23 +15,23 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 // its fixed 4 bytes. This column is nullable, so a row may have no destination
                 // account, and FK_MOVIMIENTO_CHEQUE_TERCERO_SBA01 only constrains rows where it is
                 // set.
-                Columns.Add(e: new ModelColumn(name: "ID_CTA_DESTINO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_CTA_DESTINO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
                 // This is the primary key column, so it must stay non-nullable to match
                 // PK_MOVIMIENTO_CHEQUE_TERCERO.
-                Columns.Add(e: new ModelColumn(name: "ID_MOVIMIENTO_CHEQUE_TERCERO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_SBA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "ID_SBA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_MOVIMIENTO_CHEQUE_TERCERO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_SBA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_SBA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
                 // 167 is varchar, and MaxLength is in bytes. For a single-byte varchar, 40 bytes
                 // means 40 characters.
-                Columns.Add(e: new ModelColumn(name: "LEYENDA_HISTORICO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "LEYENDA_HISTORICO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
             #endregion Columns 
 
             #region Indexes
                 // IndexType 2 is nonclustered in sys.indexes. Column order matters: ID_SBA14 leads
                 // and the primary key follows, so a live index with the columns swapped counts as
                 // different.
-                Indexes.Add(e: new ModelIndex(name: "IX_0") {
+                Indexes.Add(new ModelIndex(name: "IX_0") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // ID_SBA05 leads even though it is nullable, so rows with no SBA05 still sit in
                 // this index under NULL.
-                Indexes.Add(e: new ModelIndex(name: "IX_1") {
+                Indexes.Add(new ModelIndex(name: "IX_1") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // IndexType 1 is clustered. Only one clustered index can exist per table, and here
                 // it is the primary key.
-                Indexes.Add(e: new ModelIndex(name: "PK_MOVIMIENTO_CHEQUE_TERCERO") {
+                Indexes.Add(new ModelIndex(name: "PK_MOVIMIENTO_CHEQUE_TERCERO") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region ForeignKeys
                 // The column names differ on the two sides: local ID_CTA_DESTINO points to
                 // ID_SBA01. Keep this pairing if either column is renamed.
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA01") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA01") {
                     ReferencedTableName = "SBA01",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                             }
                         }
                     });
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA05") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA05") {
                     ReferencedTableName = "SBA05",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                             }
                         }
                     });
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA14") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_MOVIMIENTO_CHEQUE_TERCERO_SBA14") {
                     ReferencedTableName = "SBA14",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {

@@ -12,22 +12,22 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region Columns
                 // varchar(10) and non-nullable. MULTITABLA_UK makes it unique, so no two rows may
                 // share a code.
-                Columns.Add(e: new ModelColumn(name: "COD_MULTITABLA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "DESC_MULTITABLA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "ID_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "COD_MULTITABLA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "DESC_MULTITABLA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             #endregion Columns 
 
             #region Indexes
                 // Unique but not the primary key, and nonclustered. The checker should see both
                 // flags exactly as given here.
-                Indexes.Add(e: new ModelIndex(name: "MULTITABLA_UK") {
+                Indexes.Add(new ModelIndex(name: "MULTITABLA_UK") {
                         IsUnique = true,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "COD_MULTITABLA" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "PK_MULTITABLA") {
+                Indexes.Add(new ModelIndex(name: "PK_MULTITABLA") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,

@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region Columns
                 // The GUID is stored as varchar(40) text, not as uniqueidentifier, so the live
                 // type must be 167 and not the GUID type.
-                Columns.Add(e: new ModelColumn(name: "CLASSGUID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_MULTITABLA_COMPONENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "CLASSGUID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_MULTITABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_MULTITABLA_COMPONENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             #endregion Columns 
 
             #region Indexes
                 // Nonclustered index that backs the foreign key to MULTITABLA. It is not unique,
                 // so many components may belong to one MULTITABLA row.
-                Indexes.Add(e: new ModelIndex(name: "MULTITABLA_COMPONENTE_FK") {
+                Indexes.Add(new ModelIndex(name: "MULTITABLA_COMPONENTE_FK") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -31,13 +31,13 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // CLASSGUID is unique across the whole table, not per MULTITABLA. The same class
                 // cannot be attached to two parents.
-                Indexes.Add(e: new ModelIndex(name: "MULTITABLA_COMPONENTE_UK") {
+                Indexes.Add(new ModelIndex(name: "MULTITABLA_COMPONENTE_UK") {
                         IsUnique = true,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "CLASSGUID" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "PK_MULTITABLA_COMPONENTE") {
+                Indexes.Add(new ModelIndex(name: "PK_MULTITABLA_COMPONENTE") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region ForeignKeys
                 // ID_MULTITABLA is non-nullable, so every component must point to an existing
                 // MULTITABLA row.
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_MULTITABLA_COMPONE_MULTITABLA_COMPONEN_MULTITABLA") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_MULTITABLA_COMPONE_MULTITABLA_COMPONEN_MULTITABLA") {
                     ReferencedTableName = "MULTITABLA",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {

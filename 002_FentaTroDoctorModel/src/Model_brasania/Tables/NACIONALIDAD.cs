@@ -11,21 +11,21 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         {
             #region Columns
                 // varchar(3) and optional. A nationality can exist without this code.
-                Columns.Add(e: new ModelColumn(name: "COD_ANSES_NAC") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "ID_NACIONALIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "COD_ANSES_NAC") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_NACIONALIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
                 // A column with the same name as its table. It is non-nullable and must be unique
                 // through NACIONALIDAD_UK, so descriptions cannot repeat.
-                Columns.Add(e: new ModelColumn(name: "NACIONALIDAD") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "NACIONALIDAD") { SystemTypeId = 167, MaxLength = 25, IsNullable = false });
             #endregion Columns 
 
             #region Indexes
-                Indexes.Add(e: new ModelIndex(name: "NACIONALIDAD_UK") {
+                Indexes.Add(new ModelIndex(name: "NACIONALIDAD_UK") {
                         IsUnique = true,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "NACIONALIDAD" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "PK_NACIONALIDAD") {
+                Indexes.Add(new ModelIndex(name: "PK_NACIONALIDAD") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,

@@ -12,21 +12,21 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region Columns
                 // varchar(2) and non-nullable. It is the business key enforced unique by
                 // NIVEL_ESTUDIO_DGI_UK.
-                Columns.Add(e: new ModelColumn(name: "COD_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "DESC_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "ID_NIVEL_ESTUDIO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "COD_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "DESC_NIVEL_ESTUDIO_DGI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_NIVEL_ESTUDIO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             #endregion Columns 
 
             #region Indexes
                 // Unique nonclustered index. The clustered slot is held by the primary key.
-                Indexes.Add(e: new ModelIndex(name: "NIVEL_ESTUDIO_DGI_UK") {
+                Indexes.Add(new ModelIndex(name: "NIVEL_ESTUDIO_DGI_UK") {
                         IsUnique = true,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "COD_NIVEL_ESTUDIO_DGI" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "PK_NIVEL_ESTUDIO_DGI") {
+                Indexes.Add(new ModelIndex(name: "PK_NIVEL_ESTUDIO_DGI") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,

@@ -11,14 +11,14 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
         public NOVEDAD_GRUPO() : base("NOVEDAD_GRUPO")
         {
             #region Columns
-                Columns.Add(e: new ModelColumn(name: "ID_GRUPO_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_GRUPO_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             #endregion Columns 
 
             #region Indexes
                 // Index on ID_GRUPO_NOVEDAD alone. The primary key leads with ID_NOVEDAD, so it
                 // cannot serve lookups by group.
-                Indexes.Add(e: new ModelIndex(name: "NOVEDAD_GRUPO_FK") {
+                Indexes.Add(new ModelIndex(name: "NOVEDAD_GRUPO_FK") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // This duplicates the leading column of the primary key, but the reference still
                 // expects it to exist.
-                Indexes.Add(e: new ModelIndex(name: "NOVEDAD_GRUPO2_FK") {
+                Indexes.Add(new ModelIndex(name: "NOVEDAD_GRUPO2_FK") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // The composite key forbids linking the same NOVEDAD to the same group twice. Its
                 // order is ID_NOVEDAD then ID_GRUPO_NOVEDAD.
-                Indexes.Add(e: new ModelIndex(name: "PK_NOVEDAD_GRUPO") {
+                Indexes.Add(new ModelIndex(name: "PK_NOVEDAD_GRUPO") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 // The constraint names look crossed against their targets: FK_GRUPO_NOVEDAD
                 // references NOVEDAD. Match the names exactly as written here rather than by their
                 // meaning.
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_GRUPO_NOVEDAD") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_GRUPO_NOVEDAD") {
                     ReferencedTableName = "NOVEDAD",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                         }
                     });
                 // References GRUPO_NOVEDAD through ID_GRUPO_NOVEDAD.
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_NOVEDAD_GRUPO") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_NOVEDAD_GRUPO") {
                     ReferencedTableName = "GRUPO_NOVEDAD",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {

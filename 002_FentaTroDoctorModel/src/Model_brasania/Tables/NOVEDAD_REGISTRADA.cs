@@ -13,26 +13,26 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region Columns
                 // Both amount columns are nullable money. A recorded item may carry a quantity, a
                 // value, both or neither.
-                Columns.Add(e: new ModelColumn(name: "CANT_NOVEDAD") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "CANT_NOVEDAD") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
                 // datetime that is part of the primary key, so it must stay non-nullable. The same
                 // NOVEDAD for the same employee can repeat only on different dates.
-                Columns.Add(e: new ModelColumn(name: "FECHA_NOVEDAD") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "ORIGEN_NOVEDAD") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "VALOR_NOVEDAD") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "FECHA_NOVEDAD") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ID_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "ORIGEN_NOVEDAD") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "VALOR_NOVEDAD") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             #endregion Columns 
 
             #region Indexes
                 // Employee lookup index. It is needed because ID_LEGAJO is only the second column
                 // of the primary key.
-                Indexes.Add(e: new ModelIndex(name: "LEGAJO_RESU_NOVEDADES_REGISTRADAS_FK") {
+                Indexes.Add(new ModelIndex(name: "LEGAJO_RESU_NOVEDADES_REGISTRADAS_FK") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "ID_LEGAJO" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "NOVEDAD_NOVEDADES_REGISTRADAS_FK") {
+                Indexes.Add(new ModelIndex(name: "NOVEDAD_NOVEDADES_REGISTRADAS_FK") {
                         IsUnique = false,
                         IsPrimaryKey = false,
                         IndexType = 2,
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                 });
                 // Key order is ID_NOVEDAD, ID_LEGAJO, FECHA_NOVEDAD. Reordering it counts as
                 // drift.
-                Indexes.Add(e: new ModelIndex(name: "PK_NOVEDAD_REGISTRADA") {
+                Indexes.Add(new ModelIndex(name: "PK_NOVEDAD_REGISTRADA") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region ForeignKeys
                 // ID_LEGAJO references LEGAJO_RESU here, not LEGAJO_DGI as in
                 // MOVIMIENTO_PERSONAL_PREVIRED.
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_NOVEDAD_REGISTRADA_LEGAJO_RESU_NOVEDAD_LEGAJO_RESU") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_NOVEDAD_REGISTRADA_LEGAJO_RESU_NOVEDAD_LEGAJO_RESU") {
                     ReferencedTableName = "LEGAJO_RESU",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
                             }
                         }
                     });
-                ForeignKeys.Add(e: new ModelForeignKey(name: "FK_NOVEDAD_REGISTRADA_NOVEDAD_NOVEDADES_R_NOVEDAD") {
+                ForeignKeys.Add(new ModelForeignKey(name: "FK_NOVEDAD_REGISTRADA_NOVEDAD_NOVEDADES_R_NOVEDAD") {
                     ReferencedTableName = "NOVEDAD",
                     Columns = new List<ModelForeignKeyColumn>() {
                             new ModelForeignKeyColumn() {

@@ -12,22 +12,22 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             #region Columns
                 // char(6), fixed width, so shorter codes are padded with spaces. This differs from
                 // the varchar codes in the other tables.
-                Columns.Add(e: new ModelColumn(name: "COD_OBRA_SOCIAL_DGI") { SystemTypeId = 175, MaxLength = 6, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "DESC_OBRA_SOCIAL_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
-                Columns.Add(e: new ModelColumn(name: "ID_OBRA_SOCIAL_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-                Columns.Add(e: new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "COD_OBRA_SOCIAL_DGI") { SystemTypeId = 175, MaxLength = 6, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "DESC_OBRA_SOCIAL_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "FILLER") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+                Columns.Add(new ModelColumn(name: "ID_OBRA_SOCIAL_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+                Columns.Add(new ModelColumn(name: "OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             #endregion Columns 
 
             #region Indexes
                 // Unique nonclustered index on the fixed-width code.
-                Indexes.Add(e: new ModelIndex(name: "OBRA_SOCIAL_DGI_UK") {
+                Indexes.Add(new ModelIndex(name: "OBRA_SOCIAL_DGI_UK") {
                         IsUnique = true,
                         IsPrimaryKey = false,
                         IndexType = 2,
                         Columns = new List<string>() { "COD_OBRA_SOCIAL_DGI" }
                 });
-                Indexes.Add(e: new ModelIndex(name: "PK_OBRA_SOCIAL_DGI") {
+                Indexes.Add(new ModelIndex(name: "PK_OBRA_SOCIAL_DGI") {
                         IsUnique = true,
                         IsPrimaryKey = true,
                         IndexType = 1,

@@ -57,29 +57,29 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("USA_ASIENTO_RESUMEN"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
             // Index and foreign key entries pair a name with a column list. The tool compares
             // both, so editing either one changes what a correct database is expected to contain.
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_ACUMULADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_EJ_NEGATIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_EJERCICIO_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_EJ_POSITIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_EJERCICIO_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_NEGATIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_APERTURA_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_TENENCIA_POSITIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_APERTURA_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_TENENCIA_NEGATIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_ACUMULADO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_APERTURA_POSITIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_TENENCIA_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_POSITIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_TENENCIA_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_APERTURA_NEGATIVO"}});
-            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_TRASLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_CUENTA_TRASLACION"}});
-            Indexes.Add(new ModelIndex("DEFECTO_INDICE_AJUSTE_INFLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_INDICE_AJUSTE_INFLACION"}});
-            Indexes.Add(new ModelIndex("DEFECTO_INDICE_COMPROB_AJUSTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_INDICE_COMPROBACION_AJUSTE"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_ACUMULADO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_EJ_NEGATIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_EJERCICIO_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_EJ_POSITIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_EJERCICIO_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_NEGATIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_APERTURA_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_TENENCIA_POSITIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_APERTURA_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_TENENCIA_NEGATIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_ACUMULADO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_INFLACION_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_APERTURA_POSITIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_TENENCIA_NEGATIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_POSITIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_RESULTADO_TENENCIA_POSITIVO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_RDO_INFLAC_APERTURA_NEGATIVO"}});
+            Indexes.Add(new ModelIndex("DEFECTO_CUENTA_TRASLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA_TRASLACION"}});
+            Indexes.Add(new ModelIndex("DEFECTO_INDICE_AJUSTE_INFLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_INDICE_AJUSTE_INFLACION"}});
+            Indexes.Add(new ModelIndex("DEFECTO_INDICE_COMPROB_AJUSTE_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_INDICE_COMPROBACION_AJUSTE"}});
             // The only clustered and only unique index in this table is the primary key. Every
             // other index is ordinary and non-unique, so duplicate references are allowed.
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_CN"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>{"ID_PARAMETRO_CN"}});
-            Indexes.Add(new ModelIndex("PLAN_DE_CUENTAS_PRINCIPAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_JERARQUIA"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_AJUSTE_INFLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_AJUSTE_INFLACION"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_APERTURA_PATRIMONIALES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_REFUNDICION_RDOS"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_CIERRE_PATRIMONIALES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_CIERRE_PATRIMONIALES"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_CONVERSION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_CONVERSION"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_PASAJE_ACUMULADOS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_TENENCIA"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_REFUNDICION_RESULTADOS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_APERTURA_PATRIMONIALES"}});
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_TENENCIA_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"ID_TIPO_ASIENTO_PASAJE_ACUMULADOS"}});
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_CN"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_PARAMETRO_CN"}});
+            Indexes.Add(new ModelIndex("PLAN_DE_CUENTAS_PRINCIPAL_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_JERARQUIA"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_AJUSTE_INFLACION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_AJUSTE_INFLACION"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_APERTURA_PATRIMONIALES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_REFUNDICION_RDOS"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_CIERRE_PATRIMONIALES_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_CIERRE_PATRIMONIALES"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_CONVERSION_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_CONVERSION"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_PASAJE_ACUMULADOS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_TENENCIA"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_REFUNDICION_RESULTADOS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_APERTURA_PATRIMONIALES"}});
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_TENENCIA_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO_PASAJE_ACUMULADOS"}});
             // Every account foreign key targets CUENTA.ID_CUENTA with a single column. Several
             // constraint names are truncated forms, and they must stay exactly as the database
             // stores them.

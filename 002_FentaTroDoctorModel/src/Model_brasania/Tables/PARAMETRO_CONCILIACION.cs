@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
             // IX_0 is unique but not the primary key. It enforces one row per
             // COD_PARAMETRO_CONCILIACION, alongside the int key.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string>{"COD_PARAMETRO_CONCILIACION"}});
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string>{"ID_PARAMETRO_CONCILIACION"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PARAMETRO_CONCILIACION"}});
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_PARAMETRO_CONCILIACION"}});
         }
     }
 }

@@ -26,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // IX_0 and IX_1 are non-unique ordinary indexes on the two link columns. The same
             // setting or concept may appear in many rows.
             Indexes.Add(new ModelIndex("IX_0")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string> {"ID_PARAMETRO_CONCILIACION"}});
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_PARAMETRO_CONCILIACION"}});
             Indexes.Add(new ModelIndex("IX_1")
-                {IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary, Columns = new List<string> {"ID_CONCEPTO_CONCILIACION"}});
+                {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"ID_CONCEPTO_CONCILIACION"}});
             Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CONCEPTO")
-                {IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string> {"ID_PARAMETRO_CONCILIACION_CONCEPTO"}});
+                {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_PARAMETRO_CONCILIACION_CONCEPTO"}});
             // This key references CONCEPTO_CONCILIACION, which is a table outside this group. The
             // check expects that table to exist with an ID_CONCEPTO_CONCILIACION column.
             ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_CONCEPTO_CONCILIACION")

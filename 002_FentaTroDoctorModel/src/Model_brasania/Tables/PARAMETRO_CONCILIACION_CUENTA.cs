@@ -18,18 +18,18 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             // ID_SBA01 is a nullable int that references SBA01.ID_SBA01 through the foreign key
             // below.
             Columns.Add(new ModelColumn("ID_SBA01") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary,
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string> {"ID_PARAMETRO_CONCILIACION"}
             });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary,
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string> {"ID_SBA01"}
             });
             // IX_2 is a unique ordinary index on the same column as the clustered primary key.
             // Both must be present for the check to pass.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypes.Ordinary,
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string> {"ID_PARAMETRO_CONCILIACION_CUENTA"}
             });
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered,
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string> {"ID_PARAMETRO_CONCILIACION_CUENTA"}
             });
             // The constraint name includes the column name, which differs from the table-to-table

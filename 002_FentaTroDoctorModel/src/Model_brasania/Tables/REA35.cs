@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_brasania.Composite;
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
 	/// <summary>

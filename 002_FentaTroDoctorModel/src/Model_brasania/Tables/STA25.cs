@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Common;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

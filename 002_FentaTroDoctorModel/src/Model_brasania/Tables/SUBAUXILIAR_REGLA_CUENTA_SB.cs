@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_CUENTA_SB"}
             });
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clusterd,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR_REGLA_CUENTA_SB"}
             });
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR"}
             });
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_CUENTA_SB","ID_SUBAUXILIAR"}
             });

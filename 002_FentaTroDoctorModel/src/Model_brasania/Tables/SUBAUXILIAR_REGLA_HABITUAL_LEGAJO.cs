@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_HABITUAL_LEGAJO"}
             });
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clusterd,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR_REGLA_HABITUAL_LEGAJO"}
             });
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR"}
             });
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_HABITUAL_LEGAJO","ID_SUBAUXILIAR"}
             });

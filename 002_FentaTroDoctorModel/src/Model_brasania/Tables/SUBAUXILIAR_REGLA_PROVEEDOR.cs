@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_PROVEEDOR"}
             });
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clusterd,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR_REGLA_PROVEEDOR"}
             });
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR"}
             });
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_PROVEEDOR","ID_SUBAUXILIAR"}
             });

@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR_REGLA_PROVEEDOR_IV"}
             });
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clusterd,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR_REGLA_PROVEEDOR_IV"}
             });
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR"}
             });
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR","ID_AUXILIAR_REGLA_PROVEEDOR_IV"}
             });

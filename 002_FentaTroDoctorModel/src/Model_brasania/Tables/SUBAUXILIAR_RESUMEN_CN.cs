@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_AUXILIAR","ID_RENGLON_IMPORTE_RESUMEN_CN"}
             });
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_RENGLON_IMPORTE_RESUMEN_CN","ID_AUXILIAR","ID_SUBAUXILIAR"}
             });
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR"}
             });
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUBAUXILIAR","ID_AUXILIAR","ID_RENGLON_IMPORTE_RESUMEN_CN"}
             });

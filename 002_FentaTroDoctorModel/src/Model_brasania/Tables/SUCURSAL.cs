@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"NRO_SUCURSAL"}
             });
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"DESC_SUCURSAL"}
             });
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_SUCURSAL"}
             });
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clusterd,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_SUCURSAL"}
             });
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_PROVINCIA"}
             });
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClusterd,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"NRO_SUCURSAL"}
             });

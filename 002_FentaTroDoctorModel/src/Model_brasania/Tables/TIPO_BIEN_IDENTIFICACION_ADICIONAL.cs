@@ -1,4 +1,3 @@
-using FentaTro.Utilities;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 

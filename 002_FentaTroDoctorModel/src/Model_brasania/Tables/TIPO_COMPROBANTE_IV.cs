@@ -26,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
 
             // The primary key is clustered on the id. The code column gets its own unique index
             // below, so both the id and COD_IVA03 identify a row.
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>() { "ID_TIPO_COMPROBANTE_IV" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_COMPROBANTE_IV" } });
             // This non-unique index covers the foreign key column so that lookups from
             // TIPO_ASIENTO don't scan this table.
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { "ID_TIPO_ASIENTO" } });
-            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_IV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.INDEX_TYPE.NONCLUSTERED, Columns = new List<string>() { "COD_IVA03" } });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_HABITUAL_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_ASIENTO" } });
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_IV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IVA03" } });
 
             // The foreign key and column names must equal the database names exactly, or the
             // checker reports them as different.

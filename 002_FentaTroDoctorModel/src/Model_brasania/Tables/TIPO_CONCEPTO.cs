@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_brasania.Tables
             Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // This table has only a primary key, with no unique code index and no foreign keys.
-            Indexes.Add(new ModelIndex("PK_TIPO_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.INDEX_TYPE.CLUSTERED, Columns = new List<string>() { "TIPO_CONCEPTO" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_CONCEPTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "TIPO_CONCEPTO" } });
         }
     }
 }

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Sdk.Sfc;
-using FentaTro.Util;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {

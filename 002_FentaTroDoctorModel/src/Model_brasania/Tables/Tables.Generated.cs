@@ -1,12 +1,5 @@
-using FentaTro.Core.Defs;
 using System.Collections.Generic;
-using FentaTro.Core.Data;
-using FentaTro.Core.Data.Main;
-using FentaTro.Core.Dmo;
-using FentaTro.Core.Dmo.Sys;
-using FentaTro.Doctor.Model.FentaTro;
 using FentaTro.Doctor.Model;
-using FentaTro.Core;
 
 namespace FentaTro.Doctor.Model.Model_brasania.Tables
 {
