@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SharpModeling;
 
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables;

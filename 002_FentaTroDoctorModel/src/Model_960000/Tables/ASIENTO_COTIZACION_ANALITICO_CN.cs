@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor;
-using SqlDoctor.Model.Model;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

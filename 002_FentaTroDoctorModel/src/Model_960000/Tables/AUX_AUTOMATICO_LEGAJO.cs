@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table AUX_AUTOMATICO_LEGAJO definition
@@ -20,14 +19,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // different figure here would be reported as a difference on every checked database.
             Columns.Add(new ModelColumn("ID_AUXILIAR")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table AUX_AUTOMATICO_PROVEEDOR definition
@@ -20,14 +19,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // not fit.
             Columns.Add(new ModelColumn("COD_CPA01")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("ID_AUXILIAR")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });

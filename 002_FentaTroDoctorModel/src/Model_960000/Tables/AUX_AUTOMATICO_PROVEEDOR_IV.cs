@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table AUX_AUTOMATICO_PROVEEDOR_IV definition
@@ -18,14 +17,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("COD_IVA02")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("ID_AUXILIAR")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BANCO definition
@@ -20,14 +19,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("BLOQUE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("CALLE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
@@ -37,70 +36,70 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // to match the live schema.
             Columns.Add(new ModelColumn("COD_BANCO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COD_EMPRESA")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_PREVIRED")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("CODIGO_POSTAL")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("CONTACTO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("CUIT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("DESC_BANCO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("EMAIL")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 80,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BANCO")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -109,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // when a value is present.
             Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -117,14 +116,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // Also nullable, and it is checked against PROVINCIA only when set.
             Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
@@ -133,14 +132,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // column is the only char type in the table.
             Columns.Add(new ModelColumn("NRO_BANCO")
             {
-                SystemTypeId = SqlTypeId.Char,
+                SystemTypeId = 175,
                 MaxLength = 3,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("NRO_DOMIC")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
@@ -148,56 +147,56 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // At 1000 characters, this is the widest column in the table.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("PISO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TELEFONO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 25,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TELEFONO2")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 25,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TIPO_TELEFONO1")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TIPO_TELEFONO2")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TORRE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("WEB_SITE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 80,
                 IsNullable = true
             });

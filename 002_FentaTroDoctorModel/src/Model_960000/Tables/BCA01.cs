@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA01 definition
@@ -20,14 +19,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // of the unique index IX_1, so they can never be left empty.
             Columns.Add(new ModelColumn("BORRABLE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COD_INT_RE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -37,56 +36,56 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // match the database.
             Columns.Add(new ModelColumn("COD_REPORT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("DESC_REPOR")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA01")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("IMP_CEROS")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("IMP_ENCPIE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LLEVA_COLU")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TEXTO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = false
             });

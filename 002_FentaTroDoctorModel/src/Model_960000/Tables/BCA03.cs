@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA03 definition
@@ -20,56 +19,56 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // period can have a NULL code.
             Columns.Add(new ModelColumn("COD_CUENTA")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_JERARQ")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_PERIOD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("DESC_CUENT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA03")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("IMPUTABLE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("SALDO_HABI")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
@@ -79,21 +78,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // alter this figure.
             Columns.Add(new ModelColumn("SALDO_INIC")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TOT_DEBE")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TOT_HABER")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA04 definition
@@ -19,14 +18,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("CALCULO")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_COLUMN")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false
             });
@@ -35,49 +34,49 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // combination of the other five key columns may leave it NULL.
             Columns.Add(new ModelColumn("COD_CUEN_P")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_FILA")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COD_PERIOD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COD_REPORT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("CONDICION")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA04")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -85,21 +84,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // This column uses the same 13-byte decimal sizing as the amounts in BCA03.
             Columns.Add(new ModelColumn("IMP_FIJO")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("PORC_ASIGN")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = false
             });

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA05 definition
@@ -21,21 +20,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // same value.
             Columns.Add(new ModelColumn("ACTIVO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_PERIOD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = SqlTypeId.Decimal,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
@@ -44,14 +43,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // tables.
             Columns.Add(new ModelColumn("CTA_REFUND")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("DESC_PERIO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
@@ -60,28 +59,28 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // model does not require any date range.
             Columns.Add(new ModelColumn("FECHA_DESD")
             {
-                SystemTypeId = SqlTypeId.DateTime,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FECHA_HAST")
             {
-                SystemTypeId = SqlTypeId.DateTime,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA05")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -90,70 +89,70 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // must stay smallint to match the database.
             Columns.Add(new ModelColumn("LONG_NIV1")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LONG_NIV2")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LONG_NIV3")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LONG_NIV4")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LONG_NIV5")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("LONG_NIV6")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("METOD_EOAF")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("METOD_EVCC")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("N_EJERCICI")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("OBSERV")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });

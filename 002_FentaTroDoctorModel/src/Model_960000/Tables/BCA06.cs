@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA06 definition
@@ -19,21 +18,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("COD_ACTIVI")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("DESC_ACTIV")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 50,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("DOMICILIO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 50,
                 IsNullable = true
             });
@@ -41,28 +40,28 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // Stored as datetime (8 bytes), not as a number.
             Columns.Add(new ModelColumn("DURACION")
             {
-                SystemTypeId = SqlTypeId.DateTime,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FECHA_INSC")
             {
-                SystemTypeId = SqlTypeId.DateTime,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA06")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -71,14 +70,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // double.
             Columns.Add(new ModelColumn("N_REGISTRO")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("RAZON_SOCI")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 50,
                 IsNullable = true
             });

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA07 definition
@@ -17,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("BORRABLE")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
@@ -26,77 +25,77 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // can have it NULL.
             Columns.Add(new ModelColumn("COD_COLUMN")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_JERARQ")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_PERIOD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("COD_REPORT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("DESC_COLUM")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 50,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA07")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
 
             Columns.Add(new ModelColumn("IMP_HIJOS")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("IMP_TITULO")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("IMP_TOTAL")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("SALDO_HABI")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
-	using SqlTypeId = Services.SqlServerTypeId;
 	
     /// <summary>
     /// Provides table BCA08 definition
@@ -18,21 +17,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
         {
             Columns.Add(new ModelColumn("COD_COLUMN")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_FILA")
             {
-                SystemTypeId = SqlTypeId.SmallInt,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_PERIOD")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -41,28 +40,28 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // most one row per period can have a NULL pointer.
             Columns.Add(new ModelColumn("COD_PUNTER")
             {
-                SystemTypeId = SqlTypeId.Float,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("COD_REPORT")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = SqlTypeId.VarChar,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
 
             Columns.Add(new ModelColumn("ID_BCA08")
             {
-                SystemTypeId = SqlTypeId.Int,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });

@@ -1,11 +1,6 @@
-using FentaTro.Cmd;
 using FentaTro.Doctor;
 using FentaTro.Doctor.Model;
 using FentaTro.Doctor.Model.Model_960000.Tables;
-using FentaTro.Doctor.Rule;
-using FentaTro.Models;
-using FentaTro.Persistence;
-using FentaTro.Shared;
 using System.Collections.Immutable;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables

@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
     using System.Collections.Generic;
-    using FentaTro.Common;
 
     /// <summary>
     /// The class <c>CTA113</c> presents the model definition for the table with the same name.

@@ -1,4 +1,3 @@
-using FentaTro.Common;
 using System.Collections.Generic;
 
 
@@ -53,41 +52,41 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("TOTAL_UNIDADES") { SystemTypeId =  106, MaxLength =  13, IsNullable =   true }); 
 
 			// Indexes
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL" }
 			});
 			// IX_1 to IX_6 and IX_8 all start with FECHA_COMERCIAL, followed by one or two filter
 			// columns. Column order inside each list is part of the expected definition.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL" }
 			});
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO" }
 			});
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_PUESTO_CAJA" }
 			});
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL", "ID_CTA_TIPO_TURNO" }
 			});
-			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_USUARIO" }
 			});
-			Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_COMPROBANTE" }
 			});
 			// Voucher identity. The same COD_COMP, N_COMP, BARRA and ID_SUCURSAL may repeat only
 			// under a different FECHA_COMERCIAL. Changing this column list or its uniqueness
 			// changes which rows count as duplicates.
-			Indexes.Add(new ModelIndex("IX_7") { IsUnique =  true, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_7") { IsUnique =  true, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA", "ID_SUCURSAL", "FECHA_COMERCIAL" }
 			});
-			Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = DxIndexType.Default,
+			Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,
 				Columns = new List<string>() { "FECHA_COMERCIAL", "COD_COMP" }
 			});
 			// Only this entry is both primary and unique, and only it uses DxIndexType.Primary.
 			// The other indexes use Default.
-			Indexes.Add(new ModelIndex("PK_CTA_ENCABEZADO_CAJA") { IsUnique =  true, IsPrimaryKey = true  , IndexType = DxIndexType.Primary,
+			Indexes.Add(new ModelIndex("PK_CTA_ENCABEZADO_CAJA") { IsUnique =  true, IsPrimaryKey = true  , IndexType = 1,
 				Columns = new List<string>() { "ID_CTA_ENCABEZADO_CAJA" }
 			});
 			// ForeignKeys

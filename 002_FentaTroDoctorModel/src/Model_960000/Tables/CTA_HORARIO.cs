@@ -1,4 +1,3 @@
-using FentaTro.Interface.Models;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

@@ -31,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables {
 			// Natural key of an instalment. Several of its columns are nullable, and a SQL Server
 			// unique index treats nulls as equal. So two rows with the same values that are both
 			// null in ID_SUCURSAL, for example, count as duplicates.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "ID_RESUMEN_TARJETA" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_RESUMEN_TARJETA" } });
 			// ID_SBA01 comes first, so this index serves lookups by ID_SBA01 alone or by ID_SBA01
 			// together with an expected credit date.
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "ID_SBA01", "FECHA_ESTIMADA_ACREDITACION" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SBA01", "FECHA_ESTIMADA_ACREDITACION" } });
 			// The surrogate int key is the clustered index. The natural key above is only a unique
 			// nonclustered index.
-			Indexes.Add(new ModelIndex("PK_CUOTA_CUPON") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new List<string> { "ID_CUOTA_CUPON" } });
+			Indexes.Add(new ModelIndex("PK_CUOTA_CUPON") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CUOTA_CUPON" } });
 			// Each foreign key here is on a nullable column, so a row may be left without a
 			// summary, terminal or branch.
 			ForeignKeys.Add(new ModelForeignKey("FK_CUOTA_CUPON_RESUMEN_TARJETA") { ReferencedTableName = "RESUMEN_TARJETA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_RESUMEN_TARJETA", ReferencedColumnName = "ID_RESUMEN_TARJETA" } } });

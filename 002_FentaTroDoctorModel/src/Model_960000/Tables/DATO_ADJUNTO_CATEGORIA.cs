@@ -17,11 +17,11 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables {
 			// matches this definition.
 			Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO"){SystemTypeId = 167, MaxLength = 50, IsNullable = false});
 			Columns.Add(new ModelColumn("TAMANIO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-			Indexes.Add(new ModelIndex("CATEGORIA_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "ID_CATEGORIA" } });
+			Indexes.Add(new ModelIndex("CATEGORIA_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CATEGORIA" } });
 			// Name-first unique key, so one attachment name is allowed per category. The column
 			// order is part of what gets compared.
-			Indexes.Add(new ModelIndex("DATO_ADJUNTO_CATEGORIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClustered, Columns = new List<string> { "NOMBRE_DATO_ADJUNTO", "ID_CATEGORIA" } });
-			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_CATEGORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.Clustered, Columns = new List<string> { "ID_DATO_ADJUNTO_CATEGORIA" } });
+			Indexes.Add(new ModelIndex("DATO_ADJUNTO_CATEGORIA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NOMBRE_DATO_ADJUNTO", "ID_CATEGORIA" } });
+			Indexes.Add(new ModelIndex("PK_DATO_ADJUNTO_CATEGORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_DATO_ADJUNTO_CATEGORIA" } });
 			// The foreign key name is truncated in the middle, at "DATO_ADJU". It is compared
 			// exactly as written.
 			ForeignKeys.Add(new ModelForeignKey("FK_DATO_ADJUNTO_CATEG_CATEGORIA_DATO_ADJU_CATEGORIA") { ReferencedTableName = "CATEGORIA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CATEGORIA", ReferencedColumnName = "ID_CATEGORIA" } } });

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Common;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables

@@ -1,4 +1,3 @@
-using FentaTro.Common.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables

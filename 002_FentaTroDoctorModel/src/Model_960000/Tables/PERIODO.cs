@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SYRETRA.Ax.Utils.SqlDesign;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Base;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 		/// The table name comes from nameof, so renaming that member changes the name the live
 		/// database is checked for.
 		/// </summary>
-		public SBA05() : base(nameof(DraviRex.SBA05))
+		public SBA05() : base("SBA05")
 		{
 			// SystemTypeId and MaxLength follow SQL Server's sys.types and sys.columns. 52 is
 			// smallint with 2 bytes, 56 is int with 4, 61 is datetime with 8, 62 is float with 8,
@@ -78,19 +78,19 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Indexes.Add(new ModelIndex("IX_9"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_SBA02"}});
 			// IndexType 1 is clustered and 2 is nonclustered, as in sys.indexes. Only the primary
 			// key is clustered.
-			Indexes.Add(new ModelIndex("PK_SBA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA05)}});
+			Indexes.Add(new ModelIndex("PK_SBA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA05"}});
 			// Each foreign key maps one local column to a column of the same name in the
 			// referenced table.
-			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SBA05"){ReferencedTableName = nameof(DraviRex.LEGAJO), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_LEGAJO), ReferencedColumnName = nameof(WelroLix.ID_LEGAJO)}}});
-			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_CODIGO_RELACION"){ReferencedTableName = nameof(DraviRex.CODIGO_RELACION), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_CODIGO_RELACION), ReferencedColumnName = nameof(WelroLix.ID_CODIGO_RELACION)}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_SBA05"){ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_CODIGO_RELACION"){ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION"}}});
 			// The constraint name says GV81 while the table and column say GVA81. The name is
 			// matched as written.
-			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_GV81"){ReferencedTableName = nameof(DraviRex.GVA81), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_GVA81), ReferencedColumnName = nameof(WelroLix.ID_GVA81)}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_GV81"){ReferencedTableName = "GVA81", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81"}}});
 			// This key links every SBA05 row to an SBA02 row. ID_SBA02 is non-nullable, so no row
 			// can lack the link.
-			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA02"){ReferencedTableName = nameof(DraviRex.SBA02), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_SBA02), ReferencedColumnName = nameof(WelroLix.ID_SBA02)}}});
-			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA11"){ReferencedTableName = nameof(DraviRex.SBA11), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_SBA11), ReferencedColumnName = nameof(WelroLix.ID_SBA11)}}});
-			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_SBA05"){ReferencedTableName = nameof(DraviRex.TIPO_COTIZACION), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_TIPO_COTIZACION), ReferencedColumnName = nameof(WelroLix.ID_TIPO_COTIZACION)}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA02"){ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA02", ReferencedColumnName = "ID_SBA02"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA05_SBA11"){ReferencedTableName = "SBA11", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_SBA11", ReferencedColumnName = "ID_SBA11"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COTIZACION_SBA05"){ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TIPO_COTIZACION", ReferencedColumnName = "ID_TIPO_COTIZACION"}}});
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA06 : ModelTable
 	{
-		public SBA06() : base(nameof(DraviRex.SBA06))
+		public SBA06() : base("SBA06")
 		{
 			Columns.Add(new ModelColumn("CANT_MONE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 			// COD_CTA is nullable here, unlike in SBA05 where it is required.
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// as a separate index.
 			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_AS", "NUMERO"}});
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUMERO"}});
-			Indexes.Add(new ModelIndex("PK_SBA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA06)}});
+			Indexes.Add(new ModelIndex("PK_SBA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA06"}});
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA07 : ModelTable
 	{
-		public SBA07() : base(nameof(DraviRex.SBA07))
+		public SBA07() : base("SBA07")
 		{
 			Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 			Columns.Add(new ModelColumn("CERRADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA", "COD_COMP", "N_COMP", "BARRA"}});
 			// The unique key columns COD_COMP, N_COMP and BARRA are all declared non-nullable.
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_COMP", "N_COMP", "BARRA"}});
-			Indexes.Add(new ModelIndex("PK_SBA07"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA07)}});
+			Indexes.Add(new ModelIndex("PK_SBA07"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA07"}});
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA08 : ModelTable
 	{
-		public SBA08() : base(nameof(DraviRex.SBA08))
+		public SBA08() : base("SBA08")
 		{
 			Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 			Columns.Add(new ModelColumn("CANT_MONE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// Same columns as IX_0 without COD_COMP, and not unique, so equal N_COMP, BARRA,
 			// RENGLON values may repeat across COD_COMP.
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"N_COMP", "BARRA", "RENGLON"}});
-			Indexes.Add(new ModelIndex("PK_SBA08"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA08)}});
+			Indexes.Add(new ModelIndex("PK_SBA08"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA08"}});
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA11 : ModelTable
 	{
-		public SBA11() : base(nameof(DraviRex.SBA11))
+		public SBA11() : base("SBA11")
 		{
 			// COD_OPERAC is required and unique through IX_0. In SBA05 the same name is a
 			// nullable, non-unique column.
@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_OPERAC"}});
 			// A non-unique index on LEYENDA, so duplicate texts are allowed.
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"LEYENDA"}});
-			Indexes.Add(new ModelIndex("PK_SBA11"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA11)}});
+			Indexes.Add(new ModelIndex("PK_SBA11"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA11"}});
 		}
 	}
 }

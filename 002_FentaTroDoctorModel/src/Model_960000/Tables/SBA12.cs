@@ -7,7 +7,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA12 : ModelTable
 	{
-		public SBA12() : base(nameof(DraviRex.SBA12))
+		public SBA12() : base("SBA12")
 		{
 			Columns.Add(new ModelColumn("CODIGO"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
 			Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// CODIGO is non-nullable and unique, so each code appears once.
 			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CODIGO"}});
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESCRIPCIO"}});
-			Indexes.Add(new ModelIndex("PK_SBA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA12)}});
+			Indexes.Add(new ModelIndex("PK_SBA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA12"}});
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 	/// </summary>
 	public class SBA13 : ModelTable
 	{
-		public SBA13() : base(nameof(DraviRex.SBA13))
+		public SBA13() : base("SBA13")
 		{
 			// COD_CUENTA is float (62), like COD_CTA in the other tables. Its equality in the
 			// unique index depends on exact float values.
@@ -28,8 +28,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// COD_CUENTA values.
 			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CUENTA", "N_CHEQUERA"}});
 			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TYPS"}});
-			Indexes.Add(new ModelIndex("PK_SBA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){nameof(WelroLix.ID_SBA13)}});
-			ForeignKeys.Add(new ModelForeignKey("FK_SBA13_TYPS"){ReferencedTableName = nameof(DraviRex.TYPS), Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = nameof(WelroLix.ID_TYPS), ReferencedColumnName = nameof(WelroLix.ID_TYPS)}}});
+			Indexes.Add(new ModelIndex("PK_SBA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA13"}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SBA13_TYPS"){ReferencedTableName = "TYPS", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_TYPS", ReferencedColumnName = "ID_TYPS"}}});
 		}
 	}
 }

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106,MaxLength = 13,IsNullable = true});
             // The foreign key below gets its own index so lookups and deletes on
             // CONCEPTO_CONCILIACION do not scan this table.
-            Indexes.Add(new ModelIndex("CONCEPTO_CONCILIACION_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_CONCEPTO_CONCILIACION"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_CONCILIACION_FK"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_CONCEPTO_CONCILIACION"}});
             // Column order matters: COD_CTA leads, so queries by account alone can use it, while
             // queries by FECHA alone cannot.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA"}});
-            Indexes.Add(new ModelIndex("PK_SBA16"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA16"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA"}});
+            Indexes.Add(new ModelIndex("PK_SBA16"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_SBA16"}});
             // Both foreign key columns are nullable, so a movement can exist without a
             // reconciliation concept or an SBA01 row.
             ForeignKeys.Add(new ModelForeignKey("FK_SBA16_CONCEPTO_CONCILIACION"){ReferencedTableName = "CONCEPTO_CONCILIACION",Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_CONCEPTO_CONCILIACION",ReferencedColumnName = "ID_CONCEPTO_CONCILIACION"}}});

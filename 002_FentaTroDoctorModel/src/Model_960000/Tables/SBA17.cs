@@ -72,11 +72,11 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("ULT_T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
             // These indexes are non-unique: the same N_INTERNO or cheque date may repeat, and only
             // ID_SBA17 identifies a row.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"N_INTERNO"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"N_INTERNO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"FECHA_CHEQ"}});
             // No foreign keys are declared, so the checker expects none on this table and account
             // columns such as CTA_CARTER are not bound to another table.
-            Indexes.Add(new ModelIndex("PK_SBA17"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA17"}});
+            Indexes.Add(new ModelIndex("PK_SBA17"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_SBA17"}});
         }
     }
 }

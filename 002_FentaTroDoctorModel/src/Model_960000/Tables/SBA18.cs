@@ -58,13 +58,13 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("ULT_T_COMP"){SystemTypeId = 167,MaxLength = 3,IsNullable = true});
             // Leads with CTA_BANCO, then chequebook, then cheque number. It is not unique, so the
             // same cheque number may be stored twice and nothing here rejects it.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","N_CHEQUERA","N_CHEQUE"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","N_CHEQUERA","N_CHEQUE"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"FECHA_CHEQ"}});
             // Kept separate from IX_1 because a lookup by bank account and date range needs
             // CTA_BANCO first; IX_1 serves lookups by date alone.
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","FECHA_CHEQ"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"CTA_BANCO","FECHA_CHEQ"}});
             // No foreign keys are declared for this table.
-            Indexes.Add(new ModelIndex("PK_SBA18"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA18"}});
+            Indexes.Add(new ModelIndex("PK_SBA18"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_SBA18"}});
         }
     }
 }

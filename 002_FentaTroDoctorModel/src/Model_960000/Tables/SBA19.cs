@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("SUBESTADO"){SystemTypeId = 167,MaxLength = 1,IsNullable = false});
             // Unique: the same ESTADO and SUBESTADO pair cannot appear twice, so one pair maps to
             // exactly one ID_SBA19.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ESTADO","SUBESTADO"}});
-            Indexes.Add(new ModelIndex("PK_SBA19"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA19"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ESTADO","SUBESTADO"}});
+            Indexes.Add(new ModelIndex("PK_SBA19"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_SBA19"}});
         }
     }
 }

@@ -73,32 +73,32 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("VERSION_ANT"){SystemTypeId = 104,MaxLength = 1,IsNullable = true});
             // Unique per account, branch, terminal, batch, coupon number, instalment and coupon
             // date. The same coupon number in another batch or instalment is allowed.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA","FECHA_CUPO"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"T_COMP_REC","N_COMP_REC","BARRA_REC","RENGLON_REC"}});
-            Indexes.Add(new ModelIndex("IX_10"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"TERM_ID","ID_SBA22"}});
-            Indexes.Add(new ModelIndex("IX_11"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PLAN_TARJETA"}});
-            Indexes.Add(new ModelIndex("IX_12"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_PROMOCION_TARJETA"}});
-            Indexes.Add(new ModelIndex("IX_13"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PROMOCION_TARJETA"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA","FECHA_CUPO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"T_COMP_REC","N_COMP_REC","BARRA_REC","RENGLON_REC"}});
+            Indexes.Add(new ModelIndex("IX_10"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"TERM_ID","ID_SBA22"}});
+            Indexes.Add(new ModelIndex("IX_11"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PLAN_TARJETA"}});
+            Indexes.Add(new ModelIndex("IX_12"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_PROMOCION_TARJETA"}});
+            Indexes.Add(new ModelIndex("IX_13"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PROMOCION_TARJETA"}});
             // Second uniqueness rule, by card ID_SBA22 and plan instead of account, and without
             // the coupon date. A live row must pass both this and IX_0.
-            Indexes.Add(new ModelIndex("IX_14"){IsUnique = true,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PLAN_TARJETA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_15"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_SUCURSAL","ID_TERMINAL_POS","LOTE","N_CUPON"}});
+            Indexes.Add(new ModelIndex("IX_14"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_PLAN_TARJETA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_15"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ID_SBA22","ID_SUCURSAL","ID_TERMINAL_POS","LOTE","N_CUPON"}});
             // IX_2, IX_3 and IX_4 share the tail NRO_SUCURS, TERM_ID, LOTE, N_CUPON, CUOTA but
             // differ in the leading columns. Each is a separate index the checker expects, not
             // duplicates to merge.
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA_CUPO","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA_DEP","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA_CUPO","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","FECHA_DEP","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
             // Same key as IX_0 without FECHA_CUPO, and not unique, so it cannot replace IX_0.
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"T_COMP_DEP","N_COMP_DEP","BARRA_DEP","RENGLON_DEP"}});
-            Indexes.Add(new ModelIndex("IX_6"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"FECHA_CUPO"}});
-            Indexes.Add(new ModelIndex("IX_7"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"NRO_SUCURS","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"COD_CTA","NRO_SUCURS","TERM_ID","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"T_COMP_DEP","N_COMP_DEP","BARRA_DEP","RENGLON_DEP"}});
+            Indexes.Add(new ModelIndex("IX_6"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"FECHA_CUPO"}});
+            Indexes.Add(new ModelIndex("IX_7"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"NRO_SUCURS","FECHA_CUPO","TERM_ID","LOTE","N_CUPON","CUOTA"}});
             // Leads with ESTADO, so lookups by status, then terminal and batch, need no scan.
-            Indexes.Add(new ModelIndex("IX_8"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"ESTADO","TERM_ID","LOTE","COD_CTA","N_CUPON"}});
-            Indexes.Add(new ModelIndex("IX_9"){IsUnique = false,IsPrimaryKey = false,IndexType = ModelIndexType.NonClustered,Columns = new System.Collections.Generic.List<string>(){"TERM_ID","ID_HOST","LOTE","N_CUPON","CUOTA"}});
+            Indexes.Add(new ModelIndex("IX_8"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"ESTADO","TERM_ID","LOTE","COD_CTA","N_CUPON"}});
+            Indexes.Add(new ModelIndex("IX_9"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new System.Collections.Generic.List<string>(){"TERM_ID","ID_HOST","LOTE","N_CUPON","CUOTA"}});
             // Index names containing IX_ sort as text, so IX_10 to IX_15 come before IX_2 in this
             // list; the order here does not change what is compared.
-            Indexes.Add(new ModelIndex("PK_SBA20"){IsUnique = true,IsPrimaryKey = true,IndexType = ModelIndexType.Clustered,Columns = new System.Collections.Generic.List<string>(){"ID_SBA20"}});
+            Indexes.Add(new ModelIndex("PK_SBA20"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new System.Collections.Generic.List<string>(){"ID_SBA20"}});
         }
     }
 }

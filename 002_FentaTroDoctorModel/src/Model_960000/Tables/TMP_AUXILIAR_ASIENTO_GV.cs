@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Model_960000.Functions;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

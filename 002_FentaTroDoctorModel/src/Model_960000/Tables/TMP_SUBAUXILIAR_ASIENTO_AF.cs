@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -31,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// The clustered primary key spans eight columns in this exact order; reordering them
 			// describes a different index. Every key column is declared non-nullable above, as SQL
 			// Server requires for a primary key.
-			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}});
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -31,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// Seven-column clustered primary key. Unlike the AF table it leaves out
 			// ASIENTO_ANULACION and puts FECHA_ASIENTO and CLASE_ASIENTO third and fourth, so the
 			// key order must not be copied between sibling tables.
-			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_CP", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
 		}
 	}
 }

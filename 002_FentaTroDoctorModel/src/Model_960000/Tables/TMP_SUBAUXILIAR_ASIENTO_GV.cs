@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -31,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			// Key order matches the CP table: ID_INF, NRO_ASIENTO, FECHA_ASIENTO, CLASE_ASIENTO,
 			// then the line number and the auxiliary ids. Changing the order changes the clustered
 			// index the checker compares against.
-			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "FECHA_ASIENTO", "CLASE_ASIENTO", "NRO_RENGLON_ASIENTO_GV", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -33,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// This key includes ASIENTO_ANULACION but not FECHA_ASIENTO, so the same entry number
 			// and class cannot repeat across dates within one ID_INF.
-			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_IV", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -30,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// Key columns and order are the same as in the IV table, with NRO_RENGLON_ASIENTO_SB
 			// as the line column.
-			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_SB", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
+			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_INF", "NRO_ASIENTO", "CLASE_ASIENTO", "ASIENTO_ANULACION", "NRO_RENGLON_ASIENTO_SB", "ID_AUXILIAR", "ID_SUBAUXILIAR"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -29,7 +27,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 			Columns.Add(new ModelColumn("TOT_RETENCIONES"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
-			Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TMP_TOT_SIMULACION"}});
+			Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TMP_TOT_SIMULACION"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -20,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("TN_AUDITORIA"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
 			Columns.Add(new ModelColumn("TN_RESULTADO"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
 
-			Indexes.Add(new ModelIndex("PK_TN_AUDITORIA"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TAREA"}});
+			Indexes.Add(new ModelIndex("PK_TN_AUDITORIA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TAREA"}});
 		}
 	}
 }

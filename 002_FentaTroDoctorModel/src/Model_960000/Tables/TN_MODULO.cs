@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -17,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// The index on the description is non-unique, so duplicate or null descriptions are
 			// still allowed.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"DESC_TN_MODULO"}});
-			Indexes.Add(new ModelIndex("PK_TN_MODULO"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TN_MODULO"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DESC_TN_MODULO"}});
+			Indexes.Add(new ModelIndex("PK_TN_MODULO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TN_MODULO"}});
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -19,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// IX_0 is non-unique on the nullable ORDEN, so duplicate and null ORDEN values are
 			// both allowed.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"ORDEN"}});
-			Indexes.Add(new ModelIndex("PK_TN_POSTINSERT"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TAREA"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"ORDEN"}});
+			Indexes.Add(new ModelIndex("PK_TN_POSTINSERT"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TAREA"}});
 		}
 	}
 }

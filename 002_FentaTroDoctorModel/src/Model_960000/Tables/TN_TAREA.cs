@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -24,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("TABLAS_R"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
 
 			// The index on NOMBRE_TAREA is non-unique, so task names are not enforced as distinct.
-			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"NOMBRE_TAREA"}});
-			Indexes.Add(new ModelIndex("PK_TN_TAREA"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"ID_TAREA"}});
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"NOMBRE_TAREA"}});
+			Indexes.Add(new ModelIndex("PK_TN_TAREA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_TAREA"}});
 		}
 	}
 }

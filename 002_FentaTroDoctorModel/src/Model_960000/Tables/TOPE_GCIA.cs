@@ -1,7 +1,5 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Enum;
 using System.Collections.Generic;
-using FentaTro.BAL;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
@@ -18,10 +16,10 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// This is a separate non-clustered index on DEDUCCION alone, in addition to the
 			// primary key, which also starts with DEDUCCION.
-			Indexes.Add(new ModelIndex("HER_DEDUCCIONES_GCIAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (uint)EModelIndexType.NonClustered, Columns = new List<string>() {"DEDUCCION"}});
+			Indexes.Add(new ModelIndex("HER_DEDUCCIONES_GCIAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"DEDUCCION"}});
 			// The composite key allows one row for each DEDUCCION and PER_TOPE pair. Its column
 			// order puts DEDUCCION first.
-			Indexes.Add(new ModelIndex("PK_TOPE_GCIA"){IsUnique = true, IsPrimaryKey = true, IndexType = (uint)EModelIndexType.Clustered, Columns = new List<string>() {"DEDUCCION", "PER_TOPE"}});
+			Indexes.Add(new ModelIndex("PK_TOPE_GCIA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"DEDUCCION", "PER_TOPE"}});
 
 			// DEDUCCION must exist in DEDUCCION_GCIA.DEDUCCION. It is non-nullable, so every row
 			// needs a matching parent row.

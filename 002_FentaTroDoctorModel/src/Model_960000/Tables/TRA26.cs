@@ -70,28 +70,28 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("ULT_T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
             // N_INTERNO must be unique across the table, separate from the primary key. Rows that
             // repeat a value would stop this index from being rebuilt.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "N_INTERNO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA_CHEQ" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "N_INTERNO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA_CHEQ" } });
             // Indexes are identified by name, not by list position, so IX_10 sits here in string
             // sort order after IX_1. The column order must match exactly, because an index on the
             // same columns in another order counts as a different index.
-            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
+            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ULT_T_COMP", "ULT_N_COMP", "ULT_BARRA" } });
             // N_INTERNO is appended last so that rows with the same account and state are ordered
             // by it.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "CTA_DESTIN", "ESTADO", "N_INTERNO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "CTA_DESTIN", "ESTADO", "N_INTERNO" } });
             // IX_3, IX_4 and IX_5 share one shape: voucher type, number and BARRA for one
             // movement, followed by an account column. IX_5 ends with CTA_DESTIN rather than
             // CTA_CARTER.
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "T_COMP_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "T_COMP_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_BANCO" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "CTA_CARTER", "ESTADO", "N_INTERNO" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "CLIENTE" } });
-            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "N_CHEQUE" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP_REC", "N_COMP_REC", "BARRA_REC", "CTA_CARTER" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP_SAL", "N_COMP_SAL", "BARRA_SAL", "CTA_CARTER" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP_RCH", "N_COMP_RCH", "BARRA_RECH", "CTA_DESTIN" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_BANCO" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "CTA_CARTER", "ESTADO", "N_INTERNO" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "CLIENTE" } });
+            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "N_CHEQUE" } });
             // ID_TRA26 is both the primary key and the clustered index. Every other index here is
             // nonclustered.
-            Indexes.Add(new ModelIndex("PK_TRA26") { IsUnique = true, IsPrimaryKey = true, IndexType = XEngineEnums.SqlIndexType.Clustered, Columns = new List<String>() { "ID_TRA26" } });
+            Indexes.Add(new ModelIndex("PK_TRA26") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA26" } });
         }
     }
 }

@@ -57,18 +57,18 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // The key that makes a row unique is account, branch, terminal, LOTE, coupon and CUOTA
             // together. NRO_SUCURS, TERM_ID, LOTE and CUOTA are nullable, so rows with nulls in
             // the same positions still conflict under a SQL Server unique index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_CTA", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "T_COMP_REC", "N_COMP_REC", "BARRA_REC" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP_REC", "N_COMP_REC", "BARRA_REC" } });
             // IX_2, IX_3 and IX_4 repeat the unique key of IX_0 with one date column inserted
             // after COD_CTA. All three must keep that exact column order.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_CTA", "FECHA_CUPO", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_CTA", "FECHA_DEP", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_CTA", "FECHA_ACRE", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "T_COMP_DEP", "N_COMP_DEP" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA_CUPO" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_CTA", "ESTADO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA", "FECHA_CUPO", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA", "FECHA_DEP", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA", "FECHA_ACRE", "NRO_SUCURS", "TERM_ID", "LOTE", "N_CUPON", "CUOTA" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_COMP_DEP", "N_COMP_DEP" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA_CUPO" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_CTA", "ESTADO" } });
             // ID_TRA27 is the clustered primary key.
-            Indexes.Add(new ModelIndex("PK_TRA27") { IsUnique = true, IsPrimaryKey = true, IndexType = XEngineEnums.SqlIndexType.Clustered, Columns = new List<String>() { "ID_TRA27" } });
+            Indexes.Add(new ModelIndex("PK_TRA27") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA27" } });
         }
     }
 }

@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // FECHA is unique and NOT NULL, so a second row for the same datetime value breaks
             // this index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA" } });
             // ID_TRA28 is the clustered primary key.
-            Indexes.Add(new ModelIndex("PK_TRA28") { IsUnique = true, IsPrimaryKey = true, IndexType = XEngineEnums.SqlIndexType.Clustered, Columns = new List<String>() { "ID_TRA28" } });
+            Indexes.Add(new ModelIndex("PK_TRA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA28" } });
         }
     }
 }

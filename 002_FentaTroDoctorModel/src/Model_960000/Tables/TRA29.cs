@@ -46,19 +46,19 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // IX_0 and IX_8 both start with FECHA. They are separate expected indexes, and the
             // tool checks both.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "COD_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "TIPO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "TIPO" } });
             // The order CAJA_AFEC, TIPO, CERRADO is part of the expected definition. The same
             // columns in any other order do not match.
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "CAJA_AFEC", "TIPO", "CERRADO" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "ID_CIERRE", "CAJA_AFEC" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "ID_CIERRE", "COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "ID_TURNO", "COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "ID_TURNOA", "CAJA_AFEC" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA", "HORA", "TIPO" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "CAJA_AFEC", "TIPO", "CERRADO" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CIERRE", "CAJA_AFEC" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CIERRE", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_TURNO", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_TURNOA", "CAJA_AFEC" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA", "HORA", "TIPO" } });
             // ID_TRA29 is the clustered primary key.
-            Indexes.Add(new ModelIndex("PK_TRA29") { IsUnique = true, IsPrimaryKey = true, IndexType = XEngineEnums.SqlIndexType.Clustered, Columns = new List<String>() { "ID_TRA29" } });
+            Indexes.Add(new ModelIndex("PK_TRA29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA29" } });
         }
     }
 }

@@ -29,13 +29,13 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // TIPO_PASAJ is varchar(2), so MaxLength here is a character count.
             Columns.Add(new ModelColumn("TIPO_PASAJ") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "DES_FECHA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "FECHA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DES_FECHA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FECHA" } });
             // LOTE_PASAJ must be unique. Because it is nullable, SQL Server allows only one row
             // where it is null.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = XEngineEnums.SqlIndexType.NonClustered, Columns = new List<String>() { "LOTE_PASAJ" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "LOTE_PASAJ" } });
             // ID_TRA30 is the clustered primary key.
-            Indexes.Add(new ModelIndex("PK_TRA30") { IsUnique = true, IsPrimaryKey = true, IndexType = XEngineEnums.SqlIndexType.Clustered, Columns = new List<String>() { "ID_TRA30" } });
+            Indexes.Add(new ModelIndex("PK_TRA30") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_TRA30" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Repository;
 
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {

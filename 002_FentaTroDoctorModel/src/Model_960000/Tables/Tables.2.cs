@@ -1,7 +1,6 @@
 namespace FentaTro.Doctor.Model.Model_960000.Tables
 {
 	using FentaTro.Doctor.Model;
-	using FentaTro.Doctor.Core;
 	using System.Collections.Generic;
 
 	/// <summary>
