@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dynamix.Model;
 using System.Linq.Expressions;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables

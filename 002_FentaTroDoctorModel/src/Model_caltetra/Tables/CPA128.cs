@@ -1,5 +1,3 @@
-using FentaTro.Doctor.DatabaseModels;
-using DbTableDoctor.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables

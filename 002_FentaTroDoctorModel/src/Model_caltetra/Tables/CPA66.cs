@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.SqlSchema;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

@@ -1,7 +1,4 @@
 using System.Collections.Generic; 
-using FentaTro.Doctor.Common.Doctoring; 
-using FentaTro.Doctor.Common.Interfaces; 
-using FentaTro.Doctor.Common.Model; 
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables 
 { 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Reports.TSqlObjectModel;
 using FentaTro.Doctor.Model;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -52,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CONCEPTO"
@@ -64,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexType.Clustered,
+                IndexType = (int)1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CONCEPTO"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -108,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SUCURSAL",
@@ -120,7 +119,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CTA"
@@ -131,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexType.Clustered,
+                IndexType = (int)1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUENTA_RESTO_POR_SUCURSAL"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -106,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CTA_CUENTA_TESORERIA"
@@ -117,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "DESC_CTA_CUENTA_TESORERIA"
@@ -128,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexType.Clustered,
+                IndexType = (int)1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUENTA_TESORERIA"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -117,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA22"
@@ -136,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_RESUMEN_TARJETA"
@@ -148,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA01"
@@ -160,7 +159,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexType.Clustered,
+                IndexType = (int)1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUOTA_CUPON"

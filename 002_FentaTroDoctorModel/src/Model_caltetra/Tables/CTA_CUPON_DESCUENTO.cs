@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -118,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA22"
@@ -137,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA22"
@@ -148,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CONCEPTO_DESCUENTO_TARJETA"
@@ -160,7 +159,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)IndexType.NonClustered,
+                IndexType = (int)2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "FECHA_CUPON"
@@ -171,7 +170,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)IndexType.Clustered,
+                IndexType = (int)1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUPON_DESCUENTO"

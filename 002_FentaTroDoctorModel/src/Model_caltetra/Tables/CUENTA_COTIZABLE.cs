@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Common.Common;
-using FentaTro.Doctor.Common.Db;
 using System.Collections.Generic;
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables {
     /// <summary>

@@ -104,32 +104,32 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             // Unique on ID_LEGAJO, APELLIDO, NOMBRE and ID_FAMILIAR; since ID_FAMILIAR is already
             // unique on its own, each combination holding it is unique too. Column order counts
             // when the index is compared.
-            this.Indexes.Add(new ModelIndex(@"AK_FAMILIAR_AK_FAMILIAR"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_LEGAJO", @"APELLIDO", @"NOMBRE", @"ID_FAMILIAR" }});
-            this.Indexes.Add(new ModelIndex(@"COMUNA_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_COMUNA" }});
-            this.Indexes.Add(new ModelIndex(@"DOC_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTO" }});
+            this.Indexes.Add(new ModelIndex(@"AK_FAMILIAR_AK_FAMILIAR"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_LEGAJO", @"APELLIDO", @"NOMBRE", @"ID_FAMILIAR" }});
+            this.Indexes.Add(new ModelIndex(@"COMUNA_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_COMUNA" }});
+            this.Indexes.Add(new ModelIndex(@"DOC_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTO" }});
             // The column order here is ID_PROVINCIA then ID_TIPO_DOCUMENTO, while the foreign key
             // on DOC_PROVINCIAL uses ID_EXPEDIDO_POR with ID_TIPO_DOCUMENTO; the model records
             // them exactly as listed.
-            this.Indexes.Add(new ModelIndex(@"DOCFAM_EXPEDIDO_POR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_PROVINCIA", @"ID_TIPO_DOCUMENTO" }});
+            this.Indexes.Add(new ModelIndex(@"DOCFAM_EXPEDIDO_POR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_PROVINCIA", @"ID_TIPO_DOCUMENTO" }});
             // Unique on APELLIDO, NOMBRE and ID_FAMILIAR, an index ordered by surname and then
             // name.
-            this.Indexes.Add(new ModelIndex(@"FAMILIAR_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"APELLIDO", @"NOMBRE", @"ID_FAMILIAR" }});
-            this.Indexes.Add(new ModelIndex(@"JUZGADO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_JUZGADO_DGI" }});
-            this.Indexes.Add(new ModelIndex(@"LEGSU_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_LEGAJO" }});
-            this.Indexes.Add(new ModelIndex(@"LOCALIDAD_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_LOCALIDAD_DGI" }});
-            this.Indexes.Add(new ModelIndex(@"NACIONALIDAD_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_NACIONALIDAD" }});
-            this.Indexes.Add(new ModelIndex(@"NIVEL_ESTUDIO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_NIVEL_ESTUDIO_DGI" }});
-            this.Indexes.Add(new ModelIndex(@"PAIS_EXTRANJERO_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_PAIS_EXT_DOCUMENTACION" }});
-            this.Indexes.Add(new ModelIndex(@"PAIS_PROVINCIA_ARG_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_PROV_ARG_DOCUMENTACION" }});
+            this.Indexes.Add(new ModelIndex(@"FAMILIAR_ORDEN_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"APELLIDO", @"NOMBRE", @"ID_FAMILIAR" }});
+            this.Indexes.Add(new ModelIndex(@"JUZGADO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_JUZGADO_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"LEGSU_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_LEGAJO" }});
+            this.Indexes.Add(new ModelIndex(@"LOCALIDAD_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_LOCALIDAD_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"NACIONALIDAD_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_NACIONALIDAD" }});
+            this.Indexes.Add(new ModelIndex(@"NIVEL_ESTUDIO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_NIVEL_ESTUDIO_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"PAIS_EXTRANJERO_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_PAIS_EXT_DOCUMENTACION" }});
+            this.Indexes.Add(new ModelIndex(@"PAIS_PROVINCIA_ARG_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_PROV_ARG_DOCUMENTACION" }});
             // The only clustered index of the table; a table can hold just one, so the other
             // indexes are all nonclustered.
-            this.Indexes.Add(new ModelIndex(@"PK_FAMILIAR"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ @"ID_FAMILIAR" }});
+            this.Indexes.Add(new ModelIndex(@"PK_FAMILIAR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ @"ID_FAMILIAR" }});
             // PROVINCIA_FAMILIAR_FK indexes ID_EXPEDIDO_POR, while the foreign key named for
             // PROVINCIA_FAMILIAR is on ID_PROVINCIA; the model keeps these pairs exactly as given.
-            this.Indexes.Add(new ModelIndex(@"PROVINCIA_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_EXPEDIDO_POR" }});
-            this.Indexes.Add(new ModelIndex(@"TIPO_DOCUMENTACION_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTACION_DGI" }});
-            this.Indexes.Add(new ModelIndex(@"TIPO_DOCUMENTO_EXT_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTACION_EXT_DGI" }});
-            this.Indexes.Add(new ModelIndex(@"TIPO_EVENTO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_TIPO_EVENTO_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"PROVINCIA_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_EXPEDIDO_POR" }});
+            this.Indexes.Add(new ModelIndex(@"TIPO_DOCUMENTACION_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTACION_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"TIPO_DOCUMENTO_EXT_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_TIPO_DOCUMENTACION_EXT_DGI" }});
+            this.Indexes.Add(new ModelIndex(@"TIPO_EVENTO_DGI_FAMILIAR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_TIPO_EVENTO_DGI" }});
             // Foreign keys state the referencing column, the referenced table and the referenced
             // column; the names on both sides need not agree, as with ID_PAIS_EXT_DOCUMENTACION
             // pointing to PAIS.ID_PAIS.

@@ -16,13 +16,13 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             // holiday twice.
             this.Columns.Add(new ModelColumn(@"FECHA_FERIADO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
             this.Columns.Add(new ModelColumn(@"ID_FERIADO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-            this.Indexes.Add(new ModelIndex(@"FERIADO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"FECHA_FERIADO" }});
+            this.Indexes.Add(new ModelIndex(@"FERIADO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"FECHA_FERIADO" }});
             // IX_0 repeats the unique index FERIADO_UK on the same column, and IX_2 repeats the
             // primary key column; each is listed so that every index in the database is expected.
-            this.Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"FECHA_FERIADO" }});
-            this.Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"DESC_FERIADO" }});
-            this.Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_FERIADO" }});
-            this.Indexes.Add(new ModelIndex(@"PK_FERIADO"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ @"ID_FERIADO" }});
+            this.Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"FECHA_FERIADO" }});
+            this.Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"DESC_FERIADO" }});
+            this.Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_FERIADO" }});
+            this.Indexes.Add(new ModelIndex(@"PK_FERIADO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ @"ID_FERIADO" }});
         }
     }
 }

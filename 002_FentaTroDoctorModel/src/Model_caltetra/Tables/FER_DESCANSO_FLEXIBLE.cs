@@ -23,10 +23,10 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             this.Columns.Add(new ModelColumn(@"TIEMPO_DESCANSO"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
             this.Columns.Add(new ModelColumn(@"TOLERANCIA_ENTRADA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
             this.Columns.Add(new ModelColumn(@"TOLERANCIA_SALIDA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
-            this.Indexes.Add(new ModelIndex(@"JOR_DESC_FLEX_FER_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.Nonclustered, Columns = new List<string>(){ @"ID_HORARIO", @"DIA_HORARIO" }});
+            this.Indexes.Add(new ModelIndex(@"JOR_DESC_FLEX_FER_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ @"ID_HORARIO", @"DIA_HORARIO" }});
             // The clustered key is ID_HORARIO, DIA_HORARIO and the start time, so one schedule day
             // can have several rest periods that start at different times.
-            this.Indexes.Add(new ModelIndex(@"PK_FER_DESCANSO_FLEXIBLE"){IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>(){ @"ID_HORARIO", @"DIA_HORARIO", @"DESFEHS_DESCANSO_FLEXIBLE" }});
+            this.Indexes.Add(new ModelIndex(@"PK_FER_DESCANSO_FLEXIBLE"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ @"ID_HORARIO", @"DIA_HORARIO", @"DESFEHS_DESCANSO_FLEXIBLE" }});
             // The foreign key lists DIA_HORARIO before ID_HORARIO, the reverse of the index order;
             // each pair maps by name to the same column in JORNADA_LABORAL.
             this.ForeignKeys.Add(new ModelForeignKey(@"FK_FER_DESCANSO_FLEXI_JOR_DESC_FLEX_FER_JORNADA_LABORAL"){ReferencedTableName = @"JORNADA_LABORAL", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName = @"DIA_HORARIO", ReferencedColumnName = @"DIA_HORARIO"}, new ModelForeignKeyColumn(){ ForeignKeyColumnName = @"ID_HORARIO", ReferencedColumnName = @"ID_HORARIO"}}});

@@ -34,10 +34,10 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 
             // IX_0 and IX_1 cover the two type-and-number pairs, T_COMP/N_COMP and
             // T_COMP_CAN/N_COMP_CAN. Neither index is unique.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "T_COMP", "N_COMP", "FECHA_VTO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string> { "T_COMP_CAN", "N_COMP_CAN" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "FECHA_VTO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP_CAN", "N_COMP_CAN" } });
             // PK_GVA07 is the single clustered index.
-            Indexes.Add(new ModelIndex("PK_GVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_GVA07" } });
+            Indexes.Add(new ModelIndex("PK_GVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA07" } });
         }
     }
 }

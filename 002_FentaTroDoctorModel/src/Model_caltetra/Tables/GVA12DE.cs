@@ -1,7 +1,3 @@
-using FentaTro.Doctor.Model.Model_caltetra.Views;
-using FentaTro.Doctor.Model.Model_caltetra.Procedures;
-using FentaTro.Doctor.Model.Model_caltetra.Constraints;
-using FentaTro.Doctor.Model.Model_caltetra.ForeignKeys;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SqlDoctor.Common;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

@@ -33,17 +33,17 @@ Columns.Add(new ModelColumn("N_ING_BTOS") { SystemTypeId = 167, MaxLength = 20, 
 Columns.Add(new ModelColumn("RAZ_SOC") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 // The IX_ names are repeated in the other IVA tables. They are only unique within each table,
 // which SQL Server permits for indexes.
-Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_CLIE"} });
-Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"RAZ_SOC"} });
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIE"} });
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"RAZ_SOC"} });
 // This is a composite index in the order COD_DOCUM then N_CUIT. The order matters for comparison:
 // a real index on (N_CUIT, COD_DOCUM) is a different index.
-Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_DOCUM","N_CUIT"} });
+Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_DOCUM","N_CUIT"} });
 // This index overlaps IX_2 but leads with N_CUIT, so lookups by N_CUIT alone do not need
 // COD_DOCUM.
-Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"N_CUIT"} });
+Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_CUIT"} });
 // COD_IVA01 is a second unique code, separate from COD_CLIE. Both must be unique.
-Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_IVA01"} });
-Indexes.Add(new ModelIndex("PK_IVA01") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_IVA01"} });
+Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_IVA01"} });
+Indexes.Add(new ModelIndex("PK_IVA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA01"} });
         }
 
     }

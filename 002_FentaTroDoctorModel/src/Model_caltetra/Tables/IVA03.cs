@@ -26,9 +26,9 @@ Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 52, MaxLength = 2, IsNullab
 Columns.Add(new ModelColumn("VENT_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 // Together with IX_1 and the primary key, this gives three separate uniqueness rules: T_COMP,
 // COD_IVA03 and ID_IVA03.
-Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"T_COMP"} });
-Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_IVA03"} });
-Indexes.Add(new ModelIndex("PK_IVA03") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_IVA03"} });
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"T_COMP"} });
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_IVA03"} });
+Indexes.Add(new ModelIndex("PK_IVA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA03"} });
         }
 
     }

@@ -20,8 +20,8 @@ Columns.Add(new ModelColumn("ID_IVA04") { SystemTypeId = 56, MaxLength = 4, IsNu
 // Type 106 is decimal. A storage size of 13 bytes corresponds to a precision of 20 to 28 digits,
 // so a declared precision outside that range would show up with a different MaxLength.
 Columns.Add(new ModelColumn("MINIMO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
-Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_PROVIN"} });
-Indexes.Add(new ModelIndex("PK_IVA04") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_IVA04"} });
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PROVIN"} });
+Indexes.Add(new ModelIndex("PK_IVA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA04"} });
         }
 
     }

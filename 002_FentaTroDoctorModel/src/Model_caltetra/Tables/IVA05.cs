@@ -64,19 +64,19 @@ Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION") { SystemTypeId = 167, Ma
 Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
 // IX_0 through IX_3 share the trailing columns T_COMP, LETRA_COMP, N_COMP and differ only in the
 // leading column. They are all non-unique, so duplicate document numbers are allowed.
-Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_CLIE","T_COMP","LETRA_COMP","N_COMP"} });
-Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_PROV","T_COMP","LETRA_COMP","N_COMP"} });
-Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"FECHA_COMP","T_COMP","LETRA_COMP","N_COMP"} });
-Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"FECHA_CONT","T_COMP","LETRA_COMP","N_COMP"} });
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIE","T_COMP","LETRA_COMP","N_COMP"} });
+Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_PROV","T_COMP","LETRA_COMP","N_COMP"} });
+Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_COMP","T_COMP","LETRA_COMP","N_COMP"} });
+Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FECHA_CONT","T_COMP","LETRA_COMP","N_COMP"} });
 // This is the only unique index apart from the primary key. It is built on N_INTERNO.
-Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"N_INTERNO"} });
+Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"N_INTERNO"} });
 // IX_5 to IX_7 each index one referenced-document group: REF, RET and RIB. The letter column in
 // each group uses a different name (LET_COMP_R, L_COMP_RET, L_COMP_RIB), which must be kept as
 // written.
-Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_CLIE","T_COMP_REF","LET_COMP_R","N_COMP_REF"} });
-Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_CLIE","T_COMP_RET","L_COMP_RET","N_COMP_RET"} });
-Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_CLIE","T_COMP_RIB","L_COMP_RIB","N_COMP_RIB"} });
-Indexes.Add(new ModelIndex("PK_IVA05") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_IVA05"} });
+Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIE","T_COMP_REF","LET_COMP_R","N_COMP_REF"} });
+Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIE","T_COMP_RET","L_COMP_RET","N_COMP_RET"} });
+Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_CLIE","T_COMP_RIB","L_COMP_RIB","N_COMP_RIB"} });
+Indexes.Add(new ModelIndex("PK_IVA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA05"} });
         }
 
     }

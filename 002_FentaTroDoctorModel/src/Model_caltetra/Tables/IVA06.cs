@@ -44,10 +44,10 @@ Columns.Add(new ModelColumn("TRANS_REP") { SystemTypeId = 167, MaxLength = 1, Is
 // USA_FECHA is two characters long, unlike the one-character flags around it.
 Columns.Add(new ModelColumn("USA_FECHA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 Columns.Add(new ModelColumn("VENT_COM_R") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
-Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>{"COD_REP"} });
+Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_REP"} });
 // As in every table of this set, the clustered primary key is on the int ID column, and the
 // business code is kept unique through a separate nonclustered index.
-Indexes.Add(new ModelIndex("PK_IVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>{"ID_IVA06"} });
+Indexes.Add(new ModelIndex("PK_IVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_IVA06"} });
         }
 
     }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DataAccess.Interfaces;
-using DataAccess.Queries;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

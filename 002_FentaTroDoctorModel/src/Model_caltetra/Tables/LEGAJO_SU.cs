@@ -101,91 +101,91 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_ACTIVIDAD_LEGAJO_DGI" },
             });
             Indexes.Add(new ModelIndex("AFJP_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_AFJP" },
             });
             Indexes.Add(new ModelIndex("ART_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_ART" },
             });
             Indexes.Add(new ModelIndex("BANCO_AUXILIAR_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_BANCO_AUXILIAR" },
             });
             Indexes.Add(new ModelIndex("BANCO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_BANCO" },
             });
             Indexes.Add(new ModelIndex("CATEGORIA_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_CATEGORIA" },
             });
             Indexes.Add(new ModelIndex("CCAF_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_CCAF" },
             });
             Indexes.Add(new ModelIndex("EX_CAJA_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_EX_CAJA" },
             });
             Indexes.Add(new ModelIndex("FORMA_PAGO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "FORMA_PAGO" },
             });
             Indexes.Add(new ModelIndex("GRUPOJ_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_GRUPO_JERARQUICO" },
             });
             Indexes.Add(new ModelIndex("LOCALIDAD_DGI_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_LOCALIDAD_DGI" },
             });
             Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_NIVEL_ESTUDIO_DGI" },
             });
             Indexes.Add(new ModelIndex("OSOCIAL_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_OBRA_SOCIAL" },
             });
             // The primary key is the only unique and clustered index on the table. Every other
@@ -195,49 +195,49 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string> { "ID_LEGAJO" },
             });
             Indexes.Add(new ModelIndex("PLAN_OS_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_PLAN_OS" },
             });
             Indexes.Add(new ModelIndex("REGIMEN_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "REGIMEN" },
             });
             Indexes.Add(new ModelIndex("SINDICATO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_SINDICATO" },
             });
             Indexes.Add(new ModelIndex("SITUACION_REVISTA_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_SITUACION_REVISTA" },
             });
             Indexes.Add(new ModelIndex("TIPO_CUENTA_AUXILIAR_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "TIPO_CUENTA_AUXILIAR" },
             });
             Indexes.Add(new ModelIndex("TRABAJO_PESADO_LEGAJO_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string> { "ID_TRABAJO_PESADO" },
             });
             // BANCO is referenced by two foreign keys, this one on ID_BANCO_AUXILIAR and

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Schema;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
@@ -9,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_IMPORTE_ANALITICO_CN : ModelTable
     {
-        public RENGLON_IMPORTE_ANALITICO_CN() : base(Name: "RENGLON_IMPORTE_ANALITICO_CN")
+        public RENGLON_IMPORTE_ANALITICO_CN() : base(name: "RENGLON_IMPORTE_ANALITICO_CN")
         {
             // SystemTypeId follows SQL Server's sys.types ids: 56 is int, stored in 4 bytes. A
             // live column of another integer width will not match.
@@ -40,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_IMPORTE_RESUMEN_CN : ModelTable
     {
-        public RENGLON_IMPORTE_RESUMEN_CN() : base(Name: "RENGLON_IMPORTE_RESUMEN_CN")
+        public RENGLON_IMPORTE_RESUMEN_CN() : base(name: "RENGLON_IMPORTE_RESUMEN_CN")
         {
             Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
@@ -61,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_MODELO : ModelTable
     {
-        public RENGLON_MODELO() : base(Name: "RENGLON_MODELO")
+        public RENGLON_MODELO() : base(name: "RENGLON_MODELO")
         {
             // Type 167 is varchar, so MaxLength counts bytes. The formula text is limited to 1000
             // of them and cannot be null.
@@ -98,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_MODELO_AF : ModelTable
     {
-        public RENGLON_MODELO_AF() : base(Name: "RENGLON_MODELO_AF")
+        public RENGLON_MODELO_AF() : base(name: "RENGLON_MODELO_AF")
         {
             Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("DESC_LEYENDA_RENGLON") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
@@ -130,7 +129,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_MODELO_ASIENTO_SU : ModelTable
     {
-        public RENGLON_MODELO_ASIENTO_SU() : base(Name: "RENGLON_MODELO_ASIENTO_SU")
+        public RENGLON_MODELO_ASIENTO_SU() : base(name: "RENGLON_MODELO_ASIENTO_SU")
         {
             Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("ID_CONCEPTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
@@ -159,7 +158,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     }
     public class RENGLON_MODELO_CP : ModelTable
     {
-        public RENGLON_MODELO_CP() : base(Name: "RENGLON_MODELO_CP")
+        public RENGLON_MODELO_CP() : base(name: "RENGLON_MODELO_CP")
         {
             Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("DESC_LEYENDA_RENGLON") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
@@ -184,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     }
     public class RENGLON_MODELO_GV : ModelTable
     {
-        public RENGLON_MODELO_GV() : base(Name: "RENGLON_MODELO_GV")
+        public RENGLON_MODELO_GV() : base(name: "RENGLON_MODELO_GV")
         {
             Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("DESC_LEYENDA_RENGLON") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
@@ -213,7 +212,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RENGLON_RESUMEN_CN : ModelTable
     {
-        public RENGLON_RESUMEN_CN() : base(Name: "RENGLON_RESUMEN_CN")
+        public RENGLON_RESUMEN_CN() : base(name: "RENGLON_RESUMEN_CN")
         {
             Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("DESC_LEYENDA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
@@ -238,7 +237,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
     /// </summary>
     public class RESPONSABLE : ModelTable
     {
-        public RESPONSABLE() : base(Name: "RESPONSABLE")
+        public RESPONSABLE() : base(name: "RESPONSABLE")
         {
             // The code is required and unique through RESPONSABLE_UK. It is limited to 10 bytes as
             // varchar.

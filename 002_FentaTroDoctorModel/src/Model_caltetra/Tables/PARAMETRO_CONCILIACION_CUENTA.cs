@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Bases;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables

@@ -2,11 +2,6 @@ using System.Collections.Generic;
 
 
 
-using FentaTro.Doctor.Globals;
-using FentaTro.Doctor.SchemaObjects.Entities;
-using FentaTro.Doctor.SchemaObjects.Indexes;
-using FentaTro.Doctor.SchemaObjects.Columns;
-using FentaTro.Doctor.SchemaObjects.ForeignKeys;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -116,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA31"}
             });
 

@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -26,14 +23,14 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"COD_CUENTA", "COD_CENTRO"}
             });
             Indexes.Add(new ModelIndex("PK_SBA32")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA32"}
             });
         }

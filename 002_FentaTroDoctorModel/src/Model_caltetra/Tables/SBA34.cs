@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -27,14 +24,14 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"NUMERO", "RENGLON"}
             });
             Indexes.Add(new ModelIndex("PK_SBA34")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA34"}
             });
         }

@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -25,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"NRO_SUCURS", "NINT_REST", "HIST_REST"}
             });
             // NINT_GEST is unique on its own, so no two rows may share it even across different
@@ -34,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"NINT_GEST"}
             });
             Indexes.Add(new ModelIndex("PK_SBA38")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA38"}
             });
         }

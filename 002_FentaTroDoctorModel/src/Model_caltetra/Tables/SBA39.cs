@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -26,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"COD_CTA"}
             });
             // ID_SBA41 comes first, so an account is unique only within one SBA41 row.
@@ -34,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA41", "COD_CTA"}
             });
             Indexes.Add(new ModelIndex("PK_SBA39")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA39"}
             });
 

@@ -1,7 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.Column;
-using FentaTro.Doctor.Model.Index;
-using FentaTro.Doctor.Model.Table;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
@@ -23,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA41", "USUARIO"}
             });
             // IX_1 enforces the same uniqueness as IX_0, so removing either one does not change
@@ -32,14 +29,14 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true, 
                 IsPrimaryKey = false, 
-                IndexType = IndexType.NonClustered, 
+                IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>{"USUARIO", "ID_SBA41"}
             });
             Indexes.Add(new ModelIndex("PK_SBA40")
             {
                 IsUnique = true, 
                 IsPrimaryKey = true, 
-                IndexType = IndexType.Clustered, 
+                IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>{"ID_SBA40"}
             });
 

@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_0")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -139,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_1")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_2")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_3")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -175,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_4")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -189,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_5")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -202,7 +202,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_6")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -216,7 +216,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_7")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -231,7 +231,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("PK_STA10")
 				{
 					IsPrimaryKey = true,
-					IndexType = DatabaseIndexType.Clustered,
+					IndexType = 1,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{

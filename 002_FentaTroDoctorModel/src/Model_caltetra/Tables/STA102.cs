@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_0")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("PK_STA102")
 				{
 					IsPrimaryKey = true,
-					IndexType = DatabaseIndexType.Clustered,
+					IndexType = 1,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{

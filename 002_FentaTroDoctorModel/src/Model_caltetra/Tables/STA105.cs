@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_0")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_1")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_2")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_3")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("PK_STA105")
 				{
 					IsPrimaryKey = true,
-					IndexType = DatabaseIndexType.Clustered,
+					IndexType = 1,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{

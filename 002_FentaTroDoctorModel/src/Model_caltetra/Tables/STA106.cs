@@ -292,7 +292,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_0")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -303,7 +303,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_1")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = false,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -313,7 +313,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("PK_STA106")
 				{
 					IsPrimaryKey = true,
-					IndexType = DatabaseIndexType.Clustered,
+					IndexType = 1,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{

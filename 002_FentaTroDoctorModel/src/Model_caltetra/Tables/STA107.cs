@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_0")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("IX_1")
 				{
 					IsPrimaryKey = false,
-					IndexType = DatabaseIndexType.Nonclustered,
+					IndexType = 2,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Indexes.Add (new ModelIndex("PK_STA107")
 				{
 					IsPrimaryKey = true,
-					IndexType = DatabaseIndexType.Clustered,
+					IndexType = 1,
 					IsUnique = true,
 					Columns = new System.Collections.Generic.List<string>
 					{

@@ -159,32 +159,32 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 
             // Index names are compared as given. Their order in this list is not numeric, since
             // IX_10 comes before IX_2, but each name must match the database exactly.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_ARTICU" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "DESCRIPCIO", "DESC_ADIC" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESCRIPCIO", "DESC_ADIC" } });
             // The order of columns inside an index matters. For example, ("COD_ARTICU",
             // "ID_STA11", "STOCK") and ("ID_STA11", "COD_ARTICU", "STOCK") are different indexes,
             // so list key columns in their real order.
-            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_ARTICU", "ID_STA11", "STOCK" } });
-            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "AFECTA_AF", "COD_ARTICU" } });
-            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_PLANTI" } });
-            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "BASE", "VALOR1", "VALOR2" } });
-            Indexes.Add(new ModelIndex("IX_14") { IsUnique = true, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_STA11" } });
-            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_ARTICU", "COD_II", "COD_IVA", "IMPUESTO_I" } });
+            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU", "ID_STA11", "STOCK" } });
+            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "AFECTA_AF", "COD_ARTICU" } });
+            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PLANTI" } });
+            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "BASE", "VALOR1", "VALOR2" } });
+            Indexes.Add(new ModelIndex("IX_14") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_STA11" } });
+            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU", "COD_II", "COD_IVA", "IMPUESTO_I" } });
             // IX_16 and IX_17 index the stock and sales unit columns that the foreign keys use.
             // ID_MEDIDA_STOCK_2 also has a foreign key but no index in this layout.
-            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "ID_MEDIDA_STOCK" } });
-            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "ID_MEDIDA_VENTAS" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "COD_BARRA" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "SINONIMO" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "TIPO_PROMO" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "PROMO_MENU" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "FAVORITO" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "PERFIL" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "FECHA_ALTA" } });
-            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = Core.System.Availability.ModelIndexType.Nonclustered, Columns = new List<string>() { "BASE" } });
+            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MEDIDA_STOCK" } });
+            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MEDIDA_VENTAS" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_BARRA" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "SINONIMO" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_PROMO" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "PROMO_MENU" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FAVORITO" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_ALTA" } });
+            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "BASE" } });
             // The only clustered index is the primary key. Every other index is declared
             // nonclustered, and the layout expects exactly one clustered index.
-            Indexes.Add(new ModelIndex("PK_STA11") { IsUnique = true, IsPrimaryKey = true, IndexType = Core.System.Availability.ModelIndexType.Clustered, Columns = new List<string>() { "ID_STA11" } });
+            Indexes.Add(new ModelIndex("PK_STA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_STA11" } });
 
             // Each foreign key links a single column to MEDIDA.ID_MEDIDA. There are three of them,
             // one per unit column, and their names must match the constraint names in the

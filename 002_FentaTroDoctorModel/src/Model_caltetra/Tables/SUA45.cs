@@ -27,9 +27,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("TIPO_CTA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // The unique index on COD_BANCO means each bank code appears at most once, apart from
             // the surrogate ID.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "COD_BANCO" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NOMBRE_BAN" } });
-            Indexes.Add(new ModelIndex("PK_SUA45"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA45" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_BANCO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOMBRE_BAN" } });
+            Indexes.Add(new ModelIndex("PK_SUA45"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA45" } });
         }
     }
 }

@@ -26,13 +26,13 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("TOT_DEP"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // IX_0 and IX_1 hold the same two columns in opposite order, and both are unique, so
             // any NUM_DEP and NUM_LEG pair can appear only once.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_DEP", "NUM_LEG" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_LEG", "NUM_DEP" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_DEP", "NUM_LEG" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_LEG", "NUM_DEP" } });
             // IX_2 and IX_3 are unique as well, but they add nothing to uniqueness because they
             // contain the NUM_DEP and NUM_LEG pair; they fix only the key column order.
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO", "GENERAR", "NUM_DEP", "NUM_LEG" } });
-            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP" } });
-            Indexes.Add(new ModelIndex("PK_SUA46"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA46" } });
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "GENERAR", "NUM_DEP", "NUM_LEG" } });
+            Indexes.Add(new ModelIndex("IX_3"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP" } });
+            Indexes.Add(new ModelIndex("PK_SUA46"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA46" } });
         }
     }
 }

@@ -25,8 +25,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("VARIABLE"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
             // At most one row exists per BANCO, SECCION and N_COLUMNA, but a null N_COLUMNA also
             // counts toward this uniqueness, so only one null per BANCO and SECCION fits.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO", "SECCION", "N_COLUMNA" } });
-            Indexes.Add(new ModelIndex("PK_SUA47"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA47" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "SECCION", "N_COLUMNA" } });
+            Indexes.Add(new ModelIndex("PK_SUA47"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA47" } });
         }
     }
 }

@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("NUM_DEP"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn("REFERENCIA"){ SystemTypeId = 167, MaxLength = 15, IsNullable = true });
             // NUM_DEP is unique, so this table holds one row per NUM_DEP value.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_DEP" } });
-            Indexes.Add(new ModelIndex("PK_SUA48"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA48" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_DEP" } });
+            Indexes.Add(new ModelIndex("PK_SUA48"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA48" } });
         }
     }
 }

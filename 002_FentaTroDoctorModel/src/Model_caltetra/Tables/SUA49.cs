@@ -47,8 +47,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("SEPARA_FEC"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("SEPARA_MIL"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // BANCO is unique, so each bank has at most one row.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO" } });
-            Indexes.Add(new ModelIndex("PK_SUA49"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA49" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO" } });
+            Indexes.Add(new ModelIndex("PK_SUA49"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA49" } });
         }
     }
 }

@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("REBAJA_PRO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // COD_CONTRA is unique, while DESC_CONTR has a non-unique index, so descriptions may
             // repeat.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "COD_CONTRA" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "DESC_CONTR" } });
-            Indexes.Add(new ModelIndex("PK_SUA52"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA52" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_CONTRA" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "DESC_CONTR" } });
+            Indexes.Add(new ModelIndex("PK_SUA52"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA52" } });
         }
     }
 }

@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("POR_DISMIN"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // DESDENETA is nullable but appears in the unique key, so each ANIO and MES pair
             // allows only one row with a null DESDENETA.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "ANIO", "MES", "DESDENETA" } });
-            Indexes.Add(new ModelIndex("PK_SUA53"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA53" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ANIO", "MES", "DESDENETA" } });
+            Indexes.Add(new ModelIndex("PK_SUA53"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA53" } });
         }
     }
 }

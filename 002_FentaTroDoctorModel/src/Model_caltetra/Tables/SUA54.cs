@@ -46,8 +46,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("P_IMPUTA12"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // At most one row per NUM_LEG and ANIO; ANIO is nullable, so only one null-year row
             // fits per NUM_LEG.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_LEG", "ANIO" } });
-            Indexes.Add(new ModelIndex("PK_SUA54"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA54" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_LEG", "ANIO" } });
+            Indexes.Add(new ModelIndex("PK_SUA54"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA54" } });
         }
     }
 }

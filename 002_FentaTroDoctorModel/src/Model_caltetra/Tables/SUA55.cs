@@ -24,11 +24,11 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("TIPO_CTA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // IX_0 and IX_1 are unique over the same three columns in different order; both must
             // exist to match.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_LEG", "GRUPO", "BANCO" } });
-            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO", "GRUPO", "NUM_LEG" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_LEG", "GRUPO", "BANCO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "GRUPO", "NUM_LEG" } });
             // IX_2 is not unique, so two rows may share the same bank account columns.
-            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO" } });
-            Indexes.Add(new ModelIndex("PK_SUA55"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA55" } });
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO" } });
+            Indexes.Add(new ModelIndex("PK_SUA55"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA55" } });
         }
     }
 }

@@ -26,8 +26,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             // NRO_CUENTA is non-nullable and unique, so it identifies a row besides ID_SUA78.
             Columns.Add(new ModelColumn("NRO_CUENTA"){ SystemTypeId = 167, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn("TELEDISC"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NRO_CUENTA" } });
-            Indexes.Add(new ModelIndex("PK_SUA78"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA78" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NRO_CUENTA" } });
+            Indexes.Add(new ModelIndex("PK_SUA78"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA78" } });
         }
     }
 }

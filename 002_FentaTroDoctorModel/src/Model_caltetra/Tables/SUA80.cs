@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("TOT_HABERE"){ SystemTypeId = 167, MaxLength = 7, IsNullable = true });
             // The unique key on NUM_LEG and FECHA_ALTA allows several rows per NUM_LEG, provided
             // each FECHA_ALTA differs; only one row per NUM_LEG may have a null FECHA_ALTA.
-            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "NUM_LEG", "FECHA_ALTA" } });
-            Indexes.Add(new ModelIndex("PK_SUA80"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUA80" } });
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_LEG", "FECHA_ALTA" } });
+            Indexes.Add(new ModelIndex("PK_SUA80"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA80" } });
         }
     }
 }

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             Columns.Add(new ModelColumn("NRO_ORDEN"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The non-unique index on ID_AUXILIAR supports the foreign key below and matches its
             // name.
-            Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "ID_AUXILIAR" } });
-            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.Type.Clustered, Columns = new List<string>{ "ID_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_AUXILIAR" } });
+            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUBAUXILIAR" } });
             // COD_SUBAUXILIAR is unique only within one ID_AUXILIAR, so the same code may repeat
             // under different parents.
-            Indexes.Add(new ModelIndex("SUBAUXILIAR_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.Type.Nonclustered, Columns = new List<string>{ "ID_AUXILIAR", "COD_SUBAUXILIAR" } });
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_AUXILIAR", "COD_SUBAUXILIAR" } });
             // Every ID_AUXILIAR must exist in table AUXILIAR, so AUXILIAR rows must exist before
             // rows here are inserted or repaired.
             ForeignKeys.Add(new ModelForeignKey("FK_SUB_AUXILIAR_SUBAUX"){ ReferencedTableName = "AUXILIAR", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_AUXILIAR", ReferencedColumnName = "ID_AUXILIAR" } } });

@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_TR",
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_TR",
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR"

@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA"
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR_REGLA"
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR"
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR",
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR",

@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE"
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR_REGLA_CLIENTE"
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR"
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR",

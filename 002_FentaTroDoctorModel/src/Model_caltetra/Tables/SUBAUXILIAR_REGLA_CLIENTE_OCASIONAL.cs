@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL"
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndex.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR_REGLA_CLIENTE_OCASIONAL"
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SUBAUXILIAR"
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndex.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL",

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Legacy.Doctor.Model;
-using FentaTro.Legacy.Doctor.Model.Constants;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {

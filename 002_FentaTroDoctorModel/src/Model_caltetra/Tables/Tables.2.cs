@@ -50,27 +50,27 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("USA_DEP") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 			// Index names such as IX_0 repeat across tables. They are distinguished only by the
 			// table they belong to, so comparisons must pair an index with its table.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_LEGAJO" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CENTRO", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CENTRO", "COD_LEGAJO" }) });
 			// IX_10 is declared between IX_1 and IX_2. The order of Indexes.Add calls follows a
 			// text sort of the names, not their numbers.
-			Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "NOMBRE" }) });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_DEP", "COD_LEGAJO" }) });
-			Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_GRUPO", "COD_LEGAJO" }) });
-			Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONVEN", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "NOMBRE" }) });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_DEP", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_GRUPO", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_4") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONVEN", "COD_LEGAJO" }) });
 			// Key order matters for an index comparison: T_HORARIO, then COD_HORARI, then
 			// COD_LEGAJO. Reordering the list describes a different index.
-			Indexes.Add(new ModelIndex("IX_5") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "T_HORARIO", "COD_HORARI", "COD_LEGAJO" }) });
-			Indexes.Add(new ModelIndex("IX_6") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "CONDICION", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_5") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "T_HORARIO", "COD_HORARI", "COD_LEGAJO" }) });
+			Indexes.Add(new ModelIndex("IX_6") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "CONDICION", "COD_LEGAJO" }) });
 			// COD_FICHAD (varchar 20, not nullable) must be unique on its own, independent of
 			// COD_LEGAJO.
-			Indexes.Add(new ModelIndex("IX_7") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_FICHAD" }) });
+			Indexes.Add(new ModelIndex("IX_7") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_FICHAD" }) });
 			// F_ING and F_EGR get non-unique datetime indexes. Both columns are nullable.
-			Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "F_ING" }) });
-			Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "F_EGR" }) });
+			Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "F_ING" }) });
+			Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "F_EGR" }) });
 			// The primary key is the only clustered index in the table. Every other index is
 			// declared NonClustered.
-			Indexes.Add(new ModelIndex("PK_REA02") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA02" }) });
+			Indexes.Add(new ModelIndex("PK_REA02") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA02" }) });
 		}
 	}
 
@@ -101,9 +101,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("TIEMPOEFEC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 			Columns.Add(new ModelColumn("UNIDAD_MIE") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 			Columns.Add(new ModelColumn("UNIDAD_MIN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONVEN" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CONVE" }) });
-			Indexes.Add(new ModelIndex("PK_REA03") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA03" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONVEN" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CONVE" }) });
+			Indexes.Add(new ModelIndex("PK_REA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA03" }) });
 		}
 	}
 
@@ -120,12 +120,12 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("T_HORARIO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_DEP" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_DEP" }) });
 			// A non-unique index over T_HORARIO then COD_HORARI, in that order, mirroring the
 			// leading columns of REA02.IX_5.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "T_HORARIO", "COD_HORARI" }) });
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_DEP" }) });
-			Indexes.Add(new ModelIndex("PK_REA04") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA04" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "T_HORARIO", "COD_HORARI" }) });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_DEP" }) });
+			Indexes.Add(new ModelIndex("PK_REA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA04" }) });
 		}
 	}
 
@@ -140,9 +140,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("DESC_CENTR") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA05") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CENTRO" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CENTR" }) });
-			Indexes.Add(new ModelIndex("PK_REA05") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA05" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CENTRO" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CENTR" }) });
+			Indexes.Add(new ModelIndex("PK_REA05") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA05" }) });
 		}
 	}
 
@@ -165,9 +165,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("GENERA_HS") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA06") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("JUSTIFICA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONCEP" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CONCE" }) });
-			Indexes.Add(new ModelIndex("PK_REA06") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA06" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_CONCEP" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_CONCE" }) });
+			Indexes.Add(new ModelIndex("PK_REA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA06" }) });
 		}
 	}
 
@@ -183,9 +183,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA07") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("MOTIVO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "FECHA_FERI" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "MOTIVO" }) });
-			Indexes.Add(new ModelIndex("PK_REA07") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA07" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "FECHA_FERI" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "MOTIVO" }) });
+			Indexes.Add(new ModelIndex("PK_REA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA07" }) });
 		}
 	}
 
@@ -209,9 +209,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("TOL_SALE1") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("TOL_SALE2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("TRABAJA_FE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_HORAR" }) });
-			Indexes.Add(new ModelIndex("PK_REA08") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA08" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_HORAR" }) });
+			Indexes.Add(new ModelIndex("PK_REA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA08" }) });
 		}
 	}
 
@@ -232,8 +232,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("HORA_SALE1") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("HORA_SALE2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "DIA_SEMANA" }) });
-			Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA09" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "DIA_SEMANA" }) });
+			Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA09" }) });
 		}
 	}
 
@@ -255,8 +255,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 			// The unique key includes N_REN_EX, which is declared nullable above, alongside the
 			// non-nullable COD_HORARI and DIA_SEMANA.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" }) });
-			Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA10" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" }) });
+			Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA10" }) });
 		}
 	}
 
@@ -280,9 +280,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("TOL_SALE1") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("TOL_SALE2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("TRABAJA_FE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_HORAR" }) });
-			Indexes.Add(new ModelIndex("PK_REA11") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA11" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_HORAR" }) });
+			Indexes.Add(new ModelIndex("PK_REA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA11" }) });
 		}
 	}
 
@@ -303,8 +303,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("HORA_SALE2") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "N_RENGLON" }) });
-			Indexes.Add(new ModelIndex("PK_REA12") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA12" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "N_RENGLON" }) });
+			Indexes.Add(new ModelIndex("PK_REA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA12" }) });
 		}
 	}
 
@@ -326,8 +326,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 			Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 			// Key order is COD_HORARI, N_RENGLON, N_REN_EX, parallel to REA10.IX_0.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "N_RENGLON", "N_REN_EX" }) });
-			Indexes.Add(new ModelIndex("PK_REA13") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA13" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_HORARI", "N_RENGLON", "N_REN_EX" }) });
+			Indexes.Add(new ModelIndex("PK_REA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA13" }) });
 		}
 	}
 
@@ -375,8 +375,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("ID_REA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// The only non-primary index is a unique index on FILLER, varchar(20) and nullable. It
 			// is declared exactly as the database is expected to hold it.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "FILLER" }) });
-			Indexes.Add(new ModelIndex("PK_REA14") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA14" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "FILLER" }) });
+			Indexes.Add(new ModelIndex("PK_REA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA14" }) });
 		}
 	}
 
@@ -391,9 +391,9 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 			Columns.Add(new ModelColumn("DESC_GRUPO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			Columns.Add(new ModelColumn("ID_REA15") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "COD_GRUPO" }) });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_GRUPO" }) });
-			Indexes.Add(new ModelIndex("PK_REA15") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA15" }) });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "COD_GRUPO" }) });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(new[] { "DESC_GRUPO" }) });
+			Indexes.Add(new ModelIndex("PK_REA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(new[] { "ID_REA15" }) });
 		}
 	}
 }

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
 
-using FentaTro.Doctor.Core.Client;
-using FentaTro.Doctor.Core.Parsing;
 
 namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 {
