@@ -79,8 +79,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables {
         public RENGLON_PEDIDO_WEB() : base("RENGLON_PEDIDO_WEB") {
             // In SQL Server a Numeric column reports 13 bytes of storage for a precision of 20 to
             // 28 digits. The 13 here is that byte count, not the precision itself.
-            Columns.Add(new ModelColumn("BONIFICACION_ARTICULO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 108, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("BONIFICACION_ARTICULO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
             Columns.Add(new ModelColumn("COD_STA11"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
             Columns.Add(new ModelColumn("ID_ENCABEZADO_PEDIDO_WEB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_MEDIDA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables {
             // A MaxLength of -1 is how SQL Server reports varchar(max), so this column has no
             // fixed length limit.
             Columns.Add(new ModelColumn("OBSERVACION"){SystemTypeId = 167, MaxLength = -1, IsNullable = true});
-            Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("PRECIO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             // Each line number may appear only once per ENCABEZADO_PEDIDO_WEB header. This is the
             // only unique rule besides the primary key.
             Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_ENCABEZADO_PEDIDO_WEB", "NUMERO_RENGLON"}});
@@ -156,20 +156,20 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables {
         public RESUMEN_TARJETA() : base("RESUMEN_TARJETA") {
             // SmallInt is two bytes, so BARRA holds values from -32768 to 32767.
             Columns.Add(new ModelColumn("BARRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
-            Columns.Add(new ModelColumn("COTIZACION"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZACION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             Columns.Add(new ModelColumn("FECHA_RESUMEN"){SystemTypeId = 61, MaxLength = 8, IsNullable = false});
             Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
             Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_SBA02"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             Columns.Add(new ModelColumn("ID_SBA22"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_ACREDITADO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_ARANCEL"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_DESCUENTO_PROMOCION"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_LIQUIDADO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_OTROS_GASTOS"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_RECARGO_FINANCIERO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_RECHAZADO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_REINTEGRO_PROMOCION"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_ACREDITADO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_ARANCEL"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_DESCUENTO_PROMOCION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_LIQUIDADO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_OTROS_GASTOS"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_RECARGO_FINANCIERO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_RECHAZADO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_REINTEGRO_PROMOCION"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             // These flag columns are VarChar of length 1 and nullable, unlike the NOT NULL Char(1)
             // flags on the RENGLON_MODELO tables, so an empty or missing value is allowed here.
             Columns.Add(new ModelColumn("INGRESADO_A_BANCOS"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
@@ -200,7 +200,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables {
             Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA_CONCEPTO_DESCUENTO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("IMP_DESCUENTO"){SystemTypeId = 108, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_DESCUENTO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             // Neither IX_0 nor IX_1 is unique and there is no unique pair, so the same concept may
             // be recorded more than once on one statement.
             Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_RESUMEN_TARJETA"}});

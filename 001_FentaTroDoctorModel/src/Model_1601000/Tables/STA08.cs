@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // SmallDateTime stores into 4 bytes in SQL Server, yet 8 is kept here as the expected
             // length. The checker compares lengths, so this value must stay as the tool reads it
             // from real databases.
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)58, MaxLength = (short)8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (byte)58, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
             Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
             Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = (byte)167, MaxLength = (short)12, IsNullable = false, });
             Columns.Add(new ModelColumn("ID_STA08") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false, });

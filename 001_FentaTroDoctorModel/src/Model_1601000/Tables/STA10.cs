@@ -29,8 +29,8 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(new ModelColumn("COSTO_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
             Columns.Add(new ModelColumn("COSTO_LO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true, });
             Columns.Add(new ModelColumn("EXP_SALDO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)58, MaxLength = (short)8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (byte)58, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true, });
             Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true, });
             Columns.Add(new ModelColumn("ID_STA10") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false, });
             Columns.Add(new ModelColumn("N_PARTIDA") { SystemTypeId = (byte)167, MaxLength = (short)25, IsNullable = false, });

@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // Columns are added in alphabetical order by name. Each entry pairs a SystemType
             // value, cast to int, with a MaxLength and an IsNullable flag. A single-character flag
             // uses TipoChar with MaxLength 1, so its fixed width is one character.
-            Columns.Add(new ModelColumn("ACCESO_COT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ACEPTA_COT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ACT_INT_MO"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ACTIVA_APR"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ACCESO_COT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ACEPTA_COT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ACT_INT_MO"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ACTIVA_APR"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             // Some one-character flags use TipoVarchar instead of TipoChar, for example AG_ART_FAC
             // here and ACCESO_COT above. These types count as different, so switching an entry
             // between them changes the layout the comparison expects even though both have
@@ -36,32 +36,32 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // smallint column.
             Columns.Add(new ModelColumn("ALI_IB_INT"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("ALI_IVA_IN"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
-            Columns.Add(new ModelColumn("ALTACLACLI"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ALTACLAPOT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ALTACLIENT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("ALTAPRECIO"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("APRUE_CANT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("APRUE_COND"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("APRUE_PREC"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("APRUEBA_PE"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ALTACLACLI"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ALTACLAPOT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ALTACLIENT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("ALTAPRECIO"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("APRUE_CANT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("APRUE_COND"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("APRUE_PREC"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("APRUEBA_PE"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             // For varchar columns MaxLength is the declared character limit. For example,
             // ASUN_MAIL takes up to 255 characters and CALLE below takes up to 40. Shortening one
             // of these in the model makes any longer column in the database show up as a
             // difference.
             Columns.Add(new ModelColumn("ASUN_MAIL"){SystemTypeId=(int)167, MaxLength=255, IsNullable=true});
-            Columns.Add(new ModelColumn("AUTEN_SMTP"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("AUTORIZ_CO"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("AUTEN_SMTP"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("AUTORIZ_CO"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             // Every TipoDate entry in this table has MaxLength 8. New date columns should use the
             // same value, so that they are compared the same way as the existing ones.
             Columns.Add(new ModelColumn("AVISO_DTE"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("BO_NUM"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("BO_NUM"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("BO_VERSION"){SystemTypeId=(int)167, MaxLength=3, IsNullable=true});
-            Columns.Add(new ModelColumn("CAJON_CF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CAJON_CF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CAL_A_FECH"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CAL_DEB_IN"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CAL_DEB_IN"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CALLE"){SystemTypeId=(int)167, MaxLength=40, IsNullable=true});
-            Columns.Add(new ModelColumn("CANCELA"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CCONTROL"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CANCELA"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CCONTROL"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CIERRE_FAC"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("CIERRE_REC"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
             // The CLAS_H_* columns (varchar of 6) are listed next to the CLASIF_* columns (char of
@@ -74,13 +74,13 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("CLAS_H_PED"){SystemTypeId=(int)167, MaxLength=6, IsNullable=true});
             Columns.Add(new ModelColumn("CLAS_H_REC"){SystemTypeId=(int)167, MaxLength=6, IsNullable=true});
             Columns.Add(new ModelColumn("CLAS_H_REM"){SystemTypeId=(int)167, MaxLength=6, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_COT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_CRE"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_DEB"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_FAC"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_PED"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_REC"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CLASIF_REM"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_COT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_CRE"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_DEB"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_FAC"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_PED"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_REC"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CLASIF_REM"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CLAVE_MAIL"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
             Columns.Add(new ModelColumn("CLI_INH_CO"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CLI_INH_FA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
@@ -88,13 +88,13 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("CLI_INH_RE"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             // The TipoVarbinary entries here all have MaxLength 8. This includes the COD_ACTIV1 to
             // COD_ACTIV4 series, POP3_PUERT, PROX_NDOC, PTO_SMTP, RES_SII and SUCURS_SII.
-            Columns.Add(new ModelColumn("COD_ACTIV1"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("COD_ACTIV2"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("COD_ACTIV3"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("COD_ACTIV4"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_ACTIV1"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_ACTIV2"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_ACTIV3"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_ACTIV4"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("COD_CLI_AU"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("COD_POSTAL"){SystemTypeId=(int)167, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("COD_POT_AU"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("COD_POT_AU"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("COND_POTEN"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("CONTR_CLAS"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CONVER_CLI"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
@@ -103,8 +103,8 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // MON_MI_IN and PORCE_INT below. Keep all four the same when changing one of them.
             Columns.Add(new ModelColumn("COTIZ"){SystemTypeId=(int)106, MaxLength=13, IsNullable=true});
             Columns.Add(new ModelColumn("CRE_FECHA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("CTA_CLI_OC"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("CTACTE_CF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("CTA_CLI_OC"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("CTACTE_CF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CTO_CLI_OC"){SystemTypeId=(int)167, MaxLength=10, IsNullable=true});
             Columns.Add(new ModelColumn("CTR_BONIF"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("CTR_CONVTA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
@@ -143,21 +143,21 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("DOMI_PISO"){SystemTypeId=(int)167, MaxLength=3, IsNullable=true});
             Columns.Add(new ModelColumn("DOMI_SECTO"){SystemTypeId=(int)167, MaxLength=5, IsNullable=true});
             Columns.Add(new ModelColumn("DOMI_TORRE"){SystemTypeId=(int)167, MaxLength=5, IsNullable=true});
-            Columns.Add(new ModelColumn("EDI_PER_DE"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("EDI_PER_IB"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("EDI_PER_DE"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("EDI_PER_IB"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("EDITA_PAN"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("EMAIL"){SystemTypeId=(int)167, MaxLength=80, IsNullable=true});
-            Columns.Add(new ModelColumn("EMI_COT_AP"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("EMITE_ALTA"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("EMITE_DE"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("EMI_COT_AP"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("EMITE_ALTA"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("EMITE_DE"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("ETAPA_DE"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("F_ALIC_IVA"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("F_C_IVA_FL"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("F_C_IVA_IN"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("F_IVA_PERC"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("FAC_FECHA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("FAC_SERV"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("FAC_STK"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("FAC_SERV"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("FAC_STK"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("FEC_EXC_DE"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("FEC_EXC_EX"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("FEC_INS_DE"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // the model would cause the real column to be reported as a difference.
             Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(int)167, MaxLength=20, IsNullable=true});
             Columns.Add(new ModelColumn("GIRO_ACTIV"){SystemTypeId=(int)167, MaxLength=80, IsNullable=true});
-            Columns.Add(new ModelColumn("GRABALOGCF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("GRABALOGCF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("IB_L"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             // ID_GVA16 is the only column here declared non-nullable, and it is the single column
             // of the primary key added below. The key and its column must agree: renaming this
@@ -178,11 +178,11 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("IDIOMA_CTE"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("II_D"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("II_L"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("IMP_FACCRE"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("IMP_FACCRE"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("INC_COMENT"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("INC_DEP_F9"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("INC_PRE_F9"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("INGESC_MAT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("INC_DEP_F9"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("INC_PRE_F9"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("INGESC_MAT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("INICIO_ACT"){SystemTypeId=(int)61, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("IVA_D"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("IVA_L"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
@@ -193,9 +193,9 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("LON_GRUP_C"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("LONG_FAM_C"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("LONG_IND_C"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
-            Columns.Add(new ModelColumn("MANT_COT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("MANT_COT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("MANT_D_ADI"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("MANT_PED"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("MANT_PED"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("MOD_REC_FC"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("MODO_SHOP"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("MON_C_INT"){SystemTypeId=(int)167, MaxLength=3, IsNullable=true});
@@ -206,17 +206,17 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("NRO_PLANTA"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("NRO_PUERTA"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("NRO_REC_AU"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("NRO_REM_AU"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("NUM_PREIMP"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("NRO_REM_AU"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("NUM_PREIMP"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("ORI_MAIL"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
-            Columns.Add(new ModelColumn("PAGO_CF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("PARTI_NEG"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("PDF_API"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("PED_APR_CO"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("PED_AUT_CO"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("PAGO_CF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("PARTI_NEG"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("PDF_API"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("PED_APR_CO"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("PED_AUT_CO"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("PED_FECHA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("POP3_CLAVE"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
-            Columns.Add(new ModelColumn("POP3_PUERT"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("POP3_PUERT"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("POP3_SERV"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
             Columns.Add(new ModelColumn("POP3_USU"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
             Columns.Add(new ModelColumn("PORCE_INT"){SystemTypeId=(int)106, MaxLength=13, IsNullable=true});
@@ -227,19 +227,19 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             // PROVINCIA, PROV_OCASI, PROV_POTEN and ZONA_POTEN are each varchar of 2, so a code
             // longer than two characters does not fit any of them.
             Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId=(int)167, MaxLength=2, IsNullable=true});
-            Columns.Add(new ModelColumn("PROX_NDOC"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("PTO_SMTP"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("PROX_NDOC"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("PTO_SMTP"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("RAZON_SOCI"){SystemTypeId=(int)167, MaxLength=50, IsNullable=true});
             Columns.Add(new ModelColumn("REC_FECHA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("REF_REM"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("REIMPRIME"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("REIMPRIME"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("REM_FECHA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("REMITO_CF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("REMITO_CF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("RES_DEP_RE"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("RES_PRE_RE"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("RES_PRE_SE"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("RES_SII"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("RESP_COTIZ"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("RES_SII"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("RESP_COTIZ"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("RG1817"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("S_COD_IB"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("S_COD_IB3"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
@@ -252,7 +252,7 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("S_COD_SIVA"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("SEC_CAJON"){SystemTypeId=(int)167, MaxLength=255, IsNullable=true});
             Columns.Add(new ModelColumn("SELEC_COMP"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("SENIA"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("SENIA"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("SERV_MESF"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("SERV_PREST"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("SERV_SMTP"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
@@ -261,9 +261,9 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("SIGLAS_IVA"){SystemTypeId=(int)167, MaxLength=8, IsNullable=true});
             Columns.Add(new ModelColumn("SOBRE_II"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("SOBRE_IVA"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("SSL_SMTP"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("STOCK_NEGA"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("SUCURS_SII"){SystemTypeId=(int)165, MaxLength=8, IsNullable=true});
+            Columns.Add(new ModelColumn("SSL_SMTP"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("STOCK_NEGA"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("SUCURS_SII"){SystemTypeId=(int)62, MaxLength=8, IsNullable=true});
             // T_ASIE_INT is varchar of 2 and T_COMP_INT is varchar of 3. They sit next to each
             // other but have different lengths, so they are not interchangeable.
             Columns.Add(new ModelColumn("T_ASIE_INT"){SystemTypeId=(int)167, MaxLength=2, IsNullable=true});
@@ -275,12 +275,12 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
             Columns.Add(new ModelColumn("TELEFONO_2"){SystemTypeId=(int)167, MaxLength=20, IsNullable=true});
             Columns.Add(new ModelColumn("TIP_DOC_DE"){SystemTypeId=(int)52, MaxLength=2, IsNullable=true});
             Columns.Add(new ModelColumn("TIPO_DIR"){SystemTypeId=(int)167, MaxLength=2, IsNullable=true});
-            Columns.Add(new ModelColumn("USA_CLASIF"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("USA_COT"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("USA_PLAN"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("USA_CLASIF"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("USA_COT"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("USA_PLAN"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("USU_MAIL"){SystemTypeId=(int)167, MaxLength=120, IsNullable=true});
             Columns.Add(new ModelColumn("VALIDA_PED"){SystemTypeId=(int)167, MaxLength=1, IsNullable=true});
-            Columns.Add(new ModelColumn("VERCOMBESC"){SystemTypeId=(int)175, MaxLength=1, IsNullable=true});
+            Columns.Add(new ModelColumn("VERCOMBESC"){SystemTypeId=(int)104, MaxLength=1, IsNullable=true});
             Columns.Add(new ModelColumn("ZONA_POTEN"){SystemTypeId=(int)167, MaxLength=2, IsNullable=true});
 
             // This is the only index in the model: a unique B-tree primary key over ID_GVA16
