@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Core;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables

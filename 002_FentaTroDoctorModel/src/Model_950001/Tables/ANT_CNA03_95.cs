@@ -28,13 +28,13 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
 			// At most one row per entry number. Existing duplicate N_ASIENTO values would stop
 			// this index from being built.
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO",}});
 			// Column order matters: lookups by date, then by entry number within a date.
-			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO",}});
-			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL",}});
+			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO",}});
+			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL",}});
 			// The clustered key is the int identity column, not N_ASIENTO, so the row order
 			// follows ID_ANT_CNA03_95.
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA03_95"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA03_95",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA03_95"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA03_95",}});
         }
     }
 }

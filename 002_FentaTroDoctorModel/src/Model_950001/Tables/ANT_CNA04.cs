@@ -15,10 +15,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn(@"NOM_AGRUPA"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
 
 
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"COD_AGRUPA",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_AGRUPA",}});
 			// This index is not unique, so two codes may share the same name.
-			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"NOM_AGRUPA",}});
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA04"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA04",}});
+			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"NOM_AGRUPA",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA04"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA04",}});
         }
     }
 }

@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn(@"VAL_CIERRE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 
 
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"TIPO_COTIZ",}});
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA05"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA05",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"TIPO_COTIZ",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA05"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA05",}});
         }
     }
 }

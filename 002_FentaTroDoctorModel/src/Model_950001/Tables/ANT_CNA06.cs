@@ -45,13 +45,13 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
 			// Two accounts must never share COD_CTA. Duplicates in the live table would block this
 			// index.
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"COD_CTA",}});
-			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"DESCRIPCIO",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_CTA",}});
+			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"DESCRIPCIO",}});
 			// COD_JER is unique independently of COD_CTA, so each code needs its own uniqueness
 			// check.
-			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"COD_JER",}});
-			Indexes.Add(new ModelIndex(@"IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"COD_AGRUPA",}});
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA06"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA06",}});
+			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_JER",}});
+			Indexes.Add(new ModelIndex(@"IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_AGRUPA",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA06",}});
         }
     }
 }

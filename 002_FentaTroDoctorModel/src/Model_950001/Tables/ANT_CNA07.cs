@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn(@"ULTIMA_FEC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
 
 
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA07"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA07",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA07"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA07",}});
         }
     }
 }

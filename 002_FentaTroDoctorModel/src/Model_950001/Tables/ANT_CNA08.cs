@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
 			// Column order is type, then year, then month. The index rejects a second row with the
 			// same combination.
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"T_INDICE","ANIO_IND","MES_IND",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"T_INDICE","ANIO_IND","MES_IND",}});
 			// Lookups by period across all index types, without uniqueness.
-			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"ANIO_IND","MES_IND",}});
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA08"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA08",}});
+			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"ANIO_IND","MES_IND",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA08"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA08",}});
         }
     }
 }

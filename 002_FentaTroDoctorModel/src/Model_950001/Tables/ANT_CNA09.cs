@@ -21,14 +21,14 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn(@"UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 
 
-			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO","COD_CTA",}});
-			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"COD_CTA",}});
+			Indexes.Add(new ModelIndex(@"IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO","COD_CTA",}});
+			Indexes.Add(new ModelIndex(@"IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_CTA",}});
 			// The same line number may not occur twice within one entry. Because every column in
 			// this key is nullable, several rows with nulls can still collide on uniqueness.
-			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.Nonclustered, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO","RENGLON",}});
+			Indexes.Add(new ModelIndex(@"IX_2"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO","RENGLON",}});
 			// Clustered on the int identity, so line order on disk does not follow N_ASIENTO or
 			// RENGLON.
-			Indexes.Add(new ModelIndex(@"PK_ANT_CNA09"){IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA09",}});
+			Indexes.Add(new ModelIndex(@"PK_ANT_CNA09"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ANT_CNA09",}});
         }
     }
 }

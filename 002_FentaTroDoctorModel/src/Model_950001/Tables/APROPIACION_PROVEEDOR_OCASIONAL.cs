@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using FentaTro.Doctor.Utils;
 
     /// <summary>
     /// Expected shape of APROPIACION_PROVEEDOR_OCASIONAL, checked against a live database; every

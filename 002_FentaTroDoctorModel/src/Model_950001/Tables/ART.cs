@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using FentaTro.Doctor.Utils;
 
     /// <summary>
     /// Expected shape of the ART table: work-risk insurers with address, contact and commission

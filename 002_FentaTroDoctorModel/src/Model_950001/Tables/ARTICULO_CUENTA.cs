@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using FentaTro.Doctor.Utils;
 
     /// <summary>
     /// Expected shape of ARTICULO_CUENTA, which links an item code to an account for each

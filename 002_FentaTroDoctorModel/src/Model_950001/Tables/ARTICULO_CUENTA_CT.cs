@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using FentaTro.Doctor.Utils;
 
     /// <summary>
     /// Expected shape of ARTICULO_CUENTA_CT, the per-branch counterpart of ARTICULO_CUENTA keyed by

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using FentaTro.Doctor.Utils;
 
     /// <summary>
     /// Expected shape of ASIENTO_AF: the lines of a fixed-asset journal entry, each tied to one

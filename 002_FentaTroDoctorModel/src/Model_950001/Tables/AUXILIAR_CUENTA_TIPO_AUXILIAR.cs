@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Abstract;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -28,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Indexes.Add(new ModelIndex("AUXILIAR_CUENTA_TIPO_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -38,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // CUENTA_TIPO_AUXILIAR below. It is kept as listed so the index compares equal.
             Indexes.Add(new ModelIndex("AUXILIAR_CUENTA_TIPO_AUXILIAR2_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR",
@@ -50,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // auxiliary.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_CUENTA_TIPO_AUXILI")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) CalleDex.Unique,
+                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR",

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Abstract;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -37,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // per employee and type. A second row for the same pair is rejected by the database.
             Indexes.Add(new ModelIndex("AUXILIAR_HABITUAL_LEGAJO_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO",
@@ -48,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // would report the live index as unexpected.
             Indexes.Add(new ModelIndex("LEG_AUX_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO"
@@ -56,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_AUX_REGLA_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_REGLA_APROPIACION"
@@ -64,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_TIPOAUX_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR"
@@ -72,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("PK_AUXILIAR_HABITUAL_LEGAJO")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) CalleDex.Unique,
+                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_HABITUAL_LEGAJO"

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Abstract;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -28,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_CT_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_ARTICULO_CT"
@@ -36,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -47,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // aligned with each other.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_ARTICULO_CT",
@@ -57,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // The surrogate identifier alone is the primary key.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO_CT")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) CalleDex.Unique,
+                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_ARTICULO_CT"

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Abstract;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -26,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_IV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_IV"
@@ -37,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // the database.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_IV")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_IV",
@@ -47,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // A separate single-column index on ID_AUXILIAR backs the foreign key to AUXILIAR.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_IV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -56,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // The surrogate identifier alone is the primary key.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_IV")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) CalleDex.Unique,
+                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_IV"

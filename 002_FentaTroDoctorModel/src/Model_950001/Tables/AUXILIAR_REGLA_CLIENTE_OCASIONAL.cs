@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Abstract;
-using FentaTro.Doctor.Model.Enum;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -28,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_OCASIONAL"
@@ -36,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -46,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // written, so changing it alone would report a mismatch against the database.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_OCASIONAL_UK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) CalleDex.Clustered,
+                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR",
@@ -57,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // identifier alone.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_OCAS")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) CalleDex.Unique,
+                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Builders.Model;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {

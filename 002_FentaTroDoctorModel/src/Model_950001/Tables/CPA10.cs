@@ -250,7 +250,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // clustered type and the column list are all part of the comparison, so renaming the
             // constraint in the database or making it nonclustered counts as a difference. The
             // column in this list must be one of the columns added above.
-            Indexes.Add(new ModelIndex("PK_CPA10") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_CPA10" } });
+            Indexes.Add(new ModelIndex("PK_CPA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA10" } });
         }
     }
 }

@@ -1,5 +1,3 @@
-using FentaTro.Doctor.Model.Model;
-using FentaTro.SqlDoctor.Framework.Model;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {

@@ -165,43 +165,43 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // All indexes except PK_GVA12 are nonclustered and non-unique unless stated otherwise.
             // The order of names in each Columns list is the index key order. Reordering them
             // describes a different index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CLIENT", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "FECHA_EMIS", "HORA_COMP" } });
-            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "LOTE", "NRO_SUCURS" } });
-            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "ID_CFISCAL", "NUMERO_Z" } });
-            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "ID_TURNO", "COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "ID_TURNOX", "COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_14") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "FECHA_ANU", "HORA_ANU" } });
-            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CLASIF" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLIENT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_EMIS", "HORA_COMP" } });
+            Indexes.Add(new ModelIndex("IX_10") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "LOTE", "NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_11") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CFISCAL", "NUMERO_Z" } });
+            Indexes.Add(new ModelIndex("IX_12") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TURNO", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_13") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TURNOX", "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_14") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_ANU", "HORA_ANU" } });
+            Indexes.Add(new ModelIndex("IX_15") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLASIF" } });
             // IX_16, IX_17 and IX_8 all start with COD_CAJA + ID_CIERRE but continue with
             // different columns and in a different order. They are distinct indexes, not
             // duplicates.
-            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "TICKET", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "AFEC_CIERR", "ESTADO", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_18") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "T_DOC_DTE" } });
-            Indexes.Add(new ModelIndex("IX_19") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "NCOMP_IN_V" } });
+            Indexes.Add(new ModelIndex("IX_16") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "TICKET", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_17") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "AFEC_CIERR", "ESTADO", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_18") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_DOC_DTE" } });
+            Indexes.Add(new ModelIndex("IX_19") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NCOMP_IN_V" } });
             // IX_2 is the only unique index besides the primary key. It makes the pair T_COMP +
             // N_COMP unique per row. T_COMP is NOT NULL, but N_COMP is nullable. Under SQL Server
             // unique-index rules, two rows with the same T_COMP and a NULL N_COMP count as
             // duplicates.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_20") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CAJA" } });
-            Indexes.Add(new ModelIndex("IX_21") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "ID_PUESTO_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_20") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CAJA" } });
+            Indexes.Add(new ModelIndex("IX_21") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PUESTO_CAJA" } });
             // IX_22 begins with the same T_COMP + N_COMP pair as IX_2 but carries four more key
             // columns and is not unique. It does not take the place of IX_2.
-            Indexes.Add(new ModelIndex("IX_22") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "T_COMP", "N_COMP", "PORC_BONIF", "DESC_PANT", "REC_PANT", "COTIZ" } });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_VENDED" } });
-            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "FECHA_EMIS", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "TCOMP_IN_V", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "TIPO_VEND" } });
-            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_VENDED", "TIPO_VEND" } });
-            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "ESTADO", "AFEC_CIERR" } });
-            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonclusteredIndex, Columns = new List<string> { "COD_CLIENT", "T_COMP", "FECHA_EMIS" } });
+            Indexes.Add(new ModelIndex("IX_22") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "PORC_BONIF", "DESC_PANT", "REC_PANT", "COTIZ" } });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_VENDED" } });
+            Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_EMIS", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TCOMP_IN_V", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_VEND" } });
+            Indexes.Add(new ModelIndex("IX_7") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_VENDED", "TIPO_VEND" } });
+            Indexes.Add(new ModelIndex("IX_8") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CAJA", "ID_CIERRE", "ESTADO", "AFEC_CIERR" } });
+            Indexes.Add(new ModelIndex("IX_9") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLIENT", "T_COMP", "FECHA_EMIS" } });
             // The clustered primary key is on the single int surrogate ID_GVA12, which is declared
             // NOT NULL in the column list. The unique business key T_COMP + N_COMP is kept as a
             // separate nonclustered index, IX_2. The key column names must match column names
             // declared above exactly, because the model refers to columns by string only.
-            Indexes.Add(new ModelIndex("PK_GVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string> { "ID_GVA12" } });
+            Indexes.Add(new ModelIndex("PK_GVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA12" } });
             // The foreign key pairs ID_ASIENTO_MODELO_GV with the column of the same name in
             // ASIENTO_MODELO_GV. Both sides are listed by name, so renaming either column here
             // without renaming the other leaves the model inconsistent. The local column is

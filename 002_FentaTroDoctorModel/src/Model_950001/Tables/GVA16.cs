@@ -277,7 +277,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // covers only ID_GVA16. A database with the same key under a different constraint
             // name, or declared as a nonclustered primary key, will be reported as different. The
             // single entry in the column list must match a column name declared above.
-            Indexes.Add(new ModelIndex("PK_GVA16") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypes.Clustered, Columns = new List<string> { "ID_GVA16" } });
+            Indexes.Add(new ModelIndex("PK_GVA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA16" } });
         }
     }
 }

@@ -109,19 +109,14 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("TRANSPORTE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("UNIDAD_VEN") {SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("VENDEDOR") {SystemTypeId = 167, MaxLength = 1, IsNullable = true });
-            // IndexType follows sys.indexes: 1 is clustered, 2 is nonclustered. Each index name is
-            // used later as a dictionary key, so it must be added before its columns are filled.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "COD_PERFIL" });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2 });
+            // IndexType follows sys.indexes: 1 is clustered, 2 is nonclustered.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" } });
             // Non-unique lookup by description; duplicate descriptions are allowed.
-            Indexes["IX_1"].Columns.AddRange(new List<string>() { "DESCRIPCIO" });
-            Indexes.Add(new ModelIndex("PK_GVA30") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA30"].Columns.AddRange(new List<string>() { "ID_GVA30" });
+            Indexes.Add(new ModelIndex("PK_GVA30") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA30" } });
             // The referenced table and column names must match the live constraint exactly,
             // including the "_GV" suffix, which the constraint name itself does not carry.
-            ForeignKeys.Add(new ModelForeignKey("FK_GVA30_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO_GV"});
-            ForeignKeys["FK_GVA30_ASIENTO_MODELO"].Columns.AddRange(new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_GVA30_ASIENTO_MODELO") { ReferencedTableName = "ASIENTO_MODELO_GV", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_MODELO_GV", ReferencedColumnName = "ID_ASIENTO_MODELO_GV" } }});
             
         }
     }

@@ -15,12 +15,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("ID_GVA32") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("RENG_TEXTO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             Columns.Add(new ModelColumn("TEXTO") {SystemTypeId = 167, MaxLength = 50, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_TEXTO", "RENG_TEXTO" } });
             // The key order is code first, then line, so the lines of one text sort together.
             // RENG_TEXTO is nullable, so SQL Server allows only one null line per code.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "COD_TEXTO", "RENG_TEXTO" });
-            Indexes.Add(new ModelIndex("PK_GVA32") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA32"].Columns.AddRange(new List<string>() { "ID_GVA32" });
+            Indexes.Add(new ModelIndex("PK_GVA32") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA32" } });
             
         }
     }

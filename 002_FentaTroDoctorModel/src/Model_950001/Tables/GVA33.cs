@@ -19,12 +19,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // compare like types.
             Columns.Add(new ModelColumn("TALONARIO") {SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             Columns.Add(new ModelColumn("TEXTO") {SystemTypeId = 167, MaxLength = 50, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TALONARIO", "N_COTIZ", "RENG_TEXTO" } });
             // The column order here must match the live index exactly, since it determines the key
             // order; a reordered index would count as a difference.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TALONARIO", "N_COTIZ", "RENG_TEXTO" });
-            Indexes.Add(new ModelIndex("PK_GVA33") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA33"].Columns.AddRange(new List<string>() { "ID_GVA33" });
+            Indexes.Add(new ModelIndex("PK_GVA33") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA33" } });
             
         }
     }

@@ -19,13 +19,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("PEDI_AUTO") {SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("PERMITE_IM") {SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TIPO", "COD_CLASIF" } });
             // Type comes first, so every code is unique within its type rather than globally.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TIPO", "COD_CLASIF" });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2 });
-            Indexes["IX_1"].Columns.AddRange(new List<string>() { "DESCRIPCIO" });
-            Indexes.Add(new ModelIndex("PK_GVA34") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA34"].Columns.AddRange(new List<string>() { "ID_GVA34" });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA34") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA34" } });
             
         }
     }

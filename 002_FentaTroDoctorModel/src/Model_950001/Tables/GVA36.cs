@@ -14,14 +14,11 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             Columns.Add(new ModelColumn("ID_GVA36") {SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("USUARIO") {SystemTypeId = 167, MaxLength = 20, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERFIL", "USUARIO" } });
             // Two unique indexes on the same pair in opposite orders serve lookups from either
             // side; either one alone already forbids duplicate pairs.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "COD_PERFIL", "USUARIO" });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
-            Indexes["IX_1"].Columns.AddRange(new List<string>() { "USUARIO", "COD_PERFIL" });
-            Indexes.Add(new ModelIndex("PK_GVA36") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA36"].Columns.AddRange(new List<string>() { "ID_GVA36" });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "USUARIO", "COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_GVA36") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA36" } });
             
         }
     }

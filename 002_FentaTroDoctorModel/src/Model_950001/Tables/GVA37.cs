@@ -22,16 +22,13 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("NRO_PEDIDO") {SystemTypeId = 167, MaxLength = 13, IsNullable = false });
             Columns.Add(new ModelColumn("TALON_COT") {SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             Columns.Add(new ModelColumn("TALON_PED") {SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TALON_COT", "N_COTIZ", "N_RENG_COT", "TALON_PED", "NRO_PEDIDO", "N_RENG_PED" } });
             // All six columns form the uniqueness rule: the same quote line may map to several
             // orders or order lines, but never to the same one twice.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TALON_COT", "N_COTIZ", "N_RENG_COT", "TALON_PED", "NRO_PEDIDO", "N_RENG_PED" });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TALON_PED", "NRO_PEDIDO", "N_RENG_PED" } });
             // Non-unique reverse lookup from an order line back to its quotes; several quote lines
             // can feed one order line.
-            Indexes["IX_1"].Columns.AddRange(new List<string>() { "TALON_PED", "NRO_PEDIDO", "N_RENG_PED" });
-            Indexes.Add(new ModelIndex("PK_GVA37") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA37"].Columns.AddRange(new List<string>() { "ID_GVA37" });
+            Indexes.Add(new ModelIndex("PK_GVA37") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA37" } });
             
         }
     }

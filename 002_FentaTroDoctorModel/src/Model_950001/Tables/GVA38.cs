@@ -57,12 +57,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_DOC") {SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("WEB") {SystemTypeId = 167, MaxLength = 60, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2 });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TALONARIO", "T_COMP", "N_COMP" } });
             // N_COMP is nullable while part of the unique index, so each book and voucher type
             // pair allows a single row without a number.
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TALONARIO", "T_COMP", "N_COMP" });
-            Indexes.Add(new ModelIndex("PK_GVA38") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA38"].Columns.AddRange(new List<string>() { "ID_GVA38" });
+            Indexes.Add(new ModelIndex("PK_GVA38") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA38" } });
             
         }
     }

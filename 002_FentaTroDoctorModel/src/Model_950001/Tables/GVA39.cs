@@ -19,10 +19,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("TALONARIO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // Unlike most IX_0 indexes this one is not unique, so one quote line can carry several
             // description rows, and every key column is nullable.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2 });
-            Indexes["IX_0"].Columns.AddRange(new List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" });
-            Indexes.Add(new ModelIndex("PK_GVA39") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA39"].Columns.AddRange(new List<string>() { "ID_GVA39" });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false,  IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_GVA39") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA39" } });
             
         }
     }

@@ -36,8 +36,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("UNIDAD_MED") {SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // With only the surrogate key indexed, nothing in the schema stops several settings
             // rows from existing.
-            Indexes.Add(new ModelIndex("PK_GVA40") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1 });
-            Indexes["PK_GVA40"].Columns.AddRange(new List<string>() { "ID_GVA40" });
+            Indexes.Add(new ModelIndex("PK_GVA40") { IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_GVA40" } });
             
         }
     }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using FentaTro.Common;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {

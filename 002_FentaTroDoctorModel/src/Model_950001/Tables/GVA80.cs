@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Model.Model;
-using Model.Utils;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {

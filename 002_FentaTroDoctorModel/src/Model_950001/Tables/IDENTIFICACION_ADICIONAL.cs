@@ -10,14 +10,14 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
     {
         public IDENTIFICACION_ADICIONAL() : base("IDENTIFICACION_ADICIONAL")
         {
-            Columns.Add(new ModelColumn("DESC_IDENTIFICACION_ADICIONAL", 167, 40, false));
-            Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL", 56, 4, false));
-            Columns.Add(new ModelColumn("NRO_IDENTIFICACION_ADICIONAL", 56, 4, false));
-            Columns.Add(new ModelColumn("OBSERVACIONES", 167, 1000, true));
+            Columns.Add(new ModelColumn("DESC_IDENTIFICACION_ADICIONAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_IDENTIFICACION_ADICIONAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             // Unique on NRO_IDENTIFICACION_ADICIONAL, so two catalogue entries can never share a
             // number.
-            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK", true, false, ModelIndex.IndexTypes.NonClustered, new List<string>() { "NRO_IDENTIFICACION_ADICIONAL" }));
-            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL", true, true, ModelIndex.IndexTypes.Clustered, new List<string>() { "ID_IDENTIFICACION_ADICIONAL" }));
+            Indexes.Add(new ModelIndex("IDENTIFICACION_ADICIONAL_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_IDENTIFICACION_ADICIONAL" } });
+            Indexes.Add(new ModelIndex("PK_IDENTIFICACION_ADICIONAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_IDENTIFICACION_ADICIONAL" } });
         }
     }
 }

@@ -9,23 +9,23 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
     {
         public INGRESO_EGRESO() : base("INGRESO_EGRESO")
         {
-            Columns.Add(new ModelColumn("AFECTA_ANTIGUEDAD", 175, 1, false));
-            Columns.Add(new ModelColumn("CARACTER_SERVICIOS", 167, 30, true));
+            Columns.Add(new ModelColumn("AFECTA_ANTIGUEDAD") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("CARACTER_SERVICIOS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // A null FECHA_EGRESO marks a period that is still open.
-            Columns.Add(new ModelColumn("FECHA_EGRESO", 61, 8, true));
-            Columns.Add(new ModelColumn("FECHA_INGRESO", 61, 8, false));
-            Columns.Add(new ModelColumn("FECHA_TELEGRAMA", 61, 8, true));
-            Columns.Add(new ModelColumn("ID_LEGAJO", 56, 4, false));
+            Columns.Add(new ModelColumn("FECHA_EGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_TELEGRAMA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Nullable because a leaving reason only exists once the employee has left.
-            Columns.Add(new ModelColumn("ID_MOTIVO_EGRESO", 56, 4, true));
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_ENG_EGR_FK", false, false, ModelIndex.IndexTypes.NonClustered, new List<string>() { "ID_LEGAJO" }));
-            Indexes.Add(new ModelIndex("MOTIVO_EGR_ING_EGR_FK", false, false, ModelIndex.IndexTypes.NonClustered, new List<string>() { "ID_MOTIVO_EGRESO" }));
+            Columns.Add(new ModelColumn("ID_MOTIVO_EGRESO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_ENG_EGR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("MOTIVO_EGR_ING_EGR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MOTIVO_EGRESO" } });
             // Keyed by employee and hire date, so one employee may have several periods but never
             // two starting on the same day.
-            Indexes.Add(new ModelIndex("PK_INGRESO_EGRESO", true, true, ModelIndex.IndexTypes.Clustered, new List<string>() { "ID_LEGAJO", "FECHA_INGRESO" }));
+            Indexes.Add(new ModelIndex("PK_INGRESO_EGRESO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO", "FECHA_INGRESO" } });
             // References LEGAJO_RESU, not a table named LEGAJO.
-            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_LEGAJO_RESU_ENG_EGR_LEGAJO_RESU", "LEGAJO_RESU", new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } }));
-            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_MOTIVO_EGR_ING_EGR_MOTIVO_EGRESO", "MOTIVO_EGRESO", new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MOTIVO_EGRESO", ReferencedColumnName = "ID_MOTIVO_EGRESO" } }));
+            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_LEGAJO_RESU_ENG_EGR_LEGAJO_RESU") { ReferencedTableName = "LEGAJO_RESU", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+            ForeignKeys.Add(new ModelForeignKey("FK_INGRESO_EGRESO_MOTIVO_EGR_ING_EGR_MOTIVO_EGRESO") { ReferencedTableName = "MOTIVO_EGRESO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MOTIVO_EGRESO", ReferencedColumnName = "ID_MOTIVO_EGRESO" } } });
         }
     }
 }

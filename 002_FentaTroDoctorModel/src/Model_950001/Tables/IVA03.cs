@@ -31,9 +31,9 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // IX_0 and IX_1 are plain unique nonclustered indexes, while only PK_IVA03 is
             // clustered.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "T_COMP" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_IVA03" } });
-            Indexes.Add(new ModelIndex("PK_IVA03") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA03" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "T_COMP" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_IVA03" } });
+            Indexes.Add(new ModelIndex("PK_IVA03") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA03" } });
         }
     }
 }

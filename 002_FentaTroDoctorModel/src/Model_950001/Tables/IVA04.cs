@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // Because the index is unique, a duplicate province code in a live database would
             // violate the model.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_PROVIN" } });
-            Indexes.Add(new ModelIndex("PK_IVA04") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA04" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PROVIN" } });
+            Indexes.Add(new ModelIndex("PK_IVA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA04" } });
         }
     }
 }

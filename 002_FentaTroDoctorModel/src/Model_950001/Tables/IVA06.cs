@@ -46,9 +46,9 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // Uniqueness on COD_REP allows only one row per report code. IVA10 and IVA11 then hold
             // several rows per code.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_REP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_REP" } });
             // The clustered primary key is on the int ID_IVA06.
-            Indexes.Add(new ModelIndex("PK_IVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA06" } });
+            Indexes.Add(new ModelIndex("PK_IVA06") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA06" } });
         }
     }
 }

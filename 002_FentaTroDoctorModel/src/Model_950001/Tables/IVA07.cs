@@ -26,11 +26,11 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // IX_0 and IX_1 both lead with MOD_ING_CO but are not unique. As a result, several
             // rows may share a module with the same N_T or SECUEN_CAM.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "MOD_ING_CO", "N_T" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "MOD_ING_CO", "SECUEN_CAM" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "MOD_ING_CO", "N_T" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "MOD_ING_CO", "SECUEN_CAM" } });
             // The primary key is clustered on ID_IVA07, which is the only column the model
             // requires.
-            Indexes.Add(new ModelIndex("PK_IVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA07" } });
+            Indexes.Add(new ModelIndex("PK_IVA07") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA07" } });
         }
     }
 }

@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("TIPO_T") { SystemTypeId=167, MaxLength=2, IsNullable=true} );
 
             // Unique on N_T alone, so no two rows may share a number.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "N_T" } });
-            Indexes.Add(new ModelIndex("PK_IVA08") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA08" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "N_T" } });
+            Indexes.Add(new ModelIndex("PK_IVA08") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA08" } });
         }
     }
 }

@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // The pair order is COD_TYP then N_ARROBA. Swapping the order describes a different
             // index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_TYP", "N_ARROBA" } });
-            Indexes.Add(new ModelIndex("PK_IVA09") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA09" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_TYP", "N_ARROBA" } });
+            Indexes.Add(new ModelIndex("PK_IVA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA09" } });
         }
     }
 }

@@ -24,8 +24,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // The unique key is COD_REP plus N_COLUMNA, which allows several column rows per
             // report but no repeated column number within one report.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_REP", "N_COLUMNA" } });
-            Indexes.Add(new ModelIndex("PK_IVA10") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA10" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_REP", "N_COLUMNA" } });
+            Indexes.Add(new ModelIndex("PK_IVA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA10" } });
         }
     }
 }

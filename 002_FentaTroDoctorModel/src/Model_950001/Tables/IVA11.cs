@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId=167, MaxLength=60, IsNullable=true} );
 
             // N_RESULTAD is nullable even though it is part of the unique index IX_0.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_REP", "N_RESULTAD" } });
-            Indexes.Add(new ModelIndex("PK_IVA11") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA11" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_REP", "N_RESULTAD" } });
+            Indexes.Add(new ModelIndex("PK_IVA11") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA11" } });
         }
     }
 }

@@ -37,10 +37,10 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // Because the index is unique on COD_TYP alone, a second row with the same type code
             // would not match the model.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeIndex, Columns = new System.Collections.Generic.List<string> { "COD_TYP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_TYP" } });
             // The primary key is clustered on the int ID_IVA12, as in every other table in this
             // set.
-            Indexes.Add(new ModelIndex("PK_IVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeClustered, Columns = new System.Collections.Generic.List<string> { "ID_IVA12" } });
+            Indexes.Add(new ModelIndex("PK_IVA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_IVA12" } });
         }
     }
 }

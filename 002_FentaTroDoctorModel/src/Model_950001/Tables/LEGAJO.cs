@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess;
-using FentaTro.Endpoint;
 
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
@@ -20,71 +18,71 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 		{
 			// MaxLength values are sizes in bytes for the stored type. CHAR sizes are the declared
 			// length (20 here), and fixed-size types carry their storage width.
-			this.Columns.Add(new ModelColumn("APELLIDO") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = false });
-			this.Columns.Add(new ModelColumn("APELLIDO_CONYUGE") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("APELLIDO_MATERNO") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("BLOQUE") {SystemTypeId = ModelDataType.CHAR, MaxLength =  5, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CALLE") {SystemTypeId = ModelDataType.CHAR, MaxLength =  30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CODIGO_POSTAL") {SystemTypeId = ModelDataType.CHAR, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("APELLIDO") {SystemTypeId = 167, MaxLength =  20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("APELLIDO_CONYUGE") {SystemTypeId = 167, MaxLength =  20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("APELLIDO_MATERNO") {SystemTypeId = 167, MaxLength =  20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("BLOQUE") {SystemTypeId = 167, MaxLength =  5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CALLE") {SystemTypeId = 167, MaxLength =  30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CODIGO_POSTAL") {SystemTypeId = 167, MaxLength =  8, IsNullable = true });
 			// BOOLEAN is recorded with a width of 1. The NOT NULL flag here means every employee
 			// row must hold an explicit value.
-			this.Columns.Add(new ModelColumn("CONFIDENCIAL") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
-			this.Columns.Add(new ModelColumn("CUIL") {SystemTypeId = ModelDataType.CHAR, MaxLength =  13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") {SystemTypeId = ModelDataType.CHAR, MaxLength =  10, IsNullable = true });
-			this.Columns.Add(new ModelColumn("EMAIL") {SystemTypeId = ModelDataType.CHAR, MaxLength =  80, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ESTADO_CIVIL") {SystemTypeId = ModelDataType.CHAR, MaxLength =  15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONFIDENCIAL") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CUIL") {SystemTypeId = 167, MaxLength =  13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") {SystemTypeId = 167, MaxLength =  10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("EMAIL") {SystemTypeId = 167, MaxLength =  80, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ESTADO_CIVIL") {SystemTypeId = 167, MaxLength =  15, IsNullable = true });
 			// DATETIME columns always carry a width of 8, the storage size of the type, not a date
 			// format length.
-			this.Columns.Add(new ModelColumn("FECHA_NACIMIENTO") {SystemTypeId = ModelDataType.DATETIME, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_NACIMIENTO") {SystemTypeId = 61, MaxLength =  8, IsNullable = true });
 			// FILLER and OBSERVACIONES both allow 1000 characters. Changing either size makes
 			// every existing database report a mismatch.
-			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = ModelDataType.CHAR, MaxLength =  1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength =  1000, IsNullable = true });
 			// IMAGE is recorded with a width of 16, the size the catalog reports for this
 			// large-object type, not the size of the picture.
-			this.Columns.Add(new ModelColumn("FOTO_LEGAJO") {SystemTypeId = ModelDataType.IMAGE, MaxLength =  16, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_COMUNA") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_EXPEDIDO_POR") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FOTO_LEGAJO") {SystemTypeId = 34, MaxLength =  16, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_COMUNA") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_EXPEDIDO_POR") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
 			// ID_LEGAJO is the primary key (see PK_LEGAJO below), so it must stay NOT NULL.
 			// LEGAJO_ADICIONAL_GCIA and LEGAJO_DGI also key on a column of this name.
-			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength =  4, IsNullable = false });
 			// ID_LEGAJO_JEFE points back into this same table through FK_LEGAJO_ES_JEFE_DE_LEGAJO.
 			// It is nullable so that a record with no superior can exist.
-			this.Columns.Add(new ModelColumn("ID_LEGAJO_JEFE") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_NACIONALIDAD") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_PROVINCIA") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("LOCALIDAD") {SystemTypeId = ModelDataType.CHAR, MaxLength =  40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = false });
-			this.Columns.Add(new ModelColumn("NRO_DOCUMENTO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("NRO_DOMIC") {SystemTypeId = ModelDataType.CHAR, MaxLength =  10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_LEGAJO_JEFE") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_NACIONALIDAD") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_PROVINCIA") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("LOCALIDAD") {SystemTypeId = 167, MaxLength =  40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NOMBRE") {SystemTypeId = 167, MaxLength =  20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("NRO_DOCUMENTO") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_DOMIC") {SystemTypeId = 167, MaxLength =  10, IsNullable = true });
 			// NRO_LEGAJO is NOT NULL and unique on its own (LEGAJO_UK). It is also the leading
 			// column of the composite LEGAJO_ORDEN_UK.
-			this.Columns.Add(new ModelColumn("NRO_LEGAJO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = ModelDataType.CHAR, MaxLength =  1000, IsNullable = true });
-			this.Columns.Add(new ModelColumn("PISO") {SystemTypeId = ModelDataType.CHAR, MaxLength =  10, IsNullable = true });
-			this.Columns.Add(new ModelColumn("SEXO") {SystemTypeId = ModelDataType.CHAR, MaxLength =  10, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TAREA_HABITUAL") {SystemTypeId = ModelDataType.CHAR, MaxLength =  30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TORRE") {SystemTypeId = ModelDataType.CHAR, MaxLength =  5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_LEGAJO") {SystemTypeId = 56, MaxLength =  4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength =  1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PISO") {SystemTypeId = 167, MaxLength =  10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("SEXO") {SystemTypeId = 167, MaxLength =  10, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TAREA_HABITUAL") {SystemTypeId = 167, MaxLength =  30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TORRE") {SystemTypeId = 167, MaxLength =  5, IsNullable = true });
 
 			// Each nullable reference column gets its own nonclustered, non-unique index, named
 			// after the relation it supports.
-			this.Indexes.Add(new ModelIndex("COMUNA_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_COMUNA" } });
-			this.Indexes.Add(new ModelIndex("DOC_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_TIPO_DOCUMENTO" } });
+			this.Indexes.Add(new ModelIndex("COMUNA_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMUNA" } });
+			this.Indexes.Add(new ModelIndex("DOC_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_DOCUMENTO" } });
 			// This composite index lists ID_PROVINCIA first, then ID_TIPO_DOCUMENTO. Column order
 			// is part of what is compared, so swapping the two entries gives a different index.
-			this.Indexes.Add(new ModelIndex("DOC_PROVINCIAL_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_PROVINCIA", "ID_TIPO_DOCUMENTO" } });
-			this.Indexes.Add(new ModelIndex("ES_JEFE_DE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_LEGAJO_JEFE" } });
+			this.Indexes.Add(new ModelIndex("DOC_PROVINCIAL_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA", "ID_TIPO_DOCUMENTO" } });
+			this.Indexes.Add(new ModelIndex("ES_JEFE_DE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO_JEFE" } });
 			// Because NRO_LEGAJO alone is already unique, this pair is unique too. It is kept as a
 			// separate expected index, and removing it would flag a difference.
-			this.Indexes.Add(new ModelIndex("LEGAJO_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "NRO_LEGAJO", "ID_LEGAJO" } });
-			this.Indexes.Add(new ModelIndex("LEGAJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "NRO_LEGAJO" } });
-			this.Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
-			this.Indexes.Add(new ModelIndex("NACIONALIDAD_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_NACIONALIDAD" } });
+			this.Indexes.Add(new ModelIndex("LEGAJO_ORDEN_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_LEGAJO", "ID_LEGAJO" } });
+			this.Indexes.Add(new ModelIndex("LEGAJO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_LEGAJO" } });
+			this.Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
+			this.Indexes.Add(new ModelIndex("NACIONALIDAD_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_NACIONALIDAD" } });
 			// The only clustered index and the primary key, on ID_LEGAJO. A table can hold only
 			// one clustered index, so no other entry here may use CLUSTERED.
-			this.Indexes.Add(new ModelIndex("PK_LEGAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>() { "ID_LEGAJO" } });
-			this.Indexes.Add(new ModelIndex("PROVINCIA_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_EXPEDIDO_POR" } });
+			this.Indexes.Add(new ModelIndex("PK_LEGAJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO" } });
+			this.Indexes.Add(new ModelIndex("PROVINCIA_LEGAJO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_EXPEDIDO_POR" } });
 
 			// Foreign keys are listed by constraint name. Each column pair maps a local column to
 			// a column of ReferencedTableName.

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess;
-using FentaTro.Endpoint;
 
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
@@ -15,13 +13,13 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 		{
 			// The sole key column. It is NOT NULL because it backs the clustered primary key
 			// declared below.
-			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength =  4, IsNullable = false });
 			// Nullable, so a row may exist without any related OTRO_EMPLEO_GCIA record.
-			this.Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_LEGAJO_ADICIONAL_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
+			this.Indexes.Add(new ModelIndex("OTRO_EMPLEO_LEGAJO_ADICIONAL_GCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_OTRO_EMPLEO_GCIA" } });
 			// Clustered primary key on ID_LEGAJO alone. This allows at most one row per employee.
-			this.Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>() { "ID_LEGAJO" } });
+			this.Indexes.Add(new ModelIndex("PK_LEGAJO_ADICIONAL_GCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO" } });
 
 			// The constraint name is shorter than its index's name. Both are compared as written.
 			this.ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_A_OTRO_EMPL_OTRO_EMP") { ReferencedTableName = "OTRO_EMPLEO_GCIA", Columns = new List<ModelForeignKeyColumn>()

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.DataAccess;
-using FentaTro.Endpoint;
 
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
@@ -16,100 +14,100 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 		{
 			// AFECTA_ASCII is the only nullable BOOLEAN column in this table. The other flags
 			// below are NOT NULL and need a value on every row.
-			this.Columns.Add(new ModelColumn("AFECTA_ASCII") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
-			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
-			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
-			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("AFECTA_ASCII") {SystemTypeId = 175, MaxLength =  1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
 			// MONEY columns always carry a width of 8, their storage size. They hold amounts and,
 			// for the PORC_ columns, percentages alike.
-			this.Columns.Add(new ModelColumn("APORTE_VOLUNTARIO") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DESAHUCIO") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("APORTE_VOLUNTARIO") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESAHUCIO") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
 			// DESFE_ and HASFE_ date columns come as nullable DATETIME of width 8. Either date may
 			// be absent.
-			this.Columns.Add(new ModelColumn("DESFE_APV") {SystemTypeId = ModelDataType.DATETIME, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DESFE_INDEM_SUSTITUTIVA") {SystemTypeId = ModelDataType.DATETIME, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESFE_APV") {SystemTypeId = 61, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESFE_INDEM_SUSTITUTIVA") {SystemTypeId = 61, MaxLength =  8, IsNullable = true });
 			// DIA_SITUACION1 to 3 are plain INT values with no index or foreign key. They are
 			// unrelated in the schema to the ID_SITUACION_LEGAJO columns.
-			this.Columns.Add(new ModelColumn("DIA_SITUACION1") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DIA_SITUACION2") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DIA_SITUACION3") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DIAS_TRABAJADOS") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = ModelDataType.CHAR, MaxLength =  1000, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FORMA_PAGO_APV") {SystemTypeId = ModelDataType.CHAR, MaxLength =  15, IsNullable = true });
-			this.Columns.Add(new ModelColumn("HASFE_INDEM_SUSTITUTIVA") {SystemTypeId = ModelDataType.DATETIME, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_AFJP_CESANTIA") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DIA_SITUACION1") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DIA_SITUACION2") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DIA_SITUACION3") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DIAS_TRABAJADOS") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength =  1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FORMA_PAGO_APV") {SystemTypeId = 167, MaxLength =  15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("HASFE_INDEM_SUSTITUTIVA") {SystemTypeId = 61, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_AFJP_CESANTIA") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
 			// ID_LEGAJO is both the primary key here and the referencing column of
 			// FK_LEGAJO_DGI_HER_LEGRESU_DGI_LEGAJO_SU, so every row needs a matching LEGAJO_SU
 			// row.
-			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ORGANISMO_APV") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_LEGAJO") {SystemTypeId = 56, MaxLength =  4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ORGANISMO_APV") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
 			// Four columns reference SITUACION_LEGAJO_DGI: the unnumbered one and 1 to 3. All are
 			// nullable and each has its own index and foreign key.
-			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO1_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO2_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO3_DGI") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO1_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO2_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO3_DGI") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
 			// Several IMP_ amount columns are INT of width 4 rather than MONEY. The type is part
 			// of the comparison, so these cannot be unified without flagging differences.
-			this.Columns.Add(new ModelColumn("IMP_BONIFICACION_LEY") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_CONVENIDO_APV") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_CREDITO_CCAF") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_DENTAL_CCAF") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_EXCEDENTE_OS") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_EXCEDENTE_SS") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_LEASING_CCAF") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_LRT") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_OTROS_CCAF") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_SEGURO_CCAF") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMP_VOLUNTARIO_APV") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("NRO_INDEM_SUSTITUTIVA") {SystemTypeId = ModelDataType.INT, MaxLength =  4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = ModelDataType.CHAR, MaxLength =  1000, IsNullable = true });
-			this.Columns.Add(new ModelColumn("PORC_ADICIONAL") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("PORC_INDEM_SUSTITUTIVA") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("PORC_OTROS_ISAPRE") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("RECTIFICA_REMUN") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("REDUCCION") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
-			this.Columns.Add(new ModelColumn("SEGURO_CESANTIA") {SystemTypeId = ModelDataType.BOOLEAN, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("IMP_BONIFICACION_LEY") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_CONVENIDO_APV") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_CREDITO_CCAF") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_DENTAL_CCAF") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_EXCEDENTE_OS") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_EXCEDENTE_SS") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_LEASING_CCAF") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_LRT") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_OTROS_CCAF") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_SEGURO_CCAF") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMP_VOLUNTARIO_APV") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_INDEM_SUSTITUTIVA") {SystemTypeId = 56, MaxLength =  4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") {SystemTypeId = 167, MaxLength =  1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_ADICIONAL") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_INDEM_SUSTITUTIVA") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PORC_OTROS_ISAPRE") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("RECTIFICA_REMUN") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("REDUCCION") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
+			this.Columns.Add(new ModelColumn("SEGURO_CESANTIA") {SystemTypeId = 175, MaxLength =  1, IsNullable = false });
 			// TIPO_IMPONIBLE_OS and _SS are NOT NULL CHAR(20), unlike the nullable IMP_IMPONIBLE_
 			// amounts beside them.
-			this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS") {SystemTypeId = ModelDataType.CHAR, MaxLength =  20, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TOT_LIR") {SystemTypeId = ModelDataType.MONEY, MaxLength =  8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS") {SystemTypeId = 167, MaxLength =  20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS") {SystemTypeId = 167, MaxLength =  20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TOT_LIR") {SystemTypeId = 60, MaxLength =  8, IsNullable = true });
 
 			// One nonclustered, non-unique index per nullable reference column. Index names are
 			// compared as written and do not always echo their column.
-			this.Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_ACTIVIDAD_LEGAJO_DGI" } });
-			this.Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_AFJP_CESANTIA" } });
+			this.Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ACTIVIDAD_LEGAJO_DGI" } });
+			this.Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AFJP_CESANTIA" } });
 			// The name CONCEPTO_APORTE_ADICIONAL_OS_FK sits on ID_CONCEPTO_IMPORTE_ADIC_OS, and
 			// the next index pairs the other way round. The name-to-column pairing is part of the
 			// expected layout.
-			this.Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_CONCEPTO_IMPORTE_ADIC_OS" } });
-			this.Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_CONCEPTO_APORTE_ADIC_OS" } });
-			this.Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_CONDICION_LEGAJO_DGI" } });
-			this.Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_INCAPACIDAD_LEGAJO_DGI" } });
-			this.Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_LUGAR_TRABAJO" } });
-			this.Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_ORGANISMO_APV" } });
+			this.Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_IMPORTE_ADIC_OS" } });
+			this.Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_APORTE_ADIC_OS" } });
+			this.Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONDICION_LEGAJO_DGI" } });
+			this.Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_INCAPACIDAD_LEGAJO_DGI" } });
+			this.Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LUGAR_TRABAJO" } });
+			this.Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ORGANISMO_APV" } });
 			// The only clustered index and the primary key, on ID_LEGAJO.
-			this.Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.CLUSTERED, Columns = new List<string>() { "ID_LEGAJO" } });
+			this.Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO" } });
 			// The SITUACION index names carry numbers that do not follow the column suffixes.
 			// SITUACION_DGI_LEGAJO_SU_FK is on column 3, DGI1 on column 2, DGI2 on column 1, and
 			// DGI3 on the unnumbered column. Keep each pairing exactly as listed.
-			this.Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_SITUACION_LEGAJO3_DGI" } });
+			this.Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SITUACION_LEGAJO3_DGI" } });
 			// The only index name ending in FK2. The suffix is part of the name being compared.
-			this.Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_SITUACION_LEGAJO2_DGI" } });
-			this.Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_SITUACION_LEGAJO1_DGI" } });
-			this.Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_SITUACION_LEGAJO_DGI" } });
-			this.Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndexType.NONCLUSTERED, Columns = new List<string>() { "ID_TIPO_CONTRATO" } });
+			this.Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SITUACION_LEGAJO2_DGI" } });
+			this.Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SITUACION_LEGAJO1_DGI" } });
+			this.Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SITUACION_LEGAJO_DGI" } });
+			this.Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_CONTRATO" } });
 
 			// FK_LEGAJO_D_SITUACION1 to 3 also pair numbers and columns in reverse. SITUACION1
 			// uses column 2, SITUACION2 uses column 1, and SITUACION3 uses the unnumbered column.

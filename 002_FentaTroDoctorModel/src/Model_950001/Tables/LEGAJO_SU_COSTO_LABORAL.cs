@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL" }
             });
 
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO" }
             });
 
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL", "ID_LEGAJO" }
             });
 

@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_BANCO" }
             });
 
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO" }
             });
 
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO", "ID_BANCO", "NRO_ORDEN", "SUCURSAL_CUENTA", "TIPO_CUENTA", "NRO_CUENTA", "DIGITO_CUENTA" }
             });
 
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_LEGAJO_SU_CUENTA_BANCARIA" }
             });
 

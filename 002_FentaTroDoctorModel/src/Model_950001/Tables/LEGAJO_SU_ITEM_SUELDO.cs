@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_ITEM_SUELDO" }
             });
 
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO" }
             });
 
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_ITEM_SUELDO", "ID_LEGAJO" }
             });
 

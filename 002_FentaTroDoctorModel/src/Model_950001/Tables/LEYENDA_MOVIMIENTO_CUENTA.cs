@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_CUENTA" }
             });
 
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEYENDA_MOVIMIENTO" }
             });
 
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEYENDA_MOVIMIENTO", "ID_CUENTA", "D_H" }
             });
 
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_CUENTA", "ID_LEYENDA_MOVIMIENTO", "D_H" }
             });
 

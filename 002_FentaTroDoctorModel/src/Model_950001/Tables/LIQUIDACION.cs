@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_CONCEPTO" }
             });
 
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_DATO_FIJO" }
             });
 
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO" }
             });
 
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO", "ID_CONCEPTO" }
             });
 
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO", "ID_DATO_FIJO" }
             });
 

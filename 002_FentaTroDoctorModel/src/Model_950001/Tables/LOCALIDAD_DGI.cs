@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Model.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_LOCALIDAD_DGI" }
             });
 
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Model.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_LOCALIDAD_DGI" }
             });
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using static ModelData;
 
     /// <summary>
     /// Expected shape of REA18; COD_FICHAD, FECHA_FICH and HORA_FICHA are all required because
@@ -10,23 +9,23 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
     /// </summary>
     public class REA18 : ModelTable
     {
-        public REA18():base(Table.REA18)
+        public REA18():base("REA18")
         {
-            Columns.Add(new ModelColumn(Column.COD_FICHAD) { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.FECHA_FICH) { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.FECHA_RESU) { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.FILLER) { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_FICHAD") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_FICH") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // HORA_FICHA is a four-byte varchar, not a time type, so a time is stored as text.
-            Columns.Add(new ModelColumn(Column.HORA_FICHA) { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.ID_REA18) { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.ORIGEN_FIC) { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_FICHA") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_REA18") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ORIGEN_FIC") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // IX_0 and IX_1 hold the same three columns in different orders; both are unique and
             // both must exist, since each order serves a different lookup.
-            Indexes.Add(new ModelIndex(Index.IX_0) { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.COD_FICHAD, Column.FECHA_FICH, Column.HORA_FICHA } });
-            Indexes.Add(new ModelIndex(Index.IX_1) { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.FECHA_FICH, Column.HORA_FICHA, Column.COD_FICHAD } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FICHAD", "FECHA_FICH", "HORA_FICHA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_FICH", "HORA_FICHA", "COD_FICHAD" } });
             // FECHA_RESU is nullable, so IX_2 is deliberately not unique.
-            Indexes.Add(new ModelIndex(Index.IX_2) { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.COD_FICHAD, Column.FECHA_RESU} });
-            Indexes.Add(new ModelIndex(Constraint.PK_REA18) { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { Column.ID_REA18 } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_FICHAD", "FECHA_RESU"} });
+            Indexes.Add(new ModelIndex("PK_REA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA18" } });
         }
     }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using static ModelData;
 
     /// <summary>
     /// Expected shape of REA20; like REA19, but COD_LEGAJO is required here and COD_CONCEP replaces
@@ -10,25 +9,25 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
     /// </summary>
     public class REA20 : ModelTable
     {
-        public REA20() : base(Table.REA20)
+        public REA20() : base("REA20")
         {
-            Columns.Add(new ModelColumn(Column.COD_CONCEP) { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.COD_LEGAJO) { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.FECH_D_ESP) { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.FECH_H_ESP) { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.FECHA_INGR) { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.FILLER) { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.HORA_INGRE) { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.ID_REA20) { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.USUARIO) { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CONCEP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_INGR") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_INGRE") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_REA20") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // Unique on COD_LEGAJO and FECH_D_ESP, so one row per employee code per start date.
             // FECH_D_ESP is nullable, so only one null-date row per COD_LEGAJO fits.
-            Indexes.Add(new ModelIndex(Index.IX_0) { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.COD_LEGAJO, Column.FECH_D_ESP } });
-            Indexes.Add(new ModelIndex(Index.IX_1) { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.COD_CONCEP } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LEGAJO", "FECH_D_ESP" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CONCEP" } });
             // A separate index on FECH_D_ESP alone, because IX_0 leads with COD_LEGAJO and does
             // not help date-only searches.
-            Indexes.Add(new ModelIndex(Index.IX_2) { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.FECH_D_ESP } });
-            Indexes.Add(new ModelIndex(Constraint.PK_REA20) { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { Column.ID_REA20 } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECH_D_ESP" } });
+            Indexes.Add(new ModelIndex("PK_REA20") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA20" } });
         }
     }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
-    using static ModelData;
 
     /// <summary>
     /// Expected shape of REA28, the smallest table here, holding one row per COD_LEGAJO and
@@ -10,16 +9,16 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
     /// </summary>
     public class REA28 : ModelTable
     {
-        public REA28():base(Table.REA28)
+        public REA28():base("REA28")
         {
-            Columns.Add(new ModelColumn(Column.COD_LEGAJO) { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn(Column.FECHA_RESU) { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.FILLER) { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn(Column.ID_REA28) { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_REA28") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Unique although FECHA_RESU is nullable, so each COD_LEGAJO can have only one row
             // with a null date.
-            Indexes.Add(new ModelIndex(Index.IX_0) { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { Column.COD_LEGAJO, Column.FECHA_RESU } });
-            Indexes.Add(new ModelIndex(Constraint.PK_REA28) { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { Column.ID_REA28 } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_LEGAJO", "FECHA_RESU" } });
+            Indexes.Add(new ModelIndex("PK_REA28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_REA28" } });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
@@ -401,7 +400,7 @@ public class SUA29 : ModelTable
                 new ModelIndex("IX_0") {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.NonClustered,
+                    IndexType = 2,
                     Columns = new List<string> { "COD_REP", } }
             );
             // This is the primary key: it is unique, it is clustered, and its only column is
@@ -414,7 +413,7 @@ public class SUA29 : ModelTable
                 new ModelIndex("PK_SUA29") {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndexType.Clustered,
+                    IndexType = 1,
                     Columns = new List<string> { "ID_SUA29", } }
             );
 

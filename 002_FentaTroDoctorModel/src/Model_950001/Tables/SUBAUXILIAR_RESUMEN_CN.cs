@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model.Standard;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {

@@ -31,11 +31,11 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // Non-unique index on the foreign key column, so many entry types can share one
             // grouping.
-            Indexes.Add(new ModelIndex("AGRUPACION_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string>() { "ID_AGRUPACION_ASIENTO" }  });
+            Indexes.Add(new ModelIndex("AGRUPACION_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_AGRUPACION_ASIENTO" }  });
             // The primary key is the clustered index; changing the key column here also means
             // changing every foreign key that references ID_TIPO_ASIENTO.
-            Indexes.Add(new ModelIndex("PK_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = SqlIndexType.Clustered, Columns = new List<string>() { "ID_TIPO_ASIENTO" }  });
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string>() { "COD_TIPO_ASIENTO" }  });
+            Indexes.Add(new ModelIndex("PK_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_ASIENTO" }  });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_ASIENTO" }  });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_AGRUPACION_TIPO_ASI_AGRUPACION_ASIENTO")
             {

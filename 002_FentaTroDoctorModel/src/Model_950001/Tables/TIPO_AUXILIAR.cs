@@ -24,9 +24,9 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // The unique index on COD_TIPO_AUXILIAR carries the name AGRUPACION_CONTABLE_UK, and
             // the comparison must use that index name as it stands.
-            Indexes.Add(new ModelIndex("AGRUPACION_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string>() { "COD_TIPO_AUXILIAR" }  });
-            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string>() { "ID_TIPO_AUXILIAR_AUTOMATICO" }  });
-            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = SqlIndexType.Clustered, Columns = new List<string>() { "ID_TIPO_AUXILIAR" }  });
+            Indexes.Add(new ModelIndex("AGRUPACION_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_AUXILIAR" }  });
+            Indexes.Add(new ModelIndex("AUX_AUTOMATICO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_AUXILIAR_AUTOMATICO" }  });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_AUXILIAR" }  });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_AUTOMATICO")
             {

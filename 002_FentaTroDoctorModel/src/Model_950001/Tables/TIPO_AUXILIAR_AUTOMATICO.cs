@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
 
             // The target of FK_TIPO_AUXILIAR_AUTOMATICO; the referenced column must stay the
             // primary key for that foreign key to be valid.
-            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_AUTOMATICO") { IsUnique = true, IsPrimaryKey = true, IndexType = SqlIndexType.Clustered, Columns = new List<string>() { "ID_TIPO_AUXILIAR_AUTOMATICO" }  });
-            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_AUTOMATICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = SqlIndexType.NonClustered, Columns = new List<string>() { "COD_TIPO_AUXILIAR_AUTOMATICO" }  });
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_AUTOMATICO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TIPO_AUXILIAR_AUTOMATICO" }  });
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_AUTOMATICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TIPO_AUXILIAR_AUTOMATICO" }  });
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_950001.Constraint;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables

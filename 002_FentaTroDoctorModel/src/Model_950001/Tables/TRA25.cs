@@ -1,5 +1,4 @@
 using System;
-using FentaTro.Doctor.Model.Base.Model.Interface;
 
 namespace FentaTro.Doctor.Model.Model_950001.Tables
 {
