@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FentaTro.Doctor.Model.Model_980000;
-using FentaTro.FileUtils.Model;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

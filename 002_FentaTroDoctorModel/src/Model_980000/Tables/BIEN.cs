@@ -1,4 +1,3 @@
-using FentaTro.Core.Databases;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
@@ -322,119 +321,119 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"COD_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_BAJA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_BAJA"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_COMPRA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_COMPRA"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_DEPRECIACION_ACUM"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_DEPRECIACION"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_DEPRECIACION_EXTRA"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_MEJORA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_MEJORA"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_RDO_AJUSTE"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_RDO_TENENCIA"}
 			});
 			this.Indexes.Add(new ModelIndex("CUENTA_REVALUO_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_CUENTA_REVALUO"}
 			});
 			this.Indexes.Add(new ModelIndex("DEPARTAMENTO_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_DEPARTAMENTO"}
 			});
 			this.Indexes.Add(new ModelIndex("ES_BIEN_PRINCIPAL_DE_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_BIEN_PRINCIPAL"}
 			});
 			this.Indexes.Add(new ModelIndex("ESTADO_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_ESTADO_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("MEDIDA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_MEDIDA"}
 			});
 			this.Indexes.Add(new ModelIndex("MONEDA_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_MONEDA_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("MONEDA_SEGURO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_MONEDA_SEGURO"}
 			});
 			// ORIGEN_BIEN is indexed and linked by its text value rather than by a numeric ID,
@@ -443,7 +442,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ORIGEN_BIEN"}
 			});
 			// The only clustered index and the only primary key; ID_BIEN is declared non-nullable,
@@ -452,35 +451,35 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = IndexType.Clustered,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {"ID_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("RESPONSABLE_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_RESPONSABLE"}
 			});
 			this.Indexes.Add(new ModelIndex("RUBRO_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_RUBRO_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("TIPO_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_TIPO_BIEN"}
 			});
 			this.Indexes.Add(new ModelIndex("UBICACION_BIEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = IndexType.NonClustered,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {"ID_UBICACION_BIEN"}
 			});
 			// Every single-column foreign key in this table has a non-unique nonclustered index on

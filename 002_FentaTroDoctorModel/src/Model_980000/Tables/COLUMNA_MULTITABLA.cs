@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Reference layout of the COLUMNA_MULTITABLA table, with each row belonging to one MULTITABLA

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Reference layout of the COLUMNA_PREVIRED table. All columns are required, so any nullable

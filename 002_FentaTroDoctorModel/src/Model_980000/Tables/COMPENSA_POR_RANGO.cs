@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Reference layout of COMPENSA_POR_RANGO. It has no surrogate id; each row is identified by an

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Reference layout of COMPROBANTE_COTIZACION_AF, which holds one exchange rate for each

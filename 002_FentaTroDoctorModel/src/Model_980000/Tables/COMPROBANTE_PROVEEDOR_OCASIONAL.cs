@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
-    using Base;
 
     /// <summary>
     /// Reference layout of COMPROBANTE_PROVEEDOR_OCASIONAL, the purchasing counterpart of

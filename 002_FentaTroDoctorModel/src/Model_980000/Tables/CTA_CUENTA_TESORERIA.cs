@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Bases;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

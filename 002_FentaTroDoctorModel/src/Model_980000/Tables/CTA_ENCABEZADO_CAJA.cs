@@ -237,7 +237,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL" },
             });
             // IX_1 shares its leading column with IX_0. Both are listed because the check expects
@@ -246,42 +246,42 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_SUCURSAL" },
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_CTA_TIPO_TURNO" },
             });
             Indexes.Add(new ModelIndex("IX_3")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_CTA_PUESTO_CAJA" },
             });
             Indexes.Add(new ModelIndex("IX_4")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_SUCURSAL","ID_CTA_TIPO_TURNO" },
             });
             Indexes.Add(new ModelIndex("IX_5")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_CTA_USUARIO" },
             });
             Indexes.Add(new ModelIndex("IX_6")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","ID_CTA_TIPO_COMPROBANTE" },
             });
             // Same key as IX_9 but ending in FECHA_COMERCIAL and not unique, so duplicates on this
@@ -290,14 +290,14 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "COD_COMP","N_COMP","BARRA","ID_SUCURSAL","FECHA_COMERCIAL" },
             });
             Indexes.Add(new ModelIndex("IX_8")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL","COD_COMP" },
             });
             // This is the only unique index besides the primary key. It makes COD_COMP, N_COMP,
@@ -308,7 +308,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() { "COD_COMP","N_COMP","BARRA","ID_SUCURSAL","FECHA" },
             });
             // Clustered unique primary key on the surrogate id. A table can have only one
@@ -317,7 +317,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() { "ID_CTA_ENCABEZADO_CAJA" },
             });
             // Foreign keys list their column pairs in order. Each one here has a single pair, and

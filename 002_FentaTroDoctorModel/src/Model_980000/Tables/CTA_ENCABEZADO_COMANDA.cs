@@ -129,7 +129,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -141,7 +141,7 @@ Indexes.Add(new ModelIndex("IX_1")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -152,7 +152,7 @@ Indexes.Add(new ModelIndex("IX_10")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -163,7 +163,7 @@ Indexes.Add(new ModelIndex("IX_11")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -174,7 +174,7 @@ Indexes.Add(new ModelIndex("IX_12")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -187,7 +187,7 @@ Indexes.Add(new ModelIndex("IX_13")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -203,7 +203,7 @@ Indexes.Add(new ModelIndex("IX_14")
 {
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "ID_COMANDA_ORIGEN",
@@ -215,7 +215,7 @@ Indexes.Add(new ModelIndex("IX_2")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -228,7 +228,7 @@ Indexes.Add(new ModelIndex("IX_3")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "ID_COMANDA_ORIGEN",
@@ -240,7 +240,7 @@ Indexes.Add(new ModelIndex("IX_4")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -251,7 +251,7 @@ Indexes.Add(new ModelIndex("IX_5")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -262,7 +262,7 @@ Indexes.Add(new ModelIndex("IX_6")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -273,7 +273,7 @@ Indexes.Add(new ModelIndex("IX_7")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -284,7 +284,7 @@ Indexes.Add(new ModelIndex("IX_8")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -295,7 +295,7 @@ Indexes.Add(new ModelIndex("IX_9")
 {
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = ModelIndexType.Nonclustered,
+    IndexType = 2,
 Columns = new List<string>
 {
     "FECHA_COMERCIAL",
@@ -308,7 +308,7 @@ Indexes.Add(new ModelIndex("PK_CTA_ENCABEZADO_COMANDA")
 {
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = ModelIndexType.Clustered,
+    IndexType = 1,
 Columns = new List<string>
 {
     "ID_CTA_ENCABEZADO_COMANDA",

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Core.Models;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables {

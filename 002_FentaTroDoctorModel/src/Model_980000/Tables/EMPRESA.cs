@@ -1,4 +1,3 @@
-using FentaTro.DatabaseModel;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

@@ -3,12 +3,8 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using Artinsoft.VB6.Reflection;
-using Artinsoft.VB6;
-using Artinsoft.VB6.DB;
 
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

@@ -317,7 +317,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // expected shape. The column listed here has to be one of the names added above, with
             // the exact same spelling. The trailing comma inside the initializer is allowed in C#
             // and adds no empty entry.
-            Indexes.Add(new ModelIndex("PK_GVA16") {IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.ClusteredIndex, Columns = new List<string> { "ID_GVA16", } });
+            Indexes.Add(new ModelIndex("PK_GVA16") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA16", } });
         }
     }
 }

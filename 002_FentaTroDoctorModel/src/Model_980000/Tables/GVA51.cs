@@ -199,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_PERFIL" }
             });
             // A non-unique lookup index on DESCRIPCIO. Duplicate descriptions are allowed.
@@ -207,7 +207,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonClustered,
+                IndexType = 2,
                 Columns = new List<string>() { "DESCRIPCIO" }
             });
             // The primary key is the clustered index, so rows are physically ordered by ID_GVA51,
@@ -217,7 +217,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA51" }
             });
             // Links the optional model-entry id to ASIENTO_MODELO_GV. Both sides use the same

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.ModelAbstractions.Interfaces;
-using FentaTro.Doctor.ModelAbstractions.Objects;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

@@ -492,7 +492,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_ACTIVIDAD_LEGAJO_DGI"
@@ -504,7 +504,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_AFJP"
@@ -516,7 +516,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_ART"
@@ -528,7 +528,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_BANCO_AUXILIAR"
@@ -542,7 +542,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_BANCO"
@@ -554,7 +554,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_CATEGORIA"
@@ -568,7 +568,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_CCAF_ANT"
@@ -580,7 +580,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_CCAF"
@@ -592,7 +592,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_EX_CAJA"
@@ -605,7 +605,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "FORMA_PAGO"
@@ -618,7 +618,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_GRUPO_JERARQUICO"
@@ -630,7 +630,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_LOCALIDAD_DGI"
@@ -642,7 +642,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_NIVEL_ESTUDIO_DGI"
@@ -655,7 +655,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_OBRA_SOCIAL"
@@ -671,7 +671,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = ModelIndexType.Unique,
+                    IndexType = 1,
                     Columns = new List<string>
                     {
                         "ID_LEGAJO"
@@ -683,7 +683,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_PLAN_OS"
@@ -695,7 +695,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "REGIMEN"
@@ -707,7 +707,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_SINDICATO"
@@ -719,7 +719,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_SITUACION_REVISTA"
@@ -733,7 +733,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "TIPO_CUENTA_AUXILIAR"
@@ -745,7 +745,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = ModelIndexType.Normal,
+                    IndexType = 2,
                     Columns = new List<string>
                     {
                         "ID_TRABAJO_PESADO"

@@ -25,14 +25,14 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // IX_0 and MEDIDA_UK both enforce uniqueness on COD_MEDIDA; both are listed because
             // the checker compares index names, so dropping either would report the real database
             // as differing from this layout.
-            Indexes.Add(new ModelIndex("IX_0")							{ IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "COD_MEDIDA" } });
-            Indexes.Add(new ModelIndex("IX_1")							{ IsUnique = false , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "DESC_MEDIDA" } });
+            Indexes.Add(new ModelIndex("IX_0")							{ IsUnique = true  , IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_MEDIDA" } });
+            Indexes.Add(new ModelIndex("IX_1")							{ IsUnique = false , IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "DESC_MEDIDA" } });
             // IX_2 duplicates the primary key column ID_MEDIDA as a separate unique nonclustered
             // index, kept distinct from PK_MEDIDA for the same name-based comparison.
-            Indexes.Add(new ModelIndex("IX_2")							{ IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "ID_MEDIDA" } });
-            Indexes.Add(new ModelIndex("MEDIDA_UK")						{ IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "COD_MEDIDA" } });
-            Indexes.Add(new ModelIndex("PK_MEDIDA")						{ IsUnique = true  , IsPrimaryKey = true , IndexType = IndexType.Clustered	, Columns = new System.Collections.Generic.List<string>() { "ID_MEDIDA" } });
-            Indexes.Add(new ModelIndex("TIPO_UNIDAD_MEDIDA_FK")			{ IsUnique = false , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new System.Collections.Generic.List<string>() { "TIPO_UNIDAD" } });
+            Indexes.Add(new ModelIndex("IX_2")							{ IsUnique = true  , IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_MEDIDA" } });
+            Indexes.Add(new ModelIndex("MEDIDA_UK")						{ IsUnique = true  , IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_MEDIDA" } });
+            Indexes.Add(new ModelIndex("PK_MEDIDA")						{ IsUnique = true  , IsPrimaryKey = true , IndexType = 1	, Columns = new System.Collections.Generic.List<string>() { "ID_MEDIDA" } });
+            Indexes.Add(new ModelIndex("TIPO_UNIDAD_MEDIDA_FK")			{ IsUnique = false , IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "TIPO_UNIDAD" } });
 
             // TIPO_UNIDAD is nullable, so rows without a unit type are allowed; when set it must
             // match TIPO_UNIDAD.TIPO_UNIDAD.

@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("METODO_DEPRECIACION_INTERNO")       	{ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
             Columns.Add(new ModelColumn("OBSERVACIONES")				       	{ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_INTERNO_FK")		{ IsUnique = false , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "METODO_DEPRECIACION_INTERNO" } });
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_UK")				{ IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_METODO_DEPRECIACION" } });
-            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION")				{ IsUnique = true  , IsPrimaryKey = true , IndexType = IndexType.Clustered    , Columns = new List<string>() { "ID_METODO_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_INTERNO_FK")		{ IsUnique = false , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "METODO_DEPRECIACION_INTERNO" } });
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_UK")				{ IsUnique = true  , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_METODO_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION")				{ IsUnique = true  , IsPrimaryKey = true , IndexType = 1    , Columns = new List<string>() { "ID_METODO_DEPRECIACION" } });
 
             // The key column is nullable, so a method need not reference an internal method; the
             // referenced column is the varchar(50) primary key of METODO_DEPRECIACION_INTERNO, and

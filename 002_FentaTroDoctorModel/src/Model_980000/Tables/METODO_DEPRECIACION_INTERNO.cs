@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("METODO_DEPRECIACION_INTERNO") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION_INTERNO")	{ IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered, Columns = new List<string>() { "METODO_DEPRECIACION_INTERNO" } });
+            Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION_INTERNO")	{ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "METODO_DEPRECIACION_INTERNO" } });
         }
     }
 }

@@ -16,10 +16,10 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO")	   	{ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("OBSERVACIONES")		   	{ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK")					{ IsUnique = true , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_MODELO_ASIENTO_SU" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU")					{ IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("MODELO_ASIENTO_SU_UK")					{ IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_ASIENTO_SU" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_ASIENTO_SU")					{ IsUnique = true , IsPrimaryKey = true , IndexType = 1	 , Columns = new List<string>() { "ID_MODELO_ASIENTO_SU" } });
             // Nonclustered index on the foreign key column, matching the constraint added below.
-            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK")	  	{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_TIPO_ASIENTO" } });
+            Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_ASIENTO_SU_FK")	  	{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TIPO_ASIENTO" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_ASIENTO_SU_TIPO_ASIENTO_MODELO_TIPO_ASIENTO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO" } } });
         }

@@ -73,12 +73,12 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // IX_0 is the only unique index besides the primary key, so COD_MODELO_INGRESO_SB
             // values must not repeat.
-            Indexes.Add(new ModelIndex("IX_0")								{ IsUnique = true , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_MODELO_INGRESO_SB" } });
-            Indexes.Add(new ModelIndex("IX_1")								{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "DESC_MODELO_INGRESO_SB" } });
-            Indexes.Add(new ModelIndex("IX_2")								{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "CLASE_COMP" } });
+            Indexes.Add(new ModelIndex("IX_0")								{ IsUnique = true , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_INGRESO_SB" } });
+            Indexes.Add(new ModelIndex("IX_1")								{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_MODELO_INGRESO_SB" } });
+            Indexes.Add(new ModelIndex("IX_2")								{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "CLASE_COMP" } });
             // ID_SBA02 is indexed, while the other foreign key columns here are not.
-            Indexes.Add(new ModelIndex("IX_3")								{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_SBA02" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB")				{ IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered    , Columns = new List<string>() { "ID_MODELO_INGRESO_SB" } });
+            Indexes.Add(new ModelIndex("IX_3")								{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SBA02" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB")				{ IsUnique = true , IsPrimaryKey = true , IndexType = 1    , Columns = new List<string>() { "ID_MODELO_INGRESO_SB" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CODIGO_RELACION") { ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION" } } });
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_GVA81")           { ReferencedTableName = "GVA81", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81" } } });

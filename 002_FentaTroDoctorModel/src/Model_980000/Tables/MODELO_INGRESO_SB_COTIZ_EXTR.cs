@@ -18,10 +18,10 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // Composite index in the order model, currency, quote type; it is not unique, so the
             // same combination may appear more than once.
-            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "ID_MONEDA", "ID_TIPO_COTIZACION" } });
+            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "ID_MONEDA", "ID_TIPO_COTIZACION" } });
             // The primary key name is shortened (COTIZ_EXT) while the column and table keep
             // COTIZ_EXTR; the checker matches by name, so the spelling must stay as written.
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_COTIZ_EXT")                { IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_INGRESO_SB_COTIZ_EXTR" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_COTIZ_EXT")                { IsUnique = true , IsPrimaryKey = true , IndexType = 1	 , Columns = new List<string>() { "ID_MODELO_INGRESO_SB_COTIZ_EXTR" } });
 
             // The parent link is nullable, so a row may exist without a model.
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_COTIZ_EXTR_MODELO_INGRESO_SB")    { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });

@@ -31,8 +31,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("RENGLON")					            { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 
             // Ordered model first, then RENGLON, matching lookup of a model's lines in order.
-            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "RENGLON" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS")  { IsUnique = true , IsPrimaryKey = true , IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
+            Indexes.Add(new ModelIndex("IX_0")								            { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS")  { IsUnique = true , IsPrimaryKey = true , IndexType = 1, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_CUENTAS" } });
 
             // Six foreign keys, all on nullable columns; each link is enforced only when its
             // column holds a value.

@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // The model and user pair is not unique, so the same user may be listed twice for one
             // model.
-            Indexes.Add(new ModelIndex("IX_0")										        { IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_0")										        { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_INGRESO_SB", "USUARIO" } });
             // Separate index on USUARIO alone, since IX_0 leads with the model id.
-            Indexes.Add(new ModelIndex("IX_1")									        	{ IsUnique = false, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "USUARIO" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_USUARIO")						{ IsUnique = true,  IsPrimaryKey = true,  IndexType = IndexType.Clustered, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1")									        	{ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "USUARIO" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_USUARIO")						{ IsUnique = true,  IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_MODELO_INGRESO_SB_USUARIO" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_USUARIO_MODELO_INGRESO_SB") { ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB" } } });
         }

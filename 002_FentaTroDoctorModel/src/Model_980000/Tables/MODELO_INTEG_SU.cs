@@ -16,8 +16,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // The unique index name says SUELDOS while the table says SU; the checker compares by
             // name, so it must stay as written.
-            Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK")       { IsUnique = true  , IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_MODELO_INTEG_SU" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU")            { IsUnique = true  , IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_INTEG_SU" } });
+            Indexes.Add(new ModelIndex("MODELO_INTEG_SUELDOS_UK")       { IsUnique = true  , IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_INTEG_SU" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_INTEG_SU")            { IsUnique = true  , IsPrimaryKey = true , IndexType = 1	 , Columns = new List<string>() { "ID_MODELO_INTEG_SU" } });
         }
     }
 }

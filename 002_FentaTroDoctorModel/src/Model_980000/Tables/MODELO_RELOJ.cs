@@ -19,8 +19,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("OBSERVACIONES")      	{ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO_REGISTRO_FICHADA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
 
-            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK")				{ IsUnique = true, IsPrimaryKey = false, IndexType = IndexType.NonClustered, Columns = new List<string>() { "COD_MODELO_RELOJ" } });
-            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ")				{ IsUnique = true, IsPrimaryKey = true , IndexType = IndexType.Clustered	 , Columns = new List<string>() { "ID_MODELO_RELOJ" } });
+            Indexes.Add(new ModelIndex("MODELO_RELOJ_UK")				{ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO_RELOJ" } });
+            Indexes.Add(new ModelIndex("PK_MODELO_RELOJ")				{ IsUnique = true, IsPrimaryKey = true , IndexType = 1	 , Columns = new List<string>() { "ID_MODELO_RELOJ" } });
         }
     }
 }

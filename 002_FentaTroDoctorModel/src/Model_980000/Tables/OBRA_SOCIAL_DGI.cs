@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MelvoRio.Model.Doctor;
 using System.Xml.Serialization;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables

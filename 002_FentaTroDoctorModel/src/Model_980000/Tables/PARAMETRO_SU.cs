@@ -97,15 +97,15 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("TOPE_SUELDO_ZONA") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
             // Each nullable foreign-key column gets its own nonclustered index, so joins and
             // checks against the referenced table can seek instead of scan.
-            Indexes.Add(new ModelIndex("AGRUPACION_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_AGRUPACION" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("INDICE_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_INDICE" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("NOVEDAD_VACACION_PARAMETROS_SU_FK") { Columns = new List<string>() { "ID_NOVEDAD_VACACION" }, IndexType = IndexTypes.NonClustered });
+            Indexes.Add(new ModelIndex("AGRUPACION_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_AGRUPACION" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("INDICE_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_INDICE" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("NOVEDAD_VACACION_PARAMETROS_SU_FK") { Columns = new List<string>() { "ID_NOVEDAD_VACACION" }, IndexType = 2 });
             // The clustered primary key is declared unique as well, matching how SQL Server
             // reports primary-key indexes.
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_SU") { Columns = new List<string>() { "ID_PARAMETRO_SU" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
-            Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_TIPO_EMPLEADOR_DGI" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_JORNA_FK") { Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_MENSUAL_FK") { Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO" }, IndexType = IndexTypes.NonClustered });
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_SU") { Columns = new List<string>() { "ID_PARAMETRO_SU" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
+            Indexes.Add(new ModelIndex("TIPO_EMPLEADOR_DGI_PARAMETRO_SU_FK") { Columns = new List<string>() { "ID_TIPO_EMPLEADOR_DGI" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_JORNA_FK") { Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("TIPO_LIQUIDACION_HISTORIAL_PARAMETRO_SU_MENSUAL_FK") { Columns = new List<string>() { "TIPO_LIQUIDACION_HISTORIAL_JORNALIZADO" }, IndexType = 2 });
             // A foreign key is matched by its name, its column pairs and the referenced table.
             // Renaming any of them shows up as a mismatch against the live database.
             ForeignKeys.Add(new ModelForeignKey("FK_PARAMETR_TIPO_LIQU_TIPO_LIQ_JORNALIZADO") { Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "TIPO_LIQUIDACION_HISTORIAL_MENSUALIZADO", ReferencedColumnName = "TIPO_LIQUIDACION_HISTORIAL" } }, ReferencedTableName = "TIPO_LIQUIDACION_HISTORIAL" });

@@ -18,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             Columns.Add(new ModelColumn("VALIDA_APROPIACION_TOTAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             // A single clustered primary key; this table has no other indexes or foreign keys.
-            Indexes.Add(new ModelIndex("PK_PARAMETRO_TR") { Columns = new List<string>() { "ID_PARAMETRO_TR" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
+            Indexes.Add(new ModelIndex("PK_PARAMETRO_TR") { Columns = new List<string>() { "ID_PARAMETRO_TR" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
         }
     }
 }

@@ -39,8 +39,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("ULT_N_INT") { SystemTypeId = 167, MaxLength = 7, IsNullable = true });
             // IX_0 is a non-unique index on EDICION alone. The same index name is also used in
             // PERMISOS_EMBARQUE, so it is only meaningful per table.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() { "EDICION" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("PK_PARAMTG") { Columns = new List<string>() { "ID_PARAMTG" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() { "EDICION" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_PARAMTG") { Columns = new List<string>() { "ID_PARAMTG" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
         }
     }
 }

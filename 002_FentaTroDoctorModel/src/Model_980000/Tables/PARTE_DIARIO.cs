@@ -55,14 +55,14 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("TRABAJA_FERIADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { Columns = new List<string>() { "ID_CONCEPTO_AUSENCIA" }, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { Columns = new List<string>() { "ID_LEGAJO" }, IndexType = IndexTypes.NonClustered });
+            Indexes.Add(new ModelIndex("CONCEPTO_PARTE_FK") { Columns = new List<string>() { "ID_CONCEPTO_AUSENCIA" }, IndexType = 2 });
+            Indexes.Add(new ModelIndex("LEGAJO_RESU_PARTES_FK") { Columns = new List<string>() { "ID_LEGAJO" }, IndexType = 2 });
             // The unique key allows only one record per FECHA_PARTE and ID_LEGAJO pair. Inserting
             // a second record for the same employee and datetime fails.
-            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { Columns = new List<string>() { "FECHA_PARTE", "ID_LEGAJO" }, IsUnique = true, IndexType = IndexTypes.NonClustered });
+            Indexes.Add(new ModelIndex("PARTE_DIARIO_UK") { Columns = new List<string>() { "FECHA_PARTE", "ID_LEGAJO" }, IsUnique = true, IndexType = 2 });
             // The surrogate ID_PARTE_DIARIO is the clustered key; the natural key above stays
             // nonclustered.
-            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { Columns = new List<string>() { "ID_PARTE_DIARIO" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
+            Indexes.Add(new ModelIndex("PK_PARTE_DIARIO") { Columns = new List<string>() { "ID_PARTE_DIARIO" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
             ForeignKeys.Add(new ModelForeignKey("FK_PARTE_DIARIO_CONCEPTO_PARTE_CONCEPTO_JUSTIFICA") { Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CONCEPTO_AUSENCIA", ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION" } }, ReferencedTableName = "CONCEPTO_JUSTIFICACION" });
             ForeignKeys.Add(new ModelForeignKey("FK_PARTE_DIARIO_FERIADO_PARTES_DIAR_FERIADO") { Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_FERIADO", ReferencedColumnName = "ID_FERIADO" } }, ReferencedTableName = "FERIADO" });
             ForeignKeys.Add(new ModelForeignKey("FK_PARTE_DIARIO_LEGAJO_RESU_PARTES_LEGAJO_RESU") { Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } }, ReferencedTableName = "LEGAJO_RESU" });

@@ -22,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // repeat across years.
             Columns.Add(new ModelColumn("NRO_PERIODO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
-            Indexes.Add(new ModelIndex("EJERCICIO_PERIODO_FK") { Columns = new List<string>() { "ID_EJERCICIO" }, IndexType = IndexTypes.NonClustered });
+            Indexes.Add(new ModelIndex("EJERCICIO_PERIODO_FK") { Columns = new List<string>() { "ID_EJERCICIO" }, IndexType = 2 });
             // With ID_EJERCICIO as the leading column, PERIODO_UK can also serve lookups by year.
             // EJERCICIO_PERIODO_FK is still declared separately, so both must exist.
-            Indexes.Add(new ModelIndex("PERIODO_UK") { Columns = new List<string>() { "ID_EJERCICIO", "NRO_PERIODO" }, IsUnique = true, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("PK_PERIODO") { Columns = new List<string>() { "ID_PERIODO" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
+            Indexes.Add(new ModelIndex("PERIODO_UK") { Columns = new List<string>() { "ID_EJERCICIO", "NRO_PERIODO" }, IsUnique = true, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_PERIODO") { Columns = new List<string>() { "ID_PERIODO" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
             ForeignKeys.Add(new ModelForeignKey("FK_PERIODO_EJERCICIO") { Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_EJERCICIO", ReferencedColumnName = "ID_EJERCICIO" } }, ReferencedTableName = "EJERCICIO" });
         }
     }

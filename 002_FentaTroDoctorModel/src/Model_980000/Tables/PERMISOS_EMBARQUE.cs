@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             Columns.Add(new ModelColumn("PAIS_AFIP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // This unique index spans three nullable columns. SQL Server treats NULLs as equal in
             // a unique index, so only one row may have the same combination, NULLs included.
-            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" }, IsUnique = true, IndexType = IndexTypes.NonClustered });
-            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { Columns = new List<string>() { "ID_PERMISOS_EMBARQUE" }, IsPrimaryKey = true, IsUnique = true, IndexType = IndexTypes.Clustered });
+            Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string>() { "ID_GVA12DE", "COD_DESPACHO", "PAIS_AFIP" }, IsUnique = true, IndexType = 2 });
+            Indexes.Add(new ModelIndex("PK_PERMISOS_EMBARQUE") { Columns = new List<string>() { "ID_PERMISOS_EMBARQUE" }, IsPrimaryKey = true, IsUnique = true, IndexType = 1 });
         }
     }
 }

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Kernel;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables

@@ -1,7 +1,6 @@
 #nullable disable
 
 using System.Collections.Generic;
-using FentaTro.Common.Model.Abstractions;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

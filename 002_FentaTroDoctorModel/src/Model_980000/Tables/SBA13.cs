@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.ModelModel;
-using FentaTro.Doctor.ModelModel.Comparer;
-using FentaTro.Doctor.ModelModel.Comparer.Utils;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             // Uniqueness applies to the account and centre pair, with COD_CUENTA first, so one
             // account may repeat across different centres.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "COD_CUENTA", "COD_CENTRO", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CUENTA", "COD_CENTRO", }});
             // The surrogate ID column is the clustered primary key, separate from the unique
             // business key above.
-            Indexes.Add(new ModelIndex("PK_SBA32") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA32", }});
+            Indexes.Add(new ModelIndex("PK_SBA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA32", }});
         }
     }
 }

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             // Five-column unique key: a voucher (COD_COMP, N_COMP, BARRA) with one RENGLON line
             // may hold each centre only once. The column order is part of the expected definition,
             // so reordering it would be reported as a mismatch.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA", "RENGLON", "COD_CENTRO", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_COMP", "N_COMP", "BARRA", "RENGLON", "COD_CENTRO", }});
             // The clustered primary key is the int surrogate ID.
-            Indexes.Add(new ModelIndex("PK_SBA33") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA33", }});
+            Indexes.Add(new ModelIndex("PK_SBA33") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA33", }});
             // Rows must point at an existing SBA02 row through ID_SBA02, which is declared
             // non-nullable, so every row has a parent.
             ForeignKeys.Add(new ModelForeignKey("FK_SBA33_SBA02") { ReferencedTableName = "SBA02", Columns = new List<ModelForeignKeyColumn>()

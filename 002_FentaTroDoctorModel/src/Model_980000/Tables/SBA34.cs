@@ -18,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
             // This index is non-unique, so duplicate NUMERO and RENGLON pairs are allowed. A live
             // database that made it unique would differ from this model.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "NUMERO", "RENGLON", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NUMERO", "RENGLON", }});
             // The clustered primary key is the int surrogate ID.
-            Indexes.Add(new ModelIndex("PK_SBA34") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA34", }});
+            Indexes.Add(new ModelIndex("PK_SBA34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA34", }});
         }
     }
 }

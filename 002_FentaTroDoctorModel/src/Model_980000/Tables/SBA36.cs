@@ -15,9 +15,9 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             Columns.Add(new ModelColumn("SUBESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false});
             // At most one row per account and ESTADO. SUBESTADO is not part of the key, so it does
             // not distinguish rows.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "COD_CUENTA", "ESTADO", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CUENTA", "ESTADO", }});
             // The clustered primary key is the int surrogate ID.
-            Indexes.Add(new ModelIndex("PK_SBA36") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA36", }});
+            Indexes.Add(new ModelIndex("PK_SBA36") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA36", }});
         }
     }
 }

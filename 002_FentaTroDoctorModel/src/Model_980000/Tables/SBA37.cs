@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             Columns.Add(new ModelColumn("TIPO_MONE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
             // ID_MONEDA is a second unique int besides the primary key, so each currency id
             // appears in one row only.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "ID_MONEDA", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MONEDA", }});
             // The clustered primary key is the int surrogate ID.
-            Indexes.Add(new ModelIndex("PK_SBA37") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA37", }});
+            Indexes.Add(new ModelIndex("PK_SBA37") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA37", }});
         }
     }
 }

@@ -17,12 +17,12 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables {
             Columns.Add(new ModelColumn("LEYENDA_CC") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
             // This index is non-unique on COD_CTA alone, because one account may appear under
             // several SBA41 parents.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "COD_CTA", }});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA", }});
             // Within one SBA41 parent, each account may appear only once. The parent id leads the
             // index, so lookups by parent can use it.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndex.IndexTypeEnum.NonClusteredIndex, Columns = new List<string>() { "ID_SBA41", "COD_CTA", }});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SBA41", "COD_CTA", }});
             // The clustered primary key is the int surrogate ID.
-            Indexes.Add(new ModelIndex("PK_SBA39") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndex.IndexTypeEnum.ClusteredIndex, Columns = new List<string>() { "ID_SBA39", }});
+            Indexes.Add(new ModelIndex("PK_SBA39") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_SBA39", }});
             // ID_SBA41 is required and must reference an existing SBA41 row.
             ForeignKeys.Add(new ModelForeignKey("FK_SBA39_SBA41") { ReferencedTableName = "SBA41", Columns = new List<ModelForeignKeyColumn>()
             {

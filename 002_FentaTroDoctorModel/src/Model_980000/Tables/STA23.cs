@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // NUM_SERIE is nullable yet part of the unique IX_0; under SQL Server rules only one
             // row per T_COMP, N_COMP and RENGLON may leave it NULL.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON", "NUM_SERIE" } });
-            Indexes.Add(new ModelIndex("PK_STA23") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_STA23" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON", "NUM_SERIE" } });
+            Indexes.Add(new ModelIndex("PK_STA23") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA23" } });
         }
     }
 }

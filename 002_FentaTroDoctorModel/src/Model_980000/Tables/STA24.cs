@@ -27,8 +27,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
 
             // NUM_PARTI is a nullable float inside the unique IX_0, so a voucher line may appear
             // once per distinct NUM_PARTI value, and at most once with NULL.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON", "NUM_PARTI" } });
-            Indexes.Add(new ModelIndex("PK_STA24") { IsUnique = true, IsPrimaryKey = true, IndexType = ModelIndexType.Clustered, Columns = new List<string> { "ID_STA24" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON", "NUM_PARTI" } });
+            Indexes.Add(new ModelIndex("PK_STA24") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA24" } });
         }
     }
 }

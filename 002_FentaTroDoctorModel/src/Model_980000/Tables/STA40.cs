@@ -1,4 +1,3 @@
-using FentaTro.Model.Abstractions;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

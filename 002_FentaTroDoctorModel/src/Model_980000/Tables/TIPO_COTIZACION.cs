@@ -1,4 +1,3 @@
-using FentaTro.Core;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

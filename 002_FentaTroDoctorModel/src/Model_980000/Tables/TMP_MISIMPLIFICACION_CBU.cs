@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_980000.TableTypes;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

@@ -15,32 +15,32 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // datetime, and 1 for bit.
             Columns.Add(new ModelColumn("COD_ARTICU")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 15,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_INSUMO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 15,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA100")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             // Smallint, so list numbers run from -32768 to 32767.
             Columns.Add(new ModelColumn("NRO_LISTA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // between 20 and 28 digits.
             Columns.Add(new ModelColumn("PRECIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });

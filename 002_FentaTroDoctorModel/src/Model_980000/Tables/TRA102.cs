@@ -13,44 +13,44 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // the same name and length.
             Columns.Add(new ModelColumn("COD_SEPARA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             // COLOR is stored as an 8-byte float, not as an integer.
             Columns.Add(new ModelColumn("COLOR")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("DUPLICIDAD")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA102")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("IMPRIME")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });

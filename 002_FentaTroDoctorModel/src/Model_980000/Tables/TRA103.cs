@@ -12,25 +12,25 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("ACTIVO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("COD_SEPARA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COMENTARIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
@@ -38,13 +38,13 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // the indexes exactly.
             Columns.Add(new ModelColumn("ID_COMANDA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TRA103")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // uniqueness depends on the database engine, not on this model.
             Columns.Add(new ModelColumn("INDEX_SEP")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });

@@ -14,13 +14,13 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // value, or the database must hold a default for them.
             Columns.Add(new ModelColumn("ANULACION")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ASIG_MESAS")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // allowed letters are not defined by this model.
             Columns.Add(new ModelColumn("BLANQUEA_SALDOS")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
@@ -36,19 +36,19 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // unlike the optional character flags around them.
             Columns.Add(new ModelColumn("CIERRE_CAJ")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CIERRE_CIEGO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("CIERRE_FIS")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
@@ -56,97 +56,97 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // shifts.
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COM_ESTADO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COMP_EMIT")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CORTE_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CORTE_HOJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("DETAL_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("DEVOLUCION")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ENV_CTACTE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FIN_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TRA104")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("INVITACIONES")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("LISTA_COMPROB")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("LISTA_CUENTAS")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("MUESTRA_CUENTA_VUELTO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
@@ -154,19 +154,19 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // order of two rows needs a temporary value in between.
             Columns.Add(new ModelColumn("ORDEN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("RESU_VTAS")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("SALDOS_FIN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });

@@ -12,38 +12,38 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // CAJA_MOZO is required, but no index includes it.
             Columns.Add(new ModelColumn("CAJA_MOZO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             // COD_SECTOR is two characters, matching its size in TRA107.
             Columns.Add(new ModelColumn("COD_SECTOR")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA105")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });

@@ -12,31 +12,31 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("CANT_CLIEN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CORTE_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // record the opening and are also required.
             Columns.Add(new ModelColumn("FECHA_COM")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
@@ -52,19 +52,19 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // so a row can exist before it is closed.
             Columns.Add(new ModelColumn("FECHA_FIN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FECHA_INI")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
@@ -72,13 +72,13 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // The format of that text is not set by the schema.
             Columns.Add(new ModelColumn("HORA_FIN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 6,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("HORA_INI")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 6,
                 IsNullable = (bool) false
             });
@@ -86,68 +86,68 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // with the same name.
             Columns.Add(new ModelColumn("ID_CIERRE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA106")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("IMPRIM_FIN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("MODIFICADO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             // NUMERO_Z is a float, so any counter it holds is exact only up to 2^53.
             Columns.Add(new ModelColumn("NUMERO_Z")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("OBSERVACIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 100,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("TERMINAL_I")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TERMINAL_S")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("TURNO_UNI")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("USUARIO_IN")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("USUARIO_SA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) true
             });

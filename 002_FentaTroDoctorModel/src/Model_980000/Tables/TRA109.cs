@@ -13,56 +13,56 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // between them may not round the same way.
             Columns.Add(new ModelColumn("CANT_MAYOR")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("CANT_MENOR")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("CANTIDAD")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_CLIENT")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 6,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA109")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             // ID_TURNO is a float key, the same type used in TRA110 and TRA111.
             Columns.Add(new ModelColumn("ID_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TOTAL")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });

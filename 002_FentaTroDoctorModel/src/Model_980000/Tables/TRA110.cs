@@ -13,55 +13,55 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // must pass 0 rather than null.
             Columns.Add(new ModelColumn("CAJA_CTE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CAJA_EXT")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("CAJA_MON")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_CTA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA110")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("MODIFICADO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.bit,
+                SystemTypeId = (int)104,
                 MaxLength = 1,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("SALDO_ANT")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });

@@ -11,32 +11,32 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             // CONT_FISCA is a nullable smallint.
             Columns.Add(new ModelColumn("CONT_FISCA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("DESTINO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
@@ -44,19 +44,19 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // null.
             Columns.Add(new ModelColumn("FORMATO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TRA112")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TIPO_DEST")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 1,
                 IsNullable = (bool) false
             });

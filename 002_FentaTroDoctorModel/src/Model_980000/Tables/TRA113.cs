@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
@@ -26,38 +26,38 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // the original pair, and the unique key is built on those.
             Columns.Add(new ModelColumn("FECH_C_NUE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FECHA_COM")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             // HORA is text of up to 6 characters paired with FECHA, and both are required.
             Columns.Add(new ModelColumn("HORA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 6,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TRA113")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
@@ -65,31 +65,31 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // they are part of IX_0.
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 3,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TERMINAL")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TURNO_NUE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 30,
                 IsNullable = (bool) false
             });

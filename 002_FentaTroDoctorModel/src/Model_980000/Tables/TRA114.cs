@@ -11,31 +11,31 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("COD_CTA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("FECHA_VTO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_CIERRE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
@@ -43,26 +43,26 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // that index is up to the database engine.
             Columns.Add(new ModelColumn("ID_TICKET")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_TRA114")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
             // IMPORTE and NUMERO are optional, so an entry can exist with only its keys filled in.
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("NUMERO")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });

@@ -13,37 +13,37 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // IX_0.
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.smallint,
+                SystemTypeId = (int)52,
                 MaxLength = 2,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.datetime,
+                SystemTypeId = (int)61,
                 MaxLength = 8,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 20,
                 IsNullable = (bool) true
             });
             Columns.Add(new ModelColumn("ID_CIERRE")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@float,
+                SystemTypeId = (int)62,
                 MaxLength = 8,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("ID_TRA115")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@int,
+                SystemTypeId = (int)56,
                 MaxLength = 4,
                 IsNullable = (bool) false
             });
@@ -51,20 +51,20 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // IX_0.
             Columns.Add(new ModelColumn("NRO_DESP")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.varchar,
+                SystemTypeId = (int)167,
                 MaxLength = 13,
                 IsNullable = (bool) false
             });
             Columns.Add(new ModelColumn("TOTAL")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });
             // UNIDADES, TOTAL and COTIZ are decimals of the same size and are all optional.
             Columns.Add(new ModelColumn("UNIDADES")
             {
-                SystemTypeId = (int)SysSqlColumns.FullTypes.@decimal,
+                SystemTypeId = (int)106,
                 MaxLength = 13,
                 IsNullable = (bool) true
             });

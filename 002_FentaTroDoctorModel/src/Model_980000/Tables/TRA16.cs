@@ -204,6 +204,6 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // already defined. It is expected as a unique, clustered index named PK_TRA16 on that
             // one column. A nonclustered key, a different name or extra key columns would be a
             // mismatch.
-            Columns.Add(new ModelColumn("UTILIZA_PROMOCIONES") { SystemTypeId = 167,  MaxLength = 1, IsNullable = true  });Indexes.Add(new ModelIndex("PK_TRA16") { Columns = new List<string>() { "ID_TRA16"}, IsUnique = true, IsPrimaryKey = true, IndexType = IndexType.Clustered });        }
+            Columns.Add(new ModelColumn("UTILIZA_PROMOCIONES") { SystemTypeId = 167,  MaxLength = 1, IsNullable = true  });Indexes.Add(new ModelIndex("PK_TRA16") { Columns = new List<string>() { "ID_TRA16"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1 });        }
     }
 }

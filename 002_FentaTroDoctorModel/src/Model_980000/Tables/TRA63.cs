@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstraction.Models;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

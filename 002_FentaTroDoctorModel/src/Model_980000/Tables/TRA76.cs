@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Components;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {

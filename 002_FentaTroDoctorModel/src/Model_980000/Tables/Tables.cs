@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Model;
-using LinqToDB.Mapping;
 
 namespace FentaTro.Doctor.Model.Model_980000.Tables
 {
