@@ -1,4 +1,3 @@
-using FentaTroHelper;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Conversion;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_quaromex.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

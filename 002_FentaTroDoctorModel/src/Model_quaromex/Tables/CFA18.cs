@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Entity;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

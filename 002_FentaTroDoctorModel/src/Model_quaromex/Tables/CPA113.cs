@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Brokers;
 
-using Microsoft.Data.SqlClient;
-using Microsoft.Data.SqlClient.Server;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

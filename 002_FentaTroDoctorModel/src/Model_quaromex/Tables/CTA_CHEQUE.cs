@@ -1,4 +1,3 @@
-using FentaTro.Data;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

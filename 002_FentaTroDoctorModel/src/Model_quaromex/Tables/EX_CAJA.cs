@@ -196,7 +196,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = DbManager.Native.SqlServer.Enums.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string> { "ID_COMUNA" }
             });
             // This unique index keeps COD_EX_CAJA distinct across rows even though the key is
@@ -206,7 +206,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = DbManager.Native.SqlServer.Enums.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string> { "COD_EX_CAJA" }
             });
             // ID_EX_CAJA is the clustered primary key, so rows are physically ordered by it. A
@@ -216,14 +216,14 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = DbManager.Native.SqlServer.Enums.IndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string> { "ID_EX_CAJA" }
             });
             Indexes.Add(new ModelIndex("PROVINCIA_EX_CAJA_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = DbManager.Native.SqlServer.Enums.IndexType.NonClustered,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string> { "ID_PROVINCIA" }
             });
             // ID_COMUNA is nullable, so a row without a comuna is allowed. The foreign key

@@ -89,33 +89,33 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Columns.Add(new ModelColumn("TORRE"){SystemTypeId=167,MaxLength=5,IsNullable=true});
 			Columns.Add(new ModelColumn("TRABAJA"){SystemTypeId=175,MaxLength=1,IsNullable=false});
 			Columns.Add(new ModelColumn("TRIBUNAL"){SystemTypeId=167,MaxLength=50,IsNullable=true});
-			Indexes.Add(new ModelIndex("AFJP_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_AFJP"}});
+			Indexes.Add(new ModelIndex("AFJP_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_AFJP"}});
 			// ID_FAMILIAR is already unique through the primary key, so this key can never reject
 			// a row. Its value is the ordering it gives: first by ID_LEGAJO, then by APELLIDO and
 			// NOMBRE. NOMBRE is nullable, so entries can sort with a null name.
-			Indexes.Add(new ModelIndex("AK_FAMILIAR_AK_FAMILIAR"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_LEGAJO","APELLIDO","NOMBRE","ID_FAMILIAR"}});
-			Indexes.Add(new ModelIndex("COMUNA_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_COMUNA"}});
-			Indexes.Add(new ModelIndex("DOC_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_TIPO_DOCUMENTO"}});
+			Indexes.Add(new ModelIndex("AK_FAMILIAR_AK_FAMILIAR"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_LEGAJO","APELLIDO","NOMBRE","ID_FAMILIAR"}});
+			Indexes.Add(new ModelIndex("COMUNA_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_COMUNA"}});
+			Indexes.Add(new ModelIndex("DOC_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_TIPO_DOCUMENTO"}});
 			// This index covers ID_PROVINCIA and ID_TIPO_DOCUMENTO, in that order. ID_EXPEDIDO_POR
 			// is indexed on its own by PROVINCIA_FAMILIAR_FK below. Keep each index name with the
 			// column list it has in the database.
-			Indexes.Add(new ModelIndex("DOCFAM_EXPEDIDO_POR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_PROVINCIA","ID_TIPO_DOCUMENTO"}});
+			Indexes.Add(new ModelIndex("DOCFAM_EXPEDIDO_POR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_PROVINCIA","ID_TIPO_DOCUMENTO"}});
 			// Same idea as the key above, without ID_LEGAJO. It orders family members by surname
 			// and name across all employees.
-			Indexes.Add(new ModelIndex("FAMILIAR_ORDEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"APELLIDO","NOMBRE","ID_FAMILIAR"}});
-			Indexes.Add(new ModelIndex("JUZGADO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_JUZGADO_DGI"}});
-			Indexes.Add(new ModelIndex("LEGSU_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_LEGAJO"}});
-			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_LOCALIDAD_DGI"}});
-			Indexes.Add(new ModelIndex("NACIONALIDAD_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_NACIONALIDAD"}});
-			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_NIVEL_ESTUDIO_DGI"}});
-			Indexes.Add(new ModelIndex("PAIS_EXTRANJERO_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_PAIS_EXT_DOCUMENTACION"}});
-			Indexes.Add(new ModelIndex("PAIS_PROVINCIA_ARG_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_PROV_ARG_DOCUMENTACION"}});
+			Indexes.Add(new ModelIndex("FAMILIAR_ORDEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"APELLIDO","NOMBRE","ID_FAMILIAR"}});
+			Indexes.Add(new ModelIndex("JUZGADO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_JUZGADO_DGI"}});
+			Indexes.Add(new ModelIndex("LEGSU_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_LEGAJO"}});
+			Indexes.Add(new ModelIndex("LOCALIDAD_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_LOCALIDAD_DGI"}});
+			Indexes.Add(new ModelIndex("NACIONALIDAD_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_NACIONALIDAD"}});
+			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_NIVEL_ESTUDIO_DGI"}});
+			Indexes.Add(new ModelIndex("PAIS_EXTRANJERO_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_PAIS_EXT_DOCUMENTACION"}});
+			Indexes.Add(new ModelIndex("PAIS_PROVINCIA_ARG_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_PROV_ARG_DOCUMENTACION"}});
 			// This is the only clustered index, so rows are physically ordered by ID_FAMILIAR.
-			Indexes.Add(new ModelIndex("PK_FAMILIAR"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexTypes.CLUSTERED,Columns=new List<string>{"ID_FAMILIAR"}});
-			Indexes.Add(new ModelIndex("PROVINCIA_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_EXPEDIDO_POR"}});
-			Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_TIPO_DOCUMENTACION_DGI"}});
-			Indexes.Add(new ModelIndex("TIPO_DOCUMENTO_EXT_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_TIPO_DOCUMENTACION_EXT_DGI"}});
-			Indexes.Add(new ModelIndex("TIPO_EVENTO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexTypes.NONCLUSTERED,Columns=new List<string>{"ID_TIPO_EVENTO_DGI"}});
+			Indexes.Add(new ModelIndex("PK_FAMILIAR"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>{"ID_FAMILIAR"}});
+			Indexes.Add(new ModelIndex("PROVINCIA_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_EXPEDIDO_POR"}});
+			Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_TIPO_DOCUMENTACION_DGI"}});
+			Indexes.Add(new ModelIndex("TIPO_DOCUMENTO_EXT_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_TIPO_DOCUMENTACION_EXT_DGI"}});
+			Indexes.Add(new ModelIndex("TIPO_EVENTO_DGI_FAMILIAR_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>{"ID_TIPO_EVENTO_DGI"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_FAMILIAR_COMUNA_FAMILIAR_COMUNA"){ReferencedTableName="COMUNA",
 				Columns=new List<ModelForeignKeyColumn>
 				{

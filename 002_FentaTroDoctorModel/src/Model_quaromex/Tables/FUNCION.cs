@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -23,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             // A FUNCION_MOD_RELOJ value may repeat across clock models but must be unique within
             // one ID_MODELO_RELOJ, because the unique key pairs the two columns.
-            this.Indexes.Add(new ModelIndex("FUNCION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "FUNCION_MOD_RELOJ", "ID_MODELO_RELOJ"}});
-            this.Indexes.Add(new ModelIndex("MODELO_FUNCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_MODELO_RELOJ"}});
-            this.Indexes.Add(new ModelIndex("PK_FUNCION") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_FUNCION"}});
+            this.Indexes.Add(new ModelIndex("FUNCION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FUNCION_MOD_RELOJ", "ID_MODELO_RELOJ"}});
+            this.Indexes.Add(new ModelIndex("MODELO_FUNCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_MODELO_RELOJ"}});
+            this.Indexes.Add(new ModelIndex("PK_FUNCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_FUNCION"}});
             this.ForeignKeys.Add(new ModelForeignKey("FK_FUNCION_MODELO_FUNCION_MODELO_RELOJ") {ReferencedTableName = "MODELO_RELOJ", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_MODELO_RELOJ", ReferencedColumnName = "ID_MODELO_RELOJ"}}});
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -38,16 +37,16 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // The unique key spans eight columns, and ID_GASTO_FIJO_CUPON is the primary key
             // itself, so every row satisfies it by construction. The column order must stay as
             // listed, because a change of order counts as a different index during comparison.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "ID_GASTO_FIJO_CUPON", "COD_CTA"}});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "ID_GASTO_FIJO_CUPON", "COD_CTA"}});
             // IX_1 and IX_2 cover the same two columns in opposite orders. They are two separate
             // expected indexes, so each must be present on its own.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_SBA22", "ID_GASTO_FIJO"}});
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_SBA22"}});
-            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_GASTO_FIJO"}});
-            this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_GASTO_FIJO_TARJETA"}});
-            this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_SUCURSAL"}});
-            this.Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_TERMINAL_POS"}});
-            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_CUPON") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GASTO_FIJO_CUPON"}});
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SBA22", "ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_SBA22"}});
+            this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_4") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_GASTO_FIJO_TARJETA"}});
+            this.Indexes.Add(new ModelIndex("IX_5") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SUCURSAL"}});
+            this.Indexes.Add(new ModelIndex("IX_6") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_TERMINAL_POS"}});
+            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_CUPON") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GASTO_FIJO_CUPON"}});
             // The four links are all to nullable columns, so a coupon row may lack any of them.
             // ID_SBA22 is required yet has no foreign key declared here.
             this.ForeignKeys.Add(new ModelForeignKey("FK_GASTO_FIJO_CUPON_TERMINAL_POS") {ReferencedTableName = "TERMINAL_POS", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_TERMINAL_POS", ReferencedColumnName = "ID_TERMINAL_POS"}}});

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -24,9 +23,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             this.Columns.Add(new ModelColumn("IMP_DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
             // Both unique indexes use the same pair of columns in reverse order. Either one on its
             // own already allows only one discount row per fixed expense per card statement.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_RESUMEN_TARJETA", "ID_GASTO_FIJO"}});
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_RESUMEN_TARJETA"}});
-            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_RESUMEN") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GASTO_FIJO_RESUMEN"}});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_RESUMEN_TARJETA", "ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_RESUMEN_TARJETA"}});
+            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_RESUMEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GASTO_FIJO_RESUMEN"}});
             // Both foreign key columns are declared non-nullable, so every row must point at an
             // existing expense and an existing statement.
             this.ForeignKeys.Add(new ModelForeignKey("FK_GASTO_FIJO_GASTO_FIJO_RESUMEN") {ReferencedTableName = "GASTO_FIJO", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_GASTO_FIJO", ReferencedColumnName = "ID_GASTO_FIJO"}}});

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -28,12 +27,12 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             this.Columns.Add(new ModelColumn("PORC_GASTOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
             // IX_0 and IX_1 hold the same two columns in opposite orders, and neither is unique.
             // Both are expected, and the order of columns in each must match.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_SBA22"}});
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_SBA22", "ID_GASTO_FIJO"}});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_GASTO_FIJO", "ID_SBA22"}});
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SBA22", "ID_GASTO_FIJO"}});
             // COD_IVA is indexed on its own, and neither this index nor any other carries a unique
             // rule.
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "COD_IVA"}});
-            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GASTO_FIJO_TARJETA"}});
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_IVA"}});
+            this.Indexes.Add(new ModelIndex("PK_GASTO_FIJO_TARJETA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GASTO_FIJO_TARJETA"}});
 
 
         }

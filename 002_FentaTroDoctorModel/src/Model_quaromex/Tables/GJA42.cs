@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -31,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // PRIMERA_FE and ULTIMA_FEC are nullable datetime columns (type 61, 8 bytes).
             this.Columns.Add(new ModelColumn("PRIMERA_FE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
             this.Columns.Add(new ModelColumn("ULTIMA_FEC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
-            this.Indexes.Add(new ModelIndex("PK_GJA42") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GJA42"}});
+            this.Indexes.Add(new ModelIndex("PK_GJA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GJA42"}});
 
 
         }

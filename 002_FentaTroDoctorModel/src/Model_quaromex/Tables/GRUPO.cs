@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -23,11 +22,11 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             this.Columns.Add(new ModelColumn("ID_GRUPO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             // This plain index on the foreign key column is expected as a separate object,
             // alongside the constraint declared below.
-            this.Indexes.Add(new ModelIndex("AGRUPACION_GRUPO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "ID_AGRUPACION"}});
+            this.Indexes.Add(new ModelIndex("AGRUPACION_GRUPO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_AGRUPACION"}});
             // COD_GRUPO must be unique across the whole table, not just within one AGRUPACION,
             // because the unique key holds only that column.
-            this.Indexes.Add(new ModelIndex("GRUPO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "COD_GRUPO"}});
-            this.Indexes.Add(new ModelIndex("PK_GRUPO") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GRUPO"}});
+            this.Indexes.Add(new ModelIndex("GRUPO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_GRUPO"}});
+            this.Indexes.Add(new ModelIndex("PK_GRUPO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GRUPO"}});
             this.ForeignKeys.Add(new ModelForeignKey("FK_GRUPO_AGRUPACION_GRUPO_AGRUPACION") {ReferencedTableName = "AGRUPACION", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_AGRUPACION", ReferencedColumnName = "ID_AGRUPACION"}}});
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -23,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // OBSERVACIONES is varchar(1000), and MaxLength here counts bytes for a varchar
             // column.
             this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true, });
-            this.Indexes.Add(new ModelIndex("GRUPO_JERARQUICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "COD_GRUPO_JERARQUICO"}});
-            this.Indexes.Add(new ModelIndex("PK_GRUPO_JERARQUICO") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GRUPO_JERARQUICO"}});
+            this.Indexes.Add(new ModelIndex("GRUPO_JERARQUICO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_GRUPO_JERARQUICO"}});
+            this.Indexes.Add(new ModelIndex("PK_GRUPO_JERARQUICO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GRUPO_JERARQUICO"}});
 
 
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -22,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             this.Columns.Add(new ModelColumn("ID_GRUPO_NOVEDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true, });
             // COD_GRUPO_NOVEDAD must be unique across all rows.
-            this.Indexes.Add(new ModelIndex("GRUPO_NOVEDAD_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "COD_GRUPO_NOVEDAD"}});
-            this.Indexes.Add(new ModelIndex("PK_GRUPO_NOVEDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GRUPO_NOVEDAD"}});
+            this.Indexes.Add(new ModelIndex("GRUPO_NOVEDAD_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_GRUPO_NOVEDAD"}});
+            this.Indexes.Add(new ModelIndex("PK_GRUPO_NOVEDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GRUPO_NOVEDAD"}});
 
 
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using FentaTro.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -43,8 +42,8 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // numbered lines, for example condition 1 with lines 1, 2 and 3. Both columns are
             // nullable, though, so rows that leave them empty are still subject to this unique
             // index.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = Model.ModelIndexType.NonClustered, Columns = new List<String>() { "COND_VTA", "N_RENGLON"}});
-            this.Indexes.Add(new ModelIndex("PK_GVA01") { IsUnique = true, IsPrimaryKey = true, IndexType = Model.ModelIndexType.Clustered, Columns = new List<String>() { "ID_GVA01"}});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COND_VTA", "N_RENGLON"}});
+            this.Indexes.Add(new ModelIndex("PK_GVA01") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_GVA01"}});
             // The link to INTERES_POR_MORA is optional, since ID_INTERES_POR_MORA is nullable.
             this.ForeignKeys.Add(new ModelForeignKey("FK_GVA01_FK_GVA01__INTERES_") {ReferencedTableName = "INTERES_POR_MORA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_INTERES_POR_MORA", ReferencedColumnName = "ID_INTERES_POR_MORA"}}});
 

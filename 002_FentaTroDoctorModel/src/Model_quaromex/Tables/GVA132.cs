@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.SqlDom;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

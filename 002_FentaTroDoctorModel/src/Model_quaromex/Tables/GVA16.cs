@@ -1645,7 +1645,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = new List<string>
 				{
 					"ID_GVA16"

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using FentaTro.Doctor.Model.Model;
 
 
 

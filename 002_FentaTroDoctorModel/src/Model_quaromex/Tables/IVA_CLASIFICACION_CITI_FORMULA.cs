@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Quaberio.SqlDoctor.Model;
 
 // Do not modify - auto-generated Model class.
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Obnevo.ConsultadorLogico.Model;
-using Obnevo.Utilities.Utils;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Model_quaromex.Tables.Base;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables

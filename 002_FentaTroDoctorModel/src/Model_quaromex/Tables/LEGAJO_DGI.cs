@@ -114,32 +114,32 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // Each nullable lookup column gets its own non-unique, non-clustered index, named to
             // match the database. The index name, not its position in this list, is what the
             // comparison relies on.
-            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_ACTIVIDAD_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_AFJP_CESANTIA"}});
+            Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_ACTIVIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_AFJP_CESANTIA"}});
             // These two indexes cover the two CONCEPTO columns, each under the name listed.
             // Reordering or renaming them changes which existing index the tool treats as
             // matching.
-            Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_CONCEPTO_IMPORTE_ADIC_OS"}});
-            Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_CONCEPTO_APORTE_ADIC_OS"}});
-            Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_CONDICION_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_INCAPACIDAD_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_LUGAR_TRABAJO"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_ORGANISMO_APV_ANT"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_ORGANISMO_APV"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_ORGANISMO_APVC_ANT"}});
-            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_ORGANISMO_APVC"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_CONCEPTO_IMPORTE_ADIC_OS"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_CONCEPTO_APORTE_ADIC_OS"}});
+            Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_CONDICION_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_INCAPACIDAD_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_LUGAR_TRABAJO"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_ORGANISMO_APV_ANT"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_ORGANISMO_APV"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_ORGANISMO_APVC_ANT"}});
+            Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_ORGANISMO_APVC"}});
             // ID_LEGAJO is both the clustered primary key and the foreign key to LEGAJO_SU. This
             // makes the table one-to-one with LEGAJO_SU, with at most one row per employee.
             // Changing the key columns or the clustering would force the tool to rebuild the
             // table.
-            Indexes.Add(new ModelIndex("PK_LEGAJO_DGI"){IsPrimaryKey = true, IsUnique = true, IndexType = ModelIndexType.Clustered, Columns = new List<string>(){"ID_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_LEGAJO_DGI"){IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>(){"ID_LEGAJO"}});
             // The four SITUACION indexes follow their own naming. One of them ends in FK2, and the
             // name must be kept as written.
-            Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_SITUACION_LEGAJO3_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_SITUACION_LEGAJO2_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_SITUACION_LEGAJO1_DGI"}});
-            Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_SITUACION_LEGAJO_DGI"}});
-            Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = ModelIndexType.NonClustered, Columns = new List<string>(){"ID_TIPO_CONTRATO"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_SITUACION_LEGAJO3_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_SITUACION_LEGAJO2_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_SITUACION_LEGAJO1_DGI"}});
+            Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_SITUACION_LEGAJO_DGI"}});
+            Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK"){IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>(){"ID_TIPO_CONTRATO"}});
 
             // Both ID_ORGANISMO_APVC here and ID_ORGANISMO_APV below reference
             // ORGANISMO_APV.ID_ORGANISMO_APV. The current and previous values of each column pair

@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // Each foreign key column also has its own nonclustered index. ID_LEGAJO is the second
             // key column, so a lookup by employee alone cannot seek on the clustered key and uses
             // this index instead.
-            Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL" } });
-            Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "ID_LEGAJO" } });
-            Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.Model.ModelIndexType.Clustered, Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL", "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("ITEM_COSTO_LABORAL_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL" } });
+            Indexes.Add(new ModelIndex("LEGAJO_LEGAJO_SU_COSTO_LABORAL_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
+            Indexes.Add(new ModelIndex("PK_LEGAJO_SU_COSTO_LABORAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ITEM_COSTO_LABORAL", "ID_LEGAJO" } });
             // This foreign key points at LEGAJO while the bank account table points at LEGAJO_SU,
             // so the two tables hang off different parents.
             ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_S_ITEM_COST_ITEM_COS") { ReferencedTableName = "ITEM_COSTO_LABORAL", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_ITEM_COSTO_LABORAL" , ReferencedColumnName = "ID_ITEM_COSTO_LABORAL" } } });

@@ -22,9 +22,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // TIPO_LICENCIA is a varchar(20) code used directly as the foreign key to
             // TIPO_LICENCIA, not a numeric ID.
             Columns.Add(new ModelColumn("TIPO_LICENCIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false } );
-            Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "ID_CONCEPTO_JUSTIFICACION" } });
-            Indexes.Add(new ModelIndex("PK_LICENCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = FentaTro.Sql.Model.ModelIndexType.Clustered, Columns = new List<string>() { "ID_NOVEDAD" } });
-            Indexes.Add(new ModelIndex("TIPO_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = FentaTro.Sql.Model.ModelIndexType.NonClustered, Columns = new List<string>() { "TIPO_LICENCIA" } });
+            Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_JUSTIFICACION" } });
+            Indexes.Add(new ModelIndex("PK_LICENCIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_NOVEDAD" } });
+            Indexes.Add(new ModelIndex("TIPO_LICENCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_LICENCIA" } });
             ForeignKeys.Add(new ModelForeignKey("FK_LICENCIA_CONCEPTO_JUSTIFICAC_CONCEPTO_JUSTIFICA") { ReferencedTableName = "CONCEPTO_JUSTIFICACION", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CONCEPTO_JUSTIFICACION" , ReferencedColumnName = "ID_CONCEPTO_JUSTIFICACION" } } });
             ForeignKeys.Add(new ModelForeignKey("FK_LICENCIA_HER_NOVEDAD_POR_LIC_NOVEDAD") { ReferencedTableName = "NOVEDAD", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_NOVEDAD" , ReferencedColumnName = "ID_NOVEDAD" } } });
             ForeignKeys.Add(new ModelForeignKey("FK_LICENCIA_TIPO_LICENCIA_TIPO_LICENCIA") { ReferencedTableName = "TIPO_LICENCIA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn{ ForeignKeyColumnName = "TIPO_LICENCIA" , ReferencedColumnName = "TIPO_LICENCIA" } } });

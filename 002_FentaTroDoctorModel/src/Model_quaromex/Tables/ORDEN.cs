@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ARCHIVO", "INDICE"}
                 });
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ARCHIVO", "CAMPO"}
                 });
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ARCHIVO", "DESCRIPCIO"}
                 });
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_ORDEN"}
                 });

@@ -191,7 +191,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_COMUNA"}
                 });
@@ -201,7 +201,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"COD_ORGANISMO_APV"}
                 });
@@ -211,7 +211,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_ORGANISMO_APV"}
                 });
@@ -219,7 +219,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_PROVINCIA"}
                 });

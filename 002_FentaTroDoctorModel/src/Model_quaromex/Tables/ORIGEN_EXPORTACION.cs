@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"NRO_ORIGEN_EXPORTACION"}
                 });
@@ -90,7 +90,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_ORIGEN_EXPORTACION"}
                 });

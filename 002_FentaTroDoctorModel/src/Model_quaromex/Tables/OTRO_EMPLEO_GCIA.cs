@@ -147,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_LEGAJO"}
                 });
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_LEGAJO", "CUIT"}
                 });
@@ -166,7 +166,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_OTRO_EMPLEO_GCIA"}
                 });
@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"ID_PROVINCIA"}
                 });

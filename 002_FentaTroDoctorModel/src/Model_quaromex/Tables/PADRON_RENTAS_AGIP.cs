@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"CUIT_RENTAS_AGIP"}
                 });

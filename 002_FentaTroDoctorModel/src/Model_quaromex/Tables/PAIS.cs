@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = Metadata.IndexType.NONCLUSTERED,
+                IndexType = 2,
                 Columns = new List<string>()
                 {"PAIS"}
                 });
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = Metadata.IndexType.CLUSTERED,
+                IndexType = 1,
                 Columns = new List<string>()
                 {"ID_PAIS"}
                 });

@@ -1,4 +1,3 @@
-using FentaTro.Common.Models.ErpModels;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables;
 

@@ -1,4 +1,3 @@
-using Jalvalia.Modelling.Structure;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables

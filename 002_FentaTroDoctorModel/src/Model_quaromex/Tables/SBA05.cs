@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Baseline;
 using System.Collections.Generic;
 
 

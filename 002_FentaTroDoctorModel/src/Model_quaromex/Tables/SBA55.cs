@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Model_quaromex.ModelObjects;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

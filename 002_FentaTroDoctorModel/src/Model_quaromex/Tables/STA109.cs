@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using FentaTro.CodeDom.JsonModel;
-using KellermanSoftware.CompareNetObjects;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

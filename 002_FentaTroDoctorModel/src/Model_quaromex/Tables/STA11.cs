@@ -1,4 +1,3 @@
-using FentaTro.DataAccess.Model;
 using System.Collections.Generic;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables

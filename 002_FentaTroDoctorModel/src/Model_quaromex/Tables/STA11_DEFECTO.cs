@@ -1,5 +1,4 @@
 using FentaTro.Doctor.Model;
-using FentaTro.Doctor.Model.SqlDom;
 
 // This file is generated.
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables

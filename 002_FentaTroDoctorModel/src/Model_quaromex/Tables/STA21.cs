@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstractions.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -67,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ANIO",
@@ -80,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "COD_ARTICU",
@@ -94,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_STA21"

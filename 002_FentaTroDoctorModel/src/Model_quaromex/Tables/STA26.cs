@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstractions.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -311,7 +310,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "COD_PERFIL"
@@ -323,7 +322,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "DESCRIPCIO"
@@ -335,7 +334,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_STA26"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstractions.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -128,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "COD_ARTICU"
@@ -139,7 +138,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "FECHA_MOV"
@@ -151,7 +150,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_STA27"

@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Abstractions.Model;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -81,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "T_COMP",
@@ -96,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ESTADO",
@@ -111,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ModelIndexType.NonclusteredUnique,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "FECHA",
@@ -125,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ModelIndexType.Clustered,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_STA28"

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -51,31 +48,31 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             #region [ Indices ]
             // Each *_FK index pairs with a foreign key in the section below. Renaming either one
             // on its own makes the checker see a missing object.
-            Indexes.Add(new ModelIndex("CUENTA_BAJA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_BAJA"}});
-            Indexes.Add(new ModelIndex("CUENTA_COMPRA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_COMPRA"}});
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION_ACUM"}});
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION_EXTRA"}});
-            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION"}});
-            Indexes.Add(new ModelIndex("CUENTA_MEJORA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_MEJORA"}});
-            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_RDO_AJUSTE"}});
-            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_RDO_TENENCIA"}});
-            Indexes.Add(new ModelIndex("CUENTA_REVALUO_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_REVALUO"}});
+            Indexes.Add(new ModelIndex("CUENTA_BAJA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_BAJA"}});
+            Indexes.Add(new ModelIndex("CUENTA_COMPRA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_COMPRA"}});
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_ACUM_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION_ACUM"}});
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_EXTRA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION_EXTRA"}});
+            Indexes.Add(new ModelIndex("CUENTA_DEPRECIACION_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_DEPRECIACION"}});
+            Indexes.Add(new ModelIndex("CUENTA_MEJORA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_MEJORA"}});
+            Indexes.Add(new ModelIndex("CUENTA_RDO_AJUSTE_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_RDO_AJUSTE"}});
+            Indexes.Add(new ModelIndex("CUENTA_RDO_TENENCIA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_RDO_TENENCIA"}});
+            Indexes.Add(new ModelIndex("CUENTA_REVALUO_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_REVALUO"}});
             // This index covers ID_CUENTA_BIEN despite its shorter name. Match indexes by the
             // column listed, not by the name pattern.
-            Indexes.Add(new ModelIndex("CUENTA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CUENTA_BIEN"}});
-            Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_RUBRO_BIEN"}});
+            Indexes.Add(new ModelIndex("CUENTA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CUENTA_BIEN"}});
+            Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_RUBRO_BIEN"}});
             // Codes only need to be unique within a parent group here, but TIPO_BIEN_UK below also
             // makes COD_TIPO_BIEN unique across the whole table.
-            Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_RUBRO_BIEN","COD_TIPO_BIEN"}});
+            Indexes.Add(new ModelIndex("ES_RUBRO_PADRE_DE_TIPO_BIEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_RUBRO_BIEN","COD_TIPO_BIEN"}});
             // The depreciation frequency key is a varchar code, not an int id, so its index and
             // foreign key point at a text column.
-            Indexes.Add(new ModelIndex("FRECUENCIA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"FRECUENCIA_DEPRECIACION"}});
-            Indexes.Add(new ModelIndex("MEDIDA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_MEDIDA_VIDA_UTIL"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_METODO_DEPRECIACION"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"FRECUENCIA_DEPRECIACION"}});
+            Indexes.Add(new ModelIndex("MEDIDA_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_MEDIDA_VIDA_UTIL"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_TIPO_BIEN_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_METODO_DEPRECIACION"}});
             // The only clustered index. A table can have just one, so any other index added must
             // stay nonclustered.
-            Indexes.Add(new ModelIndex("PK_TIPO_BIEN"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"ID_TIPO_BIEN"}});
-            Indexes.Add(new ModelIndex("TIPO_BIEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_TIPO_BIEN"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_BIEN"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_TIPO_BIEN"}});
+            Indexes.Add(new ModelIndex("TIPO_BIEN_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_TIPO_BIEN"}});
             #endregion
 
             #region [ Llaves Foraneas ]

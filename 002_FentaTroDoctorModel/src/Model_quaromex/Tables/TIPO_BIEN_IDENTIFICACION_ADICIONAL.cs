@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -23,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // The composite primary key forbids duplicate pairs. Its column order leads with
             // ID_TIPO_BIEN, which is why the second index on ID_IDENTIFICACION_ADICIONAL is still
             // declared.
-            Indexes.Add(new ModelIndex("PK_TIPO_BIEN_IDENTIFICACION_AD"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"ID_TIPO_BIEN","ID_IDENTIFICACION_ADICIONAL"}});
-            Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_TIPO_BIEN"}});
-            Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL2_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_IDENTIFICACION_ADICIONAL"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_BIEN_IDENTIFICACION_AD"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_TIPO_BIEN","ID_IDENTIFICACION_ADICIONAL"}});
+            Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_TIPO_BIEN"}});
+            Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL2_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_IDENTIFICACION_ADICIONAL"}});
             #endregion
 
             #region [ Llaves Foraneas ]

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -36,16 +33,16 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             #endregion
 
             #region [ Indices ]
-            Indexes.Add(new ModelIndex("ASIENTO_MODELO_TIPO_COMPROBANTE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_TIPO_COMPROBANTE_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
             // The index order (id, code) is the reverse of the foreign key column order (code,
             // id). The checker compares the two separately, so each must keep its own order.
-            Indexes.Add(new ModelIndex("CONCEPTO_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_CONCEPTO_HABITUAL","COD_TIPO_COMPROBANTE_INTERNO"}});
-            Indexes.Add(new ModelIndex("ESTADO_INICIAL_COMPROBANTE_AF_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ESTADO_INICIAL_COMPROBANTE"}});
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AF"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_AF"}});
-            Indexes.Add(new ModelIndex("TALONARIO_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_TALONARIO_HABITUAL","COD_TIPO_COMPROBANTE_INTERNO"}});
-            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AF_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_AF"}});
-            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_INTERNO_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_INTERNO"}});
-            Indexes.Add(new ModelIndex("TIPO_COTIZACION_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_TIPO_COTIZACION_HABITUAL"}});
+            Indexes.Add(new ModelIndex("CONCEPTO_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_CONCEPTO_HABITUAL","COD_TIPO_COMPROBANTE_INTERNO"}});
+            Indexes.Add(new ModelIndex("ESTADO_INICIAL_COMPROBANTE_AF_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ESTADO_INICIAL_COMPROBANTE"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AF"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("TALONARIO_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_TALONARIO_HABITUAL","COD_TIPO_COMPROBANTE_INTERNO"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AF_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_INTERNO_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_INTERNO"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_HABITUAL_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_TIPO_COTIZACION_HABITUAL"}});
             #endregion
 
             #region [ Llaves Foraneas ]

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -29,9 +26,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             #endregion
 
             #region [ Indices ]
-            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_CP"}});
-            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_CPA21"}});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_CP"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_CPA21"}});
             #endregion
 
             #region [ Llaves Foraneas ]

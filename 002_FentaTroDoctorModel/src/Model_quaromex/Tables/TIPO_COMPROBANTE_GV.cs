@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -27,9 +24,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             #endregion
 
             #region [ Indices ]
-            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_GV_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_GV"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_GV"}});
-            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_GVA15"}});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_GV_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_GV"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_TIPO_COMPROBANTE_GV"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_GV_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_GVA15"}});
             #endregion
 
             #region [ Llaves Foraneas ]

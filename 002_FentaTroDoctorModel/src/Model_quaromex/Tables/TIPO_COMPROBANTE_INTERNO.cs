@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using FentaTro.Doctor.Model.Base;
-using FentaTro.Doctor.Model.Doctor;
-using FentaTro.Doctor.Model.Enums;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
@@ -22,10 +19,10 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             #endregion
 
             #region [ Indices ]
-            Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=IndexType.NonClusteredIndex,Columns=new List<string>(){"COD_MODULO"}});
+            Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"COD_MODULO"}});
             // The clustered primary key is the varchar code itself. Any table that references it
             // must use varchar(6).
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO"){IsUnique=true,IsPrimaryKey=true,IndexType=IndexType.Clustered,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_INTERNO"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"COD_TIPO_COMPROBANTE_INTERNO"}});
             #endregion
 
             #region [ Llaves Foraneas ]

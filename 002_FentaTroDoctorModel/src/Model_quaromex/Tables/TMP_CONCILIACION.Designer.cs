@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("ORDEN"){SystemTypeId=167,MaxLength= 60,IsNullable=true});
             Columns.Add(new ModelColumn("SALDOS"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("TIPO_COMPROBANTE"){SystemTypeId=167,MaxLength= 3,IsNullable=true});
-            Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.Clustered, Columns = new List<string>(new string[] {"ID_INF","ID_MOVIMIENTO"})});
+            Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION"){IsUnique=true, IsPrimaryKey =true, IndexType=1, Columns = new List<string>(new string[] {"ID_INF","ID_MOVIMIENTO"})});
         }
     }
 }

@@ -16,15 +16,15 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("ID_SBA15"){SystemTypeId=56,MaxLength= 4,IsNullable=true});
             Columns.Add(new ModelColumn("ID_SBA15_RECH"){SystemTypeId=56,MaxLength= 4,IsNullable=true});
             Columns.Add(new ModelColumn("ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"){SystemTypeId=56,MaxLength= 4,IsNullable=false});
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_DETALLE_EXTRACTO"})});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA05"})});
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA05_EFECTIVO"})});
-            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA14"})});
-            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA14_RECH"})});
-            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA15"})});
-            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_SBA15_RECH"})});
-            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey =false, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_INF"})});
-            Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.Clustered, Columns = new List<string>(new string[] {"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"})});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_DETALLE_EXTRACTO"})});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA05"})});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA05_EFECTIVO"})});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA14"})});
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA14_RECH"})});
+            Indexes.Add(new ModelIndex("IX_5"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA15"})});
+            Indexes.Add(new ModelIndex("IX_6"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_SBA15_RECH"})});
+            Indexes.Add(new ModelIndex("IX_7"){IsUnique=false, IsPrimaryKey =false, IndexType=2, Columns = new List<string>(new string[] {"ID_INF"})});
+            Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI"){IsUnique=true, IsPrimaryKey =true, IndexType=1, Columns = new List<string>(new string[] {"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"})});
             ForeignKeys.Add(new ModelForeignKey("FK_TMP_DETALLE_EXTRACTO_MOVIMIENTO_DETALLE_EXTRACTO"){ReferencedTableName="DETALLE_EXTRACTO",Columns = new List<ModelForeignKeyColumn>(new ModelForeignKeyColumn[] {new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_DETALLE_EXTRACTO", ReferencedColumnName="ID_DETALLE_EXTRACTO"}})});
         }
     }

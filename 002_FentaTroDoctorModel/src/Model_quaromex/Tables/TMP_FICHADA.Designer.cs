@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("ID_TAREA"){SystemTypeId=56,MaxLength= 4,IsNullable=true});
             Columns.Add(new ModelColumn("ID_TMP_FICHADA"){SystemTypeId=56,MaxLength= 4,IsNullable=false});
             Columns.Add(new ModelColumn("TIPO_FICHADA"){SystemTypeId=167,MaxLength= 15,IsNullable=false});
-            Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.Clustered, Columns = new List<string>(new string[] {"ID_TMP_FICHADA"})});
+            Indexes.Add(new ModelIndex("PK_TMP_FICHADA"){IsUnique=true, IsPrimaryKey =true, IndexType=1, Columns = new List<string>(new string[] {"ID_TMP_FICHADA"})});
         }
     }
 }

@@ -8,7 +8,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             Columns.Add(new ModelColumn("ID_DATO_FIJO"){SystemTypeId=56,MaxLength= 4,IsNullable=false});
             Columns.Add(new ModelColumn("ID_INF"){SystemTypeId=167,MaxLength= 40,IsNullable=false});
-            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.Clustered, Columns = new List<string>(new string[] {"ID_INF","ID_DATO_FIJO"})});
+            Indexes.Add(new ModelIndex("PK_TMP_INFORME_INE_DATO_FIJO"){IsUnique=true, IsPrimaryKey =true, IndexType=1, Columns = new List<string>(new string[] {"ID_INF","ID_DATO_FIJO"})});
         }
     }
 }

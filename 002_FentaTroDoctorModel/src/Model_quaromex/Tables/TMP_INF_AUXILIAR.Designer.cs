@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_POR_AUX"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_ADIC_POR_AUX"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
-            Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_INF","ID_CUENTA","ID_AUXILIAR"})});
+            Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR"){IsUnique=true, IsPrimaryKey =true, IndexType=2, Columns = new List<string>(new string[] {"ID_INF","ID_CUENTA","ID_AUXILIAR"})});
         }
     }
 }

@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
-            Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_INF","ID_CUENTA"})});
+            Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA"){IsUnique=true, IsPrimaryKey =true, IndexType=2, Columns = new List<string>(new string[] {"ID_INF","ID_CUENTA"})});
         }
     }
 }

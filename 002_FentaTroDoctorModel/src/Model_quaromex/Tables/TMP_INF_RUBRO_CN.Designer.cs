@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
             Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL"){SystemTypeId=60,MaxLength= 8,IsNullable=true});
-            Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.NonClustered, Columns = new List<string>(new string[] {"ID_INF","ID_RUBRO_CN"})});
+            Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN"){IsUnique=true, IsPrimaryKey =true, IndexType=2, Columns = new List<string>(new string[] {"ID_INF","ID_RUBRO_CN"})});
         }
     }
 }

@@ -9,7 +9,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId=56,MaxLength= 4,IsNullable=false});
             Columns.Add(new ModelColumn("ID_INF"){SystemTypeId=167,MaxLength= 40,IsNullable=false});
             Columns.Add(new ModelColumn("ID_RUBRO_CN"){SystemTypeId=56,MaxLength= 4,IsNullable=false});
-            Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA"){IsUnique=true, IsPrimaryKey =true, IndexType=ModelIndexTypesEnum.Clustered, Columns = new List<string>(new string[] {"ID_RUBRO_CN","ID_CUENTA","ID_INF"})});
+            Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA"){IsUnique=true, IsPrimaryKey =true, IndexType=1, Columns = new List<string>(new string[] {"ID_RUBRO_CN","ID_CUENTA","ID_INF"})});
         }
     }
 }

@@ -13,8 +13,8 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             #region Columns
 
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             #endregion Columns
 

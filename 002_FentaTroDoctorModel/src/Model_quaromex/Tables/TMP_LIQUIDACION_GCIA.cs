@@ -22,89 +22,89 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // Every amount in this table is nullable money with 8 bytes, so a null amount is
             // allowed and is distinct from zero. The DED_, PAGO_ and TOPE_ columns share suffixes,
             // but COYUGE, ESPECIAL, HIJOS, MNI and the other-charges columns appear only as DED_.
-            Columns.Add(new ModelColumn("DED_COBERTURA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_CONYUGE") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_DOMESTICO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_DONACION") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_ESPECIAL") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_HIJOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_HIPOTECARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_HONORARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_MNI") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_OTRAS_CARGAS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_OTRAS_DEDUCCIONES") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_PRIMAS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_RETIRO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_SEPELIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_VIAJANTE") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DED_VOLUNTARIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DIF_TOPE_IMPUESTO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_COBERTURA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_CONYUGE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_DOMESTICO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_DONACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_ESPECIAL") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_HIJOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_HIPOTECARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_HONORARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_MNI") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_OTRAS_CARGAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_OTRAS_DEDUCCIONES") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_PRIMAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_RETIRO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_SEPELIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_VIAJANTE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DED_VOLUNTARIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DESDE_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DIF_TOPE_IMPUESTO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // FECHA_LIQUIDACION is nullable, so a row can exist before a settlement date is
             // recorded.
-            Columns.Add(new ModelColumn("FECHA_LIQUIDACION") { SystemTypeId = ModelColumnSystemType.Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("GNA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("GNSI") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("GNA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("GNSI") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTA_NETA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // ID_DATO_FIJO and ID_LEGAJO are non-nullable because they make up both the primary
             // key and the foreign key to TOT_LIQUIDACION.
-            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMP_ACUMULADO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_CALCULADO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_DETERMINADO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_LIQUIDADO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_PAGA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_TOPE_IMPUESTO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_DEDUCCION") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DATO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_ACUMULADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_CALCULADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_DETERMINADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_LIQUIDADO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_PAGA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_TOPE_IMPUESTO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_DEDUCCION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // NRO_RECIBO is non-nullable even though it is outside the key, so every row must
             // carry a receipt number.
-            Columns.Add(new ModelColumn("NRO_RECIBO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("PAGO_COBERTURA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_DOMESTICO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_DONACION") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_HIPOTECARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_HONORARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_PRIMAS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_RETIRO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_SEPELIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_VIAJANTE") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PAGO_VOLUNTARIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_RECIBO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PAGO_COBERTURA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_DOMESTICO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_DONACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_HIPOTECARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_HONORARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_PRIMAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_RETIRO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_SEPELIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_VIAJANTE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PAGO_VOLUNTARIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // The PORC_ percentage columns are typed as money with 8 bytes, not decimal. The
             // checker compares this type exactly, so they must stay money unless the live column
             // changes too.
-            Columns.Add(new ModelColumn("PORC_APLICA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PORC_PAGA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PORC_REDUCCION") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("RLI") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_APLICA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_PAGA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_REDUCCION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("RLI") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // TIPO_IMPUESTO is a non-nullable varchar(20). Like NRO_RECIBO, it is required on
             // every row.
-            Columns.Add(new ModelColumn("TIPO_IMPUESTO") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 20, IsNullable = false });
-            Columns.Add(new ModelColumn("TOPE_COBERTURA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_DOMESTICO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_DONACION") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_HIPOTECARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_HONORARIOS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_MAXIMO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_PRIMAS") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_RETIRO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_SEPELIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_VIAJANTE") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOPE_VOLUNTARIO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_IMPUESTO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_LIR") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_ANT") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_OTRO_EMPLEO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_REMUNERATIVO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_ANT") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_OTRO_EMPLEO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RETENCIONES") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RETENCIONES_ANT") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RETENCIONES_OTRO_EMPLEO") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_ZONA") { SystemTypeId = ModelColumnSystemType.Money, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPUESTO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("TOPE_COBERTURA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_DOMESTICO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_DONACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_HIPOTECARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_HONORARIOS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_MAXIMO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_PRIMAS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_RETIRO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_SEPELIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_VIAJANTE") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOPE_VOLUNTARIO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_IMPUESTO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_LIR") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_ANT") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_OTRO_EMPLEO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_REMUNERATIVO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_ANT") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_REMUNERATIVO_OTRO_EMPLEO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RETENCIONES") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RETENCIONES_ANT") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RETENCIONES_OTRO_EMPLEO") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_ZONA") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
             // UTM is the only numeric column here that is int rather than money.
-            Columns.Add(new ModelColumn("UTM") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("UTM") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 
             #endregion Columns
 

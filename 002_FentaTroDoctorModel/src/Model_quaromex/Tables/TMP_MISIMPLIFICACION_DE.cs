@@ -12,32 +12,32 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             #region Columns
 
-            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 5, IsNullable = true });
-            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // COD_ACTIVIDAD_DGI is varchar(6) with a varchar(100) description. Both widths match
             // the same pair in TMP_MISIMPLIFICACION_RL.
-            Columns.Add(new ModelColumn("COD_ACTIVIDAD_DGI") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_LOCALIDAD_DGI") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_MOVIMIENTO") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_PROVINCIA") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("CODIGO_POSTAL_DGI") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_ACTIVIDAD_DGI") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 100, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_LOCALIDAD_DGI") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ACTIVIDAD_DGI") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_LOCALIDAD_DGI") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PROVINCIA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL_DGI") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ACTIVIDAD_DGI") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_LOCALIDAD_DGI") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // DOMICILIO_FIJO is a one-character varchar. The single-character flags in
             // TMP_MISIMPLIFICACION_RL are char instead, so the two must not be unified without
             // checking the live types.
-            Columns.Add(new ModelColumn("DOMICILIO_FIJO") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = ModelColumnSystemType.Datetime, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DOMICILIO_FIJO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // This table carries both ID_LUGAR_TRABAJO and NRO_LUGAR_TRABAJO as nullable ints.
             // Only NRO_LUGAR_TRABAJO also appears in TMP_MISIMPLIFICACION_RL.
-            Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_LUGAR_TRABAJO") { SystemTypeId = ModelColumnSystemType.Int, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("PISO") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = ModelColumnSystemType.Varchar, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_LUGAR_TRABAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
 
             #endregion Columns
         }

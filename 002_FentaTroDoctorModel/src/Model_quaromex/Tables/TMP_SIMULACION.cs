@@ -18,14 +18,14 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Indexes.Add(new ModelIndex("PK_TMP_SIMULACION") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = { "ID_TMP_SIMULACION", }
 			}) ;
 			// Nonclustered index on the foreign key column, matching the key declared below.
 			Indexes.Add(new ModelIndex("TMP_TOT_SIMULACION_SIMULACION_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = { "ID_TMP_TOT_SIMULACION", }
 			}) ;
 			// The referenced column must be the primary key or a unique column of

@@ -27,7 +27,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = { "ID_INF", "NRO_ASIENTO", "ID_SUBAUXILIAR", "ID_AUXILIAR", "NRO_RENGLON_ASIENTO_AF", "ASIENTO_ANULACION", "FECHA_ASIENTO", "CLASE_ASIENTO", }
 			}) ;
 		}

@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = { "ID_TMP_TOT_SIMULACION", }
 			}) ;
 		}

@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Indexes.Add(new ModelIndex("PK_TN_AUDITORIA") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = { "ID_TAREA", }
 			}) ;
 		}

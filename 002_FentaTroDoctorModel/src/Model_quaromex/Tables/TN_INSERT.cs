@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = ModelIndexType.NonClustered,
+				IndexType = 2,
 				Columns = { "ORDEN", }
 			}) ;
 			Indexes.Add(new ModelIndex("PK_TN_INSERT") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = ModelIndexType.Clustered,
+				IndexType = 1,
 				Columns = { "ID_TAREA", }
 			}) ;
 		}

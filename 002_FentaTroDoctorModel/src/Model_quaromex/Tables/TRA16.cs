@@ -1,4 +1,3 @@
-using FentaTro.Doctor.Model.Support;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {

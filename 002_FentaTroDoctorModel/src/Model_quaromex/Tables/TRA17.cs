@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
 	using System.Collections.Generic;
 
-	using FentaTro.LegacyLoader;
 
 	/// <summary>
 	/// Expected layout of table TRA17. The type ids follow SQL Server's sys.types numbering and the

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
 	using System.Collections.Generic;
 
-	using LegacyLoader;
 
 	/// <summary>
 	/// Expected layout of table TRA18. It is mostly single-character flag columns, so a change in

@@ -2,7 +2,6 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
 	using System.Collections.Generic;
 
-	using LegacyLoader;
 
 	/// <summary>
 	/// Expected layout of table TRA19. ID_COMANDA is required here and unique through IX_0.

@@ -1,6 +1,5 @@
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
-    using FentaTro.Common.SQLManagement.Definition;
 
     using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using FentaTro.Tool.BL.Entities;
 
 namespace FentaTro.Doctor.Model.Model_quaromex.Tables
 {
