@@ -2,7 +2,6 @@
 // (no encryption, MARS off), accepts any login to a database that has a file
 // <data-folder>/<Database>.json, and answers SQL batches through Statements.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -88,9 +87,6 @@ namespace SqlServerStandIn
                                 return;
                         }
                     }
-                }
-                catch (EndOfStreamException)
-                {
                 }
                 catch (IOException)
                 {

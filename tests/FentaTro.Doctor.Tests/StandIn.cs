@@ -40,17 +40,16 @@ namespace FentaTro.Doctor.Tests
         /// <summary>A database whose catalog holds exactly the tables of the model.</summary>
         public static DatabaseFile DatabaseOf(Model.Model model)
         {
-            var tables = model.Tables.GroupBy(t => t.TableName).Select(g => g.First()).ToList();
             return new DatabaseFile
             {
-                Tables = tables.Select(t => new TableEntry
+                Tables = model.Tables.Select(t => new TableEntry
                 {
                     Name = t.TableName,
                     Columns = t.Columns.Select(c => new ColumnEntry { Name = c.ColumnName, SystemTypeId = c.SystemTypeId, MaxLength = c.MaxLength, IsNullable = c.IsNullable }).ToList(),
                     Indexes = t.Indexes.Select(i => new IndexEntry { Name = i.IndexName, IsUnique = i.IsUnique, IsPrimaryKey = i.IsPrimaryKey, Type = i.IndexType, Columns = i.Columns.ToList() }).ToList(),
                     ForeignKeys = t.ForeignKeys.Select(f => new ForeignKeyEntry { Name = f.ForeignKeyName, ReferencedTable = f.ReferencedTableName, Columns = f.Columns.Select(p => new ColumnPair { Column = p.ForeignKeyColumnName, ReferencedColumn = p.ReferencedColumnName }).ToList() }).ToList()
                 }).ToList(),
-                CatalogOfTables = tables.Select(t => new CatalogEntry { TableName = t.TableName, Borrar = t.CopiarEmpresaBorrar }).ToList()
+                CatalogOfTables = model.Tables.Select(t => new CatalogEntry { TableName = t.TableName, Borrar = t.CopiarEmpresaBorrar }).ToList()
             };
         }
 

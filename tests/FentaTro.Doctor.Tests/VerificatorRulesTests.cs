@@ -5,6 +5,9 @@ using System.Linq;
 using System.Text.Json;
 using System.Text.RegularExpressions;
 using FentaTro.Doctor.Model;
+using FentaTro.Doctor.Model.Model_1901000;
+using FentaTro.Doctor.Model.Model_2001000;
+using FentaTro.Doctor.Model.Model_950000;
 using SqlServerStandIn;
 using Xunit;
 
@@ -25,6 +28,11 @@ namespace FentaTro.Doctor.Tests
         /// <summary>Each version's model and the database that holds exactly it, built once.</summary>
         private static readonly ConcurrentDictionary<string, (List<ModelTable> Tables, string Database)> Models = new ConcurrentDictionary<string, (List<ModelTable>, string)>();
 
+        private static readonly Dictionary<string, Func<Model.Model>> ModelsByVersion = new Dictionary<string, Func<Model.Model>>
+        {
+            [Legacy] = () => new Model950000(), [Astor] = () => new Model1901000(), [Cloud] = () => new Model2001000()
+        };
+
         private readonly StandIn standIn;
 
         protected VerificatorRulesTests(StandIn standIn)
@@ -43,7 +51,7 @@ namespace FentaTro.Doctor.Tests
         {
             return Models.GetOrAdd(version, v =>
             {
-                var model = (Model.Model)Activator.CreateInstance(typeof(ModelTable).Assembly.GetTypes().Single(t => t.IsSubclassOf(typeof(Model.Model)) && ((Model.Model)Activator.CreateInstance(t)).Version == v));
+                var model = ModelsByVersion[v]();
                 return (model.Tables.ToList(), JsonSerializer.Serialize(StandIn.DatabaseOf(model)));
             });
         }
@@ -83,7 +91,7 @@ namespace FentaTro.Doctor.Tests
                 .Where(t => !t.ExcludedTable || version == Cloud)
                 .Select(t => t.TableName)
                 .Where(name => !IgnoredTable.IsMatch(name))
-                .Distinct().OrderBy(name => name).ToList();
+                .OrderBy(name => name).ToList();
 
             var (ok, errors) = Verificar(new DatabaseFile { CatalogOfTables = new List<CatalogEntry>() }, version);
 
