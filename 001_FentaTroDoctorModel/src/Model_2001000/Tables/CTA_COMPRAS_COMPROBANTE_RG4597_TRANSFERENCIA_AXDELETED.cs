@@ -17,9 +17,9 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("AX_TAREA")	{SystemTypeId=167, MaxLength=8000, IsNullable=true});
             // The nullability of these columns is what the tool checks against. The flags must
             // match the live table exactly.
-            Columns.Add(new ModelColumn("ID_CTA_COMPRAS_COMPROBANTE_RG4597_TRANSFERENCIA")	{SystemTypeId=56, MaxLength=4, IsNullable=true});
+            Columns.Add(new ModelColumn("ID_CTA_COMPRAS_COMPROBANTE_RG4597_TRANSFERENCIA")	{SystemTypeId=56, MaxLength=4, IsNullable=false});
             Columns.Add(new ModelColumn("NCOMP_IN_C_CPA04")	{SystemTypeId=62, MaxLength=8, IsNullable=true});
-            Columns.Add(new ModelColumn("TCOMP_IN_C_CPA04")	{SystemTypeId=167, MaxLength=2, IsNullable=false});
+            Columns.Add(new ModelColumn("TCOMP_IN_C_CPA04")	{SystemTypeId=167, MaxLength=2, IsNullable=true});
 
         }
     }
