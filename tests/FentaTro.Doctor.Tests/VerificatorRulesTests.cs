@@ -238,5 +238,18 @@ namespace FentaTro.Doctor.Tests
             Assert.Contains(errors, e => e.StartsWith($"Sobran columnas en la referencia. {extraPair.ForeignKey.Name} - RCol: "));
             Assert.Contains($"Referencia inexistente. {missingPair.ForeignKey.Name} - RCol: {missingPair.ForeignKey.ReferencedTable}.{referencedColumn} - FCol: {missingPair.Table.Name}.{pair.Column}", errors);
         }
+
+        [Fact]
+        public void The_GVA81_line_key_of_MODELO_INGRESO_SB_is_on_its_line_column_as_in_every_version()
+        {
+            var database = DatabaseOf(Cloud);
+            var lineKey = DatabaseOf(Astor).Tables.Single(t => t.Name == "MODELO_INGRESO_SB").ForeignKeys.Single(f => f.Name == "FK_MODELO_INGRESO_SB_GVA81_RENGLON");
+            var foreignKeys = database.Tables.Single(t => t.Name == "MODELO_INGRESO_SB").ForeignKeys;
+            foreignKeys[foreignKeys.FindIndex(f => f.Name == lineKey.Name)] = lineKey;
+
+            var (_, errors) = Verificar(database, Cloud);
+
+            Assert.DoesNotContain(errors, e => e.Contains(lineKey.Name));
+        }
     }
 }

@@ -85,8 +85,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				ReferencedTableName = "CODIGO_RELACION",
 				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION" } },
 			});
-			// This constraint and FK_MODELO_INGRESO_SB_GVA81_RENGLON below both map ID_GVA81 to
-			// GVA81.ID_GVA81. Both entries are compared by name against the database.
+			// This constraint maps ID_GVA81 and FK_MODELO_INGRESO_SB_GVA81_RENGLON below maps
+			// ID_GVA81_RENGLON to GVA81.ID_GVA81. Both entries are compared by name against the database.
 			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_GVA81")
 			{
 				ReferencedTableName = "GVA81",
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_GVA81_RENGLON")
 			{
 				ReferencedTableName = "GVA81",
-				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_GVA81", ReferencedColumnName = "ID_GVA81" } },
+				Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_GVA81_RENGLON", ReferencedColumnName = "ID_GVA81" } },
 			});
 			// ID_SBA02 is nullable, so rows without a SBA02 reference are allowed.
 			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_SBA02")
