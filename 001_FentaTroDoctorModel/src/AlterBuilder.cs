@@ -26,8 +26,8 @@ namespace FentaTro.Doctor.Model {
             _sourceTable = new ModelTable();
         }
 
-        public AlterBuilder SetSource(ModelTable target) {
-            _sourceTable = target;
+        public AlterBuilder SetSource(ModelTable source) {
+            _sourceTable = source;
             return this;
         }
         public AlterBuilder SetTarget(ModelTable target) {

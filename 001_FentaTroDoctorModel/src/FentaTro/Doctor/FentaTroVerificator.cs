@@ -265,14 +265,14 @@ namespace FentaTro.Doctor
                     if (dbColumn.SystemTypeId != modelColumn.SystemTypeId)
                         DoOnError("No coinciden los tipos de datos de las columnas. Tabla: " + modelTable.TableName
                             + ": Columna: " + modelColumn.ColumnName
-                            + ", Tipo de dato esperado: " + sysTypes.GetSystemTypeNameById((int) modelColumn.SystemTypeId)
-                            + ", Tipo de dato encontrado: " + sysTypes.GetSystemTypeNameById((int) dbColumn.SystemTypeId)
+                            + ", Tipo de dato esperado: " + sysTypes.GetSystemTypeNameById(modelColumn.SystemTypeId)
+                            + ", Tipo de dato encontrado: " + sysTypes.GetSystemTypeNameById(dbColumn.SystemTypeId)
                             , verifyMode >= VerifyMode.Astor);
                     if (dbColumn.MaxLength != modelColumn.MaxLength)
                         DoOnError("No coinciden los tipos de datos. Tabla: " + modelTable.TableName
                             + ": Columna: " + modelColumn.ColumnName
-                            + ", Tipo de dato esperado: " + sysTypes.GetSystemTypeNameById((int) modelColumn.SystemTypeId)
-                            + ", Tipo de dato encontrado: " + sysTypes.GetSystemTypeNameById((int) dbColumn.SystemTypeId)
+                            + ", Tipo de dato esperado: " + sysTypes.GetSystemTypeNameById(modelColumn.SystemTypeId)
+                            + ", Tipo de dato encontrado: " + sysTypes.GetSystemTypeNameById(dbColumn.SystemTypeId)
                             + ", Longitud esperada: " + modelColumn.MaxLength
                             + ", Longitud encontrada: " + dbColumn.MaxLength
                             , verifyMode >= VerifyMode.Astor);
@@ -555,8 +555,7 @@ namespace FentaTro.Doctor
         {
             Log("Inicio: Verificando constraints");
 
-            var checkConstraintResults = context.GetCheckConstraints();
-            foreach (var item in checkConstraintResults)
+            foreach (var item in context.GetCheckConstraints())
             {
                 // Each row that is returned is a violation and blocks, so an empty result means
                 // the run passes.
@@ -588,11 +587,10 @@ namespace FentaTro.Doctor
 
         public static List<string> GetScriptBetweenGo(string pathScripts)
         {
-            var lines = File.ReadAllLines(Path.Combine(pathScripts, "FentaTro.sql")).ToList();
             var definiciones = new List<string>();
             var stringBuilder = new StringBuilder(string.Empty);
 
-            foreach (var line in lines)
+            foreach (var line in File.ReadAllLines(Path.Combine(pathScripts, "FentaTro.sql")))
             {
                 // A line made up only of GO, with any case or surrounding spaces, ends a batch.
                 // Any text after the last GO is never added, so the script has to end with GO.
