@@ -18,30 +18,30 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// MaxLength is the byte length that sys.columns reports, so varchar(10) gives 10 and
 			// an int gives 4, not a character count chosen here.
-			Columns.Add(new ModelColumn("COD_ASIENTO_MODELO_GV"){ SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_ASIENTO_MODELO_GV"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false});
 			// CREDITO, DEBITO and FACTURA are char(1) NOT NULL, so every row holds exactly one
 			// character in each.
-			Columns.Add(new ModelColumn("CREDITO"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-			Columns.Add(new ModelColumn("DEBITO"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-			Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO_GV"){ SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true});
-			Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO"){ SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true});
-			Columns.Add(new ModelColumn("FACTURA"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
+			Columns.Add(new ModelColumn("CREDITO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DEBITO"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_ASIENTO_MODELO_GV"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_LEYENDA_ENCABEZADO"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("FACTURA"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
 			// varchar(1000) reports a MaxLength of 1000. A varchar(max) column would report -1
 			// instead and would not match.
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_TIPO_ASIENTO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// Both ASIENTO_MODELO_GV_UK and IX_0 are unique indexes on COD_ASIENTO_MODELO_GV. Each
 			// one is listed separately and is matched by its own name.
-			Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"DESC_ASIENTO_MODELO_GV"}});
+			Indexes.Add(new ModelIndex("ASIENTO_MODELO_GV_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"COD_ASIENTO_MODELO_GV"}});
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"DESC_ASIENTO_MODELO_GV"}});
 			// IX_2 is a unique nonclustered index on the same column as the clustered primary key.
 			// Both are expected to exist.
-			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
-			Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
-			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
+			Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
+			Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_MODELO_GV"}});
+			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_ASIENTO"}});
 			// The referenced column on TIPO_ASIENTO has the same name as the local column.
 			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_GV"){ ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO"} }});
 		}

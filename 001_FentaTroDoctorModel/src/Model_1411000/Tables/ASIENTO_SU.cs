@@ -15,19 +15,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public ASIENTO_SU() : base("ASIENTO_SU")
 		{
-			Columns.Add(new ModelColumn("D_H"){ SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_CUENTA"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_DATO_FIJO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_LEGAJO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU"){ SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
-			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("D_H"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CUENTA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_DATO_FIJO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_SU"){ SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_SU"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// ASIENTO_SU_UK and PK_ASIENTO_SU list the same three columns in the same order. Only
 			// IsPrimaryKey and IndexType (nonclustered vs clustered) differ.
-			Indexes.Add(new ModelIndex("ASIENTO_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU"}});
-			Indexes.Add(new ModelIndex("CUENTA_DIARIO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"ID_CUENTA"}});
-			Indexes.Add(new ModelIndex("PK_ASIENTO_SU"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU"}});
+			Indexes.Add(new ModelIndex("ASIENTO_SU_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU"}});
+			Indexes.Add(new ModelIndex("CUENTA_DIARIO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_CUENTA"}});
+			Indexes.Add(new ModelIndex("PK_ASIENTO_SU"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO","NRO_RENGLON_ASIENTO_SU"}});
 			// This index covers the two-column foreign key to TOT_LIQUIDACION.
-			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_DIARIO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO"}});
+			Indexes.Add(new ModelIndex("TOT_LIQUIDACION_DIARIO_SU_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO"}});
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_SU_CUENTA_DIARIO_SU_CUENTA"){ ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"} }});
 			// Each pair maps one local column to one referenced column. In this composite key
 			// ID_DATO_FIJO is listed before ID_LEGAJO, which reverses the order used in the index.

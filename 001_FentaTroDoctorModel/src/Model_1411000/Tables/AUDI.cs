@@ -14,18 +14,18 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public AUDI() : base("AUDI")
 		{
-			Columns.Add(new ModelColumn("CODIGO"){ SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_AUDI"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("CODIGO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_AUDI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// NOMBRE is varchar(8) with a MaxLength of 8. Longer names in the live column would
 			// show up as a length difference.
-			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true});
-			Columns.Add(new ModelColumn("PROBLEMA"){ SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true});
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("PROBLEMA"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
 			// This IX_0 belongs to AUDI. Index names repeat across tables (ASIENTO_MODELO_GV also
 			// has an IX_0), so a name only identifies an index together with its table.
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{"NOMBRE","FECHA"}});
-			Indexes.Add(new ModelIndex("PK_AUDI"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{"ID_AUDI"}});
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE","FECHA"}});
+			Indexes.Add(new ModelIndex("PK_AUDI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI"}});
 		}
 	}
 }

@@ -15,15 +15,15 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public AUDITORIA_INTERNA_PROCESO() : base("AUDITORIA_INTERNA_PROCESO")
 		{
-			Columns.Add(new ModelColumn("DETALLE_PROCESO"){ SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
+			Columns.Add(new ModelColumn("DETALLE_PROCESO"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
 			// FECHA_PROCESO and NOMBRE_PROCESO are required. USUARIO and TERMINAL may be null, and
 			// their lengths match the audit columns of ASIENTO_RESUMEN_CN.
-			Columns.Add(new ModelColumn("FECHA_PROCESO"){ SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_AUDITORIA_INTERNA_PROCESO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("NOMBRE_PROCESO"){ SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = false});
-			Columns.Add(new ModelColumn("TERMINAL"){ SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true});
-			Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = (byte)167, MaxLength = (short)120, IsNullable = true});
-			Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{"ID_AUDITORIA_INTERNA_PROCESO"}});
+			Columns.Add(new ModelColumn("FECHA_PROCESO"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_AUDITORIA_INTERNA_PROCESO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("NOMBRE_PROCESO"){ SystemTypeId = 167, MaxLength = 100, IsNullable = false});
+			Columns.Add(new ModelColumn("TERMINAL"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+			Indexes.Add(new ModelIndex("PK_AUDITORIA_INTERNA_PROCESO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDITORIA_INTERNA_PROCESO"}});
 		}
 	}
 }

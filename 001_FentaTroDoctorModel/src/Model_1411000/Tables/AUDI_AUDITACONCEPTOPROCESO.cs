@@ -15,8 +15,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public AUDI_AUDITACONCEPTOPROCESO() : base("AUDI_AUDITACONCEPTOPROCESO")
 		{
-			Columns.Add(new ModelColumn("IDCONCEPTOPROCESO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Indexes.Add(new ModelIndex("PK_AUDI_AUDITACONCEPTOPROCESO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{"IDCONCEPTOPROCESO"}});
+			Columns.Add(new ModelColumn("IDCONCEPTOPROCESO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Indexes.Add(new ModelIndex("PK_AUDI_AUDITACONCEPTOPROCESO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"IDCONCEPTOPROCESO"}});
 		}
 	}
 }

@@ -11,21 +11,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public CTA42()
 			: base("CTA42")
 		{
-			this.Columns.Add(new ModelColumn("BARRA_TRA") { SystemTypeId = (Byte)52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("BARRA_TRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 			// Both account columns are nullable, while the voucher key columns below are not.
-			this.Columns.Add(new ModelColumn("CTA_ENTRA") { SystemTypeId = (Byte)62, MaxLength = 8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTA_SALE") { SystemTypeId = (Byte)62, MaxLength = 8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (Byte)61, MaxLength = 8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CTA42") { SystemTypeId = (Byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("N_COMP_TRA") { SystemTypeId = (Byte)167, MaxLength = 13, IsNullable = false });
-			this.Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = (Byte)62, MaxLength = 8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (Byte)52, MaxLength = 2, IsNullable = false });
-			this.Columns.Add(new ModelColumn("T_COMP_TRA") { SystemTypeId = (Byte)167, MaxLength = 3, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CTA_ENTRA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTA_SALE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CTA42") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("N_COMP_TRA") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+			this.Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("T_COMP_TRA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
 			// N_INTERNO comes first in this unique key. In CTA40, by contrast, the voucher type
 			// leads.
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (Byte)2, Columns = new System.Collections.Generic.List<string>() { "N_INTERNO", "T_COMP_TRA", "N_COMP_TRA", "BARRA_TRA", "NRO_SUCURS" } });
-			this.Indexes.Add(new ModelIndex("PK_CTA42") { IsUnique = true, IsPrimaryKey = true, IndexType = (Byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_CTA42" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_INTERNO", "T_COMP_TRA", "N_COMP_TRA", "BARRA_TRA", "NRO_SUCURS" } });
+			this.Indexes.Add(new ModelIndex("PK_CTA42") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_CTA42" } });
 		}
 	}
 }

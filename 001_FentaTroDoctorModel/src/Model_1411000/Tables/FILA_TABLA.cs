@@ -13,24 +13,24 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             // SystemTypeId follows SQL Server sys.types: 167 is varchar, so this is varchar(10).
             // MaxLength is in bytes, and for varchar that equals the character count.
-            Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_FILA") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_FILA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_FILA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_FILA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Type 106 is decimal. MaxLength 13 is the storage size in bytes, which SQL Server
             // uses for precisions 20 to 28, not a digit count.
-            Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = false });
-            Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = 106, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // The code is unique only within one ID_TABLA, so the same COD_FILA may repeat under
             // different tables.
-            Indexes.Add(new ModelIndex("FILA_TABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_TABLA", "COD_FILA" } });
+            Indexes.Add(new ModelIndex("FILA_TABLA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TABLA", "COD_FILA" } });
             // IndexType follows sys.indexes: 1 is clustered and 2 is nonclustered. The clustered
             // primary key orders rows by table first, then by row number.
-            Indexes.Add(new ModelIndex("PK_FILA_TABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TABLA", "NRO_FILA" } });
+            Indexes.Add(new ModelIndex("PK_FILA_TABLA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TABLA", "NRO_FILA" } });
             // This index exists alongside the two composite keys that already lead with ID_TABLA.
             // It has to be listed here too, or a database that has it would differ from this
             // model.
-            Indexes.Add(new ModelIndex("TABLA_FILAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_TABLA" } });
+            Indexes.Add(new ModelIndex("TABLA_FILAS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_TABLA" } });
             ForeignKeys.Add(new ModelForeignKey("FK_FILA_TABLA_TABLA_FILAS_TABLA") { ReferencedTableName = "TABLA", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TABLA", ReferencedColumnName = "ID_TABLA" } } });
         }
     }

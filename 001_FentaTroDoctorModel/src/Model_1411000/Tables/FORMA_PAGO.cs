@@ -10,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         public FORMA_PAGO()
             : base("FORMA_PAGO")
         {
-            Columns.Add(new ModelColumn("DESC_FORMA_PAGO") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_FORMA_PAGO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // The varchar(20) code is itself the clustered primary key, with no numeric surrogate.
-            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = false });
-            Indexes.Add(new ModelIndex("PK_FORMA_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "FORMA_PAGO" } });
+            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_FORMA_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "FORMA_PAGO" } });
         }
     }
 }

@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         public FRECUENCIA_DEPRECIACION()
             : base("FRECUENCIA_DEPRECIACION")
         {
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false });
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             // The only column is the clustered primary key, so each value may appear only once.
-            Indexes.Add(new ModelIndex("PK_FRECUENCIA_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "FRECUENCIA_DEPRECIACION" } });
+            Indexes.Add(new ModelIndex("PK_FRECUENCIA_DEPRECIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "FRECUENCIA_DEPRECIACION" } });
         }
     }
 }

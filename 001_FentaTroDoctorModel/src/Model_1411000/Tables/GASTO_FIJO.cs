@@ -11,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         public GASTO_FIJO()
             : base("GASTO_FIJO")
         {
-            Columns.Add(new ModelColumn("DESC_GASTO_FIJO") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_GASTO_FIJO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // This is a column named FILLER, varchar(100). It is unrelated to the FILLER table.
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GASTO_FIJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GASTO_FIJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The description is indexed but not unique, so duplicate descriptions are allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_GASTO_FIJO" } });
-            Indexes.Add(new ModelIndex("PK_GASTO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_GASTO_FIJO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_GASTO_FIJO" } });
+            Indexes.Add(new ModelIndex("PK_GASTO_FIJO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_GASTO_FIJO" } });
         }
     }
 }

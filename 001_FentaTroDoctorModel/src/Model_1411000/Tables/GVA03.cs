@@ -202,7 +202,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"TALON_PED",
 					"NRO_PEDIDO",
@@ -212,7 +212,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_1") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"COD_ARTICU",
 				},
@@ -220,7 +220,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_2") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"TALON_PED",
 					"NRO_PEDIDO",
@@ -230,7 +230,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_3") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"CANT_A_FAC",
 					"TALON_PED",
@@ -240,7 +240,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_4") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"CANT_A_DES",
 					"TALON_PED",
@@ -250,7 +250,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_5") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"COD_CLASIF",
 				},
@@ -260,7 +260,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_6") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"TALON_PED",
 					"NRO_PEDIDO",
@@ -275,7 +275,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("PK_GVA03") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA03",
 				},

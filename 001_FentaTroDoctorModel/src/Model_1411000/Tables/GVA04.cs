@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"FECHA_AS",
 					"NUMERO",
@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_1") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"NUMERO",
 				},
@@ -116,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("PK_GVA04") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA04",
 				},

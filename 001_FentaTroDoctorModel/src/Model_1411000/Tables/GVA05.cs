@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"COD_ZONA",
 				},
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_1") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"NOMBRE_ZON",
 				},
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_2") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"COD_GVA05",
 				},
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("PK_GVA05") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA05",
 				},

@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"COD_CLIENT",
 				},
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("PK_GVA06") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA06",
 				},

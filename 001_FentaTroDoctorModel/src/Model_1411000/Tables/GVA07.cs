@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"T_COMP",
 					"N_COMP",
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_1") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"T_COMP_CAN",
 					"N_COMP_CAN",
@@ -142,7 +142,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_2") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA12_CAN",
 				},
@@ -150,7 +150,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("IX_3") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 					"T_COMP",
 					"N_COMP",
@@ -161,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			Indexes.Add(new ModelIndex("PK_GVA07") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 					"ID_GVA07",
 				},

@@ -20,185 +20,185 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // SystemTypeId and MaxLength follow SQL Server's catalog values, and MaxLength counts
             // bytes rather than characters. 167 is varchar, so a length of 1 here means one byte
             // of text.
-            this.Columns.Add(new ModelColumn("AFEC_CIERR") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("AFEC_CIERR") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // 104 is bit. Every flag-like column of this type carries MaxLength 1, the catalog
             // byte size reported for a bit column.
-            this.Columns.Add(new ModelColumn("AFEC_STK") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CAICAE") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
+            this.Columns.Add(new ModelColumn("AFEC_STK") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CAICAE") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
             // 61 is datetime, which is always 8 bytes. The same pairing appears on every date
             // column below, including the one named HORA_DESCARGA_PDF.
-            this.Columns.Add(new ModelColumn("CAICAE_VTO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CANC_COMP") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CAICAE_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CANC_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
             // 52 is smallint, always 2 bytes. The counters and small codes typed this way hold
             // values only within the smallint range.
-            this.Columns.Add(new ModelColumn("CANT_HOJAS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CANT_IMP") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CANT_MAIL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CAT_IVA") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CCONTROL") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CENT_COB") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CENT_STK") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CERRADO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CITI_OPERA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CITI_TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CANT_HOJAS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CANT_IMP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CANT_MAIL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CAT_IVA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CCONTROL") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CENT_COB") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CENT_STK") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CERRADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CITI_OPERA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CITI_TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
             // COD_CLIENT is one of only four columns declared NOT NULL, together with ID_GVA12,
             // NCOMP_IN_V and T_COMP. Relaxing any of them would make a correct database report a
             // mismatch.
-            this.Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false });
-            this.Columns.Add(new ModelColumn("COD_SUCURS") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("COD_TRANSP") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
-            this.Columns.Add(new ModelColumn("COD_VENDED") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
-            this.Columns.Add(new ModelColumn("COND_VTA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CONTABILIZ") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("CONTFISCAL") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_SUCURS") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_TRANSP") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_VENDED") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COND_VTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CONTABILIZ") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CONTFISCAL") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // 106 is decimal. A stored size of 13 bytes is what SQL Server reports for precisions
             // from 20 to 28, so the precision itself is not recorded here and only the byte size
             // is compared.
-            this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("DES_PAN_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("DESC_PANT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("DOC_ELECTR") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("DTE_ANU") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ESTADO_ANT") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ESTADO_STK") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ESTADO_UNI") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("EXENTA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FECHA_ANU") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FECHA_DESCARGA_PDF") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FECHA_EMIS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FOLIO_ANU") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DES_PAN_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_PANT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DOC_ELECTR") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DTE_ANU") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ESTADO_ANT") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ESTADO_STK") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ESTADO_UNI") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("EXENTA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_ANU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_DESCARGA_PDF") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_EMIS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FOLIO_ANU") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
             // 175 is fixed-length char, unlike the varchar columns around it, so a varchar(1) in
             // the live table would not match this entry.
-            this.Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("GENERA_ASIENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // Times of day are kept as 6-byte varchar text, separate from the datetime date column
             // they pair with. FECHA_EMIS with HORA_COMP, for example, are indexed together in
             // IX_1.
-            this.Columns.Add(new ModelColumn("HORA_ANU") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            this.Columns.Add(new ModelColumn("HORA_COMP") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            this.Columns.Add(new ModelColumn("HORA_DESCARGA_PDF") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("HORA_INGRESO") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            this.Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_ANU") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_COMP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_DESCARGA_PDF") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_INGRESO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
             // 62 is float, reported as 8 bytes, which is the double-precision form.
-            this.Columns.Add(new ModelColumn("ID_A_RENTA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_A_RENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // 56 is int, always 4 bytes. This column is also the local side of
             // FK_GVA12_ASIENTO_MODELO, so its type has to stay compatible with the referenced key.
-            this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_CFISCAL") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_DIRECCION_ENTREGA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CFISCAL") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_CIERRE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_DIRECCION_ENTREGA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_GVA12 is the primary key column (see PK_GVA12), so it must stay int and NOT NULL.
-            this.Columns.Add(new ModelColumn("ID_GVA12") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("ID_HISTORIAL_RENDICION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_GVA12") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_HISTORIAL_RENDICION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // Nullable foreign key column for FK_GVA12_MOTIVO_NOTA_CREDITO. A NULL here means the
             // row references no credit-note reason, and the constraint does not check it.
-            this.Columns.Add(new ModelColumn("ID_MOTIVO_NOTA_CREDITO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_PUESTO_CAJA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TURNOX") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IM_TIC_N_E") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IM_TIC_P_E") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_BO_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_CIGARRILLOS") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_EX_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_FL_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_GR_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_IN_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_IV_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_TICK_N") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMP_TICK_P") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPOR_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_BO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_FL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_GR") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_IN") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPORTE_IV") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("IMPUTACION_MODIFICADA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA_1") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA_2") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA_3") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA_4") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LEYENDA_5") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LOTE") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("LOTE_ANU") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("MORA_SOBRE") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("MOTI_ANU") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            this.Columns.Add(new ModelColumn("MOTIVO_DTE") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("NCOMP_IN_ORIGEN") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_MOTIVO_NOTA_CREDITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_PUESTO_CAJA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TURNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TURNOX") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IM_TIC_N_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IM_TIC_P_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_BO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_CIGARRILLOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_EX_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_FL_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_GR_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_IN_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_IV_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_TICK_N") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMP_TICK_P") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPOR_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_BO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_FL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_GR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_IN") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPORTE_IV") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("IMPUTACION_MODIFICADA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA_1") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA_2") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA_3") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA_4") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LEYENDA_5") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LOTE_ANU") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("MORA_SOBRE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("MOTI_ANU") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            this.Columns.Add(new ModelColumn("MOTIVO_DTE") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NCOMP_IN_ORIGEN") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // NCOMP_IN_V is NOT NULL although most neighbouring float columns are nullable. IX_19,
             // IX_28 and IX_37 index it.
-            this.Columns.Add(new ModelColumn("NCOMP_IN_V") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-            this.Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("NUMERO_Z") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NCOMP_IN_V") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NUMERO_Z") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // 35 is the legacy text type. A size of 16 bytes is the in-row pointer size SQL Server
             // reports for text, not a limit on the content length.
-            this.Columns.Add(new ModelColumn("OBS_COMERC") { SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true });
-            this.Columns.Add(new ModelColumn("OBSERVAC") { SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("POR_CIGARRILLOS") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_BONIF") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_FLE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_INT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_PRO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_REC") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PORC_TICK") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PRO_EX_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PROPIN_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PROPINA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PROPINA_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PTO_VTA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("PUBLICADO_WEB_CLIENTES") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("REBAJA_DEB") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("REC_PAN_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("REC_PANT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("RECARGO_PV") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("RG_3572_TIPO_OPERACION_HABITUAL_VENTAS") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("SENIA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("SERV_DESDE") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("SERV_HASTA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("SUCURS_SII") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("OBS_COMERC") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            this.Columns.Add(new ModelColumn("OBSERVAC") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ORIGEN") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("POR_CIGARRILLOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_BONIF") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_FLE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_INT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_PRO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_REC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PORC_TICK") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PRO_EX_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PROPIN_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PROPINA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PROPINA_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PTO_VTA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("PUBLICADO_WEB_CLIENTES") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("REBAJA_DEB") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("REC_PAN_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("REC_PANT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("RECARGO_PV") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("RG_3572_TIPO_OPERACION_HABITUAL_VENTAS") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("SENIA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("SERV_DESDE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("SERV_HASTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("SUCURS_SII") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // T_COMP is NOT NULL, while N_COMP, its partner in the unique index IX_2, is nullable.
-            this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false });
-            this.Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            this.Columns.Add(new ModelColumn("T_DTO_COMP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("T_FORM") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TCOMP_IN_V") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            this.Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            this.Columns.Add(new ModelColumn("T_DTO_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("T_FORM") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TCOMP_IN_V") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // A length of 255 bytes fits at most 255 single-byte characters in varchar.
-            this.Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TERMINAL_INGRESO") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TICKET") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TIPO_EXPOR") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("TIPO_VEND") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ULT_IMP") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ULT_MAIL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("UNIDAD_EXT") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TERMINAL_INGRESO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TICKET") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO_ASIEN") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO_EXPOR") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TIPO_VEND") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ULT_IMP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ULT_MAIL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("UNIDAD_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // Lengths 120 and 100 on these user columns are byte counts like every other varchar
             // entry.
-            this.Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION") { SystemTypeId = (byte)167, MaxLength = (short)120, IsNullable = true });
-            this.Columns.Add(new ModelColumn("USUARIO_DESCARGA_PDF") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-            this.Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = (byte)167, MaxLength = (short)120, IsNullable = true });
+            this.Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+            this.Columns.Add(new ModelColumn("USUARIO_DESCARGA_PDF") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            this.Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
             // IndexType follows sys.indexes: 2 is nonclustered and 1 is clustered. Only PK_GVA12
             // uses 1, so the table has a single clustered index.
             this.Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLIENT",
@@ -212,7 +212,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_EMIS",
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "LOTE",
@@ -234,7 +234,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ID_CFISCAL",
@@ -245,7 +245,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ID_TURNO",
@@ -256,7 +256,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ID_TURNOX",
@@ -267,7 +267,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_ANU",
@@ -278,7 +278,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLASIF"
@@ -290,7 +290,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CAJA",
@@ -306,7 +306,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CAJA",
@@ -321,7 +321,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "T_DOC_DTE"
@@ -331,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "NCOMP_IN_V"
@@ -344,7 +344,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "T_COMP",
@@ -355,7 +355,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CAJA"
@@ -365,7 +365,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ID_PUESTO_CAJA"
@@ -377,7 +377,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "T_COMP",
@@ -395,7 +395,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLIENT",
@@ -407,7 +407,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ESTADO_STK",
@@ -419,7 +419,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_EMIS",
@@ -434,7 +434,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_EMIS",
@@ -445,7 +445,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_EMIS",
@@ -457,7 +457,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ESTADO_STK",
@@ -468,7 +468,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ESTADO",
@@ -481,7 +481,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_VENDED"
@@ -491,7 +491,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_VENDED",
@@ -505,7 +505,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLIENT",
@@ -517,7 +517,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ESTADO",
@@ -528,7 +528,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLIENT",
@@ -542,7 +542,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "ESTADO",
@@ -556,7 +556,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "MON_CTE",
@@ -567,7 +567,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "CERRADO"
@@ -577,7 +577,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "T_COMP",
@@ -589,7 +589,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "FECHA_EMIS",
@@ -601,7 +601,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "TCOMP_IN_V",
@@ -612,7 +612,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "TIPO_VEND"
@@ -622,7 +622,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_VENDED",
@@ -633,7 +633,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CAJA",
@@ -647,7 +647,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                     {
                         "COD_CLIENT",
@@ -660,7 +660,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                     {
                         "ID_GVA12"

@@ -20,32 +20,32 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // every smallint column would be reported as different.
             Columns.Add(new ModelColumn("AL_FIJ_IB3")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ALI_ADI_IB")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ALI_FIJ_IB")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ALI_NOCATE")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             // Type 104 is bit, stored in 1 byte.
             Columns.Add(new ModelColumn("AUT_DE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -53,55 +53,55 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // C_POSTAL means varchar(8).
             Columns.Add(new ModelColumn("C_POSTAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CIUDAD_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CLA_IMP_CL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_PROVIN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_PROVINCIA_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_RUBRO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CODIGO_POSTAL_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONSIDERA_IVA_BASE_CALCULO_IIBB")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONSIDERA_IVA_BASE_CALCULO_IIBB_ADIC")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -109,62 +109,62 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // digit count.
             Columns.Add(new ModelColumn("CTA_CLI")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTO_CLI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESTINO_DE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DIRECCION_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 200,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DOMICILIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("E_MAIL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IB_L")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IB_L3")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             // Type 56 is int, which always takes 4 bytes.
             Columns.Add(new ModelColumn("ID_CATEGORIA_IVA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
@@ -172,79 +172,79 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // primary key column cannot be null.
             Columns.Add(new ModelColumn("ID_GVA38")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("IDENTIF_AFIP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 50,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("II_D")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("II_IB3")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("II_L")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IVA_D")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IVA_L")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LOCALIDAD_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_CUIT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_ING_BRUT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_IVA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 160,
                 IsNullable = true,
             });
@@ -252,31 +252,31 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // precisions 20 to 28, so the precision itself is not pinned by this value.
             Columns.Add(new ModelColumn("PORC_EXCL")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RAZON_SOCI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RECIBE_DE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SOBRE_II")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SOBRE_IVA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -285,55 +285,55 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // hold nulls.
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("TELEFONO_1")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TELEFONO_2")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TELEFONO1_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TELEFONO2_ENTREGA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_DOC")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("WEB")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true,
             });
@@ -344,7 +344,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "TALONARIO", "T_COMP", "N_COMP" },
             });
             // This non-unique index is the unique key without TALONARIO. It serves lookups by
@@ -354,7 +354,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "T_COMP", "N_COMP" },
             });
             // IndexType 1 is clustered. The table is physically ordered by the surrogate ID_GVA38,
@@ -363,7 +363,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA38" },
             });
             // The only foreign key in these tables. ID_CATEGORIA_IVA is int and nullable, so rows

@@ -13,38 +13,38 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("DESC_ADIC")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             // ID_GVA39 is non-nullable int because it is the clustered primary key below.
             Columns.Add(new ModelColumn("ID_GVA39")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("N_COTIZ")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_RENGLON")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // non-unique, so duplicate and null keys are both allowed.
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -62,14 +62,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" },
             });
             Indexes.Add(new ModelIndex("PK_GVA39")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA39" },
             });
         }

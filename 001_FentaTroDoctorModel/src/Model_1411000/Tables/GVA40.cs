@@ -14,44 +14,44 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("APLI_ENTER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ART_SINONI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("BAN_IMPORT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("BAN_PESO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             // bit, 1 byte.
             Columns.Add(new ModelColumn("CON_U_PESO")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_ARTICULO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_BANDERA")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -59,88 +59,88 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // (type 52). Keep these types distinct when editing.
             Columns.Add(new ModelColumn("D_IMP")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_IMP_PESO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DECI_IMP")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DECI_PESO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("H_ARTICULO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("H_BANDERA")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("H_IMP_PESO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             // Non-nullable int surrogate key backing PK_GVA40.
             Columns.Add(new ModelColumn("ID_GVA40")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("LONG_CBARR")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             // decimal with 13 storage bytes, meaning precision 20 to 28.
             Columns.Add(new ModelColumn("M_PESO")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             // varchar(99).
             Columns.Add(new ModelColumn("MASCARA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 99,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODALIDAD_SIN_PRECIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("UNIDAD_MED")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA40" },
             });
         }

@@ -16,49 +16,49 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // null row.
             Columns.Add(new ModelColumn("COD_ALICUO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("COD_REGIM")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_SII")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("GRUPO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("GRUPO_AGIP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ID_GVA41")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
@@ -66,19 +66,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // 28.
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORCENTAJE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PROVINCIA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -88,14 +88,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_ALICUO" },
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "DESCRIPCIO" },
             });
             // Leads with COD_SII for lookups by that code. COD_ALICUO is already unique, so this
@@ -104,7 +104,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_SII", "COD_ALICUO" },
             });
             // Clustered primary key on the int surrogate ID_GVA41.
@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA41" },
             });
         }

@@ -14,87 +14,87 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // in that index are nullable, so rows with nulls in them can still coexist.
             Columns.Add(new ModelColumn("COD_ALICUO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("COD_IMPUES")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_SII")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ID_GVA42")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             // The decimal amount columns all use 13 storage bytes, meaning precision 20 to 28.
             Columns.Add(new ModelColumn("IMP_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NE_GRAV_EX")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NETO_GRAV")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PERCEP")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PERCEP_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORCENTAJE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
             // varchar(3), the same as T_COMP in GVA38, though nullable here.
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
@@ -102,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "T_COMP", "N_COMP" },
             });
             // The unique key covers four columns in this order. IX_2 has the same columns with
@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_ALICUO", "T_COMP", "N_COMP", "COD_IMPUES" },
             });
             // Non-unique, because uniqueness over these four columns is already enforced by IX_1.
@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_IMPUES", "COD_ALICUO", "T_COMP", "N_COMP" },
             });
             // The same column pair and order as GVA41's IX_2.
@@ -128,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_SII", "COD_ALICUO" },
             });
             // Clustered primary key on the int surrogate ID_GVA42.
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA42" },
             });
         }

@@ -13,179 +13,179 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("CAI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 14,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CF_COPIAS")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COMPROB")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONT_FISCA")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESCRIP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESTINO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESTINO_DE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DI_IMG_TYP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true,
             });
             // The bit columns (type 104) are all nullable except EXCLUSIVO.
             Columns.Add(new ModelColumn("DOC_ELECTR")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DUPLICA")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("EDITA_NRO")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             // EXCLUSIVO is a non-nullable bit, so every row must hold 0 or 1.
             Columns.Add(new ModelColumn("EXCLUSIVO")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("EXPORTA")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             // Type 61 is datetime, which always takes 8 bytes.
             Columns.Add(new ModelColumn("FECH_AVISO")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_VTO")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("GUARDA_COPIA_PDF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ID_GVA43")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("IMG_PATH_PDF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_DE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPRESION_COMPROBANTES")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             // LLAVE1 and LLAVE2 are varchar(128).
             Columns.Add(new ModelColumn("LLAVE1")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 128,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LLAVE2")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 128,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MAIL_DE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MET_CON_DE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODELO_CF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NRO_DESDE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NRO_HASTA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 8,
                 IsNullable = true,
             });
@@ -193,13 +193,13 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // NRO_HASTA are varchar(8).
             Columns.Add(new ModelColumn("NROAUTORIZ")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NUMERACION_PREIMPRESA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -207,81 +207,81 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // length would report the live column as different.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = -1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PATH_PDF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PROXIMO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 16,
                 IsNullable = true,
             });
             // RENGLONES is int, 4 bytes.
             Columns.Add(new ModelColumn("RENGLONES")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUCURSAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUCURSAL_DESTINO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_DOC_DTE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_FORM")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_MANUAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             // Non-nullable, because the unique IX_0 is built on it alone.
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_PATH_PDF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_TALONARIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -290,19 +290,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // when the lengths agree.
             Columns.Add(new ModelColumn("USA_TGIMPRE")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("UTILIZA_BONO_FISCAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("VAL_FECHA")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -311,14 +311,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "TALONARIO" },
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "DESCRIP" },
             });
             // Non-unique index on T_DOC_DTE, which is a nullable varchar(3).
@@ -326,7 +326,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "T_DOC_DTE" },
             });
             // Clustered primary key on the int surrogate ID_GVA43.
@@ -334,7 +334,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA43" },
             });
         }

@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("HABITUAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ID_GVA44")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("NOMB_TYP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
             // TALONARIO is nullable here, as in GVA39, unlike its counterparts in GVA38 and GVA43.
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // varchar(1).
             Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true,
             });
@@ -56,14 +56,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "TALONARIO", "TIPO", "HABITUAL" },
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "TIPO" },
             });
             // Clustered primary key on the int surrogate ID_GVA44.
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GVA44" },
             });
         }

@@ -10,27 +10,27 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
         public GVA67() : base("GVA67")
         {
-            Columns.Add(new ModelColumn("COD_PROV") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_RET") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_CONT") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_RET") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA67") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMPORTE_RE") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_CERT_REL") { SystemTypeId = (byte)167, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PROV") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_RET") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_CONT") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_RET") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA67") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE_RE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CERT_REL") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
             // N_RENGLON is nullable yet part of the unique key IX_0. It uses type 52, whereas
             // GVA68 holds its line number as text in N_RENGLON_.
-            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_CERTIF") { SystemTypeId = (byte)167, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-            Columns.Add(new ModelColumn("T_RET_CPR") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "T_COMP", "N_COMP", "N_RENGLON" } });
+            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_CERTIF") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("T_RET_CPR") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "N_RENGLON" } });
             // IX_1 and IX_2 hold the same four columns with the first two swapped. They are
             // distinct indexes, and both must be present.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_RET", "FECHA_CONT", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "FECHA_CONT", "COD_RET", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("PK_GVA67") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA67" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_RET", "FECHA_CONT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_CONT", "COD_RET", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("PK_GVA67") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA67" } });
         }
     }
 }

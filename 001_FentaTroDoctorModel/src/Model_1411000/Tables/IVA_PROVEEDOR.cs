@@ -60,16 +60,16 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			this.Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
 			// Index names must match the database exactly; each FK index covers the single column
 			// its foreign key uses.
-			this.Indexes.Add(new ModelIndex("CATEGORIA_IVA_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_CATEGORIA_IVA" } });
-			this.Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_CLASIFICACION_CITI" } });
-			this.Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_MODELO_INGRESO" } });
-			this.Indexes.Add(new ModelIndex("IVA_OPERACION_CITI_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_OPERACION_CITI" } });
-			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_COMUNA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_COMUNA" } });
-			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_PROVINCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_PROVINCIA" } });
-			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_IVA02" } });
-			this.Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_TIPO_DOCUMENTO" } });
+			this.Indexes.Add(new ModelIndex("CATEGORIA_IVA_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CATEGORIA_IVA" } });
+			this.Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_CLASIFICACION_CITI" } });
+			this.Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_MODELO_INGRESO" } });
+			this.Indexes.Add(new ModelIndex("IVA_OPERACION_CITI_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_OPERACION_CITI" } });
+			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_COMUNA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_COMUNA" } });
+			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_PROVINCIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVINCIA" } });
+			this.Indexes.Add(new ModelIndex("IVA_PROVEEDOR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_IVA02" } });
+			this.Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_TIPO_DOCUMENTO" } });
 			// The primary key is the only index with IndexType 1; every other index uses 2.
-			this.Indexes.Add(new ModelIndex("PK_IVA_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_PROVEEDOR" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_PROVEEDOR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_PROVEEDOR" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_CATEGORIA_IVA_PROVEEDOR")
 			{
 				ReferencedTableName = "CATEGORIA_IVA",

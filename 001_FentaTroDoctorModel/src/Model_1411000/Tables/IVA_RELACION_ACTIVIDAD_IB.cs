@@ -14,11 +14,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			this.Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_ACTIVIDAD_IB") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			this.Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_RELACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_ACTIVIDAD_IB" } });
+			this.Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_RELACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_ACTIVIDAD_IB" } });
 			// The unique index on COD_ACT_ST allows each source activity code to map at most once;
 			// ID_IVA_ACTIVIDAD_IB may stay null.
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_ACTIVIDAD_IB_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_ACT_ST" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_ACTIVIDAD_IB") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_ACTIVIDAD_IB" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_ACTIVIDAD_IB_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ACT_ST" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_ACTIVIDAD_IB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_ACTIVIDAD_IB" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_ACTIVIDAD_IB_RELACION")
 			{
 				ReferencedTableName = "IVA_ACTIVIDAD_IB",

@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_CP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// PERCEPCION is a nullable one-character text column of type 167.
 			this.Columns.Add(new ModelColumn("PERCEPCION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
-			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_FORMULA" } });
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "CONC_COMPR" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_CONCEPTO_CP" } });
+			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_FORMULA" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CONC_COMPR" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_CONCEPTO_CP" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_CP")
 			{
 				ReferencedTableName = "IVA_FORMULA",

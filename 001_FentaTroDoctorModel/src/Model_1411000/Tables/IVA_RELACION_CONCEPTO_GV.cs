@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// assigned.
 			this.Columns.Add(new ModelColumn("ID_IVA_FORMULA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
-			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_FORMULA" } });
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "CONCEPTO_V" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_CONCEPTO_GV" } });
+			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_FORMULA" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_CONCEPTO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "CONCEPTO_V" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_CONCEPTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_CONCEPTO_GV" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_FORMULA_RELACION_CONCEPTO_GV")
 			{
 				ReferencedTableName = "IVA_FORMULA",

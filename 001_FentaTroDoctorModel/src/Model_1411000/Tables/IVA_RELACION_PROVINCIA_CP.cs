@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// PROV_CPRA is the required two-character source code, unique through
 			// IVA_RELACION_PROVINCIA_CP_UK.
 			this.Columns.Add(new ModelColumn("PROV_CPRA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "PROV_CPRA" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_PROVINCIA_CP" } });
-			this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_PROVINCIA" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "PROV_CPRA" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_PROVINCIA_CP" } });
+			this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVINCIA" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_RELACION_PCIA_CP")
 			{
 				ReferencedTableName = "PROVINCIA",

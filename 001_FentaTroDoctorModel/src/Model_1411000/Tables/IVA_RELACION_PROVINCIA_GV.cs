@@ -15,9 +15,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// PROV_VTA is the required two-character source code, unique through
 			// IVA_RELACION_PROVINCIA_GV_UK.
 			this.Columns.Add(new ModelColumn("PROV_VTA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "PROV_VTA" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_PROVINCIA_GV" } });
-			this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_PROVINCIA" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "PROV_VTA" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_PROVINCIA_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_PROVINCIA_GV" } });
+			this.Indexes.Add(new ModelIndex("PROVINCIA_IVA_RELACION_PCIA_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVINCIA" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_PROVINCIA_IVA_RELACION_PCIA_GV")
 			{
 				ReferencedTableName = "PROVINCIA",

@@ -20,12 +20,12 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			// ID_IVA_TIPO_COMPROBANTE and LETRA_COMP is unique, so one source type can map to
 			// several voucher types or letters.
 			this.Columns.Add(new ModelColumn("T_COMP_CPR") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
-			this.Indexes.Add(new ModelIndex("IVA_MODELO_ING_RELACION_TCOMP_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_MODELO_INGRESO" } });
+			this.Indexes.Add(new ModelIndex("IVA_MODELO_ING_RELACION_TCOMP_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_MODELO_INGRESO" } });
 			// The column order in this unique index is part of what gets compared, so keep it as
 			// listed.
-			this.Indexes.Add(new ModelIndex("IVA_RELACION_TIPO_COMP_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "T_COMP_CPR", "ID_IVA_TIPO_COMPROBANTE", "LETRA_COMP" } });
-			this.Indexes.Add(new ModelIndex("IVA_TIPO_COMP_RELACION_TCOMP_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_IVA_TIPO_COMPROBANTE" } });
-			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_TIPO_COMP_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_IVA_RELACION_TIPO_COMP_CP" } });
+			this.Indexes.Add(new ModelIndex("IVA_RELACION_TIPO_COMP_CP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP_CPR", "ID_IVA_TIPO_COMPROBANTE", "LETRA_COMP" } });
+			this.Indexes.Add(new ModelIndex("IVA_TIPO_COMP_RELACION_TCOMP_CP_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_IVA_TIPO_COMPROBANTE" } });
+			this.Indexes.Add(new ModelIndex("PK_IVA_RELACION_TIPO_COMP_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_IVA_RELACION_TIPO_COMP_CP" } });
 			this.ForeignKeys.Add(new ModelForeignKey("FK_IVA_MODELO_ING_RELACION_TCOMP_CP")
 			{
 				ReferencedTableName = "IVA_MODELO_INGRESO",

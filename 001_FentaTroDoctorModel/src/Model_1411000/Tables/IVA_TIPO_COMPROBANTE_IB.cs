@@ -10,15 +10,15 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
       // DESC_COMP here is NOT NULL varchar(40), while the column of the same name in
       // IVA_TIPO_COMPROBANTE is nullable varchar(20).
-      this.Columns.Add(new ModelColumn("DESC_COMP"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false});
-      this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE_IB"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-      this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false});
-      this.Columns.Add(new ModelColumn("TIPO_IB"){SystemTypeId = (byte)167, MaxLength = (short)7, IsNullable = false});
+      this.Columns.Add(new ModelColumn("DESC_COMP"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+      this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE_IB"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+      this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+      this.Columns.Add(new ModelColumn("TIPO_IB"){SystemTypeId = 167, MaxLength = 7, IsNullable = false});
       // T_COMP must be unique across all rows.
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "T_COMP" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_COMPROBANTE_IB" }});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_COMPROBANTE_IB_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "T_COMP" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_COMPROBANTE_IB"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_COMPROBANTE_IB" }});
     }
   }
 }

@@ -9,11 +9,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
       // COD_TIPO_FORMULA is char(2), fixed width, so shorter values are padded with spaces, and it
       // is unique on its own.
-      this.Columns.Add(new ModelColumn("COD_TIPO_FORMULA"){SystemTypeId = (byte)175, MaxLength = (short)2, IsNullable = false});
-      this.Columns.Add(new ModelColumn("DESC_TIPO_FORMULA"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false});
-      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_FORMULA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_FORMULA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_TIPO_FORMULA" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_FORMULA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_FORMULA" }});
+      this.Columns.Add(new ModelColumn("COD_TIPO_FORMULA"){SystemTypeId = 175, MaxLength = 2, IsNullable = false});
+      this.Columns.Add(new ModelColumn("DESC_TIPO_FORMULA"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_FORMULA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_FORMULA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_TIPO_FORMULA" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_FORMULA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_FORMULA" }});
     }
   }
 }

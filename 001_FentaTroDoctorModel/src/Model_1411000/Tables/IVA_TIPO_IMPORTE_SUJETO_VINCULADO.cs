@@ -9,11 +9,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
       // The code is varchar(10) and unique, like the other lookup tables with a code plus an int
       // surrogate primary key.
-      this.Columns.Add(new ModelColumn("COD_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false});
-      this.Columns.Add(new ModelColumn("DESC_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false});
-      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Indexes.Add(new ModelIndex("IVA_TIPO_IMPORTE_SUJETO_VINCULADO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_IVA_TIPO_IMPORTE_SUJETO_VINCULADO" }});
-      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO" }});
+      this.Columns.Add(new ModelColumn("COD_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+      this.Columns.Add(new ModelColumn("DESC_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+      this.Columns.Add(new ModelColumn("ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      this.Indexes.Add(new ModelIndex("IVA_TIPO_IMPORTE_SUJETO_VINCULADO_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_IVA_TIPO_IMPORTE_SUJETO_VINCULADO" }});
+      this.Indexes.Add(new ModelIndex("PK_IVA_TIPO_IMPORTE_SUJETO_VINCULADO"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_IVA_TIPO_IMPORTE_SUJETO_VINCULADO" }});
     }
   }
 }

@@ -7,17 +7,17 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
   {
     public JUZGADO_DGI() : base("JUZGADO_DGI")
     {
-      this.Columns.Add(new ModelColumn("COD_DGI"){SystemTypeId = (byte)167, MaxLength = (short)4, IsNullable = true});
+      this.Columns.Add(new ModelColumn("COD_DGI"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
       // COD_JUZGADO_DGI is NOT NULL and unique, while COD_DGI, of the same varchar(4) size, is
       // nullable and not indexed.
-      this.Columns.Add(new ModelColumn("COD_JUZGADO_DGI"){SystemTypeId = (byte)167, MaxLength = (short)4, IsNullable = false});
-      this.Columns.Add(new ModelColumn("DESC_JUZGADO_DGI"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true});
-      this.Columns.Add(new ModelColumn("ID_JUZGADO_DGI"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-      this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
+      this.Columns.Add(new ModelColumn("COD_JUZGADO_DGI"){SystemTypeId = 167, MaxLength = 4, IsNullable = false});
+      this.Columns.Add(new ModelColumn("DESC_JUZGADO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+      this.Columns.Add(new ModelColumn("ID_JUZGADO_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
       // SECRETARIA is a nullable int with no foreign key.
-      this.Columns.Add(new ModelColumn("SECRETARIA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-      this.Indexes.Add(new ModelIndex("JUZGADO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_JUZGADO_DGI" }});
-      this.Indexes.Add(new ModelIndex("PK_JUZGADO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_JUZGADO_DGI" }});
+      this.Columns.Add(new ModelColumn("SECRETARIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      this.Indexes.Add(new ModelIndex("JUZGADO_DGI_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_JUZGADO_DGI" }});
+      this.Indexes.Add(new ModelIndex("PK_JUZGADO_DGI"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_JUZGADO_DGI" }});
     }
   }
 }

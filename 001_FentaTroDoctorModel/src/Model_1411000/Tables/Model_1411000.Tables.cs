@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // width choice.
             Columns.Add(new ModelColumn("BARRA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Decimal storage depends on precision. 9 bytes covers precision 10 to 19, so any
@@ -27,42 +27,42 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // would report 13.
             Columns.Add(new ModelColumn("COTIZACION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)9,
+                SystemTypeId = 106,
+                MaxLength = 9,
                 IsNullable = true
             });
             // This is the only non-nullable column here, because it is the primary key column in
             // PK_COMPROBANTE_COTIZACION_SB below.
             Columns.Add(new ModelColumn("ID_COMPROBANTE_COTIZACION_SB")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_MONEDA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_SBA02")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // For varchar, MaxLength is the declared length in bytes. Here that is 13 single-byte
             // characters.
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)13,
+                SystemTypeId = 167,
+                MaxLength = 13,
                 IsNullable = true
             });
             // IndexType 2 is nonclustered. Column order in the list is the key order, so ID_SBA02,
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_SBA02",
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_TIPO_COTIZACION"
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_MONEDA"
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_SBA02",
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_SBA02",
@@ -137,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_COMPROBANTE_COTIZACION_SB"
@@ -196,20 +196,20 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("ID_COMPROBANTE_PROVEEDOR_OCASIONAL")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("NCOMP_IN_C")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // This enforces one row per NCOMP_IN_C value. The column is declared non-nullable, so
@@ -218,7 +218,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NCOMP_IN_C"
@@ -230,7 +230,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_COMPROBANTE_PROVEEDOR_OCASIONAL"
@@ -242,7 +242,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_CUENTA"
@@ -273,14 +273,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("COMUNA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Uniqueness on the name column means two rows cannot share the same varchar(20) text.
@@ -288,7 +288,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COMUNA"
@@ -298,7 +298,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_COMUNA"
@@ -321,209 +321,209 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // family.
             Columns.Add(new ModelColumn("AFECTA_GANANCIAS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("AFECTA_HABITUAL_SUELDO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("AFECTA_MEJOR_SUELDO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("AFECTA_PAGO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             // AFECTA_RI through AFECTA_RI8 are nine separate columns, each expected individually.
             Columns.Add(new ModelColumn("AFECTA_RI")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI1")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI2")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI3")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI4")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI5")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI6")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI7")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_RI8")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("AFECTA_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("AFECTA_SIJP_DTO788")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("AJUSTE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ANTICIPO_HABER")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("APLICABLE_A_TODOS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // char(2), unlike the char(1) flags, so a MaxLength of 2 here is correct.
             Columns.Add(new ModelColumn("CLASIFICACION_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)2,
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             // For varchar, MaxLength 1000 means varchar(1000). A varchar(max) column would report
             // -1, not 1000.
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_FORMULA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Money has a fixed size of 8 bytes, so IMP_CONCEPTO and PORC_CONCEPTO both report 8
             // whatever values they hold.
             Columns.Add(new ModelColumn("IMP_CONCEPTO")
             {
-                SystemTypeId = (byte)60,
-                MaxLength = (short)8,
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("NRO_CONCEPTO")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_CONCEPTO")
             {
-                SystemTypeId = (byte)60,
-                MaxLength = (short)8,
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PROMEDIO_REMUNERACION_VARIABLE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // TIPO_CONCEPTO is a smallint that is also a foreign key into TIPO_CONCEPTO. The
             // referenced column must have the same type for the constraint to exist.
             Columns.Add(new ModelColumn("TIPO_CONCEPTO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("TIPO_GANANCIAS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)15,
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TIPO_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)2,
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true
             });
             Indexes.Add(new ModelIndex("CONCEPTO_INE_CONCEPTO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_INE"
@@ -534,7 +534,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_CONCEPTO"
@@ -544,7 +544,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_FORMULA"
@@ -554,7 +554,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO"
@@ -564,7 +564,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "TIPO_CONCEPTO"
@@ -624,33 +624,33 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("COD_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Indexes.Add(new ModelIndex("CONCEPTO_COMPROBANTE_AF_UK")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CONCEPTO_COMPROBANTE_AF"
@@ -660,7 +660,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_COMPROBANTE_AF"
@@ -679,20 +679,20 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("HABILITADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // The name ends in _FK, but this is only a nonclustered index. It is a prefix of the
@@ -701,7 +701,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_COMPROBANTE_AF"
@@ -714,7 +714,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_COMPROBANTE_AF",
@@ -727,7 +727,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_TIPO_COMPROBANTE_INTERNO"
@@ -774,28 +774,28 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("COD_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // A text column always reports 16 regardless of content. Changing it to varchar(max)
             // would report type 167 and -1.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             // The index named IX_0 is unique, unlike the IX_0 of COMPROBANTE_COTIZACION_SB. Index
@@ -804,7 +804,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CONCEPTO_CONCILIACION"
@@ -814,7 +814,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_CONCILIACION"
@@ -833,33 +833,33 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("COD_CPA45")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_CP")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Indexes.Add(new ModelIndex("CONCEPTO_CP_UK")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CPA45"
@@ -869,7 +869,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_CUENTA"
@@ -879,7 +879,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_CP"
@@ -910,105 +910,105 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("APLICA_SOBRE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("BASE_CALCULO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_IVA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // This is float, not decimal, so the comparison is on type 62 with size 8.
             Columns.Add(new ModelColumn("CUENTA_PARA_LIQUIDACION")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("HABILITADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // The four decimal columns share MaxLength 13. Their scale is not described here, so
             // only the type and the storage size are compared through these fields.
             Columns.Add(new ModelColumn("IMP_DESCUENTO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // The non-null smallint number is the unique business key through IX_0 below.
             Columns.Add(new ModelColumn("NRO_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             // This is a legacy text column, with the fixed MaxLength 16 as in
             // CONCEPTO_CONCILIACION.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "NRO_CONCEPTO_DESCUENTO_TARJETA"
@@ -1018,7 +1018,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "DESC_CONCEPTO_DESCUENTO_TARJETA"
@@ -1029,7 +1029,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_IVA"
@@ -1039,7 +1039,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_DESCUENTO_TARJETA"
@@ -1060,33 +1060,33 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // by CONCEPTO_INE_UK.
             Columns.Add(new ModelColumn("COD_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Indexes.Add(new ModelIndex("CONCEPTO_INE_UK")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CONCEPTO_INE"
@@ -1096,7 +1096,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_INE"
@@ -1115,50 +1115,50 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             Columns.Add(new ModelColumn("AFECTA_AUSENTISMO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("COMPENSABLE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("GENERA_HORAS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("JUSTIFICADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             // The business code is unique separately from the ID_CONCEPTO_JUSTIFICACION primary
@@ -1167,7 +1167,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_CONCEPTO_JUSTIFICACION"
@@ -1177,7 +1177,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_CONCEPTO_JUSTIFICACION"

@@ -19,52 +19,52 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // precision across that range also changes the byte count the model has to state.
             base.Columns.Add(new ModelColumn("AJUSTE")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("BONIF")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // Type 52 is smallint, and its max_length is always 2 bytes. The byte count is fixed
             // by the type, so it changes only if the type changes.
             base.Columns.Add(new ModelColumn("CAJA_CIERR")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CANT_IMP")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CANT_MAYOR")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CANT_MENOR")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CANTIDAD_VOUCHER_APLICADO")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Type 167 is varchar, and max_length counts bytes. A column declared varchar(6) gives
@@ -72,92 +72,92 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // becomes 12.
             base.Columns.Add(new ModelColumn("COD_CLIENT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_CUENTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_MOZO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_TRAMO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CODIGO_LISTA_DE_PRECIO_FIJA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COND_VTA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DESCRIPCION_FACTURA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(250)),
+                SystemTypeId = 167,
+                MaxLength = 250,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DETALLE_DE_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(255)),
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DIVISION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO_ENT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO_STK")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             // Type 61 is datetime, which always takes 8 bytes. Dates and times are held in
@@ -165,86 +165,86 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // 6-byte varchar. Several indexes pair the two, such as FECHA_FAC with HORA_FAC.
             base.Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA_ACOR")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA_ENTR")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA_FAC")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA_HAST")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA_PASA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_ACORD")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_COBRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_DESDE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_ENTRE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_FAC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORA_HASTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORAPASADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             // Type 62 is float, which is 8 bytes at its default precision. The ID_ columns of this
@@ -252,14 +252,14 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // that joins on them has to declare the same type to match.
             base.Columns.Add(new ModelColumn("ID_CIE_CTE")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CIERRE")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             // ID_COMANDA is one of only two non-nullable columns here, and it is the only key of
@@ -267,258 +267,258 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // value.
             base.Columns.Add(new ModelColumn("ID_COMANDA")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = false
             });
             // Type 56 is int, which is always 4 bytes.
             base.Columns.Add(new ModelColumn("ID_PEDIDO_ORIGEN")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_RESERVA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_TRA_GRUPO_DE_CLIENTES")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_TRA_ORIGEN_INFORMACION")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // ID_TRA19 is non-nullable and is the only column of the primary key PK_TRA19.
             base.Columns.Add(new ModelColumn("ID_TRA19")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_TURNO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_TURNOD")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMP_CIGARRILLOS")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMP_COSTO_ENVIO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMP_TICKET")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMPORTE_DESCUENTO_VOUCHER")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMPORTE_VOUCHER_GENERADO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("MEMO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             // Type 104 is bit. SQL Server reports max_length 1 for a bit column, even though
             // several bit columns in a table share storage.
             base.Columns.Add(new ModelColumn("MON_CTE")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("MOTIVO_DE_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NRO_LISTA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NRO_LISTA_ORIGINAL")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NRO_MESA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PAGO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("POR_CIGARRILLOS")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("POR_TICKET")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORC_PRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORC_RECARGO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO_VOUCHER")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PROPINA")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PROPINA_EX")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("RECARGO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIEMPO_ESTIMADO_PERMANENCIA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_DESCUENTO_VOUCHER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_PEDID")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_RECARGO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_VENTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TOTAL")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TOTAL_CON_IMPUESTOS")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TOTAL_FACT")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TOTAL_ORIGINAL")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USU_MOZO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USUARIO_INVITACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(120)),
+                SystemTypeId = 167,
+                MaxLength = 120,
                 IsNullable = true
             });
             // IsUnique is true here while IsPrimaryKey is false. This is a separate unique
@@ -528,7 +528,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_COMANDA"}
             });
@@ -538,7 +538,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "COD_CLIENT",
                     "FECHA"}
@@ -549,7 +549,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "TIPO_PEDID",
                     "ESTADO_ENT",
@@ -559,7 +559,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA_FAC",
                     "ESTADO_PRO",
@@ -569,7 +569,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA",
                     "ESTADO_PRO",
@@ -579,7 +579,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ESTADO_PRO",
                     "CAJA_CIERR",
@@ -589,7 +589,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA_FAC",
                     "HORA_FAC"}
@@ -600,7 +600,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_TURNO",
                     "CAJA_CIERR"}
@@ -609,7 +609,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "CAJA_CIERR",
                     "ID_TURNO"}
@@ -620,7 +620,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "COD_CAJA",
                     "ID_CIE_CTE",
@@ -631,7 +631,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_RESERVA"}
             });
@@ -639,7 +639,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_TRA_GRUPO_DE_CLIENTES"}
             });
@@ -647,7 +647,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ESTADO",
                     "COD_CLIENT",
@@ -659,7 +659,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "DESCRIPCION_FACTURA"}
             });
@@ -667,7 +667,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA",
                     "HORA_DESDE",
@@ -677,7 +677,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "COD_MOZO",
                     "ESTADO",
@@ -687,7 +687,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "NRO_MESA"}
             });
@@ -697,7 +697,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA",
                     "ID_COMANDA"}
@@ -706,7 +706,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "TIPO_PEDID",
                     "FECHA",
@@ -716,7 +716,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "TIPO_PEDID",
                     "FECHA_ACOR",
@@ -726,7 +726,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "TIPO_PEDID",
                     "COD_CLIENT",
@@ -741,7 +741,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {
                     "ID_TRA19"}
             });
@@ -774,138 +774,138 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             base.Columns.Add(new ModelColumn("ARTICULO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CANTIDAD")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_DEPOSI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_SEPARA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("CODIGO_RUBRO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DESCRIPC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(50)),
+                SystemTypeId = 167,
+                MaxLength = 50,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ESTADO_STK")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HORAPASADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             // ID_COMANDA is non-nullable here, as it is in TRA19, and it uses the same float type.
             // That keeps joins between the two tables on this column from needing a conversion.
             base.Columns.Add(new ModelColumn("ID_COMANDA")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_TRA20")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("IMPORTE_DESCUENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMPORTE_EXENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("IMPORTE_GRAVADO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("INDEX_SEP")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             // varchar(1000) gives a max_length of 1000. That still fits in a short, and a
             // varchar(max) column would report -1 instead.
             base.Columns.Add(new ModelColumn("MEMO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1000)),
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("MOTIVO_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NRO_LISTA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NRO_LISTA_ORIGINAL")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // NRO_RENGL is nullable, yet it is part of the unique index IX_0. SQL Server treats
@@ -913,98 +913,98 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // NRO_RENGL is NULL.
             base.Columns.Add(new ModelColumn("NRO_RENGL")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ORDEN")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PREC_ULC_E")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PREC_ULC_L")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PRECIO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PRECIO_CON_IMPUESTOS")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PRECIO_ORIGINAL")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PREMIO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PREMIO_CLI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("RENGL_PADR")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_VENTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USU_MOZO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("USUARIO_INVITACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(120)),
+                SystemTypeId = 167,
+                MaxLength = 120,
                 IsNullable = true
             });
             // On this table IX_0 is unique over the pair ID_COMANDA and NRO_RENGL. Each line
@@ -1013,7 +1013,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_COMANDA",
                     "NRO_RENGL"}
@@ -1022,7 +1022,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ARTICULO",
                     "FECHA"}
@@ -1031,7 +1031,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "FECHA",
                     "ID_COMANDA"}
@@ -1042,7 +1042,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "RENGL_PADR",
                     "NRO_RENGL"}
@@ -1051,7 +1051,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_COMANDA",
                     "ORDEN"}
@@ -1063,7 +1063,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ARTICULO",
                     "ID_COMANDA",
@@ -1078,7 +1078,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_COMANDA",
                     "CANTIDAD",
@@ -1088,7 +1088,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "ID_COMANDA",
                     "CANTIDAD",
@@ -1100,7 +1100,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {
                     "ID_TRA20"}
             });
@@ -1122,32 +1122,32 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             // varchar columns, so values can be compared without conversion.
             base.Columns.Add(new ModelColumn("COD_MOZO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_TRA21")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("RENDIDO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("SALDO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // This unique index limits the table to one row per COD_MOZO. The surrogate ID_TRA21
@@ -1156,7 +1156,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {
                     "COD_MOZO"}
             });
@@ -1164,7 +1164,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {
                     "ID_TRA21"}
             });

@@ -11,17 +11,17 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         public PARAMETRO_CONCILIACION_CONCEPTO()
           : base("PARAMETRO_CONCILIACION_CONCEPTO")
         {
-            this.Columns.Add(new ModelColumn("DESCRIPCION_EXTRACTO"){ SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            this.Columns.Add(new ModelColumn("EQUIVALENCIA_POR_EXTRACTO"){ SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESCRIPCION_EXTRACTO"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("EQUIVALENCIA_POR_EXTRACTO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
             // Both link columns are nullable, so a row may exist without a parent on either side.
-            this.Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CONCEPTO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CONCEPTO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // IX_0 and IX_1 are non-unique and each covers one of the two foreign-key columns, so
             // one parent can have many concept rows.
-            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
-            this.Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_CONCEPTO_CONCILIACION" } });
-            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CONCEPTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION_CONCEPTO" } });
+            this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_CONCEPTO_CONCILIACION" } });
+            this.Indexes.Add(new ModelIndex("PK_PARAMETRO_CONCILIACION_CONCEPTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION_CONCEPTO" } });
             // The foreign-key name here is compared by the checker, so renaming it in the database
             // shows up as a difference.
             this.ForeignKeys.Add(new ModelForeignKey("FK_PARAMETRO_CONCILIACION_CONCEPTO_CONCEPTO_CONCILIACION"){ ReferencedTableName = "CONCEPTO_CONCILIACION", Columns = new List<ModelForeignKeyColumn>()

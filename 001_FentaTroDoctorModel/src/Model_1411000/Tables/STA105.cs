@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
       Columns.Add(new ModelColumn("COD_PERFIL")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 6,
+        SystemTypeId = 167,
+        MaxLength = 6,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("FILLER")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ID_STA105")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("T_COMP")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 3,
+        SystemTypeId = 167,
+        MaxLength = 3,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("T_MOVIM")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       // Unique on (COD_PERFIL, T_COMP), so a document type appears once per profile whatever its
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "COD_PERFIL",
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "T_COMP",
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "COD_PERFIL",
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "T_MOVIM",
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_STA105"

@@ -13,26 +13,26 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
     {
       Columns.Add(new ModelColumn("COD_PERFIL")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 6,
+        SystemTypeId = 167,
+        MaxLength = 6,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("FILLER")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ID_STA107")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("USUARIO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 30,
+        SystemTypeId = 167,
+        MaxLength = 30,
         IsNullable = true
       });
       // IX_0 and IX_1 hold the same unique pair in reverse order, each usable for seeks on its
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "COD_PERFIL",
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "USUARIO",
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_STA107"

@@ -17,230 +17,230 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       // bit column can be 0, 1 or NULL.
       Columns.Add(new ModelColumn("AFECTA_AF")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("AG_DESC_AD")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COD_DEPOSI")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 2,
+        SystemTypeId = 167,
+        MaxLength = 2,
         IsNullable = true
       });
       // The only non-nullable column besides ID_STA108, and the sole key of the unique index IX_0.
       Columns.Add(new ModelColumn("COD_PERFIL")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 6,
+        SystemTypeId = 167,
+        MaxLength = 6,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("COMP_COTIZ")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_DEPDE")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_DEPOR")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_LEYE")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_MONED")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_OBS")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_PREC")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMP_TRA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       // 13 bytes of decimal storage corresponds to a precision of 20 to 28 digits.
       Columns.Add(new ModelColumn("COTA_INF")
       {
-        SystemTypeId = (byte) 106,
-        MaxLength = (short) 13,
+        SystemTypeId = 106,
+        MaxLength = 13,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COTA_SUP")
       {
-        SystemTypeId = (byte) 106,
-        MaxLength = (short) 13,
+        SystemTypeId = 106,
+        MaxLength = 13,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("D_LEY1")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("D_LEY2")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("D_LEY3")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("D_LEY4")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("D_LEY5")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = true
       });
       // Same varchar(2) definition as COD_DEPOSI.
       Columns.Add(new ModelColumn("DEPOSI_DDE")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 2,
+        SystemTypeId = 167,
+        MaxLength = 2,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("DESCRIPCIO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 30,
+        SystemTypeId = 167,
+        MaxLength = 30,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FECHA_TRA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FILLER")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ID_STA108")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("MONEDA")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       // smallint, so values range from -32768 to 32767.
       Columns.Add(new ModelColumn("NRO_LIS")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("OBS_TRA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 30,
+        SystemTypeId = 167,
+        MaxLength = 30,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PERF_A")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PERF_C")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PERF_V")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PRECIO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1,
+        SystemTypeId = 167,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("REIN_SERIE")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("SCOMP_TRA")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("SERIE_OBLI")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       // varchar(3), matching T_COMP in STA105 and TCOMP_AJU in STA106.
       Columns.Add(new ModelColumn("TCOMP_TRA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 3,
+        SystemTypeId = 167,
+        MaxLength = 3,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("VALIDA_SER")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Indexes.Add(new ModelIndex("IX_0")
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "COD_PERFIL"
@@ -251,7 +251,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "DESCRIPCIO"
@@ -263,7 +263,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_STA108"

@@ -11,17 +11,17 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO()
 			: base("SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO")
 		{
-			this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Type ids follow SQL Server sys.types: 56 is int (4 bytes), 60 is money (8 bytes).
-			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
 
 			this.Indexes.Add(new ModelIndex("AUXSUB_REGLA_OCAS_LEGAJO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO" }
 			});
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR_REGLA_OCASIONAL_LEGAJO" }
 			});
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR" }
 			});
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO",
 							"ID_SUBAUXILIAR" }

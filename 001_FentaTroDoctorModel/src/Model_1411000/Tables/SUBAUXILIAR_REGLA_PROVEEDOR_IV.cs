@@ -11,18 +11,18 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public SUBAUXILIAR_REGLA_PROVEEDOR_IV()
 			: base("SUBAUXILIAR_REGLA_PROVEEDOR_IV")
 		{
-			this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_PROVEEDOR_IV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_PROVEEDOR_IV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_PROVEEDOR_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR_REGLA_PROVEEDOR_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Money column, not nullable; a model change here is compared against the customer
 			// column type and nullability.
-			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
 
 			this.Indexes.Add(new ModelIndex("APROPIACION_SUBAUXILIAR_PROVEEDOR_IV_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_AUXILIAR_REGLA_PROVEEDOR_IV" }
 			});
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR_REGLA_PROVEEDOR_IV" }
 			});
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR" }
 			});
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR",
 							"ID_AUXILIAR_REGLA_PROVEEDOR_IV" }

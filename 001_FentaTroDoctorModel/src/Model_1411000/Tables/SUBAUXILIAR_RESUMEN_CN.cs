@@ -12,12 +12,12 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			: base("SUBAUXILIAR_RESUMEN_CN")
 		{
 			// Type 167 is varchar; length 100 counts bytes, and this is the only nullable column.
-			this.Columns.Add(new ModelColumn("DESC_LEYENDA") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_LEYENDA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_RENGLON_IMPORTE_RESUMEN_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("IMPORTE_RENGLON") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false });
 
 			// Backs the composite foreign key to AUXILIAR_RESUMEN_CN and lists its columns in the
 			// same order.
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_AUXILIAR",
 							"ID_RENGLON_IMPORTE_RESUMEN_CN" }
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_RENGLON_IMPORTE_RESUMEN_CN",
 							"ID_AUXILIAR",
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR" }
 			});
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUBAUXILIAR",
 							"ID_AUXILIAR",

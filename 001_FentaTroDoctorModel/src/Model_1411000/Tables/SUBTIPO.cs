@@ -12,16 +12,16 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// Primary key is a varchar(10) code, so referencing columns must use the same type and
 			// length.
-			this.Columns.Add(new ModelColumn("COD_SUBTIPO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
-			this.Columns.Add(new ModelColumn("DESC_SUBTIPO") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = false });
+			this.Columns.Add(new ModelColumn("COD_SUBTIPO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_SUBTIPO") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
 			// Type 52 is smallint (2 bytes) and must match TIPO_CONCEPTO in the referenced table.
-			this.Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO_CONCEPTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
 			this.Indexes.Add(new ModelIndex("PK_SUBTIPO")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"COD_SUBTIPO" }
 			});
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"TIPO_CONCEPTO" }
 			});

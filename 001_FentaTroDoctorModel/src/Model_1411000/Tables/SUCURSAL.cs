@@ -11,29 +11,29 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public SUCURSAL()
 			: base("SUCURSAL")
 		{
-			this.Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CALLE") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DESC_SUCURSAL") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = (byte)167, MaxLength = 80, IsNullable = true });
+			this.Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESC_SUCURSAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
 			// Nullable, so a sucursal may have no province; the foreign key is only checked on
 			// non-null values.
-			this.Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			this.Columns.Add(new ModelColumn("NRO_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("NRO_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// Varchar lengths are in bytes, so 1000 here allows 1000 single-byte characters.
-			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
-			this.Columns.Add(new ModelColumn("PISO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TORRE") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			this.Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = (byte)167, MaxLength = 80, IsNullable = true });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			this.Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
 
 			// Unique on NRO_SUCURSAL, repeating SUCURSAL_UK below; both are modelled, so the
 			// database is expected to have both.
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"NRO_SUCURSAL" }
 			});
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"DESC_SUCURSAL" }
 			});
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUCURSAL" }
 			});
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUCURSAL" }
 			});
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_PROVINCIA" }
 			});
@@ -88,7 +88,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"NRO_SUCURSAL" }
 			});

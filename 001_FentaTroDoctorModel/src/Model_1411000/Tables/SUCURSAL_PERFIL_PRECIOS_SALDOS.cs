@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			: base("SUCURSAL_PERFIL_PRECIOS_SALDOS")
 		{
 			// varchar(2), not null; part of the unique pair below.
-			this.Columns.Add(new ModelColumn("COD_CTA_DEPOSITO") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-			this.Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-			this.Columns.Add(new ModelColumn("ID_SUCURSAL_PERFIL_PRECIOS_SALDOS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("COD_CTA_DEPOSITO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			this.Columns.Add(new ModelColumn("ID_SUCURSAL_PERFIL_PRECIOS_SALDOS") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
 			// One row per deposit account and profile pair, for example account 01 with profile A
 			// may appear once.
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"COD_CTA_DEPOSITO",
 							"COD_PERFIL" }
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"COD_PERFIL" }
 			});
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_SUCURSAL_PERFIL_PRECIOS_SALDOS" }
 			});

@@ -12,21 +12,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// smallint counts of decimals for each value; both are required even though
 			// UNIDAD_VALOR2 is nullable.
-			this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR1") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-			this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR2") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-			this.Columns.Add(new ModelColumn("COD_TABLA") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
-			this.Columns.Add(new ModelColumn("DESC_TABLA") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
-			this.Columns.Add(new ModelColumn("UNIDAD_VALOR1") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
-			this.Columns.Add(new ModelColumn("UNIDAD_VALOR2") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR1") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR2") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			this.Columns.Add(new ModelColumn("COD_TABLA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			this.Columns.Add(new ModelColumn("DESC_TABLA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+			this.Columns.Add(new ModelColumn("UNIDAD_VALOR1") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			this.Columns.Add(new ModelColumn("UNIDAD_VALOR2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
 
 			// Clustered primary key on ID_TABLA.
 			this.Indexes.Add(new ModelIndex("PK_TABLA")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new System.Collections.Generic.List<string>() {
 							"ID_TABLA" }
 			});
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new System.Collections.Generic.List<string>() {
 							"COD_TABLA" }
 			});

@@ -14,19 +14,19 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
         {
             // Type 56 is SQL Server int, stored in 4 bytes. No column is nullable, so a row cannot
             // exist without its rule, line and auxiliary type.
-            this.Columns.Add(new ModelColumn(@"ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn(@"ID_RENGLON_MODELO_GV") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn(@"ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn(@"ID_TIPO_AUXILIAR_MODELO_GV") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_RENGLON_MODELO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn(@"ID_TIPO_AUXILIAR_MODELO_GV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The clustered (type 1) primary key is the surrogate ID_TIPO_AUXILIAR_MODELO_GV, not
             // the natural key.
-            this.Indexes.Add(new ModelIndex(@"PK_TIPO_AUXILIAR_MODELO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() {@"ID_TIPO_AUXILIAR_MODELO_GV"} });
-            this.Indexes.Add(new ModelIndex(@"REGLA_APROPIACION_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() {@"ID_REGLA_APROPIACION"} });
-            this.Indexes.Add(new ModelIndex(@"RENGLON_MODELO_REGLA_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() {@"ID_RENGLON_MODELO_GV"} });
+            this.Indexes.Add(new ModelIndex(@"PK_TIPO_AUXILIAR_MODELO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {@"ID_TIPO_AUXILIAR_MODELO_GV"} });
+            this.Indexes.Add(new ModelIndex(@"REGLA_APROPIACION_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {@"ID_REGLA_APROPIACION"} });
+            this.Indexes.Add(new ModelIndex(@"RENGLON_MODELO_REGLA_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {@"ID_RENGLON_MODELO_GV"} });
             // The composite unique key makes the pair of GV line and auxiliary type unique
             // regardless of rule. For example, line 7 with type 3 may appear only once.
-            this.Indexes.Add(new ModelIndex(@"TIPO_AUXILIAR_MODELO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() {@"ID_RENGLON_MODELO_GV", @"ID_TIPO_AUXILIAR"} });
-            this.Indexes.Add(new ModelIndex(@"TIPO_AUXILIAR_REGLA_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() {@"ID_TIPO_AUXILIAR"} });
+            this.Indexes.Add(new ModelIndex(@"TIPO_AUXILIAR_MODELO_GV_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {@"ID_RENGLON_MODELO_GV", @"ID_TIPO_AUXILIAR"} });
+            this.Indexes.Add(new ModelIndex(@"TIPO_AUXILIAR_REGLA_MODELO_GV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {@"ID_TIPO_AUXILIAR"} });
             // The foreign key names differ from their backing index names, for example
             // FK_REGLA_APROPIACION_MODELO_GV and REGLA_APROPIACION_MODELO_GV_FK. The checker
             // matches objects by these exact strings.

@@ -12,9 +12,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public TIPO_CUENTA_ARTICULO() : base("TIPO_CUENTA_ARTICULO")
 		{
 			// Other tables can only hold values that exist in this column.
-			base.Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO"){ SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO"){ SystemTypeId = 167, MaxLength = 8, IsNullable = false}); //VARCHAR
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_ARTICULO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"TIPO_CUENTA_ARTICULO"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_ARTICULO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"TIPO_CUENTA_ARTICULO"}});
 		}
 	}
 }

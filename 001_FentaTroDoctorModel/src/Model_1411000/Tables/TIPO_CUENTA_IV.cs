@@ -10,9 +10,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public TIPO_CUENTA_IV() : base("TIPO_CUENTA_IV")
 		{
-			base.Columns.Add(new ModelColumn("TIPO_CUENTA_IV"){ SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("TIPO_CUENTA_IV"){ SystemTypeId = 167, MaxLength = 8, IsNullable = false}); //VARCHAR
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"TIPO_CUENTA_IV"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_CUENTA_IV"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"TIPO_CUENTA_IV"}});
 		}
 	}
 }

@@ -13,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// Required code of at most two characters, enforced as unique by
 			// TIPO_DOCUMENTACION_EXT_DGI_UK.
-			base.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false}); //VARCHAR
-			base.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true}); //VARCHAR
-			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); //INT
-			base.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true}); //VARCHAR
+			base.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true}); //VARCHAR
+			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTACION_EXT_DGI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //INT
+			base.Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true}); //VARCHAR
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_EXT_DGI"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTACION_EXT_DGI"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTACION_EXT_DGI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTACION_EXT_DGI"}});
 			// A nonclustered unique index on the code, kept separate from the clustered key on the
 			// ID.
-			base.Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_EXT_DGI_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"COD_TIPO_DOCUMENTACION_EXT_DGI"}});
+			base.Indexes.Add(new ModelIndex("TIPO_DOCUMENTACION_EXT_DGI_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"COD_TIPO_DOCUMENTACION_EXT_DGI"}});
 		}
 	}
 }

@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// COD_SIRADIG is nullable and has no index, so duplicates and missing values are
 			// allowed.
-			base.Columns.Add(new ModelColumn("COD_SIRADIG"){ SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true}); //VARCHAR
-			base.Columns.Add(new ModelColumn("DESC_DOCUMENTO"){ SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true}); //VARCHAR
-			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); //INT
-			base.Columns.Add(new ModelColumn("TIPO_DOCUMENTO"){ SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("COD_SIRADIG"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true}); //VARCHAR
+			base.Columns.Add(new ModelColumn("DESC_DOCUMENTO"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true}); //VARCHAR
+			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //INT
+			base.Columns.Add(new ModelColumn("TIPO_DOCUMENTO"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false}); //VARCHAR
 			// TIPO_JURISDICCION is required but has no index or foreign key constraining its
 			// values.
-			base.Columns.Add(new ModelColumn("TIPO_JURISDICCION"){ SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("TIPO_JURISDICCION"){ SystemTypeId = 167, MaxLength = 15, IsNullable = false}); //VARCHAR
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTO"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTO"}});
 			// Uniqueness here applies to the code column, not to the description.
-			base.Indexes.Add(new ModelIndex("TIPO_DOCUMENTO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"TIPO_DOCUMENTO"}});
+			base.Indexes.Add(new ModelIndex("TIPO_DOCUMENTO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"TIPO_DOCUMENTO"}});
 		}
 	}
 }

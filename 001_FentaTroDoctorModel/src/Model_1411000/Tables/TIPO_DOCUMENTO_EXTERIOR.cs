@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public TIPO_DOCUMENTO_EXTERIOR() : base("TIPO_DOCUMENTO_EXTERIOR")
 		{
 			// Required, but it can repeat across rows because no unique index covers it.
-			base.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = (byte)167, MaxLength = (short)5, IsNullable = false}); //VARCHAR
-			base.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = (byte)167, MaxLength = (short)50, IsNullable = true}); //VARCHAR
-			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); //INT
+			base.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = 167, MaxLength = 5, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true}); //VARCHAR
+			base.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO_EXTERIOR"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false}); //INT
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO_EXTERIOR"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTO_EXTERIOR"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_DOCUMENTO_EXTERIOR"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_TIPO_DOCUMENTO_EXTERIOR"}});
 		}
 	}
 }

@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 	{
 		public TIPO_LICENCIA() : base("TIPO_LICENCIA")
 		{
-			base.Columns.Add(new ModelColumn("TIPO_LICENCIA"){ SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = false}); //VARCHAR
+			base.Columns.Add(new ModelColumn("TIPO_LICENCIA"){ SystemTypeId = 167, MaxLength = 20, IsNullable = false}); //VARCHAR
 
-			base.Indexes.Add(new ModelIndex("PK_TIPO_LICENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"TIPO_LICENCIA"}});
+			base.Indexes.Add(new ModelIndex("PK_TIPO_LICENCIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"TIPO_LICENCIA"}});
 		}
 	}
 }

@@ -18,43 +18,43 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		{
 			// Type ids are SQL Server system_type_id values as listed in sys.columns. 167 is
 			// varchar, and MaxLength counts bytes, so 30 here stands for varchar(30).
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 			// 106 is decimal, for which MaxLength is the storage size rather than a digit count.
 			// 13 bytes covers precisions 20 through 28, so a decimal(18,2) column, stored in 9
 			// bytes, would not match this entry.
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			// 104 is bit. The catalog reports a length of 1 for it even though SQL Server packs
 			// several bit columns into one byte.
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 			// 61 is datetime, always 8 bytes. A datetime2 or date column carries a different type
 			// id and would not match.
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
 			// 56 is int, 4 bytes. This column and N_ASIENTO are the only ones declared
 			// non-nullable, and each is the sole key of a unique index below.
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_26") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_26") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 			// 62 is float. A length of 8 means float(53), double precision, while float(24) or
 			// real would report 4.
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
 			// IndexType 2 is nonclustered in sys.indexes terms. Because IX_0 is unique, no two
 			// rows of a table may share an N_ASIENTO, even though the primary key sits on the ID
 			// column.
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
 			// Key columns are listed in index order, with FECHA_AS leading, so swapping the two
 			// entries would describe a different index. It is not unique, but every pair is
 			// distinct anyway, since N_ASIENTO alone is unique through IX_0.
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
 			// FECHA_VAL is nullable and this index is not unique, so rows with no value date are
 			// allowed and may repeat.
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
 			// IndexType 1 is clustered, which makes the primary key the table's only clustered
 			// index. IsUnique is set together with IsPrimaryKey because a primary key is always
 			// unique.
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_26") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_26"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_26") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_26"} });
 		}
 	}
 }
@@ -69,24 +69,24 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_27()
 			: base("ACT_CNA03_27")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_27") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_27") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
 			// Index names IX_0 to IX_2 repeat in every table, so they only identify an index
 			// together with the table name.
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
 			// The PK name must carry the table suffix 27 like the class and ID column above.
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_27") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_27"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_27") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_27"} });
 		}
 	}
 }
@@ -101,21 +101,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_28()
 			: base("ACT_CNA03_28")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_28") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_28") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_28") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_28"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_28") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_28"} });
 		}
 	}
 }
@@ -130,21 +130,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_29()
 			: base("ACT_CNA03_29")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_29") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_29") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_29") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_29"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_29") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_29"} });
 		}
 	}
 }
@@ -159,21 +159,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_3()
 			: base("ACT_CNA03_3")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_3") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_3") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_3") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_3"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_3") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_3"} });
 		}
 	}
 }
@@ -188,21 +188,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_30()
 			: base("ACT_CNA03_30")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_30") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_30") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_30") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_30"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_30") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_30"} });
 		}
 	}
 }
@@ -217,21 +217,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_31()
 			: base("ACT_CNA03_31")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_31") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_31") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_31") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_31"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_31") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_31"} });
 		}
 	}
 }
@@ -246,21 +246,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_32()
 			: base("ACT_CNA03_32")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_32") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_32") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_32") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_32"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_32"} });
 		}
 	}
 }
@@ -275,21 +275,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_33()
 			: base("ACT_CNA03_33")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_33") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_33") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_33") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_33"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_33") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_33"} });
 		}
 	}
 }
@@ -304,21 +304,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_34()
 			: base("ACT_CNA03_34")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_34") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_34") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_34") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_34"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_34"} });
 		}
 	}
 }
@@ -333,21 +333,21 @@ namespace FentaTro.Doctor.Model.Model_1411000.Tables
 		public ACT_CNA03_35()
 			: base("ACT_CNA03_35")
 		{
-			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_35") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CONCEP_AS") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_AS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FECHA_VAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_ACT_CNA03_35") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
-			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_35") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_35"} });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_AS","N_ASIENTO"} });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>{"FECHA_VAL"} });
+			this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_35") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>{"ID_ACT_CNA03_35"} });
 		}
 	}
 }

@@ -16,16 +16,16 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // SystemTypeId values follow the SQL Server sys.types catalog, where 56 is int;
             // MaxLength 4 is its storage size in bytes, so a comparison against the live database
             // must match both numbers.
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR_HABITUAL_LEGAJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR_HABITUAL_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This is the only nullable key column in the table. A row can exist without an
             // apportionment rule, and the foreign key below is checked only when a value is
             // present.
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Type 167 is varchar with a 15-byte limit. A longer rule type would be rejected by
             // the database, and a repair that shortens the column could truncate existing values.
-            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false});
+            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
 
             // IndexType 2 is a nonclustered index in sys.indexes. Uniqueness over the pair allows
             // at most one habitual row per legajo and auxiliary type, so inserting a duplicate
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO",
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO"
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_REGLA_APROPIACION"
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TIPO_AUXILIAR"
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_HABITUAL_LEGAJO"

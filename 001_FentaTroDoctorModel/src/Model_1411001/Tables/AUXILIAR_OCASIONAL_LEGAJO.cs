@@ -15,17 +15,17 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // This table mirrors the habitual table but adds a period column, so one legajo can
             // hold different auxiliaries from one period to the next.
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR_OCASIONAL_LEGAJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR_OCASIONAL_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Nullable like in the habitual table: an occasional row may omit the apportionment
             // rule.
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Type 61 is datetime, which is 8 bytes. The value is part of the unique key below, so
             // two times on the same day count as different periods unless callers normalize them.
-            this.Columns.Add(new ModelColumn("PER_APROPIACION") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("PER_APROPIACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false});
             // varchar of at most 15 bytes, the same as TIPO_REGLA in the habitual table.
-            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false});
+            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
 
             // Uniqueness covers three columns. The same legajo and auxiliary type may repeat only
             // with a different PER_APROPIACION, and a repeat within the same period is rejected.
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO",
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_REGLA_APROPIACION"
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TIPO_AUXILIAR"
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO"
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_OCASIONAL_LEGAJO"

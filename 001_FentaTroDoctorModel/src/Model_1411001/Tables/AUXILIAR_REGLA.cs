@@ -15,21 +15,21 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // Type 175 is char, here fixed at one byte. Every row must hold exactly one character
             // in this flag.
-            this.Columns.Add(new ModelColumn("EDITA_APROPIACION") { SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("EDITA_APROPIACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This is the surrogate key column. It is not listed first, so column order in this
             // list carries no meaning for the key.
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Type 60 is money, which is 8 bytes with four decimal places. The same type is used
             // for the percentage in every rule table in this group.
-            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
             this.Indexes.Add(new ModelIndex("AUXILIAR_CONTABLE_REGLA_APROPIACION_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR"
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_REGLA_APROPIACION",
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR",
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA"
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_REGLA_APROPIACION"

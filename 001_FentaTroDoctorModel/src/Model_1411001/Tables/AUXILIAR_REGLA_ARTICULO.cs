@@ -14,18 +14,18 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         public AUXILIAR_REGLA_ARTICULO() : base ("AUXILIAR_REGLA_ARTICULO")
         {
             // This points to the item apportionment that owns these percentage lines.
-            this.Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // money, 8 bytes. Within one item apportionment each auxiliary has a single
             // percentage, as the unique index below enforces.
-            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
             this.Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_APROPIACION_ARTICULO"
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR"
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR",
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA_ARTICULO"

@@ -15,17 +15,17 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // This is the technical-accounting counterpart of AUXILIAR_REGLA_ARTICULO. It has the
             // same shape but references APROPIACION_ARTICULO_CT.
-            this.Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO_CT") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            this.Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // money, 8 bytes, and not nullable.
-            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
+            this.Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 
             this.Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_CT_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_APROPIACION_ARTICULO_CT"
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR"
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_APROPIACION_ARTICULO_CT",
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_AUXILIAR_REGLA_ARTICULO_CT"

@@ -6,17 +6,17 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public BCA03(): base("BCA03")
         {
-            Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CUENT") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_BCA03") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMPUTABLE") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SALDO_INIC") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TOT_DEBE") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TOT_HABER") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CUENT") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BCA03") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPUTABLE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_INIC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TOT_DEBE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TOT_HABER") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_CUENTA" } });
 			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_JERARQ" } });
 			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "DESC_CUENT" } });

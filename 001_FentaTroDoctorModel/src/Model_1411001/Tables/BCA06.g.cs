@@ -6,15 +6,15 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public BCA06(): base("BCA06")
         {
-            Columns.Add(new ModelColumn("COD_ACTIVI") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = (byte)167, MaxLength = 50, IsNullable = true });
-			Columns.Add(new ModelColumn("DOMICILIO") { SystemTypeId = (byte)167, MaxLength = 50, IsNullable = true });
-			Columns.Add(new ModelColumn("DURACION") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FECHA_INSC") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_BCA06") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("N_REGISTRO") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = (byte)167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ACTIVI") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_ACTIV") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("DOMICILIO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("DURACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA_INSC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BCA06") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("N_REGISTRO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("RAZON_SOCI") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
             Indexes.Add(new ModelIndex("PK_BCA06") { IsUnique = true, IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_BCA06" } });
         }
     }

@@ -6,18 +6,18 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public BCA07(): base("BCA07")
         {
-            Columns.Add(new ModelColumn("BORRABLE") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_COLUM") { SystemTypeId = (byte)167, MaxLength = 50, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_BCA07") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMP_HIJOS") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("IMP_TITULO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("IMP_TOTAL") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("BORRABLE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_JERARQ") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_COLUM") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BCA07") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMP_HIJOS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_TITULO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_TOTAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } });
 			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } });
 			Indexes.Add(new ModelIndex("PK_BCA07") { IsUnique = true, IsPrimaryKey = true,  IndexType = 1, Columns = new List<string>() { "ID_BCA07" } });

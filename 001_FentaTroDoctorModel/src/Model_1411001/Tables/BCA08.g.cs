@@ -6,13 +6,13 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public BCA08(): base("BCA08")
         {
-            Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_PUNTER") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_COLUMN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_FILA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PERIOD") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_PUNTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_REPORT") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_PUNTER" } });
 			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } });
 			Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false,  IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } });

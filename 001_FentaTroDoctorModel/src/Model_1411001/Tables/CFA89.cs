@@ -9,17 +9,17 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public CFA89(): base("CFA89")
         { 
-            this.Columns.Add(new ModelColumn("ARCHIVO") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true}); 
-            this.Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (byte)167, MaxLength = (short)25, IsNullable = true}); 
-            this.Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true}); 
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true}); 
-            this.Columns.Add(new ModelColumn("ID_CFA89") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); 
+            this.Columns.Add(new ModelColumn("ARCHIVO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true}); 
+            this.Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true}); 
+            this.Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true}); 
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true}); 
+            this.Columns.Add(new ModelColumn("ID_CFA89") { SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
             // IX_0 is a non-unique nonclustered index on the pair ARCHIVO, CODIGO, so duplicate
             // pairs are allowed. The column order matters when comparing against the live index.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ARCHIVO", "CODIGO", }}); 
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ARCHIVO", "CODIGO", }}); 
             // The primary key is the clustered index (type 1) on ID_CFA89. The other index here is
             // nonclustered (type 2).
-            this.Indexes.Add(new ModelIndex("PK_CFA89") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CFA89", }}); 
+            this.Indexes.Add(new ModelIndex("PK_CFA89") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CFA89", }}); 
         }
     }
 }

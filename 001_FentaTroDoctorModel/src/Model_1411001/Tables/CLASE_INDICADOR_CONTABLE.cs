@@ -10,14 +10,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
     {
         public CLASE_INDICADOR_CONTABLE(): base("CLASE_INDICADOR_CONTABLE")
         { 
-            this.Columns.Add(new ModelColumn("DESC_CLASE_INDICADOR_CONTABLE") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false}); 
-            this.Columns.Add(new ModelColumn("ID_CLASE_INDICADOR_CONTABLE") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); 
+            this.Columns.Add(new ModelColumn("DESC_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 167, MaxLength = 40, IsNullable = false}); 
+            this.Columns.Add(new ModelColumn("ID_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
             // NRO_CLASE_INDICADOR_CONTABLE is required and must be unique (see
             // CLASE_INDICADOR_CONTABLE_UK). It works as a second natural key beside the ID.
-            this.Columns.Add(new ModelColumn("NRO_CLASE_INDICADOR_CONTABLE") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false}); 
-            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true}); 
-            this.Indexes.Add(new ModelIndex("CLASE_INDICADOR_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "NRO_CLASE_INDICADOR_CONTABLE", }}); 
-            this.Indexes.Add(new ModelIndex("PK_CLASE_INDICADOR_CONTABLE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CLASE_INDICADOR_CONTABLE", }}); 
+            this.Columns.Add(new ModelColumn("NRO_CLASE_INDICADOR_CONTABLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false}); 
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true}); 
+            this.Indexes.Add(new ModelIndex("CLASE_INDICADOR_CONTABLE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NRO_CLASE_INDICADOR_CONTABLE", }}); 
+            this.Indexes.Add(new ModelIndex("PK_CLASE_INDICADOR_CONTABLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CLASE_INDICADOR_CONTABLE", }}); 
         }
     }
 }

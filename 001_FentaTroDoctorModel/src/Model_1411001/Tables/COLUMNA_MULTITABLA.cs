@@ -23,39 +23,39 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // Type 167 is varchar. MaxLength is counted in bytes, so 10 means varchar(10).
             this.Columns.Add(new ModelColumn("COD_COLUMNA_MULTITABLA")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_COLUMNA_MULTITABLA")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             // Type 56 is int, a 4-byte column. It is the clustered primary key declared below.
             this.Columns.Add(new ModelColumn("ID_COLUMNA_MULTITABLA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_MULTITABLA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             // Type 48 is tinyint, 1 byte, so values run from 0 to 255.
             this.Columns.Add(new ModelColumn("NRO_COLUMNA")
             {
-                SystemTypeId = (byte) 48,
+                SystemTypeId = 48,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("UNIDAD_VALOR")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true
             });
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_MULTITABLA"
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COLUMNA_MULTITABLA"

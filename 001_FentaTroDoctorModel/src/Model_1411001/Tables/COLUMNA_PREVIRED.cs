@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             this.Columns.Add(new ModelColumn("CALCULO_COLUMNA_PREVIRED")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = false
             });
@@ -22,26 +22,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // as a flag.
             this.Columns.Add(new ModelColumn("EDITA_COLUMNA_CALCULO")
             {
-                SystemTypeId = (byte) 175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_COLUMNA_PREVIRED")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_SECCION_PREVIRED")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             // LONGITUD is smallint, 2 bytes.
             this.Columns.Add(new ModelColumn("LONGITUD")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false
             });
@@ -49,19 +49,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // within a section, because NRO_COLUMNA_PREVIRED_UK covers only this column.
             this.Columns.Add(new ModelColumn("NRO_COLUMNA_PREVIRED")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TIPO_DATO")
             {
-                SystemTypeId = (byte) 175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TITULO_COLUMNA_PREVIRED")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = false
             });
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "NRO_COLUMNA_PREVIRED"
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COLUMNA_PREVIRED"
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_SECCION_PREVIRED"

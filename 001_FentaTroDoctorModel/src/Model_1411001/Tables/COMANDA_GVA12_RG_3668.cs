@@ -14,26 +14,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             this.Columns.Add(new ModelColumn("COD_CLIENT")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_EXCEPCION")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             // Type 62 is float, 8 bytes.
             this.Columns.Add(new ModelColumn("COD_F8001_WEB")
             {
-                SystemTypeId = (byte) 62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESC_EXCEPCION")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 250,
                 IsNullable = true
             });
@@ -41,25 +41,25 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // IX_0.
             this.Columns.Add(new ModelColumn("FECHA_EMIS")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FIRMANTE_COD_CARACTER")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FIRMANTE_DESC_CARACTER")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 250,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FIRMANTE_NRO_DOC")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // varchar.
             this.Columns.Add(new ModelColumn("FIRMANTE_TIPO_DOC")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // index IX_2 still names it.
             this.Columns.Add(new ModelColumn("ID_COMANDA")
             {
-                SystemTypeId = (byte) 62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = false,
                 ExcludedColumn = true
@@ -83,19 +83,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // Identity-style int key. It is the clustered primary key below.
             this.Columns.Add(new ModelColumn("ID_COMANDA_GVA12_RG_3668")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = false
             });
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_CLIENT",
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "T_COMP",
@@ -130,14 +130,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_COMANDA" }
             });
             this.Indexes.Add(new ModelIndex("PK_COMANDA_GVA12_RG_3668")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMANDA_GVA12_RG_3668"

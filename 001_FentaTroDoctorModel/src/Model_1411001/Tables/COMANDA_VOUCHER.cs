@@ -14,19 +14,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             this.Columns.Add(new ModelColumn("COD_CLIENTE_APLICA")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_APLICA")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true
             });
@@ -34,19 +34,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // of IX_0.
             this.Columns.Add(new ModelColumn("ID_COMANDA_APLICA")
             {
-                SystemTypeId = (byte) 62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_COMANDA_VOUCHER")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_VOUCHER")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -54,13 +54,13 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // decimal.
             this.Columns.Add(new ModelColumn("IMPORTE_APLICA")
             {
-                SystemTypeId = (byte) 62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NUMERO_VOUCHER")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 22,
                 IsNullable = false
             });
@@ -68,14 +68,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // 20 and 28 digits.
             this.Columns.Add(new ModelColumn("PORCENTAJE_APLICA")
             {
-                SystemTypeId = (byte) 106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             // SUCURSAL_APLICA is a smallint, 2 bytes.
             this.Columns.Add(new ModelColumn("SUCURSAL_APLICA")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // comparison treats the two types as different.
             this.Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
@@ -94,7 +94,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "NUMERO_VOUCHER",
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMANDA_VOUCHER"

@@ -15,19 +15,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // the key.
             this.Columns.Add(new ModelColumn("DESDE_COMPENSACION")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("HASTA_COMPENSACION")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO"
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_LEGAJO",

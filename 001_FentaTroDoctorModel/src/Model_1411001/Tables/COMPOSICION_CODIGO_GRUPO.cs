@@ -15,26 +15,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // IX_0.
             this.Columns.Add(new ModelColumn("CODIGO_GRUPO")
             {
-                SystemTypeId = (byte) 52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESCRIPCION_GRUPO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             // Not nullable, so every group must belong to an existing COMPOSICION_CODIGO row.
             this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO_GRUPO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_COMPOSICION_CODIGO",
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMPOSICION_CODIGO_GRUPO"

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             this.Columns.Add(new ModelColumn("CONCEPTO_COMPROBANTE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true
             });
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // targets a column of the same name, so both sides must stay varchar.
             this.Columns.Add(new ModelColumn("ESTADO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
@@ -31,56 +31,56 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // dates are nullable.
             this.Columns.Add(new ModelColumn("FECHA_ALTA")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("FECHA_ANULACION")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("FECHA_CONTABLE")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_CONTABLE_ANULACION")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_INGRESO")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             // The two GENERA_ flags are non-nullable char(1) columns.
             this.Columns.Add(new ModelColumn("GENERA_AJUSTE_RETROACTIVO")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("GENERA_ASIENTO_AF")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
@@ -88,25 +88,25 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // may have no ASIENTO_MODELO_AF.
             this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TALONARIO_AF")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -114,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // COMPROBANTE_AF_UK.
             this.Columns.Add(new ModelColumn("NRO_COMPROBANTE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = false
             });
@@ -122,14 +122,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // COMPROBANTE_INTERNO_AF_UK.
             this.Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = false
             });
             // OBSERVACIONES is varchar of 1000 bytes.
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
@@ -137,25 +137,25 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // varchar(120), all nullable.
             this.Columns.Add(new ModelColumn("TERMINAL_INGRESO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TERMINAL_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 255,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("USUARIO_INGRESO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 120,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("USUARIO_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 120,
                 IsNullable = true
             });
@@ -165,7 +165,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_ASIENTO_MODELO_AF"
@@ -177,7 +177,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TIPO_COMPROBANTE_AF",
@@ -188,7 +188,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "NRO_COMPROBANTE_INTERNO"
@@ -198,7 +198,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ESTADO_COMPROBANTE_AF"
@@ -210,7 +210,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_AF"
@@ -220,7 +220,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TALONARIO_AF"
@@ -230,7 +230,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TIPO_COMPROBANTE_AF"

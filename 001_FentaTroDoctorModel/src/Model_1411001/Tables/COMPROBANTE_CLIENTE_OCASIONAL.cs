@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             this.Columns.Add(new ModelColumn("ID_COMPROBANTE_CLIENTE_OCASIONAL")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // value.
             this.Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // several rows.
             this.Columns.Add(new ModelColumn("NCOMP_IN_V")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CUENTA"
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "NCOMP_IN_V"
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_CLIENTE_OCASIONAL"

@@ -16,26 +16,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // 10 and 19 digits.
             this.Columns.Add(new ModelColumn("COTIZACION")
             {
-                SystemTypeId = (byte) 106,
+                SystemTypeId = 106,
                 MaxLength = 9,
                 IsNullable = false
             });
             // Required. Every rate row belongs to an existing COMPROBANTE_AF.
             this.Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_COMPROBANTE_COTIZACION_AF")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_MONEDA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // cannot carry two rate types for the same currency.
             this.Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_AF",
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_AF"
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_MONEDA"
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_COMPROBANTE_COTIZACION_AF"
@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_TIPO_COTIZACION"

@@ -20,49 +20,49 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // count.
             base.Columns.Add(new ModelColumn("BARRA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Type 106 is decimal. A max length of 9 bytes is the storage size for precisions 10
             // through 19, so changing the precision inside that range leaves this value unchanged.
             base.Columns.Add(new ModelColumn("COTIZACION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)9,
+                SystemTypeId = 106,
+                MaxLength = 9,
                 IsNullable = true
             });
             // Type 56 is int, stored in 4 bytes. This is the only non-nullable column because it
             // alone backs the primary key.
             base.Columns.Add(new ModelColumn("ID_COMPROBANTE_COTIZACION_SB")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_MONEDA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_SBA02")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // Type 167 is varchar, so the 13 is a byte count and holds 13 single-byte characters.
             base.Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)13,
+                SystemTypeId = 167,
+                MaxLength = 13,
                 IsNullable = true
             });
             // IndexType 2 is nonclustered. The column order matters: an index on the same columns

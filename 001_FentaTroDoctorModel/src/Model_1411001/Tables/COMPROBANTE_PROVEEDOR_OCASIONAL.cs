@@ -15,20 +15,20 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // and a value for the unique key.
             base.Columns.Add(new ModelColumn("ID_COMPROBANTE_PROVEEDOR_OCASIONAL")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("NCOMP_IN_C")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // NCOMP_IN_C may appear only once in the table, which makes it a one-to-one link on

@@ -15,14 +15,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // single-byte characters.
             base.Columns.Add(new ModelColumn("COMUNA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Unique on the name, so two rows cannot share the same COMUNA text.

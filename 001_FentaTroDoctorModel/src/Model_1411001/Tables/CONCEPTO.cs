@@ -19,206 +19,206 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // state the value explicitly.
             base.Columns.Add(new ModelColumn("AFECTA_GANANCIAS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("AFECTA_HABITUAL_SUELDO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("AFECTA_MEJOR_SUELDO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // From here the AFECTA_RI flags through AFECTA_RI8 are nullable, unlike the required
             // AFECTA_GANANCIAS and AFECTA_SIJP groups.
             base.Columns.Add(new ModelColumn("AFECTA_PAGO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI1")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI2")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI3")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI4")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI5")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI6")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI7")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_RI8")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("AFECTA_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("AFECTA_SIJP_DTO788")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("AJUSTE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ANTICIPO_HABER")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("APLICABLE_A_TODOS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // char(2) is padded to two characters, so a one-character value is stored with a
             // trailing space.
             base.Columns.Add(new ModelColumn("CLASIFICACION_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)2,
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             // varchar(1000): the 1000 is bytes, within the short range that MaxLength holds.
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_FORMULA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Type 60 is money, always 8 bytes regardless of the value.
             base.Columns.Add(new ModelColumn("IMP_CONCEPTO")
             {
-                SystemTypeId = (byte)60,
-                MaxLength = (short)8,
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true
             });
             // NRO_CONCEPTO is the business number, required and unique through CONCEPTO_UK, while
             // ID_CONCEPTO is the surrogate key.
             base.Columns.Add(new ModelColumn("NRO_CONCEPTO")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORC_CONCEPTO")
             {
-                SystemTypeId = (byte)60,
-                MaxLength = (short)8,
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PROMEDIO_REMUNERACION_VARIABLE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // smallint foreign key column. It must match the type of TIPO_CONCEPTO in the
             // referenced table for the constraint to exist.
             base.Columns.Add(new ModelColumn("TIPO_CONCEPTO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("TIPO_GANANCIAS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)15,
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true
             });
             // Same char(2) type as CLASIFICACION_SIJP, but a different width from the char(1)
             // flags.
             base.Columns.Add(new ModelColumn("TIPO_SIJP")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)2,
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Nonclustered index over the nullable foreign key to CONCEPTO_INE.

@@ -15,28 +15,28 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // surrogate ID.
             base.Columns.Add(new ModelColumn("COD_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // varchar(1000) here, while CONCEPTO_CONCILIACION stores OBSERVACIONES as text. Each
             // table is compared against its own definition.
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Indexes.Add(new ModelIndex("CONCEPTO_COMPROBANTE_AF_UK")

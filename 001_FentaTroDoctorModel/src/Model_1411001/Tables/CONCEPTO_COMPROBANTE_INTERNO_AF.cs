@@ -15,21 +15,21 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // for the foreign key to hold.
             base.Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = false
             });
             // The required char(1) flag marks whether the pairing is active.
             base.Columns.Add(new ModelColumn("HABILITADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_AF")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // This duplicates the leading key column of the primary key. It is still listed

@@ -12,28 +12,28 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             base.Columns.Add(new ModelColumn("COD_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Type 35 is the legacy text type. Its max length of 16 is the in-row pointer size,
             // not a character limit.
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             // The alternate key uses the generic name IX_0. The unique code must still match by

@@ -13,26 +13,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // The required varchar(10) code is unique through CONCEPTO_CP_UK.
             base.Columns.Add(new ModelColumn("COD_CPA45")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_CP")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             base.Indexes.Add(new ModelIndex("CONCEPTO_CP_UK")

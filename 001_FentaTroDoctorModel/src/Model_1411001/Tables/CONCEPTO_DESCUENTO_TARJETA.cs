@@ -13,99 +13,99 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             base.Columns.Add(new ModelColumn("APLICA_SOBRE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             // Both smallint codes are stored in 2 bytes.
             base.Columns.Add(new ModelColumn("BASE_CALCULO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("COD_IVA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Type 62 is float. An 8-byte length means double precision (float(53)).
             base.Columns.Add(new ModelColumn("CUENTA_PARA_LIQUIDACION")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("HABILITADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // decimal with 13 bytes of storage, which covers precisions 20 through 28. The same
             // applies to the other amount and percentage columns.
             base.Columns.Add(new ModelColumn("IMP_DESCUENTO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("MINIMO_DE_RETENCION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // The smallint number is required and unique through IX_0, so it acts as the natural
             // key.
             base.Columns.Add(new ModelColumn("NRO_CONCEPTO_DESCUENTO_TARJETA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             // Legacy text type. The 16 is the pointer size, as in CONCEPTO_CONCILIACION.
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             base.Indexes.Add(new ModelIndex("IX_0")

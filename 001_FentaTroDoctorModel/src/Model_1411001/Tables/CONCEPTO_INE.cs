@@ -15,26 +15,26 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // CONCEPTO_INE_UK.
             base.Columns.Add(new ModelColumn("COD_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_INE")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Indexes.Add(new ModelIndex("CONCEPTO_INE_UK")

@@ -14,52 +14,52 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // NULL, so every row must set each one.
             base.Columns.Add(new ModelColumn("AFECTA_AUSENTISMO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // The required varchar(10) code is unique through CONCEPTO_JUSTIFICACION_UK. The
             // description is optional.
             base.Columns.Add(new ModelColumn("COD_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("COMPENSABLE")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("DESC_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             base.Columns.Add(new ModelColumn("GENERA_HORAS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("JUSTIFICADO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             base.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             base.Indexes.Add(new ModelIndex("CONCEPTO_JUSTIFICACION_UK")

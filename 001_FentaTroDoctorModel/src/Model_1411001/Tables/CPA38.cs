@@ -10,15 +10,15 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         public CPA38()
             : base("CPA38")
         {
-            Columns.Add(new ModelColumn("COD_TEXTO") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_TEXTO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CPA38") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TEXTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TEXTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // COD_TEXTO is unique and non-nullable, so every code appears exactly once.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_TEXTO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_TEXTO" } });
-            Indexes.Add(new ModelIndex("PK_CPA38") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CPA38" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TEXTO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_TEXTO" } });
+            Indexes.Add(new ModelIndex("PK_CPA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CPA38" } });
         }
     }
 }

@@ -19,58 +19,58 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // MaxLength 13 on a decimal is the storage size in bytes, which SQL Server uses for
             // precisions 20 to 28. A change in the live precision shows up as a different byte
             // count only if it leaves that band.
-            this.Columns.Add(new ModelColumn("CAN_EQUI_V"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("CANTIDAD_2"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("CAN_EQUI_V"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("CANTIDAD"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("CANTIDAD_2"){SystemTypeId=106,MaxLength=13,IsNullable=true});
             // For varchar, MaxLength is the declared character count, so 15 here expects
             // varchar(15). A wider live column is reported as a mismatch.
-            this.Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=(byte)167,MaxLength=(short)15,IsNullable=true});
-            this.Columns.Add(new ModelColumn("COD_ARTICU_KIT"){SystemTypeId=(byte)167,MaxLength=(short)15,IsNullable=true});
-            this.Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId=(byte)167,MaxLength=(short)6,IsNullable=true});
-            this.Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId=(byte)167,MaxLength=(short)2,IsNullable=true});
+            this.Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId=167,MaxLength=15,IsNullable=true});
+            this.Columns.Add(new ModelColumn("COD_ARTICU_KIT"){SystemTypeId=167,MaxLength=15,IsNullable=true});
+            this.Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId=167,MaxLength=6,IsNullable=true});
+            this.Columns.Add(new ModelColumn("COD_DEPOSI"){SystemTypeId=167,MaxLength=2,IsNullable=true});
             // A datetime is always 8 bytes, so MaxLength only repeats the type here.
-            this.Columns.Add(new ModelColumn("FECHA_MOV"){SystemTypeId=(byte)61,MaxLength=(short)8,IsNullable=true});
-            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId=(byte)167,MaxLength=(short)20,IsNullable=true});
+            this.Columns.Add(new ModelColumn("FECHA_MOV"){SystemTypeId=61,MaxLength=8,IsNullable=true});
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
             // The ID_ columns are nullable ints that the foreign keys below check. A null row
             // simply has no related row.
-            this.Columns.Add(new ModelColumn("ID_CTA_ARTICULO"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("ID_CTA_ARTICULO_KIT"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("ID_CTA_DEPOSITO"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("ID_CTA02"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_CTA_ARTICULO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_CTA_ARTICULO_KIT"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_CTA_DEPOSITO"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_CTA02"){SystemTypeId=56,MaxLength=4,IsNullable=true});
             // This is the only non-null ID_ column, because the clustered primary key PK_CTA03 is
             // built on it.
-            this.Columns.Add(new ModelColumn("ID_CTA03"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=false});
-            this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("IMP_NETO_P"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_CTA03"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("IMP_NETO_P"){SystemTypeId=106,MaxLength=13,IsNullable=true});
             // A bit column reports max_length 1.
-            this.Columns.Add(new ModelColumn("INSUMO_KIT_SEPARADO"){SystemTypeId=(byte)104,MaxLength=(short)1,IsNullable=true});
+            this.Columns.Add(new ModelColumn("INSUMO_KIT_SEPARADO"){SystemTypeId=104,MaxLength=1,IsNullable=true});
             // T_COMP, N_COMP, N_RENGL_V and NRO_SUCURS are non-null because together they form the
             // unique IX_0. If any of them became nullable, that natural key would stop identifying
             // a line.
-            this.Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=(byte)167,MaxLength=(short)13,IsNullable=false});
-            this.Columns.Add(new ModelColumn("N_RENGL_V"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=false});
-            this.Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=(byte)52,MaxLength=(short)2,IsNullable=false});
-            this.Columns.Add(new ModelColumn("PORC_DTO"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PORC_IVA"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PPP_EX"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PPP_LO"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PREC_ULC_E"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PREC_ULC_L"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PRECIO_NET"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PRECIO_PAN"){SystemTypeId=(byte)106,MaxLength=(short)13,IsNullable=true});
-            this.Columns.Add(new ModelColumn("PROMOCION"){SystemTypeId=(byte)104,MaxLength=(short)1,IsNullable=true});
-            this.Columns.Add(new ModelColumn("RENGL_PADR"){SystemTypeId=(byte)56,MaxLength=(short)4,IsNullable=true});
-            this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=(byte)167,MaxLength=(short)3,IsNullable=false});
-            this.Columns.Add(new ModelColumn("TCOMP_IN_V"){SystemTypeId=(byte)167,MaxLength=(short)2,IsNullable=true});
+            this.Columns.Add(new ModelColumn("N_COMP"){SystemTypeId=167,MaxLength=13,IsNullable=false});
+            this.Columns.Add(new ModelColumn("N_RENGL_V"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            this.Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId=52,MaxLength=2,IsNullable=false});
+            this.Columns.Add(new ModelColumn("PORC_DTO"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PORC_IVA"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PPP_EX"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PPP_LO"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PREC_ULC_E"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PREC_ULC_L"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PRECIO_NET"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PRECIO_PAN"){SystemTypeId=106,MaxLength=13,IsNullable=true});
+            this.Columns.Add(new ModelColumn("PROMOCION"){SystemTypeId=104,MaxLength=1,IsNullable=true});
+            this.Columns.Add(new ModelColumn("RENGL_PADR"){SystemTypeId=56,MaxLength=4,IsNullable=true});
+            this.Columns.Add(new ModelColumn("T_COMP"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            this.Columns.Add(new ModelColumn("TCOMP_IN_V"){SystemTypeId=167,MaxLength=2,IsNullable=true});
             // This is char(1), type 175, not varchar like the other one-character flags. A live
             // varchar(1) here is reported as a type mismatch.
-            this.Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA"){SystemTypeId=(byte)175,MaxLength=(short)1,IsNullable=true});
+            this.Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA"){SystemTypeId=175,MaxLength=1,IsNullable=true});
             // This is the natural key of a line: branch, voucher type, voucher number, line
             // number. IndexType 2 is nonclustered. The column order is part of the expected shape,
             // so reordering the list changes what counts as a match.
-            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=(byte)2,Columns=new List<string>(){
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){
         "NRO_SUCURS"
 ,"T_COMP"
 ,"N_COMP"
@@ -78,14 +78,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 }});
             // Non-unique lookup by article, then date, then branch. The same article can move many
             // times on one date.
-            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=(byte)2,Columns=new List<string>(){
+            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){
         "COD_ARTICU"
 ,"FECHA_MOV"
 ,"NRO_SUCURS"
 }});
             // IndexType 1 is clustered. The surrogate ID_CTA03 is the clustered key, while the
             // natural key stays in IX_0.
-            this.Indexes.Add(new ModelIndex("PK_CTA03"){IsUnique=true,IsPrimaryKey=true,IndexType=(byte)1,Columns=new List<string>(){
+            this.Indexes.Add(new ModelIndex("PK_CTA03"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){
         "ID_CTA03"
 }});
             this.ForeignKeys.Add(new ModelForeignKey("FK_CTA_ARTICULO_CTA03"){ReferencedTableName="CTA_ARTICULO",Columns=new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_CTA_ARTICULO",ReferencedColumnName="ID_CTA_ARTICULO"}

@@ -19,29 +19,29 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("CODE")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)15,
+					SystemTypeId = 167, //varchar
+					MaxLength = 15,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA19RIF")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("IDFOLDER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
@@ -49,8 +49,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // length difference.
             Columns.Add(new ModelColumn("IDRELATION")
 				{
-					SystemTypeId = (byte)62, //float
-					MaxLength = (short)8,
+					SystemTypeId = 62, //float
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"CODE", 
 						"IDRELATION", 
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"IDFOLDER", 
 						},
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"IDRELATION", 
 						},
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"CODE", 
 						"IDRELATION", 
@@ -109,7 +109,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA19RIF", 
 						},

@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("CARGO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
@@ -27,64 +27,64 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // nullable would show up as a schema difference.
             Columns.Add(new ModelColumn("COD_CLIENT")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("DEFECTO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("E_MAIL")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)255,
+					SystemTypeId = 167, //varchar
+					MaxLength = 255,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ENVIA_PDF_COTIZACION")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA20")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("NOMBRE")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("OBSERVACIO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TELEFONO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_CLIENT", 
 						"NOMBRE", 
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_CLIENT", 
 						"DEFECTO", 
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA20", 
 						},

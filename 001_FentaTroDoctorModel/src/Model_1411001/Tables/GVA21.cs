@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("APRUEBA")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
@@ -27,64 +27,64 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // is written here, so editing it changes what counts as a match.
             Columns.Add(new ModelColumn("CIRCUITO")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_CLASIF")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_CLIENT")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_SUCURS")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_TRANSP")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)10,
+					SystemTypeId = 167, //varchar
+					MaxLength = 10,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_VENDED")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)10,
+					SystemTypeId = 167, //varchar
+					MaxLength = 10,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COMENTARIO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COMP_STK")
 				{
-					SystemTypeId = (byte)104, //bit
-					MaxLength = (short)1,
+					SystemTypeId = 104, //bit
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COND_VTA")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
@@ -92,100 +92,100 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // Server. The length alone does not pin down the scale.
             Columns.Add(new ModelColumn("COTIZ")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ES_PEDIDO_WEB")
 				{
-					SystemTypeId = (byte)104, //bit
-					MaxLength = (short)1,
+					SystemTypeId = 104, //bit
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             // ESTADO is required. It leads IX_10, IX_3 and IX_7.
             Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("EXPORTADO")
 				{
-					SystemTypeId = (byte)104, //bit
-					MaxLength = (short)1,
+					SystemTypeId = 104, //bit
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FECHA_APRU")
 				{
-					SystemTypeId = (byte)61, //datetime
-					MaxLength = (short)8,
+					SystemTypeId = 61, //datetime
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FECHA_ENTR")
 				{
-					SystemTypeId = (byte)61, //datetime
-					MaxLength = (short)8,
+					SystemTypeId = 61, //datetime
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FECHA_INGRESO")
 				{
-					SystemTypeId = (byte)61, //datetime
-					MaxLength = (short)8,
+					SystemTypeId = 61, //datetime
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FECHA_PEDI")
 				{
-					SystemTypeId = (byte)61, //datetime
-					MaxLength = (short)8,
+					SystemTypeId = 61, //datetime
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
 				{
-					SystemTypeId = (byte)61, //datetime
-					MaxLength = (short)8,
+					SystemTypeId = 61, //datetime
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("HORA")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("HORA_APRUE")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)4,
+					SystemTypeId = 167, //varchar
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("HORA_INGRESO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)6,
+					SystemTypeId = 167, //varchar
+					MaxLength = 6,
 					IsNullable = true,
 				}
 			);
@@ -193,178 +193,178 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // set. Rows holding NULL are not checked against ASIENTO_MODELO_GV.
             Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_DIRECCION_ENTREGA")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_EXTERNO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA21")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("LEYENDA_1")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("LEYENDA_2")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("LEYENDA_3")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("LEYENDA_4")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("LEYENDA_5")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("MON_CTE")
 				{
-					SystemTypeId = (byte)104, //bit
-					MaxLength = (short)1,
+					SystemTypeId = 104, //bit
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             // MOTIVO is NOT NULL and is indexed on its own by IX_6.
             Columns.Add(new ModelColumn("MOTIVO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)3,
+					SystemTypeId = 167, //varchar
+					MaxLength = 3,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("N_LISTA")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("N_REMITO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)13,
+					SystemTypeId = 167, //varchar
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NRO_O_COMP")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)14,
+					SystemTypeId = 167, //varchar
+					MaxLength = 14,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NRO_PE_ORI")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)13,
+					SystemTypeId = 167, //varchar
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NRO_PEDIDO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)13,
+					SystemTypeId = 167, //varchar
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NRO_SUCURS")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ORIGEN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("PORC_DESC")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("REVISO_FAC")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("REVISO_PRE")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("REVISO_STK")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)1,
+					SystemTypeId = 167, //varchar
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TAL_PE_ORI")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             // TALON_PED is NOT NULL because it is part of the unique IX_5 key with NRO_PEDIDO.
             Columns.Add(new ModelColumn("TALON_PED")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
@@ -372,50 +372,50 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // is compared separately.
             Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)255,
+					SystemTypeId = 167, //varchar
+					MaxLength = 255,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TERMINAL_INGRESO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)255,
+					SystemTypeId = 167, //varchar
+					MaxLength = 255,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TIPO_ASIEN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TOTAL_PEDI")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)120,
+					SystemTypeId = 167, //varchar
+					MaxLength = 120,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("USUARIO_INGRESO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)120,
+					SystemTypeId = 167, //varchar
+					MaxLength = 120,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("WEB_ORDER_ID")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
@@ -426,7 +426,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"NRO_PEDIDO", 
 						},
@@ -438,7 +438,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_CLIENT", 
 						"FECHA_PEDI", 
@@ -452,7 +452,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"ESTADO", 
 						"ID_GVA21", 
@@ -465,7 +465,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"FECHA_PEDI", 
 						"COD_CLIENT", 
@@ -476,7 +476,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"ESTADO", 
 						"TALON_PED", 
@@ -488,7 +488,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"NRO_O_COMP", 
 						},
@@ -500,7 +500,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"TALON_PED", 
 						"NRO_PEDIDO", 
@@ -511,7 +511,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"MOTIVO", 
 						},
@@ -521,7 +521,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"ESTADO", 
 						},
@@ -531,7 +531,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_CLASIF", 
 						},
@@ -543,7 +543,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_CLIENT", 
 						"TALON_PED", 
@@ -556,7 +556,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA21", 
 						},

@@ -17,29 +17,29 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("COD_ACTIVI")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("DESC_ACTIV")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA22")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
@@ -47,8 +47,8 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // match a max column.
             Columns.Add(new ModelColumn("OBSERVACIONES")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)-1,
+					SystemTypeId = 167, //varchar
+					MaxLength = -1,
 					IsNullable = true,
 				}
 			);
@@ -58,7 +58,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_ACTIVI", 
 						},
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"DESC_ACTIV", 
 						},
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA22", 
 						},

@@ -17,108 +17,108 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("COD_GVA18")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)4,
+					SystemTypeId = 167, //varchar
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_GVA23")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)12,
+					SystemTypeId = 167, //varchar
+					MaxLength = 12,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_POSTAL")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)8,
+					SystemTypeId = 167, //varchar
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_PROVIN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_SHOP")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             // NOT NULL because it is the key of the unique IX_0.
             Columns.Add(new ModelColumn("COD_VENDED")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)10,
+					SystemTypeId = 167, //varchar
+					MaxLength = 10,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("DOM_VENDED")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)50,
+					SystemTypeId = 167, //varchar
+					MaxLength = 50,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("E_MAIL")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA23")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("INHABILITA")
 				{
-					SystemTypeId = (byte)104, //bit
-					MaxLength = (short)1,
+					SystemTypeId = 104, //bit
+					MaxLength = 1,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("LOCALIDAD")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)50,
+					SystemTypeId = 167, //varchar
+					MaxLength = 50,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NOMBRE_VEN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NRO_DOC")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)11,
+					SystemTypeId = 167, //varchar
+					MaxLength = 11,
 					IsNullable = true,
 				}
 			);
             // MaxLength -1 means varchar(max) in sys.columns.
             Columns.Add(new ModelColumn("OBSERVACIONES")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)-1,
+					SystemTypeId = 167, //varchar
+					MaxLength = -1,
 					IsNullable = true,
 				}
 			);
@@ -126,22 +126,22 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // not compared by this length.
             Columns.Add(new ModelColumn("PORC_COMIS")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TELEFONO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TIPO_DOC")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)4,
+					SystemTypeId = 167, //varchar
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_VENDED", 
 						},
@@ -161,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"NOMBRE_VEN", 
 						},
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_GVA23", 
 						},
@@ -184,7 +184,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA23", 
 						},

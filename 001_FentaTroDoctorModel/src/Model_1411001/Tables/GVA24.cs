@@ -17,123 +17,123 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("CATEG_TRAN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)25,
+					SystemTypeId = 167, //varchar
+					MaxLength = 25,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_GVA18")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)4,
+					SystemTypeId = 167, //varchar
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_GVA24")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)12,
+					SystemTypeId = 167, //varchar
+					MaxLength = 12,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_POSTAL")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)8,
+					SystemTypeId = 167, //varchar
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_PROVIN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             // Required because it is the key of the unique IX_0.
             Columns.Add(new ModelColumn("COD_TRANSP")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)10,
+					SystemTypeId = 167, //varchar
+					MaxLength = 10,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("CUIT_TRANS")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("DOM_TRANS")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("E_MAIL")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA24")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             Columns.Add(new ModelColumn("LOCALIDAD")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)50,
+					SystemTypeId = 167, //varchar
+					MaxLength = 50,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("NOMBRE_TRA")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
             // Length -1 is the sys.columns encoding of varchar(max).
             Columns.Add(new ModelColumn("OBSERVACIONES")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)-1,
+					SystemTypeId = 167, //varchar
+					MaxLength = -1,
 					IsNullable = true,
 				}
 			);
             // A 13-byte decimal is a precision of 20 to 28. The scale is not part of this length.
             Columns.Add(new ModelColumn("PORC_RECAR")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TELEFONO")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("WEB")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)60,
+					SystemTypeId = 167, //varchar
+					MaxLength = 60,
 					IsNullable = true,
 				}
 			);
@@ -143,7 +143,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_TRANSP", 
 						},
@@ -153,7 +153,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"NOMBRE_TRA", 
 						},
@@ -164,7 +164,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"COD_GVA24", 
 						},
@@ -175,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA24", 
 						},

@@ -18,79 +18,79 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // Float with 8 bytes, which is float(53).
             Columns.Add(new ModelColumn("COD_CUENTA")
 				{
-					SystemTypeId = (byte)62, //float
-					MaxLength = (short)8,
+					SystemTypeId = 62, //float
+					MaxLength = 8,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_GVA25")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)4,
+					SystemTypeId = 167, //varchar
+					MaxLength = 4,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("COD_IMPUES")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("CONC_ASI")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("CONC_MOV")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)30,
+					SystemTypeId = 167, //varchar
+					MaxLength = 30,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("DEBE")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("HABER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA25")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             // RENGLON is the second key of the unique IX_0 and is nullable.
             Columns.Add(new ModelColumn("RENGLON")
 				{
-					SystemTypeId = (byte)52, //tinyint
-					MaxLength = (short)2,
+					SystemTypeId = 52, //tinyint
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TIPO_ASIEN")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)2,
+					SystemTypeId = 167, //varchar
+					MaxLength = 2,
 					IsNullable = true,
 				}
 			);
@@ -101,7 +101,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"TIPO_ASIEN", 
 						"RENGLON", 
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"CONC_ASI", 
 						"TIPO_ASIEN", 
@@ -125,7 +125,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA25", 
 						},

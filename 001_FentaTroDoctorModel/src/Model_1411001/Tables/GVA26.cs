@@ -16,44 +16,44 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)20,
+					SystemTypeId = 167, //varchar
+					MaxLength = 20,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("ID_GVA26")
 				{
-					SystemTypeId = (byte)56, //int
-					MaxLength = (short)4,
+					SystemTypeId = 56, //int
+					MaxLength = 4,
 					IsNullable = false,
 				}
 			);
             // A 13-byte decimal is a precision of 20 to 28, the same as TOTAL below.
             Columns.Add(new ModelColumn("IMPORTE")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)13,
+					SystemTypeId = 167, //varchar
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("T_COMP")
 				{
-					SystemTypeId = (byte)167, //varchar
-					MaxLength = (short)3,
+					SystemTypeId = 167, //varchar
+					MaxLength = 3,
 					IsNullable = true,
 				}
 			);
             Columns.Add(new ModelColumn("TOTAL")
 				{
-					SystemTypeId = (byte)106, //decimal
-					MaxLength = (short)13,
+					SystemTypeId = 106, //decimal
+					MaxLength = 13,
 					IsNullable = true,
 				}
 			);
@@ -64,7 +64,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = false,
 					IsPrimaryKey = false,
-					IndexType = (byte)2, //NonClustered
+					IndexType = 2, //NonClustered
 					Columns = new List<string>{
 						"T_COMP", 
 						"N_COMP", 
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1, //Clustered
+					IndexType = 1, //Clustered
 					Columns = new List<string>{
 						"ID_GVA26", 
 						},

@@ -9,14 +9,14 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // The strings given here and below must match the live database names exactly, because
             // the checking tool compares against them. A renamed column or index will be reported
             // as a difference.
-            Columns.Add(new ModelColumn("ID_CATEGORIA_IVA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CATEGORIA_IVA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This is the primary key column of the table. It is a separate surrogate id, so the
             // pair of foreign keys is not used as the key.
-            Columns.Add(new ModelColumn("ID_IVA_CATEGORIA_REPORTE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_REPORTE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CATEGORIA_REPORTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_REPORTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This is a fixed length of 1, not nullable. Every row must hold exactly one flag
             // character.
-            Columns.Add(new ModelColumn("INCLUYE"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
+            Columns.Add(new ModelColumn("INCLUYE"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
 
             // This non-unique index covers the single foreign key column ID_CATEGORIA_IVA. The
             // composite unique key below does not start with this column, so it cannot serve
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_CATEGORIA_IVA"
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_REPORTE"
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CATEGORIA_REPORTE"
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_REPORTE",

@@ -10,9 +10,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         public IVA_CLASIFICACION_CITI() : base("IVA_CLASIFICACION_CITI")
         {
             // This is a one-character code, and the unique index below makes it distinct per row.
-            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_CITI"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI"){SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_CITI"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
             // This unique key is separate from the primary key. Rows can therefore be found by
             // code as well as by id, and two rows may not share a code.
@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_IVA_CLASIFICACION_CITI"
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_CITI"

@@ -12,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // FILLER is the only nullable column here. The tables that have a FILLER column all
             // declare it with the same type and length.
-            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_FORMULA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_FORMULA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_FORMULA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
             // This index is named with _FK but is declared as an index, not a constraint. The
             // foreign key constraint itself is FK_IVA_CLASIFICACION_CITI_FORMULA below.
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_CITI_VENTAS"
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_FORMULA",
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_FORMULA"
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_CITI_FORMULA"

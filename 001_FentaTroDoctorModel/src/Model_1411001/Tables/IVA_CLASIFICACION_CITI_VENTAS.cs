@@ -12,9 +12,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // This code is variable length, up to 7 characters, unlike the fixed one-character
             // code in IVA_CLASIFICACION_CITI.
-            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = (byte)167, MaxLength = (short)7, IsNullable = false});
-            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = 167, MaxLength = 7, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = 167, MaxLength = 40, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
             // Codes must be unique, so the same code cannot be held by two rows with different
             // ids.
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_IVA_CLASIFICACION_CITI_VENTAS"
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_CITI_VENTAS"

@@ -10,12 +10,12 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         /// </summary>
         public IVA_CLASIFICACION_SIAP() : base("IVA_CLASIFICACION_SIAP")
         {
-            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_SIAP"){SystemTypeId = (byte)175, MaxLength = (short)3, IsNullable = false});
-            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIAP"){SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_SIAP"){SystemTypeId = 175, MaxLength = 3, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIAP"){SystemTypeId = 167, MaxLength = 60, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // MODULO takes part in the unique key. A given code may therefore appear once for each
             // module value.
-            Columns.Add(new ModelColumn("MODULO"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
+            Columns.Add(new ModelColumn("MODULO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
 
             // Because the key spans two columns, a code can repeat as long as its MODULO value
             // differs.
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_IVA_CLASIFICACION_SIAP",
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_SIAP"

@@ -14,18 +14,18 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // back into the comparison, along with all of its columns, indexes and foreign keys.
             ExcludedTable = true;
 
-            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP_COMPROBANTE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP_COMPROBANTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // ID_IVA_RENGLON_COMPROBANTE and ID_IVA_COMPROBANTE are both required. Each one has
             // its own index and its own foreign key below.
-            Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Both amount columns share one type and a MaxLength of 13, and both are nullable. A
             // row may therefore exist before any amount is filled in.
-            Columns.Add(new ModelColumn("IMPORT_RNI"){SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORT_RNI"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 
             // Every foreign key column here has a matching non-unique index, except where noted
             // below.
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_SIAP"
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_RENGLON_MODELO_INGRESO"
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_RENGLON_COMPROBANTE",
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_COMPROBANTE"
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_RENGLON_COMPROBANTE"
@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_SIAP_COMPROBANTE"

@@ -10,12 +10,12 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         /// </summary>
         public IVA_CLASIFICACION_SICORE() : base("IVA_CLASIFICACION_SICORE")
         {
-            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SICORE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SICORE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // The two formula columns have different names but both refer to ID_IVA_FORMULA.
             // Neither one may be null.
-            Columns.Add(new ModelColumn("ID_IVA_FORMULA_BASE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_FORMULA_PERCEPCION"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA_BASE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_FORMULA_PERCEPCION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
             // Each combination of perception formula and base formula may appear only once. The
             // order of columns is perception first, then base.
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_FORMULA_PERCEPCION",
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_FORMULA_BASE"
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "ID_IVA_FORMULA_PERCEPCION"
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_SICORE"

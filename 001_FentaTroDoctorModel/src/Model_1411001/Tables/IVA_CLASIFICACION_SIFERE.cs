@@ -12,16 +12,16 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // This is a one-character code. The unique index below allows only one row for each
             // code value.
-            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_SIFERE"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIFERE"){SystemTypeId = (byte)167, MaxLength = (short)90, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIFERE"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            Columns.Add(new ModelColumn("COD_IVA_CLASIFICACION_SIFERE"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIFERE"){SystemTypeId = 167, MaxLength = 90, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIFERE"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
             // This unique key on the code is in addition to the primary key on the id.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SIFERE_UK")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>()
                 {
                     "COD_IVA_CLASIFICACION_SIFERE"
@@ -32,7 +32,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>()
                 {
                     "ID_IVA_CLASIFICACION_SIFERE"

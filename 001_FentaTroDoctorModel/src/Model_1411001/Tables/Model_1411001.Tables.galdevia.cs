@@ -47,10 +47,10 @@ public class ANT_CNA27 : ModelTable
 	// COD_COSTO is nullable, and SQL Server counts NULL as one value in a unique index. So each
 	// COD_REGLA can have only one row with a NULL COD_COSTO. IndexType 2 is nonclustered, as in
 	// sys.indexes.
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_REGLA", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_REGLA", @"COD_COSTO" } });
 	// IndexType 1 is clustered. The surrogate int key is the clustered primary key, and the
 	// business key is kept unique through IX_0.
-	Indexes.Add(new ModelIndex("PK_ANT_CNA27"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA27" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA27"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA27" } });
     }
 }
 
@@ -92,8 +92,8 @@ public class ANT_CNA28 : ModelTable
 	});
 	// A NULL COD_COSTO takes part in uniqueness here as well: each COD_MODELO and RENGLON pair
 	// allows one NULL row.
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_MODELO", @"RENGLON", @"COD_COSTO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA28"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA28" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_MODELO", @"RENGLON", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA28"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA28" } });
     }
 }
 
@@ -140,8 +140,8 @@ public class ANT_CNA29 : ModelTable
 	});
 	// This has the same key shape as ANT_CNA30's IX_0, so the two tables hold lines keyed the same
 	// way. ANT_CNA30 also carries FECHA_AS.
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"N_ASIENTO", @"RENGLON", @"COD_COSTO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA29"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA29" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"N_ASIENTO", @"RENGLON", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA29"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA29" } });
     }
 }
 
@@ -190,11 +190,11 @@ public class ANT_CNA30 : ModelTable
 		MaxLength=13, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"N_ASIENTO", @"RENGLON", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"N_ASIENTO", @"RENGLON", @"COD_COSTO" } });
 	// The index is not unique: many lines share a date and entry number. FECHA_AS comes first so
 	// that range searches by date can use it.
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"FECHA_AS", @"N_ASIENTO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA30"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA30" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"FECHA_AS", @"N_ASIENTO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA30"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA30" } });
     }
 }
 
@@ -227,9 +227,9 @@ public class ANT_CNA31 : ModelTable
 	// IX_0 and IX_1 cover the same two columns in opposite order, and both are unique. Each
 	// ordering gives its own leading column for seeks, and the comparison checks both as separate
 	// indexes.
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_CTA", @"COD_COSTO" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_COSTO", @"COD_CTA" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA31"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA31" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_CTA", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_COSTO", @"COD_CTA" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA31"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA31" } });
     }
 }
 
@@ -286,9 +286,9 @@ public class ANT_CNA34 : ModelTable
 		MaxLength=1, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_PERFIL" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"DESCRIPCIO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA34"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA34" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_PERFIL" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"DESCRIPCIO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA34"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA34" } });
     }
 }
 
@@ -318,9 +318,9 @@ public class ANT_CNA35 : ModelTable
 	});
 	// This is a many-to-many pair of profile and user. Both column orders are unique, so a user
 	// appears once per profile and a profile once per user.
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_PERFIL", @"USUARIO" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"USUARIO", @"COD_PERFIL" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA35"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA35" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_PERFIL", @"USUARIO" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"USUARIO", @"COD_PERFIL" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA35"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA35" } });
     }
 }
 
@@ -461,13 +461,13 @@ public class ANT_CNA36 : ModelTable
 		MaxLength=2, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_CTA" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"DESCRIPCIO" } });
-	Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_JER" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_CTA" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"DESCRIPCIO" } });
+	Indexes.Add(new ModelIndex("IX_2"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_JER" } });
 	// COD_AGRUPA is nullable and its index is not unique, so many accounts can share a grouping or
 	// have none.
-	Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_AGRUPA" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA36"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA36" } });
+	Indexes.Add(new ModelIndex("IX_3"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_AGRUPA" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA36"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA36" } });
     }
 }
 
@@ -495,9 +495,9 @@ public class ANT_CNA37 : ModelTable
 		MaxLength=20, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_COSTO" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"NOM_COSTO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA37"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA37" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"NOM_COSTO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA37"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA37" } });
     }
 }
 
@@ -523,7 +523,7 @@ public class ANT_CNA38 : ModelTable
 		MaxLength=4, 
 		IsNullable=false,
 	});
-	Indexes.Add(new ModelIndex("PK_ANT_CNA38"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA38" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA38"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA38" } });
     }
 }
 
@@ -551,9 +551,9 @@ public class ANT_CNA39 : ModelTable
 		MaxLength=30, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_REGLA" } });
-	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"NOM_REGLA" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA39"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA39" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_REGLA" } });
+	Indexes.Add(new ModelIndex("IX_1"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"NOM_REGLA" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA39"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA39" } });
     }
 }
 
@@ -586,8 +586,8 @@ public class ANT_CNA40 : ModelTable
 		MaxLength=13, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"COD_REGLA", @"COD_COSTO" } });
-	Indexes.Add(new ModelIndex("PK_ANT_CNA40"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_ANT_CNA40" } });
+	Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"COD_REGLA", @"COD_COSTO" } });
+	Indexes.Add(new ModelIndex("PK_ANT_CNA40"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_ANT_CNA40" } });
     }
 }
 
@@ -609,7 +609,7 @@ public class APLICA_PORC_SOBRE : ModelTable
 		MaxLength=30, 
 		IsNullable=true,
 	});
-	Indexes.Add(new ModelIndex("PK_APLICA_PORC_SOBRE"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"APLICA_PORC_SOBRE" } });
+	Indexes.Add(new ModelIndex("PK_APLICA_PORC_SOBRE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"APLICA_PORC_SOBRE" } });
     }
 }
 
@@ -654,14 +654,14 @@ public class APROPIACION_ARTICULO : ModelTable
 	// Each foreign key column has its own non-unique index named after its constraint. The leading
 	// column of APROPIACION_ARTICULO_UK already covers ID_ARTICULO_CUENTA, but the separate index
 	// is still listed and expected.
-	Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"ID_ARTICULO_CUENTA" } });
+	Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_ARTICULO_CUENTA" } });
 	// Only one row may exist per item account, auxiliary type and account type. TIPO_REGLA and the
 	// rule id are not part of this key.
-	Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"ID_ARTICULO_CUENTA", @"ID_TIPO_AUXILIAR", @"TIPO_CUENTA_ARTICULO" } });
-	Indexes.Add(new ModelIndex("PK_APROPIACION_ARTICULO"){ IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string> { @"ID_APROPIACION_ARTICULO" } });
-	Indexes.Add(new ModelIndex("REGLA_APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"ID_REGLA_APROPIACION" } });
-	Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"ID_TIPO_AUXILIAR" } });
-	Indexes.Add(new ModelIndex("TIPO_CUENTA_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string> { @"TIPO_CUENTA_ARTICULO" } });
+	Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_UK"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_ARTICULO_CUENTA", @"ID_TIPO_AUXILIAR", @"TIPO_CUENTA_ARTICULO" } });
+	Indexes.Add(new ModelIndex("PK_APROPIACION_ARTICULO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { @"ID_APROPIACION_ARTICULO" } });
+	Indexes.Add(new ModelIndex("REGLA_APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_REGLA_APROPIACION" } });
+	Indexes.Add(new ModelIndex("TIPO_AUXILIAR_APROPIACION_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"ID_TIPO_AUXILIAR" } });
+	Indexes.Add(new ModelIndex("TIPO_CUENTA_ARTICULO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { @"TIPO_CUENTA_ARTICULO" } });
 	ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_ARTICULO"){ ReferencedTableName = "ARTICULO_CUENTA", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn{ ForeignKeyColumnName = "ID_ARTICULO_CUENTA", ReferencedColumnName = "ID_ARTICULO_CUENTA"} } });
 	// ID_REGLA_APROPIACION is nullable, and SQL Server only checks the reference for rows where it
 	// is not NULL.

@@ -16,27 +16,27 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             : base("REA31")
         {
         
-            this.Columns.Add(new ModelColumn(@"APLICADO") {SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"BORRADONUE") {SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"COD_CONCEP") {SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"APLICADO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"BORRADONUE") {SystemTypeId = 167, MaxLength = 1, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"COD_CONCEP") {SystemTypeId = 167, MaxLength = 6, IsNullable = true} );
             // COD_LEGAJO is a smallint here, while REA39 declares a column of the same name as
             // varchar(4). Each table is checked on its own, so the two must not be unified.
-            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"DESH") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA_RESU") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"HASH") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"DESH") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA_RESU") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"HASH") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
             // The identity-like key is the only non-nullable column. Every other column accepts
             // null, so rows missing those values still match the model.
-            this.Columns.Add(new ModelColumn(@"ID_REA31") {SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false} );
-            this.Columns.Add(new ModelColumn(@"NRO_MODI") {SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"ID_REA31") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+            this.Columns.Add(new ModelColumn(@"NRO_MODI") {SystemTypeId = 52, MaxLength = 2, IsNullable = true} );
             // IndexType follows sys.indexes numbering, so 2 is nonclustered. The list order is the
             // key order, so FECHA_RESU first is part of the expected definition and a reordered
             // index counts as a difference.
-            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"FECHA_RESU","COD_LEGAJO","NRO_MODI"} } );
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"FECHA_RESU","COD_LEGAJO","NRO_MODI"} } );
             // The clustered (type 1), unique primary key sits on the single int column.
-            this.Indexes.Add(new ModelIndex("PK_REA31") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new  List<string> {"ID_REA31"} } );
+            this.Indexes.Add(new ModelIndex("PK_REA31") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new  List<string> {"ID_REA31"} } );
             
         }
     }

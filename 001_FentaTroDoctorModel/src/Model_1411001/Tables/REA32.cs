@@ -14,23 +14,23 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             : base("REA32")
         {
         
-            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA_RESU") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"ID_REA32") {SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false} );
-            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA_RESU") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"ID_REA32") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true} );
             // IX_0 and IX_1 cover the same two columns in opposite order. They are separate
             // expected indexes, because column order is part of each definition, so neither one
             // stands in for the other.
-            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"FECHA_RESU","COD_LEGAJO"} } );
-            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"COD_LEGAJO","FECHA_RESU"} } );
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"FECHA_RESU","COD_LEGAJO"} } );
+            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"COD_LEGAJO","FECHA_RESU"} } );
             // This is a three-column nonclustered index led by FECHA_MODI, with the same trailing
             // columns as IX_0.
-            this.Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"FECHA_MODI","FECHA_RESU","COD_LEGAJO"} } );
+            this.Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"FECHA_MODI","FECHA_RESU","COD_LEGAJO"} } );
             // Only ID_REA32 is non-nullable, and it carries the clustered primary key.
-            this.Indexes.Add(new ModelIndex("PK_REA32") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new  List<string> {"ID_REA32"} } );
+            this.Indexes.Add(new ModelIndex("PK_REA32") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new  List<string> {"ID_REA32"} } );
             
         }
     }

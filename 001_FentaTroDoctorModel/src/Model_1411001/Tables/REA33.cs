@@ -15,22 +15,22 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             : base("REA33")
         {
         
-            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"ID_REA33") {SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false} );
-            this.Columns.Add(new ModelColumn(@"N_FECHA") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"N_HORA") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"V_FECHA") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"V_HORA") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"COD_LEGAJO") {SystemTypeId = 52, MaxLength = 2, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"ID_REA33") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+            this.Columns.Add(new ModelColumn(@"N_FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"N_HORA") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"V_FECHA") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"V_HORA") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
             // IX_0 and IX_1 hold the same pair of columns in reverse order. Both must exist, since
             // key order is compared.
-            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"COD_LEGAJO","FECHA_MODI"} } );
-            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"FECHA_MODI","COD_LEGAJO"} } );
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"COD_LEGAJO","FECHA_MODI"} } );
+            this.Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"FECHA_MODI","COD_LEGAJO"} } );
             // The clustered unique primary key is on the one non-nullable column, ID_REA33.
-            this.Indexes.Add(new ModelIndex("PK_REA33") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new  List<string> {"ID_REA33"} } );
+            this.Indexes.Add(new ModelIndex("PK_REA33") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new  List<string> {"ID_REA33"} } );
             
         }
     }

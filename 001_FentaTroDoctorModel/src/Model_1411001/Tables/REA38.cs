@@ -14,16 +14,16 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             : base("REA38")
         {
         
-            this.Columns.Add(new ModelColumn(@"DEPUROHAST") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true} );
-            this.Columns.Add(new ModelColumn(@"ID_REA38") {SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false} );
-            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"DEPUROHAST") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FECHA_MODI") {SystemTypeId = 61, MaxLength = 8, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"HORA_MODI") {SystemTypeId = 167, MaxLength = 4, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"ID_REA38") {SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+            this.Columns.Add(new ModelColumn(@"USUARIO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true} );
             // Nonclustered index on FECHA_MODI, the same pattern as REA34 to REA37.
-            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new  List<string> {"FECHA_MODI"} } );
+            this.Indexes.Add(new ModelIndex("IX_0") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new  List<string> {"FECHA_MODI"} } );
             // Clustered primary key on the non-nullable int ID_REA38.
-            this.Indexes.Add(new ModelIndex("PK_REA38") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new  List<string> {"ID_REA38"} } );
+            this.Indexes.Add(new ModelIndex("PK_REA38") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new  List<string> {"ID_REA38"} } );
             
         }
     }

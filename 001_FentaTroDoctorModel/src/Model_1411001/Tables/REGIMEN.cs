@@ -13,12 +13,12 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             : base("REGIMEN")
         {
         
-            this.Columns.Add(new ModelColumn(@"DESC_REGIMEN") {SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true} );
+            this.Columns.Add(new ModelColumn(@"DESC_REGIMEN") {SystemTypeId = 167, MaxLength = 40, IsNullable = true} );
             // REGIMEN is non-nullable because it forms the primary key. A column named like its
             // table is still just a column here.
-            this.Columns.Add(new ModelColumn(@"REGIMEN") {SystemTypeId = (byte)167, MaxLength = 20, IsNullable = false} );
+            this.Columns.Add(new ModelColumn(@"REGIMEN") {SystemTypeId = 167, MaxLength = 20, IsNullable = false} );
             // Clustered unique primary key on the REGIMEN text column.
-            this.Indexes.Add(new ModelIndex("PK_REGIMEN") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new  List<string> {"REGIMEN"} } );
+            this.Indexes.Add(new ModelIndex("PK_REGIMEN") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new  List<string> {"REGIMEN"} } );
             
         }
     }

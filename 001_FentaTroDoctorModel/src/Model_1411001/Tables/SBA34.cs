@@ -9,19 +9,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 	{
 		public SBA34() : base("SBA34")
 		{
-			this.Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable= true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable= true });
-			this.Columns.Add(new ModelColumn("ID_SBA34") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable= false });
-			this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable= true });
+			this.Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable= true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable= true });
+			this.Columns.Add(new ModelColumn("ID_SBA34") { SystemTypeId = 56, MaxLength = 4, IsNullable= false });
+			this.Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable= true });
 			// NUMERO and RENGLON are smallint and nullable, unlike the matching key columns in
 			// SBA33.
-			this.Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable= true });
-			this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable= true });
-			this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable= true });
+			this.Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 52, MaxLength = 2, IsNullable= true });
+			this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable= true });
+			this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable= true });
 			// This index is not unique, so repeated NUMERO and RENGLON pairs are allowed. The
 			// repair must not turn it into a unique index.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique= false, IsPrimaryKey= false, IndexType= (byte)2, Columns=new List<string>{"NUMERO","RENGLON"}});
-			this.Indexes.Add(new ModelIndex("PK_SBA34"){IsUnique= true, IsPrimaryKey= true, IndexType= (byte)1, Columns=new List<string>{"ID_SBA34"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique= false, IsPrimaryKey= false, IndexType= 2, Columns=new List<string>{"NUMERO","RENGLON"}});
+			this.Indexes.Add(new ModelIndex("PK_SBA34"){IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns=new List<string>{"ID_SBA34"}});
 		}
 	}
 }

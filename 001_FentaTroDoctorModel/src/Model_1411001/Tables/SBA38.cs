@@ -9,19 +9,19 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 	{
 		public SBA38() : base("SBA38")
 		{
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable= true });
-			this.Columns.Add(new ModelColumn("HIST_REST") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable= false });
-			this.Columns.Add(new ModelColumn("ID_SBA38") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable= false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable= true });
+			this.Columns.Add(new ModelColumn("HIST_REST") { SystemTypeId = 167, MaxLength = 1, IsNullable= false });
+			this.Columns.Add(new ModelColumn("ID_SBA38") { SystemTypeId = 56, MaxLength = 4, IsNullable= false });
 			// NINT_GEST and NINT_REST are float (62) and non-null, since each takes part in a
 			// unique index.
-			this.Columns.Add(new ModelColumn("NINT_GEST") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable= false });
-			this.Columns.Add(new ModelColumn("NINT_REST") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable= false });
-			this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable= false });
+			this.Columns.Add(new ModelColumn("NINT_GEST") { SystemTypeId = 62, MaxLength = 8, IsNullable= false });
+			this.Columns.Add(new ModelColumn("NINT_REST") { SystemTypeId = 62, MaxLength = 8, IsNullable= false });
+			this.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable= false });
 			// The pair of unique indexes means each NINT_GEST appears once, and each branch,
 			// NINT_REST and HIST_REST combination appears once; a row must satisfy both.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique= true, IsPrimaryKey= false, IndexType= (byte)2, Columns=new List<string>{"NRO_SUCURS","NINT_REST","HIST_REST"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique= true, IsPrimaryKey= false, IndexType= (byte)2, Columns=new List<string>{"NINT_GEST"}});
-			this.Indexes.Add(new ModelIndex("PK_SBA38"){IsUnique= true, IsPrimaryKey= true, IndexType= (byte)1, Columns=new List<string>{"ID_SBA38"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns=new List<string>{"NRO_SUCURS","NINT_REST","HIST_REST"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique= true, IsPrimaryKey= false, IndexType= 2, Columns=new List<string>{"NINT_GEST"}});
+			this.Indexes.Add(new ModelIndex("PK_SBA38"){IsUnique= true, IsPrimaryKey= true, IndexType= 1, Columns=new List<string>{"ID_SBA38"}});
 		}
 	}
 }

@@ -18,9 +18,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             Columns.Add(new ModelColumn("DESC_TIPO_COMPROBANTE_INTERNO") { SystemTypeId = 167, MaxLength = 50, IsNullable = false });
 
             // Nonclustered index for the MODULO foreign key.
-            Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_MODULO" } });
+            Indexes.Add(new ModelIndex("MODULO_TIPO_COMPROBANTE_INTERNO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODULO" } });
             // Clustered primary key on the code itself; there is no surrogate int.
-            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "COD_TIPO_COMPROBANTE_INTERNO" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_INTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_TIPO_COMPROBANTE_INTERNO" } });
 
             // Every internal type belongs to one MODULO row, since COD_MODULO is not nullable.
             ForeignKeys.Add(new ModelForeignKey("FK_MODULO_TIPO_COMP_INTERNO")

@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // The clustered unique key is on ID_INF then ID_RUBRO_CN, which allows one row per
             // heading per report. Column order matters to the comparison.
-            this.Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_RUBRO_CN" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_RUBRO_CN" } });
         }
     }
 }

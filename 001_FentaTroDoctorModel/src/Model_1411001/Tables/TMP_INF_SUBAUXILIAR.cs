@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // The clustered unique key has four columns, ID_INF, ID_CUENTA, ID_AUXILIAR and
             // ID_SUBAUXILIAR, in that order, which allows one row per sub-auxiliary within each
             // auxiliary, account and report.
-            this.Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_INF_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA", "ID_AUXILIAR", "ID_SUBAUXILIAR" } });
         }
     }
 }

@@ -11,7 +11,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // LINEA is the only column and is NOT NULL. It is compared as varchar(121) by byte
             // length.
-            Columns.Add(new ModelColumn("LINEA") { SystemTypeId = (byte)167, MaxLength = 121, IsNullable = false });
+            Columns.Add(new ModelColumn("LINEA") { SystemTypeId = 167, MaxLength = 121, IsNullable = false });
         }
     }
 }

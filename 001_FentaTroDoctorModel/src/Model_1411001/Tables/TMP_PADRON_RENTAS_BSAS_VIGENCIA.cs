@@ -12,9 +12,9 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
         {
             // char(8), matching the AGIP validity columns. Keep both tables aligned if the length
             // changes.
-            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = (byte)175, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = (byte)175, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = (byte)175, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
         }
     }
 }

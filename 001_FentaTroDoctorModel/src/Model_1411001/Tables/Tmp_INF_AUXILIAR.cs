@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
             // The key is clustered and unique on ID_INF, ID_CUENTA and ID_AUXILIAR, and the column
             // order is part of the expected shape, so reordering the list describes a different
             // index. That key allows one row per auxiliary per account per report.
-            this.Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA", "ID_AUXILIAR" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_INF_AUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA", "ID_AUXILIAR" } });
         }
     }
 }

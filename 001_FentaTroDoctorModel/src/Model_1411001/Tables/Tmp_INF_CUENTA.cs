@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // The clustered unique key is on ID_INF then ID_CUENTA, which allows exactly one row
             // per account per report.
-            this.Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_CUENTA" } });
         }
     }
 }

@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_1411001.Tables
 
             // The clustered unique key covers both columns, so any entry type appears at most once
             // per report.
-            this.Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_TIPO_ASIENTO" } });
+            this.Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_INF", "ID_TIPO_ASIENTO" } });
         }
     }
 }

@@ -16,37 +16,37 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // 4.
             this.Columns.Add(new ModelColumn("CANT_SUBTIPO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_SUBTIPO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_ACUMULADO_DEFINIBLE")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PER_ACUMULADO")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_SUBTIPO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
@@ -56,14 +56,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO", "PER_ACUMULADO", "COD_SUBTIPO"}
             });
             this.Indexes.Add(new ModelIndex("LEGSU_ACDEFINIBLE_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO"}
             });
             // IndexType 1 is clustered and 2 nonclustered, so this table's primary key is
@@ -72,14 +72,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_ACUMULADO_DEFINIBLE"}
             });
             this.Indexes.Add(new ModelIndex("SUBTIPO_ACUMULADO_DEFINIBLE_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_SUBTIPO"}
             });
             // The constraint name is kept exactly as it stands, because a name that differs will

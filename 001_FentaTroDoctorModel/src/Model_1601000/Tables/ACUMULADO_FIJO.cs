@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("ID_ACUMULADO_FIJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -26,109 +26,109 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // holds at most 1000 characters.
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PER_ACUMULADO")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_APORTES")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_ASIGNACIONES")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_DEVOLUCION_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_HABERES")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_HABITUAL_SUELDO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_IMPUESTO_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_MEJOR_SUELDO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_NO_REM_PROP_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_NO_REMUNERATIVO_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_REM_PROP_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_REMUNERATIVO_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_RET_PROP_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_RETENCIONES")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_RETENCIONES_GANANCIAS")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TOT_SAC")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = false
             });
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // NULL will differ from this model.
             this.Columns.Add(new ModelColumn("TOT_SUM_REM_NO_REM_PARA_MAX")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
@@ -147,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "PER_ACUMULADO", "ID_ACUMULADO_FIJO"}
             });
             // Only one row is allowed per ID_LEGAJO and PER_ACUMULADO. Unlike ACUMULADO_DEFINIBLE,
@@ -156,7 +156,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO", "PER_ACUMULADO"}
             });
             // This nonclustered index on the foreign key column is listed separately from
@@ -165,7 +165,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO"}
             });
             // The primary key is clustered, with IndexType 1.
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_ACUMULADO_FIJO"}
             });
             this.ForeignKeys.Add(new ModelForeignKey("FK_ACUMULADO_FIJO_LEGSU_ACFIJO_LEGAJO_SU")

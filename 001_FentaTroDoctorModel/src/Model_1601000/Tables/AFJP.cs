@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("BLOQUE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CALLE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
@@ -26,56 +26,56 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // clustered primary key.
             this.Columns.Add(new ModelColumn("COD_AFJP")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_PREVIRED")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CODIGO_POSTAL")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CONTACTO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             // Declared as varchar(13), so the column fits 13 characters.
             this.Columns.Add(new ModelColumn("CUIT")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESC_AFJP")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EMAIL")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 80,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_AFJP")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -83,13 +83,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // reference check against COMUNA or PROVINCIA.
             this.Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -97,73 +97,73 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // second name reads as a percentage.
             this.Columns.Add(new ModelColumn("IMP_RETENCION")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NRO_DOMIC")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PISO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PORC_RETENCION")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TELEFONO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 25,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TELEFONO2")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 25,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_TELEFONO1")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_TELEFONO2")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TORRE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("WEB_SITE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 80,
                 IsNullable = true
             });
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_AFJP"}
             });
             // This supports FK_AFJP_COMUNA_AFJP_COMUNA, and PROVINCIA_AFJP_FK does the same for
@@ -182,21 +182,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_COMUNA"}
             });
             this.Indexes.Add(new ModelIndex("PK_AFJP")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_AFJP"}
             });
             this.Indexes.Add(new ModelIndex("PROVINCIA_AFJP_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_PROVINCIA"}
             });
             // Each foreign key names one column pair. The referencing and referenced column names

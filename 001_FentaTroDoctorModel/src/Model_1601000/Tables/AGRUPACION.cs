@@ -14,37 +14,37 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // each hold exactly one character per row.
             this.Columns.Add(new ModelColumn("AGRUPACION_UNICA")
             {
-                SystemTypeId = (byte) 175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_AGRUPACION")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_AGRUPACION")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_AGRUPACION")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("OBLIGATORIA")
             {
-                SystemTypeId = (byte) 175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
@@ -53,14 +53,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_AGRUPACION"}
             });
             this.Indexes.Add(new ModelIndex("PK_AGRUPACION")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_AGRUPACION"}
             });
         }

@@ -12,25 +12,25 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("COD_AGRUPACION_ASIENTO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_AGRUPACION_ASIENTO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_AGRUPACION_ASIENTO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
@@ -39,14 +39,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_AGRUPACION_ASIENTO"}
             });
             this.Indexes.Add(new ModelIndex("PK_AGRUPACION_ASIENTO")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_AGRUPACION_ASIENTO"}
             });
         }

@@ -11,19 +11,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("COD_AJUSTE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_AJUSTE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_AJUSTE")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // key is checked only when a value is present.
             this.Columns.Add(new ModelColumn("ID_CONCEPTO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -39,19 +39,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // stored as text.
             this.Columns.Add(new ModelColumn("IMPORTE_MEJOR_SUELDO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 35,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_IMPORTE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
@@ -59,21 +59,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_AJUSTE"}
             });
             this.Indexes.Add(new ModelIndex("CONCEPTO_AJUSTE_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_CONCEPTO"}
             });
             this.Indexes.Add(new ModelIndex("PK_AJUSTE")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_AJUSTE"}
             });
             // The double underscore is part of the constraint name as it is written and must stay

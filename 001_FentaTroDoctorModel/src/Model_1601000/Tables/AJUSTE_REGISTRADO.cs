@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("CANT_AJUSTE")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ESTADO_AJUSTE")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true
             });
@@ -26,13 +26,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // datetime, is optional.
             this.Columns.Add(new ModelColumn("FECHA_AJUSTE")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_AJUSTE")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // that set it.
             this.Columns.Add(new ModelColumn("ID_DATO_FIJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -48,25 +48,25 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // LEGAJO_SU.
             this.Columns.Add(new ModelColumn("ID_LEGAJO")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("IMP_LIQUIDADO")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PER_AJUSTE")
             {
-                SystemTypeId = (byte) 61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALOR_AJUSTE")
             {
-                SystemTypeId = (byte) 60,
+                SystemTypeId = 60,
                 MaxLength = 8,
                 IsNullable = true
             });
@@ -74,21 +74,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_AJUSTE"}
             });
             this.Indexes.Add(new ModelIndex("DATO_FIJO_AJUSTE_REGISTRADO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_DATO_FIJO"}
             });
             this.Indexes.Add(new ModelIndex("LEGAJO_AJUSTE_REGISTRADO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO"}
             });
             // The key order is ID_LEGAJO, ID_AJUSTE, FECHA_AJUSTE. For example, the same employee
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_LEGAJO", "ID_AJUSTE", "FECHA_AJUSTE"}
             });
             this.ForeignKeys.Add(new ModelForeignKey("FK_AJUSTE_R_AJUSTE_AJ_AJUSTE")

@@ -11,25 +11,25 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("COD_ALICUOTA")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_ALICUOTA")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_ALICUOTA")
             {
-                SystemTypeId = (byte) 56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TIPO_IMPUESTO")
             {
-                SystemTypeId = (byte) 167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
@@ -39,14 +39,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte) 2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_ALICUOTA", "TIPO_IMPUESTO"}
             });
             this.Indexes.Add(new ModelIndex("PK_ALICUOTA")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte) 1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_ALICUOTA"}
             });
         }

@@ -12,17 +12,17 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         /// </summary>
         public ANT_CNA11_99() : base("ANT_CNA11_99")
         {
-            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // ID_ANT_CNA11_99 is the only non-nullable column and the sole key column of
             // PK_ANT_CNA11_99.
-            Columns.Add(new ModelColumn("ID_ANT_CNA11_99") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MONTO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA11_99") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MONTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
             // IX_0 leads with N_ASIENTO, so IX_1 is the index that covers lookups by COD_CTA
             // alone.
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "N_ASIENTO","COD_CTA"
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CTA"
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "N_ASIENTO","RENGLON"
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_ANT_CNA11_99"

@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public ANT_CNA14() : base("ANT_CNA14")
         {
             // F_DESDE and F_HASTA are both nullable, and the model sets no order between them.
-            Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA14") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // N_PERIODO is non-nullable and this index makes it unique, so no two rows share a
             // period number.
@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "N_PERIODO"
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_ANT_CNA14"

@@ -10,12 +10,12 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         /// </summary>
         public ANT_CNA17() : base("ANT_CNA17")
         {
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // At MaxLength 40, I_NOMBRE is the widest column with SystemTypeId 167 in these
             // tables.
-            Columns.Add(new ModelColumn("I_NOMBRE") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA17") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("I_NOMBRE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA17") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // T_INDICE is non-nullable and this index makes it unique, so each T_INDICE value has
             // at most one row.
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "T_INDICE"
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_ANT_CNA17"

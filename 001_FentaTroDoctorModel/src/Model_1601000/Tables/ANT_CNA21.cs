@@ -10,18 +10,18 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         /// </summary>
         public ANT_CNA21() : base("ANT_CNA21")
         {
-            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // FECHA and NUMERO are non-nullable here, whereas FECHA is nullable in ANT_CNA22.
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA21") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA21") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
 
             Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "NUMERO"
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
                 ExcludedIndex = true,
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "FECHA","NUMERO"
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_ANT_CNA21"

@@ -13,65 +13,65 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
       Columns.Add(new ModelColumn("AX_EMISOR")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("AX_FECHA")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("AX_RECEPTOR")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("AX_SHAREDPOINT")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       // A MaxLength of -1 is how SQL Server reports varchar(max), so this column has no fixed
       // length limit.
       Columns.Add(new ModelColumn("DETALLE_CONFLICTO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) - 1,
+        SystemTypeId = 167,
+        MaxLength = -1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ID_CALL_CENTER_AX_EQUIVALENCIAS")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // Type 62 is float, which is 8 bytes. Both order ids are compared as float, not int.
       Columns.Add(new ModelColumn("ID_COMANDA")
       {
-        SystemTypeId = (byte) 62,
-        MaxLength = (short) 8,
+        SystemTypeId = 62,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN")
       {
-        SystemTypeId = (byte) 62,
-        MaxLength = (short) 8,
+        SystemTypeId = 62,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("REVISADO")
       {
-        SystemTypeId = (byte) 104,
-        MaxLength = (short) 1,
+        SystemTypeId = 104,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("TIPO_NOTIFICACION")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       // This unique nonclustered index (type 2) allows only one row per combination of the two
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "ID_COMANDA_ORIGEN",
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_CALL_CENTER_AX_EQUIVALENCIAS"

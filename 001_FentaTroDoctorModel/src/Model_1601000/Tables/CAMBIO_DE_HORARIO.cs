@@ -14,46 +14,46 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       // Start of the period. It is not nullable and is the leading key of the unique index below.
       Columns.Add(new ModelColumn("DESFE_CAMBIO_DE_HORARIO")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("HASFE_CAMBIO_DE_HORARIO")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_CAMBIO_DE_HORARIO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_HORARIO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_LEGAJO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // varchar(1000). MaxLength is the byte length as SQL Server reports it, so for varchar it
       // equals the character count.
       Columns.Add(new ModelColumn("OBSERVACIONES")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("TIPO_AUT_EXTRAS")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 25,
+        SystemTypeId = 167,
+        MaxLength = 25,
         IsNullable = false
       });
       // The unique key leads with the start datetime and ID_LEGAJO and ends with the primary key.
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "DESFE_CAMBIO_DE_HORARIO",
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "ID_HORARIO"
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "ID_LEGAJO"
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_CAMBIO_DE_HORARIO"

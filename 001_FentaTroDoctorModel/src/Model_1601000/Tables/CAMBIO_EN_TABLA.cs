@@ -13,21 +13,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
       Columns.Add(new ModelColumn("FECHAMODIFICACION")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       // Type 36 is uniqueidentifier, which is 16 bytes.
       Columns.Add(new ModelColumn("GUID_CAMBIO_EN_TABLA")
       {
-        SystemTypeId = (byte) 36,
-        MaxLength = (short) 16,
+        SystemTypeId = 36,
+        MaxLength = 16,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("NOMBRETABLA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 100,
+        SystemTypeId = 167,
+        MaxLength = 100,
         IsNullable = false
       });
       // IX_0 and IX_1 hold the same two columns in opposite order. They are different indexes and
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "NOMBRETABLA",
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "FECHAMODIFICACION",
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "GUID_CAMBIO_EN_TABLA"

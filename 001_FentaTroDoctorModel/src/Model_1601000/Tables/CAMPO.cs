@@ -14,159 +14,159 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       // as written.
       Columns.Add(new ModelColumn("CAMPO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 120,
+        SystemTypeId = 167,
+        MaxLength = 120,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("CATEGORIA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("COMENTARIO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       // Type 175 is char. With MaxLength 1 this is a fixed single-character flag.
       Columns.Add(new ModelColumn("CORTE")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       // CRITICO is the only char(1) flag here that allows NULL. The other flags are required.
       Columns.Add(new ModelColumn("CRITICO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = true
       });
       // Type 56 is int. An int always reports MaxLength 4.
       Columns.Add(new ModelColumn("ESCALACAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ESTG")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("IDCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // IDDATASET is required but has no index or foreign key in this model.
       Columns.Add(new ModelColumn("IDDATASET")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // Required link to DOMINIO. It is backed by the DOMCAM_FK index and the
       // FK_CAMPO_DOMCAM_DOMINIO key below.
       Columns.Add(new ModelColumn("IDDOMINIO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("IDMASCARA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("LONGITUD")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("NUMATRIBACCESO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("NUMEROCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("OBLIGATORIO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ORDENPRIMKEY")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PRECISIONCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("PRIORIDADCONV")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("REVISADO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("TIPOLECTURA")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       // Required varchar(60). NULL or a longer value is rejected.
       Columns.Add(new ModelColumn("TITULO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("TRUNCABLE")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("VISIBLE")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("VISIBLEAR")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("VISIBLECL")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       // Nonclustered index on the domain id, which supports the foreign key below.
@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "IDDOMINIO"
@@ -185,7 +185,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "IDCAMPO"

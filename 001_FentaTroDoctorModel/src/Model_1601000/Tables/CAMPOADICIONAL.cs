@@ -14,70 +14,70 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       // valid stored value.
       Columns.Add(new ModelColumn("ALTURACAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ALTURATITULO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ANCHOCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ANCHOTITULO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("IDCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // IDEMPRESA is part of the primary key but has no foreign key in this model.
       Columns.Add(new ModelColumn("IDEMPRESA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("IZQCAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("IZQTITULO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // varchar(40). A 41-character value does not fit.
       Columns.Add(new ModelColumn("MASCARA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("TOPECAMPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("TOPETITULO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // Separate index on IDCAMPO, even though IDCAMPO also leads the composite primary key.
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "IDCAMPO"
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "IDCAMPO",

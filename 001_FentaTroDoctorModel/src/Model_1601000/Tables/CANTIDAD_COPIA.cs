@@ -13,14 +13,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
       Columns.Add(new ModelColumn("DESC_CANTIDAD_COPIA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_CANTIDAD_COPIA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // Clustered primary key on the id alone.
@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_CANTIDAD_COPIA"

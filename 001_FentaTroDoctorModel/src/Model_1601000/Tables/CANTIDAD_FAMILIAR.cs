@@ -14,108 +14,108 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       // Type 48 is tinyint, 1 byte holding 0 to 255. A count above 255 does not fit.
       Columns.Add(new ModelColumn("FAMILIAR1")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       // The names sort as text, so FAMILIAR10 to FAMILIAR14 come before FAMILIAR2.
       Columns.Add(new ModelColumn("FAMILIAR10")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR11")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR12")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR13")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR14")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR2")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR3")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR4")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR5")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR6")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR7")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR8")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FAMILIAR9")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       // ID_LEGAJO is both the primary key and the foreign key, so each LEGAJO_SU record has at
       // most one row here.
       Columns.Add(new ModelColumn("ID_LEGAJO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("OBSERVACIONES")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       // Required datetime.
       Columns.Add(new ModelColumn("PER_FAMILIARES")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       // With the key on ID_LEGAJO alone, a second row for the same legajo is rejected whatever its
@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_LEGAJO"

@@ -13,117 +13,117 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
       Columns.Add(new ModelColumn("COD_CATEGORIA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       // Optional code of up to 6 characters.
       Columns.Add(new ModelColumn("COD_SIMPLIFICACION_REGISTRAL")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 6,
+        SystemTypeId = 167,
+        MaxLength = 6,
         IsNullable = true
       });
       // char(2) is fixed width, so SQL Server pads shorter values with spaces.
       Columns.Add(new ModelColumn("COD_SINDICATO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 2,
+        SystemTypeId = 175,
+        MaxLength = 2,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("DESC_CATEGORIA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("DIAS_POR_MES")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // tinyint: days per week range from 0 to 255 at the type level.
       Columns.Add(new ModelColumn("DIAS_POR_SEMANA")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("FILLER")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       // Type 60 is money, 8 bytes with four decimal places. Hour counts are stored in money as
       // well. For example, 7.5 hours is stored as 7.5000.
       Columns.Add(new ModelColumn("HORAS_POR_DIA")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("HORAS_POR_MES")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("HORAS_POR_SEMANA")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("ID_CATEGORIA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_CONVENIO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_MATRIZ_SUELDO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // The maximum, minimum and base wage are all money and all required. This model enforces no
       // ordering between them.
       Columns.Add(new ModelColumn("MAXIMO_SUELDO")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("MINIMO_SUELDO")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("OBSERVACIONES")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       Columns.Add(new ModelColumn("SUELDO")
       {
-        SystemTypeId = (byte) 60,
-        MaxLength = (short) 8,
+        SystemTypeId = 60,
+        MaxLength = 8,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("UNIDAD_SUELDO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 15,
+        SystemTypeId = 167,
+        MaxLength = 15,
         IsNullable = true
       });
       // COD_CATEGORIA must be unique across all categories, not just within one convenio.
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "COD_CATEGORIA"
@@ -142,7 +142,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "ID_CONVENIO"
@@ -154,7 +154,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "ID_MATRIZ_SUELDO"
@@ -164,7 +164,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_CATEGORIA"

@@ -13,20 +13,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
       Columns.Add(new ModelColumn("COD_CATEGORIA_IVA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 3,
+        SystemTypeId = 167,
+        MaxLength = 3,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("DESC_CATEGORIA_IVA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = false
       });
       Columns.Add(new ModelColumn("ID_CATEGORIA_IVA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // CATEGORIA_IVA_UK and IX_0 are both unique on COD_CATEGORIA_IVA. Each is expected under its
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "COD_CATEGORIA_IVA"
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>
         {
           "COD_CATEGORIA_IVA"
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>
         {
           "ID_CATEGORIA_IVA"

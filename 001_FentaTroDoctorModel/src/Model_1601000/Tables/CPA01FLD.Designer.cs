@@ -5,20 +5,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 		public CPA01FLD() : base(
 			"CPA01FLD"
 		) {
-			this.Columns.Add(new ModelColumn("CLASIFMU") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CPA01FLD") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = false });
-			this.Columns.Add(new ModelColumn("IDFOLDER_OLD") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IDPARENT") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			this.Columns.Add(new ModelColumn("MODULES") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("CLASIFMU") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA01FLD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("IDFOLDER_OLD") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IDPARENT") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("IMPORTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			this.Columns.Add(new ModelColumn("MODULES") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDPARENT" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "DESCRIP" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01FLD") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01FLD" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "IDPARENT" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "DESCRIP" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01FLD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CPA01FLD" } });
 		}
 	}
 }

@@ -5,17 +5,17 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 		public CPA01ITC() : base(
 			"CPA01ITC"
 		) {
-			this.Columns.Add(new ModelColumn("CODE") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
-			this.Columns.Add(new ModelColumn("CODEA") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CPA01ITC") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CODE") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+			this.Columns.Add(new ModelColumn("CODEA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA01ITC") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER", "CODE" } });
-			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODE", "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "IDFOLDER" } });
-			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "CODEA" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA01ITC") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA01ITC" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "IDFOLDER", "CODE" } });
+			this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "CODE", "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "IDFOLDER" } });
+			this.Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "CODEA" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA01ITC") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CPA01ITC" } });
 		}
 	}
 }

@@ -5,16 +5,16 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables {
 		public CPA02() : base(
 			"CPA02"
 		) {
-			this.Columns.Add(new ModelColumn("COD_PROVE") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			this.Columns.Add(new ModelColumn("ID_CPA02") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			this.Columns.Add(new ModelColumn("TEXTO_IB_1") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TEXTO_IB_2") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TEXTO_IB_3") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			this.Columns.Add(new ModelColumn("TEXTO_IB_4") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("COD_PROVE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+			this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			this.Columns.Add(new ModelColumn("ID_CPA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_1") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_2") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_3") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			this.Columns.Add(new ModelColumn("TEXTO_IB_4") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
 
-			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "COD_PROVE" } });
-			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_CPA02" } });
+			this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_PROVE" } });
+			this.Indexes.Add(new ModelIndex("PK_CPA02") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CPA02" } });
 		}
 	}
 }

@@ -15,52 +15,50 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Every quantity, equivalence and price column is decimal with 13 bytes of storage. A
             // different precision in the database shows up as a length mismatch.
-            Columns.Add(new ModelColumn("CAN_EQUI_V") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANT_DEV") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANT_DEV_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANT_SCRAP") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAN_EQUI_V") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANT_DEV") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANT_DEV_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANT_SCRAP") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // COD_ARTICU is varchar(15) and leads three of the indexes below. Changing its length
             // affects all of them.
-            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_ARTICU_KIT") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPOSI_DDE") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("EQUIVALENC") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ARTICU_KIT") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPOSI_DDE") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("EQUIVALENC") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // The ID_CTA_ARTICULO and ID_CTA_ARTICULO_KIT columns both reference CTA_ARTICULO,
             // through two separate foreign keys.
-            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_ARTICULO_KIT") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_CLASIFICACION_COMPROBANTE") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA09") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA11") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO_KIT") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CLASIFICACION_COMPROBANTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA11") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The three unit-of-measure ids all reference CTA_MEDIDA.ID_CTA_MEDIDA, so their names
             // differ from the referenced column name.
-            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("N_ORDEN_CO") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_RENGL_OC") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            // Here MaxLength is an int literal. It converts implicitly to the same short value as
-            // the (short)8 used in the other tables.
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("PPP_EX") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PPP_LO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ORDEN_CO") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_RENGL_OC") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("PPP_EX") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PPP_LO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // bit columns have a storage length of 1 byte.
-            Columns.Add(new ModelColumn("PROMOCION") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("RENGL_PADR") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("TALONARIO_OC") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_MOV") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+            Columns.Add(new ModelColumn("PROMOCION") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGL_PADR") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO_OC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_MOV") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // Same unique document-line key as in CTA10. Its column order must stay the same for
             // the index to match.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new[] { "NRO_SUCURS", "TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S" }) });

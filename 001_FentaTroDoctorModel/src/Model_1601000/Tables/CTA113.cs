@@ -15,26 +15,26 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // DESDE_NRO and HASTA_NRO are varchar(13) and NOT NULL because both belong to the
             // unique IX_0.
-            Columns.Add(new ModelColumn("DESDE_NRO") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_EXP") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_IMP") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("HASTA_NRO") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = false });
-            Columns.Add(new ModelColumn("HORA_EXP") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_IMP") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CTA113") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MODO_PROCE") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("SIN_PARTI") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP_DDE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false });
+            Columns.Add(new ModelColumn("DESDE_NRO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_EXP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_IMP") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTA_NRO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("HORA_EXP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_IMP") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA113") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODO_PROCE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("SIN_PARTI") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_DDE") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
             // T_COMP_HAS is nullable but is part of the unique key. SQL Server treats nulls as
             // equal in unique indexes, so two runs that differ only there would collide.
-            Columns.Add(new ModelColumn("T_COMP_HAS") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = false });
+            Columns.Add(new ModelColumn("T_COMP_HAS") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
             // TOTAL_COMP is a smallint, with a storage length of 2.
-            Columns.Add(new ModelColumn("TOTAL_COMP") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = false });
+            Columns.Add(new ModelColumn("TOTAL_COMP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
             // The ten-column unique key makes a run distinct by timestamp, user, terminal, branch,
             // number range and types. The order must match the database index.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new[] { "FECHA_IMP", "HORA_IMP", "USUARIO", "TERMINAL", "NRO_SUCURS", "DESDE_NRO", "HASTA_NRO", "TCOMP_IN_S", "T_COMP_DDE", "T_COMP_HAS" }) });

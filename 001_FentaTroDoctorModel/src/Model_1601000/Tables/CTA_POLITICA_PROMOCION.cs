@@ -12,20 +12,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public CTA_POLITICA_PROMOCION()
 			: base("CTA_POLITICA_PROMOCION")
         {
-            Columns.Add(new ModelColumn("COD_CTA_POLITICA_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_CTA_POLITICA_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_ENVIO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_POLITICA_PROMOCION") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA_POLITICA_PROMOCION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_POLITICA_PROMOCION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_ENVIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_POLITICA_PROMOCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // A MaxLength of -1 is how SQL Server reports varchar(max), so this column is
             // unbounded rather than zero-length.
-            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = (short)-1, IsNullable = true });
-            Columns.Add(new ModelColumn("PRIORIDAD_PROMOCION_ARTICULO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("USA_PROMOCION") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("PRIORIDAD_PROMOCION_ARTICULO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("USA_PROMOCION") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 
             // This keeps COD_CTA_POLITICA_PROMOCION unique even though the primary key sits on the
             // int identifier.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_CTA_POLITICA_PROMOCION" } });
-            Indexes.Add(new ModelIndex("PK_ID_CTA_POLITICA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CTA_POLITICA_PROMOCION" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA_POLITICA_PROMOCION" } });
+            Indexes.Add(new ModelIndex("PK_ID_CTA_POLITICA_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_POLITICA_PROMOCION" } });
         }
     }
 }

@@ -13,53 +13,53 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA()
 			: base("CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA")
         {
-            Columns.Add(new ModelColumn("APLICA_DOMINGO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_FERIADO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_JUEVES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_LUNES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_MARTES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_MIERCOLES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_SABADO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("APLICA_VIERNES") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_TARJETA") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_TIPO_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_PROMOCION_DETALLADA") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_TARJETA") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("EXCEPTO_FERIADO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_FACTURA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CTA_TARJETA_TESORERIA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA02") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_DOMINGO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_FERIADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_JUEVES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_LUNES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_MARTES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_MIERCOLES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_SABADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("APLICA_VIERNES") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PROMOCION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TARJETA") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TIPO_PROMOCION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_PROMOCION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_PROMOCION_DETALLADA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TARJETA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("EXCEPTO_FERIADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_FACTURA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA_TARJETA_TESORERIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // LOTE is varchar(4), not numeric. Values with leading zeros, such as "0012", keep
             // them, and the index sorts them as text.
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = (byte)167, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
             // N_CUPON is a float (8 bytes) but forms part of the unique key. Equality on a float
             // is exact, so a coupon number must be written identically every time to be recognised
             // as a duplicate.
-            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("PORC_DESCUENTO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PRECIO_ORIGINAL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PRECIO_PROMOCION") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false });
+            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PRECIO_ORIGINAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PRECIO_PROMOCION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
             // TERM_ID is nullable yet sits inside the unique key. SQL Server treats nulls as equal
             // in a unique index, so two coupons that match on every other key column and both have
             // a null terminal will collide.
-            Columns.Add(new ModelColumn("TERM_ID") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true });
+            Columns.Add(new ModelColumn("TERM_ID") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
 
             // Seven columns identify one coupon: voucher (T_COMP, N_COMP, NRO_SUCURS) plus card,
             // terminal, batch and coupon. The list order is part of the expected definition.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "T_COMP", "N_COMP", "NRO_SUCURS", "COD_TARJETA", "TERM_ID", "LOTE", "N_CUPON" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_PROMOCION", "DESC_PROMOCION" } });
-            Indexes.Add(new ModelIndex("PK_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "NRO_SUCURS", "COD_TARJETA", "TERM_ID", "LOTE", "N_CUPON" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROMOCION", "DESC_PROMOCION" } });
+            Indexes.Add(new ModelIndex("PK_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_PROMOCION_TARJETA_BENEFICIO_FACTURA" } });
 
             // The foreign-key names are long or truncated names taken as they exist in the
             // database. The checker matches them by name, so they must not be tidied or renamed.

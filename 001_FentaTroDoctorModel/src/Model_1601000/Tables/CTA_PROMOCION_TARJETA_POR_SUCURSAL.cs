@@ -12,18 +12,18 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public CTA_PROMOCION_TARJETA_POR_SUCURSAL()
 			: base("CTA_PROMOCION_TARJETA_POR_SUCURSAL")
         {
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // IX_0 and IX_1 enforce the same uniqueness with the columns in opposite order. Each
             // serves lookups led by a different column, and both are expected by name.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_SUCURSAL", "ID_PROMOCION_TARJETA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_PROMOCION_TARJETA", "ID_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_SUCURSAL", "ID_PROMOCION_TARJETA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROMOCION_TARJETA", "ID_SUCURSAL" } });
             // The primary key name is truncated as it exists in the database. It must stay exactly
             // as written to match.
-            Indexes.Add(new ModelIndex("PK_CTA_PROMOCION_TARJETA_POR_S") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL" } });
+            Indexes.Add(new ModelIndex("PK_CTA_PROMOCION_TARJETA_POR_S") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CTA_PROMOCION_TARJETA_POR_SUCURSAL" } });
 
             // This key references PROMOCION_TARJETA and ID_PROMOCION_TARJETA, not
             // CTA_PROMOCION_TARJETA.

@@ -20,216 +20,216 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // example, char(1) gives 1, int gives 4, and money gives 8.
             this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AGROPECUARIO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AUT_HORA_EXTRA")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("AUT_SALIR")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Varchar length is in bytes. For a single-byte varchar, max_length 2 means up to two
             // characters.
             this.Columns.Add(new ModelColumn("COD_BAJA_DDJJ")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // This is the business code column. It is NOT NULL and is backed by the unique index
             // DEFECTO_LEGAJO_UK.
             this.Columns.Add(new ModelColumn("COD_DEFECTO_LEGAJO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false,
             });
             this.Columns.Add(new ModelColumn("CODIGO_POSTAL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 167,
+                MaxLength = 8,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("CONDICION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("CONFIDENCIAL")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // DDJJ and the two following columns are char(2), not char(1). They are fixed-width,
             // so one-character values are space-padded to two.
             this.Columns.Add(new ModelColumn("DDJJ")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("DDJJ_CBU")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("DDJJ_DC")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("DESAHUCIO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("DESC_DEFECTO_LEGAJO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
             });
             // Datetime has a fixed 8-byte max_length.
             this.Columns.Add(new ModelColumn("DESHS_NOCTURNO")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             // Smallint is 2 bytes, with a range of -32768 to 32767.
             this.Columns.Add(new ModelColumn("DIAS_ADICIONALES_VACACIONES")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Apart from the key and the code, this is the only NOT NULL column. Inserting a row
             // without ES_AFILIADO would fail unless the live table has a default for it.
             this.Columns.Add(new ModelColumn("ES_AFILIADO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false,
             });
             this.Columns.Add(new ModelColumn("ESTADO_CIVIL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FICHA_INTERVALO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FORMA_PAGO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FORMA_PAGO_APV")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FORMA_PAGO_APVC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FRAC_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("HASHS_NOCTURNO")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("HORARIO_FLEXIBLE")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Int ID columns report max_length 4. All of these are nullable, so rows may leave any
@@ -237,427 +237,427 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // parent.
             this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_AFJP")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_ART")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_BANCO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_BANCO_AUXILIAR")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CATEGORIA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CCAF")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CCAF_ANT")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_COMUNA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_CONVENIO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             // This is the primary key column, NOT NULL int. It is backed by the clustered index
             // PK_DEFECTO_LEGAJO.
             this.Columns.Add(new ModelColumn("ID_DEFECTO_LEGAJO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
             });
             this.Columns.Add(new ModelColumn("ID_DEPARTAMENTO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_EX_CAJA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_EXPEDIDO_POR")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_HORARIO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_LEGAJO_JEFE")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_LUGAR_PAGO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_NACIONALIDAD")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_OBRA_SOCIAL")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_ORGANISMO_APV")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_ORGANISMO_APVC")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_PLAN_OS")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_PUESTO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_SINDICATO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_SITUACION_REVISTA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_CONTRATO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("ID_TRABAJO_PESADO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             // Money is stored in 8 bytes with four decimal places.
             this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS")
             {
-                SystemTypeId = ((byte)(60)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS")
             {
-                SystemTypeId = ((byte)(60)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
             });
             // Tinyint is 1 byte, with a range of 0 to 255.
             this.Columns.Add(new ModelColumn("MES_VACACIONES")
             {
-                SystemTypeId = ((byte)(48)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 48,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("MONEDA_PLAN_OS")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true,
             });
             // This is the widest column in the table, varchar(1000). MaxLength is declared as
             // short, which can represent values up to 32767, so 1000 fits.
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1000)),
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("PER_COMPENSACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             // Despite the percentage-like name, this column is typed as money (type 60, 8 bytes).
             this.Columns.Add(new ModelColumn("PORC_ADICIONAL")
             {
-                SystemTypeId = ((byte)(60)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 60,
+                MaxLength = 8,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("REDUCCION")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("REGIMEN")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("SALUD")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("SEXO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("SUBSIDIO_TRABAJADOR_JOVEN")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // SUCURSAL_CUENTA is varchar(4), not int, so leading zeros in the stored value are
             // kept.
             this.Columns.Add(new ModelColumn("SUCURSAL_CUENTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("SUCURSAL_CUENTA_AUXILIAR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TAREA_HABITUAL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_CONVENIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             // TIPO_CUENTA is the child side of a foreign key to TIPO_CUENTA. Its type and length
             // must agree with the parent column.
             this.Columns.Add(new ModelColumn("TIPO_CUENTA")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_CUENTA_AUXILIAR")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 175,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_DESCUENTO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_EMAIL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(25)),
+                SystemTypeId = 167,
+                MaxLength = 25,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_HORARIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_PRIORIDAD")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(15)),
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("TIPO_VALE_VISTA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             this.Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // Each non-unique, nonclustered index named with an _FK suffix supports a foreign key
@@ -666,7 +666,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ACTIVIDAD_LEGAJO_DGI",
@@ -676,7 +676,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AFJP",
@@ -686,7 +686,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ART",
@@ -696,7 +696,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BANCO_AUXILIAR",
@@ -706,7 +706,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BANCO",
@@ -716,7 +716,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CATEGORIA",
@@ -726,7 +726,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CCAF",
@@ -736,7 +736,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_COMUNA",
@@ -748,7 +748,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONCEPTO_IMPORTE_ADIC_OS",
@@ -760,7 +760,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONCEPTO_APORTE_ADIC_OS",
@@ -770,7 +770,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONDICION_LEGAJO_DGI",
@@ -780,7 +780,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONVENIO",
@@ -792,7 +792,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_DEFECTO_LEGAJO",
@@ -802,7 +802,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEPARTAMENTO",
@@ -812,7 +812,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_DOCUMENTO",
@@ -822,7 +822,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_EX_CAJA",
@@ -834,7 +834,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_DOCUMENTO",
@@ -846,7 +846,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FORMA_PAGO",
@@ -856,7 +856,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_GRUPO_JERARQUICO",
@@ -866,7 +866,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_HORARIO",
@@ -876,7 +876,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_INCAPACIDAD_LEGAJO_DGI",
@@ -886,7 +886,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO_JEFE",
@@ -896,7 +896,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LOCALIDAD_DGI",
@@ -906,7 +906,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LUGAR_PAGO",
@@ -916,7 +916,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LUGAR_TRABAJO",
@@ -926,7 +926,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MODELO_ASIENTO_SU",
@@ -936,7 +936,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MODELO_INTEG_SU",
@@ -946,7 +946,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_NACIONALIDAD",
@@ -956,7 +956,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_NIVEL_ESTUDIO_DGI",
@@ -966,7 +966,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ORGANISMO_APV",
@@ -976,7 +976,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ORGANISMO_APVC",
@@ -986,7 +986,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_OBRA_SOCIAL",
@@ -999,7 +999,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_DEFECTO_LEGAJO",
@@ -1009,7 +1009,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PLAN_OS",
@@ -1019,7 +1019,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PUESTO",
@@ -1030,7 +1030,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "REGIMEN",
@@ -1040,7 +1040,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SINDICATO",
@@ -1050,7 +1050,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SITUACION_LEGAJO_DGI",
@@ -1060,7 +1060,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SITUACION_REVISTA",
@@ -1070,7 +1070,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_CONTRATO",
@@ -1082,7 +1082,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TIPO_CUENTA_AUXILIAR",
@@ -1092,7 +1092,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TRABAJO_PESADO",

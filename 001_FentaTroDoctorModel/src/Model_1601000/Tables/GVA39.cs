@@ -11,19 +11,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public GVA39()
             : base("GVA39")
         {
-            this.Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = (System.Byte)167, MaxLength = (System.Int16)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (System.Byte)167, MaxLength = (System.Int16)30, IsNullable = true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (System.Byte)167, MaxLength = (System.Int16)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_GVA39") { SystemTypeId = (System.Byte)56, MaxLength = (System.Int16)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = (System.Byte)167, MaxLength = (System.Int16)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = (System.Byte)56, MaxLength = (System.Int16)4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_ADIC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_GVA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // TALONARIO is nullable here, unlike in GVA38 and GVA43, even though it leads the
             // index below.
-            this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (System.Byte)52, MaxLength = (System.Int16)2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // IX_0 is not unique, so the same book, quote number and line may appear more than
             // once.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (System.Byte)2, Columns = new System.Collections.Generic.List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" }});
-            this.Indexes.Add(new ModelIndex("PK_GVA39") { IsUnique = true, IsPrimaryKey = true, IndexType = (System.Byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_GVA39" }});
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "TALONARIO", "N_COTIZ", "N_RENGLON" }});
+            this.Indexes.Add(new ModelIndex("PK_GVA39") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_GVA39" }});
         }
     }
 }

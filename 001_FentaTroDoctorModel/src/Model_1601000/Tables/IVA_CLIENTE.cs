@@ -12,76 +12,76 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // SystemTypeId values follow SQL Server's sys.types ids: 167 is varchar, 175 is char,
             // 56 is int, 52 is smallint, 62 is float and 106 is decimal.
-            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = (byte)167, MaxLength = (short)5 , IsNullable = true });
-            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = (byte)167, MaxLength = (short)30 , IsNullable = true });
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5 , IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30 , IsNullable = true });
             // Fixed one-character flag that must always be present, unlike the address fields
             // around it.
-            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = (byte)175, MaxLength = (short)1 , IsNullable = false });
+            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = 175, MaxLength = 1 , IsNullable = false });
             // COD_IVA01 is required and unique through IVA_CLIENTE_UK, so two customers may never
             // share a code.
-            Columns.Add(new ModelColumn("COD_IVA01") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = false });
+            Columns.Add(new ModelColumn("COD_IVA01") { SystemTypeId = 167, MaxLength = 10 , IsNullable = false });
 
-            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = (byte)167, MaxLength = (short)8 , IsNullable = true });
-            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = (byte)167, MaxLength = (short)40 , IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8 , IsNullable = true });
+            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40 , IsNullable = true });
             
-            Columns.Add(new ModelColumn("COSTO_CL_1") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = true });
-            Columns.Add(new ModelColumn("COSTO_CL_2") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = true });
+            Columns.Add(new ModelColumn("COSTO_CL_1") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
+            Columns.Add(new ModelColumn("COSTO_CL_2") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
             // Type 62 is float, which SQL Server stores in 8 bytes, hence a MaxLength of 8 rather
             // than a character count.
-            Columns.Add(new ModelColumn("CTA_CLI_1") { SystemTypeId = (byte)62, MaxLength = (short)8 , IsNullable = true });
-            Columns.Add(new ModelColumn("CTA_CLI_2") { SystemTypeId = (byte)62, MaxLength = (short)8 , IsNullable = true });
+            Columns.Add(new ModelColumn("CTA_CLI_1") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
+            Columns.Add(new ModelColumn("CTA_CLI_2") { SystemTypeId = 62, MaxLength = 8 , IsNullable = true });
 
-            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = true });
-            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = (byte)167, MaxLength = (short)80 , IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20 , IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
+            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80 , IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
             // Int columns report a MaxLength of 4, their byte size; a different length here would
             // be flagged as a mismatch.
-            Columns.Add(new ModelColumn("ID_CATEGORIA_IVA") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CATEGORIA_IVA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
 
-            Columns.Add(new ModelColumn("ID_COMUNA") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = true });
-            Columns.Add(new ModelColumn("ID_IVA_CLIENTE") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = false });
-            Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = true });
-            Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_COMUNA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_CLIENTE") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
             
-            Columns.Add(new ModelColumn("ID_OPERACION_AFIP") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OPERACION_AFIP") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
             // This column's foreign key points at ID_RG_3572_TIPO_OPERACION_HABITUAL, whose name
             // differs from this column's, unlike the other keys in this table.
-            Columns.Add(new ModelColumn("ID_OPERACION_SUJETO_VINCULADO") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = true });
-            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = false });
-            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (byte)167, MaxLength = (short)40 , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OPERACION_SUJETO_VINCULADO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40 , IsNullable = true });
             
-            Columns.Add(new ModelColumn("N_CUIT") { SystemTypeId = (byte)167, MaxLength = (short)20 , IsNullable = true });
-            Columns.Add(new ModelColumn("N_ING_BTOS") { SystemTypeId = (byte)167, MaxLength = (short)20 , IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = true });
+            Columns.Add(new ModelColumn("N_CUIT") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
+            Columns.Add(new ModelColumn("N_ING_BTOS") { SystemTypeId = 167, MaxLength = 20 , IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
             // OBSERVACIONES allows up to 1000 characters, far more than any other column here, so
             // it should not be shortened to match them.
-            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = (short)1000 , IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000 , IsNullable = true });
 
-            Columns.Add(new ModelColumn("PISO") { SystemTypeId = (byte)167, MaxLength = (short)10 , IsNullable = true });
-            Columns.Add(new ModelColumn("RAZ_SOC") { SystemTypeId = (byte)167, MaxLength = (short)30 , IsNullable = true });
-            Columns.Add(new ModelColumn("SUJETO_VINCULADO") { SystemTypeId = (byte)175, MaxLength = (short)1 , IsNullable = false });
-            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = (byte)167, MaxLength = (short)25 , IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10 , IsNullable = true });
+            Columns.Add(new ModelColumn("RAZ_SOC") { SystemTypeId = 167, MaxLength = 30 , IsNullable = true });
+            Columns.Add(new ModelColumn("SUJETO_VINCULADO") { SystemTypeId = 175, MaxLength = 1 , IsNullable = false });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25 , IsNullable = true });
 
-            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = (byte)167, MaxLength = (short)25 , IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = (byte)167, MaxLength = (short)15 , IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = (byte)167, MaxLength = (short)15 , IsNullable = true });
-            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = (byte)167, MaxLength = (short)5 , IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25 , IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15 , IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15 , IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5 , IsNullable = true });
             
-            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = (byte)167, MaxLength = (short)80 , IsNullable = true });
+            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80 , IsNullable = true });
 
             // IndexType 2 is a nonclustered index and 1 a clustered one; only the primary key is
             // clustered.
-            Indexes.Add(new ModelIndex("CATEGORIA_IVA_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_CATEGORIA_IVA" } });
-            Indexes.Add(new ModelIndex("IVA_CLIENTE_COMUNA_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_COMUNA" } });
-            Indexes.Add(new ModelIndex("IVA_CLIENTE_OPERACION_AFIP_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_OPERACION_AFIP" } });
+            Indexes.Add(new ModelIndex("CATEGORIA_IVA_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_CATEGORIA_IVA" } });
+            Indexes.Add(new ModelIndex("IVA_CLIENTE_COMUNA_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_COMUNA" } });
+            Indexes.Add(new ModelIndex("IVA_CLIENTE_OPERACION_AFIP_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_OPERACION_AFIP" } });
             // Uniqueness of the customer code is enforced here, not by the primary key.
-            Indexes.Add(new ModelIndex("IVA_CLIENTE_UK") { IsUnique = true,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "COD_IVA01" } });
+            Indexes.Add(new ModelIndex("IVA_CLIENTE_UK") { IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_IVA01" } });
 
-            Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_IVA_MODELO_INGRESO" } });
-            Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_IVA_TIPO_DOCUMENTO" } });
+            Indexes.Add(new ModelIndex("IVA_MODELO_INGRESO_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_IVA_MODELO_INGRESO" } });
+            Indexes.Add(new ModelIndex("IVA_TIPO_DOCUMENTO_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_IVA_TIPO_DOCUMENTO" } });
             // The clustered primary key is on the surrogate id, not on COD_IVA01.
-            Indexes.Add(new ModelIndex("PK_IVA_CLIENTE") { IsUnique = true,IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){ "ID_IVA_CLIENTE" } });
-            Indexes.Add(new ModelIndex("PROVINCIA_IVA_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("PK_IVA_CLIENTE") { IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_IVA_CLIENTE" } });
+            Indexes.Add(new ModelIndex("PROVINCIA_IVA_CLIENTE_FK") { IsUnique = false,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_PROVINCIA" } });
 
             // Each foreign key is expected to have a same-named supporting index listed above,
             // apart from the one on ID_OPERACION_SUJETO_VINCULADO.

@@ -10,13 +10,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public IVA_COMPORTAMIENTO() :  base("IVA_COMPORTAMIENTO")
         {
-            Columns.Add(new ModelColumn("COD_IVA_COMPORTAMIENTO") { SystemTypeId = (byte)52, MaxLength = (short)2 , IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_IVA_COMPORTAMIENTO") { SystemTypeId = (byte)167, MaxLength = (short)20 , IsNullable = false });
-            Columns.Add(new ModelColumn("ID_IVA_COMPORTAMIENTO") { SystemTypeId = (byte)56, MaxLength = (short)4 , IsNullable = false });
+            Columns.Add(new ModelColumn("COD_IVA_COMPORTAMIENTO") { SystemTypeId = 52, MaxLength = 2 , IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_IVA_COMPORTAMIENTO") { SystemTypeId = 167, MaxLength = 20 , IsNullable = false });
+            Columns.Add(new ModelColumn("ID_IVA_COMPORTAMIENTO") { SystemTypeId = 56, MaxLength = 4 , IsNullable = false });
 
             // The smallint code must be unique, on top of the surrogate primary key.
-            Indexes.Add(new ModelIndex("IVA_COMPORTAMIENTO_UK") { IsUnique = true,IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "COD_IVA_COMPORTAMIENTO" } });
-            Indexes.Add(new ModelIndex("PK_IVA_COMPORTAMIENTO") { IsUnique = true,IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){ "ID_IVA_COMPORTAMIENTO" } });
+            Indexes.Add(new ModelIndex("IVA_COMPORTAMIENTO_UK") { IsUnique = true,IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_IVA_COMPORTAMIENTO" } });
+            Indexes.Add(new ModelIndex("PK_IVA_COMPORTAMIENTO") { IsUnique = true,IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_IVA_COMPORTAMIENTO" } });
         }
     }
 }

@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_DESPACHO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 16,
                     IsNullable = true,
                 }
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_GVA12DE")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_PERMISOS_EMBARQUE")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("PAIS_AFIP")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = true,
                 }

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_PERSONERIA_RG3668_AFIP")
                 {
-                    SystemTypeId = (byte)175,
+                    SystemTypeId = 175,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("DESC_PERSONERIA_RG3668_AFIP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 40,
                     IsNullable = false,
                 }
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_PERSONERIA_RG3668_AFIP")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }

@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ANIO_VACACION")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("DESFE_VACACION")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("DIAS_PLANIFICADOS")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ESTADO_VACACIONES")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 15,
                     IsNullable = false,
                 }
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_NOVEDAD")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("HASFE_VACACION")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }

@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_PLANTILLA_CONCILIACION_CUPONES")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NOMBRE")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 40,
                     IsNullable = true,
                 }
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("PLANTILLA")
                 {
-                    SystemTypeId = (byte)35,
+                    SystemTypeId = 35,
                     MaxLength = 16,
                     IsNullable = true,
                 }

@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("CANTIDAD")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = false,
                 }
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_ENTREGA")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_PLAN_ENTREGA_PEDIDO_WEB")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_RENGLON_PEDIDO_WEB")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }

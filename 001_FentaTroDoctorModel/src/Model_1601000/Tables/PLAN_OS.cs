@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_PLAN_OS")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 10,
                     IsNullable = false,
                 }
@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("DESC_PLAN_OS")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 40,
                     IsNullable = true,
                 }
@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_OBRA_SOCIAL")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_PLAN_OS")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMP_PLAN_OS")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("UF_PLAN_OS")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }

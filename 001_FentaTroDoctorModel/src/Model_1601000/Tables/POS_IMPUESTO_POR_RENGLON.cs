@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_ALICUO")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_ARTICU")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 15,
                     IsNullable = true,
                 }
@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_IMPUES")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COD_SII")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 3,
                     IsNullable = true,
                 }
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_POS_IMPUESTO_POR_RENGLON")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMP_EXT")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMPORTE_EXENTO")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMPORTE_GRAVADO")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMPORTE_IMPUESTO")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("N_COMP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 13,
                     IsNullable = false,
                 }
@@ -102,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("N_RENGL")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NE_GRAV_EX")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("PERCEP_EXT")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("PORC_IVA")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("T_COMP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 3,
                     IsNullable = false,
                 }

@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("AGRUPA_ARTICULO_IGUAL_CODIGO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("CODIGO_AUTORIZACION_GIFTCARD")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 50,
                     IsNullable = true,
                 }
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("COLOR_BARRA_ESTADO_Y_MENU")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 9,
                     IsNullable = true,
                 }
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("CONDICION_VENTA_CONTADO")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("CONTRASENIA_GIFTCARD")
                 {
-                    SystemTypeId = (byte)165,
+                    SystemTypeId = 165,
                     MaxLength = 50,
                     IsNullable = true,
                 }
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("DESFE_GENERA_NOTA_CREDITO_AUTOMATICA")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("EDITA_ARTICULO_PRECIO_CERO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_POS_PARAMETRO_VENTAS")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("ID_SBA01")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IDFOLDER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("IMAGEN_MENU")
                 {
-                    SystemTypeId = (byte)34,
+                    SystemTypeId = 34,
                     MaxLength = 16,
                     IsNullable = true,
                 }
@@ -116,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("MONEDA_ADICIONAL_DEFECTO")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -124,7 +124,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NOMBRE_ESCALA_1")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 10,
                     IsNullable = true,
                 }
@@ -132,7 +132,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NOMBRE_ESCALA_2")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 10,
                     IsNullable = true,
                 }
@@ -140,7 +140,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NRO_DE_LIS")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("NUMERO_LOCAL_GIFTCARD")
                 {
-                    SystemTypeId = (byte)62,
+                    SystemTypeId = 62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("PERMITE_ELIMINAR_RENGLON_SENIA")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -166,7 +166,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("POSICION_LOGO")
                 {
-                    SystemTypeId = (byte)175,
+                    SystemTypeId = 175,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -174,7 +174,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("SERVIDOR_GIFTCARD")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 120,
                     IsNullable = true,
                 }
@@ -182,7 +182,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("USA_CUENTA_CORRIENTE")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -190,7 +190,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("USA_MONEDAS_ADICIONALES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -198,7 +198,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             Columns.Add(
                 new ModelColumn("USUARIO_GIFTCARD")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 120,
                     IsNullable = true,
                 }

@@ -18,66 +18,66 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // int. A decimal with max_length 13 covers precisions 20 to 28.
             this.Columns.Add(new ModelColumn("CANTIDAD_A")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("CANTIDAD_B")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             // MaxLength -1 is how the catalog reports varchar(max). A fixed length here would no
             // longer match a max column.
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO_EXCLUYE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO_EXCLUYE_SELECCIONADOR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO_SELECCIONADOR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DESC_PARA_GRUPO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
 });
             // GRUPO_ARTICULO is required because it is part of the unique key IX_0 with
             // ID_PROMOCION.
             this.Columns.Add(new ModelColumn("GRUPO_ARTICULO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_GRUPO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // A promotion may list each article group only once. IndexType 2 is nonclustered and 1
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>() {"ID_PROMOCION", "GRUPO_ARTICULO"},
             });
             // The surrogate key is the clustered primary key. The natural key above is kept
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>() {"ID_PROMOCION_GRUPO"},
             });
             // Every group must belong to an existing PROMOCION row, so a promotion cannot be

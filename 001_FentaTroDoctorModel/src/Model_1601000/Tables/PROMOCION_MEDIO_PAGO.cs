@@ -13,20 +13,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("ID_PROMOCION")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_MEDIO_PAGO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_SBA01")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // The pair is unique, so the same SBA01 value can be attached to a promotion only
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string> {"ID_PROMOCION", "ID_SBA01"},
             });
             // The clustered primary key is the surrogate ID, not the link pair.
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string> {"ID_PROMOCION_MEDIO_PAGO"},
             });
             // Both sides of the link are enforced, so rows in PROMOCION and SBA01 cannot be

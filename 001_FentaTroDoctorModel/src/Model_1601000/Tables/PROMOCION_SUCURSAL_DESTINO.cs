@@ -13,20 +13,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("ID_PROMOCION")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_SUCURSAL_DESTINO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_SUCURSAL")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // Each branch appears at most once per promotion. Because the index leads with
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string> {"ID_PROMOCION", "ID_SUCURSAL"},
 });
             // The surrogate ID is the clustered primary key.
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string> {"ID_PROMOCION_SUCURSAL_DESTINO"},
 });
             // Both the promotion and the branch must exist. Deleting either one is blocked while

@@ -16,148 +16,148 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // tables without conversion.
             this.Columns.Add(new ModelColumn("APLICA_DOMINGO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_FERIADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_JUEVES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_LUNES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_MARTES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_MIERCOLES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_SABADO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_VIERNES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("COD_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("DESC_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
 });
             // Type 61 is datetime, which is 8 bytes. DESFE_VIGENCIA and HASFE_VIGENCIA bound the
             // validity period, and either may be null.
             this.Columns.Add(new ModelColumn("DESFE_VIGENCIA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DEVOLUCION_IMPORTE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DEVOLUCION_RECARGO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true,
 });
             // HABILITADO and TIPO_APLICACION are char(1) (type 175), which is fixed width. The
             // other single-letter flags in this table are varchar(1).
             this.Columns.Add(new ModelColumn("HABILITADO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("HASFE_VIGENCIA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
 });
             // ID_BANCO is nullable, so a promotion can exist without a bank. The foreign key is
             // checked only when a value is present.
             this.Columns.Add(new ModelColumn("ID_BANCO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1000)),
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true,
 });
             // The three percentages are decimals (type 106) with max_length 13, which means
             // precision between 20 and 28.
             this.Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("PORC_RECARGO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("PORC_REINTEGRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("TIPO_APLICACION")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
 });
             // The promotion code is unique across the table, so two promotions cannot share a
@@ -166,7 +166,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"COD_PROMOCION_TARJETA"},
             });
             // IX_1 to IX_5 are lookup indexes only. They are non-unique, so repeated descriptions,
@@ -175,21 +175,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"DESC_PROMOCION_TARJETA"},
             });
             this.Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_BANCO"},
             });
             this.Indexes.Add(new ModelIndex("IX_3")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"DESFE_VIGENCIA"},
             });
             // IX_4 and IX_5 both lead with DESFE_VIGENCIA, which covers the same leading column as
@@ -199,14 +199,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"DESFE_VIGENCIA", "COD_PROMOCION_TARJETA"},
             });
             this.Indexes.Add(new ModelIndex("IX_5")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"DESFE_VIGENCIA", "DESC_PROMOCION_TARJETA"},
             });
             // The clustered primary key is the surrogate ID.
@@ -214,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {"ID_PROMOCION_TARJETA"},
             });
             // Rows that reference a bank depend on BANCO. That bank cannot be deleted while a

@@ -12,45 +12,45 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("COD_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
                 ,
 });
             // The condition columns are varchar(max). The catalog reports this as MaxLength -1.
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("CONDICION_ARTICULO_SELECCIONADOR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true
                 ,
 });
             // CRITERIO_APLICACION is a single optional character.
             this.Columns.Add(new ModelColumn("CRITERIO_APLICACION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_ARTICULO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
                 ,
 });
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"COD_PROMOCION_TARJETA"},
                             });
             // The clustered primary key is the surrogate ID.
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {"ID_PROMOCION_TARJETA_ARTICULO"},
                             });
         }

@@ -13,20 +13,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("ID_PROMOCION")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_BENEFICIO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_SBA22")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // Each SBA22 value appears at most once per promotion. Adding the same pair a second
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string> {"ID_PROMOCION", "ID_SBA22"},
 });
             // The clustered primary key is the surrogate ID, kept apart from the natural pair.
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string> {"ID_PROMOCION_TARJETA_BENEFICIO"},
                             });
             // The names of these keys must be matched exactly as written, because the checker

@@ -16,171 +16,171 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // PROMOCION_TARJETA.
             this.Columns.Add(new ModelColumn("APLICA_DOMINGO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_FERIADO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_JUEVES")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_LUNES")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_MARTES")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_MIERCOLES")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_SABADO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("APLICA_VIERNES")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             // The promotion, card and promotion-type codes are all required. Descriptions are
             // optional.
             this.Columns.Add(new ModelColumn("COD_PROMOCION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("COD_TARJETA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("COD_TIPO_PROMOCION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("DESC_PROMOCION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DESC_PROMOCION_DETALLADA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DESC_TARJETA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DESC_TIPO_PROMOCION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(40)),
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("DESFE_VIGENCIA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("EXCEPTO_FERIADO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("HASFE_VIGENCIA")
             {
-                SystemTypeId = ((byte)(61)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_BENEFICIO_FACTURA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // LOTE is varchar(4) and N_CUPON is float (type 62, 8 bytes). Both are required
             // because they form part of the unique key IX_0.
             this.Columns.Add(new ModelColumn("LOTE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // T_COMP and N_COMP identify the voucher. Both are required and both are part of IX_0.
             this.Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 167,
+                MaxLength = 13,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("N_CUPON")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("PORC_DESCUENTO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("PRECIO_ORIGINAL")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("PRECIO_PROMOCION")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false,
 });
             // TERM_ID is nullable even though it is part of the unique IX_0 index. In SQL Server a
             // unique index treats nulls as equal, so only one row per key may have a null TERM_ID.
             this.Columns.Add(new ModelColumn("TERM_ID")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 167,
+                MaxLength = 8,
                 IsNullable = true,
 });
             // Voucher, card, terminal, batch and coupon together identify one applied benefit. The
@@ -189,7 +189,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"T_COMP", "N_COMP", "COD_TARJETA", "TERM_ID", "LOTE", "N_CUPON"},
                             });
             // IX_1 and IX_2 are non-unique lookup indexes, each pairing a code with its
@@ -198,14 +198,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"COD_TIPO_PROMOCION", "DESC_TIPO_PROMOCION"},
                             });
             this.Indexes.Add(new ModelIndex("IX_2")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"COD_PROMOCION", "DESC_PROMOCION"},
                             });
             // The clustered primary key is the surrogate ID.
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {"ID_PROMOCION_TARJETA_BENEFICIO_FACTURA"},
                             });
         }

@@ -13,26 +13,26 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA_HABILITADA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             this.Columns.Add(new ModelColumn("ID_SBA22")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
 });
             // IX_0 and IX_1 hold the same pair in opposite order. Both are unique, so each pair is
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_PROMOCION_TARJETA", "ID_SBA22"},
                             });
             // IX_1 is the reverse of IX_0 and supports lookups by ID_SBA22. The checker expects
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_SBA22", "ID_PROMOCION_TARJETA"},
                             });
             // The primary key name is compared exactly as written, and it is not the same as the
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {"ID_PROMOCION_TARJETA_HABILITADA"},
                             });
             // The card promotion and the SBA22 row must both exist. Deleting either one is blocked

@@ -14,15 +14,15 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // exactly one row.
             this.Columns.Add(new ModelColumn("COD_CPA01")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(10)),
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
                 ,
 });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1000)),
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
                 ,
 });
@@ -30,36 +30,36 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             // them, and the foreign keys apply only when a value is set.
             this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CREDITO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_DEBITO")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_FACTURA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
                 ,
 });
             this.Columns.Add(new ModelColumn("ID_PROVEEDOR")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
                 ,
 });
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>() {"ID_PROVEEDOR"},
                             });
             // Each foreign-key column has its own non-unique index. The index names must match,
@@ -77,28 +77,28 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_CUENTA"},
                             });
             this.Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_CREDITO_CP_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_ASIENTO_MODELO_CREDITO"},
                             });
             this.Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_DEBITO_CP_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_ASIENTO_MODELO_DEBITO"},
                             });
             this.Indexes.Add(new ModelIndex("PROVEEDOR_MODELO_FACTURA_CP_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"ID_ASIENTO_MODELO_FACTURA"},
                             });
             // This unique index is what enforces one row per supplier code.
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = ((byte)(2)),
+                IndexType = 2,
                 Columns = new List<string>() {"COD_CPA01"},
                             });
             // The account must exist in CUENTA whenever ID_CUENTA is set.

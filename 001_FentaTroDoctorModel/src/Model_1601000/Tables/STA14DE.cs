@@ -21,37 +21,37 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public STA14DE()
             :base("STA14DE")
         {
-            Columns.Add(new ModelColumn("CANT_IMP") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("ESTADO_DE") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FE_ENV_SII") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FE_RES_SII") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CPA132") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA116") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA14DE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("CANT_IMP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO_DE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FE_ENV_SII") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FE_RES_SII") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA132") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA116") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA14DE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Type 35 is the legacy text type. Its MaxLength of 16 is the size of the in-row
             // pointer, not the content size, so every text column here reports 16 regardless of
             // data length.
-            Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE_DE") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE_DE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // MO_RECHAZO at 1000 bytes is the longest varchar in these tables. Any change must be
             // mirrored in the database to avoid a reported difference.
-            Columns.Add(new ModelColumn("MO_RECHAZO") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_ENV_SII") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("REF_GLOBAL") { SystemTypeId = (byte)167, MaxLength = 90, IsNullable = true });
-            Columns.Add(new ModelColumn("SET_PRUEBA") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("T_DESPACHO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_IMPRE") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("TRASLADO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("ULT_IMP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("XML_COMP") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("XML_RES_CL") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("XML_RES_SI") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("XML_TIMBRE") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("MO_RECHAZO") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_ENV_SII") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("REF_GLOBAL") { SystemTypeId = 167, MaxLength = 90, IsNullable = true });
+            Columns.Add(new ModelColumn("SET_PRUEBA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("T_DESPACHO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPRE") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TRASLADO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_IMP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_COMP") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_RES_CL") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_RES_SI") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_TIMBRE") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
 
             // IX_0 and IX_1 hold the same three columns in a different order. Both are unique and
             // both are expected, so the same (T_COMP, N_COMP, ESTADO_DE) combination cannot appear

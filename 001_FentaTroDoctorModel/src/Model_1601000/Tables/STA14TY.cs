@@ -18,13 +18,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         public STA14TY()
             :base("STA14TY")
         {
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA14TY") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA14TY") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // IMG_TYP is a text column, so its MaxLength of 16 is the pointer size rather than the
             // image size.
-            Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = (byte)35, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("IMG_TYP") { SystemTypeId = 35, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
 
             Indexes.Add(new ModelIndex("IX_0")
             {

@@ -16,20 +16,20 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // The five DESCn/IMPORTn pairs are separate columns. A live table must have each one
             // under exactly this name.
-            Columns.Add(new ModelColumn("DESC1") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC2") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC3") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC4") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC5") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC1") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC2") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC3") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC4") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC5") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // The surrogate key is a 4-byte int and cannot be null. PK_SUA20 below is built on it.
-            Columns.Add(new ModelColumn("ID_SUA20") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMPORT1") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORT2") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORT3") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORT4") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORT5") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUA20") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORT1") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT3") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT4") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORT5") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // This unique nonclustered index allows at most one row per NUM_LEG. IndexType follows
             // sys.indexes, where 1 is clustered and 2 is nonclustered.

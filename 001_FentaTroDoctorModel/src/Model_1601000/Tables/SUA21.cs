@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA21() : base("SUA21")
         {
-            Columns.Add(new ModelColumn("CAN_NOV") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAN_NOV") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // COD_NOV is a varchar of up to 5 bytes and must not be null. IX_1 and IX_3 both
             // include it.
-            Columns.Add(new ModelColumn("COD_NOV") { SystemTypeId = 167, MaxLength = (short)5, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA21") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_NOV") { SystemTypeId = 167, MaxLength = 5, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA21") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // IX_0 and IX_2 hold the same two columns in opposite order. They are different
             // indexes, so the column order in each list matters.

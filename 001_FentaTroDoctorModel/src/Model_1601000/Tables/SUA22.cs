@@ -12,12 +12,12 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA22() : base("SUA22")
         {
-            Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("DESDE") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("HASTA") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA22") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESDE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "NUM_LEG" } });
             // IX_1 allows at most one row per NUM_LEG and COD_CON pair. Both columns are nullable,

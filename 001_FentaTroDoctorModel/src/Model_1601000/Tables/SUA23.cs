@@ -15,23 +15,23 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // ANIO_LIQ, MES_LIQ, FEC_LIQ and NUM_LEG are not nullable. The unique indexes below
             // are built on them.
-            Columns.Add(new ModelColumn("ANIO_LIQ") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("APELLIDO") { SystemTypeId = 167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA23") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MES_LIQ") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("TIP_LIQ") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_APO") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_ASI") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_DED") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_DES") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_HAB") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_NET") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_NRE") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RET") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("ANIO_LIQ") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("APELLIDO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA23") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MES_LIQ") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TIP_LIQ") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_APO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_ASI") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_DED") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_DES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_HAB") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_NET") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_NRE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RET") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
             // IX_0 and IX_1 enforce the same uniqueness, one row per NUM_LEG and FEC_LIQ, with the
             // columns in opposite order. Keep both, because the order of columns is part of what

@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA24() : base("SUA24")
         {
-            Columns.Add(new ModelColumn("CANTID") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA24") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMPORT") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
+            Columns.Add(new ModelColumn("CANTID") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FEC_LIQ") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA24") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_LEG") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // IX_0 allows one row per NUM_LEG, FEC_LIQ and COD_CON. COD_CON is nullable, so a null
             // counts as an equal value when rows are checked for duplicates.

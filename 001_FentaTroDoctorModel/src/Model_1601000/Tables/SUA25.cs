@@ -12,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA25() : base("SUA25")
         {
-            Columns.Add(new ModelColumn("COD_NOV") { SystemTypeId = 167, MaxLength = (short)5, IsNullable = false });
-            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA25") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_NOV") { SystemTypeId = 167, MaxLength = 5, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA25") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // This unique index allows each COD_NOV value only once. IX_1 on DESCRIP permits
             // duplicates.

@@ -12,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA26() : base("SUA26")
         {
-            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA26") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIP") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA26") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // IX_0 allows only one row per FECHA value. IX_1 on DESCRIP permits duplicates.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA" } });

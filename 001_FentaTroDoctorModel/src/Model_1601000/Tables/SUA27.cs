@@ -13,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA27() : base("SUA27")
         {
-            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("DESDENETA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("EXEPAGA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("HASTANETA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA27") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("PESOSPAGA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PORPAGA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESDENETA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("EXEPAGA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HASTANETA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA27") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("PESOSPAGA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PORPAGA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
             // IX_0 allows one row per ANIO, MES and DESDENETA. DESDENETA is nullable, so within a
             // month only one row can have a null DESDENETA.

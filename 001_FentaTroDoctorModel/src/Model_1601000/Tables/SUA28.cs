@@ -9,15 +9,15 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
     {
         public SUA28() : base("SUA28")
         {
-            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_DED") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("DEDUCCI") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("FORMULA") { SystemTypeId = 167, MaxLength = (short)33, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUA28") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("TODOS") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
+            Columns.Add(new ModelColumn("ANIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_DED") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DEDUCCI") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMULA") { SystemTypeId = 167, MaxLength = 33, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUA28") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MES") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TODOS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
             // IX_0 allows one row per ANIO, MES and COD_DED. COD_DED is nullable, so within a
             // month only one row can have a null code.

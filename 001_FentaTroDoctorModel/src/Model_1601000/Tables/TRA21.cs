@@ -20,13 +20,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("COD_MOZO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             // 0x38 (56) is int, which always takes 4 bytes. This is the identity-style key used by
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("ID_TRA21")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             // 0x6a (106) is decimal. A MaxLength of 13 is the storage size in bytes, which SQL
@@ -42,13 +42,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("RENDIDO")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("SALDO")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             // COD_MOZO is NOT NULL and unique, so each code can hold only one balance row.

@@ -15,13 +15,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("ASOCIA_UNI")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = false
             });
             // 0x3e (62) is float. Eight bytes means float(53), the double-precision form, so the
@@ -29,25 +29,25 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("COD_CONTAB")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_TRA22")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 10,
+                MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CODCTA_IMP")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CONCEPTO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 30,
+                MaxLength = 30,
                 IsNullable = true
             });
             // Single-character varchar. Any value longer than one character is rejected by the
@@ -55,31 +55,31 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("D_H")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESCRIPCIO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 30,
+                MaxLength = 30,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TRA22")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("MON_CTA")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             // Ten characters, the same width as COD_TRA22, although this column is nullable and
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("N_TYP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 10,
+                MaxLength = 10,
                 IsNullable = true
             });
             // Stored as varchar(13), the same width as the N_COMP columns in other tables. Any
@@ -95,19 +95,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("PROXIMO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_ASOC")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             // Unique on a NOT NULL column, so two rows can never share a COD_COMP.

@@ -13,19 +13,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("CANTIDAD")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_ARTICU")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 15,
+                MaxLength = 15,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_MOTIVO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             // 0x3d (61) is datetime, 8 bytes. The time of day is also kept separately as text in
@@ -33,13 +33,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("FECHA")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             // varchar(6). The index IX_5 sorts on FECHA then HORA, so ordering by time depends on
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("HORA")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 6,
+                MaxLength = 6,
                 IsNullable = true
             });
             // A float key, NOT NULL. IX_0 and IX_3 both lead with it, so lookups by order use
@@ -55,25 +55,25 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("ID_COMANDA")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TRA23")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TURNO")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NRO_RENGL")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Nullable. It takes part in the unique index IX_3, where SQL Server treats NULLs as
@@ -81,19 +81,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("RENGL_DEVU")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("RENGL_PADR")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("USUARIO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 30,
+                MaxLength = 30,
                 IsNullable = true
             });
             // A non-unique composite over four columns. Column order matters for the comparison,

@@ -14,19 +14,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("BARRA")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CERRADO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CLASE")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             // 0xaf (175) is fixed-length char. char(1) always stores exactly one byte, padding
@@ -34,49 +34,49 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("CN_ASTOR")
             {
                 SystemTypeId = 0xaf,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_CAJA")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_CLIENT")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 10,
+                MaxLength = 10,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CONCEPTO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 30,
+                MaxLength = 30,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COTIZACION")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EXPORTADO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EXTERNO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             // FECHA is NOT NULL here, unlike the other date columns in this table, and it leads
@@ -84,13 +84,13 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("FECHA")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("FECHA_ING")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             // The modification audit columns are all nullable, so rows written before any change
@@ -98,92 +98,92 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("GENERA_ASIENTO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             // Time stored as six-character text, paired with FECHA_ING in IX_3.
             this.Columns.Add(new ModelColumn("HORA_ING")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 6,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 6,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CIERRE")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TRA24")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TURNO")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("MODIFICADO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("N_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("N_INTERNO")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NRO_SUCURS")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PASE")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PRIVADO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("SITUACION")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             // varchar(255). TERMINAL has the same width, and both are wider than the user columns
@@ -191,26 +191,26 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 255,
+                MaxLength = 255,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TERMINAL")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 255,
+                MaxLength = 255,
                 IsNullable = true
             });
             // varchar(120). USUARIO matches it here, but in TRA23 USUARIO is only 30 wide.
             this.Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 120,
+                MaxLength = 120,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("USUARIO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 120,
+                MaxLength = 120,
                 IsNullable = true
             });
             // Non-unique, even though its last three columns already form the unique IX_1. Adding

@@ -15,44 +15,44 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("BARRA")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CANT_MONE")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CHEQUES")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CLASE")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = false
             });
             // An account reference stored as float and required. Every row must name an account.
             this.Columns.Add(new ModelColumn("COD_CTA")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_OPERAC")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Bit flag. FECHA_CONC, the date it refers to, is a separate nullable column indexed
@@ -60,68 +60,68 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("CONCILIADO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COTIZ_MONE")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             // One-character varchar. Nothing in this definition limits which letters it may hold.
             this.Columns.Add(new ModelColumn("D_H")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EFECTIVO")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("FECHA_CONC")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TRA25")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("LEYENDA")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 30,
+                MaxLength = 30,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("MONTO")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("N_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = false
             });
             // smallint and nullable, yet it is the last column of the unique IX_0. NULL counts as
@@ -129,19 +129,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("RENGLON")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("UNIDADES")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VA_DIRECTO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             // Unique per document line. Two lines of one document must differ in RENGLON.

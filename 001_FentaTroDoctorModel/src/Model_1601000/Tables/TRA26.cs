@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("BARRA_REC")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             // The suffix is RECH here and in FECHA_RECH and HIST_RECH, but RCH in N_COMP_RCH and
@@ -24,80 +24,80 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("BARRA_RECH")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("BARRA_SAL")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("C_POSTAL")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CLEARING")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CLIENTE")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 6,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_BANCO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_CAJA")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             // The two NOT NULL account references. CTA_RECEP, the third, is nullable.
             this.Columns.Add(new ModelColumn("CTA_CARTER")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CTA_DESTIN")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CTA_RECEP")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CUENTA_NUM")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CUENTA_TIP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DIAS")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Required single character. It sits between an account and N_INTERNO in IX_2 and
@@ -105,85 +105,85 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("ESTADO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("EXPORTADO")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("F_EMISION")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("F_REGISTRO")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_CHEQ")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_REC")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_RECH")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_SAL")
             {
                 SystemTypeId = 0x3d,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 20,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HIST_REC")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HIST_RECH")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HIST_SAL")
             {
                 SystemTypeId = 0x68,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TRA26")
             {
                 SystemTypeId = 0x38,
-                MaxLength = (short) 4,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("IMPORTE_CH")
             {
                 SystemTypeId = 0x6a,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             // The cheque number is float and nullable, so numbers are stored as floating point and
@@ -191,7 +191,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("N_CHEQUE")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = true
             });
             // Thirteen characters, the same width as N_COMP in the other tables, so document
@@ -199,19 +199,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("N_COMP_RCH")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("N_COMP_REC")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("N_COMP_SAL")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             // NOT NULL and unique through IX_0. It is the only business-level uniqueness rule in
@@ -219,73 +219,73 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
             this.Columns.Add(new ModelColumn("N_INTERNO")
             {
                 SystemTypeId = 0x3e,
-                MaxLength = (short) 8,
+                MaxLength = 8,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NRO_SUCURS")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PROVEEDOR")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 6,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("REGISTRADO")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_COMP_RCH")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_COMP_REC")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_COMP_SAL")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_CHEQU")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_SAL")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 1,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ULT_BARRA")
             {
                 SystemTypeId = 0x34,
-                MaxLength = (short) 2,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ULT_N_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 13,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ULT_T_COMP")
             {
                 SystemTypeId = 0xa7,
-                MaxLength = (short) 3,
+                MaxLength = 3,
                 IsNullable = true
             });
             // Unique on N_INTERNO, separate from the clustered primary key on ID_TRA26.

@@ -15,21 +15,21 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Columnas
             // 1601000
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // ID_COMANDA is a float column used as an order id; it is nullable here but
             // non-nullable in TRA51 and TRA55.
-            this.Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TRA50") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("N_RENG_COM") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("N_RENG_STK") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            this.Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false });
-            this.Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_COMANDA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA50") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_RENG_COM") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_RENG_STK") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            this.Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
 
             // Indices
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "TCOMP_IN_S", "NCOMP_IN_S", "N_RENG_STK" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_S", "NCOMP_IN_S", "N_RENG_STK" } });
             // Not unique, so several rows may point to the same order line.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "ID_COMANDA", "N_RENG_COM" } });
-            this.Indexes.Add(new ModelIndex("PK_TRA50") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)(1), Columns = new List<string>() { "ID_TRA50" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMANDA", "N_RENG_COM" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA50") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA50" } });
         }
     }
 }

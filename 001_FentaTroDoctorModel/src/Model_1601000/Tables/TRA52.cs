@@ -14,16 +14,16 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Columnas
             // 1601000
-            this.Columns.Add(new ModelColumn("COD_REPART") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TRA52") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_REPART") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA52") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // RENDIDO and SALDO are decimal amounts and may be null.
-            this.Columns.Add(new ModelColumn("RENDIDO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            this.Columns.Add(new ModelColumn("SALDO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("RENDIDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            this.Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
             // Indices
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_REPART" } });
-            this.Indexes.Add(new ModelIndex("PK_TRA52") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)(1), Columns = new List<string>() { "ID_TRA52" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_REPART" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA52") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA52" } });
         }
     }
 }

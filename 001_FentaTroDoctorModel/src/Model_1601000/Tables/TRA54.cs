@@ -15,19 +15,19 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Columnas
             // 1601000
-            this.Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // Indices
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_SECTOR", "COD_TRAMO", "NRO_LISTA" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_SECTOR", "COD_TRAMO", "NRO_LISTA" } });
             // Separate single-column indexes let NRO_LISTA and COD_TRAMO be searched without the
             // sector.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "NRO_LISTA" } });
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_TRAMO" } });
-            this.Indexes.Add(new ModelIndex("PK_TRA54") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)(1), Columns = new List<string>() { "ID_TRA54" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_LISTA" } });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TRAMO" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA54") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA54" } });
         }
     }
 }

@@ -14,16 +14,16 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Columnas
             // 1601000
-            this.Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indices
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_MOZO", "COD_AGRUP" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MOZO", "COD_AGRUP" } });
             // Reverse of IX_0 so lookups may start from the group.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_AGRUP", "COD_MOZO" } });
-            this.Indexes.Add(new ModelIndex("PK_TRA58") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)(1), Columns = new List<string>() { "ID_TRA58" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_AGRUP", "COD_MOZO" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA58") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA58" } });
         }
     }
 }

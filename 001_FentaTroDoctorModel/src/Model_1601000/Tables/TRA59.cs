@@ -14,16 +14,16 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
         {
             // Columnas
             // 1601000
-            this.Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_TRA59") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_TRA59") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
 
             // Indices
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "COD_MOZO", "NRO_MESA" } });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MOZO", "NRO_MESA" } });
             // Reverse of IX_0 so lookups may start from the table number.
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)(2), Columns = new List<string>() { "NRO_MESA", "COD_MOZO" } });
-            this.Indexes.Add(new ModelIndex("PK_TRA59") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)(1), Columns = new List<string>() { "ID_TRA59" } });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_MESA", "COD_MOZO" } });
+            this.Indexes.Add(new ModelIndex("PK_TRA59") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_TRA59" } });
         }
     }
 }

@@ -19,11 +19,11 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			Columns.Add(new ModelColumn("TOLERANCIA_SALIDA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
 			// The columns of this supporting index follow the leading columns of the primary key,
 			// in the same order.
-			Indexes.Add(new ModelIndex("JOR_TRAMO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO" } });
+			Indexes.Add(new ModelIndex("JOR_TRAMO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO" } });
 			// The composite key lets a schedule day hold several spans as long as their start
 			// DESFEHS values differ.
-			Indexes.Add(new ModelIndex("PK_TRAMO_HORARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO", "DESFEHS_TRAMO_HORARIO" } });
-			Indexes.Add(new ModelIndex("TIPO_HORA_TRAMO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "ID_TIPO_HORA" } });
+			Indexes.Add(new ModelIndex("PK_TRAMO_HORARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_HORARIO", "DIA_HORARIO", "DESFEHS_TRAMO_HORARIO" } });
+			Indexes.Add(new ModelIndex("TIPO_HORA_TRAMO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_TIPO_HORA" } });
 			// The columns are listed in alphabetical order here, while the index lists ID_HORARIO
 			// first. Pairs are matched by column name, not by position.
 			ForeignKeys.Add(new ModelForeignKey("FK_TRAMO_HORARIO_JOR_TRAMO_JORNADA_LABORAL") { ReferencedTableName = "JORNADA_LABORAL", Columns = new List<ModelForeignKeyColumn>{

@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			Columns.Add(new ModelColumn("ID_TRAMO_UTM") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("IMP_UTM") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
 			// The clustered primary key on ID_TRAMO_UTM is the only index this table has.
-			Indexes.Add(new ModelIndex("PK_TRAMO_UTM") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_TRAMO_UTM" } });
+			Indexes.Add(new ModelIndex("PK_TRAMO_UTM") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_TRAMO_UTM" } });
 		}
 	}
 }

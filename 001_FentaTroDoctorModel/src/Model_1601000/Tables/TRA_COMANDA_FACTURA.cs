@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			Columns.Add(new ModelColumn("PROPINA_PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			Columns.Add(new ModelColumn("RECARGO_PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			// The unique IX_1 allows at most one factura row per comanda.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{ "ID_COMANDA" } });
-			Indexes.Add(new ModelIndex("PK_TRA_COMANDA_FACTURA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "ID_TRA_COMANDA_FACTURA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "ID_COMANDA" } });
+			Indexes.Add(new ModelIndex("PK_TRA_COMANDA_FACTURA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_TRA_COMANDA_FACTURA" } });
 		}
 	}
 }

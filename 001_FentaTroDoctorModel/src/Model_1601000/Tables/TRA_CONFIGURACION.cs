@@ -18,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_1601000.Tables
 			Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 255, IsNullable = false });
 			// The column order of the key is PROCESO, TERMINAL, NOMBRE. All three are non-nullable
 			// and together must be unique.
-			Indexes.Add(new ModelIndex("PK_TRA_CONFIGURACION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{ "PROCESO", "TERMINAL", "NOMBRE" } });
+			Indexes.Add(new ModelIndex("PK_TRA_CONFIGURACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "PROCESO", "TERMINAL", "NOMBRE" } });
 		}
 	}
 }

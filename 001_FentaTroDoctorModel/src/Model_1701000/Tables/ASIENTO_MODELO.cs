@@ -101,14 +101,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO" }
 			});
 			Indexes.Add(new ModelIndex("MONEDA_ASIENTO_MODELO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA_ASIENTO" }
 			});
 			// The clustered primary key. Only one clustered index can exist per table, so no other
@@ -117,14 +117,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_MODELO" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_ASIENTO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_MODELO_TIPO_ASIENTO")

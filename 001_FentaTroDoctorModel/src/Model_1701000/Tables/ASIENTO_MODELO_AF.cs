@@ -60,21 +60,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO_AF" }
 			});
 			Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_AF")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_MODELO_AF" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_AF_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_ASIENTO" }
 			});
 			// A plain nonclustered index backing the foreign key on COD_TIPO_COMPROBANTE_INTERNO.
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_TIPO_COMPROBANTE_INTERNO" }
 			});
 			// The constraint name is kept exactly as written. A comparison by name treats a

@@ -79,21 +79,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO_CP" }
 			});
 			Indexes.Add(new ModelIndex("IX_0")
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO_CP" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "DESC_ASIENTO_MODELO_CP" }
 			});
 			// IX_2 is unique on the same column as the primary key and is also listed as expected,
@@ -102,21 +102,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_ASIENTO_MODELO_CP" }
 			});
 			Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_CP")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_MODELO_CP" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_CP_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_ASIENTO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_CP")

@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO_GV" }
 			});
 			// IX_0 repeats the unique key on COD_ASIENTO_MODELO_GV, and both are expected to
@@ -86,14 +86,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "COD_ASIENTO_MODELO_GV" }
 			});
 			Indexes.Add(new ModelIndex("IX_1")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "DESC_ASIENTO_MODELO_GV" }
 			});
 			// IX_2 is unique on the primary key column and is listed apart from
@@ -102,21 +102,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_ASIENTO_MODELO_GV" }
 			});
 			Indexes.Add(new ModelIndex("PK_ASIENTO_MODELO_GV")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_MODELO_GV" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODELO_GV_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_ASIENTO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODELO_GV")

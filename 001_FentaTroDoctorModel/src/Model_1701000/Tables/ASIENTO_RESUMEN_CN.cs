@@ -104,7 +104,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "NRO_INTERNO_RESUMEN" }
 			});
 			// Composite index whose column order matters. Seeks work only on a leading prefix,
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "NRO_ASIENTO_RESUMEN", "ASIENTO_EXTRACONTABLE", "FECHA_ASIENTO", "CLASE_ASIENTO", "ID_TIPO_ASIENTO" }
 			});
 			// Leads with FECHA_ASIENTO for date-range access. Including the primary key column
@@ -122,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "FECHA_ASIENTO", "NRO_ASIENTO_RESUMEN", "ID_ASIENTO_RESUMEN_CN" }
 			});
 			// This single-column index is a prefix of ASIENTO_RESUMEN_CN_IDX but is still expected
@@ -131,35 +131,35 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "NRO_ASIENTO_RESUMEN" }
 			});
 			Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_RESUMEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA_ASIENTO" }
 			});
 			Indexes.Add(new ModelIndex("PERIODO_ASIENTO_RESUMEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_PERIODO" }
 			});
 			Indexes.Add(new ModelIndex("PK_ASIENTO_RESUMEN_CN")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_RESUMEN_CN" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_ASIENTO_RESUMEN_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_ASIENTO" }
 			});
 			ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_DEF_TIPO_ASIE")

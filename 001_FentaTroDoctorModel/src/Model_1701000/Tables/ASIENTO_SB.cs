@@ -98,7 +98,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_ASIENTO_COMPROBANTE_SB" }
 			});
 			// Unique over three columns in this order. Uniqueness applies to the combination, and
@@ -107,35 +107,35 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "NRO_RENGLON_ASIENTO_SB", "ID_CUENTA", "ID_ASIENTO_SB" }
 			});
 			Indexes.Add(new ModelIndex("CUENTA_ASIENTO_SB_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_CUENTA" }
 			});
 			Indexes.Add(new ModelIndex("MONEDA_ASIENTO_SB_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_MONEDA" }
 			});
 			Indexes.Add(new ModelIndex("PK_ASIENTO_SB")
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> { "ID_ASIENTO_SB" }
 			});
 			Indexes.Add(new ModelIndex("TIPO_COTIZACION_ASIENTO_SB_FK")
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> { "ID_TIPO_COTIZACION" }
 			});
 			// Links each line to its header in ASIENTO_COMPROBANTE_SB. The header must exist

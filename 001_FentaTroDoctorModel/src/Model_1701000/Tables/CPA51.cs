@@ -12,21 +12,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		public CPA51()
 			: base("CPA51")
 		{
-			Columns.Add(new ModelColumn("COD_CPA51") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_SECTO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CPA51") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CPA51") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 5, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_SECTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CPA51") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// A MaxLength of -1 means varchar(max), not a length of minus one.
-			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string> { "COD_SECTOR" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string> { "DESC_SECTO" } });
+			Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_SECTOR" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "DESC_SECTO" } });
 			// COD_CPA51 is nullable but has a unique index. SQL Server then allows only one row
 			// with a NULL code.
-			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string> { "COD_CPA51" } });
+			Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_CPA51" } });
 			// IndexType 1 is clustered and 2 is nonclustered. The clustered primary key is always
 			// the int surrogate ID column.
-			Indexes.Add(new ModelIndex("PK_CPA51") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string> { "ID_CPA51" } });
+			Indexes.Add(new ModelIndex("PK_CPA51") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CPA51" } });
 		}
 	}
 }

@@ -10,18 +10,18 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		public CPA55()
 			: base("CPA55")
 		{
-			Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-			Columns.Add(new ModelColumn("ESTADO_AUT") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true, ExcludedColumn = true });
-			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CPA55") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMPORT_VTO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("ESTADO_AUT") { SystemTypeId = 167, MaxLength = 1, IsNullable = true, ExcludedColumn = true });
+			Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CPA55") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPORT_VTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 			// The column list matches CPA54's IX_0 but is not unique here. Duplicate voucher and
 			// date rows are expected to pass the check.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string> { "COD_PROVEE", "T_COMP", "N_COMP", "FECHA_VTO" } });
-			Indexes.Add(new ModelIndex("PK_CPA55") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string> { "ID_CPA55" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PROVEE", "T_COMP", "N_COMP", "FECHA_VTO" } });
+			Indexes.Add(new ModelIndex("PK_CPA55") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CPA55" } });
 		}
 	}
 }

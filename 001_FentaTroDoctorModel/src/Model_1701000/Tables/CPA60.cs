@@ -10,17 +10,17 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		public CPA60()
 			: base("CPA60")
 		{
-			Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CPA60") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CPA60") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPORTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			// NUMERO and RENGLON are smallint, so each is limited to the range -32768 to 32767.
-			Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			// This index is non-unique, so several cost lines may share a NUMERO and RENGLON pair.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string> { "NUMERO", "RENGLON" } });
-			Indexes.Add(new ModelIndex("PK_CPA60") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string> { "ID_CPA60" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "NUMERO", "RENGLON" } });
+			Indexes.Add(new ModelIndex("PK_CPA60") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_CPA60" } });
 		}
 	}
 }

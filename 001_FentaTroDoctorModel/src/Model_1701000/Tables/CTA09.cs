@@ -16,63 +16,63 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         /// </summary>
         public CTA09() : base("CTA09")
         {
-            Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_PRO_CL") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CLASIF") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PRO_CL") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
             // For a decimal, MaxLength 13 is the byte size SQL Server uses for precisions 20 to
             // 28. It does not say which precision or scale is expected.
-            Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("ESTADO_MOV") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_IMPO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_IMPO") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_INGRESO") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_CLASIFICACION_COMPROBANTE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA_CLIENTE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZ") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO_MOV") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("EXPORTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_IMPO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_INGRESO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_IMPO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_INGRESO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CLASIFICACION_COMPROBANTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_CLIENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_CTA09 is the only non-null key column here. PK_CTA09 below is built on it, and
             // CTA11 references it through ID_CTA09.
-            Columns.Add(new ModelColumn("ID_CTA09") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CTA38") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA1") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA2") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA3") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA4") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA5") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE_ANU") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_INT_ORI") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_ORIG") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA1") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA2") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA3") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA4") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA5") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE_ANU") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("MON_CTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_INT_ORI") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_ORIG") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
             // NRO_SUCURS and TCOMP_IN_S are non-null, but NCOMP_IN_S is nullable. The unique IX_0
             // over all three therefore accepts at most one row per pair of the first two values
             // that has a null NCOMP_IN_S.
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("OBSERVACIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("SUC_DESTIN") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("SUC_ORIG") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("T_INT_ORI") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("TCOMP_ORIG") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("TERMINAL_INGRESO") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = (byte)167, MaxLength = 120, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("SUC_DESTIN") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("SUC_ORIG") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("T_INT_ORI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TCOMP_ORIG") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL_INGRESO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO_INGRESO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
 
             // Index type 2 is nonclustered and type 1 is clustered, following sys.indexes. Column
             // order in each list is the key order, so reordering an entry describes a different
             // index.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"NRO_SUCURS","TCOMP_IN_S","NCOMP_IN_S"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"NRO_SUCURS","LOTE","FECHA_IMPO","HORA_IMPO"}});
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_MOV"}});
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"NRO_SUCURS","COD_PRO_CL","T_COMP","N_COMP"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_SUCURS","TCOMP_IN_S","NCOMP_IN_S"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_SUCURS","LOTE","FECHA_IMPO","HORA_IMPO"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_MOV"}});
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_SUCURS","COD_PRO_CL","T_COMP","N_COMP"}});
             // The primary key is the table's single clustered index. The other indexes are
             // nonclustered, and IX_0 only enforces uniqueness.
-            Indexes.Add(new ModelIndex("PK_CTA09") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_CTA09"}});
+            Indexes.Add(new ModelIndex("PK_CTA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA09"}});
 
             // Every foreign key here is a single column whose name matches in both tables. Those
             // columns are nullable, so rows without the link are allowed.

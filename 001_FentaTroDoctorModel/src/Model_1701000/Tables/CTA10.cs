@@ -11,25 +11,25 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
     {
         public CTA10() : base("CTA10")
         {
-            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CTA10") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CTA11") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA10") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA11") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // N_RENGL_S is nullable but is the last column of the unique IX_0. A given
             // NRO_SUCURS/TCOMP_IN_S/NCOMP_IN_S triple can therefore hold only one row with no line
             // number.
-            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("PREC_ULC_E") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("PREC_ULC_L") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("PREC_ULC_E") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PREC_ULC_L") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
 
             // The same key columns, in the same order, as IX_0 on CTA11.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"NRO_SUCURS","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_MOV"}});
-            Indexes.Add(new ModelIndex("PK_CTA10") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_CTA10"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_SUCURS","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_MOV"}});
+            Indexes.Add(new ModelIndex("PK_CTA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA10"}});
 
             ForeignKeys.Add(new ModelForeignKey("FK_CTA10_SUCURSAL")
             {

@@ -13,34 +13,34 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         {
             // CODIGO is a 255-wide varchar. Its key in the non-unique IX_0 adds to that index's
             // total key size.
-            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_EXP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_IMP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_EXP") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_IMP") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CTA114") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_EXP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_IMP") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_MOV") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_EXP") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_IMP") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA114") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
             // N_RENGL_S and NCOMP_IN_S are nullable here but appear in both indexes. Uniqueness in
             // IX_1 treats rows with nulls as equal when the other values match.
-            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = false });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
 
             // IX_0 is not unique and leads with the import date and time. IX_1 below is the unique
             // one.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_IMP","HORA_IMP","TCOMP_IN_S","NCOMP_IN_S","USUARIO","TERMINAL","NRO_SUCURS","CODIGO","N_RENGL_S"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_IMP","HORA_IMP","TCOMP_IN_S","NCOMP_IN_S","USUARIO","TERMINAL","NRO_SUCURS","CODIGO","N_RENGL_S"}});
             // At most one row per line of a document for each import date and time. Importing the
             // same line at another time adds a new row.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"TCOMP_IN_S","NCOMP_IN_S","NRO_SUCURS","N_RENGL_S","FECHA_IMP","HORA_IMP"}});
-            Indexes.Add(new ModelIndex("PK_CTA114") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_CTA114"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"TCOMP_IN_S","NCOMP_IN_S","NRO_SUCURS","N_RENGL_S","FECHA_IMP","HORA_IMP"}});
+            Indexes.Add(new ModelIndex("PK_CTA114") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_CTA114"}});
         }
     }
 }

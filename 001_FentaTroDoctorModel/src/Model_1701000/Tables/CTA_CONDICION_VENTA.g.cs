@@ -8,18 +8,18 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			#region Columns
 			
-			Columns.Add(new ModelColumn("COD_CTA_CONDICION_VENTA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CTA_CONDICION_VENTA") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_CONDICION_VENTA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CTA_CONDICION_VENTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CTA_CONDICION_VENTA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CONDICION_VENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			
 			#endregion
 
 			#region Indexes
 			
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_CTA_CONDICION_VENTA" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_CTA_CONDICION_VENTA" } });
-			Indexes.Add(new ModelIndex("PK_CTA_CONDICION_VENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_CONDICION_VENTA" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_CONDICION_VENTA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_CONDICION_VENTA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_CONDICION_VENTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CONDICION_VENTA" } });
 			
 			#endregion
 

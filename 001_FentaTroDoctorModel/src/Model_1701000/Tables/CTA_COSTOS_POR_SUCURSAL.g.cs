@@ -8,24 +8,24 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			#region Columns
 			
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_CTA_COSTOS_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("MONEDA_CORRIENTE") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("MONEDA_CORRIENTE_ULT_COMPRA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("PRECIO_REPOSICION") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("PRECIO_STAND_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("PRECIO_STAND_LOCAL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("PRECIO_ULT_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("PRECIO_ULT_LOCAL") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_COSTOS_POR_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("MONEDA_CORRIENTE_ULT_COMPRA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_REPOSICION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_STAND_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_STAND_LOCAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_ULT_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("PRECIO_ULT_LOCAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 			
 			#endregion
 
 			#region Indexes
 			
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_SUCURSAL", "ID_CTA_ARTICULO" } });
-			Indexes.Add(new ModelIndex("PK_CTA_COSTOS_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_COSTOS_POR_SUCURSAL" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SUCURSAL", "ID_CTA_ARTICULO" } });
+			Indexes.Add(new ModelIndex("PK_CTA_COSTOS_POR_SUCURSAL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_COSTOS_POR_SUCURSAL" } });
 			
 			#endregion
 

@@ -8,21 +8,21 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			#region Columns
 			
-			Columns.Add(new ModelColumn("COD_CTA_CUENTA_RESTO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CTA_CUENTA_RESTO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_CTA_MONEDA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CTA_CUENTA_RESTO") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CTA_CUENTA_RESTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_RESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_MEDIO_DE_PAGO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_CTA_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 			
 			#endregion
 
 			#region Indexes
 			
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_CTA_CUENTA_RESTO" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_CTA_CUENTA_RESTO" } });
-			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_RESTO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_CUENTA_RESTO" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_CUENTA_RESTO" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_CUENTA_RESTO" } });
+			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_RESTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CUENTA_RESTO" } });
 			
 			#endregion
 

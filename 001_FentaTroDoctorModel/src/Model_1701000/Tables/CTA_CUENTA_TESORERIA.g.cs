@@ -8,28 +8,28 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			#region Columns
 			
-			Columns.Add(new ModelColumn("AGRUP") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-			Columns.Add(new ModelColumn("CC_CA") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_CTA_CUENTA_TESORERIA") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_CONT") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-			Columns.Add(new ModelColumn("DESC_CTA_CUENTA_TESORERIA") { SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-			Columns.Add(new ModelColumn("FONDO") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("HABIL_COMP") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("HABIL_FOND") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("HABIL_VENT") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-			Columns.Add(new ModelColumn("IMPUTACION") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-			Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
+			Columns.Add(new ModelColumn("AGRUP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("CC_CA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CTA_CUENTA_TESORERIA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_CONT") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("DESC_CTA_CUENTA_TESORERIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("FONDO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("HABIL_COMP") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("HABIL_FOND") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("HABIL_VENT") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_MONEDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("IMPUTACION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 			
 			#endregion
 
 			#region Indexes
 			
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_CTA_CUENTA_TESORERIA" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "DESC_CTA_CUENTA_TESORERIA" } });
-			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_CUENTA_TESORERIA" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA_CUENTA_TESORERIA" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_CTA_CUENTA_TESORERIA" } });
+			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CUENTA_TESORERIA" } });
 			
 			#endregion
 

@@ -8,24 +8,24 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		{
 			#region Columns
 			
-			Columns.Add(new ModelColumn("COD_SHOPPING") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-			Columns.Add(new ModelColumn("EXPORTA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-			Columns.Add(new ModelColumn("MONTO_CTA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("NRO_PAGO_CF") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-			Columns.Add(new ModelColumn("PORC_CTA") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-			Columns.Add(new ModelColumn("PORC_MONTO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-			Columns.Add(new ModelColumn("TARJETA_SHOPPING") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_SHOPPING") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("EXPORTA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("MONTO_CTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("NRO_PAGO_CF") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("PORC_CTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("PORC_MONTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("TARJETA_SHOPPING") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 			
 			#endregion
 
 			#region Indexes
 			
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "ID_SUCURSAL", "ID_SBA01" } });
-			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA_POR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_SUCURSAL", "ID_SBA01" } });
+			Indexes.Add(new ModelIndex("PK_CTA_CUENTA_TESORERIA_POR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL" } });
 			
 			#endregion
 

@@ -14,28 +14,28 @@ public CTA_HORARIO()
 {
 ModelColumn columnCOD_CTA_HORARIO; columnCOD_CTA_HORARIO = new ModelColumn("COD_CTA_HORARIO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 2, // varchar(2)
 IsNullable = false
 };
 Columns.Add(columnCOD_CTA_HORARIO);
 ModelColumn columnDESC_CTA_HORARIO; columnDESC_CTA_HORARIO = new ModelColumn("DESC_CTA_HORARIO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 20, // varchar(20)
 IsNullable = true
 };
 Columns.Add(columnDESC_CTA_HORARIO);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_HORARIO; columnID_CTA_HORARIO = new ModelColumn("ID_CTA_HORARIO")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -47,7 +47,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_HORARIO",   } 
 };
@@ -58,7 +58,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "DESC_CTA_HORARIO",   } 
 };
@@ -68,7 +68,7 @@ ModelIndex indexPK_CTA_HORARIO; indexPK_CTA_HORARIO = new ModelIndex("PK_CTA_HOR
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_HORARIO",   } 
 };

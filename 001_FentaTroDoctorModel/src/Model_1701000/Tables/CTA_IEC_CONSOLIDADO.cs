@@ -14,7 +14,7 @@ public CTA_IEC_CONSOLIDADO()
 {
 ModelColumn columnESTADO; columnESTADO = new ModelColumn("ESTADO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 1, // varchar(1)
 IsNullable = false
 };
@@ -23,28 +23,28 @@ Columns.Add(columnESTADO);
 // require one to precede the other.
 ModelColumn columnFECHA_DES; columnFECHA_DES = new ModelColumn("FECHA_DES")
 {
-SystemTypeId = (byte)61,
+SystemTypeId = 61,
 MaxLength = 8, // datetime
 IsNullable = false
 };
 Columns.Add(columnFECHA_DES);
 ModelColumn columnFECHA_HAS; columnFECHA_HAS = new ModelColumn("FECHA_HAS")
 {
-SystemTypeId = (byte)61,
+SystemTypeId = 61,
 MaxLength = 8, // datetime
 IsNullable = false
 };
 Columns.Add(columnFECHA_HAS);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 20, // varchar(20)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_IEC_CONSOLIDADO; columnID_CTA_IEC_CONSOLIDADO = new ModelColumn("ID_CTA_IEC_CONSOLIDADO")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -53,35 +53,35 @@ Columns.Add(columnID_CTA_IEC_CONSOLIDADO);
 // changes what that index covers.
 ModelColumn columnLIBROFINAL; columnLIBROFINAL = new ModelColumn("LIBROFINAL")
 {
-SystemTypeId = (byte)62,
+SystemTypeId = 62,
 MaxLength = 8, // float
 IsNullable = false
 };
 Columns.Add(columnLIBROFINAL);
 ModelColumn columnMOTIVO_RECH; columnMOTIVO_RECH = new ModelColumn("MOTIVO_RECH")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 1000, // varchar(1000)
 IsNullable = true
 };
 Columns.Add(columnMOTIVO_RECH);
 ModelColumn columnN_SEGMENTO; columnN_SEGMENTO = new ModelColumn("N_SEGMENTO")
 {
-SystemTypeId = (byte)52,
+SystemTypeId = 52,
 MaxLength = 2, // smallint
 IsNullable = false
 };
 Columns.Add(columnN_SEGMENTO);
 ModelColumn columnTIPO_ENVIO; columnTIPO_ENVIO = new ModelColumn("TIPO_ENVIO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 10, // varchar(10)
 IsNullable = false
 };
 Columns.Add(columnTIPO_ENVIO);
 ModelColumn columnTIPO_LIBRO; columnTIPO_LIBRO = new ModelColumn("TIPO_LIBRO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 10, // varchar(10)
 IsNullable = false
 };
@@ -89,7 +89,7 @@ Columns.Add(columnTIPO_LIBRO);
 // TRACK_ID is a float like LIBROFINAL but nullable, so rows may exist before a value is known.
 ModelColumn columnTRACK_ID; columnTRACK_ID = new ModelColumn("TRACK_ID")
 {
-SystemTypeId = (byte)62,
+SystemTypeId = 62,
 MaxLength = 8, // float
 IsNullable = true
 };
@@ -98,7 +98,7 @@ Columns.Add(columnTRACK_ID);
 // limit on the content.
 ModelColumn columnXML_LIBRO; columnXML_LIBRO = new ModelColumn("XML_LIBRO")
 {
-SystemTypeId = (byte)35,
+SystemTypeId = 35,
 MaxLength = 16, // text
 IsNullable = false
 };
@@ -110,7 +110,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "LIBROFINAL",   } 
 };
@@ -120,7 +120,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "TIPO_LIBRO",   } 
 };
@@ -130,7 +130,7 @@ ModelIndex indexIX_2; indexIX_2 = new ModelIndex("IX_2")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "ESTADO",   } 
 };
@@ -140,7 +140,7 @@ ModelIndex indexPK_CTA_IEC_CONSOLIDADO; indexPK_CTA_IEC_CONSOLIDADO = new ModelI
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_IEC_CONSOLIDADO",   } 
 };

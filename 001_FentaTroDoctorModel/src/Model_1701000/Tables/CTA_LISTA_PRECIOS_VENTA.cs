@@ -14,21 +14,21 @@ public CTA_LISTA_PRECIOS_VENTA()
 {
 ModelColumn columnID_CTA_LISTA_PRECIOS_VENTA; columnID_CTA_LISTA_PRECIOS_VENTA = new ModelColumn("ID_CTA_LISTA_PRECIOS_VENTA")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_LISTA_PRECIOS_VENTA);
 ModelColumn columnNOMBRE_LIS; columnNOMBRE_LIS = new ModelColumn("NOMBRE_LIS")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 20, // varchar(20)
 IsNullable = true
 };
 Columns.Add(columnNOMBRE_LIS);
 ModelColumn columnNRO_DE_LIS; columnNRO_DE_LIS = new ModelColumn("NRO_DE_LIS")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -39,7 +39,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "NRO_DE_LIS",   } 
 };
@@ -50,7 +50,7 @@ ModelIndex indexPK_CTA_LISTA_PRECIOS_VENTA; indexPK_CTA_LISTA_PRECIOS_VENTA = ne
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_LISTA_PRECIOS_VENTA",   } 
 };

@@ -14,28 +14,28 @@ public CTA_LISTA_VENTA_POR_SUCURSAL()
 {
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_LISTA_VENTA_POR_SUCURSAL; columnID_CTA_LISTA_VENTA_POR_SUCURSAL = new ModelColumn("ID_CTA_LISTA_VENTA_POR_SUCURSAL")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_LISTA_VENTA_POR_SUCURSAL);
 ModelColumn columnID_GVA10; columnID_GVA10 = new ModelColumn("ID_GVA10")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_GVA10);
 ModelColumn columnID_SUCURSAL; columnID_SUCURSAL = new ModelColumn("ID_SUCURSAL")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -47,7 +47,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "ID_SUCURSAL",   
   "ID_GVA10",   } 
@@ -60,7 +60,7 @@ ModelIndex indexPK_CTA_LISTA_VENTA_POR_SUCURSA; indexPK_CTA_LISTA_VENTA_POR_SUCU
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_LISTA_VENTA_POR_SUCURSAL",   } 
 };

@@ -15,35 +15,35 @@ public CTA_MEDIDA()
 // Unlike most code columns in this model, this one is nullable although it carries a unique index.
 ModelColumn columnCOD_CTA_MEDIDA; columnCOD_CTA_MEDIDA = new ModelColumn("COD_CTA_MEDIDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 10, // varchar(10)
 IsNullable = true
 };
 Columns.Add(columnCOD_CTA_MEDIDA);
 ModelColumn columnDESC_CTA_MEDIDA; columnDESC_CTA_MEDIDA = new ModelColumn("DESC_CTA_MEDIDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 40, // varchar(40)
 IsNullable = true
 };
 Columns.Add(columnDESC_CTA_MEDIDA);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MEDIDA; columnID_CTA_MEDIDA = new ModelColumn("ID_CTA_MEDIDA")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_MEDIDA);
 ModelColumn columnSIGLA_MEDIDA; columnSIGLA_MEDIDA = new ModelColumn("SIGLA_MEDIDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = true
 };
@@ -55,7 +55,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MEDIDA",   } 
 };
@@ -65,7 +65,7 @@ ModelIndex indexPK_CTA_MEDIDA; indexPK_CTA_MEDIDA = new ModelIndex("PK_CTA_MEDID
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MEDIDA",   } 
 };

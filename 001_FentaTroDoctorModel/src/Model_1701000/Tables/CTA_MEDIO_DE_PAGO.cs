@@ -16,28 +16,28 @@ public CTA_MEDIO_DE_PAGO()
 // would be reported as a type difference.
 ModelColumn columnCOD_CTA_MEDIO_DE_PAGO; columnCOD_CTA_MEDIO_DE_PAGO = new ModelColumn("COD_CTA_MEDIO_DE_PAGO")
 {
-SystemTypeId = (byte)52,
+SystemTypeId = 52,
 MaxLength = 2, // smallint
 IsNullable = false
 };
 Columns.Add(columnCOD_CTA_MEDIO_DE_PAGO);
 ModelColumn columnDESC_CTA_MEDIO_DE_PAGO; columnDESC_CTA_MEDIO_DE_PAGO = new ModelColumn("DESC_CTA_MEDIO_DE_PAGO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnDESC_CTA_MEDIO_DE_PAGO);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MEDIO_DE_PAGO; columnID_CTA_MEDIO_DE_PAGO = new ModelColumn("ID_CTA_MEDIO_DE_PAGO")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -48,7 +48,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MEDIO_DE_PAGO",   } 
 };
@@ -59,7 +59,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "DESC_CTA_MEDIO_DE_PAGO",   } 
 };
@@ -69,7 +69,7 @@ ModelIndex indexPK_CTA_MEDIO_DE_PAGO; indexPK_CTA_MEDIO_DE_PAGO = new ModelIndex
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MEDIO_DE_PAGO",   } 
 };

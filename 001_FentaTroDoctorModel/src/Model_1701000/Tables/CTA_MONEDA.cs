@@ -14,7 +14,7 @@ public CTA_MONEDA()
 {
 ModelColumn columnCOD_CTA_MONEDA; columnCOD_CTA_MONEDA = new ModelColumn("COD_CTA_MONEDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = false
 };
@@ -23,42 +23,42 @@ Columns.Add(columnCOD_CTA_MONEDA);
 // of 2 is not held in this object.
 ModelColumn columnCOTIZACION; columnCOTIZACION = new ModelColumn("COTIZACION")
 {
-SystemTypeId = (byte)106,
+SystemTypeId = 106,
 MaxLength = 13, // numeric(13,2)
 IsNullable = true
 };
 Columns.Add(columnCOTIZACION);
 ModelColumn columnDESC_CTA_MONEDA; columnDESC_CTA_MONEDA = new ModelColumn("DESC_CTA_MONEDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 40, // varchar(40)
 IsNullable = true
 };
 Columns.Add(columnDESC_CTA_MONEDA);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MONEDA; columnID_CTA_MONEDA = new ModelColumn("ID_CTA_MONEDA")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_MONEDA);
 ModelColumn columnSIGLA_MONEDA; columnSIGLA_MONEDA = new ModelColumn("SIGLA_MONEDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = true
 };
 Columns.Add(columnSIGLA_MONEDA);
 ModelColumn columnTIPO_MONEDA; columnTIPO_MONEDA = new ModelColumn("TIPO_MONEDA")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 1, // varchar(1)
 IsNullable = true
 };
@@ -69,7 +69,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MONEDA",   } 
 };
@@ -80,7 +80,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "DESC_CTA_MONEDA",   } 
 };
@@ -90,7 +90,7 @@ ModelIndex indexPK_CTA_MONEDA; indexPK_CTA_MONEDA = new ModelIndex("PK_CTA_MONED
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MONEDA",   } 
 };

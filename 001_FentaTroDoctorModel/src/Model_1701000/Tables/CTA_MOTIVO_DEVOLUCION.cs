@@ -15,28 +15,28 @@ public CTA_MOTIVO_DEVOLUCION()
 // Required three-character code; IX_0 below makes it unique, so each code appears once.
 ModelColumn columnCOD_CTA_MOTIVO_DEVOLUCION; columnCOD_CTA_MOTIVO_DEVOLUCION = new ModelColumn("COD_CTA_MOTIVO_DEVOLUCION")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = false
 };
 Columns.Add(columnCOD_CTA_MOTIVO_DEVOLUCION);
 ModelColumn columnDESC_CTA_MOTIVO_DEVOLUCION; columnDESC_CTA_MOTIVO_DEVOLUCION = new ModelColumn("DESC_CTA_MOTIVO_DEVOLUCION")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 50, // varchar(50)
 IsNullable = true
 };
 Columns.Add(columnDESC_CTA_MOTIVO_DEVOLUCION);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MOTIVO_DEVOLUCION; columnID_CTA_MOTIVO_DEVOLUCION = new ModelColumn("ID_CTA_MOTIVO_DEVOLUCION")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -48,7 +48,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MOTIVO_DEVOLUCION",   } 
 };
@@ -59,7 +59,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "DESC_CTA_MOTIVO_DEVOLUCION",   } 
 };
@@ -69,7 +69,7 @@ ModelIndex indexPK_CTA_MOTIVO_DEVOLUCION; indexPK_CTA_MOTIVO_DEVOLUCION = new Mo
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MOTIVO_DEVOLUCION",   } 
 };

@@ -14,14 +14,14 @@ public CTA_MOTIVO_DE_INVITACION()
 {
 ModelColumn columnCOD_CTA_MOTIVO_DE_INVITACION; columnCOD_CTA_MOTIVO_DE_INVITACION = new ModelColumn("COD_CTA_MOTIVO_DE_INVITACION")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 10, // varchar(10)
 IsNullable = false
 };
 Columns.Add(columnCOD_CTA_MOTIVO_DE_INVITACION);
 ModelColumn columnDESC_CTA_MOTIVO_DE_INVITACION; columnDESC_CTA_MOTIVO_DE_INVITACION = new ModelColumn("DESC_CTA_MOTIVO_DE_INVITACION")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
@@ -29,21 +29,21 @@ Columns.Add(columnDESC_CTA_MOTIVO_DE_INVITACION);
 // ESTADO is nullable here, although the consolidated tables declare it as required.
 ModelColumn columnESTADO; columnESTADO = new ModelColumn("ESTADO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 1, // varchar(1)
 IsNullable = true
 };
 Columns.Add(columnESTADO);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MOTIVO_DE_INVITACION; columnID_CTA_MOTIVO_DE_INVITACION = new ModelColumn("ID_CTA_MOTIVO_DE_INVITACION")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -54,7 +54,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MOTIVO_DE_INVITACION",   } 
 };
@@ -65,7 +65,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "DESC_CTA_MOTIVO_DE_INVITACION",   } 
 };
@@ -75,7 +75,7 @@ ModelIndex indexPK_CTA_MOTIVO_DE_INVITACION; indexPK_CTA_MOTIVO_DE_INVITACION = 
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MOTIVO_DE_INVITACION",   } 
 };

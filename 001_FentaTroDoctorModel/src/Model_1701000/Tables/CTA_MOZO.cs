@@ -16,42 +16,42 @@ public CTA_MOZO()
 // own unique index below.
 ModelColumn columnCOD_CTA_MOZO; columnCOD_CTA_MOZO = new ModelColumn("COD_CTA_MOZO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 4, // varchar(4)
 IsNullable = false
 };
 Columns.Add(columnCOD_CTA_MOZO);
 ModelColumn columnCOD_MOZO; columnCOD_MOZO = new ModelColumn("COD_MOZO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 2, // varchar(2)
 IsNullable = false
 };
 Columns.Add(columnCOD_MOZO);
 ModelColumn columnCOMISION; columnCOMISION = new ModelColumn("COMISION")
 {
-SystemTypeId = (byte)106,
+SystemTypeId = 106,
 MaxLength = 13, // numeric(13,2)
 IsNullable = true
 };
 Columns.Add(columnCOMISION);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MOZO; columnID_CTA_MOZO = new ModelColumn("ID_CTA_MOZO")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_MOZO);
 ModelColumn columnNOMBRE; columnNOMBRE = new ModelColumn("NOMBRE")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 20, // varchar(20)
 IsNullable = true
 };
@@ -62,7 +62,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "NOMBRE",   } 
 };
@@ -74,7 +74,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_MOZO",   } 
 };
@@ -84,7 +84,7 @@ ModelIndex indexIX_2; indexIX_2 = new ModelIndex("IX_2")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "COD_CTA_MOZO",   } 
 };
@@ -94,7 +94,7 @@ ModelIndex indexPK_CTA_MOZO; indexPK_CTA_MOZO = new ModelIndex("PK_CTA_MOZO")
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MOZO",   } 
 };

@@ -15,7 +15,7 @@ public CTA_MOZO_RESTO_POR_SUCURSAL()
 {
 ModelColumn columnCOD_SHOPPING; columnCOD_SHOPPING = new ModelColumn("COD_SHOPPING")
 {
-SystemTypeId = (byte)52,
+SystemTypeId = 52,
 MaxLength = 2, // smallint
 IsNullable = true
 };
@@ -24,42 +24,42 @@ Columns.Add(columnCOD_SHOPPING);
 // one row with a null COD_TRA46.
 ModelColumn columnCOD_TRA46; columnCOD_TRA46 = new ModelColumn("COD_TRA46")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 4, // varchar(4)
 IsNullable = true
 };
 Columns.Add(columnCOD_TRA46);
 ModelColumn columnCOMISION; columnCOMISION = new ModelColumn("COMISION")
 {
-SystemTypeId = (byte)106,
+SystemTypeId = 106,
 MaxLength = 13, // numeric(13,2)
 IsNullable = true
 };
 Columns.Add(columnCOMISION);
 ModelColumn columnESTADO; columnESTADO = new ModelColumn("ESTADO")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 1, // varchar(1)
 IsNullable = true
 };
 Columns.Add(columnESTADO);
 ModelColumn columnFILLER; columnFILLER = new ModelColumn("FILLER")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 100, // varchar(100)
 IsNullable = true
 };
 Columns.Add(columnFILLER);
 ModelColumn columnID_CTA_MOZO_RESTO_POR_SUCURSAL; columnID_CTA_MOZO_RESTO_POR_SUCURSAL = new ModelColumn("ID_CTA_MOZO_RESTO_POR_SUCURSAL")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
 Columns.Add(columnID_CTA_MOZO_RESTO_POR_SUCURSAL);
 ModelColumn columnID_SUCURSAL; columnID_SUCURSAL = new ModelColumn("ID_SUCURSAL")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -70,7 +70,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "ID_SUCURSAL",   
   "COD_TRA46",   } 
@@ -81,7 +81,7 @@ ModelIndex indexPK_CTA_MOZO_RESTO_POR_SUCURSAL; indexPK_CTA_MOZO_RESTO_POR_SUCUR
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_MOZO_RESTO_POR_SUCURSAL",   } 
 };

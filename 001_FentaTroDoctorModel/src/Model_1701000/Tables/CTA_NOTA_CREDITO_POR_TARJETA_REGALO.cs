@@ -16,14 +16,14 @@ public CTA_NOTA_CREDITO_POR_TARJETA_REGALO()
 // difference.
 ModelColumn columnESTADO_PROCESO; columnESTADO_PROCESO = new ModelColumn("ESTADO_PROCESO")
 {
-SystemTypeId = (byte)175,
+SystemTypeId = 175,
 MaxLength = 1, // char(1)
 IsNullable = false
 };
 Columns.Add(columnESTADO_PROCESO);
 ModelColumn columnID_CTA_NOTA_CREDITO_POR_TARJETA_REGALO; columnID_CTA_NOTA_CREDITO_POR_TARJETA_REGALO = new ModelColumn("ID_CTA_NOTA_CREDITO_POR_TARJETA_REGALO")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = false
 };
@@ -31,28 +31,28 @@ Columns.Add(columnID_CTA_NOTA_CREDITO_POR_TARJETA_REGALO);
 // Both document ids are nullable, so a row may exist before either one is linked.
 ModelColumn columnID_CTA02_FAC; columnID_CTA02_FAC = new ModelColumn("ID_CTA02_FAC")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = true
 };
 Columns.Add(columnID_CTA02_FAC);
 ModelColumn columnID_CTA02_NC; columnID_CTA02_NC = new ModelColumn("ID_CTA02_NC")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = true
 };
 Columns.Add(columnID_CTA02_NC);
 ModelColumn columnID_SUCURSAL; columnID_SUCURSAL = new ModelColumn("ID_SUCURSAL")
 {
-SystemTypeId = (byte)56,
+SystemTypeId = 56,
 MaxLength = 4, // int
 IsNullable = true
 };
 Columns.Add(columnID_SUCURSAL);
 ModelColumn columnIMPORTE_PROCESADO; columnIMPORTE_PROCESADO = new ModelColumn("IMPORTE_PROCESADO")
 {
-SystemTypeId = (byte)106,
+SystemTypeId = 106,
 MaxLength = 13, // numeric(13,2)
 IsNullable = true
 };
@@ -61,35 +61,35 @@ Columns.Add(columnIMPORTE_PROCESADO);
 // required.
 ModelColumn columnN_COMP_NC; columnN_COMP_NC = new ModelColumn("N_COMP_NC")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 13, // varchar(13)
 IsNullable = true
 };
 Columns.Add(columnN_COMP_NC);
 ModelColumn columnN_COMP_ORIGEN; columnN_COMP_ORIGEN = new ModelColumn("N_COMP_ORIGEN")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 13, // varchar(13)
 IsNullable = false
 };
 Columns.Add(columnN_COMP_ORIGEN);
 ModelColumn columnNRO_SUCURS; columnNRO_SUCURS = new ModelColumn("NRO_SUCURS")
 {
-SystemTypeId = (byte)52,
+SystemTypeId = 52,
 MaxLength = 2, // smallint
 IsNullable = false
 };
 Columns.Add(columnNRO_SUCURS);
 ModelColumn columnT_COMP_NC; columnT_COMP_NC = new ModelColumn("T_COMP_NC")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = true
 };
 Columns.Add(columnT_COMP_NC);
 ModelColumn columnT_COMP_ORIGEN; columnT_COMP_ORIGEN = new ModelColumn("T_COMP_ORIGEN")
 {
-SystemTypeId = (byte)167,
+SystemTypeId = 167,
 MaxLength = 3, // varchar(3)
 IsNullable = false
 };
@@ -102,7 +102,7 @@ ModelIndex indexIX_0; indexIX_0 = new ModelIndex("IX_0")
 {
 IsUnique = true,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "T_COMP_ORIGEN",   
   "N_COMP_ORIGEN",   
@@ -118,7 +118,7 @@ ModelIndex indexIX_1; indexIX_1 = new ModelIndex("IX_1")
 {
 IsUnique = false,
 IsPrimaryKey = false,
-IndexType = (byte)2, // nonclustered
+IndexType = 2, // nonclustered
 Columns = new List<string> {   
   "T_COMP_ORIGEN",   
   "N_COMP_ORIGEN",   
@@ -132,7 +132,7 @@ ModelIndex indexPK_CTA_NOTA_CREDITO_POR_TARJETA_REGALO; indexPK_CTA_NOTA_CREDITO
 {
 IsUnique = true,
 IsPrimaryKey = true,
-IndexType = (byte)1, // clustered
+IndexType = 1, // clustered
 Columns = new List<string> {   
   "ID_CTA_NOTA_CREDITO_POR_TARJETA_REGALO",   } 
 };

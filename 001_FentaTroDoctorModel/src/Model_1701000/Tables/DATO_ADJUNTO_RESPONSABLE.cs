@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "NOMBRE_DATO_ADJUNTO",
                                                 "ID_RESPONSABLE",
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = true,
-              IndexType    = (Byte) 1,
+              IndexType    = 1,
 
               Columns      = new List<String> { "ID_DATO_ADJUNTO_RESPONSABLE",
                                               },
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = false,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "ID_RESPONSABLE",
                                               },

@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "ID_DATO_ADJUNTO_STA11",
                                                 "ID_STA11",
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = true,
-              IndexType    = (Byte) 1,
+              IndexType    = 1,
 
               Columns      = new List<String> { "ID_DATO_ADJUNTO_STA11",
                                               },

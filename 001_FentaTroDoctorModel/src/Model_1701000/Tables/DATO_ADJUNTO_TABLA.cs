@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "NOMBRE_DATO_ADJUNTO",
                                                 "ID_TABLA",
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = true,
-              IndexType    = (Byte) 1,
+              IndexType    = 1,
 
               Columns      = new List<String> { "ID_DATO_ADJUNTO_TABLA",
                                               },
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = false,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "ID_TABLA",
                                               },

@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "NOMBRE_DATO_ADJUNTO",
                                                 "ID_TIPO_CONTRATO",
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = true,
               IsPrimaryKey = true,
-              IndexType    = (Byte) 1,
+              IndexType    = 1,
 
               Columns      = new List<String> { "ID_DATO_ADJUNTO_TIPO_CONTRATO",
                                               },
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
               IsUnique     = false,
               IsPrimaryKey = false,
-              IndexType    = (Byte) 2,
+              IndexType    = 2,
 
               Columns      = new List<String> { "ID_TIPO_CONTRATO",
                                               },

@@ -20,150 +20,150 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // Type ids and lengths are compared as given. Changing one of them, even to a wider
             // size, makes an existing database with the old definition report a mismatch for this
             // column.
-            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AGROPECUARIO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("AUT_SALIR") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_OS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MAX_SS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_OS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AFECTA_MOPRE_MIN_SS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AGROPECUARIO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AUT_HORA_EXTRA") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("AUT_SALIR") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // The type id on this and the other two-digit code columns sets them apart from the
             // fixed-width flag columns above. Both the id and the length have to agree for the
             // column to match.
-            Columns.Add(new ModelColumn("COD_BAJA_DDJJ") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_BAJA_DDJJ") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // COD_DEFECTO_LEGAJO is one of only three non-nullable columns in this table. The
             // unique index DEFECTO_LEGAJO_UK is built on it, so each default-settings row is
             // identified by this code.
-            Columns.Add(new ModelColumn("COD_DEFECTO_LEGAJO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
-            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("CONDICION") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("CONFIDENCIAL") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_DEFECTO_LEGAJO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COMPUTO_DIURNO_NOCTURNO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CONDICION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("CONFIDENCIAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CONSIDERA_HS_INTERMEDIAS_TRAB") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // The DDJJ columns use the same type id as the one-character flags, but with length 2.
             // A length of 1 here would not match.
-            Columns.Add(new ModelColumn("DDJJ") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("DDJJ_CBU") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("DDJJ_DC") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("DESAHUCIO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_DEFECTO_LEGAJO") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("DESHS_NOCTURNO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DDJJ") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DDJJ_CBU") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DDJJ_DC") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESAHUCIO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DEFECTO_LEGAJO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESHS_NOCTURNO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // Small whole-number columns are declared with MaxLength 2, integer ids with 4 and
             // wider amounts with 8. The lengths go together with the type id, so change both
             // together.
-            Columns.Add(new ModelColumn("DIAS_ADICIONALES_VACACIONES") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("DIAS_ADICIONALES_VACACIONES") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_COMPENSACION") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ELIMINA_EXTRAS_DESCUENTOS") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // ES_AFILIADO is the only flag column declared non-nullable. A database where it
             // allows nulls is reported as different.
-            Columns.Add(new ModelColumn("ES_AFILIADO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("ESTADO_CIVIL") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("FICHA_INTERVALO") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ES_AFILIADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ESTADO_CIVIL") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FICHA_INTERVALO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // FORMA_PAGO is a character column and still acts as a foreign key to
             // FORMA_PAGO.FORMA_PAGO. Its type and length have to stay compatible with the
             // referenced column for that key to exist.
-            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("FORMA_PAGO_APV") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("FORMA_PAGO_APVC") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("FRAC_DESCUENTO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("HASHS_NOCTURNO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ART") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_BANCO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_BANCO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CATEGORIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CCAF") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMA_PAGO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMA_PAGO_APV") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FORMA_PAGO_APVC") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FRAC_DESCUENTO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FRAC_MIN_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("HASHS_NOCTURNO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HORARIO_FLEXIBLE") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ART") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BANCO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_BANCO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CATEGORIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CCAF") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_CCAF_ANT points at the same CCAF table as ID_CCAF through its own foreign key. It
             // has no single-column index declared here.
-            Columns.Add(new ModelColumn("ID_CCAF_ANT") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_COMUNA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CCAF_ANT") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_COMUNA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_APORTE_ADIC_OS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_IMPORTE_ADIC_OS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONDICION_LEGAJO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CONVENIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_DEFECTO_LEGAJO is non-nullable because it forms the primary key declared by
             // PK_DEFECTO_LEGAJO.
-            Columns.Add(new ModelColumn("ID_DEFECTO_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_DEPARTAMENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_EX_CAJA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_DEFECTO_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_EX_CAJA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_EXPEDIDO_POR is the first column of the two-column foreign key to DOC_PROVINCIAL,
             // where it pairs with ID_PROVINCIA there.
-            Columns.Add(new ModelColumn("ID_EXPEDIDO_POR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_EXPEDIDO_POR") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GRUPO_JERARQUICO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INCAPACIDAD_LEGAJO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_LEGAJO_JEFE points back into LEGAJO. The foreign key maps it to LEGAJO.ID_LEGAJO,
             // not to a column of the same name.
-            Columns.Add(new ModelColumn("ID_LEGAJO_JEFE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO_JEFE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LOCALIDAD_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_LUGAR_PAGO references LUGAR_TRABAJO, the same table as ID_LUGAR_TRABAJO. Both
             // keys target ID_LUGAR_TRABAJO there.
-            Columns.Add(new ModelColumn("ID_LUGAR_PAGO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_NACIONALIDAD") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ORGANISMO_APV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LUGAR_PAGO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LUGAR_TRABAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_ASIENTO_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MODELO_INTEG_SU") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_NACIONALIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_OBRA_SOCIAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ORGANISMO_APV") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ID_ORGANISMO_APVC references ORGANISMO_APV.ID_ORGANISMO_APV. No ORGANISMO_APVC table
             // is declared as a target.
-            Columns.Add(new ModelColumn("ID_ORGANISMO_APVC") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_PLAN_OS") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_PUESTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SINDICATO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SITUACION_REVISTA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRABAJO_PESADO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("MES_VACACIONES") { SystemTypeId = (byte)48, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("MONEDA_PLAN_OS") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ORGANISMO_APVC") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PLAN_OS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PUESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SINDICATO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SITUACION_LEGAJO_DGI") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SITUACION_REVISTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_DOCUMENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRABAJO_PESADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_IMPONIBLE_OS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_IMPONIBLE_SS") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("MES_VACACIONES") { SystemTypeId = 48, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("MONEDA_PLAN_OS") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
             // This is the widest column in the table. Its MaxLength is compared as given, like the
             // others.
-            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
-            Columns.Add(new ModelColumn("PER_COMPENSACION") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("PORC_ADICIONAL") { SystemTypeId = (byte)60, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("REDUCCION") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PER_COMPENSACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_ADICIONAL") { SystemTypeId = 60, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("REDUCCION") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REEMPLAZA_TIPO_HORA_FER") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // REGIMEN is a character column that is also a foreign key to REGIMEN.REGIMEN, and it
             // has its own index.
-            Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("SALUD") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("SEXO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("SUBSIDIO_TRABAJADOR_JOVEN") { SystemTypeId = (byte)175, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("SUCURSAL_CUENTA") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("SUCURSAL_CUENTA_AUXILIAR") { SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("TAREA_HABITUAL") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_CONVENIO") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("SALUD") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("SEXO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("SUBSIDIO_TRABAJADOR_JOVEN") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("SUCURSAL_CUENTA") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("SUCURSAL_CUENTA_AUXILIAR") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TAREA_HABITUAL") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CONVENIO") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // TIPO_CUENTA and TIPO_CUENTA_AUXILIAR are both character foreign keys to
             // TIPO_CUENTA.TIPO_CUENTA, so they share the referenced column's length of 2.
-            Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_CUENTA_AUXILIAR") { SystemTypeId = (byte)175, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_EMAIL") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_HORARIO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_VALE_VISTA") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CUENTA") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CUENTA_AUXILIAR") { SystemTypeId = 175, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_EMAIL") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_HORARIO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_OS") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_IMPONIBLE_SS") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_PRIORIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_VALE_VISTA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_NO_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("UNIDAD_PAGO_HS_OBL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // Every non-primary index in this model is declared with IsUnique false, IsPrimaryKey
             // false and IndexType 2. DEFECTO_LEGAJO_UK and PK_DEFECTO_LEGAJO are the exceptions.
             Indexes.Add(new ModelIndex("ACTIVIDAD_DEFECTOS_SU_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ACTIVIDAD_LEGAJO_DGI"
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AFJP"
@@ -183,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ART"
@@ -193,7 +193,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BANCO_AUXILIAR"
@@ -203,7 +203,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_BANCO"
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CATEGORIA"
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CCAF"
@@ -233,7 +233,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_COMUNA"
@@ -245,7 +245,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONCEPTO_IMPORTE_ADIC_OS"
@@ -257,7 +257,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONCEPTO_APORTE_ADIC_OS"
@@ -267,7 +267,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONDICION_LEGAJO_DGI"
@@ -277,7 +277,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CONVENIO"
@@ -289,7 +289,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_DEFECTO_LEGAJO"
@@ -299,7 +299,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_DEPARTAMENTO"
@@ -309,7 +309,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_DOCUMENTO"
@@ -319,7 +319,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_EX_CAJA"
@@ -331,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_DOCUMENTO",
@@ -344,7 +344,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FORMA_PAGO"
@@ -354,7 +354,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_GRUPO_JERARQUICO"
@@ -364,7 +364,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_HORARIO"
@@ -374,7 +374,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_INCAPACIDAD_LEGAJO_DGI"
@@ -384,7 +384,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO_JEFE"
@@ -394,7 +394,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LOCALIDAD_DGI"
@@ -404,7 +404,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LUGAR_PAGO"
@@ -414,7 +414,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LUGAR_TRABAJO"
@@ -424,7 +424,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MODELO_ASIENTO_SU"
@@ -434,7 +434,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_MODELO_INTEG_SU"
@@ -444,7 +444,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_NACIONALIDAD"
@@ -454,7 +454,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_NIVEL_ESTUDIO_DGI"
@@ -464,7 +464,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ORGANISMO_APV"
@@ -474,7 +474,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_ORGANISMO_APVC"
@@ -484,7 +484,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_OBRA_SOCIAL"
@@ -496,7 +496,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_DEFECTO_LEGAJO"
@@ -506,7 +506,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PLAN_OS"
@@ -516,7 +516,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PUESTO"
@@ -526,7 +526,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "REGIMEN"
@@ -536,7 +536,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SINDICATO"
@@ -546,7 +546,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SITUACION_LEGAJO_DGI"
@@ -556,7 +556,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SITUACION_REVISTA"
@@ -566,7 +566,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_CONTRATO"
@@ -576,7 +576,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TIPO_CUENTA_AUXILIAR"
@@ -586,7 +586,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TRABAJO_PESADO"

@@ -25,24 +25,24 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // keeps 13, so this check alone will not see the change.
             this.Columns.Add(new ModelColumn("BASE_CALC")
                     {
-                        SystemTypeId = (byte)106,
-                        MaxLength = (short)13,
+                        SystemTypeId = 106,
+                        MaxLength = 13,
                         IsNullable = true,
                     });
             // Type 167 is varchar, where MaxLength counts bytes. For single-byte text that equals
             // the declared length, so this column is varchar(14).
             this.Columns.Add(new ModelColumn("CAE_CAI")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)14,
+                        SystemTypeId = 167,
+                        MaxLength = 14,
                         IsNullable = true,
                     });
             // Decimal stored in 9 bytes, which means a precision from 10 to 19. That is narrower
             // than BASE_CALC and IMPORT_ORI at 13 bytes.
             this.Columns.Add(new ModelColumn("COTIZ")
                     {
-                        SystemTypeId = (byte)106,
-                        MaxLength = (short)9,
+                        SystemTypeId = 106,
+                        MaxLength = 9,
                         IsNullable = true,
                     });
             // Type 175 is fixed-length char. Length 1 together with NOT NULL means every row holds
@@ -50,110 +50,110 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // columns below.
             this.Columns.Add(new ModelColumn("CREDITO_FISCAL_NO_COMPUTABLE")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("DENOMINACION_INTERMEDIARIO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)30,
+                        SystemTypeId = 167,
+                        MaxLength = 30,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ES_COMP_ELECTRONICO")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             // Type 61 is datetime, whose storage is always 8 bytes. MaxLength stays 8 for every
             // datetime column, whatever values they hold.
             this.Columns.Add(new ModelColumn("FEC_COM_RE")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             // FECHA_COMP and FECHA_CONT are the only dates declared NOT NULL, so both must be set
             // whenever a row is inserted.
             this.Columns.Add(new ModelColumn("FECHA_COMP")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("FECHA_CONT")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("FECHA_INGRESO")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("FECHA_VENCIMIENTO_CAE_CAI")
                     {
-                        SystemTypeId = (byte)61,
-                        MaxLength = (short)8,
+                        SystemTypeId = 61,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("FILLER")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)20,
+                        SystemTypeId = 167,
+                        MaxLength = 20,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("GENERA_ASIENTO")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             // Type 56 is int, which is always 4 bytes. Every ID_ column in this table uses it, so
             // its type must stay int to match the int key of the table it references.
             this.Columns.Add(new ModelColumn("ID_CATEGORIA_IVA")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("ID_EXCEPCION_RG3668_AFIP")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_CLIENTE")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             // This is the primary-key column (see PK_IVA_COMPROBANTE). It must stay NOT NULL.
@@ -161,92 +161,92 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // table.
             this.Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE_REF")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE_RIB")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_OPERACION_CITI")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_PROVEEDOR")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMP_RETENCION")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("ID_OPERACION_AFIP")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_OPERACION_SUJETO_VINCULADO")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_PERSONERIA_RG3668_AFIP_FIRMANTE")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_AFIP")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("ID_TIPO_DOC_FIRMANTE")
                     {
-                        SystemTypeId = (byte)56,
-                        MaxLength = (short)4,
+                        SystemTypeId = 56,
+                        MaxLength = 4,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("IMPORT_ORI")
                     {
-                        SystemTypeId = (byte)106,
-                        MaxLength = (short)13,
+                        SystemTypeId = 106,
+                        MaxLength = 13,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("INTERVIENE_LIBRO_IVA")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             // varchar(1) rather than char(1). The checker tells the two apart by type id, 167
@@ -254,64 +254,64 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // is the same.
             this.Columns.Add(new ModelColumn("L_COMP_RET")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1,
+                        SystemTypeId = 167,
+                        MaxLength = 1,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("L_COMP_RIB")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1,
+                        SystemTypeId = 167,
+                        MaxLength = 1,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("LET_COMP_R")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1,
+                        SystemTypeId = 167,
+                        MaxLength = 1,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("LETRA_COMP")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1,
+                        SystemTypeId = 167,
+                        MaxLength = 1,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("MON_CTE")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             // N_COMP is varchar(12) NOT NULL. The _REF, _RET and _RIB variants share the length of
             // 12 but allow NULL, and N_COMP_HAS is only 8.
             this.Columns.Add(new ModelColumn("N_COMP")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)12,
+                        SystemTypeId = 167,
+                        MaxLength = 12,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("N_COMP_HAS")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)8,
+                        SystemTypeId = 167,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("N_COMP_REF")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)12,
+                        SystemTypeId = 167,
+                        MaxLength = 12,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("N_COMP_RET")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)12,
+                        SystemTypeId = 167,
+                        MaxLength = 12,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("N_COMP_RIB")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)12,
+                        SystemTypeId = 167,
+                        MaxLength = 12,
                         IsNullable = true,
                     });
             // Type 62 is float. It is 8 bytes when declared with the default precision. This
@@ -319,94 +319,94 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // may share a value.
             this.Columns.Add(new ModelColumn("N_INTERNO")
                     {
-                        SystemTypeId = (byte)62,
-                        MaxLength = (short)8,
+                        SystemTypeId = 62,
+                        MaxLength = 8,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("NRO_CUIT_INTERMEDIARIO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)20,
+                        SystemTypeId = 167,
+                        MaxLength = 20,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("NRO_DESPACHO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)25,
+                        SystemTypeId = 167,
+                        MaxLength = 25,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("NRO_DOC_FIRMANTE")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)20,
+                        SystemTypeId = 167,
+                        MaxLength = 20,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("NRO_TRANSACCION_F8001_WEB")
                     {
-                        SystemTypeId = (byte)62,
-                        MaxLength = (short)8,
+                        SystemTypeId = 62,
+                        MaxLength = 8,
                         IsNullable = true,
                     });
             // The widest text column, at 1000 bytes, which fits within the short used for
             // MaxLength.
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1000,
+                        SystemTypeId = 167,
+                        MaxLength = 1000,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("OPERACION_INTERMEDIARIO")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("PROCESADO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)1,
+                        SystemTypeId = 167,
+                        MaxLength = 1,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("RETENCION_SICORE_INGRESADA")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("SISTEMA_OR")
                     {
-                        SystemTypeId = (byte)175,
-                        MaxLength = (short)1,
+                        SystemTypeId = 175,
+                        MaxLength = 1,
                         IsNullable = false,
                     });
             this.Columns.Add(new ModelColumn("T_COMP_REF")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)3,
+                        SystemTypeId = 167,
+                        MaxLength = 3,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("T_COMP_RET")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)3,
+                        SystemTypeId = 167,
+                        MaxLength = 3,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("T_COMP_RIB")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)3,
+                        SystemTypeId = 167,
+                        MaxLength = 3,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("T29")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)20,
+                        SystemTypeId = 167,
+                        MaxLength = 20,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("T30")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)20,
+                        SystemTypeId = 167,
+                        MaxLength = 20,
                         IsNullable = true,
                     });
             // The terminal columns allow 255 bytes and the user columns allow 120. The ingreso and
@@ -414,26 +414,26 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             // both.
             this.Columns.Add(new ModelColumn("TERMINAL_INGRESO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)255,
+                        SystemTypeId = 167,
+                        MaxLength = 255,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("TERMINAL_ULTIMA_MODIFICACION")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)255,
+                        SystemTypeId = 167,
+                        MaxLength = 255,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("USUARIO_INGRESO")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)120,
+                        SystemTypeId = 167,
+                        MaxLength = 120,
                         IsNullable = true,
                     });
             this.Columns.Add(new ModelColumn("USUARIO_ULTIMA_MODIFICACION")
                     {
-                        SystemTypeId = (byte)167,
-                        MaxLength = (short)120,
+                        SystemTypeId = 167,
+                        MaxLength = 120,
                         IsNullable = true,
                     });
             // IndexType 2 is a nonclustered index. Each _FK index covers exactly one foreign-key
@@ -443,7 +443,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_CATEGORIA_IVA",
                         },
@@ -452,7 +452,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_CLASIFICACION_CITI",
                         },
@@ -461,7 +461,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_CLASIFICACION_SIAP",
                         },
@@ -470,7 +470,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_CLIENTE",
                         },
@@ -479,7 +479,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_EXCEPCION_RG3668_AFIP",
                         },
@@ -488,7 +488,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_ACTIVIDAD_IB",
                         },
@@ -497,7 +497,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_OPERACION_AFIP",
                         },
@@ -506,7 +506,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_PERSONERIA_RG3668_AFIP_FIRMANTE",
                         },
@@ -515,7 +515,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_COMPROBANTE_REF",
                         },
@@ -524,7 +524,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_COMPROBANTE_RIB",
                         },
@@ -533,7 +533,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_TIPO_COMPROBANTE_AFIP",
                         },
@@ -542,7 +542,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_TIPO_COMP_RETENCION",
                         },
@@ -551,7 +551,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_TIPO_DOC_FIRMANTE",
                         },
@@ -562,7 +562,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "N_INTERNO",
                         },
@@ -571,7 +571,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_MODELO_INGRESO",
                         },
@@ -580,7 +580,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_OPERACION_CITI",
                         },
@@ -589,7 +589,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_PROVEEDOR",
                         },
@@ -598,7 +598,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = false,
                         IsPrimaryKey = false,
-                        IndexType = (byte)2,
+                        IndexType = 2,
                         Columns = new List<string>() {
                             "ID_IVA_TIPO_COMPROBANTE",
                         },
@@ -610,7 +610,7 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
                     {
                         IsUnique = true,
                         IsPrimaryKey = true,
-                        IndexType = (byte)1,
+                        IndexType = 1,
                         Columns = new List<string>() {
                             "ID_IVA_COMPROBANTE",
                         },

@@ -13,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		
 		public MODULO_MEDIDA() : base("MODULO_MEDIDA") 
 		{
-Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = (byte)167,MaxLength = (short)3, IsNullable = false } );
-Columns.Add(new ModelColumn("HABILITADO") {    SystemTypeId = (byte)175,MaxLength = (short)1, IsNullable = false } );
-Columns.Add(new ModelColumn("ID_MEDIDA") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
-Indexes.Add(new ModelIndex("MEDIDA_MODULO_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"ID_MEDIDA" } });
-Indexes.Add(new ModelIndex("MODULO_MEDIDA_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"COD_MODULO" } });
+Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = 167,MaxLength = 3, IsNullable = false } );
+Columns.Add(new ModelColumn("HABILITADO") {    SystemTypeId = 175,MaxLength = 1, IsNullable = false } );
+Columns.Add(new ModelColumn("ID_MEDIDA") {    SystemTypeId = 56,MaxLength = 4, IsNullable = false } );
+Indexes.Add(new ModelIndex("MEDIDA_MODULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"ID_MEDIDA" } });
+Indexes.Add(new ModelIndex("MODULO_MEDIDA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"COD_MODULO" } });
 // Both the unique key and the primary key cover the same pair of columns, in opposite orders. Each
 // is declared here as its own index with its own name.
-Indexes.Add(new ModelIndex("MODULO_MEDIDA_UK") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"ID_MEDIDA","COD_MODULO" } });
-Indexes.Add(new ModelIndex("PK_MODULO_MEDIDA") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"COD_MODULO","ID_MEDIDA" } });
+Indexes.Add(new ModelIndex("MODULO_MEDIDA_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"ID_MEDIDA","COD_MODULO" } });
+Indexes.Add(new ModelIndex("PK_MODULO_MEDIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> {"COD_MODULO","ID_MEDIDA" } });
 ForeignKeys.Add(new ModelForeignKey("FK_MEDIDA_MODULO") { ReferencedTableName = "MEDIDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MEDIDA", ReferencedColumnName = "ID_MEDIDA" } } } );
 ForeignKeys.Add(new ModelForeignKey("FK_MODULO_MEDIDA") { ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" } } } );
 		}

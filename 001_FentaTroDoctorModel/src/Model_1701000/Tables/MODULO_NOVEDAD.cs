@@ -13,12 +13,12 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		
 		public MODULO_NOVEDAD() : base("MODULO_NOVEDAD") 
 		{
-Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = (byte)167,MaxLength = (short)3, IsNullable = false } );
-Columns.Add(new ModelColumn("ID_NOVEDAD") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
-Indexes.Add(new ModelIndex("MODULO_NOVEDAD_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"COD_MODULO" } });
-Indexes.Add(new ModelIndex("MODULO_NOVEDAD_UK") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"COD_MODULO","ID_NOVEDAD" } });
-Indexes.Add(new ModelIndex("MODULO_NOVEDAD2_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"ID_NOVEDAD" } });
-Indexes.Add(new ModelIndex("PK_MODULO_NOVEDAD") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"COD_MODULO","ID_NOVEDAD" } });
+Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = 167,MaxLength = 3, IsNullable = false } );
+Columns.Add(new ModelColumn("ID_NOVEDAD") {    SystemTypeId = 56,MaxLength = 4, IsNullable = false } );
+Indexes.Add(new ModelIndex("MODULO_NOVEDAD_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"COD_MODULO" } });
+Indexes.Add(new ModelIndex("MODULO_NOVEDAD_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"COD_MODULO","ID_NOVEDAD" } });
+Indexes.Add(new ModelIndex("MODULO_NOVEDAD2_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"ID_NOVEDAD" } });
+Indexes.Add(new ModelIndex("PK_MODULO_NOVEDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> {"COD_MODULO","ID_NOVEDAD" } });
 // The constraint name mentions NOVEDAD, but it references MODULO through COD_MODULO. Names are
 // kept exactly as they are, since they are compared as given.
 ForeignKeys.Add(new ModelForeignKey("FK_MODULO_NOVEDAD_NOVEDAD") { ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" } } } );

@@ -13,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		
 		public MODULO_TIPO_ASIENTO() : base("MODULO_TIPO_ASIENTO") 
 		{
-Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = (byte)167,MaxLength = (short)3, IsNullable = false } );
-Columns.Add(new ModelColumn("HABILITADO") {    SystemTypeId = (byte)175,MaxLength = (short)1, IsNullable = false } );
-Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
-Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"COD_MODULO" } });
-Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_UK") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"COD_MODULO","ID_TIPO_ASIENTO" } });
+Columns.Add(new ModelColumn("COD_MODULO") {    SystemTypeId = 167,MaxLength = 3, IsNullable = false } );
+Columns.Add(new ModelColumn("HABILITADO") {    SystemTypeId = 175,MaxLength = 1, IsNullable = false } );
+Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") {    SystemTypeId = 56,MaxLength = 4, IsNullable = false } );
+Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"COD_MODULO" } });
+Indexes.Add(new ModelIndex("MODULO_TIPO_ASIENTO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"COD_MODULO","ID_TIPO_ASIENTO" } });
 // The clustered primary key duplicates the column list of MODULO_TIPO_ASIENTO_UK. Both indexes are
 // expected to exist under their own names.
-Indexes.Add(new ModelIndex("PK_MODULO_TIPO_ASIENTO") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"COD_MODULO","ID_TIPO_ASIENTO" } });
-Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODULO_FK") { IsUnique = (bool)false, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"ID_TIPO_ASIENTO" } });
+Indexes.Add(new ModelIndex("PK_MODULO_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> {"COD_MODULO","ID_TIPO_ASIENTO" } });
+Indexes.Add(new ModelIndex("TIPO_ASIENTO_MODULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"ID_TIPO_ASIENTO" } });
 ForeignKeys.Add(new ModelForeignKey("FK_MODULO_TIPO_ASIENTO") { ReferencedTableName = "MODULO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "COD_MODULO", ReferencedColumnName = "COD_MODULO" } } } );
 ForeignKeys.Add(new ModelForeignKey("FK_TIPO_ASIENTO_MODULO") { ReferencedTableName = "TIPO_ASIENTO", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_TIPO_ASIENTO", ReferencedColumnName = "ID_TIPO_ASIENTO" } } } );
 		}

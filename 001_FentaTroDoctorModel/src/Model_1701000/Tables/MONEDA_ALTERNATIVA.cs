@@ -13,8 +13,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		
 		public MONEDA_ALTERNATIVA() : base("MONEDA_ALTERNATIVA") 
 		{
-Columns.Add(new ModelColumn("ID_MONEDA") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
-Indexes.Add(new ModelIndex("PK_MONEDA_ALTERNATIVA") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"ID_MONEDA" } });
+Columns.Add(new ModelColumn("ID_MONEDA") {    SystemTypeId = 56,MaxLength = 4, IsNullable = false } );
+Indexes.Add(new ModelIndex("PK_MONEDA_ALTERNATIVA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> {"ID_MONEDA" } });
 ForeignKeys.Add(new ModelForeignKey("FK_MDA_ALTERNATIVA") { ReferencedTableName = "MONEDA", Columns = new List<ModelForeignKeyColumn> { new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA" } } } );
 		}
 	}

@@ -14,12 +14,12 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 		public MOPRE() : base("MOPRE") 
 		{
 // Type 61 is datetime (8 bytes) and type 60 is money (8 bytes).
-Columns.Add(new ModelColumn("DESPE_MOPRE") {    SystemTypeId = (byte)61,MaxLength = (short)8, IsNullable = false } );
-Columns.Add(new ModelColumn("HASPE_MOPRE") {    SystemTypeId = (byte)61,MaxLength = (short)8, IsNullable = false } );
-Columns.Add(new ModelColumn("ID_MOPRE") {    SystemTypeId = (byte)56,MaxLength = (short)4, IsNullable = false } );
-Columns.Add(new ModelColumn("MOPRE") {    SystemTypeId = (byte)60,MaxLength = (short)8, IsNullable = false } );
-Indexes.Add(new ModelIndex("MOPRE_UK") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (byte)2,Columns = new List<string> {"DESPE_MOPRE" } });
-Indexes.Add(new ModelIndex("PK_MOPRE") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (byte)1,Columns = new List<string> {"ID_MOPRE" } });
+Columns.Add(new ModelColumn("DESPE_MOPRE") {    SystemTypeId = 61,MaxLength = 8, IsNullable = false } );
+Columns.Add(new ModelColumn("HASPE_MOPRE") {    SystemTypeId = 61,MaxLength = 8, IsNullable = false } );
+Columns.Add(new ModelColumn("ID_MOPRE") {    SystemTypeId = 56,MaxLength = 4, IsNullable = false } );
+Columns.Add(new ModelColumn("MOPRE") {    SystemTypeId = 60,MaxLength = 8, IsNullable = false } );
+Indexes.Add(new ModelIndex("MOPRE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2,Columns = new List<string> {"DESPE_MOPRE" } });
+Indexes.Add(new ModelIndex("PK_MOPRE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1,Columns = new List<string> {"ID_MOPRE" } });
 		}
 	}
 }

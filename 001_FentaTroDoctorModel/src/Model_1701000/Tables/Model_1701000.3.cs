@@ -14,64 +14,64 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         : base("TMP_INF_AUXILIAR")
         {
             // FECHA_GENERACION is not null in every table that has it; type 61 is always 8 bytes.
-            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)61 /* datetime */, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61 /* datetime */, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
             // For varchar, MaxLength counts bytes, so 40 allows 40 single-byte characters. ID_INF
             // has this same varchar(40) not-null definition in every table here and is part of
             // every primary key.
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
             // ID_INF_INT is nullable and stays outside the primary key, yet it is a column of both
             // secondary indexes below.
-            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = true });
             // Type 60 is always 8 bytes, so every money column here carries MaxLength 8 whatever
             // its name.
-            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
             // Type 106 with MaxLength 13 means a decimal of precision 20 to 28. SQL Server stores
             // precision 10–19 in 9 bytes and 29–38 in 17, so a precision change across those bands
             // changes the length expected here. Only IMP1 amounts have these _ADIC decimal twins;
             // IMP2 has none.
-            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_ACTIVO_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_ACTIVO_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
             // This total is money, not decimal like the IMP1_*_ADIC columns it is named after. It
             // therefore keeps four decimal places and is bounded near ±922,337,203,685,477.58.
-            Columns.Add(new ModelColumn("TOT_CREDITOS_ADIC_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_CREDITOS_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_DEBITOS_ADIC_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_DEBITOS_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_PASIVO_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RDO_NEGATIVO_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_RDO_POSITIVO_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SALDO_ACREEDOR_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SALDO_DEUDOR_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_ADIC_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_ADIC_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_CREDITOS_ADIC_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_CREDITOS_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_DEBITOS_ADIC_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_DEBITOS_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_PASIVO_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RDO_NEGATIVO_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_RDO_POSITIVO_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SALDO_ACREEDOR_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SALDO_DEUDOR_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_ADIC_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_ADIC_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
 
 
             // IndexType 2 is nonclustered in sys.indexes terms, and no index in this table is
@@ -99,38 +99,38 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         : base("TMP_INF_CUENTA")
         {
             // The two code columns differ only in length, 10 and 40 bytes, and both may be null.
-            Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_CUENTA_40") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)61 /* datetime */, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CUENTA") { SystemTypeId = 167 /* varchar */, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CUENTA_40") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61 /* datetime */, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
 
 
             // The key is TMP_INF_AUXILIAR's key without ID_AUXILIAR, nonclustered as well.
@@ -155,35 +155,35 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         public TMP_INF_RUBRO_CN()
         : base("TMP_INF_RUBRO_CN")
         {
-            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)61 /* datetime */, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_RUBRO_CN") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61 /* datetime */, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RUBRO_CN") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
 
 
             Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN") { IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string> { "ID_INF", "ID_RUBRO_CN" } });
@@ -199,9 +199,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         public TMP_INF_RUBRO_CN_CUENTA()
         : base("TMP_INF_RUBRO_CN_CUENTA")
         {
-            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_RUBRO_CN") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RUBRO_CN") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
 
 
             // IndexType 1 is the clustered kind in sys.indexes terms, unlike the 2 (nonclustered)
@@ -220,40 +220,40 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         public TMP_INF_SUBAUXILIAR()
         : base("TMP_INF_SUBAUXILIAR")
         {
-            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = (byte)61 /* datetime */, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_GENERACION") { SystemTypeId = 61 /* datetime */, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_AUXILIAR") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF_INT") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = true });
             // ID_SUBAUXILIAR is a key column, so it must stay not null like the other ids in the
             // key.
-            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = (byte)106 /* decimal */, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = (byte)60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SUBAUXILIAR") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP1_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC") { SystemTypeId = 106 /* decimal */, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_ACTIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_CREDITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_DEBITOS") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_PASIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL") { SystemTypeId = 60 /* money */, MaxLength = 8, IsNullable = true });
 
 
             // The first three key columns repeat TMP_INF_AUXILIAR's key in the same order, and
@@ -271,8 +271,8 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
         public TMP_INF_TIPO_ASIENTO()
         : base("TMP_INF_TIPO_ASIENTO")
         {
-            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = (byte)167 /* varchar */, MaxLength = 40, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = (byte)56 /* int */, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INF") { SystemTypeId = 167 /* varchar */, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") { SystemTypeId = 56 /* int */, MaxLength = 4, IsNullable = false });
 
 
             Indexes.Add(new ModelIndex("PK_TMP_INF_TIPO_ASIENTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 2, Columns = new List<string> { "ID_INF", "ID_TIPO_ASIENTO" } });

@@ -24,14 +24,14 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("T_HORARIO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
 
             // Indexes
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "COD_DEP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_DEP" } });
             // Composite index with T_HORARIO first. It serves lookups by type alone or by type
             // plus code, but not by code alone.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "T_HORARIO", "COD_HORARI" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "DESC_DEP" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "T_HORARIO", "COD_HORARI" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DESC_DEP" } });
             // IndexType 1 is clustered and 2 is nonclustered. Only this primary key is clustered,
             // on the int surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA04") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<String>() { "ID_REA04" } });
+            Indexes.Add(new ModelIndex("PK_REA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_REA04" } });
         }
     }
 }

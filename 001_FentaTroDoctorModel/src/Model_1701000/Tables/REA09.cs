@@ -25,9 +25,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("ID_REA09") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indexes
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "COD_HORARI", "DIA_SEMANA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_HORARI", "DIA_SEMANA" } });
             // Clustered primary key on the surrogate id, not on the natural pair in IX_0.
-            Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<String>() { "ID_REA09" } });
+            Indexes.Add(new ModelIndex("PK_REA09") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_REA09" } });
         }
     }
 }

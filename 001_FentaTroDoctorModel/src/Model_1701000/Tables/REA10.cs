@@ -27,9 +27,9 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("T_EXTRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // Indexes
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_HORARI", "DIA_SEMANA", "N_REN_EX" } });
             // Clustered primary key on the int surrogate.
-            Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<String>() { "ID_REA10" } });
+            Indexes.Add(new ModelIndex("PK_REA10") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_REA10" } });
         }
     }
 }

@@ -54,10 +54,10 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("ID_REA14") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indexes
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "FILLER" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "FILLER" } });
             // Clustered primary key on the surrogate id. The order of indexes in this list, like
             // that of the columns, follows name order rather than position in the table.
-            Indexes.Add(new ModelIndex("PK_REA14") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<String>() { "ID_REA14" } });
+            Indexes.Add(new ModelIndex("PK_REA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_REA14" } });
         }
     }
 }

@@ -18,11 +18,11 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
             Columns.Add(new ModelColumn("ID_REA15") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indexes
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "COD_GRUPO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "COD_GRUPO" } });
             // Non-unique, so different groups may share a description.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<String>() { "DESC_GRUPO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "DESC_GRUPO" } });
             // Clustered primary key on the int surrogate. Uniqueness of COD_GRUPO comes from IX_0.
-            Indexes.Add(new ModelIndex("PK_REA15") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<String>() { "ID_REA15" } });
+            Indexes.Add(new ModelIndex("PK_REA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_REA15" } });
         }
     }
 }

@@ -21,13 +21,13 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("AJUSTE")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("BONIF")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			// In smallint columns MaxLength is always 2, because that is the fixed byte size of
@@ -35,37 +35,37 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("CAJA_CIERR")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANT_IMP")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANT_MAYOR")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANT_MENOR")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD_VOUCHER_APLICADO")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_CAJA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			// For varchar, MaxLength is a byte count, which equals the character count for
@@ -73,49 +73,49 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("COD_CLIENT")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_CUENTA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_MOZO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 10,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_TRAMO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CODIGO_LISTA_DE_PRECIO_FIJA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COND_VTA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COTIZ")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			// DESCRIPCION_FACTURA is also the single key of IX_20. Widening it past the index key
@@ -123,19 +123,19 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("DESCRIPCION_FACTURA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 250,
+				MaxLength = 250,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DETALLE_DE_DESCUENTO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 255,
+				MaxLength = 255,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DIVISION")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Bit flags report a MaxLength of 1 byte even though several bit columns can share one
@@ -143,43 +143,43 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("EDITA_DESCUENTO")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("EDITA_PROPINA")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("EDITA_RECARGO")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO_ENT")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO_PRO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO_STK")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Datetime always occupies 8 bytes, so any other MaxLength for these date columns
@@ -187,49 +187,49 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("FECHA")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_ACOR")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_ENTR")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_FAC")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_HAST")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_PASA")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FIJA_LISTA_PRECIO")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 20,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// Times are kept as 6-character strings, not as time values. Comparing or ordering
@@ -237,43 +237,43 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("HORA_ACORD")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORA_COBRO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORA_DESDE")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORA_ENTRE")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORA_FAC")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORA_HASTA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORAPASADO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			// Float columns report 8 bytes. Identifier columns of this type hold approximate
@@ -281,13 +281,13 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ID_CIE_CTE")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_CIERRE")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// ID_COMANDA is one of only two NOT NULL columns, and IX_0 makes it unique. Allowing
@@ -295,37 +295,37 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ID_COMANDA")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_PEDIDO_ORIGEN")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_RESERVA")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TRA_CLASE_ARTICULO")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TRA_GRUPO_DE_CLIENTES")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TRA_ORIGEN_INFORMACION")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// ID_TRA19 is the other NOT NULL column and the sole primary key column. Any other
@@ -333,229 +333,229 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ID_TRA19")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_TURNO")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TURNOD")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP_CIGARRILLOS")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP_COSTO_ENVIO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP_TICKET")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMPORTE_DESCUENTO_VOUCHER")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMPORTE_VOUCHER_GENERADO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MEMO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 100,
+				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MON_CTE")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MOTIVO_DE_DESCUENTO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 100,
+				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_LISTA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_LISTA_ORIGINAL")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_MESA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PAGO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("POR_CIGARRILLOS")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("POR_TICKET")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_DESCUENTO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_PRO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORC_RECARGO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO_VOUCHER")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PROPINA")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PROPINA_EX")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RECARGO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIEMPO_ESTIMADO_PERMANENCIA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_DESCUENTO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_DESCUENTO_VOUCHER")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_PEDID")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_PROPINA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_RECARGO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_VENTA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOTAL")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOTAL_CON_IMPUESTOS")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOTAL_FACT")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOTAL_ORIGINAL")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USU_MOZO")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USUARIO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 30,
+				MaxLength = 30,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USUARIO_INVITACION")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 120,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			// Unique index on ID_COMANDA, separate from the primary key. It enforces at most one

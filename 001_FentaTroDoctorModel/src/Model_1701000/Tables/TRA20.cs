@@ -18,73 +18,73 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ARTICULO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 15,
+				MaxLength = 15,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CANTIDAD")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_DEPOSI")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_SEPARA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 10,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CODIGO_RUBRO")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESCRIPC")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 50,
+				MaxLength = 50,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO_STK")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA")
 			{
 				SystemTypeId = 61,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 20,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HORAPASADO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			// ID_COMANDA is NOT NULL and float, like the header column it matches. Changing the
@@ -92,38 +92,38 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("ID_COMANDA")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			// ID_TRA20 is NOT NULL and is the primary key column.
 			Columns.Add(new ModelColumn("ID_TRA20")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("IMPORTE_DESCUENTO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMPORTE_EXENTO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMPORTE_GRAVADO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("INDEX_SEP")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// MEMO here is 1000 bytes, while the header's MEMO is 100. The two columns are sized
@@ -131,25 +131,25 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("MEMO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1000,
+				MaxLength = 1000,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MOTIVO_DESCUENTO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 100,
+				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_LISTA")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_LISTA_ORIGINAL")
 			{
 				SystemTypeId = 52,
-				MaxLength = (Int16) 2,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			// NRO_RENGL is nullable but forms part of the unique IX_0. SQL Server treats nulls as
@@ -158,97 +158,97 @@ namespace FentaTro.Doctor.Model.Model_1701000.Tables
 			Columns.Add(new ModelColumn("NRO_RENGL")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ORDEN")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PREC_ULC_E")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PREC_ULC_L")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PRECIO")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PRECIO_CON_IMPUESTOS")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PRECIO_ORIGINAL")
 			{
 				SystemTypeId = 106,
-				MaxLength = (Int16) 13,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PREMIO")
 			{
 				SystemTypeId = 62,
-				MaxLength = (Int16) 8,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("PREMIO_CLI")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 6,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RENGL_PADR")
 			{
 				SystemTypeId = 56,
-				MaxLength = (Int16) 4,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_DESCUENTO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_VENTA")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USU_MOZO")
 			{
 				SystemTypeId = 104,
-				MaxLength = (Int16) 1,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USUARIO")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 30,
+				MaxLength = 30,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USUARIO_INVITACION")
 			{
 				SystemTypeId = 167,
-				MaxLength = (Int16) 120,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			// Uniqueness of a line within an order: no two rows may share the same ID_COMANDA and

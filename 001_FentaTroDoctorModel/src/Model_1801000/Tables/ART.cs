@@ -7,41 +7,41 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public ART() : base("ART")
         {
-			Columns.Add(new ModelColumn("BLOQUE"){SystemTypeId = (byte)167, MaxLength = (short)5, IsNullable = true});
-			Columns.Add(new ModelColumn("CALLE"){SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
+			Columns.Add(new ModelColumn("BLOQUE"){SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+			Columns.Add(new ModelColumn("CALLE"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
 			// COD_ART is non-nullable because ART_UK needs a value on every row to enforce
 			// uniqueness.
-			Columns.Add(new ModelColumn("COD_ART"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = false});
-			Columns.Add(new ModelColumn("COD_PREVIRED"){SystemTypeId = (byte)167, MaxLength = (short)4, IsNullable = true});
-			Columns.Add(new ModelColumn("CODIGO_POSTAL"){SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_ART"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_PREVIRED"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("CODIGO_POSTAL"){SystemTypeId = 167, MaxLength = 8, IsNullable = true});
 			// Both commission columns are non-nullable even though most other ART columns allow
 			// null.
-			Columns.Add(new ModelColumn("COMISION_FIJA"){SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
-			Columns.Add(new ModelColumn("COMISION_VARIABLE"){SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
-			Columns.Add(new ModelColumn("CONTACTO"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true});
-			Columns.Add(new ModelColumn("CUIT"){SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = true});
-			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-			Columns.Add(new ModelColumn("DESC_ART"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true});
-			Columns.Add(new ModelColumn("EMAIL"){SystemTypeId = (byte)167, MaxLength = (short)80, IsNullable = true});
+			Columns.Add(new ModelColumn("COMISION_FIJA"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("COMISION_VARIABLE"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("CONTACTO"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("CUIT"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("DESC_ART"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("EMAIL"){SystemTypeId = 167, MaxLength = 80, IsNullable = true});
 			// ID_ART is the surrogate key that PK_ART covers.
-			Columns.Add(new ModelColumn("ID_ART"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_ART"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// ID_COMUNA and ID_PROVINCIA are nullable, so an ART row may have neither reference
 			// set. Each one is still checked against its parent table when present.
-			Columns.Add(new ModelColumn("ID_COMUNA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_PROVINCIA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-			Columns.Add(new ModelColumn("LOCALIDAD"){SystemTypeId = (byte)167, MaxLength = (short)40, IsNullable = true});
-			Columns.Add(new ModelColumn("NRO_DOMIC"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-			Columns.Add(new ModelColumn("PISO"){SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-			Columns.Add(new ModelColumn("TELEFONO"){SystemTypeId = (byte)167, MaxLength = (short)25, IsNullable = true});
-			Columns.Add(new ModelColumn("TELEFONO2"){SystemTypeId = (byte)167, MaxLength = (short)25, IsNullable = true});
-			Columns.Add(new ModelColumn("TIPO_TELEFONO1"){SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true});
-			Columns.Add(new ModelColumn("TIPO_TELEFONO2"){SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true});
-			Columns.Add(new ModelColumn("TORRE"){SystemTypeId = (byte)167, MaxLength = (short)5, IsNullable = true});
-			Columns.Add(new ModelColumn("WEB_SITE"){SystemTypeId = (byte)167, MaxLength = (short)80, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_COMUNA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_PROVINCIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("LOCALIDAD"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("NRO_DOMIC"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("PISO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("TELEFONO"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("TELEFONO2"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_TELEFONO1"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("TIPO_TELEFONO2"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+			Columns.Add(new ModelColumn("TORRE"){SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+			Columns.Add(new ModelColumn("WEB_SITE"){SystemTypeId = 167, MaxLength = 80, IsNullable = true});
 
             // ART_UK makes COD_ART unique separately from the primary key on ID_ART.
-            Indexes.Add(new ModelIndex("ART_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ART_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"COD_ART",
@@ -50,14 +50,14 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // This index carries the same column as FK_ART_COMUNA_ART_COMUNA. Dropping or renaming
             // it would show as a mismatch even if the foreign key still exists.
-            Indexes.Add(new ModelIndex("COMUNA_ART_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("COMUNA_ART_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_COMUNA",
                 }
             });
 
-            Indexes.Add(new ModelIndex("PK_ART"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, 
+            Indexes.Add(new ModelIndex("PK_ART"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_ART",
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // This index backs FK_ART_PROVINCIA_ART_PROVINCIA in the same way COMUNA_ART_FK backs
             // the COMUNA key.
-            Indexes.Add(new ModelIndex("PROVINCIA_ART_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("PROVINCIA_ART_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_PROVINCIA",

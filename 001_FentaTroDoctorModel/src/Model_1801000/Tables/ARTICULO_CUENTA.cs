@@ -10,35 +10,35 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
 			// COD_STA11 is non-nullable and unique through ARTICULO_CUENTA_UK, so each code maps
 			// to at most one row.
-			Columns.Add(new ModelColumn("COD_STA11"){SystemTypeId = (byte)167, MaxLength = (short)17, IsNullable = false});
-			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_STA11"){SystemTypeId = 167, MaxLength = 17, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// Both account columns are nullable, so a row may leave either side unassigned.
-			Columns.Add(new ModelColumn("ID_CUENTA_COMPRAS"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_CUENTA_VENTAS"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CUENTA_COMPRAS"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CUENTA_VENTAS"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
 
-            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_COMPRAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_COMPRAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CUENTA_COMPRAS",
                 }
             });
 
-            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"COD_STA11",
                 }
             });
 
-            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_VENTAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_VENTAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CUENTA_VENTAS",
                 }
             });
 
-            Indexes.Add(new ModelIndex("PK_ARTICULO_CUENTA"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, 
+            Indexes.Add(new ModelIndex("PK_ARTICULO_CUENTA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_ARTICULO_CUENTA",

@@ -8,16 +8,16 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public ARTICULO_CUENTA_CT() : base("ARTICULO_CUENTA_CT")
         {
-			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA_CT"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_CTA_ARTICULO_POR_SUCURSAL"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA_CT"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CTA_ARTICULO_POR_SUCURSAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// ID_CUENTA is nullable while being part of ARTICULO_CUENTA_CT_UK.
-			Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
 			// TIPO_CUENTA_ARTICULO is text, not an integer id. It must match the type of the
 			// same-named column in TIPO_CUENTA_ARTICULO for the foreign key.
-			Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO"){SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false});
+			Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_CT_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_CT_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CUENTA",
@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 
             // The unique key pairs ID_CTA_ARTICULO_POR_SUCURSAL with ID_CUENTA.
             // TIPO_CUENTA_ARTICULO is not part of it.
-            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_CT_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ARTICULO_CUENTA_CT_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CTA_ARTICULO_POR_SUCURSAL",
@@ -34,14 +34,14 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 }
             });
 
-            Indexes.Add(new ModelIndex("PK_ARTICULO_CUENTA_CT"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, 
+            Indexes.Add(new ModelIndex("PK_ARTICULO_CUENTA_CT"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_ARTICULO_CUENTA_CT",
                 }
             });
 
-            Indexes.Add(new ModelIndex("TIPO_CUENTA_ARTICULO_CT_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("TIPO_CUENTA_ARTICULO_CT_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"TIPO_CUENTA_ARTICULO",

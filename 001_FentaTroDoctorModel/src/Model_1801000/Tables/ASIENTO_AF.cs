@@ -9,26 +9,26 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         public ASIENTO_AF() : base("ASIENTO_AF")
         {
 			// D_H and EDITA_CUENTA share one type id and a length of 1, and both are non-nullable.
-			Columns.Add(new ModelColumn("D_H"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-			Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = (byte)167, MaxLength = (short)100, IsNullable = true});
-			Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_ASIENTO_AF"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("D_H"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_LEYENDA"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("EDITA_CUENTA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_ASIENTO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// Every line must reference a header row through FK_ASIENTO__ASIENTO_C_ASIENTO_.
-			Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_AF"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-			Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF"){SystemTypeId = (byte)60, MaxLength = (short)8, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_CUENTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE_RENGLON_AF"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
 			// NRO_RENGLON_ASIENTO_AF is the line number within the entry and is part of
 			// DETALLE_ASIENTO_AF_UK.
-			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("NRO_RENGLON_ASIENTO_AF"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 
-            Indexes.Add(new ModelIndex("ASIENTO_COMP_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("ASIENTO_COMP_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_ASIENTO_COMPROBANTE_AF",
                 }
             });
 
-            Indexes.Add(new ModelIndex("CUENTA_DIARIO_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("CUENTA_DIARIO_AF_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CUENTA",
@@ -38,7 +38,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // This unique key contains ID_ASIENTO_AF, which is already unique through the primary
             // key. The three columns keep this order: ID_CUENTA, ID_ASIENTO_AF,
             // NRO_RENGLON_ASIENTO_AF.
-            Indexes.Add(new ModelIndex("DETALLE_ASIENTO_AF_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, 
+            Indexes.Add(new ModelIndex("DETALLE_ASIENTO_AF_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_CUENTA",
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 }
             });
 
-            Indexes.Add(new ModelIndex("PK_ASIENTO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, 
+            Indexes.Add(new ModelIndex("PK_ASIENTO_AF"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
                 Columns = new System.Collections.Generic.List<string>()
                 {
 					@"ID_ASIENTO_AF",

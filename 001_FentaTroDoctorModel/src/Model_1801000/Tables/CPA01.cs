@@ -166,7 +166,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_PROVEE" }
             });
             // A plain lookup index on the name. It is not unique, so duplicate supplier names are
@@ -175,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "NOM_PROVEE" }
             });
             // This index is non-unique, so several suppliers may share the same N_CUIT. It also
@@ -184,7 +184,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "N_CUIT" }
             });
             // Column order matters in a composite index: NOM_FANT leads and N_CUIT is second.
@@ -193,7 +193,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "NOM_FANT", "N_CUIT" }
             });
             // A second unique index, alongside IX_0, so both COD_CPA01 and COD_PROVEE must be
@@ -202,7 +202,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "COD_CPA01" }
             });
             // The primary key is the one clustered index (type 1) and sits on the int
@@ -213,7 +213,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_CPA01" }
             });
         }

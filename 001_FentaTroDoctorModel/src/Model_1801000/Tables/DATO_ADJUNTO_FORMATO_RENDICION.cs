@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")
             {
                 SystemTypeId = 167,
-                MaxLength = (short)255,
+                MaxLength = 255,
                 IsNullable = true
             });
             // This column is the primary key and is not nullable. IX_0 below also indexes it on
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")
             {
                 SystemTypeId = 167,
-                MaxLength = (short)255,
+                MaxLength = 255,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TAMANIO")

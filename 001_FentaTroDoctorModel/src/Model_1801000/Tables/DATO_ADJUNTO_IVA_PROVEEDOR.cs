@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO")
             {
                 SystemTypeId = 167,
-                MaxLength = (short)255,
+                MaxLength = 255,
                 IsNullable = true
             });
             // This is the key column. It is not nullable, and the primary key uses it alone.
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO")
             {
                 SystemTypeId = 167,
-                MaxLength = (short)255,
+                MaxLength = 255,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TAMANIO")

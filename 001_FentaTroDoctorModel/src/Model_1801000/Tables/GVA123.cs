@@ -10,21 +10,21 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public GVA123() : base("GVA123")
         {
-            Columns.Add(new ModelColumn("AUT_BASICA") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA123") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("AUT_BASICA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA123") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // PORT_HTTP is smallint (52) while PORT_PROXY is float (62). Both must be declared
             // exactly so for the type comparison to match.
-            Columns.Add(new ModelColumn("PORT_HTTP") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("PORT_PROXY") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PROXY_CONT") { SystemTypeId = (byte)167, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("SERVIDOR") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("URL") { SystemTypeId = (byte)167, MaxLength = 128, IsNullable = true });
-            Columns.Add(new ModelColumn("USER_CONT") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("USER_PROXY") { SystemTypeId = (byte)167, MaxLength = 16, IsNullable = true });
-            Columns.Add(new ModelColumn("USER_RENTA") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PORT_HTTP") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("PORT_PROXY") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PROXY_CONT") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("SERVIDOR") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("URL") { SystemTypeId = 167, MaxLength = 128, IsNullable = true });
+            Columns.Add(new ModelColumn("USER_CONT") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("USER_PROXY") { SystemTypeId = 167, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("USER_RENTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_GVA123") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA123" } });
+            Indexes.Add(new ModelIndex("PK_GVA123") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA123" } });
         }
     }
 }

@@ -11,20 +11,20 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         public GVA125() : base("GVA125")
         {
             // The three DESCADIC columns and DESCRIPCIO are each varchar(255).
-            Columns.Add(new ModelColumn("DESCADIC1") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCADIC2") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCADIC3") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA125") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("RENTA_PROD") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("UNI_MEDIDA") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCADIC1") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCADIC2") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCADIC3") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA125") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("RENTA_PROD") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("UNI_MEDIDA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 
             // A unique key on a non-nullable column rules out both duplicates and missing values.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "RENTA_PROD" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "RENTA_PROD" } });
             // DESCRIPCIO is indexed non-unique, so repeated descriptions are accepted.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "DESCRIPCIO" } });
-            Indexes.Add(new ModelIndex("PK_GVA125") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA125" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIPCIO" } });
+            Indexes.Add(new ModelIndex("PK_GVA125") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA125" } });
         }
     }
 }

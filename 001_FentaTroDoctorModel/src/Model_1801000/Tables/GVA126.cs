@@ -10,21 +10,21 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public GVA126() : base("GVA126")
         {
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA126") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA126") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // IX_0 and IX_1 hold the same four columns in different orders. Both must exist,
             // because the comparison takes key order into account.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "TALON_PED", "NRO_PEDIDO", "N_RENGLON", "FEC_ENTREG" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TALON_PED", "NRO_PEDIDO", "N_RENGLON", "FEC_ENTREG" } });
             // IX_1 leads with FEC_ENTREG. Its uniqueness adds nothing beyond IX_0 since the column
             // set is the same, but it is still expected to be present.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "FEC_ENTREG", "TALON_PED", "NRO_PEDIDO", "N_RENGLON" } });
-            Indexes.Add(new ModelIndex("PK_GVA126") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA126" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FEC_ENTREG", "TALON_PED", "NRO_PEDIDO", "N_RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_GVA126") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA126" } });
         }
     }
 }

@@ -10,21 +10,21 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public GVA128() : base("GVA128")
         {
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("COMENTARIO") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA128") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COMENTARIO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("FEC_ENTREG") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA128") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COTIZ") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 
             // The line key is followed by the date, so each line has one row per delivery date.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "TALONARIO", "N_COTIZ", "NRO_RENGL", "FEC_ENTREG" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TALONARIO", "N_COTIZ", "NRO_RENGL", "FEC_ENTREG" } });
             // This has the same column set as IX_0, led by FEC_ENTREG. It is checked as a distinct
             // index.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "FEC_ENTREG", "TALONARIO", "N_COTIZ", "NRO_RENGL" } });
-            Indexes.Add(new ModelIndex("PK_GVA128") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_GVA128" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FEC_ENTREG", "TALONARIO", "N_COTIZ", "NRO_RENGL" } });
+            Indexes.Add(new ModelIndex("PK_GVA128") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_GVA128" } });
         }
     }
 }

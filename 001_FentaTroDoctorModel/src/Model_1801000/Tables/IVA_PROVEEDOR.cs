@@ -20,232 +20,232 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// the declared length in bytes, here 5 characters.
 			this.Columns.Add(new ModelColumn("BLOQUE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)5,
+				SystemTypeId = 167,
+				MaxLength = 5,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("CALLE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)30,
+				SystemTypeId = 167,
+				MaxLength = 30,
 				IsNullable = true
 			});
 			// COD_IVA02 is not nullable and also carries the unique IVA_PROVEEDOR_UK index, so
 			// each supplier code appears at most once.
 			this.Columns.Add(new ModelColumn("COD_IVA02")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("CODIGO_POSTAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)8,
+				SystemTypeId = 167,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("CONTACTO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("COSTO_PR_1")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("COSTO_PR_2")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			// Type 62 is float. MaxLength 8 is the storage size SQL Server reports for float(53),
 			// not a precision value.
 			this.Columns.Add(new ModelColumn("CTA_PRO_1")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("CTA_PRO_2")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("EMAIL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)80,
+				SystemTypeId = 167,
+				MaxLength = 80,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// Type 56 is int, whose reported MaxLength is always 4 bytes. All the ID_ columns
 			// below use this pair.
 			this.Columns.Add(new ModelColumn("ID_CATEGORIA_IVA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_COMUNA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_OPERACION_CITI")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_PROVEEDOR")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_TIPO_DOCUMENTO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_OPERACION_AFIP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_OPERACION_SUJETO_VINCULADO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_PROVINCIA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("LOCALIDAD")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("N_CUIT")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("N_ING_BTOS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("NRO_DOMIC")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("OBSERVACIONES")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1000,
+				SystemTypeId = 167,
+				MaxLength = 1000,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("PISO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			// Type 175 is fixed-length char. With length 1 it holds a single-character flag, and
 			// it must not be null.
 			this.Columns.Add(new ModelColumn("PROVEEDOR_OCASIONAL")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("RAZ_SOC")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("SUJETO_VINCULADO")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("TELEFONO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)25,
+				SystemTypeId = 167,
+				MaxLength = 25,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TELEFONO2")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)25,
+				SystemTypeId = 167,
+				MaxLength = 25,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TIPO_TELEFONO1")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)15,
+				SystemTypeId = 167,
+				MaxLength = 15,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TIPO_TELEFONO2")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)15,
+				SystemTypeId = 167,
+				MaxLength = 15,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TORRE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)5,
+				SystemTypeId = 167,
+				MaxLength = 5,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("WEB_SITE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)80,
+				SystemTypeId = 167,
+				MaxLength = 80,
 				IsNullable = true
 			});
 			// IndexType follows sys.indexes: 2 is nonclustered and 1 is clustered. Each

@@ -15,34 +15,34 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// unique through IVA_RELACION_ACTIVIDAD_IB_UK.
 			this.Columns.Add(new ModelColumn("COD_ACT_ST")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("DESC_ORIGEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// Nullable, so a code can exist without being mapped. The foreign key below only
 			// constrains values that are not null.
 			this.Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_ACTIVIDAD_IB")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("IVA_ACTIVIDAD_IB_RELACION_FK")

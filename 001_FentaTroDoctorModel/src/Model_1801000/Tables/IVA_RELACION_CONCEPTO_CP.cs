@@ -18,40 +18,40 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// maps to at most one row.
 			this.Columns.Add(new ModelColumn("CONC_COMPR")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)4,
+				SystemTypeId = 167,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("DESC_ORIGEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_FORMULA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_CP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			// A one-character varchar, unlike the char(1) flags in other tables. The comparison
 			// sees this as a different type, 167 rather than 175.
 			this.Columns.Add(new ModelColumn("PERCEPCION")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_CP_FK")

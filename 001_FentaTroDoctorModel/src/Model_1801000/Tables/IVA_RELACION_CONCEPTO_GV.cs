@@ -14,33 +14,33 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// varchar(4), non-null and unique through IVA_RELACION_CONCEPTO_GV_UK.
 			this.Columns.Add(new ModelColumn("CONCEPTO_V")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)4,
+				SystemTypeId = 167,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("DESC_ORIGEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// Nullable link to IVA_FORMULA, indexed and constrained by the entries below.
 			this.Columns.Add(new ModelColumn("ID_IVA_FORMULA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_CONCEPTO_GV")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("IVA_FORMULA_RELACION_CONCEPTO_GV_FK")

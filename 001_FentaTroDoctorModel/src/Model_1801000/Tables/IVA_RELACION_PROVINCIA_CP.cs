@@ -13,35 +13,35 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			this.Columns.Add(new ModelColumn("DESC_ORIGEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_PROVINCIA_CP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			// Nullable, so a code can be present without a mapped province. This differs from
 			// IVA_PROVEEDOR, where ID_PROVINCIA is required.
 			this.Columns.Add(new ModelColumn("ID_PROVINCIA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// varchar(2), non-null and unique through IVA_RELACION_PROVINCIA_CP_UK.
 			this.Columns.Add(new ModelColumn("PROV_CPRA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)2,
+				SystemTypeId = 167,
+				MaxLength = 2,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("IVA_RELACION_PROVINCIA_CP_UK")

@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			this.Columns.Add(new ModelColumn("DESC_ORIGEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_RELACION_TIPO_COMP_CP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// LETRA_COMP is nullable yet forms part of the unique key below, so rows that differ
@@ -46,28 +46,28 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// unique index treats nulls as equal.
 			this.Columns.Add(new ModelColumn("LETRA_COMP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// RET_IB is char(1) (type 175) while RET_IVA is varchar(1) (type 167). The two flags
 			// differ in type, and each must match as declared.
 			this.Columns.Add(new ModelColumn("RET_IB")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("RET_IVA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("T_COMP_CPR")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("IVA_MODELO_ING_RELACION_TCOMP_CP_FK")

@@ -19,19 +19,19 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             Columns.Add(new ModelColumn("DESC_ORIGEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -40,19 +40,19 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // receipt type.
             Columns.Add(new ModelColumn("ID_IVA_RELACION_TIPO_COMP_GV")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_TIPO_COMPROBANTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("LETRA_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
@@ -61,20 +61,20 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // built to this layout.
             Columns.Add(new ModelColumn("RET_IB")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("RET_IVA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             // T_COMP_VTA is non-nullable because it leads the unique key below.
             Columns.Add(new ModelColumn("T_COMP_VTA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = false
             });
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_MODELO_INGRESO"
@@ -94,7 +94,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP_VTA",
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_TIPO_COMPROBANTE"
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_IVA_RELACION_TIPO_COMP_GV"

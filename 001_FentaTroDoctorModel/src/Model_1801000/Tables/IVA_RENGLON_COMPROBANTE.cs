@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
@@ -21,19 +21,19 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // first column of the unique key and of its own foreign key index.
             Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // applies whenever a value is present.
             Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // declare the same pair, so changes here should be mirrored there.
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_COMPROBANTE"
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_RENGLON_MODELO_INGRESO"
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_PROVINCIA"
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_COMPROBANTE",
@@ -104,7 +104,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_IVA_RENGLON_COMPROBANTE"

@@ -14,38 +14,38 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_COMPROBANTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_COMPROBANTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
             // This must stay aligned with IMPORTE in IVA_RENGLON_COMPROBANTE.
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });

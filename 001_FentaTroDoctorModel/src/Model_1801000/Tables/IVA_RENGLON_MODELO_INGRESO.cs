@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // in the foreign key to CUENTA.
             Columns.Add(new ModelColumn("CUENTA")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
@@ -25,31 +25,31 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // as the flag columns in IVA_REPORTE.
             Columns.Add(new ModelColumn("D_H")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_LEYENDA_RENGLON")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 100,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("EDITA_CUENTA")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -57,19 +57,19 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // point at an existing behaviour and formula row.
             Columns.Add(new ModelColumn("ID_IVA_COMPORTAMIENTO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_FORMULA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_MODELO_INGRESO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -77,19 +77,19 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // a value is set.
             Columns.Add(new ModelColumn("ID_IVA_ORIGEN_CUENTA")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ORDEN_ASIE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true
             });
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // type and length.
             Columns.Add(new ModelColumn("SECUEN_CAM")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_COMPORTAMIENTO"
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_FORMULA"
@@ -125,7 +125,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_MODELO_INGRESO"
@@ -135,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_ORIGEN_CUENTA"
@@ -145,7 +145,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_CUENTA"
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_MODELO_INGRESO",
@@ -171,7 +171,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_IVA_RENGLON_MODELO_INGRESO"

@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // IVA_RESULTADO_REPORTE.
             Columns.Add(new ModelColumn("ANCHO_IMPR")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // flags are nullable.
             Columns.Add(new ModelColumn("APLICA_FILTRO_TIPO_COMPROBANTE")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
@@ -33,13 +33,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // report codes cannot repeat.
             Columns.Add(new ModelColumn("COD_REP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("COMPRAS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
@@ -48,219 +48,219 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // layout.
             Columns.Add(new ModelColumn("CRE_DEB")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("CREDITOS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("DEBITOS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_REPORTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IMP_INR")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_REP")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_RNI")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_VACIO")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIM_EXE")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIM_PCE")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIM_PCS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIM_RSS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_A")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_B")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_C")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_CF")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_EX")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_M")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_NC")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_RI")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPRIME_RS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("INCLUYE_COMPROB_SIN_LETRA")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("INCLUYE_LETRAS_TODAS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("INCLUYE_TIPOS_COMPROBANTE_TODOS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IVA_COMPRAS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IVA_NINGUNO")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IVA_VENTAS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IVA_VTA_CO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("LETRA_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             // OBSERVACIONES, at 1000, is the widest column in these tables.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TITULO_LIS")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 120,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TRANS_REP")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true
             });
             // USA_FECHA has length 2, unlike the other single-character option columns.
             Columns.Add(new ModelColumn("USA_FECHA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("VENT_COM_R")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("VENTAS")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = false
             });
@@ -270,7 +270,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_REP"
@@ -280,7 +280,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_IVA_REPORTE"

@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
@@ -21,13 +21,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // key column and the first column of the unique key.
             Columns.Add(new ModelColumn("ID_IVA_REPORTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RESULTADO_REPORTE")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
@@ -35,13 +35,13 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // value interact with uniqueness depends on the database, not on this model.
             Columns.Add(new ModelColumn("N_RESULTAD")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("RESULTADO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true
             });
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_REPORTE"
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_IVA_REPORTE",
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_IVA_RESULTADO_REPORTE"

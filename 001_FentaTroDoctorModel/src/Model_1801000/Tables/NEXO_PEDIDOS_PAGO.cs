@@ -19,187 +19,187 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // so MaxLength is its storage size of 2 bytes.
             this.Columns.Add(new ModelColumn("CANTIDAD_CUOTAS")
             {
-                SystemTypeId = (Byte)52,
-                MaxLength = (Int16)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             // Type 106 is decimal; MaxLength 13 is the storage size in bytes, not a digit count,
             // so the precision is not recorded here.
             this.Columns.Add(new ModelColumn("COEF_ACREDITACION")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COEF_VENTA")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMISION")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // Type 167 is varchar, where MaxLength counts bytes; this column holds up to 1000
             // single-byte characters.
             this.Columns.Add(new ModelColumn("ERROR")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ESTADO_PAGO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = false
             });
             // Type 61 is datetime, always stored in 8 bytes.
             this.Columns.Add(new ModelColumn("FECHA_TRANSACCION")
             {
-                SystemTypeId = (Byte)61,
-                MaxLength = (Int16)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = false
             });
             // Type 56 is int, stored in 4 bytes; this column is the key used by the FK to
             // NEXO_PEDIDOS_ORDEN.
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_ORDEN")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_PAGO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_PROMOCION_TARJETA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // ID_SBA21 has no matching foreign key in this model, unlike ID_SBA22, so no FK on it
             // is expected.
             this.Columns.Add(new ModelColumn("ID_SBA21")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_SBA22")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("IMPORTADO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("IMPORTE_A_DEVOLVER")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("IMPORTE_TOTAL")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("INTERESES")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("MEDIO_DE_PAGO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("METODO_PAGO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false
             });
             // MOTIVO_RECHAZO is not nullable although a rejection reason only applies to some
             // payments, so rows without one still need a value.
             this.Columns.Add(new ModelColumn("MOTIVO_RECHAZO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NRO_AUTORIZACION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)8,
+                SystemTypeId = 167,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NRO_CUPON")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NRO_TARJETA_VISIBLE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)5,
+                SystemTypeId = 167,
+                MaxLength = 5,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NRO_TRANSACCION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PAGO_ID_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("RESULTADO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO_OPERACION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TRANSACCION_PENDIENTE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             // A unique nonclustered index (IndexType 2) on the same column as the primary key;
@@ -208,7 +208,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_PEDIDOS_PAGO"
@@ -219,7 +219,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_PEDIDOS_PAGO"

@@ -13,55 +13,55 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             this.Columns.Add(new ModelColumn("CODIGO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             // ID_NEXO_PEDIDOS_ORDEN is required here, yet no foreign key to NEXO_PEDIDOS_ORDEN is
             // modelled for this table.
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_ORDEN")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_PROMOCION")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // PORCENTAJE and VALOR are both nullable decimals; either may be missing on a given
             // row.
             this.Columns.Add(new ModelColumn("PORCENTAJE")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PROMOCION_ID_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALOR")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_PROMOCION")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_PEDIDOS_PROMOCION"

@@ -13,114 +13,114 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             this.Columns.Add(new ModelColumn("CANTIDAD_PEDIDA")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false
             });
             // COD_STA11 is varchar(17) and required; the same size is used in
             // NEXO_RELACION_ARTICULO_TIENDA, so both should change together.
             this.Columns.Add(new ModelColumn("COD_STA11")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)17,
+                SystemTypeId = 167,
+                MaxLength = 17,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CODIGO_ARTICULO_ESCALA_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CODIGO_ARTICULO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             // Type 167 counts bytes, so DESCRIPCION allows 400 single-byte characters.
             this.Columns.Add(new ModelColumn("DESCRIPCION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)400,
+                SystemTypeId = 167,
+                MaxLength = 400,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESCRIPCION_ARTICULO_ESCALA_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)400,
+                SystemTypeId = 167,
+                MaxLength = 400,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EQUIVALENCIA_VENTAS")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ERROR")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_ORDEN")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_RENGLON_ORDEN")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PORCENTAJE_DESCUENTO")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PRECIO_UNITARIO")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("PRECIO_UNITARIO_STOCK")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             // Type 175 is char, fixed length; MaxLength 1 means exactly one byte per value.
             this.Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             // Non-unique index, so many lines may share the same COD_STA11.
@@ -128,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_STA11"
@@ -140,7 +140,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "CODIGO_ARTICULO_TIENDA",
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_PEDIDOS_RENGLON_ORDEN"

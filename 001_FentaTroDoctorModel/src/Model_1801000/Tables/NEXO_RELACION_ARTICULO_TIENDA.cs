@@ -15,126 +15,126 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // at all.
             this.Columns.Add(new ModelColumn("CANTIDAD_DISPONIBLE")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CANTIDAD_INICIAL")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CANTIDAD_VENDIDA")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_STA11")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)17,
+                SystemTypeId = 167,
+                MaxLength = 17,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CODIGO_ARTICULO_ESCALA_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CODIGO_ARTICULO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESCRIPCION_ARTICULO_ESCALA_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)400,
+                SystemTypeId = 167,
+                MaxLength = 400,
                 IsNullable = true
             });
             // DESCRIPCION_ARTICULO_TIENDA is required, while the variant description beside it is
             // nullable.
             this.Columns.Add(new ModelColumn("DESCRIPCION_ARTICULO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)400,
+                SystemTypeId = 167,
+                MaxLength = 400,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("EQUIVALENCIA_VENTAS")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             // Type 61 is datetime (8 bytes); FECHA_VIGENCIA is optional.
             this.Columns.Add(new ModelColumn("FECHA_VIGENCIA")
             {
-                SystemTypeId = (Byte)61,
-                MaxLength = (Int16)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_RELACION_ARTICULO_TIENDA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TIENDA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // SINCRONIZADO is stored as a nullable int, not a bit or char flag.
             this.Columns.Add(new ModelColumn("SINCRONIZADO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true
             });
             // ExcludedIndex is set on this index, marking it apart from the ones listed without
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 ExcludedIndex = true,
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_STA11",
@@ -158,7 +158,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_RELACION_ARTICULO_TIENDA"

@@ -15,293 +15,292 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // them, even address parts such as PISO or DEPARTAMENTO.
             this.Columns.Add(new ModelColumn("APELLIDO_USUARIO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CALLE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CLAVE_CONTRIBUYENTE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             // COD_CATEGORIA_IVA is varchar(3); the code must fit in 3 bytes.
             this.Columns.Add(new ModelColumn("COD_CATEGORIA_IVA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_GVA133")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = false
             });
             // COD_GVA14 is varchar(10) and required; it is the first column of the unique key
             // below.
             this.Columns.Add(new ModelColumn("COD_GVA14")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COD_GVA18")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Type 52 is smallint (2 bytes); COD_TIPO_DOCUMENTO_GV is nullable while TIPO_DOC, of
             // the same type, is not.
             this.Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTO_GV")
             {
-                SystemTypeId = (Byte)52,
-                MaxLength = (Int16)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CODIGO_POSTAL")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = false
             });
-            // MaxLength -1 marks varchar(max), so COMENTARIOS has no fixed length limit; the cast
-            // keeps -1 as a negative Int16.
+            // MaxLength -1 marks varchar(max), so COMENTARIOS has no fixed length limit.
             this.Columns.Add(new ModelColumn("COMENTARIOS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)(-1),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DEPARTAMENTO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DIRECCION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ES_CONTRIBUYENTE")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_NEXO_RELACION_CLIENTE_TIENDA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Both buyer and billing ids are required varchar(100) text, not ints.
             this.Columns.Add(new ModelColumn("ID_PEDIDO_COMPRADOR")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_PEDIDO_FACTURACION")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_TIENDA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("LOCALIDAD")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("MAIL_USUARIO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NOMBRE_USUARIO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NUMERO_CALLE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NUMERO_DOCUMENTO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             // ORDER_ID_TIENDA is the second column of the unique key, so each customer code
             // appears at most once per store order id.
             this.Columns.Add(new ModelColumn("ORDER_ID_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PAIS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PISO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("PROVINCIA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             // RAZON_SOCI (varchar 60) and RAZON_SOCIAL (varchar 200) are two distinct columns and
             // both must exist.
             this.Columns.Add(new ModelColumn("RAZON_SOCI")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("RAZON_SOCIAL")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("SINCRONIZADO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             // TIPO_CLAVE is required and limited to 10 bytes.
             this.Columns.Add(new ModelColumn("TIPO_CLAVE")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TIPO_DOC")
             {
-                SystemTypeId = (Byte)52,
-                MaxLength = (Int16)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TIPO_DOCUMENTO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)200,
+                SystemTypeId = 167,
+                MaxLength = 200,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("USUARIO_TIENDA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = false
             });
             // The VALIDA_* columns are all nullable ints, so an absent value must be handled as
             // well as zero and nonzero.
             this.Columns.Add(new ModelColumn("VALIDA_APELLIDO_NOMBRE_USUARIO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_CONTRIBUYENTE")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_CONTRIBUYENTE_CONTACTO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_DOCUMENTO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_DOCUMENTO_CONTACTO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_EMAIL")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_EMAIL_USUARIO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_NOMBRE_APELLIDO_USUARIO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_NOMBRE_COMERCIAL")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_RAZON_SOCIAL")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_RAZON_SOCIAL_CONTACTO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("VALIDA_USUARIO_CONTACTO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // ExcludedIndex is set, as on the unique key of NEXO_RELACION_ARTICULO_TIENDA.
@@ -310,7 +309,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
                 ExcludedIndex = true,
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_GVA14",
@@ -321,7 +320,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NEXO_RELACION_CLIENTE_TIENDA"

@@ -15,26 +15,26 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // NIVEL_ESTUDIO_DGI_UK.
             this.Columns.Add(new ModelColumn("COD_NIVEL_ESTUDIO_DGI")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_NIVEL_ESTUDIO_DGI")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_NIVEL_ESTUDIO_DGI")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             // Unique nonclustered index, so no two rows may share a code even though the primary
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "COD_NIVEL_ESTUDIO_DGI"
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NIVEL_ESTUDIO_DGI"

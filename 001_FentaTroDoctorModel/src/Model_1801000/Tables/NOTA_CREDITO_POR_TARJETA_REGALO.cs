@@ -14,47 +14,47 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // Type 175 is char(1); ESTADO_PROCESO is always one byte and required.
             this.Columns.Add(new ModelColumn("ESTADO_PROCESO")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_NOTA_CREDITO_POR_TARJETA_REGALO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("IMPORTE_PROCESADO")
             {
-                SystemTypeId = (Byte)106,
-                MaxLength = (Int16)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true
             });
             // Credit-note type and number are nullable, so a row may exist before its credit note
             // is issued.
             this.Columns.Add(new ModelColumn("N_COMP_NC")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)13,
+                SystemTypeId = 167,
+                MaxLength = 13,
                 IsNullable = true
             });
             // Document numbers are varchar(13) text; types are varchar(3).
             this.Columns.Add(new ModelColumn("N_COMP_ORIGEN")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)13,
+                SystemTypeId = 167,
+                MaxLength = 13,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("T_COMP_NC")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_COMP_ORIGEN")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false
             });
             // Unique over origin plus credit note. Rows with the same origin and NULL credit-note
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "T_COMP_ORIGEN",
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>()
                 {
                     "T_COMP_ORIGEN",
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>()
                 {
                     "ID_NOTA_CREDITO_POR_TARJETA_REGALO"

@@ -9,7 +9,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public ORIGEN_BIEN() : base("ORIGEN_BIEN")
         {
-            Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("ORIGEN_BIEN") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             Indexes.Add(new ModelIndex("PK_ORIGEN_BIEN") { IsUnique=true, IsPrimaryKey=true, IndexType = 1, Columns=new System.Collections.Generic.List<string>(){"ORIGEN_BIEN"} } );
         }
     }

@@ -10,28 +10,28 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public OTRO_EMPLEO_GCIA() : base("OTRO_EMPLEO_GCIA")
         {
-            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = (byte)167, MaxLength = 80, IsNullable = true });
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
             // Required: every row must belong to an existing employee record.
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("NOMBRE_LEGAL") { SystemTypeId = (byte)167, MaxLength = 40, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true });
-            Columns.Add(new ModelColumn("PISO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
-            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = (byte)167, MaxLength = 25, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = true });
-            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = (byte)167, MaxLength = 80, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_OTRO_EMPLEO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("NOMBRE_LEGAL") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
             Indexes.Add(new ModelIndex("LEGSU_OTROS_INGRESOS_GCIAS_FK") { IsUnique=false, IsPrimaryKey=false, IndexType = 2, Columns=new System.Collections.Generic.List<string>(){"ID_LEGAJO"} } );
             // The pair (ID_LEGAJO, CUIT) must be unique, so one employee cannot list the same
             // employer CUIT twice; SQL Server counts a null CUIT as a value, allowing only one

@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
         {
             // SystemTypeId 61 is datetime in 8 bytes; a null bound leaves that end of the validity
             // range open.
-            Columns.Add(new ModelColumn("DESFE_VIGENCIA_AGIP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_PUBLICACION_AGIP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("HASFE_VIGENCIA_AGIP") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DESFE_VIGENCIA_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_PUBLICACION_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_VIGENCIA_AGIP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

@@ -10,9 +10,9 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
     {
         public PADRON_RENTAS_BSAS_VIGENCIA() : base("PADRON_RENTAS_BSAS_VIGENCIA")
         {
-            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
         }
     }
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // different type id and twice the length, and would show up as a mismatch.
             Columns.Add(new ModelColumn("CLASIFICA_CUENTA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             // Type 175 is char, so char(1) gives length 1. This column and the other
@@ -31,26 +31,26 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // must also reject nulls, or the nullability comparison reports a difference.
             Columns.Add(new ModelColumn("CONTROL_DIA_HABIL")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("CONTROLA_RESUMEN_EN_CIERRE")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("EDITA_APROPIACION_REGISTRADOS")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("GENERA_ASIENTO_PASAJE_ACUMULADO")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // Type 56 is int, and sys.columns always reports an int's max_length as its 4-byte
@@ -58,82 +58,82 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // the column holds.
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_ACUMULADO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_NEGATIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_POSITIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_APERTURA_NEGATIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_APERTURA_POSITIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_NEGATIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_POSITIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA_NEGATIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA_POSITIVO")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CUENTA_TRASLACION")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_INDICE_AJUSTE_INFLACION")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_INDICE_COMPROBACION_AJUSTE")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // ID_JERARQUIA is nullable as well. The FK_PARAMCN_PLAN_CTAS constraint below then
             // only applies to rows that name a JERARQUIA.
             Columns.Add(new ModelColumn("ID_JERARQUIA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // ID_PARAMETRO_CN is the only int column here that is NOT NULL, because it is the
@@ -141,84 +141,84 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // index.
             Columns.Add(new ModelColumn("ID_PARAMETRO_CN")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_AJUSTE_INFLACION")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_APERTURA_PATRIMONIALES")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CIERRE_PATRIMONIALES")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CONVERSION")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_PASAJE_ACUMULADOS")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_REFUNDICION_RDOS")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_TENENCIA")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // varchar(100). Because the length is counted in bytes, a change to nvarchar in the
             // database would be reported as length 200 with a different type id.
             Columns.Add(new ModelColumn("LEYENDA_REPORTES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             // varchar(1000). This is still a fixed length, so MaxLength stays a positive Int16. A
             // varchar(max) column would report -1 here instead.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("REVIERTE_COMPROBANTE_TRANSFERIDO")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("REVIERTE_LIQUIDACION_TRANSFERIDO")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("USA_ASIENTO_RESUMEN")
             {
-                SystemTypeId = (Byte)175,
-                MaxLength = (Int16)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
 
@@ -230,7 +230,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_EJ_NEGATIVO"
@@ -240,7 +240,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_EJ_POSITIVO"
@@ -250,7 +250,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_INFLAC_NEGATIVO"
@@ -260,7 +260,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_TENENCIA_POSITIVO"
@@ -270,7 +270,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_TENENCIA_NEGATIVO"
@@ -280,7 +280,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_ACUMULADO"
@@ -290,7 +290,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_INFLAC_APERTURA_POSITIVO"
@@ -300,7 +300,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_INFLAC_POSITIVO"
@@ -310,7 +310,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_RDO_INFLAC_APERTURA_NEGATIVO"
@@ -320,7 +320,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_CUENTA_TRASLACION"
@@ -330,7 +330,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_INDICE_AJUSTE_INFLACION"
@@ -340,7 +340,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_INDICE_COMPROBACION_AJUSTE"
@@ -353,7 +353,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>
                 {
                     "ID_PARAMETRO_CN"
@@ -365,7 +365,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_JERARQUIA"
@@ -375,7 +375,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_AJUSTE_INFLACION"
@@ -385,7 +385,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_REFUNDICION_RDOS"
@@ -395,7 +395,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_CIERRE_PATRIMONIALES"
@@ -405,7 +405,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_CONVERSION"
@@ -415,7 +415,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_TENENCIA"
@@ -425,7 +425,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_APERTURA_PATRIMONIALES"
@@ -435,7 +435,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_TIPO_ASIENTO_PASAJE_ACUMULADOS"

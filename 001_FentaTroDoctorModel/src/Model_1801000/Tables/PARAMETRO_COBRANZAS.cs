@@ -20,132 +20,132 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             // unset. The checker expects exactly this pairing of varchar, length 1 and nullable.
             Columns.Add(new ModelColumn("CONSIDERA_NC")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("CONSIDERA_ND")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("CONSIDERA_VALORES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COTIZACION_NC_ND_EN_CLAUSULA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             // The five DESC_LEYENDA_n columns are each varchar(60) and nullable. They must all
             // keep the same length in the database to pass the comparison.
             Columns.Add(new ModelColumn("DESC_LEYENDA_1")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_LEYENDA_2")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_LEYENDA_3")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_LEYENDA_4")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("DESC_LEYENDA_5")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("EDITA_MONEDA_RECIBO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             // ID_PARAMETRO_COBRANZAS is the only NOT NULL column in this table. It is required
             // because both indexes below are built on it.
             Columns.Add(new ModelColumn("ID_PARAMETRO_COBRANZAS")
             {
-                SystemTypeId = (Byte)56,
-                MaxLength = (Int16)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IMPUTACION_MASIVA")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPUTACION_NEXO_COBRANZAS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("MONEDA_RECIBO")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("MUESTRA_COMPROBANTES_PENDIENTES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ORDEN_SOLAPAS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PRIORIDAD_ASIGNACION_COMPROBANTES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PRIORIDAD_ASIGNACION_CRE_DEB")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("SELECCION_COMPROBANTES")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("SUGIERE_INGRESO_DOCUMENTOS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("SUGIERE_INGRESO_LEYENDAS")
             {
-                SystemTypeId = (Byte)167,
-                MaxLength = (Int16)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
 
@@ -156,7 +156,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (Byte)2,
+                IndexType = 2,
                 Columns = new List<String>
                 {
                     "ID_PARAMETRO_COBRANZAS"
@@ -168,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (Byte)1,
+                IndexType = 1,
                 Columns = new List<String>
                 {
                     "ID_PARAMETRO_COBRANZAS"

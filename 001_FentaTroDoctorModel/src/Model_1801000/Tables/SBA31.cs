@@ -20,258 +20,258 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// datetime, 104 bit, 56 int, 35 text, 62 float.
 			Columns.Add(new ModelColumn("ACTUALIZA_COTIZACION")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// For char and varchar, MaxLength is the byte length from sys.columns. Here that is
 			// one byte, so one single-byte character.
 			Columns.Add(new ModelColumn("BUSCAR_CH")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// For datetime, int and float, MaxLength is the fixed storage size (8 or 4 bytes), not
 			// a user-chosen length. Changing it here would report a mismatch on every database.
 			Columns.Add(new ModelColumn("CIERRE_COM")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE1_ACREDITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE1_IMPORTE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE1_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE2_DEBITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE2_IMPORTE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE2_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE3_ACREDITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE3_DEBITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE4_IMPORTE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE4_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE5_DEBITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE5_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE6_ACREDITA_OTRAS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE6_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE7_IMPORTE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASE7_REPITE_PRINCIPAL")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Type 104 is bit, whose sys.columns max_length is 1. The CLASIF_ flags below share
 			// this definition.
 			Columns.Add(new ModelColumn("CLASIF_BCO")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_CAR")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_CHD")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_CHP")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_CHT")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_COB")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_DEP")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_MOV")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CLASIF_PAG")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// This is varchar(1), unlike the bit CLASIF_ columns above. Keep the two kinds apart
 			// when editing.
 			Columns.Add(new ModelColumn("CLASIF_RENGLON")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COM_POS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)6,
+				SystemTypeId = 167,
+				MaxLength = 6,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CONTROLA_RELACION")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CUPON_EDI")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("DESC_CLA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("EDITA_CLASIF_CPA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("EDITA_CLASIF_VTA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ELIMINA_RESUMEN")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ESTADO_CUP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// This is char(1) (type 175), not varchar(1). The checker compares the type id, so
 			// changing it would flag a difference.
 			Columns.Add(new ModelColumn("FECHA_FUTURA")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_REV")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)100,
+				SystemTypeId = 167,
+				MaxLength = 100,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("GEN_MOV_AU")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Each ID_GVA81_CLAS_H_ column is a nullable int. Each one is tied to GVA81 by a
@@ -279,225 +279,225 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// its key as well.
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_BCO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_CAR")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_CHD")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_CHP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_CHT")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_COB")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_DEP")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_MOV")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_GVA81_CLAS_H_PAG")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// ID_MONEDA_BIM and ID_MONEDA_CTE are the int keys behind the MONEDA foreign keys.
 			// MONEDA_BIM and MONEDA_CTE are separate varchar(3) columns.
 			Columns.Add(new ModelColumn("ID_MONEDA_BIM")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_MONEDA_CTE")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// This is the only NOT NULL column in SBA31. A primary key column cannot be nullable,
 			// so this must stay false while PK_SBA31 uses it.
 			Columns.Add(new ModelColumn("ID_SBA31")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("INGRE_CUEN")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("LECTOR_CH")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("LECTOR_TAR")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("LIQUI_EDI")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("LOTE_EDI")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MOD_IMPUT")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MODI_CUOTA")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MONEDA_BIM")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("MONEDA_CTE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_INTERNO_CHEQUE")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("NRO_LIQ_AU")
 			{
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Type 35 is text. Its max_length of 16 is the size of the in-row pointer, not a
 			// character limit.
 			Columns.Add(new ModelColumn("OBSERVACIONES")
 			{
-				SystemTypeId = (byte)35,
-				MaxLength = (short)16,
+				SystemTypeId = 35,
+				MaxLength = 16,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("POS")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			// Type 62 is float. A max_length of 8 means float(53), double precision.
 			Columns.Add(new ModelColumn("PROX_LIQUI")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RENUM_CHEQ")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RENUM_CHEQ_DUPLICADO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SIEMP_CLA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SUBEST_CP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SUBEST_GV")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("SUBESTADO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TERMID_EDI")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USA_CLASIF")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("USA_CODIGO_OPERACION")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("VALIDA_CTA")
 			{
-				SystemTypeId = (byte)104,
-				MaxLength = (short)1,
+				SystemTypeId = 104,
+				MaxLength = 1,
 				IsNullable = true
 			});
 
@@ -507,7 +507,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA31"

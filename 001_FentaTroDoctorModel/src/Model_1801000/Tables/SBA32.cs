@@ -13,34 +13,34 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			Columns.Add(new ModelColumn("COD_CENTRO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_CUENTA")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA32")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			// Type 106 is decimal. A max_length of 13 is the storage size in bytes, not the
 			// precision.
 			Columns.Add(new ModelColumn("PORCENTAJE")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 
@@ -50,7 +50,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"COD_CUENTA",
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA32"

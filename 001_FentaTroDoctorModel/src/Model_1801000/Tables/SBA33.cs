@@ -15,64 +15,64 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// Type 52 is smallint, which always has a max_length of 2.
 			Columns.Add(new ModelColumn("BARRA")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_CENTRO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_COMP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// This is NOT NULL, so every row must reference an existing SBA02 row through
 			// FK_SBA33_SBA02.
 			Columns.Add(new ModelColumn("ID_SBA02")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SBA33")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("IMPORTE")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("N_COMP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)13,
+				SystemTypeId = 167,
+				MaxLength = 13,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("RENGLON")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("UNIDADES")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"COD_COMP",
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA33"

@@ -13,45 +13,45 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			Columns.Add(new ModelColumn("COD_COSTO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA34")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("IMPORTE")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			// NUMERO and RENGLON are nullable smallints that form the non-unique IX_0.
 			Columns.Add(new ModelColumn("NUMERO")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("RENGLON")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("UNIDADES")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"NUMERO",
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA34"

@@ -14,32 +14,32 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// This is float (type 62) and NOT NULL. It is the only column in the unique IX_0.
 			Columns.Add(new ModelColumn("COD_CTA")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_SHOP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)2,
+				SystemTypeId = 167,
+				MaxLength = 2,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA35")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("TARJ_SHOP")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)2,
+				SystemTypeId = 167,
+				MaxLength = 2,
 				IsNullable = true
 			});
 
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"COD_CTA"
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA35"

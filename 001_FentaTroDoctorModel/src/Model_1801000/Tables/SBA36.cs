@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			Columns.Add(new ModelColumn("COD_CUENTA")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ESTADO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_SBA36")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("SUBESTADO")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = false
 			});
 
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"COD_CUENTA",
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA36"

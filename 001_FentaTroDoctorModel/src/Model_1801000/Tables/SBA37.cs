@@ -15,53 +15,53 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			// columns.
 			Columns.Add(new ModelColumn("COTIZ_MONE")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_ACT")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			// Stored as varchar(4), not as a time type.
 			Columns.Add(new ModelColumn("HORA_ACT")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)4,
+				SystemTypeId = 167,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// This int has no foreign key declared here, but the unique IX_0 allows only one row
 			// per value.
 			Columns.Add(new ModelColumn("ID_MONEDA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SBA37")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("SIGLA_MON")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TIPO_MONE")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)3,
+				SystemTypeId = 167,
+				MaxLength = 3,
 				IsNullable = true
 			});
 
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"ID_MONEDA"
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA37"

@@ -13,38 +13,38 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 		{
 			Columns.Add(new ModelColumn("FILLER")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("HIST_REST")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1,
+				SystemTypeId = 167,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_SBA38")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("NINT_GEST")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("NINT_REST")
 			{
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("NRO_SUCURS")
 			{
-				SystemTypeId = (byte)52,
-				MaxLength = (short)2,
+				SystemTypeId = 52,
+				MaxLength = 2,
 				IsNullable = false
 			});
 
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"NRO_SUCURS",
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>()
 				{
 					"NINT_GEST"
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1801000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>()
 				{
 					"ID_SBA38"

@@ -12,27 +12,27 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         public ACT_CNA11_97()
             : base("ACT_CNA11_97")
         {
-            this.Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = 8,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = (byte)167, MaxLength = 30,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = (byte)167, MaxLength = 1,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 30,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId = 167, MaxLength = 1,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true });
             // The key column is the only non-nullable column; every other column may be null.
-            this.Columns.Add(new ModelColumn("ID_ACT_CNA11_97") { SystemTypeId = (byte)56, MaxLength = 4,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_ACT_CNA11_97") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
             // A decimal with MaxLength 13 occupies 13 bytes, which SQL Server uses for precision
             // 20 to 28.
-            this.Columns.Add(new ModelColumn("MONTO") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = (byte)62, MaxLength = 8,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)52, MaxLength = 2,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("MONTO") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 62, MaxLength = 8,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 52, MaxLength = 2,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
 
             // IndexType 2 is nonclustered and 1 is clustered, as in sys.indexes.type. Column order
             // is part of the definition.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"N_ASIENTO","COD_CTA"} ) });
-            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"COD_CTA"} ) });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"N_ASIENTO","COD_CTA"} ) });
+            this.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"COD_CTA"} ) });
             // Both key columns are nullable, and a SQL Server unique index treats nulls as equal.
             // So only one row may have a null N_ASIENTO together with a given RENGLON.
-            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"N_ASIENTO","RENGLON"} ) });
-            this.Indexes.Add(new ModelIndex("PK_ACT_CNA11_97") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(new string[] {"ID_ACT_CNA11_97"} ) });
+            this.Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"N_ASIENTO","RENGLON"} ) });
+            this.Indexes.Add(new ModelIndex("PK_ACT_CNA11_97") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_ACT_CNA11_97"} ) });
 
         }
     }

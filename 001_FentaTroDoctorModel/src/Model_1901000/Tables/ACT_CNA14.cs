@@ -10,17 +10,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         public ACT_CNA14()
             : base("ACT_CNA14")
         {
-            this.Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = (byte)61, MaxLength = 8,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = (byte)61, MaxLength = 8,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_ACT_CNA14") { SystemTypeId = (byte)56, MaxLength = 4,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("F_DESDE") { SystemTypeId = 61, MaxLength = 8,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("F_HASTA") { SystemTypeId = 61, MaxLength = 8,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ACT_CNA14") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
             // Not nullable, because it is the sole key of the unique index below.
-            this.Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = (byte)52, MaxLength = 2,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2,  IsNullable = false });
 
             // Each N_PERIODO value may appear at most once. Unlike the nullable unique keys
             // elsewhere, nulls cannot occur here.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"N_PERIODO"} ) });
-            this.Indexes.Add(new ModelIndex("PK_ACT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(new string[] {"ID_ACT_CNA14"} ) });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"N_PERIODO"} ) });
+            this.Indexes.Add(new ModelIndex("PK_ACT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_ACT_CNA14"} ) });
 
         }
     }

@@ -11,21 +11,21 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         public ACT_CNA16()
             : base("ACT_CNA16")
         {
-            this.Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = 8,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_ACT_CNA16") { SystemTypeId = (byte)56, MaxLength = 4,  IsNullable = false });
-            this.Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = (byte)52, MaxLength = 2,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ACT_CNA16") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2,  IsNullable = false });
             // The four SALDO columns are each decimal with 13 bytes and are all nullable.
-            this.Columns.Add(new ModelColumn("SALDO_H_D") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("SALDO_H_H") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("SALDO_U_D") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("SALDO_U_H") { SystemTypeId = (byte)106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("SALDO_H_D") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("SALDO_H_H") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("SALDO_U_D") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("SALDO_U_H") { SystemTypeId = 106, MaxLength = 13,  IsNullable = true });
 
             // Unique on (N_PERIODO, COD_CTA), with N_PERIODO leading. COD_CTA is nullable, and
             // nulls count as equal in a SQL Server unique index, so each period allows at most one
             // row with a null COD_CTA.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"N_PERIODO","COD_CTA"} ) });
-            this.Indexes.Add(new ModelIndex("PK_ACT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(new string[] {"ID_ACT_CNA16"} ) });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"N_PERIODO","COD_CTA"} ) });
+            this.Indexes.Add(new ModelIndex("PK_ACT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_ACT_CNA16"} ) });
 
         }
     }

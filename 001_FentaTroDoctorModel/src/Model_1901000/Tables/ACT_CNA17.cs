@@ -10,15 +10,15 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         public ACT_CNA17()
             : base("ACT_CNA17")
         {
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("I_NOMBRE") { SystemTypeId = (byte)167, MaxLength = 40,  IsNullable = true });
-            this.Columns.Add(new ModelColumn("ID_ACT_CNA17") { SystemTypeId = (byte)56, MaxLength = 4,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("I_NOMBRE") { SystemTypeId = 167, MaxLength = 40,  IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ACT_CNA17") { SystemTypeId = 56, MaxLength = 4,  IsNullable = false });
             // Not nullable, because it alone forms the unique index below.
-            this.Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = (byte)52, MaxLength = 2,  IsNullable = false });
+            this.Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = 52, MaxLength = 2,  IsNullable = false });
 
             // Each T_INDICE value may appear at most once.
-            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(new string[] {"T_INDICE"} ) });
-            this.Indexes.Add(new ModelIndex("PK_ACT_CNA17") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(new string[] {"ID_ACT_CNA17"} ) });
+            this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(new string[] {"T_INDICE"} ) });
+            this.Indexes.Add(new ModelIndex("PK_ACT_CNA17") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(new string[] {"ID_ACT_CNA17"} ) });
 
         }
     }

@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     /// </summary>
     public APROPIACION_DEFECTO_CLIENTE(): base("APROPIACION_DEFECTO_CLIENTE")
     {
-      Columns.Add(new ModelColumn("ID_APROPIACION_DEFECTO_CLIENTE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false});
-      Columns.Add(new ModelColumn("ID_DEFECTO_CLIENTE_CUENTA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false});
-      Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true});
-      Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false});
-      Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_APROPIACION_DEFECTO_CLIENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_DEFECTO_CLIENTE_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
       // Index names IX_0 and IX_1 are generic, so a comparison keyed by name must expect exactly
       // these names.
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_DEFECTO_CLIENTE_CUENTA"}});
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_DEFECTO_CLIENTE_CUENTA"}});
       // No index is declared on ID_REGLA_APROPIACION even though it has a foreign key.
-      Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){ "ID_TIPO_AUXILIAR"}});
-      Indexes.Add(new ModelIndex("PK_APROPIACION_DEFECTO_CLIENTE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){ "ID_APROPIACION_DEFECTO_CLIENTE"}});
+      Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_AUXILIAR"}});
+      Indexes.Add(new ModelIndex("PK_APROPIACION_DEFECTO_CLIENTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_APROPIACION_DEFECTO_CLIENTE"}});
       // Foreign key names here follow a table plus referenced table pattern rather than the short
       // FK_ pattern.
       ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_DEFECTO_CLIENTE_DEFECTO_CLIENTE_CUENTA"){ ReferencedTableName = "DEFECTO_CLIENTE_CUENTA", Columns=new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_DEFECTO_CLIENTE_CUENTA", ReferencedColumnName = "ID_DEFECTO_CLIENTE_CUENTA"}}});

@@ -11,137 +11,137 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			// datetime, 56 is int and 106 is decimal. MaxLength is in bytes, so a varchar of 100
 			// stores up to 100 characters.
 			this.Columns.Add(new ModelColumn("ASIENTO_EXTRACONTABLE") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ASIENTO_REVERSION") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("CLASE_ASIENTO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)15,
+				SystemTypeId = 167,
+				MaxLength = 15,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("DESC_ASIENTO_ANALITICO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)100,
+				SystemTypeId = 167,
+				MaxLength = 100,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ESTADO_ASIENTO_ANALITICO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ESTADO_RESUMEN") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			// A datetime column always reports a MaxLength of 8 bytes, and an int column always
 			// reports 4, so those lengths must not be edited on their own.
 			this.Columns.Add(new ModelColumn("FECHA_ASIENTO") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("FECHA_INGRESO") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_RESUMEN_CN") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_LOTE_CN_RECIBIDO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_MONEDA_ASIENTO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_PERIODO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_REVERSION_ANALITICO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			// For a decimal column the byte length depends on the precision, so 9 bytes here
 			// stands for a precision range rather than a digit count.
 			this.Columns.Add(new ModelColumn("NRO_ASIENTO_ANALITICO") {
-				SystemTypeId = (byte)106,
-				MaxLength = (short)9,
+				SystemTypeId = 106,
+				MaxLength = 9,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("NRO_INTERNO_ANALITICO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("OBSERVACIONES") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)1000,
+				SystemTypeId = 167,
+				MaxLength = 1000,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ORIGEN_ASIENTO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ORIGEN_EXTERNO") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("TERMINAL_INGRESO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)255,
+				SystemTypeId = 167,
+				MaxLength = 255,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TERMINAL_ULTIMA_MODIFICACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)255,
+				SystemTypeId = 167,
+				MaxLength = 255,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("USUARIO_INGRESO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)120,
+				SystemTypeId = 167,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("USUARIO_ULTIMA_MODIFICACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)120,
+				SystemTypeId = 167,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			// Index column order is part of the expected layout. The same columns in a different
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"NRO_ASIENTO_ANALITICO",
 					"ASIENTO_EXTRACONTABLE",
@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX2") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"FECHA_ASIENTO",
 					"NRO_ASIENTO_ANALITICO",
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_IDX4") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"FECHA_ASIENTO",
 					"ID_ASIENTO_ANALITICO_CN",
@@ -188,7 +188,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_REVERSION_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_REVERSION_ANALITICO" }
 			});
 			// This is the only unique key besides the primary key, and it enforces one row per
@@ -196,31 +196,31 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_INT_ANALITICO_UK") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "NRO_INTERNO_ANALITICO" }
 			});
 			this.Indexes.Add(new ModelIndex("ASIENTO_RESUMEN_ANALITICO_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_ASIENTO_RESUMEN_CN" }
 			});
 			this.Indexes.Add(new ModelIndex("LOTE_CN_RECIBIDO_ASIENTO_ANALITICO_CN_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_LOTE_CN_RECIBIDO" }
 			});
 			this.Indexes.Add(new ModelIndex("MDA_INGRESO_ASIENTO_ANALITICO_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_MONEDA_ASIENTO" }
 			});
 			this.Indexes.Add(new ModelIndex("PERIODO_ASIENTO_ANALITICO_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_PERIODO" }
 			});
 			// The clustered primary key is on the identifier column, and the foreign key at
@@ -228,13 +228,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_ANALITICO_CN") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN" }
 			});
 			this.Indexes.Add(new ModelIndex("TIPO_ASIENTO_ANALITICO_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_TIPO_ASIENTO" }
 			});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_ANALITICO_PERIODO") {

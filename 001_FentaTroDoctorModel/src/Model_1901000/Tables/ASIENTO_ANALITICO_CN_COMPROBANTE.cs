@@ -8,14 +8,14 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 	public class ASIENTO_ANALITICO_CN_COMPROBANTE : ModelTable {
 		public ASIENTO_ANALITICO_CN_COMPROBANTE() : base("ASIENTO_ANALITICO_CN_COMPROBANTE") {
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN" }
 			});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_CN_COMPROBANTE") {

@@ -8,63 +8,63 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 	public class ASIENTO_ANALITICO_CN_COMPROBANTE_EXT : ModelTable {
 		public ASIENTO_ANALITICO_CN_COMPROBANTE_EXT() : base("ASIENTO_ANALITICO_CN_COMPROBANTE_EXT") {
 			this.Columns.Add(new ModelColumn("ASIENTO_ANULACION") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("CLASE_ASIENTO_COMP") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)15,
+				SystemTypeId = 167,
+				MaxLength = 15,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("COD_CONTACTO_EXTERNO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)6,
+				SystemTypeId = 167,
+				MaxLength = 6,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("FECHA_COMPROBANTE") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("HASTA_NRO_COMPROBANTE") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("NOMBRE_CONTACTO_EXTERNO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)60,
+				SystemTypeId = 167,
+				MaxLength = 60,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("NRO_COMPROBANTE") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("NRO_SUCURSAL") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			// The key already begins with ID_ASIENTO_ANALITICO_CN, but this separate single-column
@@ -72,13 +72,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_EXT_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN" }
 			});
 			this.Indexes.Add(new ModelIndex("ASIENTO_TIPO_COMPROBANTE_INTERNO_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "COD_TIPO_COMPROBANTE_INTERNO" }
 			});
 			// The primary key spans five columns, including ASIENTO_ANULACION. The same voucher
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_CN_COMP_EXT") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { 
 					"ID_ASIENTO_ANALITICO_CN",
 					"COD_TIPO_COMPROBANTE_INTERNO",

@@ -8,24 +8,24 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 	public class ASIENTO_ANALITICO_CN_LIQUIDACION : ModelTable {
 		public ASIENTO_ANALITICO_CN_LIQUIDACION() : base("ASIENTO_ANALITICO_CN_LIQUIDACION") {
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_DATO_FIJO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_LEGAJO") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN" }
 			});
 			// In the key, the column order is ID_LEGAJO, ID_DATO_FIJO, then the entry. The
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { 
 					"ID_LEGAJO",
 					"ID_DATO_FIJO",
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("TOT_LIQUIDACION_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"ID_LEGAJO",
 					"ID_DATO_FIJO"

@@ -8,43 +8,43 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 	public class ASIENTO_COMPROBANTE_AF : ModelTable {
 		public ASIENTO_COMPROBANTE_AF() : base("ASIENTO_COMPROBANTE_AF") {
 			this.Columns.Add(new ModelColumn("ASIENTO_ANULACION") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("CONTABILIZADO") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("FECHA_CONTABILIZACION") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_AF") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)255,
+				SystemTypeId = 167,
+				MaxLength = 255,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TRANSFERIDO_CN") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)120,
+				SystemTypeId = 167,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			// The unique key on the voucher and ASIENTO_ANULACION allows at most two rows per
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_AF_UK") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"ID_COMPROBANTE_AF",
 					"ASIENTO_ANULACION"
@@ -63,13 +63,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("COMP_ASIENTO_AF_FK") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "ID_COMPROBANTE_AF" }
 			});
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_AF") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { "ID_ASIENTO_COMPROBANTE_AF" }
 			});
 			this.ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO__COMP_ASIE_COMPROBA") {

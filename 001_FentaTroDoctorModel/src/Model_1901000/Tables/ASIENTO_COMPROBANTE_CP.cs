@@ -8,50 +8,50 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 	public class ASIENTO_COMPROBANTE_CP : ModelTable {
 		public ASIENTO_COMPROBANTE_CP() : base("ASIENTO_COMPROBANTE_CP") {
 			this.Columns.Add(new ModelColumn("ASIENTO_ANULACION") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("CONTABILIZADO") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("FECHA_CONTABILIZACION") {
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("ID_ASIENTO_COMPROBANTE_CP") {
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			// Type 62 is float, so the voucher number is stored as an 8-byte floating point value.
 			this.Columns.Add(new ModelColumn("NCOMP_IN_C") {
-				SystemTypeId = (byte)62,
-				MaxLength = (short)8,
+				SystemTypeId = 62,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("TERMINAL_CONTABILIZACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)255,
+				SystemTypeId = 167,
+				MaxLength = 255,
 				IsNullable = true
 			});
 			this.Columns.Add(new ModelColumn("TRANSFERIDO_CN") {
-				SystemTypeId = (byte)175,
-				MaxLength = (short)1,
+				SystemTypeId = 175,
+				MaxLength = 1,
 				IsNullable = false
 			});
 			this.Columns.Add(new ModelColumn("USUARIO_CONTABILIZACION") {
-				SystemTypeId = (byte)167,
-				MaxLength = (short)120,
+				SystemTypeId = 167,
+				MaxLength = 120,
 				IsNullable = true
 			});
 			this.Indexes.Add(new ModelIndex("ASIENTO_COMPROBANTE_CP_UK") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { 
 					"NCOMP_IN_C",
 					"ASIENTO_ANULACION"
@@ -63,13 +63,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables {
 			this.Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>() { "NCOMP_IN_C" }
 			});
 			this.Indexes.Add(new ModelIndex("PK_ASIENTO_COMPROBANTE_CP") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>() { "ID_ASIENTO_COMPROBANTE_CP" }
 			});
 		}

@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("Tabla") { SystemTypeId = 167, MaxLength = 100, IsNullable = true } );
 
 			// Id_axopenindex is the only non-nullable column, which a primary key requires.
-			Indexes.Add(new ModelIndex("Pk_AxOpenIndex") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "Id_axopenindex" } } );
+			Indexes.Add(new ModelIndex("Pk_AxOpenIndex") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "Id_axopenindex" } } );
 		}
 	}
 }

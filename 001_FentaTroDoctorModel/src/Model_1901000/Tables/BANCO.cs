@@ -48,16 +48,16 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// BANCO_UK and IX_0 cover the same single column with the same uniqueness; both are
 			// listed, so a database missing either one differs from this definition.
-			Indexes.Add(new ModelIndex("BANCO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_BANCO" } } );
+			Indexes.Add(new ModelIndex("BANCO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_BANCO" } } );
 			// The *_FK indexes back the foreign keys on ID_COMUNA and ID_PROVINCIA; both columns
 			// are nullable, so a bank may have no comuna or province.
-			Indexes.Add(new ModelIndex("COMUNA_BANCO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "ID_COMUNA" } } );
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_BANCO" } } );
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "DESC_BANCO" } } );
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "ID_BANCO" } } );
-			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "NRO_BANCO" } } );
-			Indexes.Add(new ModelIndex("PK_BANCO") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BANCO" } } );
-			Indexes.Add(new ModelIndex("PROVINCIA_BANCO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "ID_PROVINCIA" } } );
+			Indexes.Add(new ModelIndex("COMUNA_BANCO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_COMUNA" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_BANCO" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_BANCO" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_BANCO" } } );
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NRO_BANCO" } } );
+			Indexes.Add(new ModelIndex("PK_BANCO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BANCO" } } );
+			Indexes.Add(new ModelIndex("PROVINCIA_BANCO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_PROVINCIA" } } );
 
 			// Each foreign key pairs one local column with a column of the same name in the
 			// referenced table; that referenced column needs a primary key or unique index there.

@@ -20,10 +20,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("FECHA_DESDE_BASES_IMPONIBLES") { SystemTypeId = 61, MaxLength = 8, IsNullable = false } );
 			Columns.Add(new ModelColumn("ID_BASES_IMPONIBLES") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
 
-			Indexes.Add(new ModelIndex("PK_BASES_IMPONIBLES") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BASES_IMPONIBLES" } } );
+			Indexes.Add(new ModelIndex("PK_BASES_IMPONIBLES") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BASES_IMPONIBLES" } } );
 			// The unique index on the start date allows only one row per date; a second row with
 			// the same FECHA_DESDE_BASES_IMPONIBLES is rejected.
-			Indexes.Add(new ModelIndex("UK_BASES_IMPONIBLES_FECHA_DESDE_BASES_IMPONIBLES") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "FECHA_DESDE_BASES_IMPONIBLES" } } );
+			Indexes.Add(new ModelIndex("UK_BASES_IMPONIBLES_FECHA_DESDE_BASES_IMPONIBLES") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA_DESDE_BASES_IMPONIBLES" } } );
 		}
 	}
 }

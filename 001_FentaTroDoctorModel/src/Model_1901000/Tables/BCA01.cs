@@ -24,13 +24,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("LLEVA_COLU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
 			Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false } );
 
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_REPORT" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_REPORT" } } );
 			// ExcludedIndex marks this composite unique index as a listed entry the comparison
 			// handles apart from the others.
-			Indexes.Add(new ModelIndex("IX_1") {ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "BORRABLE", "TEXTO", "COD_REPORT" } } );
+			Indexes.Add(new ModelIndex("IX_1") {ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "BORRABLE", "TEXTO", "COD_REPORT" } } );
 			// This index leads with TEXTO, so it helps only queries that filter on TEXTO first.
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "TEXTO", "COD_INT_RE" } } );
-			Indexes.Add(new ModelIndex("PK_BCA01") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA01" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TEXTO", "COD_INT_RE" } } );
+			Indexes.Add(new ModelIndex("PK_BCA01") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA01" } } );
 		}
 	}
 }

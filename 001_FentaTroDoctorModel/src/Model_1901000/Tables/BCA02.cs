@@ -29,9 +29,9 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// Both unique indexes start with COD_PERIOD and COD_REPORT. A row number or hierarchy
 			// code may repeat in another period or report, but not inside one.
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } } );
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } } );
-			Indexes.Add(new ModelIndex("PK_BCA02") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA02" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } } );
+			Indexes.Add(new ModelIndex("PK_BCA02") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA02" } } );
 		}
 	}
 }

@@ -29,10 +29,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// An account appears at most once per period; SQL Server unique indexes treat NULL as
 			// a value, so only one null COD_CUENTA row is allowed per period.
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_CUENTA" } } );
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_JERARQ" } } );
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "DESC_CUENT" } } );
-			Indexes.Add(new ModelIndex("PK_BCA03") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA03" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_CUENTA" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_JERARQ" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "DESC_CUENT" } } );
+			Indexes.Add(new ModelIndex("PK_BCA03") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA03" } } );
 		}
 	}
 }

@@ -29,10 +29,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// The six-column unique key allows several entries in one cell when TIPO or COD_CUEN_P
 			// differ. COD_CUEN_P is nullable, so only one null entry per cell and TIPO is allowed.
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN", "TIPO", "COD_CUEN_P" } } );
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "TIPO", "COD_CUEN_P" } } );
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "TIPO", "COD_CUEN_P" } } );
-			Indexes.Add(new ModelIndex("PK_BCA04") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA04" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN", "TIPO", "COD_CUEN_P" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "TIPO", "COD_CUEN_P" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "TIPO", "COD_CUEN_P" } } );
+			Indexes.Add(new ModelIndex("PK_BCA04") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA04" } } );
 		}
 	}
 }

@@ -39,12 +39,12 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// The unique index allows only one row per COD_PERIOD, the code the other BCA tables
 			// carry as the first column of their indexes.
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD" } } );
 			// ACTIVO is indexed without uniqueness, so nothing here stops several rows from
 			// sharing the same flag value.
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "ACTIVO" } } );
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "DESC_PERIO" } } );
-			Indexes.Add(new ModelIndex("PK_BCA05") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA05" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ACTIVO" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_PERIO" } } );
+			Indexes.Add(new ModelIndex("PK_BCA05") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA05" } } );
 		}
 	}
 }

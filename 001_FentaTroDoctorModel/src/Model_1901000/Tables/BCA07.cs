@@ -27,11 +27,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("IMP_TOTAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
 			Columns.Add(new ModelColumn("SALDO_HABI") { SystemTypeId = 167, MaxLength = 1, IsNullable = true } );
 
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
 			// The hierarchy code is also unique per period and report; since it is nullable, at
 			// most one null value is allowed there.
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } } );
-			Indexes.Add(new ModelIndex("PK_BCA07") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA07" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_JERARQ" } } );
+			Indexes.Add(new ModelIndex("PK_BCA07") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA07" } } );
 		}
 	}
 }

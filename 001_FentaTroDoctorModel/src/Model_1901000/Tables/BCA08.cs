@@ -23,13 +23,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("ID_BCA08") { SystemTypeId = 56, MaxLength = 4, IsNullable = false } );
 
 			// Each COD_PUNTER value may appear only once per period.
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_PUNTER" } } );
-			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } } );
-			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_PUNTER" } } );
+			Indexes.Add(new ModelIndex("IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA" } } );
+			Indexes.Add(new ModelIndex("IX_2") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_COLUMN" } } );
 			// IX_3 has IX_1 as its leading columns; both are listed, so the comparison expects
 			// each of them.
-			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN" } } );
-			Indexes.Add(new ModelIndex("PK_BCA08") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new List<string>() { "ID_BCA08" } } );
+			Indexes.Add(new ModelIndex("IX_3") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERIOD", "COD_REPORT", "COD_FILA", "COD_COLUMN" } } );
+			Indexes.Add(new ModelIndex("PK_BCA08") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_BCA08" } } );
 		}
 	}
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // column is varchar(1).
             Columns.Add(new ModelColumn("ACTIVOFIJO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Type 106 is decimal. A MaxLength of 13 is its storage size in bytes, which SQL
@@ -32,323 +32,323 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // equal.
             Columns.Add(new ModelColumn("AFECTO_AF")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             // Type 52 is smallint, which is always stored in 2 bytes. Every smallint column in
             // this table therefore carries MaxLength 2.
             Columns.Add(new ModelColumn("BARRA_FON")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // Type 62 is float. A MaxLength of 8 means float(53), the double-precision form. A
             // float(24) column reports 4 bytes and would not match.
             Columns.Add(new ModelColumn("BO_AUTORIZ")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             // Type 104 is bit. The catalog reports 1 byte for a bit column, even though several
             // bit columns share one byte of storage.
             Columns.Add(new ModelColumn("BO_ES_COMBUSTIBLE")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("BO_TIPO_COMPRA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CAI")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CAICAE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = true,
             });
             // Type 61 is datetime, which is 8 bytes. A date or datetime2 column has a different
             // type id and would not match this definition.
             Columns.Add(new ModelColumn("CAICAE_VTO")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CAT_IVA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CCONTROL")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CERRADO")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CITI_OPERA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CITI_TIPO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_CLASIF")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_CPA01")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_GASTO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_IVA1")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_IVA2")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_IVA3")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_IVA4")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_IVA5")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_NO_RECUP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_PROVEE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_SECTOR")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)5,
+                SystemTypeId = 167,
+                MaxLength = 5,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COMP_AFIP")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COND_COMPR")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONTABILIZ")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONTFISCAL")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONVERSOR_CLAUSULA_DIFERENCIA_ESTADOS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COTIZACION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESPACHO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)25,
+                SystemTypeId = 167,
+                MaxLength = 25,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DIFERENCIA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DOC_ELECTR")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             // This is the only column that sets ExcludedColumn. Every other column leaves the flag
             // at its default, so changing it here affects this one column only.
             Columns.Add(new ModelColumn("ESTADO_AUT")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
                 ExcludedColumn = true,
             });
             Columns.Add(new ModelColumn("ESTADO_STK")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ESTADO_UNIDADES")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("EXENTO_AF")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("EXPORTADO")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_ANULACION_OP")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_CONT")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_EMIS")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_INGRESO")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECHA_VTO")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             // Type 175 is fixed-length char, not varchar. A char(1) and a varchar(1) have
             // different type ids, so the two would not be treated as the same column.
             Columns.Add(new ModelColumn("GENERA_ASIENTO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Although named like the other HORA columns, this one is varchar(30), not varchar(6)
             // as used by HORA_INGRESO and its siblings.
             Columns.Add(new ModelColumn("HORA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("HORA_ANULACION_OP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("HORA_INGRESO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             // Type 56 is int (4 bytes). This column is nullable, so a row does not have to point
@@ -356,232 +356,232 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // requires a matching ASIENTO_MODELO_CP row.
             Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_CP")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             // This is one of only three NOT NULL columns, along with RG_3685_IVA_COMISION and
             // TCOMP_IN_C. It is the single key column of PK_CPA04.
             Columns.Add(new ModelColumn("ID_CPA04")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("IMP_IVA1")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_IVA2")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_IVA3")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_IVA4")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_IVA5")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_AN")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_BO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_EX")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_FL")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_FLETE_RENGLON")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_IN")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_NE")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_TO")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPUTACION_MODIFICADA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("INC_II")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("INC_IVA")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("INF_IVA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IVA_AF")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IVA_CHILE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA_1")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA_2")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA_3")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA_4")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LEYENDA_5")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)60,
+                SystemTypeId = 167,
+                MaxLength = 60,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LOTE")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MO_NO_CRED")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MON_CTE")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOTIVO_ANULACION_OP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_COMP_FON")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_INT_MES")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("N_INT_ORI")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NCOMP_IN_C")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NOTAS_OP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NRO_SUCURS")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // Type 35 is the legacy text type. A MaxLength of 16 is the size of the in-row
@@ -589,278 +589,278 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // different type id, so it would not match.
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OBSERVACIONES_COMERCIALES")
             {
-                SystemTypeId = (byte)35,
-                MaxLength = (short)16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_IMPORTE_IVA_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_IMPORTE_NO_CONSIDERA_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_IMPORTE_SIN_IVA_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_IMPORTE_TOTAL_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_IMPORTE_TOTAL_RETENCIONES")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_NETO_GRAVADO_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_NETO_NO_GRAVADO_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OP_TOTAL_PAGO_CUENTA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_BONIF")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_IVA1")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_IVA2")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_IVA3")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_IVA4")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_IVA5")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RETENCION_MODIFICADA")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RG_3572_CUIT_INTERMEDIARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)15,
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RG_3572_DENOMINACION_INTERMEDIARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RG_3572_TIPO_OPERACION_HABITUAL_COMPRAS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RG_3685_COMPROBANTE_COMPRAS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             // Unlike the other decimal amount columns, this one is NOT NULL. Changing the live
             // column's nullability therefore shows up as a mismatch.
             Columns.Add(new ModelColumn("RG_3685_IVA_COMISION")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("RG_3685_TIPO_OPERACION_COMPRAS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUBT_EXENT")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUBT_GRAVA")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUBTOTAL_FLETE_RENGLON")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SUCURS_SII")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_COMP_FON")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_DOC_DTE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_INT_ORI")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // NOT NULL, and the leading column of the unique index IX_5. NCOMP_IN_C, the second
             // column of that key, stays nullable.
             Columns.Add(new ModelColumn("TCOMP_IN_C")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = false,
             });
             // Lengths of 255 and 120 on the terminal and user columns are varchar character
             // counts, the same as the other 167 columns.
             Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)255,
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TERMINAL_ANULACION_OP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)255,
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TERMINAL_INGRESO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)255,
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_ASIEN")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_COMPR")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_IMPOR")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_TRANSACCION_COMPRA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TIPO_TRANSACCION_VENTA")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("UNIDADES")
             {
-                SystemTypeId = (byte)106,
-                MaxLength = (short)13,
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)120,
+                SystemTypeId = 167,
+                MaxLength = 120,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USUARIO_ANULACION_OP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)120,
+                SystemTypeId = 167,
+                MaxLength = 120,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USUARIO_INGRESO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)120,
+                SystemTypeId = 167,
+                MaxLength = 120,
                 IsNullable = true,
             });
             // Index names are listed in ordinal string order, so IX_10 to IX_15 come between IX_1
@@ -870,7 +870,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_PROVEE",
@@ -885,7 +885,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_PROVEE",
@@ -898,7 +898,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "N_INT_MES",
@@ -908,7 +908,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP_FON",
@@ -920,7 +920,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_CLASIF",
@@ -932,7 +932,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_PROVEE",
@@ -948,7 +948,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_CONT",
@@ -962,7 +962,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ESTADO",
@@ -972,7 +972,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_EMIS",
@@ -984,7 +984,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP",
@@ -995,7 +995,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_CONT",
@@ -1010,7 +1010,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "TCOMP_IN_C",
@@ -1023,7 +1023,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NCOMP_IN_C",
@@ -1033,7 +1033,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "LOTE",
@@ -1045,7 +1045,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "DIFERENCIA",
@@ -1059,7 +1059,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_DOC_DTE",
@@ -1072,7 +1072,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CPA04",

@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public CPA73() : base("CPA73")
         {
-            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = (short)50, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CPA73") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("REN_TEX_CA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CPA73") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("REN_TEX_CA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
 
 
             // REN_TEX_CA is nullable. A SQL Server unique index treats NULLs as equal, so each
             // ID_CARPETA allows only one row with a NULL REN_TEX_CA.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_CARPETA", "REN_TEX_CA", } });
-            Indexes.Add(new ModelIndex("PK_CPA73") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CPA73", } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CARPETA", "REN_TEX_CA", } });
+            Indexes.Add(new ModelIndex("PK_CPA73") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA73", } });
 
 
 

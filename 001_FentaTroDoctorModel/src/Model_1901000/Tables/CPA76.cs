@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public CPA76() : base("CPA76")
         {
-            Columns.Add(new ModelColumn("COD_GASTO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CPA76") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("PORC_GASTO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_GASTO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CARPETA") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CPA76") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_GASTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
 
             // COD_GASTO is nullable. Under this unique index each ID_CARPETA can therefore hold at
             // most one row with no COD_GASTO.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_CARPETA", "COD_GASTO", } });
-            Indexes.Add(new ModelIndex("PK_CPA76") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CPA76", } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CARPETA", "COD_GASTO", } });
+            Indexes.Add(new ModelIndex("PK_CPA76") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA76", } });
 
 
 

@@ -13,23 +13,23 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public CPA88() : base("CPA88")
         {
-            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_LISTA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false });
-            Columns.Add(new ModelColumn("DESCUENTO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CPA88") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CPA88") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // ID_MEDIDA_COMPRA is nullable. In both unique indexes a NULL counts as one value, so
             // each supplier, article and list combination allows one row without a unit.
-            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("PREC_EQUI") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_MEDIDA_COMPRA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("PREC_EQUI") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
 
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_PROVEE", "COD_ARTICU", "COD_LISTA", "ID_MEDIDA_COMPRA", } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "COD_ARTICU", "COD_LISTA", "ID_MEDIDA_COMPRA", } });
             // IX_1 repeats IX_0's four columns in another order. The uniqueness is the same, but
             // the leading column differs.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_ARTICU", "ID_MEDIDA_COMPRA", "COD_PROVEE", "COD_LISTA", } });
-            Indexes.Add(new ModelIndex("PK_CPA88") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_CPA88", } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "ID_MEDIDA_COMPRA", "COD_PROVEE", "COD_LISTA", } });
+            Indexes.Add(new ModelIndex("PK_CPA88") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA88", } });
 
 
 

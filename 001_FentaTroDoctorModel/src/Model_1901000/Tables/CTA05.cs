@@ -132,28 +132,28 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // The columns are listed in key order, and that order matters. IX_0 (NRO_SUCURS first)
             // and IX_8 (COD_PROVEE first) cover different leading-column searches, so reordering
             // would change the index the check expects.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_PROVEE", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "LOTE", "NRO_SUCURS", "FECHA_IMPO", "HORA_IMPO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_PROVEE", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "LOTE", "NRO_SUCURS", "FECHA_IMPO", "HORA_IMPO" } });
             // The declaration order follows the names' string order, so IX_10 comes right after
             // IX_1.
-            Indexes.Add(new ModelIndex("IX_10") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "N_INT_MES", "NRO_SUCURS" } });
-            Indexes.Add(new ModelIndex("IX_2") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "FECHA_EMIS", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_3") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_EMIS", "T_COMP", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_4") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_CONT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_10") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "N_INT_MES", "NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "FECHA_EMIS", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_3") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_EMIS", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_4") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_CONT", "T_COMP", "N_COMP" } });
             // This is the only unique non-primary index in CTA05. All three of its columns are
             // non-nullable, so every row holds exactly one value per key part, and two vouchers
             // cannot share branch + internal type + internal number.
-            Indexes.Add(new ModelIndex("IX_5") { IndexType = (byte)2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C" } });
-            Indexes.Add(new ModelIndex("IX_6") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "FECHA_CONT", "T_COMP", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_5") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C" } });
+            Indexes.Add(new ModelIndex("IX_6") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "FECHA_CONT", "T_COMP", "N_COMP" } });
             // IX_7 uses the same columns as IX_2 but puts T_COMP before FECHA_EMIS. They are
             // distinct indexes, not duplicates.
-            Indexes.Add(new ModelIndex("IX_7") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "T_COMP", "FECHA_EMIS", "N_COMP" } });
-            Indexes.Add(new ModelIndex("IX_8") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_PROVEE", "NRO_SUCURS" } });
-            Indexes.Add(new ModelIndex("IX_9") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "T_DOC_DTE", "NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_7") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "T_COMP", "FECHA_EMIS", "N_COMP" } });
+            Indexes.Add(new ModelIndex("IX_8") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_PROVEE", "NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_9") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "T_DOC_DTE", "NRO_SUCURS" } });
 
             // The clustered primary key is on the surrogate ID rather than on the business key in
             // IX_5, so the physical row order follows ID_CTA05.
-            Indexes.Add(new ModelIndex("PK_CTA05") { IndexType = (byte)1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA05" } });
+            Indexes.Add(new ModelIndex("PK_CTA05") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA05" } });
         }
     }
 }

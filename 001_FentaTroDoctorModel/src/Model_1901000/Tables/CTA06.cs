@@ -28,13 +28,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // COD_IMPUES is nullable but part of this unique index. SQL Server treats NULLs as
             // equal in unique indexes, so each supplier/voucher can hold at most one row with a
             // NULL tax code.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = (byte)2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_PROVEE", "TCOMP_IN_C", "NCOMP_IN_C", "COD_IMPUES" } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" } });
-            Indexes.Add(new ModelIndex("IX_2") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" } });
-            Indexes.Add(new ModelIndex("IX_3") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_SII", "COD_IMPUES", "NRO_SUCURS" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_PROVEE", "TCOMP_IN_C", "NCOMP_IN_C", "COD_IMPUES" } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" } });
+            Indexes.Add(new ModelIndex("IX_2") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_IMPUES", "FECHA_CONT", "TCOMP_IN_C" } });
+            Indexes.Add(new ModelIndex("IX_3") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "COD_SII", "COD_IMPUES", "NRO_SUCURS" } });
 
             // Clustered primary key on the surrogate ID, as in every table of this model.
-            Indexes.Add(new ModelIndex("PK_CTA06") { IndexType = (byte)1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA06" } });
+            Indexes.Add(new ModelIndex("PK_CTA06") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA06" } });
         }
     }
 }

@@ -41,10 +41,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
             // The leading columns match CTA05's IX_5, so lookups by internal voucher key use the
             // same column order across tables.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = (byte)2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_MOV", "COD_ARTICU" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_MOV", "COD_ARTICU" } });
 
-            Indexes.Add(new ModelIndex("PK_CTA07") { IndexType = (byte)1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA07" } });
+            Indexes.Add(new ModelIndex("PK_CTA07") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA07" } });
 
             // All three unit-of-measure columns reference CTA_MEDIDA.ID_CTA_MEDIDA through
             // separately named constraints. They are nullable, so a NULL value needs no matching

@@ -28,11 +28,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
             // As in CTA07, N_RENGL_C is nullable within this unique index, so only one unnumbered
             // line per voucher fits.
-            Indexes.Add(new ModelIndex("IX_0") { IndexType = (byte)2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" } });
-            Indexes.Add(new ModelIndex("IX_1") { IndexType = (byte)2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_MOV", "COD_CONCEP" } });
+            Indexes.Add(new ModelIndex("IX_0") { IndexType = 2, IsUnique = true, IsPrimaryKey = false, Columns = new List<string>() { "NRO_SUCURS", "TCOMP_IN_C", "NCOMP_IN_C", "N_RENGL_C" } });
+            Indexes.Add(new ModelIndex("IX_1") { IndexType = 2, IsUnique = false, IsPrimaryKey = false, Columns = new List<string>() { "FECHA_MOV", "COD_CONCEP" } });
 
             // Clustered primary key on ID_CTA08, a non-nullable int.
-            Indexes.Add(new ModelIndex("PK_CTA08") { IndexType = (byte)1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA08" } });
+            Indexes.Add(new ModelIndex("PK_CTA08") { IndexType = 1, IsUnique = true, IsPrimaryKey = true, Columns = new List<string>() { "ID_CTA08" } });
         }
     }
 }

@@ -18,78 +18,78 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // Every money, quantity and rate column below uses decimal with length 13. SQL Server
             // stores decimals of precision 20 to 28 in 13 bytes, so a different precision in the
             // live table changes the reported length and shows up as a difference.
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true, });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true, });
             // FECHA, FECHA_COMERCIAL and FECHA_PASADO are all nullable here, while the dispatch
             // table requires FECHA_COMERCIAL. Many indexes below lead with FECHA_COMERCIAL even
             // though it can be null.
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA_PASADO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA_PASADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
             // FILLER is 20 characters in this table but 100 in the dispatch and return tables;
             // each table is compared separately, so the lengths are not meant to line up.
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true, });
-            Columns.Add(new ModelColumn("HORA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true, });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true, });
+            Columns.Add(new ModelColumn("HORA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true, });
             // ID_COMANDA_ORIGEN is a float (type 62), not an int, in both this table and the
             // return table. It takes part in IX_8 and IX_9 together with RENGLON_ORIGEN, so its
             // type has to match exactly for those index checks to make sense.
-            Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") { SystemTypeId = 62, MaxLength = 8, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_DEPOSITO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
             // Primary key column, the only key of PK_CTA_DETALLE_COMANDA below. It is also the
             // target of the self-reference from ID_CTA_DETALLE_COMANDA_PADRE and of two foreign
             // keys in CTA_DETALLE_DEVOLUCION.
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             // Nullable because it points back into this same table: a row without a parent leaves
             // it null.
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA_PADRE") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA_PADRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
             // Declared only as a column. No foreign key to the return table is listed, so the
             // checker expects none.
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DEVOLUCION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_COMANDA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_CTA_SEPARADOR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_CTA_USUARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_USUARIO_INVITACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_PRORRATEADO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_PRORRATEADO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_NETO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_NETO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_NETO_PRORRATEADO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_NETO_PRORRATEADO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_PRORRATEADO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_PRORRATEADO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_PRORRATEADO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_PRORRATEADO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ULT_COMPRA_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("IMPORTE_ULT_COMPRA_LOCAL") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DEVOLUCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_COMANDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DE_INVITACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_SEPARADOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_USUARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_USUARIO_INVITACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_PRORRATEADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_CON_IMPUESTOS_PRORRATEADO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_NETO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_NETO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_NETO_PRORRATEADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_NETO_PRORRATEADO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_PRORRATEADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_CON_IMPUESTOS_PRORRATEADO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_PRORRATEADO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ORIGINAL_NETO_PRORRATEADO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ULT_COMPRA_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("IMPORTE_ULT_COMPRA_LOCAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
             // 1000 is the varchar length in characters; with type 167 that equals the byte length.
-            Columns.Add(new ModelColumn("MEMO") { SystemTypeId = (byte)167, MaxLength = 1000, IsNullable = true, });
-            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("PRECIO_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("PRECIO_ULT_COMPRA_EXTRANJERA") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("PRECIO_ULT_COMPRA_LOCAL") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("PREMIO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENGLON_ORIGEN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_PRORRATEADA_ULT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_PRORRATEADA_ULT_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_ULT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_ULT_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_PRORRATEADA_ULT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_PRORRATEADA_ULT_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_ULT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_ULT_EXT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true, });
-            Columns.Add(new ModelColumn("TIPO_VENTA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true, });
+            Columns.Add(new ModelColumn("MEMO") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true, });
+            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("PRECIO_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("PRECIO_ULT_COMPRA_EXTRANJERA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("PRECIO_ULT_COMPRA_LOCAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("PREMIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENGLON_ORIGEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_PRORRATEADA_ULT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_PRORRATEADA_ULT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_ULT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_CON_IMPUESTOS_ULT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_PRORRATEADA_ULT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_PRORRATEADA_ULT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_ULT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENTABILIDAD_NETA_ULT_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true, });
+            Columns.Add(new ModelColumn("TIPO_VENTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true, });
             // bit column, reported by SQL Server with length 1.
-            Columns.Add(new ModelColumn("USUARIO_MOZO") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true, });
+            Columns.Add(new ModelColumn("USUARIO_MOZO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true, });
             // IndexType follows sys.indexes.type: 1 is clustered and 2 is nonclustered. Only the
             // primary key is clustered. Column order inside each list is part of the expected
             // definition, so IX_6 and IX_7 are distinct even though they share the same three

@@ -7,21 +7,21 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public CTA_DETALLE_DESPACHO() : base("CTA_DETALLE_DESPACHO")
         {
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
             // Unlike in the other two tables, FECHA_COMERCIAL is required here. It leads every
             // secondary index and is the first column of the unique IX_5.
-            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = false, });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = true, });
-            Columns.Add(new ModelColumn("HORA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DESPACHO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_DESPACHO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = false, });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true, });
+            Columns.Add(new ModelColumn("HORA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DESPACHO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_ENCABEZADO_DESPACHO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             // Dispatch number stored as varchar of 14 characters. It is part of the unique key in
             // IX_5.
-            Columns.Add(new ModelColumn("NRO_DESPACHO") { SystemTypeId = (byte)167, MaxLength = 14, IsNullable = false, });
-            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("NRO_DESPACHO") { SystemTypeId = 167, MaxLength = 14, IsNullable = false, });
+            Columns.Add(new ModelColumn("PRECIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL" }, });
             Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL" }, });
             Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL", "ID_SUCURSAL", "ID_CTA_ARTICULO" }, });

@@ -8,28 +8,28 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public CTA_DETALLE_DEVOLUCION() : base("CTA_DETALLE_DEVOLUCION")
         {
-            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true, });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = true, });
+            Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FECHA_COMERCIAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true, });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true, });
             // Same float type as ID_COMANDA_ORIGEN in the order-line table. Both tables pair it
             // with RENGLON_ORIGEN in an index.
-            Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_COMANDA_ORIGEN") { SystemTypeId = 62, MaxLength = 8, IsNullable = false, });
             // Nullable link to the order line; see FK_CTA_DETALLE_DEVOLUCION_CTA_DETALLE_COMANDA.
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
             // A second nullable link into CTA_DETALLE_COMANDA for the returned line, so two
             // foreign keys in this table target the same referenced column.
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA_DEVUELTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
-            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DEVOLUCION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DEVOLUCION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_COMANDA_DEVUELTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_DETALLE_DEVOLUCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_MOTIVO_DEVOLUCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
             // Shift type is required. It is indexed together with FECHA_COMERCIAL in IX_1 and has
             // its own foreign key.
-            Columns.Add(new ModelColumn("ID_CTA_TIPO_TURNO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_USUARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("ID_CTA_USUARIO_AUTORIZA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true, });
+            Columns.Add(new ModelColumn("ID_CTA_TIPO_TURNO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_USUARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("ID_CTA_USUARIO_AUTORIZA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true, });
             // Required, and part of the unique IX_4 together with ID_COMANDA_ORIGEN.
-            Columns.Add(new ModelColumn("RENGLON_DEVUELTO_ORIGEN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
-            Columns.Add(new ModelColumn("RENGLON_ORIGEN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("RENGLON_DEVUELTO_ORIGEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
+            Columns.Add(new ModelColumn("RENGLON_ORIGEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false, });
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL" }, });
             Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL", "ID_CTA_TIPO_TURNO" }, });
             Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA_COMERCIAL", "ID_CTA_USUARIO" }, });

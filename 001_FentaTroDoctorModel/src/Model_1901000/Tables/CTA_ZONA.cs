@@ -12,42 +12,42 @@ public class CTA_ZONA : ModelTable
     {
         this.Columns.Add(new ModelColumn("COD_CTA_ZONA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("COD_ZONA")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("DESC_CTA_ZONA")
         {
-            MaxLength = (short)100,
+            MaxLength = 100,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("FILLER")
         {
-            MaxLength = (short)100,
+            MaxLength = 100,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // The surrogate key is declared last because columns are listed in name order, not table
         // order.
         this.Columns.Add(new ModelColumn("ID_CTA_ZONA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
 
         this.Indexes.Add(new ModelIndex("IX_0")
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "COD_CTA_ZONA"
@@ -57,7 +57,7 @@ public class CTA_ZONA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "DESC_CTA_ZONA"
@@ -68,7 +68,7 @@ public class CTA_ZONA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "COD_ZONA"
@@ -79,7 +79,7 @@ public class CTA_ZONA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CTA_ZONA"

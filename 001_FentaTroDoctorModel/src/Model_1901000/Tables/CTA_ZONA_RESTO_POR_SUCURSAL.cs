@@ -11,27 +11,27 @@ public class CTA_ZONA_RESTO_POR_SUCURSAL : ModelTable
     {
         this.Columns.Add(new ModelColumn("COD_GVA05")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("FILLER")
         {
-            MaxLength = (short)100,
+            MaxLength = 100,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("ID_CTA_ZONA_RESTO_POR_SUCURSAL")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_SUCURSAL")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
 
         // Column order matters in a composite index: ID_SUCURSAL leads, so lookups by branch alone
@@ -40,7 +40,7 @@ public class CTA_ZONA_RESTO_POR_SUCURSAL : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_SUCURSAL",
@@ -51,7 +51,7 @@ public class CTA_ZONA_RESTO_POR_SUCURSAL : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CTA_ZONA_RESTO_POR_SUCURSAL"

@@ -14,212 +14,212 @@ public class CUENTA : ModelTable
         // so every account row must set each flag explicitly.
         this.Columns.Add(new ModelColumn("AFECTA_AJUSTE_INFLACION")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("AFECTA_COMPROBACION_AJUSTE")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("AFECTA_CONVERSION")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("COD_CUENTA")
         {
-            MaxLength = (short)40,
+            MaxLength = 40,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("COD_CUENTA_ALTERNATIVO")
         {
-            MaxLength = (short)40,
+            MaxLength = 40,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // The COLOR_ columns use type 56 with length 4, matching the key columns, and are all
         // nullable.
         this.Columns.Add(new ModelColumn("COLOR_SALDO_HABITUAL")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO1_NEGATIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO1_POSITIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO2_NEGATIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO2_POSITIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO3_NEGATIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("COLOR_TRAMO3_POSITIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("DESC_CUENTA")
         {
-            MaxLength = (short)60,
+            MaxLength = 60,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // The two _INHABILITADO columns share type 61 with length 8 and are both nullable, so an
         // account may carry neither, one or both.
         this.Columns.Add(new ModelColumn("DESFE_INHABILITADO")
         {
-            MaxLength = (short)8,
+            MaxLength = 8,
             IsNullable = true,
-            SystemTypeId = (byte)61,
+            SystemTypeId = 61,
         });
         this.Columns.Add(new ModelColumn("HABILITADO")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("HASFE_INHABILITADO")
         {
-            MaxLength = (short)8,
+            MaxLength = 8,
             IsNullable = true,
-            SystemTypeId = (byte)61,
+            SystemTypeId = 61,
         });
         this.Columns.Add(new ModelColumn("ID_CLASE_CUENTA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         // The three result-account columns are nullable, so an account need not name targets; when
         // set, each must be an existing ID_CUENTA through the self-referencing keys below.
         this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_NEGATIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_POSITIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_RESULTADOS_ACUMULADOS")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_INDICE_COMPROBACION_AJUSTE")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("OBSERVACIONES")
         {
-            MaxLength = (short)1000,
+            MaxLength = 1000,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // The PORC_ columns use type 52 with length 2, unlike the four-byte COLOR_ columns; only
         // tiers 1 and 2 have percentages, while colours go up to tier 3.
         this.Columns.Add(new ModelColumn("PORC_TRAMO1_NEGATIVO")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = true,
-            SystemTypeId = (byte)52,
+            SystemTypeId = 52,
         });
         this.Columns.Add(new ModelColumn("PORC_TRAMO1_POSITIVO")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = true,
-            SystemTypeId = (byte)52,
+            SystemTypeId = 52,
         });
         this.Columns.Add(new ModelColumn("PORC_TRAMO2_NEGATIVO")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = true,
-            SystemTypeId = (byte)52,
+            SystemTypeId = 52,
         });
         this.Columns.Add(new ModelColumn("PORC_TRAMO2_POSITIVO")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = true,
-            SystemTypeId = (byte)52,
+            SystemTypeId = 52,
         });
         this.Columns.Add(new ModelColumn("REGISTRACION_AUTOMATICA")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("SALDO_HABITUAL")
         {
-            MaxLength = (short)8,
+            MaxLength = 8,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // This TIPO_CUENTA is a 20-character column with no foreign key, unlike the two-character
         // TIPO_CUENTA in CUENTA_BANCARIA that references the TIPO_CUENTA table.
         this.Columns.Add(new ModelColumn("TIPO_CUENTA")
         {
-            MaxLength = (short)20,
+            MaxLength = 20,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("USA_AUXILIARES_CONTABLES")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
         this.Columns.Add(new ModelColumn("USA_UNIDAD_ADICIONAL")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
 
         this.Indexes.Add(new ModelIndex("ALTERNATIVO")
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "COD_CUENTA_ALTERNATIVO"
@@ -229,7 +229,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CLASE_CUENTA"
@@ -239,7 +239,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_RDO_EJ_NEGATIVO"
@@ -249,7 +249,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_RESULTADOS_ACUMULADOS"
@@ -259,7 +259,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_RDO_EJ_POSITIVO"
@@ -271,7 +271,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "COD_CUENTA"
@@ -281,7 +281,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_INDICE_COMPROBACION_AJUSTE"
@@ -291,7 +291,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "COD_CUENTA"
@@ -301,7 +301,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "DESC_CUENTA"
@@ -313,7 +313,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA"
@@ -323,7 +323,7 @@ public class CUENTA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CUENTA"

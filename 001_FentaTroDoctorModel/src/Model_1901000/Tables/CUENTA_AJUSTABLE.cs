@@ -12,42 +12,42 @@ public class CUENTA_AJUSTABLE : ModelTable
     {
         this.Columns.Add(new ModelColumn("ID_CUENTA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         // All optional links here are nullable, so an adjustable account may leave any of them
         // unset; set values must exist in CUENTA or INDICE.
         this.Columns.Add(new ModelColumn("ID_CUENTA_PROPORCION_AJUSTE")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_NEGATIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_POSITIVO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_INDICE_AJUSTE_INFLACION")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
 
         this.Indexes.Add(new ModelIndex("CUENTA_PROPORCION_AJUSTE_FK")
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_PROPORCION_AJUSTE"
@@ -59,7 +59,7 @@ public class CUENTA_AJUSTABLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_RDO_INFLAC_NEGATIVO"
@@ -69,7 +69,7 @@ public class CUENTA_AJUSTABLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_RDO_INFLAC_POSITIVO"
@@ -79,7 +79,7 @@ public class CUENTA_AJUSTABLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_INDICE_AJUSTE_INFLACION"
@@ -89,7 +89,7 @@ public class CUENTA_AJUSTABLE : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CUENTA"

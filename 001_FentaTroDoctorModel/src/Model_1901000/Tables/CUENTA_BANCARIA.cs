@@ -12,54 +12,54 @@ public class CUENTA_BANCARIA : ModelTable
     {
         this.Columns.Add(new ModelColumn("CBU")
         {
-            MaxLength = (short)22,
+            MaxLength = 22,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         // Type 48 with length 1 is a one-byte numeric column, not text, despite holding a single
         // check digit.
         this.Columns.Add(new ModelColumn("DIGITO_CUENTA")
         {
-            MaxLength = (short)1,
+            MaxLength = 1,
             IsNullable = true,
-            SystemTypeId = (byte)48,
+            SystemTypeId = 48,
         });
         this.Columns.Add(new ModelColumn("ID_BANCO")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_BANCARIA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("NRO_CUENTA")
         {
-            MaxLength = (short)15,
+            MaxLength = 15,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("SUCURSAL_CUENTA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
         this.Columns.Add(new ModelColumn("TIPO_CUENTA")
         {
-            MaxLength = (short)2,
+            MaxLength = 2,
             IsNullable = false,
-            SystemTypeId = (byte)175,
+            SystemTypeId = 175,
         });
 
         this.Indexes.Add(new ModelIndex("BANCO_CTAS_BANCARIAS_FK")
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_BANCO"
@@ -72,7 +72,7 @@ public class CUENTA_BANCARIA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_BANCO",
@@ -86,7 +86,7 @@ public class CUENTA_BANCARIA : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CUENTA_BANCARIA"

@@ -12,52 +12,52 @@ public class CUENTA_CONVERTIBLE : ModelTable
     {
         this.Columns.Add(new ModelColumn("ID_CUENTA")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = false,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         // The conversion and translation accounts are nullable self-references into CUENTA, each
         // with its own index so many convertible accounts may share a target.
         this.Columns.Add(new ModelColumn("ID_CUENTA_CONVERSION")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_CUENTA_TRASLACION")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         // The entry type and quote type are optional; when set they must exist in TIPO_ASIENTO and
         // TIPO_COTIZACION respectively.
         this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CONVERSION")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         this.Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")
         {
-            MaxLength = (short)4,
+            MaxLength = 4,
             IsNullable = true,
-            SystemTypeId = (byte)56,
+            SystemTypeId = 56,
         });
         // TIPO_CONVERSION is the only required column besides the key, so every convertible
         // account must state a conversion type even if all target links are null.
         this.Columns.Add(new ModelColumn("TIPO_CONVERSION")
         {
-            MaxLength = (short)15,
+            MaxLength = 15,
             IsNullable = false,
-            SystemTypeId = (byte)167,
+            SystemTypeId = 167,
         });
 
         this.Indexes.Add(new ModelIndex("CUENTA_CONVERSION_FK")
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_CONVERSION"
@@ -67,7 +67,7 @@ public class CUENTA_CONVERTIBLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_CUENTA_TRASLACION"
@@ -77,7 +77,7 @@ public class CUENTA_CONVERTIBLE : ModelTable
         {
             IsUnique = true,
             IsPrimaryKey = true,
-            IndexType = (byte)1,
+            IndexType = 1,
             Columns = new List<string>()
             {
                 "ID_CUENTA"
@@ -87,7 +87,7 @@ public class CUENTA_CONVERTIBLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_TIPO_ASIENTO_CONVERSION"
@@ -97,7 +97,7 @@ public class CUENTA_CONVERTIBLE : ModelTable
         {
             IsUnique = false,
             IsPrimaryKey = false,
-            IndexType = (byte)2,
+            IndexType = 2,
             Columns = new List<string>()
             {
                 "ID_TIPO_COTIZACION"

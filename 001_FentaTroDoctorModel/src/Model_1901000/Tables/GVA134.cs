@@ -10,26 +10,26 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // SystemTypeId and MaxLength follow SQL Server's sys.columns values, so MaxLength is a
             // storage size in bytes rather than a digit count. For example, smallint (52) is 2
             // bytes and int (56) is 4.
-            base.Columns.Add(new ModelColumn("DESDE"){SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-            base.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            base.Columns.Add(new ModelColumn("HASTA"){SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-            base.Columns.Add(new ModelColumn("ID_GVA134"){SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+            base.Columns.Add(new ModelColumn("DESDE"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            base.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            base.Columns.Add(new ModelColumn("HASTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            base.Columns.Add(new ModelColumn("ID_GVA134"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // For decimal (106), 13 bytes is the storage size used for precisions 20 through 28.
-            base.Columns.Add(new ModelColumn("PORCENTAJE"){SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
+            base.Columns.Add(new ModelColumn("PORCENTAJE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
 
             // IndexType follows sys.indexes, where 2 means nonclustered and 1 means clustered.
             base.Indexes.Add(new ModelIndex("IX_0")
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>(){"DESDE"}
             });
             base.Indexes.Add(new ModelIndex("PK_GVA134")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>(){"ID_GVA134"}
             });
         }

@@ -13,28 +13,28 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             // Type 175 is fixed-length char. This is the only char column here, and every other
             // text column is varchar (167), so declaring it as varchar would report a mismatch.
-            Columns.Add(new ModelColumn("ACUMULA_BASE_CALCULO") { SystemTypeId = (byte)175, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_AFIP") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_REGIM") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("ES_PERCEP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
+            Columns.Add(new ModelColumn("ACUMULA_BASE_CALCULO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_AFIP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_GVA141") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_REGIM") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("ES_PERCEP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // The int identity column is the only column that is NOT NULL. It backs the clustered
             // primary key below.
-            Columns.Add(new ModelColumn("ID_GVA141") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("JUR_IMPUES") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA141") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("JUR_IMPUES") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
             // Type 106 is decimal. A storage size of 13 bytes matches precisions 20 to 28, so
             // changing the precision within that range leaves MaxLength unchanged.
-            Columns.Add(new ModelColumn("MIN_IMPUES") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("MIN_NO_IMP") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("MODELO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("ORD_CALCU") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIP_CALCU") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("TIP_IMPUES") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("MIN_IMPUES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MIN_NO_IMP") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MODELO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("ORD_CALCU") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("PROVINCIA") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIP_CALCU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("TIP_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // COD_IMPUES and COD_GVA141 each carry their own unique index. Because both columns
             // are nullable, SQL Server lets each of them hold only one NULL row.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IMPUES" } });

@@ -10,21 +10,21 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public GVA143() : base("GVA143")
         {
-            Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("DES_ALICUO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("GRUPO") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("GRUPO_AGIP") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_ALICUO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_IMPUES") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("DES_ALICUO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO_AGIP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // The three GRUPO_*_AGIP columns share the same 2-byte varchar shape as GRUPO and
             // GRUPO_AGIP. Each column is still compared on its own name.
-            Columns.Add(new ModelColumn("GRUPO_EXENTOS_AGIP") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("GRUPO_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("GRUPO_REGIMEN_GENERAL_AGIP") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA143") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("GRUPO_EXENTOS_AGIP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO_MAGNITUDES_SUPERADAS_AGIP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO_REGIMEN_GENERAL_AGIP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA143") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The decimal is 13 bytes wide, the same storage size as the amount columns in GVA141
             // and GVA142.
-            Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
+            Columns.Add(new ModelColumn("PORCENTAJE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // This is a unique composite key. Duplicates are judged on both columns together, so
             // the same COD_ALICUO may appear again under a different COD_IMPUES.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_IMPUES", "COD_ALICUO" } });

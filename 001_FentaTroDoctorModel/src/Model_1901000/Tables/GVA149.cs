@@ -9,11 +9,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
     {
         public GVA149() : base("GVA149")
         {
-            Columns.Add(new ModelColumn("COD_DOCUM") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA149") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_DOCUM") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_DOCUM") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MODELO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA149") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_DOCUM") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // This unique key pairs varchar COD_MODELO with smallint TIPO_DOCUM. Both are
             // nullable, so NULL combinations also count toward uniqueness.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_MODELO", "TIPO_DOCUM" } });

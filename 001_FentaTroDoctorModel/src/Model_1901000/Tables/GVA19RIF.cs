@@ -12,28 +12,28 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA19RIF")
   {
    this.Columns.Add(new ModelColumn("CODE"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)15,
+    SystemTypeId = 167,
+    MaxLength = 15,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA19RIF"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("IDFOLDER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("IDRELATION"){
-    SystemTypeId = (byte)62,
-    MaxLength = (short)8,
+    SystemTypeId = 62,
+    MaxLength = 8,
     IsNullable = true
    });
    // The key order CODE then IDRELATION matters. This index can seek on CODE alone but not on
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_0"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "CODE",
     "IDRELATION"
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "IDFOLDER"
     }
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_2"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "IDRELATION"
     }
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_3"){
        IsUnique = true,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "CODE",
     "IDRELATION",
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA19RIF"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA19RIF"
     }

@@ -11,55 +11,55 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA20")
   {
    this.Columns.Add(new ModelColumn("CARGO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    // COD_CLIENT is the only column here besides the key that must be non-null. Both indexes lead
    // with it.
    this.Columns.Add(new ModelColumn("COD_CLIENT"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("DEFECTO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("E_MAIL"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)255,
+    SystemTypeId = 167,
+    MaxLength = 255,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ENVIA_PDF_COTIZACION"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA20"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("NOMBRE"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("OBSERVACIO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TELEFONO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    // COD_CLIENT plus NOMBRE must be unique, so one client may have several rows as long as each
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_0"){
        IsUnique = true,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "COD_CLIENT",
     "NOMBRE"
@@ -77,7 +77,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "COD_CLIENT",
     "DEFECTO"
@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA20"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA20"
     }

@@ -13,367 +13,367 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA21")
   {
    this.Columns.Add(new ModelColumn("ACTIVIDAD_COMPROBANTE_AFIP"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("APRUEBA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    // For smallint, MaxLength is the fixed storage size of 2 bytes, not a digit count.
    this.Columns.Add(new ModelColumn("CIRCUITO"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_CLASIF"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_CLIENT"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_SUCURS"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)2,
+    SystemTypeId = 167,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_TRANSP"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)10,
+    SystemTypeId = 167,
+    MaxLength = 10,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_VENDED"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)10,
+    SystemTypeId = 167,
+    MaxLength = 10,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COMENTARIO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    // For bit columns, MaxLength 1 is the catalog's fixed size, even though several bit columns
    // share storage.
    this.Columns.Add(new ModelColumn("COMP_STK"){
-    SystemTypeId = (byte)104,
-    MaxLength = (short)1,
+    SystemTypeId = 104,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COND_VTA"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    // For decimal columns, 13 is the storage size in bytes. SQL Server uses 13 bytes for precisions
    // 20 through 28, so this length does not pin an exact precision or scale.
    this.Columns.Add(new ModelColumn("COTIZ"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ES_PEDIDO_WEB"){
-    SystemTypeId = (byte)104,
-    MaxLength = (short)1,
+    SystemTypeId = 104,
+    MaxLength = 1,
     IsNullable = true
    });
    // ESTADO, MOTIVO and TALON_PED are the only non-key columns declared non-null. Each of them is
    // an index key.
    this.Columns.Add(new ModelColumn("ESTADO"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("EXPORTADO"){
-    SystemTypeId = (byte)104,
-    MaxLength = (short)1,
+    SystemTypeId = 104,
+    MaxLength = 1,
     IsNullable = true
    });
    // All datetime columns report 8 bytes. Date and time are also kept separately in varchar HORA
    // columns, for example HORA_INGRESO alongside FECHA_INGRESO.
    this.Columns.Add(new ModelColumn("FECHA_APRU"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FECHA_ENTR"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FECHA_INGRESO"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FECHA_O_COMP"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FECHA_PEDI"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION"){
-    SystemTypeId = (byte)61,
-    MaxLength = (short)8,
+    SystemTypeId = 61,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("HORA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = true
    });
    // HORA_APRUE is varchar(4), while the other HORA columns are varchar(6). A repair must not
    // unify these lengths.
    this.Columns.Add(new ModelColumn("HORA_APRUE"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)4,
+    SystemTypeId = 167,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("HORA_INGRESO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("HORA_ULTIMA_MODIFICACION"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)6,
+    SystemTypeId = 167,
+    MaxLength = 6,
     IsNullable = true
    });
    // This column backs FK_GVA21_ACTIVIDAD_EMPRESA_AFIP. Because it is nullable, rows without an
    // activity are allowed.
    this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_EMPRESA_AFIP"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = true
    });
    // This column backs FK_GVA21_ASIENTO_MODELO and may be null.
    this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_GV"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_DIRECCION_ENTREGA"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_EXTERNO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA21"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("ID_NEXO_PEDIDOS_ORDEN"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LEYENDA_1"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LEYENDA_2"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LEYENDA_3"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LEYENDA_4"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LEYENDA_5"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("MON_CTE"){
-    SystemTypeId = (byte)104,
-    MaxLength = (short)1,
+    SystemTypeId = 104,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("MOTIVO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)3,
+    SystemTypeId = 167,
+    MaxLength = 3,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("N_LISTA"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("N_REMITO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)14,
+    SystemTypeId = 167,
+    MaxLength = 14,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_O_COMP"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)14,
+    SystemTypeId = 167,
+    MaxLength = 14,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_OC_COMP"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_PE_ORI"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)14,
+    SystemTypeId = 167,
+    MaxLength = 14,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_PEDIDO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)14,
+    SystemTypeId = 167,
+    MaxLength = 14,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_SUCURS"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NUMERO_DOCUMENTO_PAGADOR"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ORDER_ID_TIENDA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)200,
+    SystemTypeId = 167,
+    MaxLength = 200,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ORIGEN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("PORC_DESC"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("PORCEN_DESC_TIENDA"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("REVISO_FAC"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("REVISO_PRE"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("REVISO_STK"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)1,
+    SystemTypeId = 167,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TAL_PE_ORI"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TALON_PED"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("TALONARIO"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TERM_ULTIMA_MODIFICACION"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)255,
+    SystemTypeId = 167,
+    MaxLength = 255,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TERMINAL_INGRESO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)255,
+    SystemTypeId = 167,
+    MaxLength = 255,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TIENDA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TIENDA_QUE_VENDE"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)200,
+    SystemTypeId = 167,
+    MaxLength = 200,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TIPO_ASIEN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)2,
+    SystemTypeId = 167,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TIPO_DOCUMENTO_PAGADOR"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TOTAL_DESC_TIENDA"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TOTAL_PEDI"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("USUA_ULTIMA_MODIFICACION"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)120,
+    SystemTypeId = 167,
+    MaxLength = 120,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("USUARIO_INGRESO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)120,
+    SystemTypeId = 167,
+    MaxLength = 120,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("USUARIO_TIENDA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)200,
+    SystemTypeId = 167,
+    MaxLength = 200,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("USUARIO_TIENDA_VENDEDOR"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)100,
+    SystemTypeId = 167,
+    MaxLength = 100,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("WEB_ORDER_ID"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = true
    });
    // Index names are compared as written. IX_10 through IX_13 are listed between IX_1 and IX_2
@@ -381,7 +381,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_0"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "NRO_PEDIDO"
     }
@@ -389,7 +389,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "COD_CLIENT",
     "FECHA_PEDI"
@@ -399,7 +399,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_10"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "ESTADO",
     "ID_GVA21",
@@ -409,7 +409,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_11"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "NRO_OC_COMP"
     }
@@ -417,7 +417,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_12"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "TIENDA"
     }
@@ -425,7 +425,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_13"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "ORDER_ID_TIENDA"
     }
@@ -435,7 +435,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_2"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "FECHA_PEDI",
      "COD_CLIENT"
@@ -444,7 +444,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_3"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "ESTADO",
     "TALON_PED",
@@ -453,7 +453,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_4"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "NRO_O_COMP"
     }
@@ -463,7 +463,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_5"){
        IsUnique = true,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "TALON_PED",
     "NRO_PEDIDO"
@@ -471,7 +471,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_6"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "MOTIVO"
     }
@@ -479,7 +479,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_7"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "ESTADO"
     }
@@ -487,7 +487,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_8"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_CLASIF"
     }
@@ -495,7 +495,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_9"){
        IsUnique = false,
        IsPrimaryKey = false,
-       IndexType = (byte)2,
+       IndexType = 2,
        Columns = new List<string>{
     "COD_CLIENT",
     "TALON_PED",
@@ -504,7 +504,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA21"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA21"
     }

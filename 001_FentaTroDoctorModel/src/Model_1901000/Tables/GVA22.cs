@@ -11,36 +11,36 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA22")
   {
    this.Columns.Add(new ModelColumn("COD_ACTIVI"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("DESC_ACTIV"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA22"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    // MaxLength -1 means varchar(max) in the SQL Server catalog, not a negative length.
    this.Columns.Add(new ModelColumn("OBSERVACIONES"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)-1,
+    SystemTypeId = 167,
+    MaxLength = -1,
     IsNullable = true
    });
    // COD_ACTIVI must be unique, so it works as an alternate key next to the identity primary key.
    this.Indexes.Add(new ModelIndex("IX_0"){
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_ACTIVI"
     }
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "DESC_ACTIV"
     }
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA22"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA22"
     }

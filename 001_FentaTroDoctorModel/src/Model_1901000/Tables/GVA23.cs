@@ -12,105 +12,105 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA23")
   {
    this.Columns.Add(new ModelColumn("COD_GVA18"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)4,
+    SystemTypeId = 167,
+    MaxLength = 4,
     IsNullable = true
    });
    // COD_GVA23 is nullable but has a unique index on it (IX_2). SQL Server then allows only one
    // row with a null value.
    this.Columns.Add(new ModelColumn("COD_GVA23"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)12,
+    SystemTypeId = 167,
+    MaxLength = 12,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_POSTAL"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)8,
+    SystemTypeId = 167,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_PROVIN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)2,
+    SystemTypeId = 167,
+    MaxLength = 2,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_SHOP"){
-    SystemTypeId = (byte)52,
-    MaxLength = (short)2,
+    SystemTypeId = 52,
+    MaxLength = 2,
     IsNullable = true
    });
    // COD_VENDED is non-null and carries the unique index IX_0, so it is a required alternate key.
    this.Columns.Add(new ModelColumn("COD_VENDED"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)10,
+    SystemTypeId = 167,
+    MaxLength = 10,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("DOM_VENDED"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)50,
+    SystemTypeId = 167,
+    MaxLength = 50,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("E_MAIL"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA23"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    // bit column. MaxLength 1 is the catalog's fixed size.
    this.Columns.Add(new ModelColumn("INHABILITA"){
-    SystemTypeId = (byte)104,
-    MaxLength = (short)1,
+    SystemTypeId = 104,
+    MaxLength = 1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("LOCALIDAD"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)50,
+    SystemTypeId = 167,
+    MaxLength = 50,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NOMBRE_VEN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NRO_DOC"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)11,
+    SystemTypeId = 167,
+    MaxLength = 11,
     IsNullable = true
    });
    // MaxLength -1 means varchar(max).
    this.Columns.Add(new ModelColumn("OBSERVACIONES"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)-1,
+    SystemTypeId = 167,
+    MaxLength = -1,
     IsNullable = true
    });
    // Decimal stored in 13 bytes, as in GVA21.
    this.Columns.Add(new ModelColumn("PORC_COMIS"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TELEFONO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TIPO_DOC"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)4,
+    SystemTypeId = 167,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Indexes.Add(new ModelIndex("IX_0"){
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_VENDED"
     }
@@ -118,7 +118,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "NOMBRE_VEN"
     }
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_2"){
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_GVA23"
     }
@@ -135,7 +135,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA23"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA23"
     }

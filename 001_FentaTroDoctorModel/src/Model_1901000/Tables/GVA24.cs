@@ -12,99 +12,99 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    : base("GVA24")
   {
    this.Columns.Add(new ModelColumn("CATEG_TRAN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)25,
+    SystemTypeId = 167,
+    MaxLength = 25,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_GVA18"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)4,
+    SystemTypeId = 167,
+    MaxLength = 4,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_GVA24"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)12,
+    SystemTypeId = 167,
+    MaxLength = 12,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_POSTAL"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)8,
+    SystemTypeId = 167,
+    MaxLength = 8,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("COD_PROVIN"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)2,
+    SystemTypeId = 167,
+    MaxLength = 2,
     IsNullable = true
    });
    // COD_TRANSP is non-null and unique through IX_0. It matches the varchar(10) COD_TRANSP column
    // in GVA21, but no foreign key is declared between them.
    this.Columns.Add(new ModelColumn("COD_TRANSP"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)10,
+    SystemTypeId = 167,
+    MaxLength = 10,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("CUIT_TRANS"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    // DOM_TRANS is varchar(30), while GVA23.DOM_VENDED is varchar(50). These lengths differ between
    // the tables and should not be copied from one to the other.
    this.Columns.Add(new ModelColumn("DOM_TRANS"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("E_MAIL"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("FILLER"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)20,
+    SystemTypeId = 167,
+    MaxLength = 20,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("ID_GVA24"){
-    SystemTypeId = (byte)56,
-    MaxLength = (short)4,
+    SystemTypeId = 56,
+    MaxLength = 4,
     IsNullable = false
    });
    this.Columns.Add(new ModelColumn("LOCALIDAD"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)50,
+    SystemTypeId = 167,
+    MaxLength = 50,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("NOMBRE_TRA"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    // MaxLength -1 means varchar(max).
    this.Columns.Add(new ModelColumn("OBSERVACIONES"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)-1,
+    SystemTypeId = 167,
+    MaxLength = -1,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("PORC_RECAR"){
-    SystemTypeId = (byte)106,
-    MaxLength = (short)13,
+    SystemTypeId = 106,
+    MaxLength = 13,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("TELEFONO"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)30,
+    SystemTypeId = 167,
+    MaxLength = 30,
     IsNullable = true
    });
    this.Columns.Add(new ModelColumn("WEB"){
-    SystemTypeId = (byte)167,
-    MaxLength = (short)60,
+    SystemTypeId = 167,
+    MaxLength = 60,
     IsNullable = true
    });
    this.Indexes.Add(new ModelIndex("IX_0"){
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_TRANSP"
     }
@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_1"){
     IsUnique = false,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "NOMBRE_TRA"
     }
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("IX_2"){
     IsUnique = true,
     IsPrimaryKey = false,
-    IndexType = (byte)2,
+    IndexType = 2,
     Columns = new List<string>{
      "COD_GVA24"
     }
@@ -130,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
    this.Indexes.Add(new ModelIndex("PK_GVA24"){
     IsUnique = true,
     IsPrimaryKey = true,
-    IndexType = (byte)1,
+    IndexType = 1,
     Columns = new List<string>{
      "ID_GVA24"
     }

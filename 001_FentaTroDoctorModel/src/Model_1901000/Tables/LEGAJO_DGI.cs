@@ -121,29 +121,29 @@ Columns.Add(new ModelColumn("TOT_LIR_APVC") { SystemTypeId = 60, MaxLength = 8, 
 // single column. The pairing of each index name with its column is part of the expected layout and
 // has to match the database name for name. Several names do not match the column they cover, so an
 // index must not be renamed to suit its column.
-Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ACTIVIDAD_LEGAJO_DGI" } });
-Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_AFJP_CESANTIA" } });
-Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_CONCEPTO_IMPORTE_ADIC_OS" } });
-Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_CONCEPTO_APORTE_ADIC_OS" } });
-Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_CONDICION_LEGAJO_DGI" } });
-Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_INCAPACIDAD_LEGAJO_DGI" } });
-Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_LUGAR_TRABAJO" } });
-Indexes.Add(new ModelIndex("ORGANISMO_APV_2_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ORGANISMO_APV_2" } });
-Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ORGANISMO_APV_ANT" } });
-Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ORGANISMO_APV" } });
-Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ORGANISMO_APVC_ANT" } });
-Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_ORGANISMO_APVC" } });
+Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ACTIVIDAD_LEGAJO_DGI" } });
+Indexes.Add(new ModelIndex("AFP_SEGURO_CESANTIA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_AFJP_CESANTIA" } });
+Indexes.Add(new ModelIndex("CONCEPTO_APORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CONCEPTO_IMPORTE_ADIC_OS" } });
+Indexes.Add(new ModelIndex("CONCEPTO_IMPORTE_ADICIONAL_OS_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CONCEPTO_APORTE_ADIC_OS" } });
+Indexes.Add(new ModelIndex("CONDICION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_CONDICION_LEGAJO_DGI" } });
+Indexes.Add(new ModelIndex("INCAPACIDAD_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_INCAPACIDAD_LEGAJO_DGI" } });
+Indexes.Add(new ModelIndex("LUGAR_TRABAJO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_LUGAR_TRABAJO" } });
+Indexes.Add(new ModelIndex("ORGANISMO_APV_2_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ORGANISMO_APV_2" } });
+Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_ANT_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ORGANISMO_APV_ANT" } });
+Indexes.Add(new ModelIndex("ORGANISMO_APV_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ORGANISMO_APV" } });
+Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_ANT_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ORGANISMO_APVC_ANT" } });
+Indexes.Add(new ModelIndex("ORGANISMO_APVC_LEGAJO_DGI_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_ORGANISMO_APVC" } });
 // This is the only unique index, the only primary key and the only one with IndexType 1. It covers
 // the same column as the LEGAJO_SU foreign key.
-Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<String>() { "ID_LEGAJO" } });
+Indexes.Add(new ModelIndex("PK_LEGAJO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String>() { "ID_LEGAJO" } });
 // The SITUACION indexes pair their numbers in reverse. The unnumbered name covers
 // ID_SITUACION_LEGAJO3_DGI, and SITUACION_DGI3 covers ID_SITUACION_LEGAJO_DGI. The second name
 // ends in FK2 where the others end in FK. All of these are kept exactly as listed.
-Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_SITUACION_LEGAJO3_DGI" } });
-Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_SITUACION_LEGAJO2_DGI" } });
-Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_SITUACION_LEGAJO1_DGI" } });
-Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_SITUACION_LEGAJO_DGI" } });
-Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<String>() { "ID_TIPO_CONTRATO" } });
+Indexes.Add(new ModelIndex("SITUACION_DGI_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SITUACION_LEGAJO3_DGI" } });
+Indexes.Add(new ModelIndex("SITUACION_DGI1_LEGAJO_SU_FK2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SITUACION_LEGAJO2_DGI" } });
+Indexes.Add(new ModelIndex("SITUACION_DGI2_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SITUACION_LEGAJO1_DGI" } });
+Indexes.Add(new ModelIndex("SITUACION_DGI3_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_SITUACION_LEGAJO_DGI" } });
+Indexes.Add(new ModelIndex("TIPO_CONTRATO_LEGAJO_SU_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>() { "ID_TIPO_CONTRATO" } });
 // Each foreign key names the referencing column in this table and the referenced column in the
 // other table. Several columns here point at the same parent column, so the constraint name is
 // what tells them apart.

@@ -66,9 +66,9 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This unique nonclustered index covers the same single column as the primary key
 			// below. Both are listed, so both are expected to exist.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PAGO"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PAGO"} });
 			// The primary key is the clustered index on the payment id.
-			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PAGO"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_PAGO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PAGO"} });
 
 			// Each foreign key column pair names a column in this table and one in the referenced
 			// table. Here both sides are called ID_NEXO_PEDIDOS_ORDEN.

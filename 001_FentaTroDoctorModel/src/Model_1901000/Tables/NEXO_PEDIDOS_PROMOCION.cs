@@ -29,7 +29,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("VALOR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
 			// The clustered primary key is the only index expected on this table.
-			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PROMOCION"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_PROMOCION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_PROMOCION"} });
 
         }
 	}

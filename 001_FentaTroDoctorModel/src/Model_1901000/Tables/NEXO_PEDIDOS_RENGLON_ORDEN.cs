@@ -43,11 +43,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("VERIFICADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = false });
 
 			// This index is non-unique, so several lines may carry the same item code.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_STA11"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_STA11"} });
 			// The column order in a composite index matters when comparing against the live index.
 			// CODIGO_ARTICULO_TIENDA must stay first.
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"CODIGO_ARTICULO_TIENDA", "CODIGO_ARTICULO_ESCALA_TIENDA"} });
-			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_RENGLON_ORDEN") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_RENGLON_ORDEN"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"CODIGO_ARTICULO_TIENDA", "CODIGO_ARTICULO_ESCALA_TIENDA"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_PEDIDOS_RENGLON_ORDEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_PEDIDOS_RENGLON_ORDEN"} });
 
 			// The order foreign key has the same name pattern and column pair as the one on
 			// NEXO_PEDIDOS_PAGO.

@@ -46,9 +46,9 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This index is non-unique over four columns in this exact order. Reordering the list
 			// changes what the comparison expects.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_STA11", "CODIGO_ARTICULO_TIENDA", "CODIGO_ARTICULO_ESCALA_TIENDA", "USUARIO_TIENDA_VENDEDOR"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_STA11", "CODIGO_ARTICULO_TIENDA", "CODIGO_ARTICULO_ESCALA_TIENDA", "USUARIO_TIENDA_VENDEDOR"} });
 			// The clustered primary key is on the surrogate id.
-			Indexes.Add(new ModelIndex("PK_NEXO_RELACION_ARTICULO_TIENDA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_RELACION_ARTICULO_TIENDA"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_RELACION_ARTICULO_TIENDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_RELACION_ARTICULO_TIENDA"} });
 
         }
 	}

@@ -77,9 +77,9 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This is the only index in these tables flagged with ExcludedIndex. It is declared
 			// unique over the customer code followed by the store order id, in that order.
-			Indexes.Add(new ModelIndex("IX_0") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_GVA14", "ORDER_ID_TIENDA"} });
+			Indexes.Add(new ModelIndex("IX_0") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_GVA14", "ORDER_ID_TIENDA"} });
 			// The clustered primary key is on the surrogate id.
-			Indexes.Add(new ModelIndex("PK_NEXO_RELACION_CLIENTE_TIENDA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_RELACION_CLIENTE_TIENDA"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_RELACION_CLIENTE_TIENDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_RELACION_CLIENTE_TIENDA"} });
 
 		}
 	}

@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			Columns.Add(new ModelColumn("VERSION_SISTEMA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 
 			// The clustered primary key is the only index expected on this table.
-			Indexes.Add(new ModelIndex("PK_NEXO_TIENDA_VERSION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NEXO_TIENDA_VERSION"} });
+			Indexes.Add(new ModelIndex("PK_NEXO_TIENDA_VERSION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NEXO_TIENDA_VERSION"} });
 
         }
 	}

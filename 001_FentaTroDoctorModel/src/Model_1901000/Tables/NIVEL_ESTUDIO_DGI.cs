@@ -27,8 +27,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This unique nonclustered index enforces one row per code, separately from the
 			// id-based primary key.
-			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_NIVEL_ESTUDIO_DGI"} });
-			Indexes.Add(new ModelIndex("PK_NIVEL_ESTUDIO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NIVEL_ESTUDIO_DGI"} });
+			Indexes.Add(new ModelIndex("NIVEL_ESTUDIO_DGI_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_NIVEL_ESTUDIO_DGI"} });
+			Indexes.Add(new ModelIndex("PK_NIVEL_ESTUDIO_DGI") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NIVEL_ESTUDIO_DGI"} });
 
         }
 	}

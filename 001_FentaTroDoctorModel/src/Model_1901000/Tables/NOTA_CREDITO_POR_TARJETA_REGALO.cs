@@ -31,10 +31,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 
 			// This unique index leads with the origin voucher and then the credit note, in that
 			// order. The non-unique IX_1 repeats the origin prefix.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"T_COMP_ORIGEN", "N_COMP_ORIGEN", "T_COMP_NC", "N_COMP_NC"} });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"T_COMP_ORIGEN", "N_COMP_ORIGEN"} });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"T_COMP_ORIGEN", "N_COMP_ORIGEN", "T_COMP_NC", "N_COMP_NC"} });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"T_COMP_ORIGEN", "N_COMP_ORIGEN"} });
 			// The clustered primary key is on the surrogate id.
-			Indexes.Add(new ModelIndex("PK_NOTA_CREDITO_POR_TARJETA_REGALO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_NOTA_CREDITO_POR_TARJETA_REGALO"} });
+			Indexes.Add(new ModelIndex("PK_NOTA_CREDITO_POR_TARJETA_REGALO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_NOTA_CREDITO_POR_TARJETA_REGALO"} });
 
         }
 	}

@@ -17,91 +17,91 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // bytes.
             this.Columns.Add(new ModelColumn("AFECTA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_CENTRO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_DEP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COD_HORARI")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)8,
+                SystemTypeId = 167,
+                MaxLength = 8,
                 IsNullable = true
             });
             // Unlike REA39, where COD_LEGAJO is varchar(4), this column is a 2-byte smallint, so
             // the two columns cannot be declared alike.
             this.Columns.Add(new ModelColumn("COD_LEGAJO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // A datetime always stores 8 bytes, so its MaxLength stays 8 whatever the column
             // holds.
             this.Columns.Add(new ModelColumn("FECH_D_ESP")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECH_H_ESP")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_MODI")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             // The time of day is kept as 4 characters of text here, not as part of FECHA_MODI.
             this.Columns.Add(new ModelColumn("HORA_MODI")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_REA37")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ORIUSUARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("T_HORARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             // IndexType 2 is nonclustered and 1 is clustered, following sys.indexes. The name IX_0
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_MODI"
@@ -122,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_REA37"

@@ -14,38 +14,38 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("DEPUROHAST")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_MODI")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HORA_MODI")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_REA38")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             // A nonclustered, non-unique index on the modification date. It matches REA37's IX_0.
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "FECHA_MODI"
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_REA38"

@@ -14,51 +14,51 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("COD_LEGAJO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CONCEPTO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DTO_JUS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             // This is 4-character text, like the HORA_MODI columns, and not a numeric type.
             this.Columns.Add(new ModelColumn("DTO_JUS_HS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EIS")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA_RESU")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_REA39")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // A composite index: column order matters for the comparison. COD_LEGAJO comes first,
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "COD_LEGAJO",
@@ -80,7 +80,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_REA39"

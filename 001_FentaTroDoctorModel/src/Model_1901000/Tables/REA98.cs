@@ -14,102 +14,102 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("APLICADO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)1,
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CAUSA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)6,
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("CENTRO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DEP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)2,
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESC_CAUSA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             // The name is truncated to DESC_CENTR, and the checker must see exactly this spelling.
             this.Columns.Add(new ModelColumn("DESC_CENTR")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("DESC_DEP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             // FECHAD/FECHAH and HORAD/HORAH form a range. The dates are datetime, but the times
             // are varchar(4).
             this.Columns.Add(new ModelColumn("FECHAD")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FECHAH")
             {
-                SystemTypeId = (byte)61,
-                MaxLength = (short)8,
+                SystemTypeId = 61,
+                MaxLength = 8,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HORAD")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("HORAH")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_REA98")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // LEGAJO is varchar(4), the same as COD_LEGAJO in REA39.
             this.Columns.Add(new ModelColumn("LEGAJO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)4,
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("NOMBRE")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)30,
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true
             });
             // This is the only index; there is no secondary index on dates or legajo.
@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_REA98"

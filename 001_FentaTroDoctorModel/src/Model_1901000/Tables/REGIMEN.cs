@@ -13,22 +13,22 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("DESC_REGIMEN")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             // The primary key column is varchar(20) and is the only non-nullable column.
             this.Columns.Add(new ModelColumn("REGIMEN")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = false
             });
             this.Indexes.Add(new ModelIndex("PK_REGIMEN")
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "REGIMEN"

@@ -15,20 +15,20 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // Both class columns are required varchar(40).
             this.Columns.Add(new ModelColumn("CLASSID")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("CLASSSTRING")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // The key on ID_MODELO_RELOJ alone enforces a one-to-one link with MODELO_RELOJ.
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_MODELO_RELOJ"

@@ -16,96 +16,96 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // optional in a layout.
             this.Columns.Add(new ModelColumn("COMIENZO_ANIO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Day, month, hour, minutes and the fichador start are required, but only the fichador
             // has a required length.
             this.Columns.Add(new ModelColumn("COMIENZO_DIA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMIENZO_FICHADOR")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMIENZO_FILTRO_FIJO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COMIENZO_FUNCION")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("COMIENZO_HORA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMIENZO_MES")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMIENZO_MINUTOS")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("COMIENZO_RELOJ")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("LONGITUD_ANIO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // For example, COMIENZO_FICHADOR 1 with LONGITUD_FICHADOR 4 would cover positions 1
             // through 4 of the record.
             this.Columns.Add(new ModelColumn("LONGITUD_FICHADOR")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("LONGITUD_FILTRO_FIJO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("LONGITUD_FUNCION")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("LONGITUD_RELOJ")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // The primary key equals the foreign key, which gives one fixed layout per clock
@@ -114,7 +114,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_MODELO_RELOJ"

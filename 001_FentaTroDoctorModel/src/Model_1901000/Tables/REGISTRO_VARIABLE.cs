@@ -16,78 +16,78 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // fixed-width char.
             this.Columns.Add(new ModelColumn("FECHA_HORA")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)15,
+                SystemTypeId = 167,
+                MaxLength = 15,
                 IsNullable = false
             });
             // FORMATO_FECHA is char(3), padded to exactly 3 characters.
             this.Columns.Add(new ModelColumn("FORMATO_FECHA")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)3,
+                SystemTypeId = 175,
+                MaxLength = 3,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Only the date and fichador positions are required. The hour, filter, function and
             // clock positions may be null.
             this.Columns.Add(new ModelColumn("POSICION_FECHA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("POSICION_FICHADOR")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("POSICION_FILTRO")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("POSICION_FUNCION")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("POSICION_HORA")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("POSICION_RELOJ")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true
             });
             // Field, date and hour separators are each a required single char.
             this.Columns.Add(new ModelColumn("SEPARADOR_CAMPOS")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("SEPARADOR_FECHA")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("SEPARADOR_HORA")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // The primary key is also the foreign key, which gives one variable layout per clock
@@ -96,7 +96,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_MODELO_RELOJ"

@@ -14,39 +14,39 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("CORRECCION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             // No foreign key is declared for ID_LIBRO_BOLETAS_ELECTRONICAS.
             this.Columns.Add(new ModelColumn("ID_LIBRO_BOLETAS_ELECTRONICAS")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_RELACION_COMPROBANTES_LIBRO_BOLETAS")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false
             });
             // The index is non-unique with T_COMP before N_COMP, so a receipt may appear in more
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP",
@@ -68,7 +68,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_RELACION_COMPROBANTES_LIBRO_BOLETAS"

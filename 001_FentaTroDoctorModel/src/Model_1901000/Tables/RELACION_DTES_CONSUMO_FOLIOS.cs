@@ -14,32 +14,32 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)20,
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_RELACION_DTES_CONSUMO_FOLIOS")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_REPORTES_CONSUMO_FOLIOS")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)3,
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = false
             });
             // This unique index stops the same receipt from appearing twice in one report, but
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_REPORTES_CONSUMO_FOLIOS",
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "T_COMP",
@@ -74,7 +74,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_RELACION_DTES_CONSUMO_FOLIOS"

@@ -14,21 +14,21 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("CODIGO")
             {
-                SystemTypeId = (byte)175,
-                MaxLength = (short)4,
+                SystemTypeId = 175,
+                MaxLength = 4,
                 IsNullable = false
             });
             // MaxLength -1 means varchar(max), following sys.columns.
             this.Columns.Add(new ModelColumn("DESCRIPCION")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)-1,
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_RELACION_EMISOR_RECEPTOR_TURISMO")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // The unique index on CODIGO makes the code a second key besides the int identifier.
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "CODIGO"
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_RELACION_EMISOR_RECEPTOR_TURISMO"

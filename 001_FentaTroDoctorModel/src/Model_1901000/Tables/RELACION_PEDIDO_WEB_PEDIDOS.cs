@@ -13,40 +13,40 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             this.Columns.Add(new ModelColumn("CANTIDAD_MOVIMIENTOS")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("ID_RELACION_PEDIDO_WEB_PEDIDOS")
             {
-                SystemTypeId = (byte)56,
-                MaxLength = (short)4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("NRO_PEDIDO")
             {
-                SystemTypeId = (byte)167,
-                MaxLength = (short)14,
+                SystemTypeId = 167,
+                MaxLength = 14,
                 IsNullable = false
             });
             // The web order number is a float (type 62, 8 bytes), not an integer.
             this.Columns.Add(new ModelColumn("NUMERO_PEDIDO_WEB")
             {
-                SystemTypeId = (byte)62,
-                MaxLength = (short)8,
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = false
             });
             // Type 104 is bit, a 1-byte flag.
             this.Columns.Add(new ModelColumn("RECHAZADO")
             {
-                SystemTypeId = (byte)104,
-                MaxLength = (short)1,
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("TALON_PED")
             {
-                SystemTypeId = (byte)52,
-                MaxLength = (short)2,
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false
             });
             // The unique index lets each web order appear at most once, whether or not it was
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "NUMERO_PEDIDO_WEB"
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_RELACION_PEDIDO_WEB_PEDIDOS"

@@ -12,74 +12,74 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
         {
             // The REC, SAL and RCH column groups each repeat the voucher fields T_COMP, N_COMP,
             // BARRA and RENGLON. A change to one group usually has a counterpart in the others.
-            base.Columns.Add(new ModelColumn("BARRA_REC") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("BARRA_RECH") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("BARRA_SAL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("C_POSTAL") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CLEARING") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CLIENTE") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            base.Columns.Add(new ModelColumn("COD_BANCO") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true });
-            base.Columns.Add(new ModelColumn("COMENTARIO_RECH") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true });
-            base.Columns.Add(new ModelColumn("COMENTARIO_SAL") { SystemTypeId = (byte)167, MaxLength = (short)255, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CONCILIADO_RECH") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CONCILIADO_SAL") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CTA_CARTER") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CTA_DESTIN") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CTA_RECEP") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("BARRA_REC") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("BARRA_RECH") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("BARRA_SAL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("C_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CLEARING") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CLIENTE") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            base.Columns.Add(new ModelColumn("COD_BANCO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            base.Columns.Add(new ModelColumn("COMENTARIO_RECH") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            base.Columns.Add(new ModelColumn("COMENTARIO_SAL") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CONCILIADO_RECH") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CONCILIADO_SAL") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CTA_CARTER") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CTA_DESTIN") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CTA_RECEP") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
             // CUENTA_NUM is varchar(20) rather than float, unlike the CTA_* account columns above
             // it.
-            base.Columns.Add(new ModelColumn("CUENTA_NUM") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            base.Columns.Add(new ModelColumn("CUENTA_TIP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("DIAS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("F_EMISION") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("F_REGISTRO") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_CHEQ") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_EXTRACTO_RECH") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_EXTRACTO_SAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_REC") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_RECH") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FECHA_SAL") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true });
-            base.Columns.Add(new ModelColumn("HIST_REC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("HIST_RECH") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("HIST_SAL") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CUENTA_NUM") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            base.Columns.Add(new ModelColumn("CUENTA_TIP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("DIAS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("F_EMISION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("F_REGISTRO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_CHEQ") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_EXTRACTO_RECH") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_EXTRACTO_SAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_REC") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_RECH") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FECHA_SAL") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            base.Columns.Add(new ModelColumn("HIST_REC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("HIST_RECH") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("HIST_SAL") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // ID_SBA17 must stay non-nullable because the primary key PK_SBA17 is built on it.
-            base.Columns.Add(new ModelColumn("ID_SBA17") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false });
+            base.Columns.Add(new ModelColumn("ID_SBA17") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // This is a decimal stored in 13 bytes, which means precision 20 to 28.
-            base.Columns.Add(new ModelColumn("IMPORTE_CH") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true });
-            base.Columns.Add(new ModelColumn("N_CHEQUE") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("N_COMP_RCH") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
-            base.Columns.Add(new ModelColumn("N_COMP_REC") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
-            base.Columns.Add(new ModelColumn("N_COMP_SAL") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
+            base.Columns.Add(new ModelColumn("IMPORTE_CH") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_CHEQUE") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_COMP_RCH") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_COMP_REC") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_COMP_SAL") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
             // 62 is float, with an 8-byte length.
-            base.Columns.Add(new ModelColumn("N_INT_ORI") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true });
-            base.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("PROVEEDOR") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = true });
-            base.Columns.Add(new ModelColumn("RAZON_EMIS") { SystemTypeId = (byte)167, MaxLength = (short)60, IsNullable = true });
-            base.Columns.Add(new ModelColumn("REGISTRADO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("RENGLON_RCH") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            base.Columns.Add(new ModelColumn("RENGLON_REC") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            base.Columns.Add(new ModelColumn("RENGLON_SAL") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            base.Columns.Add(new ModelColumn("SUC_BANCO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("T_COMP_RCH") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            base.Columns.Add(new ModelColumn("T_COMP_REC") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            base.Columns.Add(new ModelColumn("T_COMP_SAL") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
-            base.Columns.Add(new ModelColumn("TIPO_CHEQU") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("TIPO_SAL") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true });
-            base.Columns.Add(new ModelColumn("ULT_BARRA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true });
-            base.Columns.Add(new ModelColumn("ULT_N_COMP") { SystemTypeId = (byte)167, MaxLength = (short)14, IsNullable = true });
-            base.Columns.Add(new ModelColumn("ULT_RENGLON") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true });
-            base.Columns.Add(new ModelColumn("ULT_T_COMP") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_INT_ORI") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("N_INTERNO") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            base.Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("PROVEEDOR") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            base.Columns.Add(new ModelColumn("RAZON_EMIS") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            base.Columns.Add(new ModelColumn("REGISTRADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("RENGLON_RCH") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            base.Columns.Add(new ModelColumn("RENGLON_REC") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            base.Columns.Add(new ModelColumn("RENGLON_SAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            base.Columns.Add(new ModelColumn("SUC_BANCO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("T_COMP_RCH") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            base.Columns.Add(new ModelColumn("T_COMP_REC") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            base.Columns.Add(new ModelColumn("T_COMP_SAL") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            base.Columns.Add(new ModelColumn("TIPO_CHEQU") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("TIPO_SAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ULT_BARRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ULT_N_COMP") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ULT_RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            base.Columns.Add(new ModelColumn("ULT_T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
 
             // Unlike SBA15's cheque keys, N_INTERNO is indexed without uniqueness, so duplicates
             // are allowed.
-            base.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "N_INTERNO" } });
-            base.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "FECHA_CHEQ" } });
+            base.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_INTERNO" } });
+            base.Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_CHEQ" } });
             // The primary key is the clustered index (type 1). SBA17 declares no foreign keys, so
             // the checking tool expects none on the live table.
-            base.Indexes.Add(new ModelIndex("PK_SBA17") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_SBA17" } });
+            base.Indexes.Add(new ModelIndex("PK_SBA17") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_SBA17" } });
         }
     }
 }

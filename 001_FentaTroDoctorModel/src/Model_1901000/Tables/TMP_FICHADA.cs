@@ -14,50 +14,50 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// of another length is reported as a mismatch.
 			Columns.Add(new ModelColumn("COD_FICHADOR")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)20,
+				SystemTypeId = 167,
+				MaxLength = 20,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("COD_RELOJ")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("CONNECTIONID")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("FECHA_HORA")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TAREA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("ID_TMP_FICHADA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("TIPO_FICHADA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)15,
+				SystemTypeId = 167,
+				MaxLength = 15,
 				IsNullable = false
 			});
 			// The surrogate ID_TMP_FICHADA is the sole key; nothing here prevents duplicate
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>{
 					"ID_TMP_FICHADA"
 				}

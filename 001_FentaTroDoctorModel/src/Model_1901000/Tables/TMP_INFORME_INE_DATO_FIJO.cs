@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("ID_DATO_FIJO")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = false
 			});
 			// Key order matters for the comparison: ID_INF then ID_DATO_FIJO. A given fixed-data
@@ -28,7 +28,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_DATO_FIJO"

@@ -12,279 +12,279 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_AUXILIAR")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CUENTA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = false
 			});
 			// Nullable integer alongside the required string ID_INF; both appear in the covering
 			// indexes below.
 			Columns.Add(new ModelColumn("ID_INF_INT")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// The _ADIC amounts are DECIMAL while their base columns are MONEY. Changing one to
 			// MONEY alters both type id and length (13 to 8) in the comparison.
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			// The IMP2 group has no _ADIC columns, unlike IMP1.
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_ACTIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// Unlike the IMP1 _ADIC columns, every TOT_ column, including the _ADIC totals, is
 			// MONEY.
 			Columns.Add(new ModelColumn("TOT_CREDITOS_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_CREDITOS_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_DEBITOS_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_DEBITOS_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_PASIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_RDO_NEGATIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_RDO_POSITIVO_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SALDO_ACREEDOR_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SALDO_DEUDOR_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_ACREEDOR_INICIAL_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_ADIC_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("TOT_SDO_DEUDOR_INICIAL_POR_AUX")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// ExcludedIndex is set on this key. The key is non-clustered and spans ID_INF,
@@ -294,7 +294,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 				ExcludedIndex = true,
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA",
@@ -308,7 +308,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_CUENTA",
 					"ID_INF_INT",
@@ -331,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_AUXILIAR",
 					"ID_CUENTA",

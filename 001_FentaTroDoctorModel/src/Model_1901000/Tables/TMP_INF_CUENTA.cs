@@ -13,194 +13,194 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			// Two account codes are kept, 10 and 40 characters long, both nullable.
 			Columns.Add(new ModelColumn("COD_CUENTA")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)10,
+				SystemTypeId = 167,
+				MaxLength = 10,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("COD_CUENTA_40")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_CUENTA")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF_INT")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// ExcludedIndex is set here as in TMP_INF_AUXILIAR. The key is non-clustered, so one
@@ -210,7 +210,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 				ExcludedIndex = true,
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA"
@@ -222,7 +222,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_CUENTA",
 					"ID_INF",
@@ -247,7 +247,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_CUENTA",

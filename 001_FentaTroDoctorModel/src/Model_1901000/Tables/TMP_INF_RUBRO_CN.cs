@@ -12,178 +12,178 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			Columns.Add(new ModelColumn("FECHA_GENERACION")
 			{
-				SystemTypeId = (byte)61,
-				MaxLength = (short)8,
+				SystemTypeId = 61,
+				MaxLength = 8,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_INF")
 			{
-				SystemTypeId = (byte)167,
-				MaxLength = (short)40,
+				SystemTypeId = 167,
+				MaxLength = 40,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("ID_RUBRO_CN")
 			{
-				SystemTypeId = (byte)56,
-				MaxLength = (short)4,
+				SystemTypeId = 56,
+				MaxLength = 4,
 				IsNullable = false
 			});
 			Columns.Add(new ModelColumn("IMP1_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// DECIMAL, 13 bytes, unlike the MONEY amounts around it; the IMP2 group has no _ADIC
 			// columns.
 			Columns.Add(new ModelColumn("IMP1_CREDITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_DEBITOS_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_ACREEDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP1_SDO_DEUDOR_INICIAL_ADIC")
 			{
-				SystemTypeId = (byte)106,
-				MaxLength = (short)13,
+				SystemTypeId = 106,
+				MaxLength = 13,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_ACTIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_CREDITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_DEBITOS")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_PASIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_NEGATIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_RDO_POSITIVO")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_ACREEDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			Columns.Add(new ModelColumn("IMP2_SDO_DEUDOR_INICIAL")
 			{
-				SystemTypeId = (byte)60,
-				MaxLength = (short)8,
+				SystemTypeId = 60,
+				MaxLength = 8,
 				IsNullable = true
 			});
 			// The non-clustered primary key is the only index. ExcludedIndex is not set here,
@@ -192,7 +192,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 			{
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string>{
 					"ID_INF",
 					"ID_RUBRO_CN"

@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TAREA")
                 {
-                    SystemTypeId = (byte)36,
+                    SystemTypeId = 36,
                     MaxLength = 16,
                     IsNullable = false,
                 }
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TN_TIPO_TAREA")
                 {
-                    SystemTypeId = (byte)36,
+                    SystemTypeId = 36,
                     MaxLength = 16,
                     IsNullable = true,
                 }
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NOMBRE_TAREA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TABLAS_B")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = -1,
                     IsNullable = true,
                 }
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TABLAS_E")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = -1,
                     IsNullable = true,
                 }
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TABLAS_P")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = -1,
                     IsNullable = true,
                 }
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TABLAS_R")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = -1,
                     IsNullable = true,
                 }
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"NOMBRE_TAREA"},
                 }
             );
@@ -93,7 +93,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"ID_TAREA"},
                 }
             );

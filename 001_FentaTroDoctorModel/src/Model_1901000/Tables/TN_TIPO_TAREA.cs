@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESC_TN_TIPO_TAREA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 100,
                     IsNullable = true,
                 }
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TN_MODULO")
                 {
-                    SystemTypeId = (byte)36,
+                    SystemTypeId = 36,
                     MaxLength = 16,
                     IsNullable = true,
                 }
@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TN_TIPO_TAREA")
                 {
-                    SystemTypeId = (byte)36,
+                    SystemTypeId = 36,
                     MaxLength = 16,
                     IsNullable = false,
                 }
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"DESC_TN_TIPO_TAREA"},
                 }
             );
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"ID_TN_TIPO_TAREA"},
                 }
             );

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DEDUCCION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 40,
                     IsNullable = false,
                 }
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_01")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_02")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_03")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_04")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -65,7 +65,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_05")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_06")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -81,7 +81,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_01")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -89,7 +89,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_02")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_03")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_04")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -113,7 +113,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_05")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_3770_PATAGONIA_06")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -129,7 +129,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE_LEY_23272")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -137,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE2")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -145,7 +145,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("IMP_TOPE3")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -155,7 +155,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("PER_TOPE")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -168,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"DEDUCCION"},
                 }
             );
@@ -179,7 +179,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"DEDUCCION","PER_TOPE"},
                 }
             );

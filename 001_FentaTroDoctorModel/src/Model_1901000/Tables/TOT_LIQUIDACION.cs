@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CONTABILIZADO")
                 {
-                    SystemTypeId = (byte)175,
+                    SystemTypeId = 175,
                     MaxLength = 1,
                     IsNullable = false,
                 }
@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ESTADO_LIQUIDACION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = false,
                 }
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_DATO_FIJO")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_MODELO_ASIENTO_SU")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -78,7 +78,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_RECIBO")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("OBSERVACIONES")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1000,
                     IsNullable = true,
                 }
@@ -94,7 +94,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TEMAS_A_REVISAR")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1000,
                     IsNullable = true,
                 }
@@ -102,7 +102,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TERMINAL_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 255,
                     IsNullable = true,
                 }
@@ -110,7 +110,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TERMINAL_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 255,
                     IsNullable = true,
                 }
@@ -120,7 +120,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_APORTES")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -128,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_ASIGNACIONES")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_HABERES")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_NETO")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -152,7 +152,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_NO_REMUNERATIVO")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -160,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TOT_RETENCIONES")
                 {
-                    SystemTypeId = (byte)60,
+                    SystemTypeId = 60,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -168,7 +168,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TRANSFERIDO_CN")
                 {
-                    SystemTypeId = (byte)175,
+                    SystemTypeId = 175,
                     MaxLength = 1,
                     IsNullable = false,
                 }
@@ -176,7 +176,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("USUARIO_AUTORIZACION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 120,
                     IsNullable = true,
                 }
@@ -184,7 +184,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("USUARIO_CONTABILIZACION")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 120,
                     IsNullable = true,
                 }
@@ -196,7 +196,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"ID_DATO_FIJO"},
                 }
             );
@@ -205,7 +205,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"ID_LEGAJO"},
                 }
             );
@@ -214,7 +214,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"ID_MODELO_ASIENTO_SU"},
                 }
             );
@@ -226,7 +226,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"ID_LEGAJO","ID_DATO_FIJO"},
                 }
             );

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_TRAMO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("CONTINUO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DOMINGO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FERIADOS")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("HORA_DESDE")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 6,
                     IsNullable = true,
                 }
@@ -67,7 +67,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("HORA_HASTA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 6,
                     IsNullable = true,
                 }
@@ -75,7 +75,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TRA01")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("JUEVES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("LUNES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("MARTES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("MIERCOLES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NOM_TRAMO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -123,7 +123,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SABADO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TIPO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -139,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("VIERNES")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"COD_TRAMO"},
                 }
             );
@@ -161,7 +161,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"HORA_DESDE"},
                 }
             );
@@ -170,7 +170,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"NOM_TRAMO"},
                 }
             );
@@ -180,7 +180,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"ID_TRA01"},
                 }
             );

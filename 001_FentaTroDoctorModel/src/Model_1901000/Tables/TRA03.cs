@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ASOCIA_UNI")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -21,7 +21,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_CONTAB")
                 {
-                    SystemTypeId = (byte)62,
+                    SystemTypeId = 62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -31,7 +31,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_CTA")
                 {
-                    SystemTypeId = (byte)62,
+                    SystemTypeId = 62,
                     MaxLength = 8,
                     IsNullable = false,
                 }
@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_FONDOS")
                 {
-                    SystemTypeId = (byte)62,
+                    SystemTypeId = 62,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_MONEDA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 3,
                     IsNullable = true,
                 }
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("COD_SHOP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESC_COBR")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 10,
                     IsNullable = true,
                 }
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("DESCRIP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 30,
                     IsNullable = true,
                 }
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EMITE")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EMPRESA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("EXP_SALDO")
                 {
-                    SystemTypeId = (byte)104,
+                    SystemTypeId = 104,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -103,7 +103,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FECHA_INI")
                 {
-                    SystemTypeId = (byte)61,
+                    SystemTypeId = 61,
                     MaxLength = 8,
                     IsNullable = true,
                 }
@@ -111,7 +111,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FILLER")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 20,
                     IsNullable = true,
                 }
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("FONDO_FIJO")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("GLOSA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 30,
                     IsNullable = false,
                 }
@@ -141,7 +141,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_CUENTA")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = true,
                 }
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("ID_TRA03")
                 {
-                    SystemTypeId = (byte)56,
+                    SystemTypeId = 56,
                     MaxLength = 4,
                     IsNullable = false,
                 }
@@ -157,7 +157,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("LIQ_IVA")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_DELIVERY")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -175,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_MOSTRADOR")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -183,7 +183,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("NRO_LISTA_SALON")
                 {
-                    SystemTypeId = (byte)52,
+                    SystemTypeId = 52,
                     MaxLength = 2,
                     IsNullable = false,
                 }
@@ -191,7 +191,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("PERSONALIZ")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -199,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_CTE")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -207,7 +207,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_EXT")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -215,7 +215,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_I_MO")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_I_UN")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -231,7 +231,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_INI")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -239,7 +239,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("SALDO_MON")
                 {
-                    SystemTypeId = (byte)106,
+                    SystemTypeId = 106,
                     MaxLength = 13,
                     IsNullable = true,
                 }
@@ -247,7 +247,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TARJ_SHOP")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 2,
                     IsNullable = true,
                 }
@@ -255,7 +255,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("TIPO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 1,
                     IsNullable = true,
                 }
@@ -265,7 +265,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(
                 new ModelColumn("URL_APERTURA_PAGO")
                 {
-                    SystemTypeId = (byte)167,
+                    SystemTypeId = 167,
                     MaxLength = 255,
                     IsNullable = false,
                 }
@@ -276,7 +276,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"COD_CTA"},
                 }
             );
@@ -286,7 +286,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"TIPO"},
                 }
             );
@@ -295,7 +295,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"COD_CONTAB"},
                 }
             );
@@ -304,7 +304,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"COD_FONDOS"},
                 }
             );
@@ -313,7 +313,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"COD_MONEDA"},
                 }
             );
@@ -322,7 +322,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"DESCRIP"},
                 }
             );
@@ -331,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = false,
                     IsPrimaryKey = false,
-                    IndexType = (byte)2,
+                    IndexType = 2,
                     Columns = new List<string>{"EMPRESA"},
                 }
             );
@@ -340,7 +340,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
                 {
                     IsUnique = true,
                     IsPrimaryKey = true,
-                    IndexType = (byte)1,
+                    IndexType = 1,
                     Columns = new List<string>{"ID_TRA03"},
                 }
             );

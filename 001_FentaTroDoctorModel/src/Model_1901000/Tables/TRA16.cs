@@ -24,104 +24,104 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // length in bytes, so 1 means varchar(1).
             Columns.Add(new ModelColumn("ACC_COB")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // Columns are listed in alphabetical order by name. A new column should be inserted in
             // sequence so each name appears once and is easy to find.
             Columns.Add(new ModelColumn("ACC_FACT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // varchar(100). A live column of any other length counts as a difference, even a
             // longer one.
             Columns.Add(new ModelColumn("ACCESS_TOKEN_MP")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(100)),
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true,
             });
             // SystemTypeId 104 is bit. sys.columns always reports max_length 1 for bit, so this
             // pair is fixed and is not a declared length.
             Columns.Add(new ModelColumn("ACT_DEMORA")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("AGR_ESPEC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("AGR_FMENU")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("AGR_ITEM")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("AGR_PROMO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTACL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTADC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTADI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTADP")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTAME")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTAMO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIG_CTAPE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ASIGNA_CLI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // SystemTypeId 52 is smallint, which always has max_length 2. This is one of only
@@ -129,28 +129,28 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // layout.
             Columns.Add(new ModelColumn("CAJA_AFECT")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("CAJA_MODI")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // varchar(30). Address-style text columns in this table (CALLE, INTERSECC, PARTIDO)
             // share this length.
             Columns.Add(new ModelColumn("CALLE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CAMBIA_SEP")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // SystemTypeId 106 is decimal. MaxLength 13 is the storage size in bytes, which SQL
@@ -158,589 +158,589 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // here, so only the storage class is compared.
             Columns.Add(new ModelColumn("CANTIDAD_MEDIA_PORCION")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CER_COMFAC")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CER_ENV")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CIE_CTACTE")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CIERRE_CIE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // NOT NULL bit. A live nullable bit column with this name is reported as a difference
             // even though its type matches.
             Columns.Add(new ModelColumn("CIERRE_CIEGO_BLANQUEA_SALDOS")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("CIERRE_LIB")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CL_COD_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CL_COD_ZON")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CL_CON_VTA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CLIENT_HAB")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_COMP_REND_ADM")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_COMP_TRANS_ADM")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_COMP_TRANS_CENTRAL")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COD_SEPARA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             // SystemTypeId 62 is float. MaxLength 8 is the 8-byte form, that is float(53) or the
             // default float. A 4-byte real column would not match.
             Columns.Add(new ModelColumn("CODCTA_PRO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CODIGO_CUENTA_CAJA_MPP")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CODIGO_CUENTA_CAJA_PEDIDOSYA")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COLOR_PUBL")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("COND_VENTA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CONTR_CERO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_CLIENT")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_DESPC")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_DESPP")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_DIRECT")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_MESA")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_MOST")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_PEDIDO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTA_VUELTO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTACTE_CLI")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTE_CERFAC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTRCIE_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTRCIE_REN")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTRCIE_TIC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTRL_IMPRE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("CTRLDEMORA")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_BOL_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_COMP_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_FAC_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_IMP_PRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_MOD_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_MOST_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_PORC_PRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_REN_PROP")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_TIPO_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("D_USA_PROP")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // varchar(4), despite holding a delay-like setting. The stored type is text, so
             // numeric widening on the live side is a difference.
             Columns.Add(new ModelColumn("DEMORA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DEMORA_ENT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DEPOS_DEF")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESLOG_AUT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DEST_DELIV")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESTINO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DESTINO_RENDICION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("DIAS_MODI")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ENT_CIGARRILLOS")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ENT_TICKET")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ENVIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ENVIO_AUT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ENVIO_AUT_DELIVERY")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ESTADO_COMANDA_RESTABLECER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FAC_CERCTE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECH_FONDO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("FECH_STK")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // varchar(20). A length mismatch is still reported, whatever the column holds.
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(20)),
+                SystemTypeId = 167,
+                MaxLength = 20,
                 IsNullable = true,
             });
             // SystemTypeId 56 is int, always 4 bytes. This NOT NULL column is the only key column
             // of PK_TRA16 below. Changing its type or nullability here must agree with that index.
             Columns.Add(new ModelColumn("ID_TRA16")
             {
-                SystemTypeId = ((byte)(56)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false,
             });
             Columns.Add(new ModelColumn("IMG_ALTO")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMG_ANCHO")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_CERRAR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_CTACTE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_DESPAC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // varchar(2), unlike the neighbouring IMP_* flags, which are varchar(1) or bit.
             Columns.Add(new ModelColumn("IMP_FACTUR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_NOASIG")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMP_TODO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("IMPORTE_CONSIDERO_INVITACION")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("INI_SEMANA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("INTERSECC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LAPSO_MODI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LIBERA_AUT")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LIM_CRED")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // varchar(255). This is the widest fixed length declared in this table.
             Columns.Add(new ModelColumn("LOGO_EXT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(255)),
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("LOGO_MINI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(255)),
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MAPA_GRAF")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MARGEN")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(4)),
+                SystemTypeId = 167,
+                MaxLength = 4,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MAX_IMPRE")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MESA_MOZO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_CIERRE")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_CONTAB")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_DELIV")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_EXPORT")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_INHABI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_MOST")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_PAGO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MOD_PROPIO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODAL_ENTR")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODI_AFECT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODI_DESDE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // SystemTypeId 175 is char, fixed length. char(1) and varchar(1) have the same
@@ -748,214 +748,214 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // comparison.
             Columns.Add(new ModelColumn("MODIFICA_COMP_CONTABILIZADO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MODIFICA_COMP_TRANSFERIDO")
             {
-                SystemTypeId = ((byte)(175)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MONEDA_CTE")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("MONEDA_EXT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NRO")
             {
-                SystemTypeId = ((byte)(62)),
-                MaxLength = ((short)(8)),
+                SystemTypeId = 62,
+                MaxLength = 8,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("NRO_LISTA_PRECIOS_PEDIDOSYA")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("OBSERV_AUT")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ORDEN_DEF")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("ORG_SALON")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PAGO_AUT")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PARTIDO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(30)),
+                SystemTypeId = 167,
+                MaxLength = 30,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PERFIL_OBLIGATORIO_MOZO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(6)),
+                SystemTypeId = 167,
+                MaxLength = 6,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_COMISION_MPP")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PORC_COMISION_PEDIDOSYA")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("POSICION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // smallint. The name suggests a decimal count, but the stored type is a 2-byte
             // integer.
             Columns.Add(new ModelColumn("PRECIO_DEC")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PROVINCIA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 167,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PUBLIC_CLI")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(255)),
+                SystemTypeId = 167,
+                MaxLength = 255,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("PUBLICIDAD")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("REABRIR_AU")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RECETA_PRE")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RENDICION")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("RESP_IVA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("REV_STOCK")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_BOL_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_COMP_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_FAC_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_IMP_PRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_MOD_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_MOST_PRO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_PORC_PRO")
             {
-                SystemTypeId = ((byte)(106)),
-                MaxLength = ((short)(13)),
+                SystemTypeId = 106,
+                MaxLength = 13,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_REN_PROP")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_TIPO_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("S_USA_PROP")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SAL_TICKET")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             // MaxLength -1 is how sys.columns reports varchar(max). This is the only unbounded
@@ -963,139 +963,139 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // it.
             Columns.Add(new ModelColumn("SCRIPT_PROMOCIONES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(-1)),
+                SystemTypeId = 167,
+                MaxLength = -1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SECTOR_EXC")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SETEO_DEST")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("SOLAPA_DEF")
             {
-                SystemTypeId = ((byte)(52)),
-                MaxLength = ((short)(2)),
+                SystemTypeId = 52,
+                MaxLength = 2,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T_COMP_EXP")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
             });
             // The only column in this table with ExcludedColumn set. Its type, length and
             // nullability are still declared like every other column.
             Columns.Add(new ModelColumn("T_COMP_PRO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(3)),
+                SystemTypeId = 167,
+                MaxLength = 3,
                 IsNullable = true,
                 ExcludedColumn = true,
             });
             Columns.Add(new ModelColumn("T_DELIVERY")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // T0 through T7 form a run of eight nullable bit columns with identical definitions.
             // Keep all eight when editing the run.
             Columns.Add(new ModelColumn("T0")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T1")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T2")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T3")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T4")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T5")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T6")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("T7")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("TURNO_UNI")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USA_CUBMEN")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USA_MAPA_DELIVERY")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USA_PERFIL_OBLIGATORIO_MOZO")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("USA_TURNO")
             {
-                SystemTypeId = ((byte)(104)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 104,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("UTILIZA_MULTIPLES_CUENTAS_TESORERIA")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             Columns.Add(new ModelColumn("UTILIZA_PROMOCIONES")
             {
-                SystemTypeId = ((byte)(167)),
-                MaxLength = ((short)(1)),
+                SystemTypeId = 167,
+                MaxLength = 1,
                 IsNullable = true,
             });
             // The primary key is declared separately from the columns. It must list only column
@@ -1104,7 +1104,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = ((byte)(1)),
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_TRA16",

@@ -14,18 +14,18 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		{
 			// COD_MOZO is required and, through IX_0, holds one settlement row per waiter code; a
 			// second row for the same waiter fails.
-			Columns.Add(new ModelColumn("COD_MOZO") {SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false});
-			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-			Columns.Add(new ModelColumn("ID_TRA21") {SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_MOZO") {SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_TRA21") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
 			// RENDIDO and SALDO may be null, so readers cannot assume zero for a waiter with no
 			// settlement yet.
-			Columns.Add(new ModelColumn("RENDIDO") {SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-			Columns.Add(new ModelColumn("SALDO") {SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>{
+			Columns.Add(new ModelColumn("RENDIDO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("SALDO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Indexes.Add(new ModelIndex("IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{
 			"COD_MOZO"
 			}});
 			// Clustered on the surrogate id; the waiter code is the business key.
-			Indexes.Add(new ModelIndex("PK_TRA21") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>{
+			Indexes.Add(new ModelIndex("PK_TRA21") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{
 			"ID_TRA21"
 			}});
 		}

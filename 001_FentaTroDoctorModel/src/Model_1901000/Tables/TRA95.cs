@@ -11,14 +11,14 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 		public TRA95()
 			: base("TRA95")
 		{
-			this.Columns.Add(new ModelColumn("COD_ESPEC"){SystemTypeId = (byte)167,MaxLength = (short)2,IsNullable = false});
-			this.Columns.Add(new ModelColumn("COD_RUBRO"){SystemTypeId = (byte)62,MaxLength = (short)8,IsNullable = false});
-			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (byte)167,MaxLength = (short)20,IsNullable = true});
-			this.Columns.Add(new ModelColumn("ID_TRA95"){SystemTypeId = (byte)56,MaxLength = (short)4,IsNullable = false});
+			this.Columns.Add(new ModelColumn("COD_ESPEC"){SystemTypeId = 167,MaxLength = 2,IsNullable = false});
+			this.Columns.Add(new ModelColumn("COD_RUBRO"){SystemTypeId = 62,MaxLength = 8,IsNullable = false});
+			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true});
+			this.Columns.Add(new ModelColumn("ID_TRA95"){SystemTypeId = 56,MaxLength = 4,IsNullable = false});
 			// IX_0 and IX_1 are the same pair in opposite order, and both are unique.
-			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = (byte)2,Columns = new List<string>(){"COD_RUBRO","COD_ESPEC"}});
-			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = (byte)2,Columns = new List<string>(){"COD_ESPEC","COD_RUBRO"}});
-			this.Indexes.Add(new ModelIndex("PK_TRA95"){IsUnique = true,IsPrimaryKey = true,IndexType = (byte)1,Columns = new List<string>(){"ID_TRA95"}});
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"COD_RUBRO","COD_ESPEC"}});
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>(){"COD_ESPEC","COD_RUBRO"}});
+			this.Indexes.Add(new ModelIndex("PK_TRA95"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>(){"ID_TRA95"}});
 		}
 	}
 }

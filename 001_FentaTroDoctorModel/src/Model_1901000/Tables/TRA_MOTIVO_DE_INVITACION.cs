@@ -10,17 +10,17 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
 	{
 		public TRA_MOTIVO_DE_INVITACION() : base("TRA_MOTIVO_DE_INVITACION")
 		{
-			Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
-			Columns.Add(new ModelColumn("DESC_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+			Columns.Add(new ModelColumn("DESC_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_TRA_MOTIVO_DE_INVITACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
 			// Unique code index makes COD_TRA_MOTIVO_DE_INVITACION the business key; the
 			// description index that follows allows duplicates.
-			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "COD_TRA_MOTIVO_DE_INVITACION" } });
-			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "DESC_TRA_MOTIVO_DE_INVITACION" } });
-			Indexes.Add(new ModelIndex("PK_TRA_MOTIVO_DE_INVITACION") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_TRA_MOTIVO_DE_INVITACION" } });
+			Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_TRA_MOTIVO_DE_INVITACION" } });
+			Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESC_TRA_MOTIVO_DE_INVITACION" } });
+			Indexes.Add(new ModelIndex("PK_TRA_MOTIVO_DE_INVITACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TRA_MOTIVO_DE_INVITACION" } });
 		}
 	}
 }

@@ -33,14 +33,14 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // IndexType 2 is a nonclustered index and 1 is clustered, following sys.indexes.type.
             // Column order in each list is the key order, so { "N_ASIENTO", "COD_CTA" } is a
             // different index from { "COD_CTA", "N_ASIENTO" }.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
             // This index is unique even though N_ASIENTO and RENGLON are both nullable. SQL Server
             // then allows only one row per distinct pair, and a pair of NULLs counts as a value.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
             // The primary key is the only clustered index on the table, and it must also be marked
             // unique.
-            Indexes.Add(new ModelIndex("PK_ANT_CNA11_96") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_96" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_96") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_96" } });
         }
     }
     public class ANT_CNA11_97 : ModelTable
@@ -57,10 +57,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = true });
             Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA11_97") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_97" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_97") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_97" } });
         }
     }
     public class ANT_CNA11_98 : ModelTable
@@ -77,10 +77,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = true });
             Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA11_98") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_98" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_98" } });
         }
     }
     public class ANT_CNA11_99 : ModelTable
@@ -97,10 +97,10 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = true });
             Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA11_99") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_99" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA11_99") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA11_99" } });
         }
     }
     public class ANT_CNA12 : ModelTable
@@ -131,7 +131,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("PASE") { SystemTypeId = 0xA7, MaxLength = 1, IsNullable = true });
             Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 0xA7, MaxLength = 1, IsNullable = true });
             // This table has no secondary indexes, so the primary key is its only expected index.
-            Indexes.Add(new ModelIndex("PK_ANT_CNA12") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA12" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA12") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA12" } });
         }
     }
     public class ANT_CNA13 : ModelTable
@@ -148,7 +148,7 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("SALDO") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA13" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA13") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA13" } });
         }
     }
     public class ANT_CNA14 : ModelTable
@@ -164,8 +164,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // N_PERIODO is NOT NULL here, and IX_0 enforces it as unique on its own, so each
             // period number occurs at most once.
             Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA14" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA14") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA14" } });
         }
     }
     public class ANT_CNA15 : ModelTable
@@ -183,8 +183,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("SALDO_A_H") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             // Uniqueness applies to the pair (N_PERIODO, COD_CTA), so one period can hold many
             // accounts.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA15") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA15" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA15") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA15" } });
         }
     }
     public class ANT_CNA16 : ModelTable
@@ -200,8 +200,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("SALDO_H_H") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn("SALDO_U_D") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn("SALDO_U_H") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA16" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA16" } });
         }
     }
     public class ANT_CNA17 : ModelTable
@@ -216,8 +216,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("ID_ANT_CNA17") { SystemTypeId = 0x38, MaxLength = 4, IsNullable = false });
             // T_INDICE is NOT NULL and unique on its own through IX_0.
             Columns.Add(new ModelColumn("T_INDICE") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "T_INDICE" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA17") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA17" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "T_INDICE" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA17") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA17" } });
         }
     }
     public class ANT_CNA18 : ModelTable
@@ -231,8 +231,8 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = false });
             Columns.Add(new ModelColumn("SALDO_F_D") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             Columns.Add(new ModelColumn("SALDO_F_H") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA18") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA18" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_PERIODO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA18" } });
         }
     }
     public class ANT_CNA19 : ModelTable
@@ -253,11 +253,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
             // This three-column unique key leaves RENGLON nullable, while its other two columns
             // are NOT NULL.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA", "RENGLON" } });
             // IX_1 repeats the leading column of no other index, because IX_0 starts with
             // N_ASIENTO. It is declared separately and is not unique.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA19") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA19" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA19") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA19" } });
         }
     }
     public class ANT_CNA20 : ModelTable
@@ -275,9 +275,9 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = true });
             Columns.Add(new ModelColumn("VALOR_ORIG") { SystemTypeId = 0x6A, MaxLength = 13, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA", "RENGLON" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA20") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA20" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "N_ASIENTO", "COD_CTA", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA20") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA20" } });
         }
     }
     public class ANT_CNA21 : ModelTable
@@ -293,11 +293,11 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // NUMERO is unique on its own through IX_0, so each number occurs at most once in this
             // table.
             Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = false });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "NUMERO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "NUMERO" } });
             // This is the only index in this file that sets ExcludedIndex. Its columns and
             // uniqueness are still declared in full, like the other indexes.
-            Indexes.Add(new ModelIndex("IX_1") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "FECHA", "NUMERO" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA21") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA21" } });
+            Indexes.Add(new ModelIndex("IX_1") { ExcludedIndex = true, IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA", "NUMERO" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA21") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA21" } });
         }
     }
     public class ANT_CNA22 : ModelTable
@@ -315,13 +315,13 @@ namespace FentaTro.Doctor.Model.Model_1901000.Tables
             // NUMERO is NOT NULL here, while RENGLON, its partner in the unique IX_0, is nullable.
             Columns.Add(new ModelColumn("NUMERO") { SystemTypeId = 0x3E, MaxLength = 8, IsNullable = false });
             Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 0x34, MaxLength = 2, IsNullable = true });
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "NUMERO", "RENGLON" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "NUMERO", "RENGLON" } });
             // This IX_1 has the same columns as the unique IX_1 in ANT_CNA21, but here it is not
             // unique and not excluded.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "FECHA", "NUMERO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "FECHA", "NUMERO" } });
             // Key order is COD_CTA then FECHA. This is the reverse of how FECHA leads in IX_1.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA", "FECHA" } });
-            Indexes.Add(new ModelIndex("PK_ANT_CNA22") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA22" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_CTA", "FECHA" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA22") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ANT_CNA22" } });
         }
     }
 }

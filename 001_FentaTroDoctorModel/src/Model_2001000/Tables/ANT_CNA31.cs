@@ -15,10 +15,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base(nameof(ANT_CNA31))
         {
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = (byte)167, MaxLength = 10, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA31") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_COSTO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA31") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // IX_0 and IX_1 cover the same pair in opposite orders, so a COD_CTA plus COD_COSTO
             // pair may appear only once, whichever column a lookup starts from.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CTA", "COD_COSTO" } });

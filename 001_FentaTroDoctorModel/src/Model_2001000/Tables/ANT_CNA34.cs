@@ -15,15 +15,15 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base(nameof(ANT_CNA34))
         {
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA34") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("JERAR_EXPA") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("V_AJUSTADO") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("V_HISTORIC") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("V_MENS_PER") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("V_UNID_ADI") { SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA34") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("JERAR_EXPA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_AJUSTADO") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_HISTORIC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_MENS_PER") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("V_UNID_ADI") { SystemTypeId = 104, MaxLength = 1, IsNullable = true });
             // COD_PERFIL must be unique, while DESCRIPCIO is indexed without uniqueness, so two
             // profiles may share a description.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PERFIL" } });

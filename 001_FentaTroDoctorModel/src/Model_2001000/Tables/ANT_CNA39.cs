@@ -15,10 +15,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base(nameof(ANT_CNA39))
         {
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("COD_REGLA") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ANT_CNA39") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NOM_REGLA") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_REGLA") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NOM_REGLA") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // Rule codes must be unique, while the non-unique index on NOM_REGLA allows repeated
             // names.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_REGLA" } });

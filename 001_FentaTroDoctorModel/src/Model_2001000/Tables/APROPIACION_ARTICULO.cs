@@ -15,16 +15,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         : base(nameof(APROPIACION_ARTICULO))
         {
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // ID_REGLA_APROPIACION is the only nullable reference, so a row may have no rule and
             // still satisfy its foreign key.
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // ROW_VERSION is rowversion (189, 8 bytes) and is written by the server.
-            Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = (byte)189, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = 167, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ARTICULO_CUENTA" } });
             // An article account may have only one row for each pair of auxiliary type and article
             // account type.

@@ -12,11 +12,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             : base(nameof(APROPIACION_ARTICULO_CT))
         {
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO_CT") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA_CT") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_APROPIACION_ARTICULO_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ARTICULO_CUENTA_CT") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             Indexes.Add(new ModelIndex("APROPIACION_ARTICULO_CT_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_ARTICULO_CUENTA_CT" } });
             // Without an account-type column, uniqueness is on the article account plus auxiliary
             // type only, so each pair may appear only once.

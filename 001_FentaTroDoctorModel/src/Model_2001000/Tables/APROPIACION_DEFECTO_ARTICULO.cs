@@ -19,18 +19,18 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // Type id 56 is a SQL Server int, so MaxLength is its fixed 4 bytes. This column is
             // the primary key.
-            this.Columns.Add(new ModelColumn("ID_APROPIACION_DEFECTO_ARTICULO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
-            this.Columns.Add(new ModelColumn("ID_DEFECTO_ARTICULO_CUENTA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_APROPIACION_DEFECTO_ARTICULO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_DEFECTO_ARTICULO_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // This is the only nullable link. A row may have no rule, and the foreign key to
             // REGLA_APROPIACION allows that.
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true  });
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Type id 189 is rowversion, 8 bytes. The server fills it, so it stays non-nullable.
-            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = (byte)189, MaxLength = 8, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false  });
             // Type id 167 is varchar, so MaxLength counts bytes. Here it is 8, and it must match
             // the referenced TIPO_CUENTA_ARTICULO column for the foreign key below.
-            this.Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false  });
-            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TIPO_CUENTA_ARTICULO") { SystemTypeId = 167, MaxLength = 8, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false  });
 
             this.Indexes.Add(new ModelIndex("APROPIACION_DEFECTO_ARTICULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_DEFECTO_ARTICULO_CUENTA" } });
             // Allows one row per account, auxiliary type and account kind. The column order is

@@ -17,16 +17,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Rows are kept when a company is copied.
             this.CopiarEmpresaBorrar = false;
 
-            this.Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
-            this.Columns.Add(new ModelColumn("ID_PROVEEDOR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_PROVEEDOR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // The nullable link to REGLA_APROPIACION lets a supplier row exist without a rule.
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true  });
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Rowversion column, 8 bytes, filled by the server.
-            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = (byte)189, MaxLength = 8, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false  });
             // Varchar of at most 15 bytes, and a value is required. The same size is used in every
             // APROPIACION table shown.
-            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false  });
 
             this.Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVEEDOR" } });
             // Allows at most one row per supplier and auxiliary type.

@@ -17,16 +17,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Rows are kept when a company is copied.
             this.CopiarEmpresaBorrar = false;
 
-            this.Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_APROPIACION_PROVEEDOR_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Points at PROVEEDOR_CUENTA_IV, not at PROVEEDOR.
-            this.Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_PROVEEDOR_CUENTA_IV") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // The rule link is optional here as well.
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true  });
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true  });
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Varchar code of up to 8 bytes. It serves as the foreign key to TIPO_CUENTA_IV, so
             // its type and size must match that column.
-            this.Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = false  });
-            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = (byte)167, MaxLength = 15, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TIPO_CUENTA_IV") { SystemTypeId = 167, MaxLength = 8, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TIPO_REGLA") { SystemTypeId = 167, MaxLength = 15, IsNullable = false  });
 
             this.Indexes.Add(new ModelIndex("APROPIACION_PROVEEDOR_IV_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_PROVEEDOR_CUENTA_IV" } });
             // Allows one row per auxiliary type, supplier account and account kind. All three

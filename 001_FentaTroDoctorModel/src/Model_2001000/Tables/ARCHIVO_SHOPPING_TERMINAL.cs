@@ -16,14 +16,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Rows are cleared when a company is copied.
             this.CopiarEmpresaBorrar = true;
 
-            this.Columns.Add(new ModelColumn("ID_ARCHIVO_SHOPPING_TERMINAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_ARCHIVO_SHOPPING_TERMINAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Required link to GVA16 through its int id.
-            this.Columns.Add(new ModelColumn("ID_GVA16") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ID_GVA16") { SystemTypeId = 56, MaxLength = 4, IsNullable = false  });
             // Smallint, 2 bytes, and required.
-            this.Columns.Add(new ModelColumn("NRO_PUNTO_VENTA") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false  });
-            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = (byte)189, MaxLength = 8, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("NRO_PUNTO_VENTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false  });
             // Varchar of up to 30 bytes, and required.
-            this.Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = false  });
+            this.Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 30, IsNullable = false  });
 
             // Supports the GVA16 foreign key lookups. This index is not unique.
             this.Indexes.Add(new ModelIndex("ARCHIVO_SHOPPING_TERMINAL_GVA16_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_GVA16" } });

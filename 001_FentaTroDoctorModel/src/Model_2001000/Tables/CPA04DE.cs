@@ -21,21 +21,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // column.
       Columns.Add (new ModelColumn ("ENV_RECIBO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("EST_DTE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("EST_RE_DTE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
@@ -43,42 +43,42 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // A datetime column always occupies 8 bytes, so MaxLength stays 8 whatever the column holds.
       Columns.Add (new ModelColumn ("FE_ACE_REC")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FE_EMISION")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FE_RECEPCION_SII")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FILLER")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 100
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("GLOSA_RECH")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 255
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("GLOSA_SII")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 255
                         , IsNullable = true
                   });
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // column accepts NULL, so rows may be inserted with only the key filled in.
       Columns.Add (new ModelColumn ("ID_CPA04DE")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
@@ -97,28 +97,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // does not change this value.
       Columns.Add (new ModelColumn ("IMPORTE_TO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_COMP")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 14
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_CUIT_DES")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 15
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_CUIT_PRO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 15
                         , IsNullable = true
                   });
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // MaxLength 8.
       Columns.Add (new ModelColumn ("NCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
@@ -136,14 +136,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // reception number. In CPA04EN the same column is NOT NULL and unique.
       Columns.Add (new ModelColumn ("NRO_RECEP")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("REGISTRADO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = true
                   });
@@ -152,21 +152,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // limit, so it is not a MAX column.
       Columns.Add (new ModelColumn ("RESULTADO_WS")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1000
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("T_DOC_DTE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("TCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
@@ -175,7 +175,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // of the text, so it stays 16 for any content.
       Columns.Add (new ModelColumn ("XML_DTE")
                   {
-                          SystemTypeId = (byte) 35
+                          SystemTypeId = 35
                         , MaxLength = 16
                         , IsNullable = true
                   });
@@ -186,7 +186,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "NRO_RECEP",
@@ -199,7 +199,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "N_CUIT_PRO",
@@ -212,7 +212,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "FE_EMISION",
@@ -223,7 +223,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "FE_ACE_REC",
@@ -236,7 +236,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA04DE",

@@ -15,35 +15,35 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // Varchar of 28 bytes. A live column of any other length is reported as a mismatch.
       Columns.Add (new ModelColumn ("DIG_EN_REC")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 28
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("EMAIL_ORI")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 80
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("EST_RE_ENV")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FE_AVI_LEC")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FE_RECEP")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // its own width.
       Columns.Add (new ModelColumn ("FILLER")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 20
                         , IsNullable = true
                   });
@@ -60,35 +60,35 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // ID_CPA04EN is NOT NULL because it is the clustered primary key column.
       Columns.Add (new ModelColumn ("ID_CPA04EN")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("ID_EN_REC")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 80
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_CUIT_DES")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 15
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_CUIT_PRO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 15
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("NOM_XML")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 80
                         , IsNullable = true
                   });
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // every row carries exactly one reception number and no two rows share it.
       Columns.Add (new ModelColumn ("NRO_RECEP")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = false
                   });
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // The text type again, with a 16-byte pointer as its MaxLength.
       Columns.Add (new ModelColumn ("XML_ENV")
                   {
-                          SystemTypeId = (byte) 35
+                          SystemTypeId = 35
                         , MaxLength = 16
                         , IsNullable = true
                   });
@@ -116,7 +116,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "N_CUIT_PRO",
@@ -128,7 +128,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "FE_RECEP",
@@ -139,7 +139,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "FE_AVI_LEC",
@@ -152,7 +152,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "NRO_RECEP",
@@ -164,7 +164,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA04EN",

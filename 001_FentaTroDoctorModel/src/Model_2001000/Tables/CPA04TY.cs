@@ -15,21 +15,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // Type 104 is bit, which SQL Server reports with a max_length of 1.
       Columns.Add (new ModelColumn ("COMPRIMIDO")
                   {
-                          SystemTypeId = (byte) 104
+                          SystemTypeId = 104
                         , MaxLength = 1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FILLER")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 20
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_CPA04TY")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
@@ -37,7 +37,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // IMG_TYP is a text column, so MaxLength is the fixed 16-byte pointer.
       Columns.Add (new ModelColumn ("IMG_TYP")
                   {
-                          SystemTypeId = (byte) 35
+                          SystemTypeId = 35
                         , MaxLength = 16
                         , IsNullable = true
                   });
@@ -46,21 +46,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // key in IX_0.
       Columns.Add (new ModelColumn ("NCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("PATH_CREACION_PDF")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 255
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("TCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = false
                   });
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "TCOMP_IN_C",
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA04TY",

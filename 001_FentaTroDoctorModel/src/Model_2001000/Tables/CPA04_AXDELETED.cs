@@ -16,14 +16,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // in CPA05.MOTIVO.
       Columns.Add (new ModelColumn ("AX_DESTINO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 8000
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("AX_TAREA")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 8000
                         , IsNullable = true
                   });
@@ -31,21 +31,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // ID_CPA04 is NOT NULL but carries no primary key or foreign key in this model.
       Columns.Add (new ModelColumn ("ID_CPA04")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("NCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("TCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = false
                   });

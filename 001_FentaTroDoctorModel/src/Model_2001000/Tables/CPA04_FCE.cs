@@ -15,28 +15,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // Varchar of 22 bytes.
       Columns.Add (new ModelColumn ("CBU_PAGO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 22
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_CTA_CTE")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_MONEDA")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_PROVEE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 6
                         , IsNullable = true
                   });
@@ -45,28 +45,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // NULL here could not take part in them as a real value.
       Columns.Add (new ModelColumn ("COD_TIPO_COMPROBANTE_AFIP")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("COTIZACION_MONEDA")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("CUIT_EMISOR")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 11
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("DESTINATARIO_FCE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
@@ -76,56 +76,56 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // default.
       Columns.Add (new ModelColumn ("ES_ANULACION")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("ES_POSTACEPTACION")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("FECHA_ACEPTACION_RECHAZO")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_INFORMA_AGENTE")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_INGRESO")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_PUESTA_DISPOSICION")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_ULTIMA_MODIFICACION_COMPROBANTE")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_ULTIMA_MODIFICACION_CTACTE")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
@@ -134,7 +134,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // here is not checked against CPA04.
       Columns.Add (new ModelColumn ("ID_CPA04")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
@@ -142,28 +142,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // This is the clustered primary key column, hence NOT NULL.
       Columns.Add (new ModelColumn ("ID_CPA04_FCE")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("ID_ESTADO_COMPROBANTE_FCE")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_ESTADO_CTACTE_FCE")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IDCOMPROBANTE_ASOCIADO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 27
                         , IsNullable = true
                   });
@@ -172,14 +172,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // so each row must state all amounts explicitly, including zeros.
       Columns.Add (new ModelColumn ("IMPORTE_CANCELADO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_EMBARGO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
@@ -188,28 +188,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // live table, so a differently spelled column counts as missing.
       Columns.Add (new ModelColumn ("IMPORTE_INICAL")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_TOTAL_NC_ND")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_TOTAL_RETENCION")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("INFOAGDTPOCLTV")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = false
                   });
@@ -218,49 +218,49 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // sits in both unique indexes of this table.
       Columns.Add (new ModelColumn ("N_COMP")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 14
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("N_INT_ORI")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("NCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("SALDO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("SALDO_ACEPTADO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("TCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("TIPO_ACEPTACION")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = true
                   });
@@ -272,7 +272,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_TIPO_COMPROBANTE_AFIP",
@@ -285,7 +285,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA04",
@@ -298,7 +298,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_TIPO_COMPROBANTE_AFIP",
@@ -311,7 +311,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "TCOMP_IN_C",
@@ -325,7 +325,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_TIPO_COMPROBANTE_AFIP",
@@ -338,7 +338,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA04_FCE",

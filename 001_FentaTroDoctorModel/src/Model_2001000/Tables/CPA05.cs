@@ -14,28 +14,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
       Columns.Add (new ModelColumn ("COD_PROVEE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 6
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("F_COMP_CAN")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_VTO")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FILLER")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 20
                         , IsNullable = true
                   });
@@ -44,28 +44,28 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // nullable ints. The model gives them no foreign key, so the checker does not require one.
       Columns.Add (new ModelColumn ("ID_CPA04")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_CPA04_CANCELADO")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_CPA04_OP")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_CPA04_ORIGEN_DIFERENCIA_CAMBIO")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = true
                   });
@@ -73,21 +73,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // This is the only NOT NULL column, because it is the clustered primary key.
       Columns.Add (new ModelColumn ("ID_CPA05")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
 
       Columns.Add (new ModelColumn ("IMPORT_CAN")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMPORT_VTO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
@@ -96,14 +96,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // them are nullable.
       Columns.Add (new ModelColumn ("IMPORTE_CANCELADO_UNIDADES")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_VENCIMIENTO_UNIDADES")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
@@ -112,35 +112,35 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // unlike the fixed-length varchars around it.
       Columns.Add (new ModelColumn ("MOTIVO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = -1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_COMP_CAN")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 14
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_COMP_FAC")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 14
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("T_COMP_CAN")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("T_COMP_FAC")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
@@ -151,7 +151,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_PROVEE",
@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_PROVEE",
@@ -180,7 +180,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA05",
@@ -195,7 +195,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "FECHA_VTO",

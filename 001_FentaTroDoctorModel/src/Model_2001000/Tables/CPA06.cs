@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
       Columns.Add (new ModelColumn ("ACOD_SECTO")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 5
                         , IsNullable = true
                   });
@@ -23,49 +23,49 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // use it.
       Columns.Add (new ModelColumn ("COD_IVA1")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_IVA2")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_IVA3")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_IVA4")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_IVA5")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COD_PROVEE")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 6
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("COND_COMPR")
                   {
-                          SystemTypeId = (byte) 52
+                          SystemTypeId = 52
                         , MaxLength = 2
                         , IsNullable = true
                   });
@@ -73,35 +73,35 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // Decimal stored in 13 bytes, like every amount and percentage in this table.
       Columns.Add (new ModelColumn ("COTIZ")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ESTADO_AUT")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FECHA_EMIS")
                   {
-                          SystemTypeId = (byte) 61
+                          SystemTypeId = 61
                         , MaxLength = 8
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("FILLER")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 20
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("ID_CPA06")
                   {
-                          SystemTypeId = (byte) 56
+                          SystemTypeId = 56
                         , MaxLength = 4
                         , IsNullable = false
                   });
@@ -111,49 +111,49 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // symmetry in the model.
       Columns.Add (new ModelColumn ("IMP_IVA1")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMP_IVA2")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMP_IVA3")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMP_IVA4")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMP_IVA5")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_NE")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("IMPORTE_TO")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
@@ -161,21 +161,21 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // Type 104 is bit, reported with a max_length of 1.
       Columns.Add (new ModelColumn ("MON_CTE")
                   {
-                          SystemTypeId = (byte) 104
+                          SystemTypeId = 104
                         , MaxLength = 1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("N_COMP")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 14
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("NCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 62
+                          SystemTypeId = 62
                         , MaxLength = 8
                         , IsNullable = true
                   });
@@ -184,49 +184,49 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // exactly against the live table.
       Columns.Add (new ModelColumn ("PORC_IV1")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("PORC_IV2")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("PORC_IV3")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("PORC_IV4")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("PORC_IV5")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("T_COMP")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 3
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("TCOMP_IN_C")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 2
                         , IsNullable = true
                   });
@@ -235,14 +235,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       // columns and not interchangeable.
       Columns.Add (new ModelColumn ("TIPO_COMPR")
                   {
-                          SystemTypeId = (byte) 167
+                          SystemTypeId = 167
                         , MaxLength = 1
                         , IsNullable = true
                   });
 
       Columns.Add (new ModelColumn ("UNIDADES")
                   {
-                          SystemTypeId = (byte) 106
+                          SystemTypeId = 106
                         , MaxLength = 13
                         , IsNullable = true
                   });
@@ -253,7 +253,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = false
                   , IsPrimaryKey = false
-                  , IndexType = (byte) 2
+                  , IndexType = 2
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "COD_PROVEE",
@@ -267,7 +267,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       {
                     IsUnique = true
                   , IsPrimaryKey = true
-                  , IndexType = (byte) 1
+                  , IndexType = 1
                   , Columns = new System.Collections.Generic.List<string> 
                               {
                                 "ID_CPA06",

@@ -16,26 +16,26 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 				Columns.Add(new ModelColumn("COD_VENDEDOR")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)10,
+					SystemTypeId = 167,
+					MaxLength = 10,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("DESC_VENDEDOR")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)30,
+					SystemTypeId = 167,
+					MaxLength = 30,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FILLER")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)20,
+					SystemTypeId = 167,
+					MaxLength = 20,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENDEDOR")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				// The unique index on COD_VENDEDOR makes a duplicate seller code fail on insert. A
@@ -44,14 +44,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "COD_VENDEDOR" },
 				});
 				Indexes.Add(new ModelIndex("PK_CTA_VENDEDOR")
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENDEDOR" },
 				});
         }

@@ -14,74 +14,74 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 				Columns.Add(new ModelColumn("ALICUOTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)4,
+					SystemTypeId = 167,
+					MaxLength = 4,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENTAS_ALICUOTAS_RG3685_TRANSFERENCIA")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("IMPUESTO_LIQUIDADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)14,
+					SystemTypeId = 167,
+					MaxLength = 14,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("NETO_GRAVADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("PUNTO_DE_VENTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)5,
+					SystemTypeId = 167,
+					MaxLength = 5,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("T_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52,
-					MaxLength = (short)2,
+					SystemTypeId = 52,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// Without a branch column, uniqueness covers all branches together. Two branches
@@ -91,7 +91,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "T_COMP_GVA12", "N_COMP_GVA12", "ALICUOTA" },
 				});
 				// The surrogate ID is the primary key. Nothing in this definition ties it to the
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENTAS_ALICUOTAS_RG3685_TRANSFERENCIA" },
 				});
         }

@@ -14,84 +14,84 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 				Columns.Add(new ModelColumn("ALICUOTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)4,
+					SystemTypeId = 167,
+					MaxLength = 4,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENTAS_ALICUOTAS_RG4597")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				// This column is required because both IX_0 and the SUCURSAL foreign key depend on
 				// it.
 				Columns.Add(new ModelColumn("ID_SUCURSAL")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				// These amounts use decimal with 13 bytes of storage, the same as the other amount
 				// columns in these tables.
 				Columns.Add(new ModelColumn("IMPUESTO_LIQUIDADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)14,
+					SystemTypeId = 167,
+					MaxLength = 14,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("NETO_GRAVADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("PUNTO_DE_VENTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)5,
+					SystemTypeId = 167,
+					MaxLength = 5,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("T_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52,
-					MaxLength = (short)2,
+					SystemTypeId = 52,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// There is one row per branch, document and rate. Adding a second line with the
@@ -100,14 +100,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "ID_SUCURSAL", "T_COMP_GVA12", "N_COMP_GVA12", "ALICUOTA" },
 				});
 				Indexes.Add(new ModelIndex("PK_CTA_VENTAS_ALICUOTAS_RG4597")
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENTAS_ALICUOTAS_RG4597" },
 				});
 				// A branch referenced here must exist in SUCURSAL before rows can be inserted or

@@ -15,74 +15,74 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				// between the two tables unchanged.
 				Columns.Add(new ModelColumn("ALICUOTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)4,
+					SystemTypeId = 167,
+					MaxLength = 4,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENTAS_ALICUOTAS_RG4597_TRANSFERENCIA")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("IMPUESTO_LIQUIDADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)14,
+					SystemTypeId = 167,
+					MaxLength = 14,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("NETO_GRAVADO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("PUNTO_DE_VENTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)5,
+					SystemTypeId = 167,
+					MaxLength = 5,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("T_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52,
-					MaxLength = (short)2,
+					SystemTypeId = 52,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// Uniqueness covers all branches together. Rows from different branches with the
@@ -91,14 +91,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "T_COMP_GVA12", "N_COMP_GVA12", "ALICUOTA" },
 				});
 				Indexes.Add(new ModelIndex("PK_CTA_VENTAS_ALICUOTAS_RG4597_TRANSFERENCIA")
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENTAS_ALICUOTAS_RG4597_TRANSFERENCIA" },
 				});
         }

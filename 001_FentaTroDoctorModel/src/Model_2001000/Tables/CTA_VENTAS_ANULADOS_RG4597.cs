@@ -14,83 +14,83 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 				Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// The cancellation date is stored apart from the document date, and both can be
 				// null.
 				Columns.Add(new ModelColumn("FECHA_ANULACION")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENTAS_ANULADOS_RG4597")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("ID_SUCURSAL")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				// LETRA_COMP holds a single character, so longer values will not fit.
 				Columns.Add(new ModelColumn("LETRA_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)1,
+					SystemTypeId = 167,
+					MaxLength = 1,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)14,
+					SystemTypeId = 167,
+					MaxLength = 14,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("PUNTO_DE_VENTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)5,
+					SystemTypeId = 167,
+					MaxLength = 5,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("T_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52,
-					MaxLength = (short)2,
+					SystemTypeId = 52,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// Rate is not part of the key, so a cancelled document can appear only once per
@@ -99,14 +99,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "ID_SUCURSAL", "T_COMP_GVA12", "N_COMP_GVA12" },
 				});
 				Indexes.Add(new ModelIndex("PK_CTA_VENTAS_ANULADOS_RG4597")
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENTAS_ANULADOS_RG4597" },
 				});
 				// Rows need an existing SUCURSAL. Orphan rows stop this key from being recreated.

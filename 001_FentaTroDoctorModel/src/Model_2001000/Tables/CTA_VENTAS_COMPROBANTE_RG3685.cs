@@ -17,14 +17,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				// of rate rows actually stored.
 				Columns.Add(new ModelColumn("CANTIDAD_ALICUOTAS_IVA")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("CATEGORIA_IVA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// Many customer fields are copied into the header instead of being referenced.
@@ -32,201 +32,201 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				// foreign key to customers.
 				Columns.Add(new ModelColumn("CLIENTE_COD_IVA_TIPO_DOCUMENTO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)2,
+					SystemTypeId = 167,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("CLIENTE_CODIGO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)6,
+					SystemTypeId = 167,
+					MaxLength = 6,
 					IsNullable = true,
 				});
 				// CLIENTE_N_CUIT is varchar 20, which is wider than the digits it carries, so
 				// formatted values with separators fit.
 				Columns.Add(new ModelColumn("CLIENTE_N_CUIT")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)20,
+					SystemTypeId = 167,
+					MaxLength = 20,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("CLIENTE_OCASIONAL")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)1,
+					SystemTypeId = 167,
+					MaxLength = 1,
 					IsNullable = true,
 				});
 				// The company name is cut off at 60 characters, and longer input fails on insert.
 				Columns.Add(new ModelColumn("CLIENTE_RAZ_SOC")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)60,
+					SystemTypeId = 167,
+					MaxLength = 60,
 					IsNullable = true,
 				});
 				// This is the only char column (SystemTypeId 175) in these tables. It is fixed at
 				// 3 characters, so shorter codes are padded with spaces.
 				Columns.Add(new ModelColumn("COD_MONEDA_AFIP_EX")
 				{
-					SystemTypeId = (byte)175,
-					MaxLength = (short)3,
+					SystemTypeId = 175,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("COD_OPERACION_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)1,
+					SystemTypeId = 167,
+					MaxLength = 1,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ESTADO")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("FECHA_VENCIMIENTO")
 				{
-					SystemTypeId = (byte)61,
-					MaxLength = (short)8,
+					SystemTypeId = 61,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("ID_CTA_VENTAS_COMPROBANTE_RG3685")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("ID_SUCURSAL")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = false,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_EXENTO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_IMPINT")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_IMPNOGR")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_OIMP")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_PERCIB")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_PERCM")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("IMPORTE_PERCN")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				// This amount-named column is int (56), unlike the decimal (106) amount columns
 				// around it. A check compares against it as int.
 				Columns.Add(new ModelColumn("IMPORTE_PERNC")
 				{
-					SystemTypeId = (byte)56,
-					MaxLength = (short)4,
+					SystemTypeId = 56,
+					MaxLength = 4,
 					IsNullable = true,
 				});
 				// Amounts are decimal with 13 bytes of storage. A check compares precision and
 				// scale defined elsewhere, not the byte size alone.
 				Columns.Add(new ModelColumn("IMPORTE_TOTAL")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("LETRA_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)1,
+					SystemTypeId = 167,
+					MaxLength = 1,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("N_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)14,
+					SystemTypeId = 167,
+					MaxLength = 14,
 					IsNullable = true,
 				});
 				// This column has the same width as N_COMP, 8 characters, so both hold numbers of
 				// the same form.
 				Columns.Add(new ModelColumn("N_COMP_HAS")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)8,
+					SystemTypeId = 167,
+					MaxLength = 8,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("PUNTO_DE_VENTA")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)5,
+					SystemTypeId = 167,
+					MaxLength = 5,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("T_COMP_GVA12")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TALONARIO")
 				{
-					SystemTypeId = (byte)52,
-					MaxLength = (short)2,
+					SystemTypeId = 52,
+					MaxLength = 2,
 					IsNullable = true,
 				});
 				// TIPO_CAMBIO uses the same decimal storage as the amounts, even though it is a
 				// rate and not a sum.
 				Columns.Add(new ModelColumn("TIPO_CAMBIO")
 				{
-					SystemTypeId = (byte)106,
-					MaxLength = (short)13,
+					SystemTypeId = 106,
+					MaxLength = 13,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP")
 				{
-					SystemTypeId = (byte)167,
-					MaxLength = (short)3,
+					SystemTypeId = 167,
+					MaxLength = 3,
 					IsNullable = true,
 				});
 				// There is one header per branch and document. This key matches the rate table's
@@ -236,14 +236,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 				{
 					IsUnique = true,
 					IsPrimaryKey = false,
-					IndexType = (byte)2,
+					IndexType = 2,
 					Columns = new List<string> { "ID_SUCURSAL", "T_COMP_GVA12", "N_COMP_GVA12" },
 				});
 				Indexes.Add(new ModelIndex("PK_CTA_VENTAS_COMPROBANTE_RG3685")
 				{
 					IsUnique = true,
 					IsPrimaryKey = true,
-					IndexType = (byte)1,
+					IndexType = 1,
 					Columns = new List<string> { "ID_CTA_VENTAS_COMPROBANTE_RG3685" },
 				});
 				// Headers need an existing SUCURSAL row, the same as the rate table, so branches

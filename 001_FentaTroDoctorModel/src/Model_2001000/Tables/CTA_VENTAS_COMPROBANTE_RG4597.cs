@@ -21,44 +21,44 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // MaxLength is a storage size in bytes for fixed-size types (INT 4, SMALLINT 2,
             // DATETIME 8) and the declared width for VARCHAR and CHAR. Keep the type and its
             // MaxLength in step.
-            Columns.Add(new ModelColumn("CANTIDAD_ALICUOTAS_IVA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("CATEGORIA_IVA") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("CLIENTE_COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("CLIENTE_CODIGO") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-            Columns.Add(new ModelColumn("CLIENTE_N_CUIT") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("CLIENTE_RAZ_SOC") { SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_MONEDA_AFIP_EX") { SystemTypeId = (byte)175, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_OPERACION_AFIP") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_VENCIMIENTO") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CANTIDAD_ALICUOTAS_IVA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("CATEGORIA_IVA") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_COD_IVA_TIPO_DOCUMENTO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_CODIGO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_N_CUIT") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_OCASIONAL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CLIENTE_RAZ_SOC") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_MONEDA_AFIP_EX") { SystemTypeId = 175, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_OPERACION_AFIP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_COMPROBANTE") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VENCIMIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // NOT NULL because the clustered primary key is built on it.
-            Columns.Add(new ModelColumn("ID_CTA_VENTAS_COMPROBANTE_RG4597") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CTA_VENTAS_COMPROBANTE_RG4597") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // NOT NULL because every row must point to an existing branch through the foreign key
             // below. It is also the leading column of IX_0.
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // A DECIMAL with a storage size of 13 bytes, which SQL Server uses for precisions 20
             // to 28. It is the same size as the other DECIMAL amounts.
-            Columns.Add(new ModelColumn("IMPORTE_EXENTO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_IMPINT") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_IMPNOGR") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_OIMP") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_PERCIB") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_PERCM") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_PERCN") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_PERNC") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("IMPORTE_TOTAL") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("LETRA_COMP") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP_GVA12") { SystemTypeId = (byte)167, MaxLength = 14, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP_HAS") { SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("PUNTO_DE_VENTA") { SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP_GVA12") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_CAMBIO") { SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP") { SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_EXENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPINT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_IMPNOGR") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_OIMP") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCIB") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCM") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERCN") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_PERNC") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMPORTE_TOTAL") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LETRA_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_GVA12") { SystemTypeId = 167, MaxLength = 14, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_HAS") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("PUNTO_DE_VENTA") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_GVA12") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TALONARIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CAMBIO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMPROBANTE_AFIP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
             #endregion
 
             #region Indexes
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_SUCURSAL",
@@ -83,7 +83,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_CTA_VENTAS_COMPROBANTE_RG4597",

@@ -163,7 +163,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("IX_0"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"T_COMP_GVA12"
 					, "N_COMP_GVA12"
 					}
@@ -173,7 +173,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("PK_CTA_VENTAS_TURIVA_RG4597_TRANSFERENCIA"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CTA_VENTAS_TURIVA_RG4597_TRANSFERENCIA"
 					}
 				});

@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("IX_0"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"COD_CTA_ZONA"
 					}
 				});
@@ -48,14 +48,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("IX_1"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"DESC_CTA_ZONA"
 					}
 				});
 			Indexes.Add(new ModelIndex("IX_2"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"COD_ZONA"
 					}
 				});
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("PK_CTA_ZONA"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CTA_ZONA"
 					}
 				});

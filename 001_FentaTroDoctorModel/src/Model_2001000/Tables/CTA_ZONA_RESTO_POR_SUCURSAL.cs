@@ -39,7 +39,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("IX_1"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_SUCURSAL"
 					, "COD_GVA05"
 					}
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("PK_CTA_ZONA_RESTO_POR_SUCURSAL"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CTA_ZONA_RESTO_POR_SUCURSAL"
 					}
 				});

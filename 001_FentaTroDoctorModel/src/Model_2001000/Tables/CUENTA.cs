@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("ALTERNATIVO"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"COD_CUENTA_ALTERNATIVO"
 					}
 				});
@@ -176,56 +176,56 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("CLASE_CUENTA_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CLASE_CUENTA"
 					}
 				});
 			Indexes.Add(new ModelIndex("CTA_RDO_EJ_NEGATIVO_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_RDO_EJ_NEGATIVO"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_RDO_ACUMULADOS_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_RESULTADOS_ACUMULADOS"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_RDO_EJ_POSITIVO_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_RDO_EJ_POSITIVO"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_UK"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"COD_CUENTA"
 					}
 				});
 			Indexes.Add(new ModelIndex("INDICE_COMPROBACION_AJUSTE_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_INDICE_COMPROBACION_AJUSTE"
 					}
 				});
 			Indexes.Add(new ModelIndex("IX_0"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"COD_CUENTA"
 					}
 				});
 			Indexes.Add(new ModelIndex("IX_1"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"DESC_CUENTA"
 					}
 				});
@@ -234,14 +234,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("IX_2"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA"
 					}
 				});
 			Indexes.Add(new ModelIndex("PK_CUENTA"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CUENTA"
 					}
 				});

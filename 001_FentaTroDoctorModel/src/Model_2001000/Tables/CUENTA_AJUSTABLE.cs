@@ -54,42 +54,42 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("CUENTA_AJUSTABLE_UK"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_PROPORCION_AJUSTE_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_PROPORCION_AJUSTE"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_REI_NEGATIVO_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_RDO_INFLAC_NEGATIVO"
 					}
 				});
 			Indexes.Add(new ModelIndex("CUENTA_REI_POSITIVO_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_CUENTA_RDO_INFLAC_POSITIVO"
 					}
 				});
 			Indexes.Add(new ModelIndex("INDICE_CUENTA_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_INDICE_AJUSTE_INFLACION"
 					}
 				});
 			Indexes.Add(new ModelIndex("PK_CUENTA_AJUSTABLE"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CUENTA_AJUSTABLE"
 					}
 				});

@@ -52,7 +52,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("BANCO_CTAS_BANCARIAS_FK"){
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_BANCO"
 					}
 				});
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("CUENTA_BANCARIA_UK"){
 				IsUnique = true,
 				IsPrimaryKey = false,
-				IndexType = (byte)2,
+				IndexType = 2,
 				Columns = new List<string> {"ID_BANCO"
 					, "TIPO_CUENTA"
 					, "SUCURSAL_CUENTA"
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 			Indexes.Add(new ModelIndex("PK_CUENTA_BANCARIA"){
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1,
+				IndexType = 1,
 				Columns = new List<string> {"ID_CUENTA_BANCARIA"
 					}
 				});

@@ -10,11 +10,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             // Set to false, so copying a company keeps this table's rows instead of clearing them.
             CopiarEmpresaBorrar = false;
-            Columns.Add(new ModelColumn("CODIGO_TIPO_SUJETO") { SystemTypeId = (Byte)175, MaxLength = (Int16)1, IsNullable = true });
-            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = (Byte)167, MaxLength = (Int16)20, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_TIPO_SUJETO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
             // MaxLength of -1 marks an unbounded varchar column rather than a zero-length one.
-            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = (Byte)167, MaxLength = (Int16)(-1), IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CUIT_PAIS_AFIP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPCION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CUIT_PAIS_AFIP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // CUIT is unique on its own, so each tax ID maps to at most one row and inserting a
             // duplicate CUIT fails even with a new ID_CUIT_PAIS_AFIP.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "CUIT" }, IndexType = 2 });

@@ -10,26 +10,26 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             // Set to true, so copying a company clears this table's rows.
             CopiarEmpresaBorrar = true;
-            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = (Byte)52, MaxLength = (Int16)2, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int16)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_CUOTA_CUPON") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
+            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CUOTA_CUPON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // MaxLength 13 is the storage size in bytes of the decimal, not its digit count;
             // NETO_CUOTA below uses the same size.
-            Columns.Add(new ModelColumn("IMP_CUOTA") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = (Byte)167, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("IMP_CUOTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
             // N_CUPON is a float column of 8 bytes, so large coupon numbers are held as
             // approximate values.
-            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = (Byte)62, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NETO_CUOTA") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_LIQUIDACION") { SystemTypeId = (Byte)167, MaxLength = (Int16)15, IsNullable = true });
-            Columns.Add(new ModelColumn("RENGLON_ACRE") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NETO_CUOTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_LIQUIDACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON_ACRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // Uniqueness spans all eight columns in this order. Several of them are nullable, so
             // how rows with NULLs collide depends on the server's unique-index rules.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "ID_SBA22", "ID_SUCURSAL", "ID_TERMINAL_POS", "LOTE", "N_CUPON", "FECHA_CUPON", "CUOTA", "ID_SBA01" }, IndexType = 2 });

@@ -10,8 +10,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             // Set to true, so copying a company clears these link rows.
             CopiarEmpresaBorrar = true;
-            Columns.Add(new ModelColumn("ID_GVA46") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_HISTORIAL_EXPORTACION_ENTIDAD") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_GVA46") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_HISTORIAL_EXPORTACION_ENTIDAD") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Holds the same two columns as the primary key in reverse order and is not unique. It
             // serves lookups by history entry first.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_HISTORIAL_EXPORTACION_ENTIDAD", "ID_GVA46" }, IndexType = 2 });

@@ -10,22 +10,22 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             // Set to true, so copying a company clears the discount coupons.
             CopiarEmpresaBorrar = true;
-            Columns.Add(new ModelColumn("BASE_CALCULO") { SystemTypeId = (Byte)52, MaxLength = (Int16)2, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_CUPON_DESCUENTO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = true });
-            Columns.Add(new ModelColumn("IMP_DESCUENTO") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = (Byte)167, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MINIMO_DE_RETENCION") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
-            Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
+            Columns.Add(new ModelColumn("BASE_CALCULO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CONCEPTO_DESCUENTO_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUPON_DESCUENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA01") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MINIMO_DE_RETENCION") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MINIMO_NO_IMPONIBLE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
             // NRO_CUPON is a float of 8 bytes, like N_CUPON in CUOTA_CUPON.
-            Columns.Add(new ModelColumn("NRO_CUPON") { SystemTypeId = (Byte)62, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("PORC_DESCUENTO") { SystemTypeId = (Byte)106, MaxLength = (Int16)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = (Byte)175, MaxLength = (Int16)1, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("PORC_DESCUENTO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_DESCUENTO") { SystemTypeId = 175, MaxLength = 1, IsNullable = true });
             // Mirrors the CUOTA_CUPON key, but uses NRO_CUPON and the discount concept where that
             // table uses N_CUPON and CUOTA. The nullable ID_SUCURSAL, ID_TERMINAL_POS and ID_SBA01
             // take part in the uniqueness.

@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = false;
             // Type 34 is the legacy image type. MaxLength 16 is the size of the pointer, not of
             // the file.
-            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = (Byte)34, MaxLength = (Int16)16, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_AFJP") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_AFJP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_AFJP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // MODIFICADO and TAMANIO are required here, although DATO_ADJUNTO allows NULL in both.
-            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
-            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Indexes.Add(new ModelIndex("AFJP_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_AFJP" }, IndexType = 2 });
             // Names are unique per AFJP. A NULL name still counts as a value in the unique index,
             // so only one unnamed attachment fits per AFJP.

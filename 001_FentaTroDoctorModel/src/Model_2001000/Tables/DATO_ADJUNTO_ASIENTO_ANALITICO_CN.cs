@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // cleared along with the company's entries.
             CopiarEmpresaBorrar = true;
             // Type 34 is a legacy image column; 16 is the size of its pointer.
-            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = (Byte)34, MaxLength = (Int16)16, IsNullable = true });
-            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_ASIENTO_ANALITICO_CN") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
-            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = (Byte)61, MaxLength = (Int16)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = (Byte)167, MaxLength = (Int16)255, IsNullable = true });
-            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = (Byte)56, MaxLength = (Int16)4, IsNullable = false });
+            Columns.Add(new ModelColumn("ARCHIVO_BINARIO") { SystemTypeId = 34, MaxLength = 16, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_DATO_ADJUNTO_ASIENTO_ANALITICO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MODIFICADO") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_DATO_ADJUNTO") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TAMANIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_CN_DATO_ADJUNTO_FK") { IsUnique = false, IsPrimaryKey = false, Columns = new List<String>() { "ID_ASIENTO_ANALITICO_CN" }, IndexType = 2 });
             // One attachment name per analytic entry; a NULL name counts once per entry.
             Indexes.Add(new ModelIndex("DATO_ADJUNTO_ASIENTO_ANALITICO_CN_UK") { IsUnique = true, IsPrimaryKey = false, Columns = new List<String>() { "NOMBRE_DATO_ADJUNTO", "ID_ASIENTO_ANALITICO_CN" }, IndexType = 2 });

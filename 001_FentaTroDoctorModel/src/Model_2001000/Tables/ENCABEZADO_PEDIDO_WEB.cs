@@ -39,8 +39,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
   
       // This unique index makes NUMERO_PEDIDO_WEB a second unique key alongside the clustered
       // primary key on the id.
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "NUMERO_PEDIDO_WEB" } });
-      Indexes.Add(new ModelIndex("PK_ENCABEZADO_PEDIDO_WEB") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_ENCABEZADO_PEDIDO_WEB" } });
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NUMERO_PEDIDO_WEB" } });
+      Indexes.Add(new ModelIndex("PK_ENCABEZADO_PEDIDO_WEB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ENCABEZADO_PEDIDO_WEB" } });
   
     }
 

@@ -16,7 +16,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("EXPORTA_COMPROBANTES") { SystemTypeId = 167, MaxLength = 1, IsNullable = true }); 
   
       // The clustered primary key is the varchar code itself, so the code cannot be null.
-      Indexes.Add(new ModelIndex("PK_ENTIDAD_RECAUDADORA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "COD_ENTIDAD_RECAUDADORA" } });
+      Indexes.Add(new ModelIndex("PK_ENTIDAD_RECAUDADORA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "COD_ENTIDAD_RECAUDADORA" } });
   
     }
 

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false }); 
   
       // The code must stay unique even though the primary key is the id.
-      Indexes.Add(new ModelIndex("EQUIVALENCIA_LISTADOR_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_EQUIVALENCIA_LISTADOR_SU" } });
-      Indexes.Add(new ModelIndex("PK_EQUIVALENCIA_LISTADOR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_EQUIVALENCIA_LISTADOR_SU" } });
+      Indexes.Add(new ModelIndex("EQUIVALENCIA_LISTADOR_SU_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_EQUIVALENCIA_LISTADOR_SU" } });
+      Indexes.Add(new ModelIndex("PK_EQUIVALENCIA_LISTADOR_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_EQUIVALENCIA_LISTADOR_SU" } });
   
     }
 

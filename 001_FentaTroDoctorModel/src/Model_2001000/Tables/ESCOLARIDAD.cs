@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("ESCOLARIDAD") { SystemTypeId = 167, MaxLength = 15, IsNullable = false }); 
   
       // Renaming the column would also require changing this key's column list to match.
-      Indexes.Add(new ModelIndex("PK_ESCOLARIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ESCOLARIDAD" } });
+      Indexes.Add(new ModelIndex("PK_ESCOLARIDAD") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ESCOLARIDAD" } });
   
     }
 

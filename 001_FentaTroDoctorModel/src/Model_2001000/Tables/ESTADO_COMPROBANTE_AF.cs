@@ -14,7 +14,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("ESTADO_COMPROBANTE_AF") { SystemTypeId = 167, MaxLength = 10, IsNullable = false }); 
   
       // The key column is varchar(10) and not nullable, as every primary key column must be.
-      Indexes.Add(new ModelIndex("PK_ESTADO_COMPROBANTE_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ESTADO_COMPROBANTE_AF" } });
+      Indexes.Add(new ModelIndex("PK_ESTADO_COMPROBANTE_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ESTADO_COMPROBANTE_AF" } });
   
     }
 

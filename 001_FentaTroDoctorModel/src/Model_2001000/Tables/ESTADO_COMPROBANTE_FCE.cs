@@ -17,10 +17,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
   
       // This index and IX_0 both index the same column. Both are listed, so a database that has
       // only one of them will show a difference.
-      Indexes.Add(new ModelIndex("ESTADO_COMPROBANTE_FCE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_ESTADO_COMPROBANTE_FCE" } });
-      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_ESTADO_COMPROBANTE_FCE" } });
+      Indexes.Add(new ModelIndex("ESTADO_COMPROBANTE_FCE_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ESTADO_COMPROBANTE_FCE" } });
+      Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ESTADO_COMPROBANTE_FCE" } });
       // The clustered primary key is on the int id, not on the code.
-      Indexes.Add(new ModelIndex("PK_ESTADO_COMPROBANTE_FCE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_ESTADO_COMPROBANTE_FCE" } });
+      Indexes.Add(new ModelIndex("PK_ESTADO_COMPROBANTE_FCE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ESTADO_COMPROBANTE_FCE" } });
   
     }
 

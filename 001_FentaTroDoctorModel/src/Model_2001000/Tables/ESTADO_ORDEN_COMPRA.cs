@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("ID_ESTADO_ORDEN_COMPRA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
   
       // The only key is the clustered key on the id.
-      Indexes.Add(new ModelIndex("PK_ESTADO_ORDEN_COMPRA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_ESTADO_ORDEN_COMPRA" } });
+      Indexes.Add(new ModelIndex("PK_ESTADO_ORDEN_COMPRA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_ESTADO_ORDEN_COMPRA" } });
   
     }
 

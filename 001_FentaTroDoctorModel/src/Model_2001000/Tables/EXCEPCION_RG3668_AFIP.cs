@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
       Columns.Add(new ModelColumn("ID_EXCEPCION_RG3668_AFIP") { SystemTypeId = 56, MaxLength = 4, IsNullable = false }); 
   
       // Unique on the code, separate from the clustered key on the id.
-      Indexes.Add(new ModelIndex("EXCEPCION_RG3668_AFIP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>() { "COD_EXCEPCION_RG3668_AFIP" } });
-      Indexes.Add(new ModelIndex("PK_EXCEPCION_RG3668_AFIP") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>() { "ID_EXCEPCION_RG3668_AFIP" } });
+      Indexes.Add(new ModelIndex("EXCEPCION_RG3668_AFIP_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_EXCEPCION_RG3668_AFIP" } });
+      Indexes.Add(new ModelIndex("PK_EXCEPCION_RG3668_AFIP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_EXCEPCION_RG3668_AFIP" } });
   
     }
 

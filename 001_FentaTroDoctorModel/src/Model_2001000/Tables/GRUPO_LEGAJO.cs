@@ -19,17 +19,17 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // False keeps these rows when a company is copied. The table is not emptied.
             CopiarEmpresaBorrar = false;
             // The ids follow SQL Server system_type_id values: 56 is int, stored in 4 bytes.
-            Columns.Add(new ModelColumn("ID_GRUPO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_GRUPO_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_GRUPO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_GRUPO_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Type 189 is rowversion (timestamp), always 8 bytes. The server fills it, so it is
             // non-nullable with no default.
-            Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = (byte)189, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ROW_VERSION") { SystemTypeId = 189, MaxLength = 8, IsNullable = false });
             Indexes.Add(new ModelIndex("GRUPO_LEGAJO_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_GRUPO" }
             });
             // This unique index on (ID_GRUPO, ID_LEGAJO) stops the same ID_LEGAJO from joining one
@@ -38,14 +38,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_GRUPO", "ID_LEGAJO" }
             });
             Indexes.Add(new ModelIndex("GRUPO_LEGAJO2_FK")
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new List<string>() { "ID_LEGAJO" }
             });
             // IndexType 1 is clustered and 2 is nonclustered, following sys.indexes.type. A table
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new List<string>() { "ID_GRUPO_LEGAJO" }
             });
             // The reference points to LEGAJO_CLOUD, not a table named LEGAJO. The constraint name

@@ -17,12 +17,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.CopiarEmpresaBorrar = false;
 
             // Columnas
-            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // ID_HORARIO is the lead column of the clustered primary key and the only column of
             // HORARIO_JORNADA_FK. Renaming it means changing both indexes and the foreign key
             // below.
-            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("REPETICIONES_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("REPETICIONES_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indices.
             this.Indexes.Add(new ModelIndex("HORARIO_JORNADA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_HORARIO" } });

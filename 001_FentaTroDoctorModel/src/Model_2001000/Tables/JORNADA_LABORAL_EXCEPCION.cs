@@ -17,14 +17,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.CopiarEmpresaBorrar = false;
 
             // Columnas
-            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DIA_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // DIA_HORARIO_EXCEPCION is the only column that sets an exception apart from its
             // parent working day. It is the third column of the primary key.
-            this.Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DIA_HORARIO_EXCEPCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The foreign key maps DIA_HORARIO and ID_HORARIO name for name onto JORNADA_LABORAL.
             // Both columns are NOT NULL, so every exception must point at an existing schedule
             // day.
-            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
             // Indices.
             this.Indexes.Add(new ModelIndex("JORNADA_LABORAL_EXCEPCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_HORARIO", "DIA_HORARIO" } });

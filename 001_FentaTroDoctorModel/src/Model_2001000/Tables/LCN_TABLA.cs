@@ -17,11 +17,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             this.CopiarEmpresaBorrar = false;
 
             // Columnas
-            this.Columns.Add(new ModelColumn("ID_LCN_TABLA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-            this.Columns.Add(new ModelColumn("NOMBRECOMPLOGICO") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_LCN_TABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NOMBRECOMPLOGICO") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
             // VarChar lengths are in bytes, one per character, so both names hold up to 100
             // characters.
-            this.Columns.Add(new ModelColumn("NOMBRETABLA") { SystemTypeId = (byte)167, MaxLength = 100, IsNullable = false });
+            this.Columns.Add(new ModelColumn("NOMBRETABLA") { SystemTypeId = 167, MaxLength = 100, IsNullable = false });
 
             // Indices.
             this.Indexes.Add(new ModelIndex("AK_IX_0_LCN_TABL") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "NOMBRETABLA", "NOMBRECOMPLOGICO" } });

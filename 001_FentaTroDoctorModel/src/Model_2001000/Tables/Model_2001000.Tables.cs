@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_OCASIONAL_LEGAJO")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -42,7 +42,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_LEGAJO_CONTABLE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_REGLA_APROPIACION")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = true
                 });
@@ -61,7 +61,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_TIPO_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PER_APROPIACION")
                 {
-                    SystemTypeId = (byte)61, 
+                    SystemTypeId = 61, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)189, 
+                    SystemTypeId = 189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -92,7 +92,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("TIPO_REGLA")
                 {
-                    SystemTypeId = (byte)167, 
+                    SystemTypeId = 167, 
                     MaxLength = 15, 
                     IsNullable = false
                 });
@@ -106,7 +106,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_LEGAJO",
                         "ID_TIPO_AUXILIAR",
@@ -122,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION"
                     } 
@@ -134,7 +134,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_TIPO_AUXILIAR"
                     } 
@@ -146,7 +146,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_LEGAJO"
                     } 
@@ -160,7 +160,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_OCASIONAL_LEGAJO"
                     } 
@@ -248,7 +248,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("EDITA_APROPIACION")
                 {
-                    SystemTypeId = (byte)175, 
+                    SystemTypeId = 175, 
                     MaxLength = 1, 
                     IsNullable = false
                 });
@@ -256,7 +256,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -264,7 +264,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -272,7 +272,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_REGLA_APROPIACION")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -282,7 +282,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -290,7 +290,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)189, 
+                    SystemTypeId = 189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -300,7 +300,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -315,7 +315,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION",
                         "ID_AUXILIAR",
@@ -331,7 +331,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_REGLA_APROPIACION"
@@ -346,7 +346,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA"
                     } 
@@ -360,7 +360,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_REGLA_APROPIACION"
                     } 
@@ -416,7 +416,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_ARTICULO")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -424,7 +424,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -432,7 +432,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -440,7 +440,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -448,7 +448,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)189, 
+                    SystemTypeId = 189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -458,7 +458,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO"
                     } 
@@ -470,7 +470,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -485,7 +485,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_ARTICULO"
@@ -498,7 +498,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_ARTICULO"
                     } 
@@ -553,7 +553,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_ARTICULO_CT")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -561,7 +561,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -569,7 +569,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_ARTICULO_CT")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -577,7 +577,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -587,7 +587,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO_CT"
                     } 
@@ -599,7 +599,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -614,7 +614,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_ARTICULO_CT",
                         "ID_AUXILIAR"
@@ -627,7 +627,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_ARTICULO_CT"
                     } 
@@ -679,7 +679,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_BIEN")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -687,7 +687,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -695,7 +695,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_BIEN")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -703,7 +703,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -713,7 +713,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_BIEN"
                     } 
@@ -725,7 +725,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -739,7 +739,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_BIEN",
                         "ID_AUXILIAR"
@@ -752,7 +752,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_BIEN"
                     } 
@@ -807,7 +807,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -815,7 +815,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -823,7 +823,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -831,7 +831,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -839,7 +839,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ROW_VERSION")
                 {
-                    SystemTypeId = (byte)189, 
+                    SystemTypeId = 189, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -849,7 +849,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE"
                     } 
@@ -861,7 +861,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -875,7 +875,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_CLIENTE"
@@ -888,7 +888,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE"
                     } 
@@ -942,7 +942,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE_IV")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -950,7 +950,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -958,7 +958,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE_IV")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -966,7 +966,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -976,7 +976,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_IV"
                     } 
@@ -990,7 +990,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_IV",
                         "ID_AUXILIAR"
@@ -1003,7 +1003,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -1015,7 +1015,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE_IV"
                     } 
@@ -1069,7 +1069,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_APROPIACION_CLIENTE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1077,7 +1077,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1085,7 +1085,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL")
                 {
-                    SystemTypeId = (byte)56, 
+                    SystemTypeId = 56, 
                     MaxLength = 4, 
                     IsNullable = false
                 });
@@ -1093,7 +1093,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(
                 new ModelColumn("PORC_APROPIACION")
                 {
-                    SystemTypeId = (byte)60, 
+                    SystemTypeId = 60, 
                     MaxLength = 8, 
                     IsNullable = false
                 });
@@ -1103,7 +1103,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_APROPIACION_CLIENTE_OCASIONAL"
                     } 
@@ -1115,7 +1115,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR"
                     } 
@@ -1127,7 +1127,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = false, 
                     IsPrimaryKey = false, 
-                    IndexType = (byte)2, 
+                    IndexType = 2, 
                     Columns = new List<string> {
                         "ID_AUXILIAR",
                         "ID_APROPIACION_CLIENTE_OCASIONAL"
@@ -1142,7 +1142,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
                 {
                     IsUnique = true, 
                     IsPrimaryKey = true, 
-                    IndexType = (byte)1, 
+                    IndexType = 1, 
                     Columns = new List<string> {
                         "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL"
                     } 

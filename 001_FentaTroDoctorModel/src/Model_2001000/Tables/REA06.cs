@@ -29,10 +29,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("JUSTIFICA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
             // IndexType 2 is a nonclustered index. Being unique, it allows only one row per
             // concept code.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_CONCEP"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"DESC_CONCE"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CONCEP"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_CONCE"}});
             // IndexType 1 is clustered, so rows are stored in surrogate-id order, not by concept
             // code.
-            Indexes.Add(new ModelIndex("PK_REA06"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA06"}});
+            Indexes.Add(new ModelIndex("PK_REA06"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA06"}});
         }}
 }

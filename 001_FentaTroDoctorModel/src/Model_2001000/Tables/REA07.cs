@@ -17,9 +17,9 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("ID_REA07"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("MOTIVO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
             // The unique index on the date rejects a second row for the same day.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_FERI"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"MOTIVO"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_FERI"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"MOTIVO"}});
             // The clustered primary key sits on the int surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA07"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA07"}});
+            Indexes.Add(new ModelIndex("PK_REA07"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA07"}});
         }}
 }

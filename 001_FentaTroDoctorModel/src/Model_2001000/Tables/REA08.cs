@@ -25,10 +25,10 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // Type 104 is bit, so MaxLength 1 is the size SQL Server reports for it.
             Columns.Add(new ModelColumn("TRABAJA_FE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
             // The unique code index allows only one row per COD_HORARI.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"DESC_HORAR"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARI"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_HORAR"}});
             // The clustered primary key is on the surrogate id. The business code is enforced only
             // by IX_0.
-            Indexes.Add(new ModelIndex("PK_REA08"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA08"}});
+            Indexes.Add(new ModelIndex("PK_REA08"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA08"}});
         }}
 }

@@ -22,8 +22,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // The unique index on (COD_HORARI, DIA_SEMANA) allows one row per code and weekday.
             // Because DIA_SEMANA is nullable, SQL Server also allows only one NULL-weekday row per
             // code.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI", "DIA_SEMANA"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARI", "DIA_SEMANA"}});
             // The clustered primary key is on the surrogate int id.
-            Indexes.Add(new ModelIndex("PK_REA09"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA09"}});
+            Indexes.Add(new ModelIndex("PK_REA09"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA09"}});
         }}
 }

@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("N_REN_EX"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
             Columns.Add(new ModelColumn("T_EXTRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
             // The column order in IX_0 matters when indexes are compared.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI", "DIA_SEMANA", "N_REN_EX"}});
-            Indexes.Add(new ModelIndex("PK_REA10"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA10"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARI", "DIA_SEMANA", "N_REN_EX"}});
+            Indexes.Add(new ModelIndex("PK_REA10"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA10"}});
         }}
 }

@@ -24,8 +24,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("N_RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
             // The unique index on (COD_HORARI, N_RENGLON) allows one row per code and row number.
             // Because N_RENGLON is nullable, only a single NULL row number is allowed per code.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI", "N_RENGLON"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARI", "N_RENGLON"}});
             // The clustered primary key is on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA12"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA12"}});
+            Indexes.Add(new ModelIndex("PK_REA12"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA12"}});
         }}
 }

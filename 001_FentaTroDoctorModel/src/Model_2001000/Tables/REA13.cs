@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("T_EXTRA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
             // Uniqueness covers three columns: code, row number and band number. The order of the
             // columns matters when indexes are compared.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_HORARI", "N_RENGLON", "N_REN_EX"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_HORARI", "N_RENGLON", "N_REN_EX"}});
             // The clustered primary key is on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA13"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA13"}});
+            Indexes.Add(new ModelIndex("PK_REA13"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA13"}});
         }}
 }

@@ -23,9 +23,9 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             Columns.Add(new ModelColumn("INTEGRA_TA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
             // IX_0 is not unique, so repeated (group, concept, basic) combinations are expected to
             // pass the check.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_GRUPO", "COD_CONCEP", "COD_BASICO"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_CONCEP"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_GRUPO", "COD_CONCEP", "COD_BASICO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CONCEP"}});
             // The clustered primary key is on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA16"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA16"}});
+            Indexes.Add(new ModelIndex("PK_REA16"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA16"}});
         }}
 }

@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // The unique index on (COD_LEGAJO, COD_NOVEDA, FECHA_NOV) allows one row per employee,
             // event and date. Because FECHA_NOV is nullable, only one undated row is allowed per
             // employee and event.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_LEGAJO", "COD_NOVEDA", "FECHA_NOV"}});
-            Indexes.Add(new ModelIndex("PK_REA17"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA17"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_LEGAJO", "COD_NOVEDA", "FECHA_NOV"}});
+            Indexes.Add(new ModelIndex("PK_REA17"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA17"}});
         }}
 }

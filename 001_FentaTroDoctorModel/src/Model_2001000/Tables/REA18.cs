@@ -24,11 +24,11 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // IX_0 and IX_1 cover the same three columns in a different order, and both must be
             // present. Because the column order differs, the comparison treats them as distinct
             // indexes.
-            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_FICHAD", "FECHA_FICH", "HORA_FICHA"}});
-            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"FECHA_FICH", "HORA_FICHA", "COD_FICHAD"}});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_FICHAD", "FECHA_FICH", "HORA_FICHA"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"FECHA_FICH", "HORA_FICHA", "COD_FICHAD"}});
             // IX_2 is not unique, and FECHA_RESU is nullable.
-            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"COD_FICHAD", "FECHA_RESU"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_FICHAD", "FECHA_RESU"}});
             // The clustered primary key is on the surrogate id.
-            Indexes.Add(new ModelIndex("PK_REA18"){IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_REA18"}});
+            Indexes.Add(new ModelIndex("PK_REA18"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_REA18"}});
         }}
 }

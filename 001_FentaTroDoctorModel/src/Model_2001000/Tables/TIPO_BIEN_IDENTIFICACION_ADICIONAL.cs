@@ -24,34 +24,34 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // required, so no row can exist without both parents.
             this.Columns.Add(new ModelColumn("ID_IDENTIFICACION_ADICIONAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = false});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             this.Columns.Add(new ModelColumn("ID_TIPO_BIEN")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = false});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // A surrogate int key. It, not the pair of link columns, is the primary key.
             this.Columns.Add(new ModelColumn("ID_TIPO_BIEN_IDENTIFICACION_ADICIONAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = false});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // Type 189 is rowversion (timestamp), always 8 bytes and set by the server on every
             // insert and update.
             this.Columns.Add(new ModelColumn("ROW_VERSION")
             {
-                    SystemTypeId = ((byte)(189)), MaxLength = ((short)(8)), IsNullable = false});
+                    SystemTypeId = 189, MaxLength = 8, IsNullable = false});
             // The clustered primary key covers only the surrogate id. Nothing here makes the
             // (ID_TIPO_BIEN, ID_IDENTIFICACION_ADICIONAL) pair unique.
             this.Indexes.Add(new ModelIndex("PK_TIPO_BIEN_IDENTIFICACION_ADICIONAL")
             {
-                    IsUnique = true, IsPrimaryKey = true, IndexType = ((byte)(1)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {
                             "ID_TIPO_BIEN_IDENTIFICACION_ADICIONAL"}});
             this.Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_TIPO_BIEN"}});
             // The "2" in the name only tells this index apart from the one above. It covers the
             // other link column.
             this.Indexes.Add(new ModelIndex("TIPO_BIEN_IDENTIFICACION_ADICIONAL2_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_IDENTIFICACION_ADICIONAL"}});
             this.ForeignKeys.Add(new ModelForeignKey("FK_TBIEN_IDENTIFICACION")
             {

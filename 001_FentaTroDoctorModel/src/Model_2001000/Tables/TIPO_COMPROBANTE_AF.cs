@@ -24,107 +24,107 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             // and max types.
             this.Columns.Add(new ModelColumn("CAMPOS_ADICIONALES")
             {
-                    SystemTypeId = ((byte)(241)), MaxLength = ((short)(-1)), IsNullable = true});
+                    SystemTypeId = 241, MaxLength = -1, IsNullable = true});
             // The char(1) flags in this table are not-null, so every row must carry a value for
             // each of them.
             this.Columns.Add(new ModelColumn("CLASE_ASIENTO_TENENCIA")
             {
-                    SystemTypeId = ((byte)(175)), MaxLength = ((short)(1)), IsNullable = false});
+                    SystemTypeId = 175, MaxLength = 1, IsNullable = false});
             this.Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_AF")
             {
-                    SystemTypeId = ((byte)(167)), MaxLength = ((short)(10)), IsNullable = false});
+                    SystemTypeId = 167, MaxLength = 10, IsNullable = false});
             // A varchar(6) code that links to TIPO_COMPROBANTE_INTERNO by value, through
             // FK_TIPO_COM_TIPO_COMP_TIPO_COM.
             this.Columns.Add(new ModelColumn("COD_TIPO_COMPROBANTE_INTERNO")
             {
-                    SystemTypeId = ((byte)(167)), MaxLength = ((short)(6)), IsNullable = false});
+                    SystemTypeId = 167, MaxLength = 6, IsNullable = false});
             this.Columns.Add(new ModelColumn("DESC_TIPO_COMPROBANTE_AF")
             {
-                    SystemTypeId = ((byte)(167)), MaxLength = ((short)(40)), IsNullable = true});
+                    SystemTypeId = 167, MaxLength = 40, IsNullable = true});
             this.Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO")
             {
-                    SystemTypeId = ((byte)(175)), MaxLength = ((short)(1)), IsNullable = false});
+                    SystemTypeId = 175, MaxLength = 1, IsNullable = false});
             // This nullable varchar(10) links by value to
             // ESTADO_COMPROBANTE_AF.ESTADO_COMPROBANTE_AF. Null means no initial state is set.
             this.Columns.Add(new ModelColumn("ESTADO_INICIAL_COMPROBANTE")
             {
-                    SystemTypeId = ((byte)(167)), MaxLength = ((short)(10)), IsNullable = true});
+                    SystemTypeId = 167, MaxLength = 10, IsNullable = true});
             this.Columns.Add(new ModelColumn("GENERA_ASIENTO_AF")
             {
-                    SystemTypeId = ((byte)(175)), MaxLength = ((short)(1)), IsNullable = false});
+                    SystemTypeId = 175, MaxLength = 1, IsNullable = false});
             this.Columns.Add(new ModelColumn("HABILITADO")
             {
-                    SystemTypeId = ((byte)(175)), MaxLength = ((short)(1)), IsNullable = false});
+                    SystemTypeId = 175, MaxLength = 1, IsNullable = false});
             this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("ID_CONCEPTO_COMPROBANTE_INTERNO_AF")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("ID_CONCEPTO_HABITUAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("ID_TALONARIO_COMPROBANTE_INTERNO_AF")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("ID_TALONARIO_HABITUAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_AF")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = false});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // A required int, next to the required code COD_TIPO_COMPROBANTE_INTERNO. Only the
             // code takes part in a foreign key here.
             this.Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_INTERNO")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = false});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             this.Columns.Add(new ModelColumn("ID_TIPO_COTIZACION_HABITUAL")
             {
-                    SystemTypeId = ((byte)(56)), MaxLength = ((short)(4)), IsNullable = true});
+                    SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                    SystemTypeId = ((byte)(167)), MaxLength = ((short)(1000)), IsNullable = true});
+                    SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
             // The rowversion column is server-maintained, always 8 bytes, and not-null.
             this.Columns.Add(new ModelColumn("ROW_VERSION")
             {
-                    SystemTypeId = ((byte)(189)), MaxLength = ((short)(8)), IsNullable = false});
+                    SystemTypeId = 189, MaxLength = 8, IsNullable = false});
             this.Indexes.Add(new ModelIndex("ASIENTO_MODELO_TIPO_COMPROBANTE_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_ASIENTO_MODELO_HABITUAL"}});
             // This two-column index pairs ID_CONCEPTO_HABITUAL with COD_TIPO_COMPROBANTE_INTERNO.
             // The order of the two columns is part of the definition.
             this.Indexes.Add(new ModelIndex("CONCEPTO_HABITUAL_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_CONCEPTO_HABITUAL",
                             "COD_TIPO_COMPROBANTE_INTERNO"}});
             this.Indexes.Add(new ModelIndex("ESTADO_INICIAL_COMPROBANTE_AF_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ESTADO_INICIAL_COMPROBANTE"}});
             // The clustered primary key is on the int id. The code has its own unique index below.
             this.Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_AF")
             {
-                    IsUnique = true, IsPrimaryKey = true, IndexType = ((byte)(1)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {
                             "ID_TIPO_COMPROBANTE_AF"}});
             // Pairs the usual talonario with the internal voucher type code, in that order.
             this.Indexes.Add(new ModelIndex("TALONARIO_HABITUAL_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_TALONARIO_HABITUAL",
                             "COD_TIPO_COMPROBANTE_INTERNO"}});
             this.Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_AF_UK")
             {
-                    IsUnique = true, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "COD_TIPO_COMPROBANTE_AF"}});
             this.Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_INTERNO_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "COD_TIPO_COMPROBANTE_INTERNO"}});
             this.Indexes.Add(new ModelIndex("TIPO_COTIZACION_HABITUAL_FK")
             {
-                    IsUnique = false, IsPrimaryKey = false, IndexType = ((byte)(2)), Columns = new System.Collections.Generic.List<string>() {
+                    IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {
                             "ID_TIPO_COTIZACION_HABITUAL"}});
             // ID_ASIENTO_MODELO_HABITUAL appears in two foreign keys, this one and
             // FK_TIPO_COMPROBANTE_AF_ASIENTO_MODELO_AF. Each is checked by its own name.

@@ -12,12 +12,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("DESC_COMPROBANTE") { SystemTypeId = (byte)167, MaxLength = 50, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = (byte)167, MaxLength = 3 });
+            Columns.Add(new ModelColumn("DESC_COMPROBANTE") { SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 3 });
 
             // TIPO_COMPROBANTE is the clustered key, so it is limited to 3 characters and must be
             // unique. TS_ESTADO.TIPO_COMPROBANTE has the same width.
-            Indexes.Add(new ModelIndex("PK_TS_CLIENTE_COMPROBANTE") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "TIPO_COMPROBANTE" } });
+            Indexes.Add(new ModelIndex("PK_TS_CLIENTE_COMPROBANTE") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "TIPO_COMPROBANTE" } });
         }
     }
 }

@@ -13,12 +13,12 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("ID_TS_CONFIGURACION") { SystemTypeId = (byte)56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("ID_TS_CONFIGURACION") { SystemTypeId = 56, MaxLength = 4 });
             // MaxLength -1 means varchar(max). The column is nullable, so a row may exist with no
             // value.
-            Columns.Add(new ModelColumn("XML_CLIENTE") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("XML_CLIENTE") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_TS_CONFIGURACION") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_CONFIGURACION" } });
+            Indexes.Add(new ModelIndex("PK_TS_CONFIGURACION") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_CONFIGURACION" } });
         }
     }
 }

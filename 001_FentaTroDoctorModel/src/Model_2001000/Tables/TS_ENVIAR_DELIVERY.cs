@@ -13,16 +13,16 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TS_ENVIAR_DELIVERY") { SystemTypeId = (byte)36, MaxLength = 16 });
-            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-            Columns.Add(new ModelColumn("REINTENTO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TABLA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_ENVIAR_DELIVERY") { SystemTypeId = 36, MaxLength = 16 });
+            Columns.Add(new ModelColumn("OPERACION") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("REINTENTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TABLA") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
 
             // Here the Guid primary key is clustered. The otherwise identical TS_ENVIAR_PEDIDO
             // uses a nonclustered one.
-            Indexes.Add(new ModelIndex("PK_TS_ENVIAR_DELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_ENVIAR_DELIVERY" } });
+            Indexes.Add(new ModelIndex("PK_TS_ENVIAR_DELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_ENVIAR_DELIVERY" } });
         }
     }
 }

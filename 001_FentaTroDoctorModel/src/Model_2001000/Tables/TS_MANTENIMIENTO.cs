@@ -14,17 +14,17 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
 
             // ACTIVO, FECHAALTA, IDAPLICACION and ULTIMAEJECUCION are non-nullable, so every row
             // must supply them. ESTADO and RESULTADO may be null.
-            Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = (byte)104, MaxLength = 1 });
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHAALTA") { SystemTypeId = (byte)61, MaxLength = 8 });
-            Columns.Add(new ModelColumn("ID") { SystemTypeId = (byte)167, MaxLength = 255 });
+            Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = 104, MaxLength = 1 });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHAALTA") { SystemTypeId = 61, MaxLength = 8 });
+            Columns.Add(new ModelColumn("ID") { SystemTypeId = 167, MaxLength = 255 });
             // Byte is tinyint, so IDAPLICACION only holds 0 to 255. It is not the int
             // ID_TS_APLICACION type.
-            Columns.Add(new ModelColumn("IDAPLICACION") { SystemTypeId = (byte)48, MaxLength = 1 });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("ULTIMAEJECUCION") { SystemTypeId = (byte)61, MaxLength = 8 });
+            Columns.Add(new ModelColumn("IDAPLICACION") { SystemTypeId = 48, MaxLength = 1 });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ULTIMAEJECUCION") { SystemTypeId = 61, MaxLength = 8 });
 
-            Indexes.Add(new ModelIndex("PK_TS_MANTENIMIENTO") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID" } });
+            Indexes.Add(new ModelIndex("PK_TS_MANTENIMIENTO") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID" } });
         }
     }
 }

@@ -13,17 +13,17 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = (byte)167, MaxLength = 200 });
-            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBCLIENTES") { SystemTypeId = (byte)56, MaxLength = 4 });
-            Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("VALOR3") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = 167, MaxLength = 200 });
+            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBCLIENTES") { SystemTypeId = 56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("VALOR1") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR2") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("VALOR3") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
 
             // This CLAVE index is not unique, so a key may appear more than once here. The
             // WEBDELIVERY and WEBPEDIDO tables make their CLAVE index unique.
-            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = false, IndexType = (byte)2, Columns = new List<string>() { "CLAVE" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>() { "CLAVE" } });
             // The primary key name carries _OLD while its column does not.
-            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBCLIENTES_OLD") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBCLIENTES" } });
+            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBCLIENTES_OLD") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBCLIENTES" } });
         }
     }
 }

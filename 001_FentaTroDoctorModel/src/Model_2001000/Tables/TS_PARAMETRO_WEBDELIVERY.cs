@@ -13,14 +13,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
             CopiarEmpresaBorrar = true;
 
             // BORRAR is a non-nullable bit, so every setting row must set it to 0 or 1.
-            Columns.Add(new ModelColumn("BORRAR") { SystemTypeId = (byte)104, MaxLength = 1 });
-            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = (byte)167, MaxLength = 200 });
-            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBDELIVERY") { SystemTypeId = (byte)56, MaxLength = 4 });
-            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("BORRAR") { SystemTypeId = 104, MaxLength = 1 });
+            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = 167, MaxLength = 200 });
+            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBDELIVERY") { SystemTypeId = 56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
 
             // IsUnique makes CLAVE a unique key. Inserting a second row with the same key fails.
-            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = true, IndexType = (byte)2, Columns = new List<string>() { "CLAVE" } });
-            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBDELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBDELIVERY" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = true, IndexType = 2, Columns = new List<string>() { "CLAVE" } });
+            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBDELIVERY") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBDELIVERY" } });
         }
     }
 }

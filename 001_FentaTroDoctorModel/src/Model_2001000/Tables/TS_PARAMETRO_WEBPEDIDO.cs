@@ -13,14 +13,14 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("BORRAR") { SystemTypeId = (byte)104, MaxLength = 1 });
-            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = (byte)167, MaxLength = 200 });
-            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBPEDIDO") { SystemTypeId = (byte)56, MaxLength = 4 });
-            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("BORRAR") { SystemTypeId = 104, MaxLength = 1 });
+            Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = 167, MaxLength = 200 });
+            Columns.Add(new ModelColumn("ID_TS_PARAMETRO_WEBPEDIDO") { SystemTypeId = 56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("VALOR") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
 
             // The unique index on CLAVE means each setting key occurs at most once.
-            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = true, IndexType = (byte)2, Columns = new List<string>() { "CLAVE" } });
-            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBPEDIDO") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBPEDIDO" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsPrimaryKey = false, IsUnique = true, IndexType = 2, Columns = new List<string>() { "CLAVE" } });
+            Indexes.Add(new ModelIndex("PK_TS_PARAMETRO_WEBPEDIDO") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_PARAMETRO_WEBPEDIDO" } });
         }
     }
 }

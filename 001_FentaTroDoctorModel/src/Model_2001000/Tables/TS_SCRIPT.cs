@@ -13,15 +13,15 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = false;
 
-            Columns.Add(new ModelColumn("ID_TS_SCRIPT") { SystemTypeId = (byte)56, MaxLength = 4 });
-            Columns.Add(new ModelColumn("ID_TS_TAREA") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TS_SCRIPT") { SystemTypeId = 56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("ID_TS_TAREA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // ORDEN is nullable and no index includes it.
-            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // SCRIPT is limited to 255 characters, unlike the varchar(max) text columns elsewhere.
-            Columns.Add(new ModelColumn("SCRIPT") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
-            Columns.Add(new ModelColumn("TABLA_WEB") { SystemTypeId = (byte)167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("SCRIPT") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TABLA_WEB") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
 
-            Indexes.Add(new ModelIndex("PK_TS_SCRIPT") { IsPrimaryKey = true, IsUnique = true, IndexType = (byte)1, Columns = new List<string>() { "ID_TS_SCRIPT" } });
+            Indexes.Add(new ModelIndex("PK_TS_SCRIPT") { IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TS_SCRIPT" } });
         }
     }
 }

@@ -12,18 +12,18 @@ namespace FentaTro.Doctor.Model.Model_2001000.Tables
         {
             CopiarEmpresaBorrar = true;
 
-            Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = (byte)104, MaxLength = 1 });
+            Columns.Add(new ModelColumn("ACTIVO") { SystemTypeId = 104, MaxLength = 1 });
             // Byte is tinyint, so ESTADO and IDTIPOPERIODOLIVE each range from 0 to 255.
-            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)48, MaxLength = 1 });
-            Columns.Add(new ModelColumn("FECHAALTA") { SystemTypeId = (byte)61, MaxLength = 8 });
-            Columns.Add(new ModelColumn("FRECUENCIA") { SystemTypeId = (byte)167, MaxLength = 100 });
-            Columns.Add(new ModelColumn("ID") { SystemTypeId = (byte)56, MaxLength = 4 });
-            Columns.Add(new ModelColumn("IDINDICADORLIVE") { SystemTypeId = (byte)36, MaxLength = 16 });
-            Columns.Add(new ModelColumn("IDTIPOPERIODOLIVE") { SystemTypeId = (byte)48, MaxLength = 1 });
+            Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 48, MaxLength = 1 });
+            Columns.Add(new ModelColumn("FECHAALTA") { SystemTypeId = 61, MaxLength = 8 });
+            Columns.Add(new ModelColumn("FRECUENCIA") { SystemTypeId = 167, MaxLength = 100 });
+            Columns.Add(new ModelColumn("ID") { SystemTypeId = 56, MaxLength = 4 });
+            Columns.Add(new ModelColumn("IDINDICADORLIVE") { SystemTypeId = 36, MaxLength = 16 });
+            Columns.Add(new ModelColumn("IDTIPOPERIODOLIVE") { SystemTypeId = 48, MaxLength = 1 });
             // RANGO is smallint, so its range is -32768 to 32767.
-            Columns.Add(new ModelColumn("RANGO") { SystemTypeId = (byte)52, MaxLength = 2 });
-            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = (byte)167, MaxLength = -1, IsNullable = true });
-            Columns.Add(new ModelColumn("ULTIMOAJUSTE") { SystemTypeId = (byte)61, MaxLength = 8 });
+            Columns.Add(new ModelColumn("RANGO") { SystemTypeId = 52, MaxLength = 2 });
+            Columns.Add(new ModelColumn("RESULTADO") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ULTIMOAJUSTE") { SystemTypeId = 61, MaxLength = 8 });
         }
     }
 }

@@ -13,7 +13,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // byte size, not a digit count.
             Columns.Add(new ModelColumn("ESTADO_PED")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // apart from this column.
             Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
@@ -31,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // character count only for single-byte collations.
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("HORA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 4,
                 IsNullable = true,
             });
@@ -47,56 +47,56 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // clustered primary key.
             Columns.Add(new ModelColumn("ID_GVA77")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("NRO_PEDIDO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PROCESO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REVISO_FAC")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REVISO_PRE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REVISO_STK")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TALON_PED")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("USUARIO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "FECHA",
@@ -122,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "USUARIO",
@@ -137,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "TALON_PED",
@@ -153,7 +153,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "NRO_PEDIDO"
@@ -166,7 +166,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_GVA77"

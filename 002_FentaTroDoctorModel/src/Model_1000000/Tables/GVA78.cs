@@ -12,35 +12,35 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // valid place in that index.
             Columns.Add(new ModelColumn("COD_PERFIL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("CONTROL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DES_PERFIL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_GVA78")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
@@ -49,49 +49,49 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // columns together.
             Columns.Add(new ModelColumn("INCL_INHAB")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("MONEDA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PANEL_1")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PANEL_2")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PERFIL_ART")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("SEL_DEPOS")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("SEL_LISTA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -100,7 +100,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // by name.
             Columns.Add(new ModelColumn("SELECCIONA_DEPOSITO_SUCURSAL")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -111,7 +111,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_PERFIL"
@@ -122,7 +122,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_GVA78"

@@ -11,7 +11,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Required, because the unique IX_0 is keyed on this column alone.
             Columns.Add(new ModelColumn("COD_CLASIF")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = false,
             });
@@ -19,7 +19,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Required as well, but IX_3 on it is not unique, so repeated values are allowed.
             Columns.Add(new ModelColumn("COD_GVA81")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = false,
             });
@@ -29,42 +29,42 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // expected structure.
             Columns.Add(new ModelColumn("COT")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CRC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CRE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DBC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DEB")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DES")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // allowed.
             Columns.Add(new ModelColumn("DESCRIP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 40,
                 IsNullable = true,
             });
@@ -82,98 +82,98 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // indexed, through IX_2.
             Columns.Add(new ModelColumn("DESDE_FE")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DEV")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("EMB")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_BCOCAR")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_CAR")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_CHD")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_COBROS")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_DEPOSITO")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_MOVI")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_PAGOS")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_RCHP")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("F_RCHT")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FAC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FCC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -182,49 +182,49 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // set.
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("HABIL_COMP")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("HABIL_FONDOS")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("HABIL_VENT")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("HASTA_FE")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_GVA81")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("IMP")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -233,56 +233,56 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // 8000-byte limit of a sized varchar, below max.
             Columns.Add(new ModelColumn("OBSERVAC")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1000,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("OPC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ORD")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PED")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REM")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("RMC")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("SOL")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -293,7 +293,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CLASIF"
@@ -305,7 +305,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "DESCRIP"
@@ -316,7 +316,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "DESDE_FE"
@@ -328,7 +328,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_GVA81"
@@ -340,7 +340,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_GVA81"

@@ -12,77 +12,77 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // below.
             Columns.Add(new ModelColumn("CANT_HOJAS")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CAT_IVA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CITI_OPERA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CITI_TIPO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_CLIENT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_SUCURS")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_TRANSP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_VENDED")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 10,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COND_VTA")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CONTABILIZ")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CONTFISCAL")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -91,49 +91,49 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Precision and scale are not listed here, so only the byte size is expected.
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DES_PAN_EX")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("DESC_PANT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ESTADO_ANT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ESTADO_STK")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("EXPORTADO")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -141,28 +141,28 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // FECHA_ANU and FECHA_EMIS are nullable datetime columns, 8 bytes each.
             Columns.Add(new ModelColumn("FECHA_ANU")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FECHA_EMIS")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_GVA86")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
@@ -172,49 +172,49 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // together.
             Columns.Add(new ModelColumn("IMP_BO_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_EX_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_FL_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_GR_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_IN_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_IV_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPOR_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
@@ -223,56 +223,56 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // size.
             Columns.Add(new ModelColumn("IMPORTE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_BO")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_EX")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_FL")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_GR")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_IN")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMPORTE_IV")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("LEYENDA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
@@ -281,21 +281,21 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // amounts around it.
             Columns.Add(new ModelColumn("LOTE")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("MON_CTE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("MOTI_ANU")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true,
             });
@@ -304,56 +304,56 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // hold a null N_COMP.
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("NRO_DE_LIS")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("NRO_SUCURS")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PORC_BONIF")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PORC_REC")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PTO_VTA")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REC_PAN_EX")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("REC_PANT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
@@ -361,63 +361,63 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // T_COMP is required because it leads the unique IX_0.
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("T_FORM")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TALONARIO")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TCOMP_IN_V")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TIPO_ASIEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TIPO_EXPOR")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("TIPO_VEND")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("UNIDAD_EXT")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("UNIDADES")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
@@ -428,7 +428,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "T_COMP",
@@ -441,7 +441,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_GVA86"

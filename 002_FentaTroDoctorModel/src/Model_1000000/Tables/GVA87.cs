@@ -12,14 +12,14 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // storage, matching the amounts in GVA86.
             Columns.Add(new ModelColumn("CAN_EQUI_V")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("CANTIDAD")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
@@ -28,56 +28,56 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // ID_MEDIDA_STOCK_2 pairs with ID_MEDIDA_STOCK.
             Columns.Add(new ModelColumn("CANTIDAD_2")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_ARTICU")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 15,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("COD_DEPOSI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FALTAN_REM")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FALTAN_REM_2")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FECHA_MOV")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_GVA87")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false,
             });
@@ -87,49 +87,49 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // reference MEDIDA.
             Columns.Add(new ModelColumn("ID_MEDIDA_STOCK")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_MEDIDA_STOCK_2")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("ID_MEDIDA_VENTAS")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IM_NET_P_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IM_RE_PA_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_NETO_P")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("IMP_RE_PAN")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
@@ -137,14 +137,14 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // Required, like T_COMP, because both lead the unique IX_0.
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("N_PARTIDA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 25,
                 IsNullable = true,
             });
@@ -153,98 +153,98 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // and N_COMP only one line may hold null.
             Columns.Add(new ModelColumn("N_RENGL_V")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PORC_DTO")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PORC_IVA")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PR_ULC_E_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PR_ULC_L_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PREC_NET_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PREC_PAN_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PREC_ULC_E")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PREC_ULC_L")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PRECIO_NET")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PRECIO_PAN")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("PROMOCION")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true,
             });
 
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = false,
             });
 
             Columns.Add(new ModelColumn("TCOMP_IN_V")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true,
             });
@@ -253,7 +253,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // therefore depends on the exact type id, not only the length.
             Columns.Add(new ModelColumn("UNIDAD_MEDIDA_SELECCIONADA")
             {
-                SystemTypeId = (byte)175,
+                SystemTypeId = 175,
                 MaxLength = 1,
                 IsNullable = true,
             });
@@ -264,7 +264,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "T_COMP",
@@ -277,7 +277,7 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_GVA87"

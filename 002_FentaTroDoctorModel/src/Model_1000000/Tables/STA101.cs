@@ -11,18 +11,18 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             : base("STA101")
         {
             
-            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (byte)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_STA101") { SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA101") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // USUARIO is nullable, so the unique indexes below also govern rows whose user is
             // null.
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 
             // IX_0 and IX_1 hold the same unique pair in both column orders. Both are expected, so
             // a database that keeps only one of them fails the check.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (int)2, Columns = new System.Collections.Generic.List<string> { "COD_PERFIL","USUARIO" } });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = (bool)true, IsPrimaryKey = (bool)false, IndexType = (int)2, Columns = new System.Collections.Generic.List<string> { "USUARIO","COD_PERFIL" } });
-            Indexes.Add(new ModelIndex("PK_STA101") { IsUnique = (bool)true, IsPrimaryKey = (bool)true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string> { "ID_STA101" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "COD_PERFIL","USUARIO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string> { "USUARIO","COD_PERFIL" } });
+            Indexes.Add(new ModelIndex("PK_STA101") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string> { "ID_STA101" } });
 
         }
     }

@@ -20,9 +20,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
             // IX_0 and IX_1 cover the same pair in opposite orders. Both are unique, so a
             // duplicate pair is rejected by either one, and each order serves lookups that start
             // from its leading column.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_PERFIL", "USUARIO" }, });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "USUARIO", "COD_PERFIL" }, });
-            Indexes.Add(new ModelIndex("PK_STA31") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA31" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PERFIL", "USUARIO" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "USUARIO", "COD_PERFIL" }, });
+            Indexes.Add(new ModelIndex("PK_STA31") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA31" }, });
         }
     }
 }

@@ -19,9 +19,9 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // COD_ESCALA must be unique. DESCRIP_ES in IX_1 is indexed for lookups but may repeat,
             // and it may be null.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_ESCALA" }, });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "DESCRIP_ES" }, });
-            Indexes.Add(new ModelIndex("PK_STA32") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA32" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ESCALA" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DESCRIP_ES" }, });
+            Indexes.Add(new ModelIndex("PK_STA32") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA32" }, });
         }
     }
 }

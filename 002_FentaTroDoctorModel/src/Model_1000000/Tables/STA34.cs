@@ -18,8 +18,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // COD_MODELO is the unique key that STA35 rows carry. No foreign key between the two
             // tables is declared.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_MODELO" }, });
-            Indexes.Add(new ModelIndex("PK_STA34") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA34" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODELO" }, });
+            Indexes.Add(new ModelIndex("PK_STA34") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA34" }, });
         }
     }
 }

@@ -28,8 +28,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // COD_MODELO plus NRO_ORDEN is unique. NRO_ORDEN is nullable, so on SQL Server only
             // one row per model can leave it null.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_MODELO", "NRO_ORDEN" }, });
-            Indexes.Add(new ModelIndex("PK_STA35") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA35" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODELO", "NRO_ORDEN" }, });
+            Indexes.Add(new ModelIndex("PK_STA35") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA35" }, });
         }
     }
 }

@@ -27,13 +27,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // IX_0 and IX_1 both enforce uniqueness of the same pair in opposite column orders.
             // Removing either one changes what the checker reports as missing.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "N_COMP", "T_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_COMP", "T_COMP" }, });
             // IX_2 and IX_3 lead with ESTADO and FECHA_ING and then repeat the pair, so filtering
             // by state or date comes out ordered by T_COMP and N_COMP.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "ESTADO", "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "FECHA_ING", "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("PK_STA37") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA37" }, });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ESTADO", "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FECHA_ING", "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("PK_STA37") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA37" }, });
         }
     }
 }

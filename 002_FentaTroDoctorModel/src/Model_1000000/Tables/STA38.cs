@@ -29,12 +29,12 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // RENGLON is nullable but part of this unique key, so only one row per T_COMP and
             // N_COMP pair can have a null RENGLON.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP", "RENGLON" }, });
             // IX_1 and IX_2 are non-unique lookup indexes. IX_2 orders rows by DEPOSITO first and
             // then by COD_ARTICU.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_ARTICU", "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "DEPOSITO", "COD_ARTICU" }, });
-            Indexes.Add(new ModelIndex("PK_STA38") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA38" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "DEPOSITO", "COD_ARTICU" }, });
+            Indexes.Add(new ModelIndex("PK_STA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA38" }, });
 
             // Both keys point at MEDIDA.ID_MEDIDA and differ only by column, so each key name must
             // keep its own suffix to stay distinct.

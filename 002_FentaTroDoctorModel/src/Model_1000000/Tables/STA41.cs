@@ -20,11 +20,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // One ID_STA40 cannot repeat the same T_COMP and N_COMP pair. All three columns are
             // nullable, so rows with nulls still count as equal for uniqueness.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "ID_STA40", "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_STA40", "T_COMP", "N_COMP" }, });
             // IX_1 serves lookups by the T_COMP and N_COMP pair alone, which IX_0 cannot do
             // because it leads with ID_STA40.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "T_COMP", "N_COMP" }, });
-            Indexes.Add(new ModelIndex("PK_STA41") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA41" }, });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "T_COMP", "N_COMP" }, });
+            Indexes.Add(new ModelIndex("PK_STA41") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA41" }, });
         }
     }
 }

@@ -17,8 +17,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // Each article may have at most one line with a given NRO_RENGL. NRO_RENGL is
             // nullable, so only one null line is allowed per article.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "COD_ARTICU", "NRO_RENGL" }, });
-            Indexes.Add(new ModelIndex("PK_STA83") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA83" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_ARTICU", "NRO_RENGL" }, });
+            Indexes.Add(new ModelIndex("PK_STA83") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA83" }, });
         }
     }
 }

@@ -20,8 +20,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // ID_STA11_DEFECTO plus NRO_RENGL is unique. No foreign key for ID_STA11_DEFECTO is
             // declared, so the checker expects none.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "ID_STA11_DEFECTO", "NRO_RENGL" }, });
-            Indexes.Add(new ModelIndex("PK_STA83_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA83_DEFECTO" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_STA11_DEFECTO", "NRO_RENGL" }, });
+            Indexes.Add(new ModelIndex("PK_STA83_DEFECTO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA83_DEFECTO" }, });
         }
     }
 }

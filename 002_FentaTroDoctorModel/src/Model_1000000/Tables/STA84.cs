@@ -23,8 +23,8 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
 
             // TIPO_REGIS is required, but COLUMNA is nullable. Each TIPO_REGIS may therefore hold
             // only one row without a column number.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string> { "TIPO_REGIS", "COLUMNA" }, });
-            Indexes.Add(new ModelIndex("PK_STA84") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string> { "ID_STA84" }, });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TIPO_REGIS", "COLUMNA" }, });
+            Indexes.Add(new ModelIndex("PK_STA84") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_STA84" }, });
         }
     }
 }

@@ -10,11 +10,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA54() : base("TRA54")
         {
-            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TRAMO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA54") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // A unique key that includes the nullable NRO_LISTA, so rows that differ only by a
             // null list number depend on how the database treats nulls in unique indexes.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_SECTOR", "COD_TRAMO", "NRO_LISTA" } });

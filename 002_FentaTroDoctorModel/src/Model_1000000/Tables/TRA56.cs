@@ -10,15 +10,15 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA56() : base("TRA56")
         {
-            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_SECTOR") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
             // The date and the time are stored separately, the time as a six-character string, so
             // any range filter has to combine FECHA_HAST with HORA_HASTA.
-            Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = (int)61, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId = (int)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_TRA56") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (int)167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_HAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_HASTA") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_TRA56") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_LISTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
             // Every index here is non-unique, so several rows may share a sector, type and cutoff;
             // only ID_TRA56 tells rows apart.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_SECTOR" } });

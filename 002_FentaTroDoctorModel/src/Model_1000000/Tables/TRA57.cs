@@ -10,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA57() : base("TRA57")
         {
-            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("DESCRIPC") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA57") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESCRIPC") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA57") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // COD_AGRUP is unique, while the nullable DESCRIPC below has only a plain, non-unique
             // index.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_AGRUP" } });

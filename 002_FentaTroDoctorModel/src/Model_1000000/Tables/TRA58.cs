@@ -10,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA58() : base("TRA58")
         {
-            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_AGRUP") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA58") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // Two unique indexes over the same pair in opposite orders; both must exist for the
             // table to match, even though one implies the other's uniqueness.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_MOZO", "COD_AGRUP" } });

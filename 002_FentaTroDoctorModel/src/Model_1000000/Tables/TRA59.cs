@@ -10,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA59() : base("TRA59")
         {
-            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = (int)167, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA59") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_MOZO") { SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA59") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_MESA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             // Both orders are unique indexes, so each mozo and mesa pair appears at most once and
             // either column can lead a lookup.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_MOZO", "NRO_MESA" } });

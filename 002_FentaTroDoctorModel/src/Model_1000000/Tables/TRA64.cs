@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
         {
             // The three CAJA amounts are nullable decimals that store 13 bytes, so a row can exist
             // before any amount is set.
-            Columns.Add(new ModelColumn("CAJA_CTE") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("CAJA_EXT") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("CAJA_MON") { SystemTypeId = (int)106, MaxLength = 13, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = (int)62, MaxLength = 8, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA64") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("CAJA_CTE") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_EXT") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CAJA_MON") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA64") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The same pair is indexed in both column orders, and both indexes are unique and
             // compared separately.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "COD_CTA", "COD_CAJA" } });

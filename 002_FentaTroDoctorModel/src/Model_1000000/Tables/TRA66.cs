@@ -10,10 +10,10 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA66() : base("TRA66")
         {
-            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = (int)52, MaxLength = 2, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA66") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CAJA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA66") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
             // A USUARIO may hold many cajas and a caja many users, but each pair occurs only once;
             // both column orders are indexed.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "USUARIO", "COD_CAJA" } });

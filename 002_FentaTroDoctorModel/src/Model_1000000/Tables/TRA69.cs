@@ -10,11 +10,11 @@ namespace FentaTro.Doctor.Model.Model_1000000.Tables
     {
         public TRA69() : base("TRA69")
         {
-            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = (int)167, MaxLength = 6, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (int)167, MaxLength = 20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TRA69") { SystemTypeId = (int)56, MaxLength = 4, IsNullable = false });
-            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = (int)167, MaxLength = 1, IsNullable = false });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (int)167, MaxLength = 30, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TRA69") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
             // The TIPO and USUARIO pair is unique in both orders. IX_2 is led by COD_PERFIL and is
             // non-unique, so many users can share a profile.
             Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String>{ "TIPO", "USUARIO" } });

@@ -20,7 +20,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // equals characters for single-byte text.
             Columns.Add(new ModelColumn("ACOD_SECTO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 5,
                 IsNullable = true
             });
@@ -28,43 +28,43 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // groups use numbers 1 to 5 and should keep the same types across the group.
             Columns.Add(new ModelColumn("COD_IVA1")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_IVA2")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_IVA3")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_IVA4")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_IVA5")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COD_PROVEE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COND_COMPR")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -73,26 +73,26 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // length.
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ESTADO_AUT")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });
             // 61 is datetime, stored in 8 bytes.
             Columns.Add(new ModelColumn("FECHA_EMIS")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
@@ -100,62 +100,62 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // column of PK_CPA06.
             Columns.Add(new ModelColumn("ID_CPA06")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IMP_IVA1")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_IVA2")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_IVA3")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_IVA4")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMP_IVA5")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPORTE_NE")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("IMPORTE_TO")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             // 104 is bit, reported with a length of 1.
             Columns.Add(new ModelColumn("MON_CTE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("N_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
@@ -163,55 +163,55 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // is varchar.
             Columns.Add(new ModelColumn("NCOMP_IN_C")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_IV1")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_IV2")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_IV3")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_IV4")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("PORC_IV5")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("T_COMP")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TCOMP_IN_C")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TIPO_COMPR")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = true
             });

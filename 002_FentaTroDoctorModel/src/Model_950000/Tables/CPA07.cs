@@ -17,86 +17,86 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         {
             Columns.Add(new ModelColumn("COD_PROVEE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ESTADO_DOC")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FECHA_CANC")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FECHA_EMIS")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             // This is the only non-nullable column and the key of PK_CPA07.
             Columns.Add(new ModelColumn("ID_CPA07")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("IMPORT_DOC")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("MON_CTE")
             {
-                SystemTypeId = (byte)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("N_COMP_CAN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("N_ORD_PAGO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("T_COMP_CAN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 3,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("UNIDADES")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("VTO_DOC")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });

@@ -17,7 +17,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         {
             Columns.Add(new ModelColumn("CERT_EXEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
@@ -25,13 +25,13 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // not identify any exemption.
             Columns.Add(new ModelColumn("COD_PROVEE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_RETEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
@@ -39,44 +39,44 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // DESDE_EXEN to be less than or equal to HASTA_EXEN, or either to be set.
             Columns.Add(new ModelColumn("DESDE_EXEN")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("HASTA_EXEN")
             {
-                SystemTypeId = (byte)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CPA08")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             Columns.Add(new ModelColumn("LEYENDA")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 60,
                 IsNullable = true
             });
             // This is decimal with 13 storage bytes, as with the other amounts.
             Columns.Add(new ModelColumn("PORC_EXEN")
             {
-                SystemTypeId = (byte)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TIPO_RETEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
                 IsNullable = false
             });

@@ -18,57 +18,57 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
             // 62 is float (8 bytes), so the account code is stored as a number, not text.
             Columns.Add(new ModelColumn("COD_CUENTA")
             {
-                SystemTypeId = (byte)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("CONCEP_ASI")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("CONCEPTO")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
                 IsNullable = true
             });
             // DEBE and HABER are 2-character varchar columns, not amounts.
             Columns.Add(new ModelColumn("DEBE")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("HABER")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CPA09")
             {
-                SystemTypeId = (byte)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
                 IsNullable = false
             });
             // RENGLON is smallint and gives the line number within a template.
             Columns.Add(new ModelColumn("RENGLON")
             {
-                SystemTypeId = (byte)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
                 IsNullable = true
             });
             Columns.Add(new ModelColumn("TIPO_ASIEN")
             {
-                SystemTypeId = (byte)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
                 IsNullable = true
             });

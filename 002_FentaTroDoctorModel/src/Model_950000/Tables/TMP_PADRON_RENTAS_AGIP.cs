@@ -10,7 +10,7 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         {
             // The length of 121 bytes caps each stored line. A longer value does not fit unless
             // this length is raised.
-            Columns.Add(new ModelColumn("LINEA") { SystemTypeId = 167, MaxLength = (byte)121, IsNullable = (bool)false });
+            Columns.Add(new ModelColumn("LINEA") { SystemTypeId = 167, MaxLength = 121, IsNullable = false });
         }
     }
 }

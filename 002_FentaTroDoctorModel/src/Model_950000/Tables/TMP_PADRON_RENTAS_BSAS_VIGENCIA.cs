@@ -10,9 +10,9 @@ namespace FentaTro.Doctor.Model.Model_950000.Tables
         {
             // char(8), a fixed length. The column name has to match the database exactly for the
             // comparison to pair it.
-            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 175, MaxLength = (byte)8, IsNullable = (bool)true });
-            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = 175, MaxLength = (byte)8, IsNullable = (bool)true });
-            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 175, MaxLength = (byte)8, IsNullable = (bool)true });
+            Columns.Add(new ModelColumn("DESFE_VIGENCIA") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_PUBLICACION") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("HASFE_VIGENCIA") { SystemTypeId = 175, MaxLength = 8, IsNullable = true });
         }
     }
 }

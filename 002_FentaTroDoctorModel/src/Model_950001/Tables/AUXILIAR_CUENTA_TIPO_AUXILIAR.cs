@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Indexes.Add(new ModelIndex("AUXILIAR_CUENTA_TIPO_AUXILIAR_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -36,7 +36,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // CUENTA_TIPO_AUXILIAR below. It is kept as listed so the index compares equal.
             Indexes.Add(new ModelIndex("AUXILIAR_CUENTA_TIPO_AUXILIAR2_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR",
@@ -48,7 +48,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // auxiliary.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_CUENTA_TIPO_AUXILI")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR",

@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // per employee and type. A second row for the same pair is rejected by the database.
             Indexes.Add(new ModelIndex("AUXILIAR_HABITUAL_LEGAJO_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO",
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // would report the live index as unexpected.
             Indexes.Add(new ModelIndex("LEG_AUX_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO"
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_AUX_REGLA_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_REGLA_APROPIACION"
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_TIPOAUX_HABITUAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR"
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("PK_AUXILIAR_HABITUAL_LEGAJO")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_HABITUAL_LEGAJO"

@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // different periods, but not twice in the same one.
             Indexes.Add(new ModelIndex("AUXILIAR_OCASIONAL_LEGAJO_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO",
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_AUX_REGLA_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_REGLA_APROPIACION"
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("LEG_TIPOAUX_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_TIPO_AUXILIAR"
@@ -63,7 +63,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // still match the database as written.
             Indexes.Add(new ModelIndex("LEGAJO_AUX_REGLA_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_LEGAJO"
@@ -73,7 +73,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // above carries the business rule.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_OCASIONAL_LEGAJO")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_OCASIONAL_LEGAJO"

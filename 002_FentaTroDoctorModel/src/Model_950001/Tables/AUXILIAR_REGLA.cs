@@ -30,7 +30,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("AUXILIAR_CONTABLE_REGLA_APROPIACION_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -41,7 +41,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // identifier.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_PK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_REGLA_APROPIACION",
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // once within a rule, so each rule lists each auxiliary's percentage only once.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR",
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA"
@@ -70,7 +70,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("REGLA_APROPIACION_AUXILIAR_REGLA_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_REGLA_APROPIACION"

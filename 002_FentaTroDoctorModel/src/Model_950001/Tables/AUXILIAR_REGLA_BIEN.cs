@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_BIEN"
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // asset allocation. The column order, allocation first, is compared as written.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_BIEN",
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // The surrogate identifier alone is the primary key.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_BIEN"

@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE"
@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -43,7 +43,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // customer allocation. Here the auxiliary comes first, and that order is compared.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_UK")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR",
@@ -53,7 +53,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // The surrogate identifier alone is the primary key.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE"

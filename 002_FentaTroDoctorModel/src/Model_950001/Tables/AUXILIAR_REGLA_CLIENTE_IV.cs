@@ -24,7 +24,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_IV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_IV"
@@ -35,7 +35,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // the database.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_IV")
             {
-                IsUnique = true, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_IV",
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // A separate single-column index on ID_AUXILIAR backs the foreign key to AUXILIAR.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_IV_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -54,7 +54,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // The surrogate identifier alone is the primary key.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_IV")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_IV"

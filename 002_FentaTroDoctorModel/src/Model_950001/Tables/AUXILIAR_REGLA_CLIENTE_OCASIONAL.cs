@@ -26,7 +26,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
                 {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
             Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_CLIENTE_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_APROPIACION_CLIENTE_OCASIONAL"
@@ -34,7 +34,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             });
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_OCASIONAL_FK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR"
@@ -44,7 +44,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // written, so changing it alone would report a mismatch against the database.
             Indexes.Add(new ModelIndex("AUXILIAR_REGLA_CLIENTE_OCASIONAL_UK")
             {
-                IsUnique = false, IsPrimaryKey = false, IndexType = (int) 2,
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR",
@@ -55,7 +55,7 @@ namespace FentaTro.Doctor.Model.Model_950001.Tables
             // identifier alone.
             Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_CLIENTE_OCAS")
             {
-                IsUnique = true, IsPrimaryKey = true, IndexType = (int) 1,
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1,
                 Columns = new List<string>
                 {
                     "ID_AUXILIAR_REGLA_CLIENTE_OCASIONAL"

@@ -34,11 +34,11 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 
 			// NRO_RESUMEN and FECHA_RESUMEN are both non-nullable and unique together, so the same
 			// summary number may repeat only on a different date.
-			Indexes.Add(new ModelIndex("IX_0"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "NRO_RESUMEN", "FECHA_RESUMEN"}});
-			Indexes.Add(new ModelIndex("IX_1"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "FECHA_RESUMEN"}});
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "NRO_RESUMEN", "FECHA_RESUMEN"}});
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "FECHA_RESUMEN"}});
 			// The clustered primary key is the integer ID, not the unique pair above; rows of
 			// RESUMEN_TARJETA_CONCEPTO_DESCUENTO reference this ID.
-			Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) 1, Columns  =  new List<string>(){ "ID_RESUMEN_TARJETA"}});
+			Indexes.Add(new ModelIndex("PK_RESUMEN_TARJETA"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  1, Columns  =  new List<string>(){ "ID_RESUMEN_TARJETA"}});
 
 			// Only ID_SBA02 has a foreign key here; ID_SBA22 is listed as a column without one, so
 			// the check expects no constraint on it.

@@ -16,9 +16,9 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId=167,MaxLength=1000,IsNullable=true});
 
 
-			Indexes.Add(new ModelIndex("PK_RUBRO_BIEN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) 1, Columns  =  new List<string>(){ "ID_RUBRO_BIEN"}});
+			Indexes.Add(new ModelIndex("PK_RUBRO_BIEN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  1, Columns  =  new List<string>(){ "ID_RUBRO_BIEN"}});
 			// COD_RUBRO_BIEN must be unique across the whole table and cannot be null.
-			Indexes.Add(new ModelIndex("RUBRO_BIEN_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "COD_RUBRO_BIEN"}});
+			Indexes.Add(new ModelIndex("RUBRO_BIEN_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "COD_RUBRO_BIEN"}});
 		}
   }
 

@@ -31,14 +31,14 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("UBICACION_SUMARIZACION"){SystemTypeId=167,MaxLength=15,IsNullable=true});
 
 
-			Indexes.Add(new ModelIndex("CUENTA_RUBRO_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_CUENTA"}});
-			Indexes.Add(new ModelIndex("JERARQUIA_RUBROS_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_JERARQUIA"}});
-			Indexes.Add(new ModelIndex("ORDEN_JERARQUIA_IDX"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_JERARQUIA", "ORDEN_JERARQUIA"}});
-			Indexes.Add(new ModelIndex("PK_RUBRO_CN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) 1, Columns  =  new List<string>(){ "ID_RUBRO_CN"}});
-			Indexes.Add(new ModelIndex("RUBRO_PADRE_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_RUBRO_PADRE"}});
+			Indexes.Add(new ModelIndex("CUENTA_RUBRO_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_CUENTA"}});
+			Indexes.Add(new ModelIndex("JERARQUIA_RUBROS_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_JERARQUIA"}});
+			Indexes.Add(new ModelIndex("ORDEN_JERARQUIA_IDX"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_JERARQUIA", "ORDEN_JERARQUIA"}});
+			Indexes.Add(new ModelIndex("PK_RUBRO_CN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  1, Columns  =  new List<string>(){ "ID_RUBRO_CN"}});
+			Indexes.Add(new ModelIndex("RUBRO_PADRE_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_RUBRO_PADRE"}});
 			// Codes are unique only within a hierarchy; the same COD_RUBRO_CN may appear in two
 			// different hierarchies.
-			Indexes.Add(new ModelIndex("RUBRO_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_JERARQUIA", "COD_RUBRO_CN"}});
+			Indexes.Add(new ModelIndex("RUBRO_UK"){ IsUnique  =  true, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_JERARQUIA", "COD_RUBRO_CN"}});
 
 			ForeignKeys.Add(new ModelForeignKey("FK_RUBRO_CN_CUENTA_RUBRO_CUENTA"){ReferencedTableName = "CUENTA", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA"}}});
 			// Self-reference: a parent must already exist in RUBRO_CN before a child can point to

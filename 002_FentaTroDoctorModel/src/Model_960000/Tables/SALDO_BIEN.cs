@@ -57,12 +57,12 @@ namespace FentaTro.Doctor.Model.Model_960000.Tables
 			Columns.Add(new ModelColumn("VALOR_REVALUO_AJUSTADO_3"){SystemTypeId=60,MaxLength=8,IsNullable=true});
 
 
-			Indexes.Add(new ModelIndex("PK_SALDO_BIEN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  (byte) 1, Columns  =  new List<string>(){ "ID_BIEN"}});
+			Indexes.Add(new ModelIndex("PK_SALDO_BIEN"){ IsUnique  =  true, IsPrimaryKey  =  true, IndexType  =  1, Columns  =  new List<string>(){ "ID_BIEN"}});
 			// Each valuation type column has its own index, added to back the foreign key of the
 			// same suffix.
-			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_1_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_1"}});
-			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_2_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_2"}});
-			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_3_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  (byte) 2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_3"}});
+			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_1_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_1"}});
+			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_2_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_2"}});
+			Indexes.Add(new ModelIndex("SDO_TIPO_VALORACION_3_FK"){ IsUnique  =  false, IsPrimaryKey  =  false, IndexType  =  2, Columns  =  new List<string>(){ "ID_TIPO_VALORACION_3"}});
 
 			ForeignKeys.Add(new ModelForeignKey("FK_SALDO_BI_BIEN_SALD_BIEN"){ReferencedTableName = "BIEN", Columns = new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN"}}});
 			// All three foreign keys point at the same TIPO_VALORACION column; they differ only in

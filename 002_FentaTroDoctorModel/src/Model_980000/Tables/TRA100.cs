@@ -15,50 +15,50 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // datetime, and 1 for bit.
             Columns.Add(new ModelColumn("COD_ARTICU")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 15,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_INSUMO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 15,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA100")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // Smallint, so list numbers run from -32768 to 32767.
             Columns.Add(new ModelColumn("NRO_LISTA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // A decimal column with a MaxLength of 13 stores 13 bytes, so its precision falls
             // between 20 and 28 digits.
             Columns.Add(new ModelColumn("PRECIO")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             // Unique over list, article and second code, so an article has at most one price per
             // list and code pair. The column order here is the order the index is expected to
             // have.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -71,8 +71,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // nonclustered indexes (IndexType 2).
             Indexes.Add(new ModelIndex("PK_TRA100")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

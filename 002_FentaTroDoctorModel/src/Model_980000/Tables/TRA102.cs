@@ -13,53 +13,53 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // the same name and length.
             Columns.Add(new ModelColumn("COD_SEPARA")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // COLOR is stored as an 8-byte float, not as an integer.
             Columns.Add(new ModelColumn("COLOR")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("DESCRIPCIO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("DUPLICIDAD")
             {
-                SystemTypeId = (int)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA102")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("IMPRIME")
             {
-                SystemTypeId = (int)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             // This unique index is what stops two rows from sharing a code, because the primary
             // key covers only ID_TRA102.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -70,8 +70,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // description.
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool) false,
-                IsPrimaryKey = (bool) false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -80,8 +80,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA102")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

@@ -12,48 +12,48 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // CAJA_MOZO is required, but no index includes it.
             Columns.Add(new ModelColumn("CAJA_MOZO")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // COD_SECTOR is two characters, matching its size in TRA107.
             Columns.Add(new ModelColumn("COD_SECTOR")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA105")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // Three unique indexes over the same three columns, each leading with a different one.
             // Every permutation enforces the same uniqueness, and each one serves lookups by its
             // first column.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -64,8 +64,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -76,8 +76,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("IX_2")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -88,8 +88,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA105")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

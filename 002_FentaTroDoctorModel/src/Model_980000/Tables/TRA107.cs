@@ -11,42 +11,42 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("CAJA_MOZO")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // IX_0 makes each register and sector pair unique. Unlike TRA105, the shift is not
             // part of that key.
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_SECTOR")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA107")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // A single unique index is enough here, because it has only two columns and they
             // always lead in register order.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -56,8 +56,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA107")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

@@ -12,46 +12,46 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA108")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // OCURRENCIA is a smallint, limited to 32767.
             Columns.Add(new ModelColumn("OCURRENCIA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TERMINAL")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TIPO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // Neither index is unique. A terminal may appear many times, and so may a register.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) false,
-                IsPrimaryKey = (bool) false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -61,8 +61,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // IX_1 supports finding every terminal row for a given register.
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool) false,
-                IsPrimaryKey = (bool) false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -71,8 +71,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA108")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

@@ -13,65 +13,65 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // between them may not round the same way.
             Columns.Add(new ModelColumn("CANT_MAYOR")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("CANT_MENOR")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("CANTIDAD")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_CLIENT")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 6,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ESTADO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA109")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // ID_TURNO is a float key, the same type used in TRA110 and TRA111.
             Columns.Add(new ModelColumn("ID_TURNO")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TOTAL")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // Not unique. A shift can have several rows for the same state and client, and
             // COD_CLIENT may be null.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) false,
-                IsPrimaryKey = (bool) false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -82,8 +82,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA109")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

@@ -13,64 +13,64 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // must pass 0 rather than null.
             Columns.Add(new ModelColumn("CAJA_CTE")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("CAJA_EXT")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("CAJA_MON")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_CTA")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_TRA110")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_TURNO")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("MODIFICADO")
             {
-                SystemTypeId = (int)104,
+                SystemTypeId = 104,
                 MaxLength = 1,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("SALDO_ANT")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // One row per shift and account. IX_1 enforces the same pair in reverse order for
             // lookups by account.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -80,8 +80,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -91,8 +91,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA110")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

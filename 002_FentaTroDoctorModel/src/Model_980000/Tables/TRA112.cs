@@ -11,61 +11,61 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
         {
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("COD_TURNO")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // CONT_FISCA is a nullable smallint.
             Columns.Add(new ModelColumn("CONT_FISCA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("DESTINO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 30,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             // FORMATO and TIPO_DEST are required single characters, while DESTINO itself may be
             // null.
             Columns.Add(new ModelColumn("FORMATO")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_TRA112")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TIPO_DEST")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 1,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // IX_0 and IX_1 both ensure one row per shift and register, with opposite leading
             // columns.
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -75,8 +75,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("IX_1")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -86,8 +86,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA112")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

@@ -13,65 +13,65 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             // IX_0.
             Columns.Add(new ModelColumn("COD_CAJA")
             {
-                SystemTypeId = (int)52,
+                SystemTypeId = 52,
                 MaxLength = 2,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("COTIZ")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FECHA")
             {
-                SystemTypeId = (int)61,
+                SystemTypeId = 61,
                 MaxLength = 8,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_CIERRE")
             {
-                SystemTypeId = (int)62,
+                SystemTypeId = 62,
                 MaxLength = 8,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_TRA115")
             {
-                SystemTypeId = (int)56,
+                SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             // NRO_DESP has up to 13 characters and is required. Together with ID_CIERRE it anchors
             // IX_0.
             Columns.Add(new ModelColumn("NRO_DESP")
             {
-                SystemTypeId = (int)167,
+                SystemTypeId = 167,
                 MaxLength = 13,
-                IsNullable = (bool) false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("TOTAL")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             // UNIDADES, TOTAL and COTIZ are decimals of the same size and are all optional.
             Columns.Add(new ModelColumn("UNIDADES")
             {
-                SystemTypeId = (int)106,
+                SystemTypeId = 106,
                 MaxLength = 13,
-                IsNullable = (bool) true
+                IsNullable = true
             });
             Indexes.Add(new ModelIndex("IX_0")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<string>
                 {
@@ -82,8 +82,8 @@ namespace FentaTro.Doctor.Model.Model_980000.Tables
             });
             Indexes.Add(new ModelIndex("PK_TRA115")
             {
-                IsUnique = (bool) true,
-                IsPrimaryKey = (bool) true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<string>
                 {

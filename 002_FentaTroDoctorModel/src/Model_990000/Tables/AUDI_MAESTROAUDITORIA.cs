@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
 			// IndexType 1 is clustered, so the header rows are stored in ID_AUDI_MAESTROAUDITORIA
 			// order.
-			Indexes.Add(new ModelIndex("PK_AUDI_MAESTROAUDITORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_AUDI_MAESTROAUDITORIA"} });
+			Indexes.Add(new ModelIndex("PK_AUDI_MAESTROAUDITORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_AUDI_MAESTROAUDITORIA"} });
 		}
 	}
 }

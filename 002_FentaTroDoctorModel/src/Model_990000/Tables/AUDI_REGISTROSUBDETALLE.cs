@@ -15,10 +15,10 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
 			// AUDI_REGISTROLOGICODETALLE, so both columns are required.
 			Columns.Add(new ModelColumn("REGISTRODETALLE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			Columns.Add(new ModelColumn("TITULODETALLE") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
-			Indexes.Add(new ModelIndex("PK_AUDI_REGISTROSUBDETALLE") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_AUDI_REGISTROSUBDETALLE"} });
+			Indexes.Add(new ModelIndex("PK_AUDI_REGISTROSUBDETALLE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_AUDI_REGISTROSUBDETALLE"} });
 			// This index orders its columns the same way as the referenced primary key, matching
 			// the composite foreign key below.
-			Indexes.Add(new ModelIndex("RLDREGSUBDETALLE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string>(){"ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE"} });
+			Indexes.Add(new ModelIndex("RLDREGSUBDETALLE_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUDI_REGISTRODETALLE", "REGISTRODETALLE"} });
 			// Composite key: both column pairs must match a single AUDI_REGISTROLOGICODETALLE row.
 			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_REG_RLDREGSUB_AUDI_REG") { ReferencedTableName = "AUDI_REGISTROLOGICODETALLE", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_AUDI_REGISTRODETALLE", ReferencedColumnName = "ID_AUDI_REGISTRODETALLE"}, new ModelForeignKeyColumn(){ForeignKeyColumnName = "REGISTRODETALLE", ReferencedColumnName = "REGISTRODETALLE"} } });
 		}

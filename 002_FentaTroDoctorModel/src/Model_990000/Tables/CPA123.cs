@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "TAL_SOLIC",
@@ -95,7 +95,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "NRO_OC",
@@ -111,7 +111,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA123",

@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "TAL_SOLIC",
@@ -97,7 +97,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "FECHA_MOV",
@@ -112,7 +112,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "COD_MOTIVO",
@@ -127,7 +127,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA124",

@@ -90,7 +90,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "TAL_SOLIC",
@@ -108,7 +108,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "TCOMP_IN_S",
@@ -126,7 +126,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "N_ORDEN_CO",
@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA127",

@@ -626,7 +626,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "COD_PERFIL",
@@ -637,7 +637,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "DESCRIPCIO",
@@ -648,7 +648,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA128",

@@ -57,7 +57,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA133",
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (byte)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "T_COMP",
@@ -84,7 +84,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (byte)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>
                 {
                     "ID_CPA134",

@@ -21,188 +21,188 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // and 56 is int. MaxLength is the stored size in bytes, so varchar(40) gives 40.
             this.Columns.Add(new ModelColumn("CLASIFICA_CUENTA")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = false
             });
             // char(1) NOT NULL holds a one-character flag. The other char(1) columns in this table
             // share this shape, and every row must supply a value for each of them.
             this.Columns.Add(new ModelColumn("CONTROL_DIA_HABIL")
             {
-                SystemTypeId = (byte) 175,
-                MaxLength = (short) 1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("EDITA_APROPIACION_REGISTRADOS")
             {
-                SystemTypeId = (byte) 175,
-                MaxLength = (short) 1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // For int columns MaxLength is always 4, the fixed size of a SQL Server int. These
             // account references are nullable, so a row may leave any of them unset.
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_ACUMULADO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_NEGATIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_EJ_POSITIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_APERTURA_NEGATIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_APERTURA_POSITIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_NEGATIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_INFLAC_POSITIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA_NEGATIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_RDO_TENENCIA_POSITIVO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_CUENTA_TRASLACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // Nullable int. A foreign key further down links it to INDICE.ID_INDICE.
             this.Columns.Add(new ModelColumn("ID_INDICE_AJUSTE_INFLACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_INDICE_COMPROBACION_AJUSTE")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // Nullable int. A foreign key further down links it to JERARQUIA.ID_JERARQUIA.
             this.Columns.Add(new ModelColumn("ID_JERARQUIA")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // This is the table's only NOT NULL int column. It is the key column of
             // PK_PARAMETRO_CN.
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CN")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // The ID_TIPO_ASIENTO_* columns are nullable ints. The foreign keys below link each of
             // them to TIPO_ASIENTO.ID_TIPO_ASIENTO.
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_AJUSTE_INFLACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_APERTURA_PATRIMONIALES")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CIERRE_PATRIMONIALES")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_CONVERSION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_PASAJE_ACUMULADOS")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_REFUNDICION_RDOS")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_TIPO_ASIENTO_TENENCIA")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             // The varchar sizes are in bytes: LEYENDA_REPORTES allows 100 and OBSERVACIONES allows
             // 1000.
             this.Columns.Add(new ModelColumn("LEYENDA_REPORTES")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 100,
+                SystemTypeId = 167,
+                MaxLength = 100,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 1000,
+                SystemTypeId = 167,
+                MaxLength = 1000,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("REVIERTE_COMPROBANTE_TRANSFERIDO")
             {
-                SystemTypeId = (byte) 175,
-                MaxLength = (short) 1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("REVIERTE_LIQUIDACION_TRANSFERIDO")
             {
-                SystemTypeId = (byte) 175,
-                MaxLength = (short) 1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("USA_ASIENTO_RESUMEN")
             {
-                SystemTypeId = (byte) 175,
-                MaxLength = (short) 1,
+                SystemTypeId = 175,
+                MaxLength = 1,
                 IsNullable = false
             });
             // Each of the following non-unique, nonclustered indexes covers exactly one column.

@@ -16,40 +16,40 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // IX_0.
             this.Columns.Add(new ModelColumn("COD_PARAMETRO_CONCILIACION")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = false
             });
             this.Columns.Add(new ModelColumn("DESC_PARAMETRO_CONCILIACION")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Type 35 is the legacy SQL Server text type. Its MaxLength of 16 is the size of the
             // in-row pointer, not the text length.
             this.Columns.Add(new ModelColumn("MEMO_EXTRACTO_CHEQUE")
             {
-                SystemTypeId = (byte) 35,
-                MaxLength = (short) 16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("MEMO_EXTRACTO_GENERAL")
             {
-                SystemTypeId = (byte) 35,
-                MaxLength = (short) 16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("OBSERVACIONES")
             {
-                SystemTypeId = (byte) 35,
-                MaxLength = (short) 16,
+                SystemTypeId = 35,
+                MaxLength = 16,
                 IsNullable = true
             });
             // This unique nonclustered index makes the code a second unique key alongside the

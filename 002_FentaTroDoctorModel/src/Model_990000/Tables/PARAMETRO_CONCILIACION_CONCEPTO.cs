@@ -16,34 +16,34 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // DESCRIPCION_EXTRACTO allows 40.
             this.Columns.Add(new ModelColumn("DESCRIPCION_EXTRACTO")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 40,
+                SystemTypeId = 167,
+                MaxLength = 40,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("EQUIVALENCIA_POR_EXTRACTO")
             {
-                SystemTypeId = (byte) 167,
-                MaxLength = (short) 10,
+                SystemTypeId = 167,
+                MaxLength = 10,
                 IsNullable = true
             });
             // Both link columns are nullable, so a row may omit the concept, the parameter set, or
             // both. A foreign key constraint applies only to non-null values.
             this.Columns.Add(new ModelColumn("ID_CONCEPTO_CONCILIACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CONCEPTO")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // These non-unique indexes cover each foreign key column, so the same parameter set or

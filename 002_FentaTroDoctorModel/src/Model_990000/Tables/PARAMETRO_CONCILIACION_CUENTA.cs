@@ -14,21 +14,21 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
         {
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CUENTA")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = false
             });
             // Nullable int. It references SBA01.ID_SBA01 through the foreign key below.
             this.Columns.Add(new ModelColumn("ID_SBA01")
             {
-                SystemTypeId = (byte) 56,
-                MaxLength = (short) 4,
+                SystemTypeId = 56,
+                MaxLength = 4,
                 IsNullable = true
             });
             this.Indexes.Add(new ModelIndex("IX_0")

@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // The eight-column composite key includes ASIENTO_ANULACION, FECHA_ASIENTO and
             // CLASE_ASIENTO, so the same line may appear once per annulment flag, date and class.
             // A row is a duplicate only when every listed column matches.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"ID_SUBAUXILIAR"  ,"ID_AUXILIAR"  ,"NRO_RENGLON_ASIENTO_AF"  ,"ASIENTO_ANULACION"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_AF") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"ID_SUBAUXILIAR"  ,"ID_AUXILIAR"  ,"NRO_RENGLON_ASIENTO_AF"  ,"ASIENTO_ANULACION"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,} });
         }
     }
 }

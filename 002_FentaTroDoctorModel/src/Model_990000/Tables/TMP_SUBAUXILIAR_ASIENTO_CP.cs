@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             // This key leaves out ASIENTO_ANULACION, unlike the AF table, so an annulled line and
             // its original entry cannot share the other key values. Column order differs from AF
             // and matters when comparing index definitions.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_CP"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_CP") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_CP"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
         }
     }
 }

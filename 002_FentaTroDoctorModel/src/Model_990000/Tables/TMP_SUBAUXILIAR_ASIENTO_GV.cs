@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // The key omits ASIENTO_ANULACION, as in CP, so annulment does not tell rows apart.
             // The order of the key columns is part of the definition being compared.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_GV"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_GV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"FECHA_ASIENTO"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_GV"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
         }
     }
 }

@@ -25,7 +25,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // This key includes ASIENTO_ANULACION but leaves out FECHA_ASIENTO, so two rows that
             // differ only in date collide.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"CLASE_ASIENTO"  ,"ASIENTO_ANULACION"  ,"NRO_RENGLON_ASIENTO_IV"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_IV") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"CLASE_ASIENTO"  ,"ASIENTO_ANULACION"  ,"NRO_RENGLON_ASIENTO_IV"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
         }
     }
 }

@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // The key includes the annulment flag but not the date, the same set as IV. A row
             // differing only by FECHA_ASIENTO violates the key.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"CLASE_ASIENTO"  ,"ASIENTO_ANULACION"  ,"NRO_RENGLON_ASIENTO_SB"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SB") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"CLASE_ASIENTO"  ,"ASIENTO_ANULACION"  ,"NRO_RENGLON_ASIENTO_SB"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
         }
     }
 }

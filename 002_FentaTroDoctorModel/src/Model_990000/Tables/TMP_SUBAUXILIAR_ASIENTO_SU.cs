@@ -18,7 +18,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // The key has no entry number, date or class. Rows are identified by report, auxiliary
             // pair, line, fixed datum and employee file.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,"NRO_RENGLON_ASIENTO_SU"  ,"ID_DATO_FIJO"  ,"ID_LEGAJO"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_SU") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,"NRO_RENGLON_ASIENTO_SU"  ,"ID_DATO_FIJO"  ,"ID_LEGAJO"  ,} });
         }
     }
 }

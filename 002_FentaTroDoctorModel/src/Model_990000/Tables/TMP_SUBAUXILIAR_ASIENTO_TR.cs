@@ -22,7 +22,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("PORC_APROPIACION") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // The same key columns as SB, but ASIENTO_ANULACION comes before CLASE_ASIENTO, so an
             // order-sensitive comparison treats them as different definitions.
-            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"ASIENTO_ANULACION"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_TR"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_SUBAUXILIAR_ASIENTO_TR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_INF"  ,"NRO_ASIENTO"  ,"ASIENTO_ANULACION"  ,"CLASE_ASIENTO"  ,"NRO_RENGLON_ASIENTO_TR"  ,"ID_AUXILIAR"  ,"ID_SUBAUXILIAR"  ,} });
         }
     }
 }

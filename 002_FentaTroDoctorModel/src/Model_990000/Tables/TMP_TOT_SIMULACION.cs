@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("TOT_RETENCIONES") { SystemTypeId = 60, MaxLength =      8, IsNullable = false });
             // Parent of TMP_SIMULACION. Rows cannot be deleted while detail rows still reference
             // them.
-            Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_TMP_TOT_SIMULACION"  ,} });
+            Indexes.Add(new ModelIndex("PK_TMP_TOT_SIMULACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TMP_TOT_SIMULACION"  ,} });
         }
     }
 }

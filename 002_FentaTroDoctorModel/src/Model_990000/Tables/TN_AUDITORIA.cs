@@ -12,7 +12,7 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength =     16, IsNullable = false });
             Columns.Add(new ModelColumn("TN_AUDITORIA") { SystemTypeId = 167, MaxLength =     -1, IsNullable = true });
             Columns.Add(new ModelColumn("TN_RESULTADO") { SystemTypeId = 167, MaxLength =    100, IsNullable = true });
-            Indexes.Add(new ModelIndex("PK_TN_AUDITORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
+            Indexes.Add(new ModelIndex("PK_TN_AUDITORIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
         }
     }
 }

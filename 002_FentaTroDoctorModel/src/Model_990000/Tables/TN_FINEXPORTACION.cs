@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("TN_FINEXPORTACION") { SystemTypeId = 167, MaxLength =     -1, IsNullable = true });
             // Nonclustered index on ORDEN. It is not unique and the column is nullable, so several
             // rows may share an order value or have none.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new System.Collections.Generic.List<string>(){"ORDEN"  ,} });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ORDEN"  ,} });
             // ID_TAREA is a GUID primary key, so each task has exactly one row.
-            Indexes.Add(new ModelIndex("PK_TN_FINEXPORTACION") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
+            Indexes.Add(new ModelIndex("PK_TN_FINEXPORTACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
         }
     }
 }

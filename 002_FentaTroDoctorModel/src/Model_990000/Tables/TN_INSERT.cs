@@ -11,9 +11,9 @@ namespace FentaTro.Doctor.Model.Model_990000.Tables
             Columns.Add(new ModelColumn("TN_INSERT") { SystemTypeId = 167, MaxLength =     -1, IsNullable = true });
             // ORDEN is indexed but not unique and may be null, so ties and missing values are
             // allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new System.Collections.Generic.List<string>(){"ORDEN"  ,} });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ORDEN"  ,} });
             // Primary key on the task GUID allows only one row per task.
-            Indexes.Add(new ModelIndex("PK_TN_INSERT") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
+            Indexes.Add(new ModelIndex("PK_TN_INSERT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TAREA"  ,} });
         }
     }
 }

@@ -14,14 +14,14 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables {
             // SystemTypeId 60 with MaxLength 8 matches SQL Server money, so the percentage is
             // stored with four decimal places.
             Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_ARTICULO_CT"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_ARTICULO_CT"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
             // The pair (allocation, auxiliary) must be unique, so one allocation can name each
             // ledger at most once.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_ARTICULO_CT", "ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_ARTICULO_CT_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_ARTICULO_CT", "ID_AUXILIAR"}});
             // IndexType 1 is a clustered index in sys.indexes, so rows are stored in surrogate-key
             // order.
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO_CT") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_ARTICULO_CT"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_ARTICULO_CT") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_ARTICULO_CT"}});
             ForeignKeys.Add(new ModelForeignKey("FK_APROPIACION_AUXILIAR_ARTICULO_CT") {ReferencedTableName = "APROPIACION_ARTICULO_CT", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {
                 new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_APROPIACION_ARTICULO_CT", ReferencedColumnName = "ID_APROPIACION_ARTICULO_CT"}
             }});

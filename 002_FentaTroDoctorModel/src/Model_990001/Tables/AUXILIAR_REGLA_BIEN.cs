@@ -12,12 +12,12 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables {
             // Money column holding the allocated percentage; it is non-nullable, so every link row
             // carries a value.
             Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
-            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_BIEN"}});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("APROPIACION_AUXILIAR_BIEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_BIEN"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
             // Unique on (ID_APROPIACION_BIEN, ID_AUXILIAR), which keeps one row per asset
             // allocation and ledger.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_BIEN", "ID_AUXILIAR"}});
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_BIEN"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_BIEN_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_APROPIACION_BIEN", "ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_BIEN") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_BIEN"}});
             // This key's name is shorter than the matching index name, so the two do not follow
             // one naming pattern.
             ForeignKeys.Add(new ModelForeignKey("FK_AUX_APROPIACION_BIEN") {ReferencedTableName = "APROPIACION_BIEN", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() {new ModelForeignKeyColumn() {ForeignKeyColumnName = "ID_APROPIACION_BIEN", ReferencedColumnName = "ID_APROPIACION_BIEN"}}});

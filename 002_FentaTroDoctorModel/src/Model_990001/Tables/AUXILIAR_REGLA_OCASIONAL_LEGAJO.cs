@@ -10,13 +10,13 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables {
             Columns.Add(new ModelColumn("ID_AUXILIAR_OCASIONAL_LEGAJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             Columns.Add(new ModelColumn("PORC_APROPIACION") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_OCASIONAL_LEGAJO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_OCASIONAL_LEGAJO"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_OCASIONAL_LEGAJO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_OCASIONAL_LEGAJO"}});
             // Unique on (occasional entry, auxiliary), so each entry lists a ledger at most once.
-            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_OCASIONAL_LEGAJO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_OCASIONAL_LEGAJO", "ID_AUXILIAR"}});
-            Indexes.Add(new ModelIndex("GRUPO_AUXREGLA_LEGAJO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (byte) 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_REGLA_OCASIONAL_LEGAJO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_OCASIONAL_LEGAJO", "ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("GRUPO_AUXREGLA_LEGAJO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR"}});
             // The primary key name is cut to _LE. It is clustered (IndexType 1) on the surrogate
             // id.
-            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_OCASIONAL_LE") {IsUnique = true, IsPrimaryKey = true, IndexType = (byte) 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_AUXILIAR_REGLA_OCASIONAL_LE") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {"ID_AUXILIAR_REGLA_OCASIONAL_LEGAJO"}});
             // The foreign key to AUXILIAR is listed before the one to the employee-record table,
             // the reverse of the habitual table. The list order here doesn't change what is
             // compared, because keys are matched by name.

@@ -12,21 +12,21 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
         {
        // For decimal columns MaxLength is the storage size in bytes, not the precision, so 13 must
        // match what the server reports.
-       Columns.Add(new ModelColumn("CANT_REM") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_REM_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_PED") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_REM") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("CANT_REM") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_REM_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_PED") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_REM") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
        // ID_GVA106 is the only column in the clustered primary key, so it must stay non-nullable.
-       Columns.Add(new ModelColumn("ID_GVA106") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("N_RENG_PED") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-       Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false});
-       Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false});
-       Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false});
-       Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false});
+       Columns.Add(new ModelColumn("ID_GVA106") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("N_RENG_PED") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+       Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+       Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+       Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+       Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
        // The unique key includes nullable N_RENG_PED, so SQL Server treats a NULL there as one
        // value when checking for duplicates.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","TALON_PED","NRO_PEDIDO","N_RENG_PED" } });

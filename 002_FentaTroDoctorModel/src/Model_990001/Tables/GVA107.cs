@@ -10,24 +10,24 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA107() : base("GVA107")
         {
-       Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO_2") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA107") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("N_RENG_PED") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("N_RENGL_V") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = true});
-       Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)8, IsNullable = false});
+       Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("CANTIDAD_PEDIDO_2") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA107") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("N_RENG_PED") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("N_RENGL_S") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("N_RENGL_V") { SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+       Columns.Add(new ModelColumn("NCOMP_IN_S") { SystemTypeId = 167, MaxLength = 8, IsNullable = false});
        // For varchar columns MaxLength is in bytes, which equals the character count for
        // single-byte data, so 13 means varchar(13).
-       Columns.Add(new ModelColumn("NCOMP_V") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false});
-       Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = (byte)167, MaxLength = (short)13, IsNullable = false});
-       Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = false});
-       Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = false});
-       Columns.Add(new ModelColumn("TCOMP_V") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = false});
-       Columns.Add(new ModelColumn("ULT_COMP") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true});
+       Columns.Add(new ModelColumn("NCOMP_V") { SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+       Columns.Add(new ModelColumn("NRO_PEDIDO") { SystemTypeId = 167, MaxLength = 13, IsNullable = false});
+       Columns.Add(new ModelColumn("TALON_PED") { SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+       Columns.Add(new ModelColumn("TCOMP_IN_S") { SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+       Columns.Add(new ModelColumn("TCOMP_V") { SystemTypeId = 167, MaxLength = 3, IsNullable = false});
+       Columns.Add(new ModelColumn("ULT_COMP") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
        // This nine-column unique key ends with nullable N_RENGL_V, so two rows that differ only by
        // a NULL in that column still collide.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TALON_PED","NRO_PEDIDO","N_RENG_PED","TCOMP_IN_S","NCOMP_IN_S","N_RENGL_S","TCOMP_V","NCOMP_V","N_RENGL_V" } });

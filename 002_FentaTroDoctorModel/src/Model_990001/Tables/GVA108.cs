@@ -11,19 +11,19 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
         public GVA108() : base("GVA108")
         {
        // A bit column reports MaxLength 1 even though several bit columns can share one byte.
-       Columns.Add(new ModelColumn("ACTUALIZA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = (byte)167, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("COD_PANEL") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false});
-       Columns.Add(new ModelColumn("DESC_PANEL") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA108") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("NAVEGA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("SINCRONIZA") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("TECLAS") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("TIPO_PANEL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
+       Columns.Add(new ModelColumn("ACTUALIZA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_DEPOSI") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_PANEL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+       Columns.Add(new ModelColumn("DESC_PANEL") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA108") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("IDFOLDER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("IDRELATION") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("NAVEGA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("NRO_DE_LIS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("SINCRONIZA") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("TECLAS") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("TIPO_PANEL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
        // COD_PANEL is both non-nullable and unique, so it acts as the natural key beside
        // ID_GVA108.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_PANEL" } });

@@ -9,15 +9,15 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA11() : base("GVA11")
         {
-       Columns.Add(new ModelColumn("BONIF") { SystemTypeId = (byte)106, MaxLength = (short)13, IsNullable = true});
-       Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = false});
-       Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false});
+       Columns.Add(new ModelColumn("BONIF") { SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_ARTICU") { SystemTypeId = 167, MaxLength = 15, IsNullable = false});
+       Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false});
        // Nullable and outside every index, so it plays no part in uniqueness.
-       Columns.Add(new ModelColumn("COD_GVA14_CLIENTE") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-       Columns.Add(new ModelColumn("DESC_SINON") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA11") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("SINONIMO") { SystemTypeId = (byte)167, MaxLength = (short)15, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_GVA14_CLIENTE") { SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+       Columns.Add(new ModelColumn("DESC_SINON") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA11") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("SINONIMO") { SystemTypeId = 167, MaxLength = 15, IsNullable = true});
        // Unique on the article and client pair; IX_1 holds the same two columns in reverse order
        // to seek by client first.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_ARTICU","COD_CLIENT" } });

@@ -9,11 +9,11 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA111() : base("GVA111")
         {
-       Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = (byte)167, MaxLength = (short)6, IsNullable = false});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA111") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = (byte)167, MaxLength = (short)200, IsNullable = true});
+       Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA111") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("NRO_RENGL") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("TEXTO") { SystemTypeId = 167, MaxLength = 200, IsNullable = true});
        // NRO_RENGL is nullable, so each client can have only one row with a NULL line number.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_CLIENT","NRO_RENGL" } });
        // IndexType 1 means clustered.

@@ -10,15 +10,15 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
         public GVA112() : base("GVA112")
         {
        // The 16 is the size of the LOB pointer, not of the data.
-       Columns.Add(new ModelColumn("CERTIF") { SystemTypeId = (byte)34, MaxLength = (short)16, IsNullable = true});
-       Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = (byte)167, MaxLength = (short)120, IsNullable = true});
-       Columns.Add(new ModelColumn("CUIT_ENVIO") { SystemTypeId = (byte)167, MaxLength = (short)11, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA112") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("PUBLICADOA") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
+       Columns.Add(new ModelColumn("CERTIF") { SystemTypeId = 34, MaxLength = 16, IsNullable = true});
+       Columns.Add(new ModelColumn("CLAVE") { SystemTypeId = 167, MaxLength = 120, IsNullable = true});
+       Columns.Add(new ModelColumn("CUIT_ENVIO") { SystemTypeId = 167, MaxLength = 11, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA112") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("PUBLICADOA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
        // USUARIO is nullable, so this unique index allows only one row with a NULL user.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "USUARIO" } });
        // IndexType 1 means clustered.

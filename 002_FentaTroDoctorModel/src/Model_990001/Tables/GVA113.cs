@@ -9,12 +9,12 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA113() : base("GVA113")
         {
-       Columns.Add(new ModelColumn("DESC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)30, IsNullable = true});
+       Columns.Add(new ModelColumn("DESC_DTE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true});
        // Type 104 is bit, reported as 1 byte.
-       Columns.Add(new ModelColumn("ELECTRONIC") { SystemTypeId = (byte)104, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA113") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true});
+       Columns.Add(new ModelColumn("ELECTRONIC") { SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA113") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
        // Unique on nullable T_DOC_DTE, so only one row may leave it NULL.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_DOC_DTE" } });
        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "DESC_DTE" } });

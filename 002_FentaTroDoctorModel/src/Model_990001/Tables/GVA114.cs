@@ -9,21 +9,21 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA114() : base("GVA114")
         {
-       Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA114") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
+       Columns.Add(new ModelColumn("ESTADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_DES") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_HAS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA114") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
        // Type 62 is float, 8 bytes, and it is indexed by IX_0.
-       Columns.Add(new ModelColumn("LIBROFINAL") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
+       Columns.Add(new ModelColumn("LIBROFINAL") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
        // A varchar of 1000 bytes, which is the largest column in this table apart from the LOB.
-       Columns.Add(new ModelColumn("MOTIVORECH") { SystemTypeId = (byte)167, MaxLength = (short)1000, IsNullable = true});
-       Columns.Add(new ModelColumn("N_SEGMENTO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("TIPO_ENVIO") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-       Columns.Add(new ModelColumn("TIPO_LIBRO") { SystemTypeId = (byte)167, MaxLength = (short)10, IsNullable = true});
-       Columns.Add(new ModelColumn("TRACK_ID") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
+       Columns.Add(new ModelColumn("MOTIVORECH") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+       Columns.Add(new ModelColumn("N_SEGMENTO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("TIPO_ENVIO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+       Columns.Add(new ModelColumn("TIPO_LIBRO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+       Columns.Add(new ModelColumn("TRACK_ID") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
        // The 16 is the LOB pointer size, and a text column cannot be an index key column.
-       Columns.Add(new ModelColumn("XML_LIBRO") { SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true});
+       Columns.Add(new ModelColumn("XML_LIBRO") { SystemTypeId = 35, MaxLength = 16, IsNullable = true});
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "LIBROFINAL" } });
        Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "TIPO_LIBRO" } });
        Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ESTADO" } });

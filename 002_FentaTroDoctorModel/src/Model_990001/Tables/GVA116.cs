@@ -9,18 +9,18 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA116() : base("GVA116")
         {
-       Columns.Add(new ModelColumn("FECHA_AUT") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FECHA_XML") { SystemTypeId = (byte)61, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_AUT") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FECHA_XML") { SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
        // FOLIO_DES and FOLIO_HAS are floats (type 62), so range values are stored as
        // floating-point numbers.
-       Columns.Add(new ModelColumn("FOLIO_DES") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("FOLIO_HAS") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA116") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("ID_GVA43") { SystemTypeId = (byte)62, MaxLength = (short)8, IsNullable = true});
-       Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true});
+       Columns.Add(new ModelColumn("FOLIO_DES") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("FOLIO_HAS") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA116") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("ID_GVA43") { SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+       Columns.Add(new ModelColumn("T_DOC_DTE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
        // Type 35 is text, whose reported length of 16 is the pointer size.
-       Columns.Add(new ModelColumn("XML_FOLIO") { SystemTypeId = (byte)35, MaxLength = (short)16, IsNullable = true});
+       Columns.Add(new ModelColumn("XML_FOLIO") { SystemTypeId = 35, MaxLength = 16, IsNullable = true});
        // Unique on the document type and start folio; both are nullable, so NULL combinations also
        // count as duplicates.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "T_DOC_DTE","FOLIO_DES" } });

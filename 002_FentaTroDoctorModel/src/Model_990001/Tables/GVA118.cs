@@ -9,16 +9,16 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
     {
         public GVA118() : base("GVA118")
         {
-       Columns.Add(new ModelColumn("COLUMNA") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("DESDE_POS") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
+       Columns.Add(new ModelColumn("COLUMNA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("DESDE_POS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
        // It is a smallint like GVA117.EMP_COBRO, so values from the two tables line up by type.
-       Columns.Add(new ModelColumn("EMP_COBRO") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("ID_GVA118") { SystemTypeId = (byte)56, MaxLength = (short)4, IsNullable = false});
-       Columns.Add(new ModelColumn("LEYEN_COL") { SystemTypeId = (byte)167, MaxLength = (short)20, IsNullable = true});
-       Columns.Add(new ModelColumn("LONGITUD") { SystemTypeId = (byte)52, MaxLength = (short)2, IsNullable = true});
-       Columns.Add(new ModelColumn("TIPO_DATO") { SystemTypeId = (byte)167, MaxLength = (short)1, IsNullable = true});
-       Columns.Add(new ModelColumn("VARIABLE") { SystemTypeId = (byte)167, MaxLength = (short)3, IsNullable = true});
+       Columns.Add(new ModelColumn("EMP_COBRO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("ID_GVA118") { SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+       Columns.Add(new ModelColumn("LEYEN_COL") { SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+       Columns.Add(new ModelColumn("LONGITUD") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+       Columns.Add(new ModelColumn("TIPO_DATO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+       Columns.Add(new ModelColumn("VARIABLE") { SystemTypeId = 167, MaxLength = 3, IsNullable = true});
        // The three key columns are all nullable, and NULLs are compared as equal values when
        // checking for duplicates.
        Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "EMP_COBRO","COLUMNA","VARIABLE" } });

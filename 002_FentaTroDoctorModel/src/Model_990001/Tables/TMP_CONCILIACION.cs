@@ -85,7 +85,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             this.Indexes.Add(new ModelIndex("PK_TMP_CONCILIACION") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1, 
+				IndexType = 1, 
 				Columns = new List<string>(){
 					"ID_INF", 
 					"ID_MOVIMIENTO"}

@@ -63,56 +63,56 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             this.Indexes.Add(new ModelIndex("IX_0") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_DETALLE_EXTRACTO"}
 			});
             this.Indexes.Add(new ModelIndex("IX_1") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA05"}
 			});
             this.Indexes.Add(new ModelIndex("IX_2") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA05_EFECTIVO"}
 			});
             this.Indexes.Add(new ModelIndex("IX_3") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA14"}
 			});
             this.Indexes.Add(new ModelIndex("IX_4") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA14_RECH"}
 			});
             this.Indexes.Add(new ModelIndex("IX_5") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA15"}
 			});
             this.Indexes.Add(new ModelIndex("IX_6") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_SBA15_RECH"}
 			});
             this.Indexes.Add(new ModelIndex("IX_7") {
 				IsUnique = false,
 				IsPrimaryKey = false,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_INF"}
 			});
@@ -121,7 +121,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             this.Indexes.Add(new ModelIndex("PK_TMP_DETALLE_EXTRACTO_MOVIMI") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1, 
+				IndexType = 1, 
 				Columns = new List<string>(){
 					"ID_TMP_DETALLE_EXTRACTO_MOVIMIENTO"}
 			});

@@ -144,7 +144,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             this.Indexes.Add(new ModelIndex("PK_TMP_INF_CUENTA") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)2, 
+				IndexType = 2, 
 				Columns = new List<string>(){
 					"ID_INF", 
 					"ID_CUENTA"}

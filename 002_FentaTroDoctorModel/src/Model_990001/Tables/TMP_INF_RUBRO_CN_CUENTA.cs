@@ -33,7 +33,7 @@ namespace FentaTro.Doctor.Model.Model_990001.Tables
             this.Indexes.Add(new ModelIndex("PK_TMP_INF_RUBRO_CN_CUENTA") {
 				IsUnique = true,
 				IsPrimaryKey = true,
-				IndexType = (byte)1, 
+				IndexType = 1, 
 				Columns = new List<string>(){
 					"ID_RUBRO_CN", 
 					"ID_CUENTA", 

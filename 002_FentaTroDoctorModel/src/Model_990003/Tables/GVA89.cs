@@ -13,11 +13,11 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
         {
             // SystemTypeId values are SQL Server system type ids: 167 is varchar, 56 is int.
             // MaxLength is the stored size in bytes, so varchar(6) gives 6 and int gives 4.
-            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = (short)6, IsNullable = true });
-            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = (short)6, IsNullable = false });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)20, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_GVA89") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = (short)30, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_CLIENT") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_PERFIL") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_GVA89") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = false });
             // Unique on (COD_PERFIL, USUARIO, COD_CLIENT): one row per profile, user and client.
             // COD_CLIENT is nullable, and SQL Server counts NULLs as equal in a unique index, so a
             // profile and user pair can have at most one row with no client.

@@ -11,24 +11,24 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
             : base("HISTORIAL_CUPON")
         {
             // Type 52 is smallint, 2 bytes. BARRA is required, while CUOTA may be NULL.
-            Columns.Add(new ModelColumn("BARRA") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_MOVIMIENTO") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_HISTORIAL_CUPON") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SBA02") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = (short)60, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = (short)4, IsNullable = false });
+            Columns.Add(new ModelColumn("BARRA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_MOVIMIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HISTORIAL_CUPON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SBA02") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_SBA22") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUCURSAL") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TERMINAL_POS") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
             // Type 62 is float. SQL Server stores float(53) in 8 bytes.
-            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NRO_COMPROBANTE") { SystemTypeId = 167, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = (short)255, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = (short)120, IsNullable = true });
+            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
             // IX_0 is not unique, so the same coupon key may appear in several movement rows. Its
             // column order puts ID_SBA22 first, so seeks must include that column to use the index
             // well.

@@ -13,31 +13,31 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
         {
             // Single-character varchar(1) flags. They are nullable, so a row can leave a flag
             // unset.
-            Columns.Add(new ModelColumn("CALCULO_SOBRE_COBRANZA") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("COBRADA") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_EMIS") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_MOVIMIENTO") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)100, IsNullable = true });
+            Columns.Add(new ModelColumn("CALCULO_SOBRE_COBRANZA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("COBRADA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_EMIS") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_MOVIMIENTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
             // The time is held as varchar(6), separate from the datetime FECHA_MOVIMIENTO. Both
             // are part of the unique key IX_0.
-            Columns.Add(new ModelColumn("HORA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = (short)6, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_HISTORIAL_INTERES_POR_MORA") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_INTERES_POR_MORA") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = (short)60, IsNullable = true });
+            Columns.Add(new ModelColumn("HORA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HISTORIAL_INTERES_POR_MORA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_INTERES_POR_MORA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LEYENDA_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 60, IsNullable = true });
             // Type 106 is decimal. A MaxLength of 13 is the storage for precision 20 to 28; the
             // scale is not recorded here.
-            Columns.Add(new ModelColumn("MORA_POR_ATRASO") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("MORA_POR_VALORES") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("N_COMP_ND") { SystemTypeId = 167, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("PERIODO_EXPRESION_TASA") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("T_COMP_ND") { SystemTypeId = 167, MaxLength = (short)3, IsNullable = true });
-            Columns.Add(new ModelColumn("TASA_INTERES") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = (short)255, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = (short)1, IsNullable = true });
-            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = (short)120, IsNullable = true });
+            Columns.Add(new ModelColumn("MORA_POR_ATRASO") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("MORA_POR_VALORES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("N_COMP_ND") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("PERIODO_EXPRESION_TASA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("T_COMP_ND") { SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("TASA_INTERES") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("TERMINAL") { SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_MOVIMIENTO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 120, IsNullable = true });
             // Unique per voucher, due date, and movement date and time. Two movements on the same
             // voucher in the same stored second-level time clash. All five columns are nullable,
             // and NULLs compare as equal in this index.

@@ -13,23 +13,23 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
         {
             // COD_CTA is float (type 62) and required. It is the last column of the unique key
             // IX_0.
-            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("COD_SBA22") { SystemTypeId = 167, MaxLength = (short)10, IsNullable = true });
-            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
-            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = (short)100, IsNullable = true });
-            Columns.Add(new ModelColumn("ID_HISTORICO_CUOTA_CUPON") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_SBA22") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("CUOTA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_CUPON") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("FECHA_ESTIMADA_ACREDITACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_HISTORICO_CUOTA_CUPON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RESUMEN_TARJETA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             // Amounts use decimal with 13 bytes of storage, which allows precision 20 to 28.
-            Columns.Add(new ModelColumn("IMP_CUOTA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = (short)8, IsNullable = false });
-            Columns.Add(new ModelColumn("NETO_CUOTA") { SystemTypeId = 106, MaxLength = (short)13, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_LIQUIDACION") { SystemTypeId = 167, MaxLength = (short)15, IsNullable = true });
-            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = (short)2, IsNullable = true });
-            Columns.Add(new ModelColumn("RENGLON_ACRE") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = true });
-            Columns.Add(new ModelColumn("TERM_ID") { SystemTypeId = 167, MaxLength = (short)8, IsNullable = true });
+            Columns.Add(new ModelColumn("IMP_CUOTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId = 167, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_CUPON") { SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("NETO_CUOTA") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_LIQUIDACION") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("RENGLON_ACRE") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TERM_ID") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
             // Unique per terminal batch coupon instalment: card code, branch, terminal, batch,
             // coupon number, date, instalment and account. Three of these columns are nullable,
             // and their NULLs compare as equal for uniqueness.

@@ -10,16 +10,16 @@ namespace FentaTro.Doctor.Model.Model_990003.Tables
         public HORARIO()
             : base("HORARIO")
         {
-            Columns.Add(new ModelColumn("COD_HORARIO") { SystemTypeId = 167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("DESC_HORARIO") { SystemTypeId = 167, MaxLength = (short)40, IsNullable = true });
-            Columns.Add(new ModelColumn("DESFE_CICLO_HORARIO") { SystemTypeId = 61, MaxLength = (short)8, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_HORARIO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_HORARIO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("DESFE_CICLO_HORARIO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // char(1) flags that are required. Every schedule must state whether it is occasional
             // and whether it works on holidays.
-            Columns.Add(new ModelColumn("HORARIO_OCASIONAL") { SystemTypeId = 175, MaxLength = (short)1, IsNullable = false });
-            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = (short)4, IsNullable = false });
-            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = (short)1000, IsNullable = true });
-            Columns.Add(new ModelColumn("TIPO_HORARIO") { SystemTypeId = 167, MaxLength = (short)10, IsNullable = false });
-            Columns.Add(new ModelColumn("TRABAJA_FERIADO") { SystemTypeId = 175, MaxLength = (short)1, IsNullable = false });
+            Columns.Add(new ModelColumn("HORARIO_OCASIONAL") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_HORARIO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_HORARIO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("TRABAJA_FERIADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
             // COD_HORARIO is unique, so the code identifies a schedule just as ID_HORARIO does.
             Indexes.Add(new ModelIndex("HORARIO_UK")
             {

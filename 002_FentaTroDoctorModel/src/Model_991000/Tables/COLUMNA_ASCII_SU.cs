@@ -17,86 +17,86 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // varchar(10) is 10.
       this.Columns.Add(new ModelColumn("ALINEACION")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("APLICA_REDONDEO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = true
       });
       // A tinyint stores 1 byte, so the reference allows 0 to 255 decimal places here.
       this.Columns.Add(new ModelColumn("CANT_DECIMAL")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("CARACTER_RELLENO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("FORMATO_FECHA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = true
       });
       // This is the primary-key column, so it must stay non-nullable to match PK_COLUMNA_ASCII_SU
       // below.
       this.Columns.Add(new ModelColumn("ID_COLUMNA_ASCII_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_COLUMNA_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_ENCABEZADO_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // This is the only non-nullable foreign key in the table, so every row must belong to a
       // SECCION_ASCII_SU section. The three listador links are nullable and may be absent.
       this.Columns.Add(new ModelColumn("ID_SECCION_ASCII_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_TOTAL_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       // A smallint stores 2 bytes, so MaxLength is 2 whatever the numeric range.
       this.Columns.Add(new ModelColumn("LONGITUD")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("NRO_COLUMNA")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("TIPO_DATO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = true
       });
       // IndexType follows sys.indexes: 2 is a nonclustered index and 1 is a clustered index. Each
@@ -105,7 +105,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_COLUMNA_LISTADOR_SU"
@@ -115,7 +115,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_ENCABEZADO_LISTADOR_SU"
@@ -125,7 +125,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_TOTAL_LISTADOR_SU"
@@ -137,7 +137,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COLUMNA_ASCII_SU"
@@ -149,7 +149,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_SECCION_ASCII_SU"

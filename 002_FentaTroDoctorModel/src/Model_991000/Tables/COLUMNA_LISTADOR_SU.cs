@@ -15,53 +15,53 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // expression.
       this.Columns.Add(new ModelColumn("CALCULO_COLUMNA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 60,
+        SystemTypeId = 167,
+        MaxLength = 60,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("FORMATO_CANTIDAD")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 15,
+        SystemTypeId = 167,
+        MaxLength = 15,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_COLUMNA_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // This is a single-character char(1) flag that cannot be null.
       this.Columns.Add(new ModelColumn("IMPRIME_COLUMNA")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("LONGITUD")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       // This is a 4-byte int, which is wider than the smallint NRO_COLUMNA in COLUMNA_ASCII_SU.
       // Each table is compared against its own type.
       this.Columns.Add(new ModelColumn("NRO_COLUMNA_LISTADOR_SU")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("TITULO_COLUMNA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 25,
+        SystemTypeId = 167,
+        MaxLength = 25,
         IsNullable = true
       });
       // This is a nonclustered index supporting the required link to LISTADOR_SU.
@@ -69,7 +69,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_LISTADOR_SU"
@@ -79,7 +79,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COLUMNA_LISTADOR_SU"

@@ -13,45 +13,45 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // A smallint stores 2 bytes, and this column is non-nullable.
       this.Columns.Add(new ModelColumn("CANT_DECIMAL_VALOR")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("COD_COLUMNA_MULTITABLA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("DESC_COLUMNA_MULTITABLA")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_COLUMNA_MULTITABLA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_MULTITABLA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // A tinyint stores 1 byte, which limits column numbers to 0–255 per the type.
       this.Columns.Add(new ModelColumn("NRO_COLUMNA")
       {
-        SystemTypeId = (byte) 48,
-        MaxLength = (short) 1,
+        SystemTypeId = 48,
+        MaxLength = 1,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("UNIDAD_VALOR")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 15,
+        SystemTypeId = 167,
+        MaxLength = 15,
         IsNullable = true
       });
       // The nonclustered index covers only ID_MULTITABLA. Uniqueness of the column number within a
@@ -60,7 +60,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_MULTITABLA"
@@ -71,7 +71,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COLUMNA_MULTITABLA"

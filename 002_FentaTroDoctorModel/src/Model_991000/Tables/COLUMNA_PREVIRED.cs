@@ -14,50 +14,50 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // characters for varchar.
       this.Columns.Add(new ModelColumn("CALCULO_COLUMNA_PREVIRED")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 100,
+        SystemTypeId = 167,
+        MaxLength = 100,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("EDITA_COLUMNA_CALCULO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_COLUMNA_PREVIRED")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_SECCION_PREVIRED")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("LONGITUD")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("NRO_COLUMNA_PREVIRED")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("TIPO_DATO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("TITULO_COLUMNA_PREVIRED")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 100,
+        SystemTypeId = 167,
+        MaxLength = 100,
         IsNullable = false
       });
       // This unique nonclustered index makes NRO_COLUMNA_PREVIRED unique across the whole table,
@@ -66,7 +66,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "NRO_COLUMNA_PREVIRED"
@@ -76,7 +76,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COLUMNA_PREVIRED"
@@ -87,7 +87,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_SECCION_PREVIRED"

@@ -14,27 +14,27 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // The DESDE and HASTA bounds are non-nullable smallints, so each is 2 bytes.
       this.Columns.Add(new ModelColumn("DESDE_COMPENSACION")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("HASTA_COMPENSACION")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_LEGAJO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Indexes.Add(new ModelIndex("LEGAJO_RE_COMPEN_FK")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_LEGAJO"
@@ -46,7 +46,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_LEGAJO",

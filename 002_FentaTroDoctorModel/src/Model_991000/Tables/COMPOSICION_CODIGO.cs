@@ -12,32 +12,32 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     {
       this.Columns.Add(new ModelColumn("CAMPO_CODIGO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("DESCRIPCION")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("LONGITUD")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("POSICION")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       // The unique index is on (CAMPO_CODIGO, POSICION). Both columns are nullable, and SQL Server
@@ -47,7 +47,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "CAMPO_CODIGO",
@@ -59,7 +59,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COMPOSICION_CODIGO"

@@ -12,26 +12,26 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     {
       this.Columns.Add(new ModelColumn("CODIGO_GRUPO")
       {
-        SystemTypeId = (byte) 52,
-        MaxLength = (short) 2,
+        SystemTypeId = 52,
+        MaxLength = 2,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("DESCRIPCION_GRUPO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 40,
+        SystemTypeId = 167,
+        MaxLength = 40,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_COMPOSICION_CODIGO_GRUPO")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // Group codes are unique within a composition. Because CODIGO_GRUPO is nullable, each
@@ -40,7 +40,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_COMPOSICION_CODIGO",
@@ -51,7 +51,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COMPOSICION_CODIGO_GRUPO"

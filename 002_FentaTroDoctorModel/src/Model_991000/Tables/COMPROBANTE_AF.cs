@@ -13,149 +13,149 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     {
       this.Columns.Add(new ModelColumn("CONCEPTO_COMPROBANTE")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 100,
+        SystemTypeId = 167,
+        MaxLength = 100,
         IsNullable = true
       });
       // The state is a varchar(10) code rather than an int id. The foreign key below references
       // ESTADO_COMPROBANTE_AF by that same code column.
       this.Columns.Add(new ModelColumn("ESTADO_COMPROBANTE_AF")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 10,
+        SystemTypeId = 167,
+        MaxLength = 10,
         IsNullable = false
       });
       // A SystemTypeId of 61 is datetime, which is stored in 8 bytes. The creation date and the
       // voucher date are required; the other dates are nullable.
       this.Columns.Add(new ModelColumn("FECHA_ALTA")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("FECHA_ANULACION")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("FECHA_COMPROBANTE")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("FECHA_CONTABLE")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("FECHA_CONTABLE_ANULACION")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("FECHA_INGRESO")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("FECHA_ULTIMA_MODIFICACION")
       {
-        SystemTypeId = (byte) 61,
-        MaxLength = (short) 8,
+        SystemTypeId = 61,
+        MaxLength = 8,
         IsNullable = true
       });
       // These are required char(1) flags.
       this.Columns.Add(new ModelColumn("GENERA_AJUSTE_RETROACTIVO")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("GENERA_ASIENTO_AF")
       {
-        SystemTypeId = (byte) 175,
-        MaxLength = (short) 1,
+        SystemTypeId = 175,
+        MaxLength = 1,
         IsNullable = false
       });
       // This is the only nullable foreign key in the table, so a voucher may have no model entry.
       this.Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_TALONARIO_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("NRO_COMPROBANTE")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 20,
+        SystemTypeId = 167,
+        MaxLength = 20,
         IsNullable = false
       });
       // This is varchar(1000). MaxLength is a short, which easily holds 1000.
       this.Columns.Add(new ModelColumn("OBSERVACIONES")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 1000,
+        SystemTypeId = 167,
+        MaxLength = 1000,
         IsNullable = true
       });
       // The audit fields for terminal and user are nullable, so rows without them still match.
       this.Columns.Add(new ModelColumn("TERMINAL_INGRESO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 255,
+        SystemTypeId = 167,
+        MaxLength = 255,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("TERMINAL_ULTIMA_MODIFICACION")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 255,
+        SystemTypeId = 167,
+        MaxLength = 255,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("USUARIO_INGRESO")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 120,
+        SystemTypeId = 167,
+        MaxLength = 120,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("USUARIO_ULTIMA_MODIFICACION")
       {
-        SystemTypeId = (byte) 167,
-        MaxLength = (short) 120,
+        SystemTypeId = 167,
+        MaxLength = 120,
         IsNullable = true
       });
       this.Indexes.Add(new ModelIndex("ASIENTO_MODELO_COMPROBANTE_AF_FK")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_ASIENTO_MODELO_AF"
@@ -167,7 +167,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_TIPO_COMPROBANTE_AF",
@@ -179,7 +179,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "NRO_COMPROBANTE_INTERNO"
@@ -190,7 +190,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ESTADO_COMPROBANTE_AF"
@@ -201,7 +201,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COMPROBANTE_AF"
@@ -211,7 +211,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_TALONARIO_AF"
@@ -221,7 +221,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_TIPO_COMPROBANTE_AF"

@@ -12,28 +12,28 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
     {
       this.Columns.Add(new ModelColumn("ID_COMPROBANTE_CLIENTE_OCASIONAL")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // This is nullable, so a voucher row may have no account.
       this.Columns.Add(new ModelColumn("ID_CUENTA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = true
       });
       this.Columns.Add(new ModelColumn("NCOMP_IN_V")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Indexes.Add(new ModelIndex("CLIENTE_OCASIONAL_CUENTA_FK")
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_CUENTA"
@@ -45,7 +45,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "NCOMP_IN_V"
@@ -56,7 +56,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COMPROBANTE_CLIENTE_OCASIONAL"

@@ -15,32 +15,32 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       // 19 digits.
       this.Columns.Add(new ModelColumn("COTIZACION")
       {
-        SystemTypeId = (byte) 106,
-        MaxLength = (short) 9,
+        SystemTypeId = 106,
+        MaxLength = 9,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_COMPROBANTE_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_COMPROBANTE_COTIZACION_AF")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_MONEDA")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       this.Columns.Add(new ModelColumn("ID_TIPO_COTIZACION")
       {
-        SystemTypeId = (byte) 56,
-        MaxLength = (short) 4,
+        SystemTypeId = 56,
+        MaxLength = 4,
         IsNullable = false
       });
       // This allows one rate per currency per voucher, in column order (ID_COMPROBANTE_AF,
@@ -49,7 +49,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_COMPROBANTE_AF",
@@ -62,7 +62,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_COMPROBANTE_AF"
@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_MONEDA"
@@ -82,7 +82,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = true,
         IsPrimaryKey = true,
-        IndexType = (byte) 1,
+        IndexType = 1,
         Columns = new List<string>()
         {
           "ID_COMPROBANTE_COTIZACION_AF"
@@ -92,7 +92,7 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
       {
         IsUnique = false,
         IsPrimaryKey = false,
-        IndexType = (byte) 2,
+        IndexType = 2,
         Columns = new List<string>()
         {
           "ID_TIPO_COTIZACION"

@@ -16,60 +16,60 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 60,
                 MaxLength = 8,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("FILLER")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             // Type 56 is int, always 4 bytes. Every ID_ column in this model uses this pair.
             Columns.Add(new ModelColumn("ID_ALICUOTA")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_ACTIVIDAD_IB")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_ALICUOTA_IB")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_PROVINCIA")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("OBSERVACIONES")
             {
                 SystemTypeId = 167,
                 MaxLength = 1000,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             // The composite key lets a province, activity and rate combination appear only once.
             // Column order follows the index definition, so reordering the list describes a
             // different index.
             Indexes.Add(new ModelIndex("IVA_ALICUOTA_IB_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_PROVINCIA", "ID_IVA_ACTIVIDAD_IB", "ID_ALICUOTA" }
             });
             // IndexType 1 is clustered and 2 is nonclustered, following sys.indexes.type.
             Indexes.Add(new ModelIndex("PK_IVA_ALICUOTA_IB")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_ALICUOTA_IB" }
             });

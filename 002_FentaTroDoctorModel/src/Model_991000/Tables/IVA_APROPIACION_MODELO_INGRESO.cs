@@ -14,37 +14,37 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_APROPIACION_MODELO_INGRESO")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_RENGLON_MODELO_INGRESO")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_REGLA_APROPIACION")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // A renglon may carry each auxiliary type only once.
             Indexes.Add(new ModelIndex("IVA_APROPIACION_MODELO_INGRESO_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_IVA_RENGLON_MODELO_INGRESO", "ID_TIPO_AUXILIAR" }
             });
@@ -52,8 +52,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // still lists it so that the live index is expected to exist.
             Indexes.Add(new ModelIndex("IVA_RENGLON_MODELO_INGRESO_FK")
             {
-                IsUnique = (bool)false,
-                IsPrimaryKey = (bool)false,
+                IsUnique = false,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_IVA_RENGLON_MODELO_INGRESO" }
             });
@@ -61,8 +61,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // unique indexes.
             Indexes.Add(new ModelIndex("PK_IVA_APROPIACION_MODELO_INGRESO")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_APROPIACION_MODELO_INGRESO" }
             });

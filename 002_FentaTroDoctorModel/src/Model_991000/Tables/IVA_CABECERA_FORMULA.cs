@@ -16,18 +16,18 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_CABECERA_FORMULA")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Indexes.Add(new ModelIndex("PK_IVA_CABECERA_FORMULA")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CABECERA_FORMULA" }
             });

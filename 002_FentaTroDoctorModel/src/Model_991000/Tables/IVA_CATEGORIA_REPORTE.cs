@@ -11,39 +11,39 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CATEGORIA_REPORTE")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_REPORTE")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // INCLUYE is a non-null one-byte char flag.
             Columns.Add(new ModelColumn("INCLUYE")
             {
                 SystemTypeId = 175,
                 MaxLength = 1,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Indexes.Add(new ModelIndex("PK_IVA_CATEGORIA_REPORTE")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CATEGORIA_REPORTE" }
             });
             // Each category may appear at most once per report.
             Indexes.Add(new ModelIndex("UK_IVA_CATEGORIA_REPORTE")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_IVA_REPORTE", "ID_CATEGORIA_IVA" }
             });

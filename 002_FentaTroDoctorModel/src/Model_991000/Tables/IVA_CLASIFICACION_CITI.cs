@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 175,
                 MaxLength = 1,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI")
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // The code must be unique on its own, independent of the surrogate ID.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "COD_IVA_CLASIFICACION_CITI" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_CITI")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_CITI" }
             });

@@ -14,39 +14,39 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_FORMULA")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_FORMULA")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // The unique key leads with ID_IVA_FORMULA, so a formula may pair with a given
             // classification only once. The order matters for index comparison.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_FORMULA_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_IVA_FORMULA", "ID_IVA_CLASIFICACION_CITI_VENTAS" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_CITI_FORMULA")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_CITI_FORMULA" }
             });

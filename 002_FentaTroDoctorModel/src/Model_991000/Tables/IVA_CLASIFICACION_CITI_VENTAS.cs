@@ -13,32 +13,32 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 7,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_CITI_VENTAS")
             {
                 SystemTypeId = 167,
                 MaxLength = 40,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_CITI_VENTAS")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // Duplicate codes are rejected by this unique key.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_CITI_VENTAS_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "COD_IVA_CLASIFICACION_CITI_VENTAS" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_CITI_VENTAS")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_CITI_VENTAS" }
             });

@@ -12,38 +12,38 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 175,
                 MaxLength = 3,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIAP")
             {
                 SystemTypeId = 167,
                 MaxLength = 60,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIAP")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("MODULO")
             {
                 SystemTypeId = 175,
                 MaxLength = 1,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // The same code may repeat across modules but not within one module.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SIAP_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "COD_IVA_CLASIFICACION_SIAP", "MODULO" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_SIAP")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_SIAP" }
             });

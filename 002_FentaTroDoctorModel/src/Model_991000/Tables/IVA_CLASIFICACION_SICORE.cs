@@ -11,40 +11,40 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 167,
                 MaxLength = 20,
-                IsNullable = (bool)true
+                IsNullable = true
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SICORE")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // Both formula columns point to IVA_FORMULA, so both are non-null int columns.
             Columns.Add(new ModelColumn("ID_IVA_FORMULA_BASE")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_FORMULA_PERCEPCION")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             // The unique key lists the percepcion formula first, even though the base column is
             // declared earlier.
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SICORE_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "ID_IVA_FORMULA_PERCEPCION", "ID_IVA_FORMULA_BASE" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_SICORE")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_SICORE" }
             });

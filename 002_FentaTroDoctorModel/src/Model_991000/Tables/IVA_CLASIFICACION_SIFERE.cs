@@ -12,31 +12,31 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             {
                 SystemTypeId = 175,
                 MaxLength = 1,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("DESC_IVA_CLASIFICACION_SIFERE")
             {
                 SystemTypeId = 167,
                 MaxLength = 90,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Columns.Add(new ModelColumn("ID_IVA_CLASIFICACION_SIFERE")
             {
                 SystemTypeId = 56,
                 MaxLength = 4,
-                IsNullable = (bool)false
+                IsNullable = false
             });
             Indexes.Add(new ModelIndex("IVA_CLASIFICACION_SIFERE_UK")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)false,
+                IsUnique = true,
+                IsPrimaryKey = false,
                 IndexType = 2,
                 Columns = new List<String>() { "COD_IVA_CLASIFICACION_SIFERE" }
             });
             Indexes.Add(new ModelIndex("PK_IVA_CLASIFICACION_SIFERE")
             {
-                IsUnique = (bool)true,
-                IsPrimaryKey = (bool)true,
+                IsUnique = true,
+                IsPrimaryKey = true,
                 IndexType = 1,
                 Columns = new List<String>() { "ID_IVA_CLASIFICACION_SIFERE" }
             });

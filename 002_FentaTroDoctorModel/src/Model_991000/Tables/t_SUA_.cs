@@ -31,11 +31,11 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // COD_BANCO is unique even though ID_SUA45 is the primary key. Each bank code may
             // appear only once, while the name index IX_1 allows repeats.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"COD_BANCO"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NOMBRE_BAN"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_BANCO"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NOMBRE_BAN"}});
             // Every table in this file uses a clustered primary key on a single int ID column.
             // Business keys are modelled as separate nonclustered unique indexes.
-            Indexes.Add(new ModelIndex("PK_SUA45") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA45"}});
+            Indexes.Add(new ModelIndex("PK_SUA45") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA45"}});
             
         }
     }
@@ -66,14 +66,14 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // NUM_DEP and NUM_LEG are declared unique in both orders (IX_0 and IX_1), and again as
             // parts of IX_2 and IX_3. The comparison treats each as its own index, so dropping one
             // because it looks like a duplicate would show up as a mismatch.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_DEP", "NUM_LEG"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_LEG", "NUM_DEP"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_DEP", "NUM_LEG"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG", "NUM_DEP"}});
             // Uniqueness here covers all four columns, so one deposit and employee pair may appear
             // once for each BANCO and GENERAR value. IX_0 is stricter and already allows that pair
             // only once.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO", "GENERAR", "NUM_DEP", "NUM_LEG"}});
-            Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP"}});
-            Indexes.Add(new ModelIndex("PK_SUA46") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA46"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO", "GENERAR", "NUM_DEP", "NUM_LEG"}});
+            Indexes.Add(new ModelIndex("IX_3") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO", "SUCURSAL", "NUM_LEG", "NUM_DEP"}});
+            Indexes.Add(new ModelIndex("PK_SUA46") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA46"}});
             
         }
     }
@@ -98,8 +98,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             // Each bank may have only one layout entry per section and column number. N_COLUMNA is
             // nullable, and under SQL Server unique index rules only one row per BANCO and SECCION
             // can hold null there.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO", "SECCION", "N_COLUMNA"}});
-            Indexes.Add(new ModelIndex("PK_SUA47") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA47"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO", "SECCION", "N_COLUMNA"}});
+            Indexes.Add(new ModelIndex("PK_SUA47") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA47"}});
             
         }
     }
@@ -122,8 +122,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // NUM_DEP is unique on its own here, so this table holds at most one row per deposit
             // number. SUA46 can hold many rows for the same deposit.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_DEP"}});
-            Indexes.Add(new ModelIndex("PK_SUA48") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA48"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_DEP"}});
+            Indexes.Add(new ModelIndex("PK_SUA48") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA48"}});
             
         }
     }
@@ -167,8 +167,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("SEPARA_MIL") { SystemTypeId = 167, MaxLength = 1, IsNullable = true});
             
             // Only one format row per bank code is allowed.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO"}});
-            Indexes.Add(new ModelIndex("PK_SUA49") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA49"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO"}});
+            Indexes.Add(new ModelIndex("PK_SUA49") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA49"}});
             
         }
     }
@@ -186,9 +186,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("REBAJA_PRO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true});
             
             // COD_CONTRA is the unique business key. The description index IX_1 allows repeats.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"COD_CONTRA"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"DESC_CONTR"}});
-            Indexes.Add(new ModelIndex("PK_SUA52") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA52"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CONTRA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESC_CONTR"}});
+            Indexes.Add(new ModelIndex("PK_SUA52") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA52"}});
             
         }
     }
@@ -209,8 +209,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // Ranges are keyed by year, month and starting amount only. Nothing here stops two
             // ranges in the same month from overlapping; only identical DESDENETA values clash.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"ANIO", "MES", "DESDENETA"}});
-            Indexes.Add(new ModelIndex("PK_SUA53") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA53"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ANIO", "MES", "DESDENETA"}});
+            Indexes.Add(new ModelIndex("PK_SUA53") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA53"}});
             
         }
     }
@@ -256,8 +256,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // One row per employee and year. The twelve P_IMPUT_nn and P_IMPUTAnn pairs hold that
             // year's monthly values, so a month never gets its own row.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_LEG", "ANIO"}});
-            Indexes.Add(new ModelIndex("PK_SUA54") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA54"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG", "ANIO"}});
+            Indexes.Add(new ModelIndex("PK_SUA54") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA54"}});
             
         }
     }
@@ -283,12 +283,12 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // IX_0 and IX_1 cover the same three columns in reverse order. Both are declared
             // because key column order is part of what gets compared, not only the set of columns.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_LEG", "GRUPO", "BANCO"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO", "GRUPO", "NUM_LEG"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG", "GRUPO", "BANCO"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO", "GRUPO", "NUM_LEG"}});
             // Unlike IX_0 and IX_1, this index is not unique. Several employee rows may point at
             // the same bank account.
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO"}});
-            Indexes.Add(new ModelIndex("PK_SUA55") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA55"}});
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO"}});
+            Indexes.Add(new ModelIndex("PK_SUA55") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA55"}});
             
         }
     }
@@ -317,8 +317,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // NRO_CUENTA is the one non-null business column and is unique. It identifies the row
             // apart from ID_SUA78.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NRO_CUENTA"}});
-            Indexes.Add(new ModelIndex("PK_SUA78") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA78"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NRO_CUENTA"}});
+            Indexes.Add(new ModelIndex("PK_SUA78") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA78"}});
             
         }
     }
@@ -354,9 +354,9 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             Columns.Add(new ModelColumn("TIP_DOC") { SystemTypeId = 167, MaxLength = 2, IsNullable = true});
             
             // IX_1 on APE_NOM is not unique, so different employees may share a name.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_LEG"}});
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"APE_NOM"}});
-            Indexes.Add(new ModelIndex("PK_SUA79") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA79"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"APE_NOM"}});
+            Indexes.Add(new ModelIndex("PK_SUA79") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA79"}});
             
         }
     }
@@ -380,8 +380,8 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // An employee may have several service periods, told apart by FECHA_ALTA. The value is
             // a 4-character string, so its order follows text order, not date order.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"NUM_LEG", "FECHA_ALTA"}});
-            Indexes.Add(new ModelIndex("PK_SUA80") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUA80"}});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NUM_LEG", "FECHA_ALTA"}});
+            Indexes.Add(new ModelIndex("PK_SUA80") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUA80"}});
             
         }
     }
@@ -408,11 +408,11 @@ namespace FentaTro.Doctor.Model.Model_991000.Tables
             
             // This index backs the foreign key below on ID_AUXILIAR and is declared separately.
             // The model does not create it automatically from the key.
-            Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"ID_AUXILIAR"}});
-            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>(){"ID_SUBAUXILIAR"}});
+            Indexes.Add(new ModelIndex("AUXILIAR_SUBAUXILIAR_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR"}});
+            Indexes.Add(new ModelIndex("PK_SUBAUXILIAR") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SUBAUXILIAR"}});
             // Codes are unique only within a parent AUXILIAR, so the same COD_SUBAUXILIAR may
             // repeat under different parents.
-            Indexes.Add(new ModelIndex("SUBAUXILIAR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>(){"ID_AUXILIAR", "COD_SUBAUXILIAR"}});
+            Indexes.Add(new ModelIndex("SUBAUXILIAR_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_AUXILIAR", "COD_SUBAUXILIAR"}});
             
             // The model names only the referenced table and column pairs. Delete and update
             // behaviour is not part of it.

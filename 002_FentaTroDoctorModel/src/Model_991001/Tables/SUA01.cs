@@ -18,74 +18,74 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			
 			// A decimal that takes 13 bytes has a precision of 20 to 28. Changing the precision
 			// outside that band changes MaxLength and reports a mismatch.
-			Columns.Add(new ModelColumn("ADI_FIJ"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("ADJUNTO"){ SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			Columns.Add(new ModelColumn("ANTIG_ANT"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("ANTIGUE"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("APE_CASADO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("APELLIDO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("ADI_FIJ"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("ADJUNTO"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("ANTIG_ANT"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("ANTIGUE"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("APE_CASADO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("APELLIDO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 			// BANCO and the other non-nullable codes below each appear in a unique index together
 			// with NUM_LEG.
-			Columns.Add(new ModelColumn("BANCO"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("BMP"){ SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_CAT"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_CEN"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_CONTRA"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_GRU"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_INCAP"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_PLA"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_SIN"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("CON_FUE"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = false });
-			Columns.Add(new ModelColumn("CONDICI"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("BANCO"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("BMP"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CAT"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CEN"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_CONTRA"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_GRU"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_INCAP"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_PLA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_SIN"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("CON_FUE"){ SystemTypeId = 167, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("CONDICI"){ SystemTypeId = 167, MaxLength = 1, IsNullable = false });
 			// Nullable and covered only by the non-unique IX_11, so several rows may share a value
 			// or leave it empty.
-			Columns.Add(new ModelColumn("CUIL"){ SystemTypeId = (byte)167, MaxLength = 11, IsNullable = true });
-			Columns.Add(new ModelColumn("DDJJ"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("DEPTO"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("DIGITO"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("DISM_APO"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("E_MAIL"){ SystemTypeId = (byte)167, MaxLength = 60, IsNullable = true });
-			Columns.Add(new ModelColumn("EST_CIV"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("EVALUAC"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("EXPEDID"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_EGR"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_ING"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_NAC"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("FOR_PAG"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIL"){ SystemTypeId = 167, MaxLength = 11, IsNullable = true });
+			Columns.Add(new ModelColumn("DDJJ"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DEPTO"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("DIGITO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("DISM_APO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("E_MAIL"){ SystemTypeId = 167, MaxLength = 60, IsNullable = true });
+			Columns.Add(new ModelColumn("EST_CIV"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("EVALUAC"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("EXPEDID"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_EGR"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_ING"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_NAC"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FOR_PAG"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 			// The int surrogate key. It backs the clustered primary key PK_SUA01, not the NUM_LEG
 			// indexes.
-			Columns.Add(new ModelColumn("ID_SUA01"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("LOCALID"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("N_INSCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("NACIONA"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("NUM_CTA"){ SystemTypeId = (byte)167, MaxLength = 12, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA01"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("LOCALID"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("N_INSCRIP"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NACIONA"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_CTA"){ SystemTypeId = 167, MaxLength = 12, IsNullable = true });
 			// Type 62 is float (8 bytes), so large document numbers are held as approximate
 			// values.
-			Columns.Add(new ModelColumn("NUM_DOC"){ SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("NUM_EXPLOT"){ SystemTypeId = (byte)167, MaxLength = 6, IsNullable = true });
-			Columns.Add(new ModelColumn("NUM_JUB"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_DOC"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_EXPLOT"){ SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_JUB"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
 			// smallint, so values must lie between -32768 and 32767. It is not nullable because
 			// every unique index below includes it.
-			Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("NUMERO"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("PISO"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("PROVINC"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("REGIMEN"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SALUD"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SEG_VID"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("SEXO"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SITUACION"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SUCURSAL"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("SUE_JOR"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TAR_DES"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("TELEFON"){ SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TIP_DOC"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("TIP_SEG"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("NUMERO"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("PISO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("PROVINC"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("REGIMEN"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SALUD"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SEG_VID"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SEXO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SITUACION"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SUCURSAL"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("SUE_JOR"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TAR_DES"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFON"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TIP_DOC"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("TIP_SEG"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 
 			
             // Because NUM_LEG alone is unique, every composite unique index that ends in NUM_LEG

@@ -11,13 +11,13 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 		{
 			
 			// Both 240-byte varchar columns hold text of up to 240 single-byte characters.
-			Columns.Add(new ModelColumn("CAN_FOR"){ SystemTypeId = (byte)167, MaxLength = 240, IsNullable = true });
-			Columns.Add(new ModelColumn("COD_FOR"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA03"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMP_FOR"){ SystemTypeId = (byte)167, MaxLength = 240, IsNullable = true });
-			Columns.Add(new ModelColumn("IMPRIME"){ SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("LEY_FOR"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("CAN_FOR"){ SystemTypeId = 167, MaxLength = 240, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_FOR"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA03"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMP_FOR"){ SystemTypeId = 167, MaxLength = 240, IsNullable = true });
+			Columns.Add(new ModelColumn("IMPRIME"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("LEY_FOR"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
 
 			
             // Each COD_FOR must be unique here, while SUA02.COD_FOR may repeat.

@@ -10,16 +10,16 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
         public SUA05() :  base("SUA05") 
 		{
 			
-			Columns.Add(new ModelColumn("CEN_CONTAB"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("CEN_CONTAB"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
 			// A 2-character non-null code. It has the same type and length as SUA01.COD_CEN, which
 			// a mismatch would break.
-			Columns.Add(new ModelColumn("COD_CEN"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = false });
-			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA05"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("RESPONS"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("TITULAR"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("UBICACI"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_CEN"){ SystemTypeId = 167, MaxLength = 2, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA05"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("RESPONS"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("TITULAR"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("UBICACI"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
 
 			
             // One row per COD_CEN. The DESCRIP index below may contain duplicates.

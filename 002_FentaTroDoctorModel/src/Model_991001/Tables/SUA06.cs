@@ -12,20 +12,20 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 		{
 			
 			// Matches SUA01.COD_OBR and SUA09.COD_OBR in type and length, varchar(3) not null.
-			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("DIR_OBR"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA06"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("DIR_OBR"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA06"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// The amount and percent columns are decimals of 13 bytes each, with precision between
 			// 20 and 28.
-			Columns.Add(new ModelColumn("IMP_APO"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("IMP_RET"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("LOC_OBR"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("NOM_OBR"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("POR_APO"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("POR_RET"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TEL_OBR"){ SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_APO"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_RET"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("LOC_OBR"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NOM_OBR"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("POR_APO"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("POR_RET"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TEL_OBR"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
 
 			
             // Unique on COD_OBR. Lookup by name through IX_1 allows duplicates.

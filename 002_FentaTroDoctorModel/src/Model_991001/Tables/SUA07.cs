@@ -11,21 +11,21 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
         public SUA07() :  base("SUA07") 
 		{
 			
-			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_POS"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
 			// Matches SUA01.COD_SIN, varchar(3) not null.
-			Columns.Add(new ModelColumn("COD_SIN"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("DIR_SIN"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA07"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_SIN"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("DIR_SIN"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA07"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 			// The same decimal(13-byte) layout as in SUA06, so the precision falls between 20 and
 			// 28.
-			Columns.Add(new ModelColumn("IMP_APO"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("IMP_RET"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("LOC_SIN"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("NOM_SIN"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("POR_APO"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("POR_RET"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TEL_SIN"){ SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_APO"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("IMP_RET"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("LOC_SIN"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NOM_SIN"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("POR_APO"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("POR_RET"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TEL_SIN"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
 
 			
             // Unique on COD_SIN. Lookup by name through IX_1 allows duplicates.

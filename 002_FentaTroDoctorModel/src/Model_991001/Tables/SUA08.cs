@@ -12,10 +12,10 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
 			
 			// Matches SUA01.COD_GRU, varchar(3) not null. The unique IX_0 requires it to be
 			// non-null.
-			Columns.Add(new ModelColumn("COD_GRU"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
-			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA08"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_GRU"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA08"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
 
 			
             // One row per COD_GRU. Descriptions may repeat.

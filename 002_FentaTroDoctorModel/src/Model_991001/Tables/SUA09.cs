@@ -10,14 +10,14 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
         public SUA09() :  base("SUA09") 
 		{
 			
-			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = (byte)167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("COD_OBR"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
 			// Nullable here, but not null in SUA01. Because a unique index may hold only one NULL,
 			// only one row per COD_OBR can leave it empty.
-			Columns.Add(new ModelColumn("COD_PLA"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("ID_SUA09"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("IMPORTE"){ SystemTypeId = (byte)106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("COD_PLA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DESCRIP"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SUA09"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IMPORTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
 
 			
             // The pair is unique in this column order and mirrors the COD_OBR, COD_PLA prefix of

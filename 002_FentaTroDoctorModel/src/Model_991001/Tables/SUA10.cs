@@ -11,44 +11,44 @@ namespace FentaTro.Doctor.Model.Model_991001.Tables
         public SUA10() :  base("SUA10") 
 		{
 			
-			Columns.Add(new ModelColumn("ADHER"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("APE_CASADO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("APELLIDO"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("C_POSTAL"){ SystemTypeId = (byte)167, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("CUIL"){ SystemTypeId = (byte)167, MaxLength = 11, IsNullable = true });
-			Columns.Add(new ModelColumn("DDJJ"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("DEPARTAMEN"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("EST_CIV"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("ESTUDIO"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("EXPEDID"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_EGR"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_ING"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FEC_NAC"){ SystemTypeId = (byte)61, MaxLength = 8, IsNullable = true });
-			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("GRADO"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("ADHER"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("APE_CASADO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("APELLIDO"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("C_POSTAL"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("CALLE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("CUIL"){ SystemTypeId = 167, MaxLength = 11, IsNullable = true });
+			Columns.Add(new ModelColumn("DDJJ"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("DEPARTAMEN"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("EST_CIV"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("ESTUDIO"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("EXPEDID"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_EGR"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_ING"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FEC_NAC"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("GRADO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
 			// A float column that is not nullable and must be unique (see IX_1). It is separate
 			// from the int key ID_SUA10.
-			Columns.Add(new ModelColumn("ID"){ SystemTypeId = (byte)62, MaxLength = 8, IsNullable = false });
-			Columns.Add(new ModelColumn("ID_SUA10"){ SystemTypeId = (byte)56, MaxLength = 4, IsNullable = false });
-			Columns.Add(new ModelColumn("LOCALIDAD"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("NACIONA"){ SystemTypeId = (byte)167, MaxLength = 10, IsNullable = true });
-			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = (byte)167, MaxLength = 30, IsNullable = true });
-			Columns.Add(new ModelColumn("NUM_DOC"){ SystemTypeId = (byte)62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("ID"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_SUA10"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("LOCALIDAD"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("NACIONA"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_DOC"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
 			// Nullable smallint. A row may exist without any NUM_LEG.
-			Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = (byte)52, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("NUMERO"){ SystemTypeId = (byte)167, MaxLength = 5, IsNullable = true });
+			Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("NUMERO"){ SystemTypeId = 167, MaxLength = 5, IsNullable = true });
 			// Together with NUM_LEG it forms the non-unique IX_0, so a repeated NUM_LEG and
 			// PARENTE pair is allowed.
-			Columns.Add(new ModelColumn("PARENTE"){ SystemTypeId = (byte)167, MaxLength = 4, IsNullable = true });
-			Columns.Add(new ModelColumn("PISO"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
-			Columns.Add(new ModelColumn("PROVINCIA"){ SystemTypeId = (byte)167, MaxLength = 20, IsNullable = true });
-			Columns.Add(new ModelColumn("SALUD"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("SEXO"){ SystemTypeId = (byte)167, MaxLength = 1, IsNullable = true });
-			Columns.Add(new ModelColumn("TELEFONO"){ SystemTypeId = (byte)167, MaxLength = 13, IsNullable = true });
-			Columns.Add(new ModelColumn("TIP_DOC"){ SystemTypeId = (byte)167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("PARENTE"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("PISO"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+			Columns.Add(new ModelColumn("PROVINCIA"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("SALUD"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("SEXO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("TELEFONO"){ SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("TIP_DOC"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
 			// A bit flag that is nullable, so it has three states.
-			Columns.Add(new ModelColumn("TRABAJA"){ SystemTypeId = (byte)104, MaxLength = 1, IsNullable = true });
+			Columns.Add(new ModelColumn("TRABAJA"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
 
 			
             // Non-unique, and the column order puts NUM_LEG first.

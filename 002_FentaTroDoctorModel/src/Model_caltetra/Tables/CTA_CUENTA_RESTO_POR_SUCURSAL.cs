@@ -107,7 +107,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SUCURSAL",
@@ -119,7 +119,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "COD_CTA"
@@ -130,7 +130,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUENTA_RESTO_POR_SUCURSAL"

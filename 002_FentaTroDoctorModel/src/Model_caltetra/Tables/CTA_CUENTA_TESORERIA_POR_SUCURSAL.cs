@@ -86,7 +86,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SUCURSAL"
@@ -99,7 +99,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUENTA_TESORERIA_POR_SUCURSAL"

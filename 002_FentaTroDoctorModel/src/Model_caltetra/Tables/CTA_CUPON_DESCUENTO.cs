@@ -117,7 +117,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA22"
@@ -136,7 +136,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_SBA22"
@@ -147,7 +147,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CONCEPTO_DESCUENTO_TARJETA"
@@ -159,7 +159,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = false,
                 IsPrimaryKey = false,
-                IndexType = (int)2,
+                IndexType = 2,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "FECHA_CUPON"
@@ -170,7 +170,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             {
                 IsUnique = true,
                 IsPrimaryKey = true,
-                IndexType = (int)1,
+                IndexType = 1,
                 Columns = new System.Collections.Generic.List<string>()
                 {
                     "ID_CTA_CUPON_DESCUENTO"

@@ -19,162 +19,162 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
         {
             // MaxLength is a byte count, not a character count or a precision. Char and VarChar
             // use one byte per character, so a length of 1 here means a single-character flag.
-            Columns.Add(new ModelColumn("ARTICULO") {SystemTypeId = (int)175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ARTICULO") {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
             // Decimal columns declare a MaxLength of 9 because SQL Server stores decimals with a
             // precision of 10 to 19 in 9 bytes. The storage size is recorded here, not the
             // precision or scale.
-            Columns.Add(new ModelColumn("CANT_CAPACIDAD_PRODUCCION") {SystemTypeId = (int)106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("CANT_CAPACIDAD_PRODUCCION") {SystemTypeId = 106, MaxLength = 9, IsNullable = true});
             // Client and supplier codes are variable-length strings of up to 10 bytes. Widening
             // them in the database without updating this entry would show up as a changed column.
-            Columns.Add(new ModelColumn("COD_CLIENTE") {SystemTypeId = (int)167, MaxLength = 10, IsNullable = true});
-            Columns.Add(new ModelColumn("COD_PROVEEDOR") {SystemTypeId = (int)167, MaxLength = 10, IsNullable = true});
-            Columns.Add(new ModelColumn("COMPROBANTE_COMPRA") {SystemTypeId = (int)167, MaxLength = 20, IsNullable = true});
-            Columns.Add(new ModelColumn("COMPROBANTE_CPA") {SystemTypeId = (int)175, MaxLength = 1, IsNullable = true});
-            Columns.Add(new ModelColumn("COMPROBANTE_VENTA") {SystemTypeId = (int)167, MaxLength = 20, IsNullable = true});
-            Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_COMPRA") {SystemTypeId = (int)106, MaxLength = 9, IsNullable = true});
-            Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_VENTA") {SystemTypeId = (int)106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_CLIENTE") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PROVEEDOR") {SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COMPROBANTE_COMPRA") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("COMPROBANTE_CPA") {SystemTypeId = 175, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("COMPROBANTE_VENTA") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_COMPRA") {SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZACION_COMPROBANTE_VENTA") {SystemTypeId = 106, MaxLength = 9, IsNullable = true});
             // Money columns are always 8 bytes in SQL Server, so every Money entry in this table
             // carries MaxLength = 8.
-            Columns.Add(new ModelColumn("DEPRECIACION_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("DEPRECIACION_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("DEPRECIACION_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
             // Depreciation frequency is stored as a VarChar of 15 rather than an integer id. Its
             // foreign keys reference the FRECUENCIA_DEPRECIACION column, so the length here must
             // stay equal to that referenced column for the key to be valid.
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_1") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_2") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_3") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_1") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_2") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
-            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_3") {SystemTypeId = (int)167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_1") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_2") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_ANTERIOR_3") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_1") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_2") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+            Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION_NUEVO_3") {SystemTypeId = 167, MaxLength = 15, IsNullable = true});
             // ID_BIEN is one of only five non-nullable columns in this table, together with
             // ID_COMPROBANTE_AF, ID_RENGLON_COMPROBANTE_AF, NRO_RENGLON_COMPROBANTE_AF and
             // REEMPLAZO_BIEN. A line cannot exist without the asset it refers to.
-            Columns.Add(new ModelColumn("ID_BIEN") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_BIEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This column is required because it is both a foreign key to COMPROBANTE_AF and the
             // first column of the unique key RENGLON_COMPROBANTE_AF_UK.
-            Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("ID_DEPARTAMENTO_DESTINO") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_DEPARTAMENTO_ORIGEN") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MEDIDA") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_COMPROBANTE_AF") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO_DESTINO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_DEPARTAMENTO_ORIGEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             // The _1, _2 and _3 suffixes form parallel sets of useful-life, method, percentage,
             // valuation-type and value columns. Adding or removing one member of a set needs
             // matching column, index and foreign key entries for that suffix.
-            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_1") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_2") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_3") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_1") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_2") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL_3") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             // The ANTERIOR and NUEVO pairs hold the before and after value of the same setting.
             // Each of the six method columns has its own index and its own foreign key to
             // METODO_DEPRECIACION.
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_1") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_2") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_3") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_1") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_2") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_3") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_COMPRA") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_VENTA") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_1") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_2") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_ANTERIOR_3") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_1") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_2") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION_NUEVO_3") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_COMPRA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_MONEDA_COMPROBANTE_VENTA") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             // This is the primary key column. It is non-nullable and is the sole column of the
             // clustered PK_RENGLON_COMPROBANTE_AF index.
-            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_AF") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_AF") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
             // This nullable column points to another row of this same table through
             // FK_RENGLON__RENGLON_C_RENGLON_. A null value means the line references no other
             // line.
-            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_REEMPLAZO") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_RESPONSABLE_DESTINO") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_RESPONSABLE_ORIGEN") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_1") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_2") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_3") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_UBICACION_DESTINO") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("ID_UBICACION_ORIGEN") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_COMPROBANTE_COMPRA") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("IMP_COMPROBANTE_VENTA") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_RENGLON_COMPROBANTE_REEMPLAZO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_RESPONSABLE_DESTINO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_RESPONSABLE_ORIGEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_1") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_2") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_VALORACION_3") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_UBICACION_DESTINO") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_UBICACION_ORIGEN") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_COMPROBANTE_COMPRA") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("IMP_COMPROBANTE_VENTA") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
             // This is a Float of 8 bytes, not an Int, unlike the other number columns. Recording
             // it as Int would make the check report a type change.
-            Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO") {SystemTypeId = (int)62, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_COMPROBANTE_INTERNO") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             // The line number is required because it completes the unique key with
             // ID_COMPROBANTE_AF. Within one voucher, two lines can never share the same number.
-            Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE_AF") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = false});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("RAZON_SOCIAL_CLIENTE") {SystemTypeId = (int)167, MaxLength = 60, IsNullable = true});
-            Columns.Add(new ModelColumn("RAZON_SOCIAL_PROVEEDOR") {SystemTypeId = (int)167, MaxLength = 60, IsNullable = true});
-            Columns.Add(new ModelColumn("RDO_BAJA_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("RDO_BAJA_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("RDO_BAJA_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("RDO_BAJA_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_RENGLON_COMPROBANTE_AF") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_ANTERIOR_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("PORC_DEPRECIACION_NUEVO_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RAZON_SOCIAL_CLIENTE") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("RAZON_SOCIAL_PROVEEDOR") {SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("RDO_BAJA_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RDO_BAJA_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RDO_BAJA_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RDO_BAJA_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
             // REEMPLAZO_BIEN is a mandatory single-character flag. It is the only non-nullable
             // column outside the key and id columns.
-            Columns.Add(new ModelColumn("REEMPLAZO_BIEN") {SystemTypeId = (int)175, MaxLength = 1, IsNullable = false});
-            Columns.Add(new ModelColumn("VALOR_ASEGURADO") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_MEJORA_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_MEJORA_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_MEJORA_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_MEJORA_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_ORIGEN_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_ORIGEN_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_ORIGEN_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_ORIGEN_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_REVALUO_1") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_REVALUO_2") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_REVALUO_3") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VALOR_REVALUO_MONEDA_BIEN") {SystemTypeId = (int)60, MaxLength = 8, IsNullable = true});
-            Columns.Add(new ModelColumn("VIDA_UTIL_1") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("VIDA_UTIL_2") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
-            Columns.Add(new ModelColumn("VIDA_UTIL_3") {SystemTypeId = (int)56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("REEMPLAZO_BIEN") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("VALOR_ASEGURADO") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_MEJORA_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_MEJORA_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_MEJORA_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_MEJORA_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_ORIGEN_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_ORIGEN_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_ORIGEN_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_ORIGEN_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_REVALUO_1") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_REVALUO_2") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_REVALUO_3") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VALOR_REVALUO_MONEDA_BIEN") {SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("VIDA_UTIL_1") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("VIDA_UTIL_2") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("VIDA_UTIL_3") {SystemTypeId = 56, MaxLength = 4, IsNullable = true});
             // Each foreign key column has a matching non-clustered, non-unique index named after
             // the relationship. The index list and the foreign key list are declared separately,
             // so both must be kept in step when a reference is added or removed.
-            Indexes.Add(new ModelIndex("BIEN_COMPROBANTE_RENGLON_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_BIEN"}});
-            Indexes.Add(new ModelIndex("COMPROBANTE_RENGLON_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_COMPROBANTE_AF"}});
-            Indexes.Add(new ModelIndex("DEPARTAMENTO_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_DEPARTAMENTO_DESTINO"}});
-            Indexes.Add(new ModelIndex("DEPARTAMENTO_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_DEPARTAMENTO_ORIGEN"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_1"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_2"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_3"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_1"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_2"}});
-            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_3"}});
-            Indexes.Add(new ModelIndex("MEDIDA_REN_COMP_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MEDIDA"}});
-            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_1"}});
-            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_2"}});
-            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_3"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_1"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_2"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_3"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_1"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_2"}});
-            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_3"}});
-            Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_COMPRA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MONEDA_COMPROBANTE_COMPRA"}});
-            Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_VENTA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_MONEDA_COMPROBANTE_VENTA"}});
+            Indexes.Add(new ModelIndex("BIEN_COMPROBANTE_RENGLON_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_BIEN"}});
+            Indexes.Add(new ModelIndex("COMPROBANTE_RENGLON_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("DEPARTAMENTO_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_DEPARTAMENTO_DESTINO"}});
+            Indexes.Add(new ModelIndex("DEPARTAMENTO_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_DEPARTAMENTO_ORIGEN"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_1"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_2"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_ANTERIOR_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_ANTERIOR_3"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_1"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_2"}});
+            Indexes.Add(new ModelIndex("FRECUENCIA_DEPRECIACION_NUEVO_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"FRECUENCIA_DEPRECIACION_NUEVO_3"}});
+            Indexes.Add(new ModelIndex("MEDIDA_REN_COMP_AF_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MEDIDA"}});
+            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_1"}});
+            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_2"}});
+            Indexes.Add(new ModelIndex("MEDIDA_VIDA_UTIL_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MEDIDA_VIDA_UTIL_3"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_1"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_2"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_ANTERIOR_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_ANTERIOR_3"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_1"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_2"}});
+            Indexes.Add(new ModelIndex("METODO_DEPRECIACION_NUEVO_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_METODO_DEPRECIACION_NUEVO_3"}});
+            Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_COMPRA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA_COMPROBANTE_COMPRA"}});
+            Indexes.Add(new ModelIndex("MONEDA_COMPROBANTE_VENTA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA_COMPROBANTE_VENTA"}});
             // This is the only clustered index. A table can have just one, so no other index here
             // may be declared Clustered.
-            Indexes.Add(new ModelIndex("PK_RENGLON_COMPROBANTE_AF") {IsUnique = true, IsPrimaryKey = true, IndexType = (int)1, Columns = new List<string>{"ID_RENGLON_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("PK_RENGLON_COMPROBANTE_AF") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_RENGLON_COMPROBANTE_AF"}});
             // This unique composite key has its column order fixed as voucher id, then line
             // number. Swapping the order in this list would describe a different index than the
             // one in the database.
-            Indexes.Add(new ModelIndex("RENGLON_COMPROBANTE_AF_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_COMPROBANTE_AF", "NRO_RENGLON_COMPROBANTE_AF"}});
+            Indexes.Add(new ModelIndex("RENGLON_COMPROBANTE_AF_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_COMPROBANTE_AF", "NRO_RENGLON_COMPROBANTE_AF"}});
             // This index supports the self-reference on ID_RENGLON_COMPROBANTE_REEMPLAZO. Because
             // it is non-unique, many lines may reference the same line.
-            Indexes.Add(new ModelIndex("RENGLON_COMPROBANTE_REEMPLAZO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_RENGLON_COMPROBANTE_REEMPLAZO"}});
-            Indexes.Add(new ModelIndex("RESPONSABLE_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_RESPONSABLE_DESTINO"}});
-            Indexes.Add(new ModelIndex("RESPONSABLE_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_RESPONSABLE_ORIGEN"}});
-            Indexes.Add(new ModelIndex("TIPO_VALORACION_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_TIPO_VALORACION_2"}});
-            Indexes.Add(new ModelIndex("TIPO_VALORACION_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_TIPO_VALORACION_3"}});
-            Indexes.Add(new ModelIndex("TIPO_VALORACION_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_TIPO_VALORACION_1"}});
-            Indexes.Add(new ModelIndex("UBICACION_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_UBICACION_DESTINO"}});
-            Indexes.Add(new ModelIndex("UBICACION_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = (int)2, Columns = new List<string>{"ID_UBICACION_ORIGEN"}});
+            Indexes.Add(new ModelIndex("RENGLON_COMPROBANTE_REEMPLAZO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_RENGLON_COMPROBANTE_REEMPLAZO"}});
+            Indexes.Add(new ModelIndex("RESPONSABLE_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_RESPONSABLE_DESTINO"}});
+            Indexes.Add(new ModelIndex("RESPONSABLE_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_RESPONSABLE_ORIGEN"}});
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_1_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_VALORACION_2"}});
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_2_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_VALORACION_3"}});
+            Indexes.Add(new ModelIndex("TIPO_VALORACION_3_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_VALORACION_1"}});
+            Indexes.Add(new ModelIndex("UBICACION_DESTINO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_UBICACION_DESTINO"}});
+            Indexes.Add(new ModelIndex("UBICACION_ORIGEN_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_UBICACION_ORIGEN"}});
             // Each foreign key lists pairs of its own column and the referenced column. All keys
             // here are single-column, so each list holds exactly one pair.
             ForeignKeys.Add(new ModelForeignKey("FK_RENGLON__BIEN_COMP_BIEN")

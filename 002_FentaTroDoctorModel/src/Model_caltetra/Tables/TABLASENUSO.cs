@@ -22,12 +22,12 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             // IndexType 1 marks the clustered index in the other tables, where it always goes with
             // the primary key. Here it sits on a non-unique index, so a database holding TABLA,
             // TABLAID, IDPROCESO as its clustered index matches this model.
-            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)1, Columns = new List<string> { "TABLA", "TABLAID", "IDPROCESO" } });
-            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "TABLA", "IDPROCESO" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 1, Columns = new List<string> { "TABLA", "TABLAID", "IDPROCESO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "TABLA", "IDPROCESO" } });
             // This index and IX_2 both cover TABLA and IDPROCESO, but in a different column order.
             // They are kept apart because each order serves lookups that start from a different
             // leading column.
-            Indexes.Add(new ModelIndex("IX_TABLASENUSO") { IsUnique = false, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "IDPROCESO", "TABLA", "MODO" } });
+            Indexes.Add(new ModelIndex("IX_TABLASENUSO") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "IDPROCESO", "TABLA", "MODO" } });
 
         }
     }

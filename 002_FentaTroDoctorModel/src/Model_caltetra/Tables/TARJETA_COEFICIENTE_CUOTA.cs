@@ -21,8 +21,8 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
 
             // This unique index blocks two coefficients for the same instalment within one
             // validity period.
-            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = (byte)2, Columns = new List<string> { "ID_TARJETA_VIGENCIA_COEFICIENTE", "CUOTA" } });
-            Indexes.Add(new ModelIndex("PK_TARJETA_COEFICIENTE_CUOTA") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "ID_TARJETA_COEFICIENTE_CUOTA" } });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_TARJETA_VIGENCIA_COEFICIENTE", "CUOTA" } });
+            Indexes.Add(new ModelIndex("PK_TARJETA_COEFICIENTE_CUOTA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_TARJETA_COEFICIENTE_CUOTA" } });
 
             ForeignKeys.Add(new ModelForeignKey("FK_TARJETA_COEFICIENTE_CUOTA_TARJETA_VIGENCIA_COEFICIENTE") { ReferencedTableName = "TARJETA_VIGENCIA_COEFICIENTE", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn()
             {

@@ -15,7 +15,7 @@ namespace FentaTro.Doctor.Model.Model_caltetra.Tables
             // two.
             Columns.Add(new ModelColumn("TIPO_AJUSTE_RETROACTIVO") { SystemTypeId = 167, MaxLength = 40 });
 
-            Indexes.Add(new ModelIndex("PK_TIPO_AJUSTE_RETROACTIVO") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string> { "TIPO_AJUSTE_RETROACTIVO" } });
+            Indexes.Add(new ModelIndex("PK_TIPO_AJUSTE_RETROACTIVO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "TIPO_AJUSTE_RETROACTIVO" } });
 
         }
     }

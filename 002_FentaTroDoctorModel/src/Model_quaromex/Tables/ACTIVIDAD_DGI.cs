@@ -12,13 +12,13 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // Type 167 is varchar, and MaxLength counts bytes, so 6 here allows six single-byte
             // characters.
-            this.Columns.Add(new ModelColumn("COD_ACTIVIDAD_DGI"){SystemTypeId = (int)167,MaxLength = (int)6,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("DESC_ACTIVIDAD_DGI"){SystemTypeId = (int)167,MaxLength = (int)100,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_DGI"){SystemTypeId = (int)56,MaxLength = (int)4,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (int)167,MaxLength = (int)1000,IsNullable = (bool)true });
-            this.Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_UK"){IsUnique = (bool)true,IsPrimaryKey = (bool)false,IndexType = (int)2,Columns = new List<string>{"COD_ACTIVIDAD_DGI"} });
+            this.Columns.Add(new ModelColumn("COD_ACTIVIDAD_DGI"){SystemTypeId = 167,MaxLength = 6,IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_ACTIVIDAD_DGI"){SystemTypeId = 167,MaxLength = 100,IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_DGI"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true });
+            this.Indexes.Add(new ModelIndex("ACTIVIDAD_DGI_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_ACTIVIDAD_DGI"} });
             // IndexType 1 is clustered and 2 is nonclustered.
-            this.Indexes.Add(new ModelIndex("PK_ACTIVIDAD_DGI"){IsUnique = (bool)true,IsPrimaryKey = (bool)true,IndexType = (int)1,Columns = new List<string>{"ID_ACTIVIDAD_DGI"} });
+            this.Indexes.Add(new ModelIndex("PK_ACTIVIDAD_DGI"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_ACTIVIDAD_DGI"} });
         }
     }
 }

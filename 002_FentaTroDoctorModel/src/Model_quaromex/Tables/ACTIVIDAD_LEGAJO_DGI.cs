@@ -12,16 +12,16 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // Type 175 is fixed-length char, so a length-1 value always takes one byte. Of the two
             // flags, only APORTE_DIFERENCIAL is non-nullable.
-            this.Columns.Add(new ModelColumn("ADMINISTRACION_PUBLICA"){SystemTypeId = (int)175,MaxLength = (int)1,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("APORTE_DIFERENCIAL"){SystemTypeId = (int)175,MaxLength = (int)1,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("COD_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = (int)167,MaxLength = (int)4,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("DESC_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = (int)167,MaxLength = (int)100,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (int)167,MaxLength = (int)1000,IsNullable = (bool)true });
+            this.Columns.Add(new ModelColumn("ADMINISTRACION_PUBLICA"){SystemTypeId = 175,MaxLength = 1,IsNullable = true });
+            this.Columns.Add(new ModelColumn("APORTE_DIFERENCIAL"){SystemTypeId = 175,MaxLength = 1,IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 167,MaxLength = 4,IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 167,MaxLength = 100,IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true });
             // Type 56 is int, whose MaxLength is always 4 bytes.
-            this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = (int)56,MaxLength = (int)4,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = (int)167,MaxLength = (int)1000,IsNullable = (bool)true });
-            this.Indexes.Add(new ModelIndex("ACTIVIDAD_LEGAJO_DGI_UK"){IsUnique = (bool)true,IsPrimaryKey = (bool)false,IndexType = (int)2,Columns = new List<string>{"COD_ACTIVIDAD_LEGAJO_DGI"} });
-            this.Indexes.Add(new ModelIndex("PK_ACTIVIDAD_LEGAJO_DGI"){IsUnique = (bool)true,IsPrimaryKey = (bool)true,IndexType = (int)1,Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"} });
+            this.Columns.Add(new ModelColumn("ID_ACTIVIDAD_LEGAJO_DGI"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167,MaxLength = 1000,IsNullable = true });
+            this.Indexes.Add(new ModelIndex("ACTIVIDAD_LEGAJO_DGI_UK"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"COD_ACTIVIDAD_LEGAJO_DGI"} });
+            this.Indexes.Add(new ModelIndex("PK_ACTIVIDAD_LEGAJO_DGI"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_ACTIVIDAD_LEGAJO_DGI"} });
         }
     }
 }

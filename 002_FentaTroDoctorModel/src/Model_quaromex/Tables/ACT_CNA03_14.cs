@@ -10,25 +10,25 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
     {
         public ACT_CNA03_14() : base("ACT_CNA03_14")
         {
-            this.Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = (int)167,MaxLength = (int)30,IsNullable = (bool)true });
+            this.Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167,MaxLength = 30,IsNullable = true });
             // Type 106 is decimal, and 13 bytes is its storage size for precision 20 to 28.
-            this.Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = (int)106,MaxLength = (int)13,IsNullable = (bool)true });
+            this.Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106,MaxLength = 13,IsNullable = true });
             // Type 104 is bit, stored in one byte.
-            this.Columns.Add(new ModelColumn("CTE"){SystemTypeId = (int)104,MaxLength = (int)1,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = (int)61,MaxLength = (int)8,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = (int)61,MaxLength = (int)8,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = (int)167,MaxLength = (int)20,IsNullable = (bool)true });
-            this.Columns.Add(new ModelColumn("ID_ACT_CNA03_14"){SystemTypeId = (int)56,MaxLength = (int)4,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = (int)104,MaxLength = (int)1,IsNullable = (bool)true });
+            this.Columns.Add(new ModelColumn("CTE"){SystemTypeId = 104,MaxLength = 1,IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_AS"){SystemTypeId = 61,MaxLength = 8,IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_VAL"){SystemTypeId = 61,MaxLength = 8,IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20,IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_ACT_CNA03_14"){SystemTypeId = 56,MaxLength = 4,IsNullable = false });
+            this.Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104,MaxLength = 1,IsNullable = true });
             // Type 62 is float, 8 bytes, and unlike the other data columns it cannot be null.
-            this.Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = (int)62,MaxLength = (int)8,IsNullable = (bool)false });
-            this.Columns.Add(new ModelColumn("TIPO"){SystemTypeId = (int)167,MaxLength = (int)1,IsNullable = (bool)true });
+            this.Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62,MaxLength = 8,IsNullable = false });
+            this.Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167,MaxLength = 1,IsNullable = true });
             // Entry numbers must be unique per table, separately from the clustered ID key.
-            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = (bool)true,IsPrimaryKey = (bool)false,IndexType = (int)2,Columns = new List<string>{"N_ASIENTO"} });
+            this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"N_ASIENTO"} });
             // Key order matters: FECHA_AS leads, then N_ASIENTO.
-            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = (bool)false,IsPrimaryKey = (bool)false,IndexType = (int)2,Columns = new List<string>{"FECHA_AS","N_ASIENTO"} });
-            this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = (bool)false,IsPrimaryKey = (bool)false,IndexType = (int)2,Columns = new List<string>{"FECHA_VAL"} });
-            this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_14"){IsUnique = (bool)true,IsPrimaryKey = (bool)true,IndexType = (int)1,Columns = new List<string>{"ID_ACT_CNA03_14"} });
+            this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"FECHA_AS","N_ASIENTO"} });
+            this.Indexes.Add(new ModelIndex("IX_2"){IsUnique = false,IsPrimaryKey = false,IndexType = 2,Columns = new List<string>{"FECHA_VAL"} });
+            this.Indexes.Add(new ModelIndex("PK_ACT_CNA03_14"){IsUnique = true,IsPrimaryKey = true,IndexType = 1,Columns = new List<string>{"ID_ACT_CNA03_14"} });
         }
     }
 }

@@ -23,7 +23,7 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             Columns.Add(new ModelColumn("PER_LIQUIDACION") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
             // The clustered key starts with ID_ASIENTO_ANALITICO_CN, so no separate index is
             // expected for the foreign key on that column.
-            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT") { IsUnique = true, IsPrimaryKey = true, IndexType = (byte)1, Columns = new List<string>(){"ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO"} });
+            Indexes.Add(new ModelIndex("PK_ASIENTO_CN_LIQ_EXT") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ASIENTO_ANALITICO_CN", "NRO_LEGAJO", "ID_DATO_FIJO"} });
             ForeignKeys.Add(new ModelForeignKey("FK_ASIENTO_TOT_LIQ_EXT") { ReferencedTableName = "ASIENTO_ANALITICO_CN", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN", ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN" }} });
         }
     }

@@ -13,25 +13,25 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         /// </summary>
         public REA37() : base("REA37")
         {
-            this.Columns.Add(new ModelColumn("AFECTA") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COD_CENTRO") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COD_DEP") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("AFECTA") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_CENTRO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_DEP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
             // COD_HORARI (varchar 8) and T_HORARIO (varchar 1) are what this table adds to the
             // REA35 layout. All other columns keep the same types, lengths and nullability as
             // REA35.
-            this.Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = (Byte)167, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("COD_HORARI") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECH_D_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECH_H_ESP") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
             // ID_REA37 is an int that may not be null, and it is the single key column of the
             // clustered primary key declared below.
-            this.Columns.Add(new ModelColumn("ID_REA37") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ORIUSUARIO") { SystemTypeId = (Byte)167, MaxLength = (Int32)30, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("T_HORARIO") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (Byte)167, MaxLength = (Int32)30, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("ID_REA37") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ORIUSUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            this.Columns.Add(new ModelColumn("T_HORARIO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // The index names IX_0 and PK_REA37 must match the live index names exactly for the
             // comparison to succeed. Renaming either one here would report a difference even if
             // the structure were the same.

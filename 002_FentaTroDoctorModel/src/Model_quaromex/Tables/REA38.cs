@@ -15,13 +15,13 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // DEPUROHAST is a nullable datetime. This table has no employee or centre columns,
             // only this date and the audit fields.
-            this.Columns.Add(new ModelColumn("DEPUROHAST") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DEPUROHAST") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_MODI") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORA_MODI") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
             // ID_REA38 is the clustered primary key. It is the only column declared NOT NULL.
-            this.Columns.Add(new ModelColumn("ID_REA38") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = (Byte)167, MaxLength = (Int32)30, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("ID_REA38") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("USUARIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // The FECHA_MODI index is nonclustered and non-unique, as in the other REA tables.
             this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "FECHA_MODI" } });
             this.Indexes.Add(new ModelIndex("PK_REA38") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_REA38" } });

@@ -15,16 +15,16 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // Here COD_LEGAJO is varchar(4), whereas REA35–REA37 declare it smallint. A live
             // column must match this table's own declaration.
-            this.Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = (Byte)167, MaxLength = (Int32)6, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DTO_JUS") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("COD_LEGAJO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DTO_JUS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
             // DTO_JUS_HS is varchar(4), the same width as the HORA_MODI and HORAD columns
             // elsewhere.
-            this.Columns.Add(new ModelColumn("DTO_JUS_HS") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("EIS") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_REA39") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("DTO_JUS_HS") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("EIS") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA_RESU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_REA39") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The composite index lists COD_LEGAJO first and then FECHA_RESU. Column order is part
             // of the expected definition, so swapping them would report a mismatch.
             this.Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "COD_LEGAJO", "FECHA_RESU" } });

@@ -15,25 +15,25 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // Every column except ID_REA98 is nullable. Codes and their descriptions are stored
             // side by side: CAUSA is varchar(6) and DESC_CAUSA varchar(20).
-            this.Columns.Add(new ModelColumn("APLICADO") { SystemTypeId = (Byte)167, MaxLength = (Int32)1, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("CAUSA") { SystemTypeId = (Byte)167, MaxLength = (Int32)6, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("CENTRO") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DEP") { SystemTypeId = (Byte)167, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DESC_CAUSA") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DESC_CENTR") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DESC_DEP") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHA") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHAD") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FECHAH") { SystemTypeId = (Byte)61, MaxLength = (Int32)8, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("APLICADO") { SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CAUSA") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            this.Columns.Add(new ModelColumn("CENTRO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DEP") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_CAUSA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_CENTR") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_DEP") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHAD") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FECHAH") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            this.Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
             // HORAD and HORAH are varchar(4), while the paired dates FECHAD and FECHAH are
             // datetime. Times are therefore stored as text, apart from the dates.
-            this.Columns.Add(new ModelColumn("HORAD") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("HORAH") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_REA98") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("HORAD") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("HORAH") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_REA98") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // LEGAJO here is varchar(4), unlike the smallint COD_LEGAJO in REA35.
-            this.Columns.Add(new ModelColumn("LEGAJO") { SystemTypeId = (Byte)167, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = (Byte)167, MaxLength = (Int32)30, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("LEGAJO") { SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("NOMBRE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
             // This table declares only the primary key: no secondary index and no foreign keys.
             this.Indexes.Add(new ModelIndex("PK_REA98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_REA98" } });
         }

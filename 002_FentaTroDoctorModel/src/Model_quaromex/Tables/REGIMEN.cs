@@ -13,10 +13,10 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         /// </summary>
         public REGIMEN() : base("REGIMEN")
         {
-            this.Columns.Add(new ModelColumn("DESC_REGIMEN") { SystemTypeId = (Byte)167, MaxLength = (Int32)40, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("DESC_REGIMEN") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
             // REGIMEN is a varchar(20) natural key. It is the clustered primary key, so it may not
             // be null and must be unique.
-            this.Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = (Byte)167, MaxLength = (Int32)20, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("REGIMEN") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
             // The key column has the same name as the table.
             this.Indexes.Add(new ModelIndex("PK_REGIMEN") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "REGIMEN" } });
         }

@@ -14,9 +14,9 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         public REGISTRO_COMPONENTE_EXTERNO() : base("REGISTRO_COMPONENTE_EXTERNO")
         {
             // CLASSID and CLASSSTRING are both required varchar(40) values.
-            this.Columns.Add(new ModelColumn("CLASSID") { SystemTypeId = (Byte)167, MaxLength = (Int32)40, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = (Byte)167, MaxLength = (Int32)40, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("CLASSID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            this.Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // The primary key is also the foreign key to MODELO_RELOJ, so each MODELO_RELOJ row
             // has at most one row here.
             this.Indexes.Add(new ModelIndex("PK_REGISTRO_COMPONENTE_EXTERNO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_MODELO_RELOJ" } });

@@ -17,24 +17,24 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
             // COMIENZO_HORA, COMIENZO_MINUTOS and COMIENZO_FICHADOR may not be null. The year,
             // filter, function and RELOJ starts may be null, and so may the lengths that go with
             // them.
-            this.Columns.Add(new ModelColumn("COMIENZO_ANIO") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COMIENZO_DIA") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("COMIENZO_ANIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COMIENZO_DIA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
             // COMIENZO_FICHADOR and LONGITUD_FICHADOR are both required.
-            this.Columns.Add(new ModelColumn("COMIENZO_FICHADOR") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("COMIENZO_FILTRO_FIJO") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COMIENZO_FUNCION") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("COMIENZO_HORA") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("COMIENZO_MES") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("COMIENZO_MINUTOS") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("COMIENZO_RELOJ") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("LONGITUD_ANIO") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("COMIENZO_FICHADOR") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COMIENZO_FILTRO_FIJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COMIENZO_FUNCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("COMIENZO_HORA") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COMIENZO_MES") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COMIENZO_MINUTOS") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COMIENZO_RELOJ") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("LONGITUD_ANIO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // Only the FICHADOR field declares a required length. Day, month, hour and minutes
             // have a start but no length column.
-            this.Columns.Add(new ModelColumn("LONGITUD_FICHADOR") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("LONGITUD_FILTRO_FIJO") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("LONGITUD_FUNCION") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("LONGITUD_RELOJ") { SystemTypeId = (Byte)52, MaxLength = (Int32)2, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("LONGITUD_FICHADOR") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            this.Columns.Add(new ModelColumn("LONGITUD_FILTRO_FIJO") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LONGITUD_FUNCION") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            this.Columns.Add(new ModelColumn("LONGITUD_RELOJ") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
             // ID_MODELO_RELOJ is both the primary key and the foreign key, which gives one
             // REGISTRO_FIJO row per MODELO_RELOJ, as in REGISTRO_VARIABLE and
             // REGISTRO_COMPONENTE_EXTERNO.

@@ -15,12 +15,12 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // COD_REGLA_APROPIACION is a required varchar(10). The unique index
             // REGLA_APROPIACION_UK declared below rejects duplicates on it.
-            this.Columns.Add(new ModelColumn("COD_REGLA_APROPIACION") { SystemTypeId = (Byte)167, MaxLength = (Int32)10, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("DESC_REGLA_APROPIACION") { SystemTypeId = (Byte)167, MaxLength = (Int32)40, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("COD_REGLA_APROPIACION") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            this.Columns.Add(new ModelColumn("DESC_REGLA_APROPIACION") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
             // OBSERVACIONES is varchar(1000), so MaxLength is 1000 bytes.
-            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (Byte)167, MaxLength = (Int32)1000, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             this.Indexes.Add(new ModelIndex("PK_REGLA_APROPIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_REGLA_APROPIACION" } });
             // This unique index sits beside the int surrogate primary key, so the code and the id
             // must each be distinct.

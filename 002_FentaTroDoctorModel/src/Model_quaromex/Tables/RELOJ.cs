@@ -14,14 +14,14 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         public RELOJ() : base("RELOJ")
         {
             // COD_RELOJ is required and unique through RELOJ_UK. COD_RELOJ_ARCHIVO is nullable.
-            this.Columns.Add(new ModelColumn("COD_RELOJ") { SystemTypeId = (Byte)167, MaxLength = (Int32)10, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("COD_RELOJ_ARCHIVO") { SystemTypeId = (Byte)167, MaxLength = (Int32)10, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("DESC_RELOJ") { SystemTypeId = (Byte)167, MaxLength = (Int32)40, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_RELOJ") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = (Byte)167, MaxLength = (Int32)1000, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("COD_RELOJ") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            this.Columns.Add(new ModelColumn("COD_RELOJ_ARCHIVO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            this.Columns.Add(new ModelColumn("DESC_RELOJ") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
             // TIPO_FICHADA_RELOJ is a required varchar(15).
-            this.Columns.Add(new ModelColumn("TIPO_FICHADA_RELOJ") { SystemTypeId = (Byte)167, MaxLength = (Int32)15, IsNullable = (Boolean)false });
+            this.Columns.Add(new ModelColumn("TIPO_FICHADA_RELOJ") { SystemTypeId = 167, MaxLength = 15, IsNullable = false });
             this.Indexes.Add(new ModelIndex("MODELO_RELOJ_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "ID_MODELO_RELOJ" } });
             this.Indexes.Add(new ModelIndex("PK_RELOJ") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<String> { "ID_RELOJ" } });
             this.Indexes.Add(new ModelIndex("RELOJ_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "COD_RELOJ" } });

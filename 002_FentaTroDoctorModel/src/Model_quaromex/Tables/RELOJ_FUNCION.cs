@@ -15,11 +15,11 @@ namespace FentaTro.Doctor.Model.Model_quaromex.Tables
         {
             // ENT_SAL_TAREA is a required varchar(10). ID_CONCEPTO_JUSTIFICACION and ID_TAREA are
             // nullable, so their foreign keys apply only when a value is present.
-            this.Columns.Add(new ModelColumn("ENT_SAL_TAREA") { SystemTypeId = (Byte)167, MaxLength = (Int32)10, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)true });
-            this.Columns.Add(new ModelColumn("ID_FUNCION") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_RELOJ") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)false });
-            this.Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = (Byte)56, MaxLength = (Int32)4, IsNullable = (Boolean)true });
+            this.Columns.Add(new ModelColumn("ENT_SAL_TAREA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_CONCEPTO_JUSTIFICACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            this.Columns.Add(new ModelColumn("ID_FUNCION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            this.Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
             this.Indexes.Add(new ModelIndex("CONCEPTO_RELOJ_FUNCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "ID_CONCEPTO_JUSTIFICACION" } });
             this.Indexes.Add(new ModelIndex("FUNCION_RELOJ_FUNCION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<String> { "ID_FUNCION" } });
             // The clustered primary key is the pair (ID_RELOJ, ID_FUNCION) in that order, so a
