@@ -9,7 +9,7 @@ using FentaTro.Doctor.Model.Model_1901000;
 using FentaTro.Doctor.Model.Model_2001000;
 using FentaTro.Doctor.Model.Model_950000;
 using FentaTro.Doctor.Model.Model_950001;
-using FentaTro.Doctor.Model.Model_brasania;
+using FentaTro.Doctor.Model.Model_950002;
 using FentaTro.Doctor.Model.Model_960000;
 using FentaTro.Doctor.Model.Model_caltetra;
 using FentaTro.Doctor.Model.Lanrilin;

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Same layout as the other archive years; keep them in step when one changes.
+    /// </summary>
+    public class ACT_CNA11_98 : ModelTable
+    {
+        public ACT_CNA11_98() : base("ACT_CNA11_98") 
+        {
+            Columns.Add(new ModelColumn("COD_CTA") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CONCEPTO") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("DEBE_HABER") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // Non-nullable because the primary key below is built on it.
+            Columns.Add(new ModelColumn("ID_ACT_CNA11_98") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MONTO") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_ASIENTO") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON") {SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDADES") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"N_ASIENTO","COD_CTA"}});
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"COD_CTA"}});
+            // Unique pair of entry number and line; entry number with account in IX_0 may repeat.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() {"N_ASIENTO","RENGLON"}});
+            // Primary key on the id column named after this table.
+            Indexes.Add(new ModelIndex("PK_ACT_CNA11_98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() {"ID_ACT_CNA11_98"}});
+        }
+    }
+}

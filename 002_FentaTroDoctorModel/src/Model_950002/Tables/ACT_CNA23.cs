@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    public class ACT_CNA23 : ModelTable
+    {
+        public ACT_CNA23()
+            : base("ACT_CNA23")
+        {
+            // COD_MODELO is varchar here, not float like COD_CTA. ACT_CNA24 and ACT_CNA28 must use
+            // the same type and length to match it.
+            Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("CONCEP_AS"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA23"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // A model code may appear only once, while descriptions may repeat.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA23"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA23"}});
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    public class ACT_CNA25 : ModelTable
+    {
+        public ACT_CNA25()
+            : base("ACT_CNA25")
+        {
+            // The same cost centre shape is repeated in ACT_CNA37. Changing a length here without
+            // changing it there makes the two checks differ.
+            Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA25"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_COSTO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+            // Codes are unique and names may repeat.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_COSTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"NOM_COSTO"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA25"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA25"}});
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    public class ACT_CNA28 : ModelTable
+    {
+        public ACT_CNA28()
+            : base("ACT_CNA28")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            // COD_MODELO is varchar(8) to match ACT_CNA23. RENGLON is not nullable here, unlike in
+            // ACT_CNA24.
+            Columns.Add(new ModelColumn("COD_MODELO"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA28"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("PORC_COSTO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+
+            // The key of model, line and cost centre allows only one null cost centre per model
+            // line.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_MODELO", "RENGLON", "COD_COSTO"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA28"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA28"}});
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    public class ACT_CNA38 : ModelTable
+    {
+        public ACT_CNA38()
+            : base("ACT_CNA38")
+        {
+            // The table has one bit flag column and no business key, so the primary key is its
+            // only index.
+            Columns.Add(new ModelColumn("CN_TANGO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA38"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("PK_ACT_CNA38"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_ACT_CNA38"}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Yearly entry table matching the other ANT_CNA03 tables, except for the names ending in _98.
+    /// </summary>
+    public class ANT_CNA03_98 : ModelTable
+    {
+        public ANT_CNA03_98() : base("ANT_CNA03_98")
+        {
+            Columns.Add(new ModelColumn("CONCEP_AS"){ SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("COTIZ"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("CTE"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_AS"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_VAL"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ANT_CNA03_98"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MON_CTE"){ SystemTypeId = 104, MaxLength = 1, IsNullable = true });
+            // Float entry number, not null. IX_0 below keeps it unique.
+            Columns.Add(new ModelColumn("N_ASIENTO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("TIPO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+
+            // Nonclustered unique index. Entry numbers cannot repeat within this year.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = { "N_ASIENTO" } });
+            // The key order is FECHA_AS, then N_ASIENTO, and comparison depends on it.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = { "FECHA_AS", "N_ASIENTO" } });
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = { "FECHA_VAL" } });
+            Indexes.Add(new ModelIndex("PK_ANT_CNA03_98") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = { "ID_ANT_CNA03_98" } });
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected shape of ASIENTO_COTIZACION_ANALITICO_CN, which holds alternative-currency rates
+    /// for an analytic entry.
+    /// </summary>
+    public class ASIENTO_COTIZACION_ANALITICO_CN : ModelTable
+    {
+        public ASIENTO_COTIZACION_ANALITICO_CN() 
+            : base("ASIENTO_COTIZACION_ANALITICO_CN") {
+            // Type 106 is decimal. MaxLength 9 is the storage size in bytes, not the precision,
+            // and it matches precisions 10 to 19.
+            Columns.Add(new ModelColumn("COTIZACION_ALTERNATIVA") {SystemTypeId = 106, MaxLength = 9, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_COTIZACION_ANALITICO_CN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_MONEDA") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_TIPO_COTIZACION") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            
+            Indexes.Add(new ModelIndex("ASIENTO_ANALITICO_COTIZACION_ALTERNATIVA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN"}});
+            // Only one rate per entry and currency is allowed. ID_TIPO_COTIZACION is not part of
+            // this key, so each entry can have a single rate type per currency.
+            Indexes.Add(new ModelIndex("ASIENTO_COTIZACION_ANALITICO_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_ASIENTO_ANALITICO_CN", "ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("MONEDA_ALTERNATIVA_COTIZACION_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_MONEDA"}});
+            Indexes.Add(new ModelIndex("PK_ASIENTO_COTIZACION_ANALITIC") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_ASIENTO_COTIZACION_ANALITICO_CN"}});
+            Indexes.Add(new ModelIndex("TIPO_COTIZACION_ALTERNATIVA_ASIENTO_ANALITICO_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_TIPO_COTIZACION"}});
+
+            // There are three single-column foreign keys, to rate type, entry header and
+            // alternative currency. Each one has a matching non-unique index listed above.
+            ForeignKeys.Add(new ModelForeignKey("FK_ASI_COTIZ_ANALITICO") {
+                ReferencedTableName = "TIPO_COTIZACION", Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_TIPO_COTIZACION", ReferencedColumnName = "ID_TIPO_COTIZACION"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_ASI_COTIZ_ANALITICO_ENCAB") {
+                ReferencedTableName = "ASIENTO_ANALITICO_CN", Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN", ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN"}
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_ASIE_ANALITIC_MONEDA") {
+                ReferencedTableName = "MONEDA_ALTERNATIVA", Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn {ForeignKeyColumnName = "ID_MONEDA", ReferencedColumnName = "ID_MONEDA"}
+                }
+            });
+        }
+    }
+}

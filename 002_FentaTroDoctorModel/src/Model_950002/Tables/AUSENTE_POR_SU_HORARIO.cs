@@ -1,0 +1,28 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected shape of AUSENTE_POR_SU_HORARIO. There is no surrogate id; each row is one
+    /// ID_LEGAJO on one FECHA_PARTE.
+    /// </summary>
+    public class AUSENTE_POR_SU_HORARIO : ModelTable
+    {
+        public AUSENTE_POR_SU_HORARIO()
+            : base("AUSENTE_POR_SU_HORARIO")
+        {
+            Columns.Add(new ModelColumn("FECHA_PARTE") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_LEGAJO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("LEGAJO_RE_AUS_POR_HORARIO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_LEGAJO" } });
+            // Because of this primary key, a second row for the same ID_LEGAJO and FECHA_PARTE is
+            // rejected.
+            Indexes.Add(new ModelIndex("PK_AUSENTE_POR_SU_HORARIO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_LEGAJO", "FECHA_PARTE" } });
+
+            // ID_LEGAJO must exist in LEGAJO_RE. The key name is long, so it must be matched
+            // exactly as written.
+            ForeignKeys.Add(new ModelForeignKey("FK_AUSENTE_POR_SU_HOR_LEGAJO_RE_AUS_POR_H_LEGAJO_RE") { ReferencedTableName = "LEGAJO_RE", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO" } } });
+        }
+    }
+}

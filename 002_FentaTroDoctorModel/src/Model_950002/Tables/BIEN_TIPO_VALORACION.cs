@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+  /// <summary>
+  /// Expected shape of BIEN_TIPO_VALORACION, the depreciation settings of one asset under one
+  /// valuation type.
+  /// </summary>
+  public class BIEN_TIPO_VALORACION : ModelTable
+  {
+    public BIEN_TIPO_VALORACION() : base("BIEN_TIPO_VALORACION")
+    {
+      // Type 175 is char; with length 1 these flag columns hold a single character.
+      Columns.Add(new ModelColumn("AFECTA_AJUSTE_INFLACION"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+      Columns.Add(new ModelColumn("COTIZACION_TIPO_VALORACION"){SystemTypeId = 106, MaxLength = 9, IsNullable = true});
+      Columns.Add(new ModelColumn("CRITERIO_DEPRECIACION"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+      Columns.Add(new ModelColumn("DEPRECIA"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+      Columns.Add(new ModelColumn("DEPRECIACION_ACUMULADA"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+      Columns.Add(new ModelColumn("FRECUENCIA_DEPRECIACION"){SystemTypeId = 167, MaxLength = 15, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_BIEN"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("ID_INDICE_AJUSTE"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_MEDIDA_VIDA_UTIL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      Columns.Add(new ModelColumn("ID_TIPO_VALORACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+      Columns.Add(new ModelColumn("PORC_DEPRECIACION"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+      // Market and recovery values are required, while origin value may be null.
+      Columns.Add(new ModelColumn("VALOR_MERCADO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+      Columns.Add(new ModelColumn("VALOR_ORIGEN"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+      Columns.Add(new ModelColumn("VALOR_RECUPERO"){SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+      Columns.Add(new ModelColumn("VIDA_UTIL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      Columns.Add(new ModelColumn("VIDA_UTIL_RESIDUAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+      // Duplicates the leading column of the primary key but is still expected; the checker
+      // reports its absence.
+      Indexes.Add(new ModelIndex("BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_BIEN"} });
+      // CRITERIO_DEPRECIACION and FRECUENCIA_DEPRECIACION are varchar codes used directly as
+      // foreign keys, not integer ids.
+      Indexes.Add(new ModelIndex("CRITERIO_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "CRITERIO_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("FRECUENCIA_BIEN_TIPO_DEPRECIACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "FRECUENCIA_DEPRECIACION"} });
+      Indexes.Add(new ModelIndex("INDICE_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_INDICE_AJUSTE"} });
+      Indexes.Add(new ModelIndex("MEDIDA_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_MEDIDA_VIDA_UTIL"} });
+      Indexes.Add(new ModelIndex("METODO_DEPRECIACION_BIEN_TIPO_VALORACION_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_METODO_DEPRECIACION"} });
+      // The clustered key is the pair (ID_BIEN, ID_TIPO_VALORACION), so each asset holds at most
+      // one row per valuation type; there is no surrogate identity column.
+      Indexes.Add(new ModelIndex("PK_BIEN_TIPO_VALORACION"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_BIEN", "ID_TIPO_VALORACION"} });
+      // The leading key column is ID_BIEN, so a separate index is needed for lookups by valuation
+      // type alone.
+      Indexes.Add(new ModelIndex("TIPO_VALORACION_BIEN_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "ID_TIPO_VALORACION"} });
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_BIEN_TIPO_BIEN"){ReferencedTableName = "BIEN", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_BIEN", ReferencedColumnName = "ID_BIEN"} }});
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_CRITERIO__CRITERIO"){ReferencedTableName = "CRITERIO_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "CRITERIO_DEPRECIACION", ReferencedColumnName = "CRITERIO_DEPRECIACION"} }});
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_FRECUENCI_FRECUENC"){ReferencedTableName = "FRECUENCIA_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "FRECUENCIA_DEPRECIACION", ReferencedColumnName = "FRECUENCIA_DEPRECIACION"} }});
+      // The column is named ID_INDICE_AJUSTE but references INDICE.ID_INDICE; the names differ on
+      // purpose.
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_INDICE_BI_INDICE"){ReferencedTableName = "INDICE", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_INDICE_AJUSTE", ReferencedColumnName = "ID_INDICE"} }});
+      // ID_MEDIDA_VIDA_UTIL references MEDIDA.ID_MEDIDA, the unit in which VIDA_UTIL is counted.
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_MEDIDA_BI_MEDIDA"){ReferencedTableName = "MEDIDA", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_MEDIDA_VIDA_UTIL", ReferencedColumnName = "ID_MEDIDA"} }});
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_METODO_DE_METODO_D"){ReferencedTableName = "METODO_DEPRECIACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_METODO_DEPRECIACION", ReferencedColumnName = "ID_METODO_DEPRECIACION"} }});
+      ForeignKeys.Add(new ModelForeignKey("FK_BIEN_TIP_TIPO_VALO_TIPO_VAL"){ReferencedTableName = "TIPO_VALORACION", Columns =  new List<ModelForeignKeyColumn>(){ new ModelForeignKeyColumn(){ ForeignKeyColumnName = "ID_TIPO_VALORACION", ReferencedColumnName = "ID_TIPO_VALORACION"} }});
+    }
+  }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Reference shape of table CFA18, the comparison header with one row per comparison number.
+    /// </summary>
+    public class CFA18 : ModelTable
+    {
+        public CFA18() : base("CFA18")
+        {
+            Columns.Add(new ModelColumn("COD_COMPAR") { SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA18") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_COMPARA") { SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            // N_COMPARA is nullable and sits in a unique key. Each COD_COMPAR can therefore have a
+            // single row with no number.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_COMPAR", "N_COMPARA" } });
+            // The clustered primary key is the identity-style int column, not the business key in
+            // IX_0.
+            Indexes.Add(new ModelIndex("PK_CFA18") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CFA18" } });
+        }
+    }
+}

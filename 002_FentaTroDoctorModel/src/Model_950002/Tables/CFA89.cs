@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Reference shape of table CFA89, a lookup of details by ARCHIVO and CODIGO.
+    /// </summary>
+    public class CFA89 : ModelTable
+    {
+        public CFA89() : base("CFA89")
+        {
+            // ARCHIVO is only 2 characters here, unlike the 50-character ARCHIVO in CFA19.
+            Columns.Add(new ModelColumn("ARCHIVO") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("CODIGO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("DETALLE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CFA89") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // This index is not unique, so the same ARCHIVO and CODIGO pair may appear more than
+            // once.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ARCHIVO", "CODIGO" } });
+            Indexes.Add(new ModelIndex("PK_CFA89") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CFA89" } });
+        }
+    }
+}

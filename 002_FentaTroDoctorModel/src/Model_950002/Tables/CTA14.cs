@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA14, used to compare a live database against it; each column carries a
+    /// type id, byte length and nullability, and each index lists its key columns in order.
+    /// </summary>
+    public class CTA14 : ModelTable
+    {
+        public CTA14() : base("CTA14")
+        {
+            Columns.Add(new ModelColumn("COD_PROVEE") { SystemTypeId= 167, MaxLength= 6, IsNullable= false });
+            Columns.Add(new ModelColumn("FECHA_PASA") { SystemTypeId= 61, MaxLength= 8, IsNullable= false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId= 167, MaxLength= 20, IsNullable= true });
+            Columns.Add(new ModelColumn("ID_CTA14") { SystemTypeId= 56, MaxLength= 4, IsNullable= false });
+            Columns.Add(new ModelColumn("LOTE") { SystemTypeId= 62, MaxLength= 8, IsNullable= false });
+            Columns.Add(new ModelColumn("NRO_SUCURS") { SystemTypeId= 52, MaxLength= 2, IsNullable= false });
+            Columns.Add(new ModelColumn("SALDO_CC") { SystemTypeId= 106, MaxLength= 13, IsNullable= true });
+            Columns.Add(new ModelColumn("SALDO_CC_U") { SystemTypeId= 106, MaxLength= 13, IsNullable= true });
+            Columns.Add(new ModelColumn("SALDO_DOC") { SystemTypeId= 106, MaxLength= 13, IsNullable= true });
+            Columns.Add(new ModelColumn("SALDO_FC") { SystemTypeId= 106, MaxLength= 13, IsNullable= true });
+            // IX_0 is non-unique and leads with COD_PROVEE, while IX_1 is unique over NRO_SUCURS,
+            // LOTE and COD_PROVEE, so one supplier may hold a single row per branch and lot.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique= false, IsPrimaryKey= false, IndexType = 2, Columns= new List<string>(){ "COD_PROVEE", "NRO_SUCURS", "FECHA_PASA", "LOTE" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique= true, IsPrimaryKey= false, IndexType = 2, Columns= new List<string>(){ "NRO_SUCURS", "LOTE", "COD_PROVEE" } });
+            // The primary key rests only on ID_CTA14 and is the one index with IndexType 1; every
+            // other index here uses 2.
+            Indexes.Add(new ModelIndex("PK_CTA14") { IsUnique= true, IsPrimaryKey= true, IndexType = 1, Columns= new List<string>(){ "ID_CTA14" } });
+        }
+    }
+}

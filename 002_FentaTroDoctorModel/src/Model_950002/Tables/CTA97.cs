@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Text.Json;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+	/// <summary>
+	/// Expected layout of table CTA97. It holds serial numbers per stock line and matches CTA96
+	/// through TCOMP_IN_S, NCOMP_IN_S, N_RENGL_S and NRO_SUCURS.
+	/// </summary>
+	public class CTA97:ModelTable
+	{
+        public CTA97():base("CTA97")
+        {
+			this.Columns.Add(new ModelColumn("COD_ARTICU"){ SystemTypeId=167, MaxLength=15, IsNullable=true});
+			this.Columns.Add(new ModelColumn("COD_DEPENT"){ SystemTypeId=167, MaxLength=2, IsNullable=true});
+			this.Columns.Add(new ModelColumn("COD_DEPOSI"){ SystemTypeId=167, MaxLength=2, IsNullable=true});
+			this.Columns.Add(new ModelColumn("DESC1"){ SystemTypeId=167, MaxLength=15, IsNullable=true});
+			this.Columns.Add(new ModelColumn("DESC2"){ SystemTypeId=167, MaxLength=15, IsNullable=true});
+			this.Columns.Add(new ModelColumn("ENTRA_SALE"){ SystemTypeId=167, MaxLength=1, IsNullable=true});
+			this.Columns.Add(new ModelColumn("FILLER"){ SystemTypeId=167, MaxLength=20, IsNullable=true});
+			this.Columns.Add(new ModelColumn("ID_CTA97"){ SystemTypeId=56, MaxLength=4, IsNullable=false});
+			this.Columns.Add(new ModelColumn("N_RENGL_S"){ SystemTypeId=56, MaxLength=4, IsNullable=false});
+			this.Columns.Add(new ModelColumn("N_SERIE"){ SystemTypeId=167, MaxLength=20, IsNullable=true});
+			this.Columns.Add(new ModelColumn("NCOMP_IN_S"){ SystemTypeId=167, MaxLength=8, IsNullable=false});
+			this.Columns.Add(new ModelColumn("NRO_SUCURS"){ SystemTypeId=52, MaxLength=2, IsNullable=false});
+			this.Columns.Add(new ModelColumn("TCOMP_IN_S"){ SystemTypeId=167, MaxLength=2, IsNullable=false});
+			// Unique per voucher line and serial number. N_SERIE is the only nullable column in
+			// this key.
+			this.Indexes.Add(new ModelIndex("IX_0"){ IsUnique=true, IsPrimaryKey=false, IndexType=2
+					, Columns=new List<string>(){"TCOMP_IN_S", "NCOMP_IN_S", "N_RENGL_S", "N_SERIE", "NRO_SUCURS"}
+				});
+			// IX_1, IX_2 and IX_3 hold the same three columns, each leading with a different one.
+			// Each ordering is expected separately and must not be merged.
+			this.Indexes.Add(new ModelIndex("IX_1"){ IsUnique=false, IsPrimaryKey=false, IndexType=2
+					, Columns=new List<string>(){"COD_ARTICU", "N_SERIE", "COD_DEPOSI"}
+				});
+			this.Indexes.Add(new ModelIndex("IX_2"){ IsUnique=false, IsPrimaryKey=false, IndexType=2
+					, Columns=new List<string>(){"N_SERIE", "COD_ARTICU", "COD_DEPOSI"}
+				});
+			this.Indexes.Add(new ModelIndex("IX_3"){ IsUnique=false, IsPrimaryKey=false, IndexType=2
+					, Columns=new List<string>(){"COD_DEPOSI", "N_SERIE", "COD_ARTICU"}
+				});
+			this.Indexes.Add(new ModelIndex("PK_CTA97"){ IsUnique=true, IsPrimaryKey=true, IndexType=1
+					, Columns=new List<string>(){"ID_CTA97"}
+				});
+        }
+	}
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected shape of CTA_SALDO_CUENTA_TESORERIA: treasury account balances per date and branch.
+    /// </summary>
+    public class CTA_SALDO_CUENTA_TESORERIA : ModelTable
+    {
+		public CTA_SALDO_CUENTA_TESORERIA() : base("CTA_SALDO_CUENTA_TESORERIA")
+        {
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false});
+			Columns.Add(new ModelColumn("FECHA_IMPORTACION"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			// The account and branch ids are nullable here, unlike the other balance tables.
+			Columns.Add(new ModelColumn("ID_CTA_CUENTA_TESORERIA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CTA_SALDO_CUENTA_TESORERIA"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_SUCURSAL"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("SALDO_CORRIENTE"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("SALDO_EXTRANJERA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("SALDO_MONEDA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// Both nullable key columns take part in uniqueness. SQL Server counts NULLs as equal,
+			// so one row per date is allowed for each combination that includes NULLs.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "FECHA", "ID_CTA_CUENTA_TESORERIA", "ID_SUCURSAL"}});
+			Indexes.Add(new ModelIndex("PK_CTA_SALDO_CUENTA_TESORERIA"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_CTA_SALDO_CUENTA_TESORERIA"}});
+			// Rows with a NULL account id are not checked by this foreign key. Only non-null
+			// values must exist in CTA_CUENTA_TESORERIA.
+			ForeignKeys.Add(new ModelForeignKey("FK_CTA_SALDO_CUENTA_TESORERIA_CTA_CUENTA_TESORERIA"){ ReferencedTableName = "CTA_CUENTA_TESORERIA", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_CTA_CUENTA_TESORERIA", ReferencedColumnName = "ID_CTA_CUENTA_TESORERIA"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_SUCURSAL_CTA_SALDO_CUENTA_TESORERIA"){ ReferencedTableName = "SUCURSAL", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_SUCURSAL", ReferencedColumnName = "ID_SUCURSAL"}}});
+		}
+	}
+}

@@ -1,0 +1,29 @@
+#nullable enable
+
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected layout of CTA_TIPO_COMPROBANTE: a lookup table with a surrogate int key and a
+    /// unique smallint code.
+    /// </summary>
+    public class CTA_TIPO_COMPROBANTE : ModelTable
+    {
+        public CTA_TIPO_COMPROBANTE() : base("CTA_TIPO_COMPROBANTE")
+        {
+            Columns.Add(new ModelColumn("COD_CTA_TIPO_COMPROBANTE") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_CTA_TIPO_COMPROBANTE") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_CTA_TIPO_COMPROBANTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // The code must be unique even though it is not the primary key. Duplicate codes in
+            // the live data would prevent this index from existing.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"COD_CTA_TIPO_COMPROBANTE"} });
+            // Non-unique, so two types may share a description. The description is also nullable.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> {"DESC_CTA_TIPO_COMPROBANTE"} });
+            Indexes.Add(new ModelIndex("PK_CTA_TIPO_COMPROBANTE") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> {"ID_CTA_TIPO_COMPROBANTE"} });
+        }
+    }
+}
+#nullable restore
+#pragma warning restore 1591

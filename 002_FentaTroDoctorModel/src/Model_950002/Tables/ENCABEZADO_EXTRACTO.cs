@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Header row of a statement. It may be linked to a reconciliation account parameter.
+    /// </summary>
+    public class ENCABEZADO_EXTRACTO : ModelTable
+    {
+        public ENCABEZADO_EXTRACTO() : base("ENCABEZADO_EXTRACTO")
+        {
+            // columns
+            Columns.Add(new ModelColumn("DESC_ENCABEZADO_EXTRACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ENCABEZADO_EXTRACTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PARAMETRO_CONCILIACION_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+
+            // indexes
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false,IndexType = 2, Columns = new List<string>() { "ID_ENCABEZADO_EXTRACTO" } });
+            // The non-unique index on the nullable foreign key column lets many headers share one
+            // parameter or have none.
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false,IndexType = 2, Columns = new List<string>() { "ID_PARAMETRO_CONCILIACION_CUENTA" } });
+            Indexes.Add(new ModelIndex("PK_ENCABEZADO_EXTRACTO") { IsUnique = true, IsPrimaryKey = true,IndexType = 1,Columns = new List<string>() { "ID_ENCABEZADO_EXTRACTO" } });
+
+            // foreign keys
+            ForeignKeys.Add(new ModelForeignKey("FK_ENCABEZADO_EXTRACTO_PARAMETRO_CONCILIACION_CUENTA"){ReferencedTableName="PARAMETRO_CONCILIACION_CUENTA",Columns=new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PARAMETRO_CONCILIACION_CUENTA",ReferencedColumnName = "ID_PARAMETRO_CONCILIACION_CUENTA"}}});
+        }
+    }
+}

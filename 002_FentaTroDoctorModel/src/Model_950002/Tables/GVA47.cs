@@ -1,0 +1,27 @@
+
+// ReSharper disable All
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+
+    /// <summary>
+    /// This table has the same key columns as GVA46, but every key column is nullable and IX_0 is
+    /// not unique. Duplicate document and due-date rows are allowed here.
+    /// </summary>
+    public class GVA47 : ModelTable { public GVA47() : base("GVA47")
+    {
+
+        Columns.Add(new ModelColumn("FECHA_VTO") {SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+        Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+        Columns.Add(new ModelColumn("ID_GVA47") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+        Columns.Add(new ModelColumn("IMPORTE_VT") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("N_COMP") {SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+        Columns.Add(new ModelColumn("T_COMP") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+
+        // The columns are in the same order as GVA46.IX_0, so both tables are read the same way by
+        // document then date.
+        Indexes.Add(new ModelIndex("IX_0") {IsUnique=false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() {$"T_COMP", $"N_COMP", $"FECHA_VTO"}});
+        Indexes.Add(new ModelIndex("PK_GVA47") {IsUnique=true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() {$"ID_GVA47"}});
+
+    }}
+}

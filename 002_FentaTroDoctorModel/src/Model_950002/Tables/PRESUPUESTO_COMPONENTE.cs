@@ -1,0 +1,56 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{ 
+    /// <summary>
+    /// Expected shape of PRESUPUESTO_COMPONENTE. These rows hang off a PRESUPUESTO, but CLASSGUID
+    /// is unique across the whole table, not per budget.
+    /// </summary>
+    public class PRESUPUESTO_COMPONENTE : ModelTable
+    { 
+        public PRESUPUESTO_COMPONENTE() : base("PRESUPUESTO_COMPONENTE")
+        { 
+            Columns.Add(new ModelColumn("CLASSGUID") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("CLASSSTRING") { SystemTypeId = 167, MaxLength = 40, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PRESUPUESTO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PRESUPUESTO_COMPONENTE") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            
+            Indexes.Add(new ModelIndex("COMPONENTE_PRESUPUESTO_FK")
+            { 
+                IsUnique = false, IsPrimaryKey = false, IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>() 
+                { 
+                    "ID_PRESUPUESTO"
+                }
+            });
+            Indexes.Add(new ModelIndex("PK_PRESUPUESTO_COMPONENTE")
+            { 
+                IsUnique = true, IsPrimaryKey = true, IndexType = 1, 
+                Columns = new System.Collections.Generic.List<string>() 
+                { 
+                    "ID_PRESUPUESTO_COMPONENTE"
+                }
+            });
+            // Because the unique key is CLASSGUID alone, one CLASSGUID cannot appear under two
+            // different budgets.
+            Indexes.Add(new ModelIndex("PRESUPUESTO_COMPONENTE_UK")
+            { 
+                IsUnique = true, IsPrimaryKey = false, IndexType = 2, 
+                Columns = new System.Collections.Generic.List<string>() 
+                { 
+                    "CLASSGUID"
+                }
+            });
+            
+            // Each component requires an existing PRESUPUESTO, since ID_PRESUPUESTO is not
+            // nullable.
+            ForeignKeys.Add(new ModelForeignKey("FK_PRESUPUESTO_COMPON_COMPONENTE_PRESUPUE_PRESUPUESTO")
+            { 
+                ReferencedTableName = "PRESUPUESTO",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>() 
+                { 
+                    new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_PRESUPUESTO", ReferencedColumnName= "ID_PRESUPUESTO"}
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Links tasks to frequencies and records the last run date and hour for each pair.
+    /// </summary>
+    public class PTA04 : ModelTable
+    {
+        public PTA04() : base("PTA04")
+        {
+            Columns.Add(new ModelColumn("COD_FRECU") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("COD_TAREA") { SystemTypeId = 167, MaxLength = 38, IsNullable = false });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_PTA04") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ULT_EJECU") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("ULT_HEJECU") { SystemTypeId = 167, MaxLength = 6, IsNullable = true });
+            // The same column pair appears in both orders. Either index alone keeps the pair
+            // unique, and each serves lookups from its leading column.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_TAREA" , "COD_FRECU" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "COD_FRECU" , "COD_TAREA" } });
+            Indexes.Add(new ModelIndex("PK_PTA04") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_PTA04" } });
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using FentaTro.Doctor.Model;
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+	/// <summary>
+	/// Expected schema of table SBA30: balances per account over a period from F_DES_EX to
+	/// F_HAS_EX.
+	/// </summary>
+	public class SBA30 : ModelTable
+	{
+		public SBA30()
+			: base("SBA30")
+		{
+			Columns.Add(new ModelColumn("COD_CTA"){ SystemTypeId = 62, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("ESTADO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+			Columns.Add(new ModelColumn("F_DES_EX"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("F_HAS_EX"){ SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_SBA30"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("SALDO_FINA"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			Columns.Add(new ModelColumn("SALDO_INIC"){ SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+			// TERMINAL here is varchar(255), while SBA28 declares it as smallint (52); the
+			// comparison is made per table.
+			Columns.Add(new ModelColumn("TERMINAL"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+			Columns.Add(new ModelColumn("USUARIO"){ SystemTypeId = 167, MaxLength = 120, IsNullable = true });
+
+			// Two unique indexes mean no account can have two periods that start on the same date
+			// or end on the same date. Overlapping periods with different start and end dates are
+			// still allowed.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CTA", "F_DES_EX"} });
+			Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_CTA", "F_HAS_EX"} });
+			Indexes.Add(new ModelIndex("PK_SBA30"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_SBA30"} });
+		}
+	}
+}

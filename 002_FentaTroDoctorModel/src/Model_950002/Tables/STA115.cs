@@ -1,0 +1,51 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Reference layout for STA115, whose rows are identified by COD_PLANTI.
+    /// </summary>
+    public class STA115 : ModelTable
+    {
+        public STA115() : base("STA115")
+        {
+            // Nullable, yet covered by the unique index IX_0. SQL Server then allows only one row
+            // with a null code.
+            Columns.Add(new ModelColumn("COD_PLANTI") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DES_PLANTI") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // ESCALA_1 and ESCALA_2 are 2-byte varchars.
+            Columns.Add(new ModelColumn("ESCALA_1") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("ESCALA_2") { SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_STA115") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>() {
+                          "COD_PLANTI"
+                    }
+            });
+            // Non-unique, so several rows may share a description.
+            Indexes.Add(new ModelIndex("IX_1")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new System.Collections.Generic.List<string>() {
+                          "DES_PLANTI"
+                    }
+            });
+            // Clustered primary key on the surrogate id.
+            Indexes.Add(new ModelIndex("PK_STA115")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new System.Collections.Generic.List<string>() {
+                          "ID_STA115"
+                    }
+            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected shape of STA24. SystemTypeId 62 is float, and its 8-byte length fixes the default
+    /// precision of 53.
+    /// </summary>
+    public class STA24 : ModelTable
+    {
+        public STA24()
+              : base("STA24")
+        {
+              Columns.Add(new ModelColumn("ADUANA") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+              Columns.Add(new ModelColumn("CANTIDAD") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+              Columns.Add(new ModelColumn("FECHA_VTO") { SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+              Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+              Columns.Add(new ModelColumn("ID_STA24") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+              Columns.Add(new ModelColumn("N_COMP") { SystemTypeId = 167, MaxLength = 13, IsNullable = false });
+              Columns.Add(new ModelColumn("N_DESPACHO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+              Columns.Add(new ModelColumn("NUM_PARTI") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+              Columns.Add(new ModelColumn("PAIS") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+              Columns.Add(new ModelColumn("RENGLON") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+              Columns.Add(new ModelColumn("T_COMP") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+              // NUM_PARTI is a nullable float inside a unique key. Duplicates are judged on exact
+              // float equality, and NULLs count as equal to each other.
+              Indexes.Add(new ModelIndex("IX_0") { Columns = new List<string> { "T_COMP","N_COMP","RENGLON","NUM_PARTI"}, IsUnique = true, IsPrimaryKey = false, IndexType = 2 });
+              Indexes.Add(new ModelIndex("PK_STA24") { Columns = new List<string> { "ID_STA24"}, IsUnique = true, IsPrimaryKey = true, IndexType = 1 });
+        }
+    }
+}

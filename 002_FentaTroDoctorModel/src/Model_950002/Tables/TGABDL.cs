@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Two short text columns plus an integer primary key; no other constraints.
+    /// </summary>
+    public class TGABDL : ModelTable
+    {
+        public TGABDL() : base("TGABDL")
+        {
+            Columns.Add(new ModelColumn("DESCRIPCIO") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TGABDL") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Clustered primary key is the only index expected.
+            Indexes.Add(new ModelIndex("PK_TGABDL") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { @"ID_TGABDL" } });
+        }
+    }
+}

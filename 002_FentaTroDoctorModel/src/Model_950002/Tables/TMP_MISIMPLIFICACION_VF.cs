@@ -1,0 +1,54 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// A staging table for family-member rows, with no keys and every column nullable.
+    /// </summary>
+    public class TMP_MISIMPLIFICACION_VF : ModelTable
+    {
+        public TMP_MISIMPLIFICACION_VF() : base("TMP_MISIMPLIFICACION_VF")
+        {
+            // Type id 52 is smallint, so MaxLength is 2 bytes.
+            Columns.Add(new ModelColumn("ANIO_ESCOLARIDAD"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});       // smallint
+            Columns.Add(new ModelColumn("COD_JUZGADO_DGI"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_LOCALIDAD_DGI"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_MOVIMIENTO"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_NIVEL_ESTUDIO_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PAIS"){SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_PROVINCIA"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            // The two documentation code columns are varchar(2), and their descriptions are
+            // varchar(40).
+            Columns.Add(new ModelColumn("COD_TIPO_DOCUMENTACION_EXT_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_TIPO_EVENTO_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COMUNA"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("CUIL"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            // CUIL_FAMILIAR has the same varchar(13) shape as CUIL.
+            Columns.Add(new ModelColumn("CUIL_FAMILIAR"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_JUZGADO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_LOCALIDAD_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_NIVEL_ESTUDIO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_TIPO_DOCUMENTACION_EXT_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("DESC_TIPO_EVENTO_DGI"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("FECHA_ALTA"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});       // datetime
+            Columns.Add(new ModelColumn("FECHA_EMISION"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});       // datetime
+            Columns.Add(new ModelColumn("FECHA_GENERACION"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});       // datetime
+            Columns.Add(new ModelColumn("FOLIO"){SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+            // Type id 48 is tinyint, so MaxLength is 1 byte and the value range is 0 to 255.
+            Columns.Add(new ModelColumn("GRADO"){SystemTypeId = 48, MaxLength = 1, IsNullable = true});       // tinyint
+            Columns.Add(new ModelColumn("ID_FAMILIAR"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});       // int
+            Columns.Add(new ModelColumn("ID_INF"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});       // int
+            // NRO_ACTA and SECRETARIA are ints, while FOLIO and TOMO are short varchars.
+            Columns.Add(new ModelColumn("NRO_ACTA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});       // int
+            Columns.Add(new ModelColumn("PAIS"){SystemTypeId = 167, MaxLength = 25, IsNullable = true});
+            Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("SECRETARIA"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});       // int
+            // TEXTO_DDJJ is varchar(70).
+            Columns.Add(new ModelColumn("TEXTO_DDJJ"){SystemTypeId = 167, MaxLength = 70, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO_ESCOLARIDAD"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TOMO"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("TRIBUNAL"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+        }
+    }
+}

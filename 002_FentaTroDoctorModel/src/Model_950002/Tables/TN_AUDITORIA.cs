@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected layout of the audit text kept for one task. Type 36 is uniqueidentifier (16 bytes),
+    /// so each task has at most one audit row.
+    /// </summary>
+    public class TN_AUDITORIA : ModelTable
+    {
+        public TN_AUDITORIA()
+           : base("TN_AUDITORIA")
+        {
+            // MaxLength -1 means varchar(max), with no fixed upper bound.
+            Columns.Add(new ModelColumn("CAMPOS") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            Columns.Add(new ModelColumn("TN_AUDITORIA") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            Columns.Add(new ModelColumn("TN_RESULTADO") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Indexes.Add(new ModelIndex("PK_TN_AUDITORIA")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                    {"ID_TAREA"}
+            });
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected layout of the pre-export script for a task. It mirrors TN_FINEXPORTACION with a
+    /// different text column.
+    /// </summary>
+    public class TN_PREEXPORTACION : ModelTable
+    {
+        public TN_PREEXPORTACION()
+           : base("TN_PREEXPORTACION")
+        {
+            Columns.Add(new ModelColumn("ID_TAREA") { SystemTypeId = 36, MaxLength = 16, IsNullable = false });
+            Columns.Add(new ModelColumn("ORDEN") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TN_PREEXPORTACION") { SystemTypeId = 167, MaxLength = -1, IsNullable = true });
+            // Non-unique nonclustered index on the order column. Null and repeated values are both
+            // accepted.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>()
+                    {"ORDEN"}
+            });
+            Indexes.Add(new ModelIndex("PK_TN_PREEXPORTACION")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>()
+                    {"ID_TAREA"}
+            });
+        }
+    }
+}

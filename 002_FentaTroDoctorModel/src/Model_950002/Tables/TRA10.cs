@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+	/// <summary>
+	/// Expected layout of TRA10, which pairs articles with COD_TRAMO values.
+	/// </summary>
+	public class TRA10 : ModelTable
+	{
+		public TRA10()
+			: base("TRA10")
+		{
+			this.Columns.Add(new ModelColumn("COD_ARTICU"){SystemTypeId = 167, MaxLength = 15, IsNullable = false} );
+			this.Columns.Add(new ModelColumn("COD_TRAMO"){SystemTypeId = 167, MaxLength = 2, IsNullable = false} );
+			this.Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true} );
+			this.Columns.Add(new ModelColumn("ID_TRA10"){SystemTypeId = 56, MaxLength = 4, IsNullable = false} );
+
+			// IX_0 and IX_1 are the same unique pair in both orders. Both must exist to match.
+			this.Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_ARTICU", "COD_TRAMO"} } );
+			this.Indexes.Add(new ModelIndex("IX_1"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_TRAMO", "COD_ARTICU"} } );
+			this.Indexes.Add(new ModelIndex("PK_TRA10"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRA10"} } );
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Expected shape of table TRA14; both CODIGO and COD_CLIENT are unique on their own, with
+    /// lookups on DESCRIPCIO, ARTICULO and CUENTA_DIF.
+    /// </summary>
+    public class TRA14 : ModelTable
+    {
+        public TRA14() : base("TRA14")
+        {
+            Columns.Add(new ModelColumn("ARTICULO"){SystemTypeId=167,MaxLength=15,IsNullable=true});
+            // COD_CLIENT is required and has its own unique index, so two codes cannot share the
+            // same client.
+            Columns.Add(new ModelColumn("COD_CLIENT"){SystemTypeId=167,MaxLength=6,IsNullable=false});
+            Columns.Add(new ModelColumn("CODIGO"){SystemTypeId=167,MaxLength=2,IsNullable=false});
+            Columns.Add(new ModelColumn("CUENTA_DIF"){SystemTypeId=62,MaxLength=8,IsNullable=true});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_TRA14"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("MASCARA"){SystemTypeId=167,MaxLength=30,IsNullable=true});
+            Columns.Add(new ModelColumn("TIPO_TICK"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+
+            // CODIGO and COD_CLIENT each hold a separate unique index; having both unique does not
+            // make the pair of them a combined key.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"CODIGO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"COD_CLIENT"}});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"ARTICULO"}});
+            // ARTICULO and CUENTA_DIF are nullable with non-unique indexes, so rows may repeat or
+            // leave them empty.
+            Indexes.Add(new ModelIndex("IX_4"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"CUENTA_DIF"}});
+            Indexes.Add(new ModelIndex("PK_TRA14"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_TRA14"}});
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_950002.Tables
+{
+    /// <summary>
+    /// Only the key is required here. No unique index covers the range bounds, so overlapping or
+    /// repeated brackets are not ruled out by this layout.
+    /// </summary>
+    public class TRAMO_UTM : ModelTable
+    {
+        public TRAMO_UTM() : base("TRAMO_UTM")
+        {
+            Columns.Add(new ModelColumn("DESDE_UTM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FACTOR_UTM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("HASTA_UTM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRAMO_UTM"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMP_UTM"){SystemTypeId = 60, MaxLength = 8, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("PK_TRAMO_UTM"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TRAMO_UTM"}});
+        }
+    }
+}
