@@ -72,7 +72,7 @@ namespace FentaTro.Doctor.Tests
         public static TheoryData<string, string> Versions => new TheoryData<string, string>
         {
             { "9.50.000", "Model_950000" }, { "9.50.001", "Model_950001" }, { "9.50.002", "Model_950002" },
-            { "9.60.000", "Model_960000" }, { "9.70.000", "Model_caltetra" }, { "9.70.001", "Lanrilin" },
+            { "9.60.000", "Model_960000" }, { "9.70.000", "Model_970000" }, { "9.70.001", "Lanrilin" },
             { "9.80.000", "Model_980000" }, { "9.90.000", "Model_990000" }, { "9.90.001", "Model_990001" },
             { "9.90.002", "Model_quaromex" }, { "9.90.003", "Model_990003" }, { "9.91.000", "Model_991000" },
             { "9.91.001", "Model_991001" }, { "10.00.000", "Model_1000000" }, { "14.11.000", "Model_1411000" },

@@ -11,7 +11,7 @@ using FentaTro.Doctor.Model.Model_950000;
 using FentaTro.Doctor.Model.Model_950001;
 using FentaTro.Doctor.Model.Model_950002;
 using FentaTro.Doctor.Model.Model_960000;
-using FentaTro.Doctor.Model.Model_caltetra;
+using FentaTro.Doctor.Model.Model_970000;
 using FentaTro.Doctor.Model.Lanrilin;
 using FentaTro.Doctor.Model.Model_980000;
 using FentaTro.Doctor.Model.Model_990000;

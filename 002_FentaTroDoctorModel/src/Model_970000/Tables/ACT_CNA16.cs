@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Per-period table holding four decimal amounts for each N_PERIODO and COD_CTA pair.
+    /// </summary>
+    public class ACT_CNA16 : ModelTable
+    {
+        public ACT_CNA16() : base("ACT_CNA16")
+        {
+            // COD_CTA is float (62) and nullable, while N_PERIODO is smallint (52) and required.
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA16") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("N_PERIODO") { SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            // All SALDO columns are decimal (106) with 13 storage bytes, and each is nullable.
+            Columns.Add(new ModelColumn("SALDO_H_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_H_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_U_D") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("SALDO_U_H") { SystemTypeId = 106, MaxLength = 13, IsNullable = true });
+
+            // Unique pair, so a second row for the same period and COD_CTA is rejected; SQL Server
+            // treats NULLs as equal here.
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_PERIODO", "COD_CTA" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA16") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA16" } });
+        }
+    }
+}

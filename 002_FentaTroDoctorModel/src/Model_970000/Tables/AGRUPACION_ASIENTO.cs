@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected shape of AGRUPACION_ASIENTO. It follows the code and description pattern of
+    /// AGRUPACION, without the flag columns.
+    /// </summary>
+    public class AGRUPACION_ASIENTO : ModelTable
+    {
+        public AGRUPACION_ASIENTO() : base("AGRUPACION_ASIENTO")
+        {
+            #region Columns
+
+            Columns.Add(new ModelColumn("COD_AGRUPACION_ASIENTO") {
+                SystemTypeId = 167,
+                MaxLength = 10,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("DESC_AGRUPACION_ASIENTO") {
+                SystemTypeId = 167,
+                MaxLength = 40,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_AGRUPACION_ASIENTO") {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("OBSERVACIONES") {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+
+            #endregion
+
+            #region Indexes
+
+            // A unique nonclustered index on the business code. Duplicate codes would block it
+            // from being created.
+            Indexes.Add(new ModelIndex("AGRUPACION_ASIENTO_UK") {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string> {
+                    "COD_AGRUPACION_ASIENTO"
+                }
+            });
+            // Clustered primary key on the int surrogate id.
+            Indexes.Add(new ModelIndex("PK_AGRUPACION_ASIENTO") {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string> {
+                    "ID_AGRUPACION_ASIENTO"
+                }
+            });
+
+            #endregion
+
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Same layout as the other ANT_CNA11 year tables.
+    /// </summary>
+    public class ANT_CNA11_99 : ModelTable
+    {
+        public ANT_CNA11_99() : base("ANT_CNA11_99")
+        {
+            // 62 float, 167 varchar, 56 int, 106 decimal, 52 smallint; MaxLength is in bytes.
+            Columns.Add(new ModelColumn("COD_CTA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CONCEPTO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("DEBE_HABER"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA11_99"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("MONTO"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("N_ASIENTO"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("UNIDADES"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});			
+			Indexes.Add(new ModelIndex("IX_0")
+			{
+				IsUnique = false,
+                IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>{ "N_ASIENTO", "COD_CTA" }
+			});
+			Indexes.Add(new ModelIndex("IX_1")
+			{
+				IsUnique = false,
+                IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>{ "COD_CTA" }
+			});
+			// Entry number and line must be unique together.
+			Indexes.Add(new ModelIndex("IX_2")
+			{
+				IsUnique = true,
+                IsPrimaryKey = false,
+				IndexType = 2,
+				Columns = new List<string>{ "N_ASIENTO", "RENGLON" }
+			});
+			// Clustered key on the surrogate column; IX indexes are nonclustered.
+			Indexes.Add(new ModelIndex("PK_ANT_CNA11_99")
+			{
+				IsUnique = true,
+                IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>{ "ID_ANT_CNA11_99" }
+			});
+        }
+    }
+}

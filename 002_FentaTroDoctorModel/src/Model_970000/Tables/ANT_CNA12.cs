@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Setup table with no index but the primary key, so the model puts no limit on how many rows
+    /// it holds.
+    /// </summary>
+    public class ANT_CNA12 : ModelTable
+    {
+        public ANT_CNA12() : base("ANT_CNA12")
+        {
+            // 104 is bit, one byte.
+            Columns.Add(new ModelColumn("ALTACUENTA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("APERTURA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_AJUSTE"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_MERCADO"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_PAT"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("AS_RES"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("CTRL_COSTO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA12"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // The six LONG_NIV columns are smallints, two bytes each; the model places no rule on
+            // their values.
+            Columns.Add(new ModelColumn("LONG_NIV1"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV2"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV3"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV4"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV5"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("LONG_NIV6"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("N_AS"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            // varchar(1) flag; the model does not restrict which values are allowed.
+            Columns.Add(new ModelColumn("PASE"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});			
+			// Clustered primary key on the surrogate column only.
+			Indexes.Add(new ModelIndex("PK_ANT_CNA12")
+			{
+				IsUnique = true,
+                IsPrimaryKey = true,
+				IndexType = 1,
+				Columns = new List<string>{ "ID_ANT_CNA12" }
+			});
+        }
+    }
+}

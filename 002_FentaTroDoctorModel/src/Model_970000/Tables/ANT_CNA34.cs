@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of ANT_CNA34. It holds one row per profile code, with bit flags for its
+    /// options.
+    /// </summary>
+    public class ANT_CNA34 : ModelTable
+    {
+    
+        public ANT_CNA34() : base("ANT_CNA34")
+        {
+            Columns.Add(new ModelColumn("COD_PERFIL"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ANT_CNA34"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 104 is bit. All five flags are nullable, so a NULL counts as a valid value
+            // alongside 0 and 1.
+            Columns.Add(new ModelColumn("JERAR_EXPA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("V_AJUSTADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("V_HISTORIC"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("V_MENS_PER"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("V_UNID_ADI"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            // The profile code is unique on its own. ANT_CNA35 uses it to assign users, but no
+            // foreign key enforces that link here.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_PERFIL"}});
+            // Descriptions may repeat, so this index is non-unique.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESCRIPCIO"}});
+            Indexes.Add(new ModelIndex("PK_ANT_CNA34"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ANT_CNA34"}});
+        }
+    }
+
+}

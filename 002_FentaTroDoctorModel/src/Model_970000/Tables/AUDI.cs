@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Expected shape of AUDI; only ID_AUDI is required, every other column allows null.
+	/// </summary>
+	public class AUDI : ModelTable
+	{
+		public AUDI() : base("AUDI")
+		{
+			// Type 62 is float and 61 datetime, both 8 bytes.
+			Columns.Add(new ModelColumn("CODIGO"){ SystemTypeId = 62, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FECHA"){ SystemTypeId = 61, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+			Columns.Add(new ModelColumn("ID_AUDI"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+			Columns.Add(new ModelColumn("PROBLEMA"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+
+			// Nonclustered lookup by NOMBRE then FECHA, not unique, so repeated name and date
+			// pairs are allowed.
+			Indexes.Add(new ModelIndex("IX_0"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"NOMBRE","FECHA"} });
+			Indexes.Add(new ModelIndex("PK_AUDI"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI"} });
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Single-column table whose primary key is its only column.
+	/// </summary>
+	public class AUDI_AUDITACONCEPTOPROCESO : ModelTable
+	{
+		public AUDI_AUDITACONCEPTOPROCESO() : base("AUDI_AUDITACONCEPTOPROCESO")
+		{
+			Columns.Add(new ModelColumn("IDCONCEPTOPROCESO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			Indexes.Add(new ModelIndex("PK_AUDI_AUDITACONCEPTOPROCESO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"IDCONCEPTOPROCESO"} });
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Expected shape of AUDI_CAMPODETALLE, holding old and new values of up to 40 varchar bytes
+	/// per audited field.
+	/// </summary>
+	public class AUDI_CAMPODETALLE : ModelTable
+	{
+		public AUDI_CAMPODETALLE() : base("AUDI_CAMPODETALLE")
+		{
+			Columns.Add(new ModelColumn("ID_AUDI_CAMPODETALLE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTRODETALLE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IDCAMPOAUDITABLE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("NUEVOVALOR"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("REGISTRODETALLE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("VIEJOVALOR"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+
+			Indexes.Add(new ModelIndex("PK_AUDI_CAMPODETALLE"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI_CAMPODETALLE"} });
+			// Two-column index in the same order as the foreign key below, which points at the
+			// composite key of AUDI_REGISTROLOGICODETALLE.
+			Indexes.Add(new ModelIndex("RLDCAMPODETALLE_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_AUDI_REGISTRODETALLE","REGISTRODETALLE"} });
+
+			// Both column pairs are needed because the referenced primary key spans two columns.
+			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_CAM_RLDCAMPOD_AUDI_REG"){ ReferencedTableName = "AUDI_REGISTROLOGICODETALLE", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUDI_REGISTRODETALLE", ReferencedColumnName = "ID_AUDI_REGISTRODETALLE" }, new ModelForeignKeyColumn { ForeignKeyColumnName = "REGISTRODETALLE", ReferencedColumnName = "REGISTRODETALLE" }} });
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Expected shape of AUDI_CAMPOMAESTRO, the field-level rows for a master audit record.
+	/// </summary>
+	public class AUDI_CAMPOMAESTRO : ModelTable
+	{
+		public AUDI_CAMPOMAESTRO() : base("AUDI_CAMPOMAESTRO")
+		{
+			Columns.Add(new ModelColumn("ID_AUDI_CAMPOMAESTRO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_AUDI_REGISTROMAESTRO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+			Columns.Add(new ModelColumn("IDCAMPOAUDITABLE"){ SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+			Columns.Add(new ModelColumn("NUEVOVALOR"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+			Columns.Add(new ModelColumn("VIEJOVALOR"){ SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+
+			Indexes.Add(new ModelIndex("PK_AUDI_CAMPOMAESTRO"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_AUDI_CAMPOMAESTRO"} });
+			// Backs the single-column foreign key to AUDI_REGISTROMAESTRO.
+			Indexes.Add(new ModelIndex("REGISTROMAESTROCAMPOMAESTRO_FK"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"ID_AUDI_REGISTROMAESTRO"} });
+
+			ForeignKeys.Add(new ModelForeignKey("FK_AUDI_CAM_REGISTROM_AUDI_REG"){ ReferencedTableName = "AUDI_REGISTROMAESTRO", Columns = new List<ModelForeignKeyColumn>{ new ModelForeignKeyColumn { ForeignKeyColumnName = "ID_AUDI_REGISTROMAESTRO", ReferencedColumnName = "ID_AUDI_REGISTROMAESTRO" }} });
+		}
+	}
+}

@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of CAMBIO_DE_HORARIO, dated schedule changes per employee file (ID_LEGAJO).
+    /// </summary>
+    public class CAMBIO_DE_HORARIO : ModelTable
+    {
+        /// <summary>
+        /// Both dates and TIPO_AUT_EXTRAS are non-nullable. A change therefore always carries a
+        /// closed date range and an overtime-authorisation type of up to 25 characters.
+        /// </summary>
+        public CAMBIO_DE_HORARIO() : base("CAMBIO_DE_HORARIO")
+        {
+            // DESFE_CAMBIO_DE_HORARIO
+            Columns.Add(new ModelColumn("DESFE_CAMBIO_DE_HORARIO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+
+            // HASFE_CAMBIO_DE_HORARIO
+            Columns.Add(new ModelColumn("HASFE_CAMBIO_DE_HORARIO")
+            {
+                SystemTypeId = 61,
+                MaxLength = 8,
+                IsNullable = false
+            });
+
+            // ID_CAMBIO_DE_HORARIO
+            Columns.Add(new ModelColumn("ID_CAMBIO_DE_HORARIO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // ID_HORARIO
+            Columns.Add(new ModelColumn("ID_HORARIO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // ID_LEGAJO
+            Columns.Add(new ModelColumn("ID_LEGAJO")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+
+            // OBSERVACIONES
+            Columns.Add(new ModelColumn("OBSERVACIONES")
+            {
+                SystemTypeId = 167,
+                MaxLength = 1000,
+                IsNullable = true
+            });
+
+            // TIPO_AUT_EXTRAS
+            Columns.Add(new ModelColumn("TIPO_AUT_EXTRAS")
+            {
+                SystemTypeId = 167,
+                MaxLength = 25,
+                IsNullable = false
+            });
+
+            // CAMBIO_HORARIO_ORDEN_UK
+            Indexes.Add(new ModelIndex("CAMBIO_HORARIO_ORDEN_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(){"DESFE_CAMBIO_DE_HORARIO", "ID_LEGAJO", "ID_CAMBIO_DE_HORARIO"}
+            });
+
+            // HORARIO_CAMBIO_HOR_FK
+            Indexes.Add(new ModelIndex("HORARIO_CAMBIO_HOR_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(){"ID_HORARIO"}
+            });
+
+            // LEGAJO_RE_CAMBIO_HORARIO_FK
+            Indexes.Add(new ModelIndex("LEGAJO_RE_CAMBIO_HORARIO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>(){"ID_LEGAJO"}
+            });
+
+            // PK_CAMBIO_DE_HORARIO
+            Indexes.Add(new ModelIndex("PK_CAMBIO_DE_HORARIO")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>(){"ID_CAMBIO_DE_HORARIO"}
+            });
+
+            // FK_CAMBIO_DE_HORARIO_HORARIO_CAMBIO_HOR_HORARIO
+            ForeignKeys.Add(new ModelForeignKey("FK_CAMBIO_DE_HORARIO_HORARIO_CAMBIO_HOR_HORARIO")
+            {
+                ReferencedTableName = "HORARIO",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        // CAMBIO_HORARIO_ORDEN_UK ends with the primary-key column, so its
+                        // uniqueness can never be violated by itself. It is still modelled because
+                        // the live index has to exist with these columns in this order: start
+                        // date, file, id.
+                        ForeignKeyColumnName = "ID_HORARIO",
+                        ReferencedColumnName = "ID_HORARIO"
+                    }
+                }
+            });
+
+            // FK_CAMBIO_DE_HORARIO_LEGAJO_RE_CAMBIO_HO_LEGAJO_RE
+            ForeignKeys.Add(new ModelForeignKey("FK_CAMBIO_DE_HORARIO_LEGAJO_RE_CAMBIO_HO_LEGAJO_RE")
+            {
+                ReferencedTableName = "LEGAJO_RE",
+                Columns = new List<ModelForeignKeyColumn>
+                {
+                    new ModelForeignKeyColumn
+                    {
+                        // The referenced table is LEGAJO_RE, not a table named LEGAJO. The
+                        // constraint name is longer than the others, which suggests it was not
+                        // generated by the tool that made the truncated names; it is compared as
+                        // written.
+                        ForeignKeyColumnName = "ID_LEGAJO",
+                        ReferencedColumnName = "ID_LEGAJO"
+                    }
+                }
+            });
+    }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected shape of CANTIDAD_COPIA: an int id with a short description.
+    /// </summary>
+    public class CANTIDAD_COPIA : ModelTable
+    {
+        public CANTIDAD_COPIA() : base("CANTIDAD_COPIA")
+        {
+            Columns.Add(new ModelColumn("DESC_CANTIDAD_COPIA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CANTIDAD_COPIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // Clustered primary key on the id column only.
+            Indexes.Add(new ModelIndex("PK_CANTIDAD_COPIA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CANTIDAD_COPIA" } });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of table CFA13. Both COD_ANALIS and NOMBRE are required and each is unique
+    /// on its own, so an analysis can be found by either one.
+    /// </summary>
+    public class CFA13 : ModelTable
+    {
+        public CFA13()
+                : base("CFA13")
+        {
+          Columns.Add(new ModelColumn("COD_ANALIS"){ SystemTypeId = 167, MaxLength = 6, IsNullable = false });
+          Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+          Columns.Add(new ModelColumn("ID_CFA13"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+          Columns.Add(new ModelColumn("NOMBRE"){ SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+          Columns.Add(new ModelColumn("TITULO"){ SystemTypeId = 167, MaxLength = 50, IsNullable = true });
+          Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "COD_ANALIS"} });
+          Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NOMBRE"} });
+          Indexes.Add(new ModelIndex("PK_CFA13"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_CFA13"} });
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Child table of CONSOLIDACION_CN holding one row per company taking part in a consolidation.
+    /// </summary>
+    public class CONSOLIDACION_CN_EMPRESA : ModelTable
+    {
+        public CONSOLIDACION_CN_EMPRESA () : base ("CONSOLIDACION_CN_EMPRESA")
+        {
+            Columns.Add (new ModelColumn ("CONSOLIDA") {SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add (new ModelColumn ("ID_CONSOLIDACION_CN") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add (new ModelColumn ("NOMBRE_EMPRESA") {SystemTypeId = 167, MaxLength = 120, IsNullable = false});
+            // Type 60 is money, stored in 8 bytes.
+            Columns.Add (new ModelColumn ("PORC_CONSOLIDACION_CN") {SystemTypeId = 60, MaxLength = 8, IsNullable = false});
+            Indexes.Add (new ModelIndex ("CONSOLIDACION_CN_EMPRESA_FK") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List <string>() {"ID_CONSOLIDACION_CN"}});
+            // Composite key: the same company name may appear under many consolidations but only
+            // once within each.
+            Indexes.Add (new ModelIndex ("PK_CONSOLIDACION_CN_EMPRESA") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List <string>() {"ID_CONSOLIDACION_CN", "NOMBRE_EMPRESA"}});
+            ForeignKeys.Add (new ModelForeignKey ("FK_CONSOLIDACION_EMPRESA") {ReferencedTableName = "CONSOLIDACION_CN", Columns = new System.Collections.Generic.List <ModelForeignKeyColumn>() {new ModelForeignKeyColumn () {ForeignKeyColumnName = "ID_CONSOLIDACION_CN", ReferencedColumnName = "ID_CONSOLIDACION_CN"}}});
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Data.SqlTypes;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected structure of table CPA105.
+    /// </summary>
+    public class CPA105 : ModelTable
+    {
+        public CPA105() : base("CPA105")
+        {
+            Columns.Add(new ModelColumn("COD_PER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = false
+            });
+            Columns.Add(new ModelColumn("FILLER")
+            {
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+            });
+            Columns.Add(new ModelColumn("ID_CPA105")
+            {
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+            });
+            // USUARIO is non-nullable here, unlike in CPA102, because it is part of the unique
+            // key.
+            Columns.Add(new ModelColumn("USUARIO")
+            {
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = false
+            });
+            // Unique over the pair of columns, so the same COD_PER may appear once for each
+            // USUARIO.
+            Indexes.Add(new ModelIndex("IX_0")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>
+                {
+                    "COD_PER",
+                    "USUARIO"
+                }
+            });
+            // Clustered primary key on the int surrogate column.
+            Indexes.Add(new ModelIndex("PK_CPA105")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>
+                {
+                    "ID_CPA105"
+                }
+            });
+        }
+    }
+}

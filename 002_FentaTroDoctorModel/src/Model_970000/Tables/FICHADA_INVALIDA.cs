@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of FICHADA_INVALIDA. It references only MODELO_RELOJ: the clock and badge
+    /// codes are stored as plain text with no foreign key, so codes that match no known row can
+    /// still be stored.
+    /// </summary>
+    public class FICHADA_INVALIDA : ModelTable
+    {
+        public FICHADA_INVALIDA()
+            : base("FICHADA_INVALIDA")
+        {
+            // The 20-character length matches COD_FICHADOR in FICHADOR and FICHADA_RELOJ, but no
+            // key ties these columns together.
+            Columns.Add(new ModelColumn("COD_FICHADOR_INVALIDO") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+            // COD_FUNCION_INVALIDO is the only nullable column in the table.
+            Columns.Add(new ModelColumn("COD_FUNCION_INVALIDO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_RELOJ_INVALIDO") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("FICHADA_INVALIDA") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_FICHADA_INVALIDA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_MODELO_RELOJ") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MOTIVO_FICHADA_INVALIDA") { SystemTypeId = 167, MaxLength = 20, IsNullable = false });
+
+           
+            // This index supports the single foreign key on line 139.
+            Indexes.Add(new ModelIndex("MOD_RELOJ_FICHADAS_INVALIDA_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>() { "ID_MODELO_RELOJ" } });
+            Indexes.Add(new ModelIndex("PK_FICHADA_INVALIDA") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>() { "ID_FICHADA_INVALIDA" } });
+            ForeignKeys.Add(new ModelForeignKey("FK_FICHADA_INVALIDA_MOD_RELOJ_FICHADAS__MODELO_RELOJ") { ReferencedTableName = "MODELO_RELOJ", Columns = new List<ModelForeignKeyColumn>() { new ModelForeignKeyColumn() { ForeignKeyColumnName = "ID_MODELO_RELOJ", ReferencedColumnName = "ID_MODELO_RELOJ" } } });
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected shape of table GVA45.
+    /// </summary>
+    public class GVA45 : ModelTable
+    {
+        public GVA45() : base("GVA45")
+        {
+            Columns.Add(new ModelColumn("COD_MODELO"){
+                SystemTypeId = 167,
+                MaxLength = 6,
+                IsNullable = true
+                });
+            // The column name DESC is also a SQL keyword. Any SQL that names this column directly
+            // has to quote it.
+            Columns.Add(new ModelColumn("DESC"){
+                SystemTypeId = 167,
+                MaxLength = 30,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("DESC_ADIC"){
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("FILLER"){
+                SystemTypeId = 167,
+                MaxLength = 20,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("ID_GVA45"){
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = false
+                });
+            Columns.Add(new ModelColumn("N_COMP"){
+                SystemTypeId = 167,
+                MaxLength = 13,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("N_RENGLON"){
+                SystemTypeId = 56,
+                MaxLength = 4,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("T_COMP"){
+                SystemTypeId = 167,
+                MaxLength = 3,
+                IsNullable = true
+                });
+            Columns.Add(new ModelColumn("TALONARIO"){
+                SystemTypeId = 52,
+                MaxLength = 2,
+                IsNullable = true
+                });
+            // Uniqueness covers the five columns in order. Rows that differ only in COD_MODELO are
+            // allowed.
+            Indexes.Add(new ModelIndex("IX_0")
+                            {
+                                IsUnique = true,
+                                IsPrimaryKey = false,
+                                IndexType = 2,
+                                Columns = new List<string>() { "TALONARIO", "T_COMP", "N_COMP", "N_RENGLON", "COD_MODELO" }
+                            });
+            // COD_MODELO leads this index, followed by N_RENGLON. The index is not unique.
+            Indexes.Add(new ModelIndex("IX_1")
+                            {
+                                IsUnique = false,
+                                IsPrimaryKey = false,
+                                IndexType = 2,
+                                Columns = new List<string>() { "COD_MODELO", "N_RENGLON" }
+                            });
+            // IX_2 repeats the first four columns of IX_0 without uniqueness. Both are expected as
+            // separate indexes.
+            Indexes.Add(new ModelIndex("IX_2")
+                            {
+                                IsUnique = false,
+                                IsPrimaryKey = false,
+                                IndexType = 2,
+                                Columns = new List<string>() { "TALONARIO", "T_COMP", "N_COMP", "N_RENGLON" }
+                            });
+            // The clustered primary key is on ID_GVA45.
+            Indexes.Add(new ModelIndex("PK_GVA45")
+                            {
+                                IsUnique = true,
+                                IsPrimaryKey = true,
+                                IndexType = 1,
+                                Columns = new List<string>() { "ID_GVA45" }
+                            });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables {
+	/// <summary>
+	/// Expected layout of METODO_DEPRECIACION. Each method points by name to a row of
+	/// METODO_DEPRECIACION_INTERNO.
+	/// </summary>
+	public class METODO_DEPRECIACION : ModelTable {
+		public METODO_DEPRECIACION() : base("METODO_DEPRECIACION") {
+			// The two single-character flags here are the only non-nullable columns apart from the
+			// code and id. A schema that allows nulls in them is reported as different.
+			Columns.Add(new ModelColumn("AFECTA_DEPRECIACION_VTA_REEMPLAZO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("COD_METODO_DEPRECIACION"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn("DESC_METODO_DEPRECIACION"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn("HABILITADO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+			Columns.Add(new ModelColumn("ID_METODO_DEPRECIACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// Its length of 50 must match the key column of METODO_DEPRECIACION_INTERNO, which
+			// this foreign key references.
+			Columns.Add(new ModelColumn("METODO_DEPRECIACION_INTERNO"){SystemTypeId = 167, MaxLength = 50, IsNullable = true});
+			Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			
+			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_INTERNO_FK"){IsUnique = false, IsPrimaryKey = false, IndexType= 2, Columns = new List<string> {"METODO_DEPRECIACION_INTERNO"}});
+			Indexes.Add(new ModelIndex("METODO_DEPRECIACION_UK"){IsUnique = true, IsPrimaryKey = false, IndexType= 2, Columns = new List<string> {"COD_METODO_DEPRECIACION"}});
+			Indexes.Add(new ModelIndex("PK_METODO_DEPRECIACION"){IsUnique = true, IsPrimaryKey = true, IndexType= 1, Columns = new List<string> {"ID_METODO_DEPRECIACION"}});
+			
+			// References METODO_DEPRECIACION_INTERNO by its text key rather than by a numeric id.
+			// Renaming that table or its column requires changing both files.
+			ForeignKeys.Add(new ModelForeignKey("FK_METODO_D_METODO_DE_METODO_D"){ReferencedTableName = "METODO_DEPRECIACION_INTERNO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="METODO_DEPRECIACION_INTERNO", ReferencedColumnName = "METODO_DEPRECIACION_INTERNO"}}});
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables {
+	/// <summary>
+	/// Expected layout of MODELO_INGRESO_SB_CUENTAS, which holds the account lines of a
+	/// MODELO_INGRESO_SB template.
+	/// </summary>
+	public class MODELO_INGRESO_SB_CUENTAS : ModelTable {
+		public MODELO_INGRESO_SB_CUENTAS() : base("MODELO_INGRESO_SB_CUENTAS") {
+			Columns.Add(new ModelColumn("COD_CPA01"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			Columns.Add(new ModelColumn("COD_GVA14"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+			// D_H is a nullable single character. This schema places no check on its values.
+			Columns.Add(new ModelColumn("D_H"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CODIGO_RELACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA81"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_MODELO_INGRESO_SB_CUENTAS"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			// The SBA01 and SBA11 ids each get their own foreign key below.
+			Columns.Add(new ModelColumn("ID_SBA01"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_SBA11"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			Columns.Add(new ModelColumn("LEYENDA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			// RENGLON is nullable, and it is not unique together with ID_MODELO_INGRESO_SB. Line
+			// numbers within a template can therefore repeat or be missing.
+			Columns.Add(new ModelColumn("RENGLON"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+			
+			// The column order here, template first and then line, is part of the expected index.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType= 2, Columns = new List<string> {"ID_MODELO_INGRESO_SB", "RENGLON"}});
+			Indexes.Add(new ModelIndex("PK_MODELO_INGRESO_SB_CUENTAS"){IsUnique = true, IsPrimaryKey = true, IndexType= 1, Columns = new List<string> {"ID_MODELO_INGRESO_SB_CUENTAS"}});
+			
+			// This is the only foreign key to LEGAJO in these tables. The ID_LEGAJO column of
+			// MODELO_INGRESO_SB has none.
+			ForeignKeys.Add(new ModelForeignKey("FK_LEGAJO_MODELO_INGRESO_SB_CUENTAS"){ReferencedTableName = "LEGAJO", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_CODIGO_RELACION"){ReferencedTableName = "CODIGO_RELACION", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_CODIGO_RELACION", ReferencedColumnName = "ID_CODIGO_RELACION"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_GVA81"){ReferencedTableName = "GVA81", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_GVA81", ReferencedColumnName = "ID_GVA81"}}});
+			// This foreign key references the parent template, so the parent table's key column
+			// must keep this name.
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_MODELO_INGRESO_SB"){ReferencedTableName = "MODELO_INGRESO_SB", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_MODELO_INGRESO_SB", ReferencedColumnName = "ID_MODELO_INGRESO_SB"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA01"){ReferencedTableName = "SBA01", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_SBA01", ReferencedColumnName = "ID_SBA01"}}});
+			ForeignKeys.Add(new ModelForeignKey("FK_MODELO_INGRESO_SB_CUENTAS_SBA11"){ReferencedTableName = "SBA11", Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ ForeignKeyColumnName ="ID_SBA11", ReferencedColumnName = "ID_SBA11"}}});
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Enables appropriation rules per module. The unique key duplicates the primary key's columns
+	/// in the same order.
+	/// </summary>
+	public class MODULO_REGLA_APROPIACION : ModelTable 
+	{
+		public MODULO_REGLA_APROPIACION() :
+			base("MODULO_REGLA_APROPIACION")
+		{
+			Columns.Add(new ModelColumn("COD_MODULO") { SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+			Columns.Add(new ModelColumn("HABILITADO") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+			Columns.Add(new ModelColumn("ID_REGLA_APROPIACION") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+
+			// Indexes are listed alphabetically by name, not by role, so the primary key sits
+			// between the foreign key indexes.
+			Indexes.Add(new ModelIndex("MODULO_REGLA_APROPIACION_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODULO" } });
+			Indexes.Add(new ModelIndex("MODULO_REGLA_APROPIACION_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_MODULO", "ID_REGLA_APROPIACION" } });
+			Indexes.Add(new ModelIndex("PK_MODULO_REGLA_APROPIACION") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "COD_MODULO", "ID_REGLA_APROPIACION" } });
+			Indexes.Add(new ModelIndex("REGLA_APROPIACION_MODULO_FK") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_REGLA_APROPIACION" } });
+
+			ForeignKeys.Add(
+				new ModelForeignKey ("FK_MODULO_REGLA_APROPIACION") 
+					{ 
+						ReferencedTableName = "MODULO", 
+						Columns = new List<ModelForeignKeyColumn> 
+						{ 
+							new ModelForeignKeyColumn 
+							{ 
+								ForeignKeyColumnName= "COD_MODULO", 
+								ReferencedColumnName = "COD_MODULO"
+							} 
+						}
+					}
+				);
+			ForeignKeys.Add(
+				new ModelForeignKey ("FK_REGLA_APROPIACION_MODULO") 
+					{ 
+						ReferencedTableName = "REGLA_APROPIACION", 
+						Columns = new List<ModelForeignKeyColumn> 
+						{ 
+							new ModelForeignKeyColumn 
+							{ 
+								ForeignKeyColumnName= "ID_REGLA_APROPIACION", 
+								ReferencedColumnName = "ID_REGLA_APROPIACION"
+							} 
+						}
+					}
+				);
+		}
+	}
+}

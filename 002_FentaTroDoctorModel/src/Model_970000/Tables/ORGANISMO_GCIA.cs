@@ -1,0 +1,58 @@
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of ORGANISMO_GCIA. PAGO_GENERAL_GCIA references its ID_ORGANISMO_GCIA.
+    /// </summary>
+    public class ORGANISMO_GCIA : ModelTable
+    {
+        public ORGANISMO_GCIA() : base("ORGANISMO_GCIA")
+        {
+            Columns.Add(new ModelColumn("BLOQUE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("CALLE") { SystemTypeId = 167, MaxLength = 30, IsNullable = true });
+            // COD_ORGANISMO_GCIA is the non-null business code, and COD_ORGANISMO_GCIA_UK keeps it
+            // unique.
+            Columns.Add(new ModelColumn("COD_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("CODIGO_POSTAL") { SystemTypeId = 167, MaxLength = 8, IsNullable = true });
+            Columns.Add(new ModelColumn("CONTACTO") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("CUIT") { SystemTypeId = 167, MaxLength = 13, IsNullable = true });
+            Columns.Add(new ModelColumn("DEPARTAMENTO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("DESC_ORGANISMO_GCIA") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("EMAIL") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            // This int surrogate key is the target of FK_PAGO_GEN_ORGANISMO_ORGANISM, so its type
+            // and nullability must stay aligned with PAGO_GENERAL_GCIA.ID_ORGANISMO_GCIA.
+            Columns.Add(new ModelColumn("ID_ORGANISMO_GCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_PROVINCIA") { SystemTypeId = 56, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("LOCALIDAD") { SystemTypeId = 167, MaxLength = 40, IsNullable = true });
+            Columns.Add(new ModelColumn("NRO_DOMIC") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES") { SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("PISO") { SystemTypeId = 167, MaxLength = 10, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TELEFONO2") { SystemTypeId = 167, MaxLength = 25, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO1") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_TELEFONO2") { SystemTypeId = 167, MaxLength = 15, IsNullable = true });
+            Columns.Add(new ModelColumn("TORRE") { SystemTypeId = 167, MaxLength = 5, IsNullable = true });
+            Columns.Add(new ModelColumn("WEB_SITE") { SystemTypeId = 167, MaxLength = 80, IsNullable = true });
+            Indexes.Add(new ModelIndex("COD_ORGANISMO_GCIA_UK")
+                    { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "COD_ORGANISMO_GCIA" } });
+            // Despite the CONCEPTO prefix, this index covers ID_PROVINCIA and supports the
+            // PROVINCIA foreign key. The name is kept exactly because it is matched literally.
+            Indexes.Add(new ModelIndex("CONCEPTO_ORGANISMO_GCIA_FK")
+                    { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>() { "ID_PROVINCIA" } });
+            Indexes.Add(new ModelIndex("PK_ORGANISMO_GCIA")
+                    { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>() { "ID_ORGANISMO_GCIA" } });
+            // The name is truncated as the database stores it. Names are compared as they stand.
+            ForeignKeys.Add(new ModelForeignKey("FK_ORGANISM_CONCEPTO__PROVINCI")
+            {
+                ReferencedTableName = "PROVINCIA",
+                Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>()
+                {
+                    new ModelForeignKeyColumn()
+                    {
+                        ForeignKeyColumnName = "ID_PROVINCIA",
+                        ReferencedColumnName = "ID_PROVINCIA"
+                    }
+                }
+            });
+        }
+    }
+}

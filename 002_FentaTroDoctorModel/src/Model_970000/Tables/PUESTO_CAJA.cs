@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    public class PUESTO_CAJA : ModelTable
+    {
+        public PUESTO_CAJA() : base("PUESTO_CAJA")
+        {
+            // COD_CAJA is a smallint rather than a string and must be unique, according to IX_0.
+            Columns.Add(new ModelColumn("COD_CAJA"){SystemTypeId = 52, MaxLength = 2, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_PUESTO_CAJA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_PUESTO_CAJA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // Type 35 is text. The 16 reported here is the pointer size, not a limit on the
+            // content.
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 35, MaxLength = 16, IsNullable = true});
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true,IsPrimaryKey =  false,IndexType =  2,Columns = new List<string> { "COD_CAJA"}});
+            // The description index is non-unique, so two cash points may share a description.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false,IsPrimaryKey =  false,IndexType =  2,Columns = new List<string> { "DESC_PUESTO_CAJA"}});
+            Indexes.Add(new ModelIndex("PK_PUESTO_CAJA"){IsUnique = true,IsPrimaryKey =  true,IndexType =  1,Columns = new List<string> { "ID_PUESTO_CAJA"}});
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected shape of RENGLON_ANALITICO_CN, built once in the constructor; the name passed to
+    /// the base must match the live table name exactly.
+    /// </summary>
+    public class RENGLON_ANALITICO_CN : ModelTable
+    {
+        public RENGLON_ANALITICO_CN()
+            : base("RENGLON_ANALITICO_CN")
+        {
+            // SystemTypeId values follow SQL Server's sys.types ids: 175 char, 167 varchar, 61
+            // datetime, 56 int. MaxLength is in bytes, so each int column is 4.
+            Columns.Add(new ModelColumn("D_H") { SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_LEYENDA") { SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FECHA_ORIGEN") { SystemTypeId = 61, MaxLength = 8, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_ASIENTO_ANALITICO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_CUENTA") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_RENGLON_ANALITICO_CN") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NRO_RENGLON_ANALITICO") { SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            // IndexType follows sys.indexes: 2 is nonclustered, 1 is clustered.
+            Indexes.Add(new ModelIndex("ASIENTO_DETALLE_ANALITICO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ID_ASIENTO_ANALITICO_CN" }
+            });
+            Indexes.Add(new ModelIndex("CUENTA_DETALLE_ANALITICO_FK")
+            {
+                IsUnique = false,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ID_CUENTA" }
+            });
+            // Column order matters here: ID_CUENTA, then ID_ASIENTO_ANALITICO_CN, then
+            // NRO_RENGLON_ANALITICO. Together they must be unique, so a line number can repeat
+            // across entries or accounts but not within one pair.
+            Indexes.Add(new ModelIndex("DETALLE_ANALITICO_UK")
+            {
+                IsUnique = true,
+                IsPrimaryKey = false,
+                IndexType = 2,
+                Columns = new List<string>() { "ID_CUENTA", "ID_ASIENTO_ANALITICO_CN", "NRO_RENGLON_ANALITICO" }
+            });
+            // The only clustered index, and the primary key, on the surrogate
+            // ID_RENGLON_ANALITICO_CN.
+            Indexes.Add(new ModelIndex("PK_RENGLON_ANALITICO_CN")
+            {
+                IsUnique = true,
+                IsPrimaryKey = true,
+                IndexType = 1,
+                Columns = new List<string>() { "ID_RENGLON_ANALITICO_CN" }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_REN_ANALITICO_ASIENTO")
+            {
+                ReferencedTableName = "ASIENTO_ANALITICO_CN",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn () { ForeignKeyColumnName = "ID_ASIENTO_ANALITICO_CN", ReferencedColumnName = "ID_ASIENTO_ANALITICO_CN" },
+                }
+            });
+            ForeignKeys.Add(new ModelForeignKey("FK_REN_ANALITICO_CTA")
+            {
+                ReferencedTableName = "CUENTA",
+                Columns = new List<ModelForeignKeyColumn>() {
+                    new ModelForeignKeyColumn () { ForeignKeyColumnName = "ID_CUENTA", ReferencedColumnName = "ID_CUENTA" },
+                }
+            });
+        }
+    }
+}

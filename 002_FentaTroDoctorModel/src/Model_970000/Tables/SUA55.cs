@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of table SUA55.
+    /// </summary>
+    public class SUA55 : ModelTable
+    {
+        public SUA55()
+            : base("SUA55")
+        {
+            Columns.Add(new ModelColumn("BANCO"){ SystemTypeId = 167, MaxLength = 3, IsNullable = false });
+            // CBU is varchar(22), so a longer value will not fit.
+            Columns.Add(new ModelColumn("CBU"){ SystemTypeId = 167, MaxLength = 22, IsNullable = true });
+            Columns.Add(new ModelColumn("DIGITO"){ SystemTypeId = 167, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 20, IsNullable = true });
+            Columns.Add(new ModelColumn("GRUPO"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("ID_SUA55"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("NUM_CTA"){ SystemTypeId = 167, MaxLength = 12, IsNullable = true });
+            Columns.Add(new ModelColumn("NUM_LEG"){ SystemTypeId = 52, MaxLength = 2, IsNullable = false });
+            Columns.Add(new ModelColumn("SUCURSAL"){ SystemTypeId = 167, MaxLength = 4, IsNullable = true });
+            Columns.Add(new ModelColumn("TIPO_CTA"){ SystemTypeId = 167, MaxLength = 2, IsNullable = true });
+            // IX_0 and IX_1 are unique over the same three columns in different order; both must
+            // exist to match.
+            Indexes.Add(new ModelIndex("IX_0"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "NUM_LEG", "GRUPO", "BANCO" } });
+            Indexes.Add(new ModelIndex("IX_1"){ IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "GRUPO", "NUM_LEG" } });
+            // IX_2 is not unique, so two rows may share the same bank account columns.
+            Indexes.Add(new ModelIndex("IX_2"){ IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{ "BANCO", "SUCURSAL", "TIPO_CTA", "NUM_CTA", "DIGITO" } });
+            Indexes.Add(new ModelIndex("PK_SUA55"){ IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{ "ID_SUA55" } });
+        }
+    }
+}

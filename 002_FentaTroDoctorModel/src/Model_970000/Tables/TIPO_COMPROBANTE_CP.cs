@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_970000.Tables {
+    public class TIPO_COMPROBANTE_CP : ModelTable {
+        public TIPO_COMPROBANTE_CP() : base("TIPO_COMPROBANTE_CP") {
+            // COD_CPA21 links each purchase voucher type to an external voucher code and is
+            // required; TIPO_COMPROBANTE_CP_UK lets each code appear only once.
+            Columns.Add(new ModelColumn("COD_CPA21"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("EDITA_ASIENTO_MODELO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            // FILLER is a nullable varchar(1000) and is still part of the expected shape, so
+            // removing it would be reported as a difference.
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Columns.Add(new ModelColumn("GENERA_ASIENTO"){SystemTypeId = 175, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_ASIENTO_MODELO_HABITUAL"){SystemTypeId = 56, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TIPO_COMPROBANTE_CP"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+            Indexes.Add(new ModelIndex("ASIENTO_MODELO_HABITUAL_CP_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"ID_ASIENTO_MODELO_HABITUAL"}});
+            Indexes.Add(new ModelIndex("PK_TIPO_COMPROBANTE_CP"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_TIPO_COMPROBANTE_CP"}});
+            Indexes.Add(new ModelIndex("TIPO_COMPROBANTE_CP_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_CPA21"}});
+            // A usual template entry is optional, but when set it must exist in ASIENTO_MODELO_CP,
+            // not in the templates of the other modules.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_COMP_ASIENTO_HABITUAL"){ReferencedTableName = "ASIENTO_MODELO_CP", Columns = new System.Collections.Generic.List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn(){ForeignKeyColumnName = "ID_ASIENTO_MODELO_HABITUAL", ReferencedColumnName = "ID_ASIENTO_MODELO_CP"}}});
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_COTIZACION. The checked database must carry every listed index by
+	/// name.
+	/// </summary>
+	public class TIPO_COTIZACION : ModelTable {
+		public TIPO_COTIZACION(): base("TIPO_COTIZACION"){
+			Columns.Add(new ModelColumn(@"COD_TIPO_COTIZACION"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+			Columns.Add(new ModelColumn(@"DESC_TIPO_COTIZACION"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+			Columns.Add(new ModelColumn(@"ID_TIPO_COTIZACION"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			// IX_0 covers the same column as TIPO_COTIZACION_UK, and IX_2 covers the same column
+			// as the primary key. Each is compared separately against the live database.
+			Indexes.Add(new ModelIndex(@"IX_0") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{@"COD_TIPO_COTIZACION"}});
+			// This is the only non-unique index here, so descriptions may repeat or be null.
+			Indexes.Add(new ModelIndex(@"IX_1") {IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{@"DESC_TIPO_COTIZACION"}});
+			Indexes.Add(new ModelIndex(@"IX_2") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{@"ID_TIPO_COTIZACION"}});
+			Indexes.Add(new ModelIndex(@"PK_TIPO_COTIZACION") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{@"ID_TIPO_COTIZACION"}});
+			Indexes.Add(new ModelIndex(@"TIPO_COTIZACION_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{@"COD_TIPO_COTIZACION"}});
+		}
+	}
+}

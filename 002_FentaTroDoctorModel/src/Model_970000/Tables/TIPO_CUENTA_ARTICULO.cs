@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// This is a single-column code table: the varchar(8) value is both data and clustered key.
+	/// </summary>
+	public class TIPO_CUENTA_ARTICULO : ModelTable {
+		public TIPO_CUENTA_ARTICULO(): base("TIPO_CUENTA_ARTICULO"){
+			Columns.Add(new ModelColumn(@"TIPO_CUENTA_ARTICULO"){SystemTypeId = 167, MaxLength = 8, IsNullable = false});
+			Indexes.Add(new ModelIndex(@"PK_TIPO_CUENTA_ARTICULO") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{@"TIPO_CUENTA_ARTICULO"}});
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+	/// <summary>
+	/// Expected layout of TIPO_EMPLEADOR_DGI. It is the same pattern as the other DGI tables, but
+	/// with a 100-byte description and a FILLER column.
+	/// </summary>
+	public class TIPO_EMPLEADOR_DGI : ModelTable {
+		public TIPO_EMPLEADOR_DGI(): base("TIPO_EMPLEADOR_DGI"){
+			Columns.Add(new ModelColumn(@"COD_TIPO_EMPLEADOR_DGI"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+			Columns.Add(new ModelColumn(@"DESC_TIPO_EMPLEADOR_DGI"){SystemTypeId = 167, MaxLength = 100, IsNullable = true});
+			Columns.Add(new ModelColumn(@"FILLER"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Columns.Add(new ModelColumn(@"ID_TIPO_EMPLEADOR_DGI"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn(@"OBSERVACIONES"){SystemTypeId = 167, MaxLength = 1000, IsNullable = true});
+			Indexes.Add(new ModelIndex(@"PK_TIPO_EMPLEADOR_DGI") {IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{@"ID_TIPO_EMPLEADOR_DGI"}});
+			// COD_TIPO_EMPLEADOR_DGI must be unique and is at most 2 bytes.
+			Indexes.Add(new ModelIndex(@"TIPO_EMPLEADOR_DGI_UK") {IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{@"COD_TIPO_EMPLEADOR_DGI"}});
+		}
+	}
+}

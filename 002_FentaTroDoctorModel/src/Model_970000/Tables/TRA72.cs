@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA72. It has the same shape as TRA67, keyed on a unique one-character
+    /// ESTADO_ENT with a non-unique COLOR index.
+    /// </summary>
+    public class TRA72 : ModelTable
+    {
+        public TRA72() : base("TRA72")
+        {
+            Columns.Add(new ModelColumn("COLOR") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            // DESDE is varchar(4) and optional, and no index covers it.
+            Columns.Add(new ModelColumn("DESDE") {SystemTypeId = 167, MaxLength = 4, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO_ENT") {SystemTypeId = 167, MaxLength = 1, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA72") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+
+            Indexes.Add(new ModelIndex("IX_0")
+                {IsPrimaryKey = false, IsUnique = true, IndexType = 2, Columns = new List<string>() { "ESTADO_ENT"}});
+            Indexes.Add(new ModelIndex("IX_1")
+                {IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>() { "COLOR"}});
+            Indexes.Add(new ModelIndex("PK_TRA72")
+                {IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TRA72"}});
+
+        }
+    }
+}

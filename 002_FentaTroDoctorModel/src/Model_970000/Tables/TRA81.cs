@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970000.Tables
+{
+    /// <summary>
+    /// Expected layout of TRA81. Only ID_TRA81 is required. ORIGEN and TIPO each have their own
+    /// non-unique index.
+    /// </summary>
+    public class TRA81 : ModelTable
+    {
+        public TRA81() : base("TRA81")
+        {
+            Columns.Add(new ModelColumn("CANTIDAD") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // CUB_MAYOR and CUB_MENOR are float (8 bytes), while the amounts IMPORTE, CANTIDAD and
+            // UNI_CUENTA are decimal (13 bytes).
+            Columns.Add(new ModelColumn("CUB_MAYOR") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CUB_MENOR") {SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("CUENTA") {SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER") {SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TRA81") {SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("IMPORTE") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // MON_CUENTA is a varchar(3) code and has no index.
+            Columns.Add(new ModelColumn("MON_CUENTA") {SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("ORIGEN") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TIPO") {SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("UNI_CUENTA") {SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+            Indexes.Add(new ModelIndex("IX_0")
+                {IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>() { "ORIGEN"}});
+            Indexes.Add(new ModelIndex("IX_1")
+                {IsPrimaryKey = false, IsUnique = false, IndexType = 2, Columns = new List<string>() { "TIPO"}});
+            Indexes.Add(new ModelIndex("PK_TRA81")
+                {IsPrimaryKey = true, IsUnique = true, IndexType = 1, Columns = new List<string>() { "ID_TRA81"}});
+
+        }
+    }
+}
