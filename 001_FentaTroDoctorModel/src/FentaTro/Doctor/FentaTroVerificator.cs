@@ -16,7 +16,7 @@ using FentaTro.Doctor.Model.Lanrilin;
 using FentaTro.Doctor.Model.Model_980000;
 using FentaTro.Doctor.Model.Model_990000;
 using FentaTro.Doctor.Model.Model_990001;
-using FentaTro.Doctor.Model.Model_quaromex;
+using FentaTro.Doctor.Model.Model_990002;
 using FentaTro.Doctor.Model.Model_990003;
 using FentaTro.Doctor.Model.Model_991000;
 using FentaTro.Doctor.Model.Model_991001;

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// This table has the same shape and indexes as ACT_CNA25, minus COD_ACT_CNA25. COD_COSTO is
+    /// varchar(10) and unique.
+    /// </summary>
+    public class ACT_CNA37 : ModelTable
+    {
+        public ACT_CNA37() : base("ACT_CNA37")
+        {
+            Columns.Add(new ModelColumn("COD_COSTO"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_ACT_CNA37"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NOM_COSTO"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+
+            // Uniqueness of COD_COSTO makes it a lookup key. NOM_COSTO is only indexed for search.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"COD_COSTO"}});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"NOM_COSTO"}});
+            Indexes.Add(new ModelIndex("PK_ACT_CNA37"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_ACT_CNA37"}});
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+	/// <summary>
+	/// Voucher amount lines per supplier, with no uniqueness beyond the surrogate key.
+	/// </summary>
+	public class CPA26 : ModelTable
+	{
+		public CPA26() : base("CPA26")
+		{
+			Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_CPA26"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("IMPORTE"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+			// N_COMP is varchar(13), while the voucher tables above store their number as float.
+			// It is text here.
+			Columns.Add(new ModelColumn("N_COMP"){SystemTypeId = 167, MaxLength = 13, IsNullable = true});
+			Columns.Add(new ModelColumn("T_COMP"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+			Columns.Add(new ModelColumn("TOTAL"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+
+			// Not unique: several rows may share the same supplier, voucher type and number.
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new System.Collections.Generic.List<string>(){"COD_PROVEE", "T_COMP", "N_COMP"}});
+			Indexes.Add(new ModelIndex("PK_CPA26"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new System.Collections.Generic.List<string>(){"ID_CPA26"}});
+		}
+	}
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Import folder header, keyed for business use by ID_CARPETA. The same varchar(12) column
+    /// appears in CPA66 and CPA67.
+    /// </summary>
+    public class CPA65 : ModelTable
+    {
+        public CPA65() : base ("CPA65")
+        {
+            Columns.Add(new ModelColumn("COD_CLASIF"){SystemTypeId = 167, MaxLength = 6, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_COMPRA"){SystemTypeId = 167, MaxLength = 3, IsNullable = true});
+            Columns.Add(new ModelColumn("COD_LISTA"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            // COD_PROVEE is non-null here, while it is nullable in CPA59, CPA61 and CPA67.
+            Columns.Add(new ModelColumn("COD_PROVEE"){SystemTypeId = 167, MaxLength = 6, IsNullable = false});
+            Columns.Add(new ModelColumn("COND_COMPR"){SystemTypeId = 167, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            Columns.Add(new ModelColumn("COTIZ_ORIG"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // DIRECTORIO is the widest varchar in this table at 60. A shorter live column would
+            // truncate values on repair.
+            Columns.Add(new ModelColumn("DIRECTORIO"){SystemTypeId = 167, MaxLength = 60, IsNullable = true});
+            Columns.Add(new ModelColumn("ESTADO_CAR"){SystemTypeId = 167, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("EXPORTADO"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_APERT"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_C_CRED"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FEC_VIGENC"){SystemTypeId = 61, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("HABILITADA"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CARPETA"){SystemTypeId = 167, MaxLength = 12, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_CPA65"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("LEYENDA1"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA2"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA3"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA4"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("LEYENDA5"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("MON_CTE"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("MON_ORIGEN"){SystemTypeId = 167, MaxLength = 10, IsNullable = true});
+            Columns.Add(new ModelColumn("N_PROFORMA"){SystemTypeId = 62, MaxLength = 8, IsNullable = true});
+            Columns.Add(new ModelColumn("NRO_SUCURS"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+            Columns.Add(new ModelColumn("OBSERVACIO"){SystemTypeId = 167, MaxLength = 30, IsNullable = true});
+            Columns.Add(new ModelColumn("PAIS"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // PORC_BONIF is stored as varchar(5), not decimal like the other percentage columns in
+            // these tables. Keep the type as it is, or the comparison reports a change.
+            Columns.Add(new ModelColumn("PORC_BONIF"){SystemTypeId = 167, MaxLength = 5, IsNullable = true});
+            Columns.Add(new ModelColumn("PROFORMA_C"){SystemTypeId = 104, MaxLength = 1, IsNullable = true});
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+
+            // ID_CARPETA is non-null and unique, which lets CPA66 and CPA67 rows point to one
+            // folder. No foreign key declares that link.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "ID_CARPETA" }});
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_PROVEE", "ID_CARPETA" }});
+            Indexes.Add(new ModelIndex("IX_2"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "FEC_APERT", "COD_PROVEE" }});
+            Indexes.Add(new ModelIndex("IX_3"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CLASIF" }});
+            Indexes.Add(new ModelIndex("PK_CPA65"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_CPA65" }});
+        }
+    }
+}

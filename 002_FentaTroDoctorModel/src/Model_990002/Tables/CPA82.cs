@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected layout of CPA82, which holds one configuration row per province.
+    /// </summary>
+    public class CPA82 : ModelTable
+    {
+        public CPA82() : base("CPA82")
+        {
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_CPA82"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_AGENTE"){SystemTypeId = 167, MaxLength = 20, IsNullable = true});
+            // Required, two characters. IX_0 makes it unique, so adding a second row for the same
+            // province fails.
+            Columns.Add(new ModelColumn("PROVINCIA"){SystemTypeId = 167, MaxLength = 2, IsNullable = false});
+            // Type 52 is smallint, 2 bytes.
+            Columns.Add(new ModelColumn("TALONARIO"){SystemTypeId = 52, MaxLength = 2, IsNullable = true});
+        
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>{"PROVINCIA"}});
+            Indexes.Add(new ModelIndex("PK_CPA82"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>{"ID_CPA82"}});
+        }
+    }
+}

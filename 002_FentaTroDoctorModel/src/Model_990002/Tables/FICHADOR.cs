@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected layout of the reader codes assigned to employee records. The code itself is the
+    /// primary key, so one code maps to exactly one ID_LEGAJO.
+    /// </summary>
+    public class FICHADOR : ModelTable
+    {
+
+	    public FICHADOR() : base("FICHADOR")
+	    {
+            Columns.Add(new ModelColumn("COD_FICHADOR"){SystemTypeId = 167, MaxLength = 20, IsNullable = false});
+            Columns.Add(new ModelColumn("ID_LEGAJO"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // There is no uniqueness on ID_LEGAJO, so one employee record may have several reader
+            // codes.
+            Indexes.Add(new ModelIndex("LEGAJO_RE_FICHADOR_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_LEGAJO"}});
+            Indexes.Add(new ModelIndex("PK_FICHADOR"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"COD_FICHADOR"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_FICHADOR_LEGAJO_RE_FICHADOR_LEGAJO_RE"){
+	ReferencedTableName = "LEGAJO_RE",
+Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_LEGAJO", ReferencedColumnName = "ID_LEGAJO"}}});
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected layout of the rows of a simple lookup table. The primary key is the parent id plus
+    /// the row number.
+    /// </summary>
+    public class FILA_TABLA : ModelTable
+    {
+
+	    public FILA_TABLA() : base("FILA_TABLA")
+	    {
+            Columns.Add(new ModelColumn("COD_FILA"){SystemTypeId = 167, MaxLength = 10, IsNullable = false});
+            Columns.Add(new ModelColumn("DESC_FILA"){SystemTypeId = 167, MaxLength = 40, IsNullable = true});
+            Columns.Add(new ModelColumn("ID_TABLA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            Columns.Add(new ModelColumn("NRO_FILA"){SystemTypeId = 56, MaxLength = 4, IsNullable = false});
+            // 106 is decimal. A storage size of 13 bytes corresponds to a precision between 20 and
+            // 28 digits.
+            Columns.Add(new ModelColumn("VALOR1"){SystemTypeId = 106, MaxLength = 13, IsNullable = false});
+            Columns.Add(new ModelColumn("VALOR2"){SystemTypeId = 106, MaxLength = 13, IsNullable = true});
+            // A second uniqueness rule: a row code appears only once within a given TABLA,
+            // independent of the row number.
+            Indexes.Add(new ModelIndex("FILA_TABLA_UK"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TABLA","COD_FILA"}});
+            Indexes.Add(new ModelIndex("PK_FILA_TABLA"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_TABLA","NRO_FILA"}});
+            Indexes.Add(new ModelIndex("TABLA_FILAS_FK"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"ID_TABLA"}});
+            ForeignKeys.Add(new ModelForeignKey("FK_FILA_TABLA_TABLA_FILAS_TABLA"){
+	ReferencedTableName = "TABLA",
+Columns = new List<ModelForeignKeyColumn>(){new ModelForeignKeyColumn{ForeignKeyColumnName = "ID_TABLA", ReferencedColumnName = "ID_TABLA"}}});
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+	/// <summary>
+	/// Expected layout of GVA125. RENTA_PROD is non-nullable and unique through IX_0, so every row
+	/// must carry a distinct value.
+	/// </summary>
+	public class GVA125: ModelTable
+	{
+		public GVA125(): base("GVA125")
+		{
+			// The four description columns share the same length of 255. Only DESCRIPCIO is
+			// indexed, through IX_1, which is not unique.
+			Columns.Add(new ModelColumn("DESCADIC1"){SystemTypeId = 167,MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC2"){SystemTypeId = 167,MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCADIC3"){SystemTypeId = 167,MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("DESCRIPCIO"){SystemTypeId = 167,MaxLength = 255, IsNullable = true});
+			Columns.Add(new ModelColumn("FILLER"){SystemTypeId = 167,MaxLength = 20, IsNullable = true});
+			Columns.Add(new ModelColumn("ID_GVA125"){SystemTypeId = 56,MaxLength = 4, IsNullable = false});
+			Columns.Add(new ModelColumn("RENTA_PROD"){SystemTypeId = 167,MaxLength = 6, IsNullable = false});
+			Columns.Add(new ModelColumn("UNI_MEDIDA"){SystemTypeId = 167,MaxLength = 2, IsNullable = true});
+
+			Indexes.Add(new ModelIndex("IX_0"){IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"RENTA_PROD"}});
+			Indexes.Add(new ModelIndex("IX_1"){IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){"DESCRIPCIO"}});
+			Indexes.Add(new ModelIndex("PK_GVA125"){IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){"ID_GVA125"}});
+		}
+	}
+}

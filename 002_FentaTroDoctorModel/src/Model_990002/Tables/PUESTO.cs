@@ -1,0 +1,21 @@
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected shape of PUESTO, a job position with a unique code.
+    /// </summary>
+    public class PUESTO : ModelTable
+    {
+        public PUESTO() : base("PUESTO")
+        {
+            // COD_DGI is an optional code of up to four characters.
+            Columns.Add(new ModelColumn("COD_DGI"){ SystemTypeId=167, MaxLength=4, IsNullable=true });
+            Columns.Add(new ModelColumn("COD_PUESTO"){ SystemTypeId=167, MaxLength=10, IsNullable=false });
+            Columns.Add(new ModelColumn("DESC_PUESTO"){ SystemTypeId=167, MaxLength=40, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_PUESTO"){ SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId=167, MaxLength=1000, IsNullable=true });
+            Indexes.Add(new ModelIndex("PK_PUESTO"){ IsUnique=true, IsPrimaryKey=true, IndexType=1, Columns= new System.Collections.Generic.List<string>() { "ID_PUESTO" } } );
+            // PUESTO_UK makes COD_PUESTO unique, alongside the clustered ID_PUESTO primary key.
+            Indexes.Add(new ModelIndex("PUESTO_UK"){ IsUnique=true, IsPrimaryKey=false, IndexType=2, Columns= new System.Collections.Generic.List<string>() { "COD_PUESTO" } } );
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using FentaTro.Doctor.Model;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_AUXILIAR_MODELO_CP. It has the same layout as the AF and GV tables,
+    /// but its line column references RENGLON_MODELO_CP.
+    /// </summary>
+    public class TIPO_AUXILIAR_MODELO_CP : ModelTable
+    {
+        public TIPO_AUXILIAR_MODELO_CP() : base("TIPO_AUXILIAR_MODELO_CP")
+        {
+            Columns.Add(new ModelColumn("ID_REGLA_APROPIACION"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_RENGLON_MODELO_CP"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            Columns.Add(new ModelColumn("ID_TIPO_AUXILIAR_MODELO_CP"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            // The clustered primary key is the surrogate id. The natural pair is enforced
+            // separately by the unique index below.
+            Indexes.Add(new ModelIndex("PK_TIPO_AUXILIAR_MODELO_CP"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new System.Collections.Generic.List<string>{"ID_TIPO_AUXILIAR_MODELO_CP",}});
+            Indexes.Add(new ModelIndex("REGLA_APROPIACION_MODELO_CP_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"ID_REGLA_APROPIACION",}});
+            Indexes.Add(new ModelIndex("RENGLON_MODELO_REGLA_CP_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"ID_RENGLON_MODELO_CP",}});
+            // Each RENGLON_MODELO_CP line may carry a given auxiliary type once. Example: line 4
+            // with type 2 is allowed, but a second line 4 with type 2 is rejected.
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_MODELO_CP_UK"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"ID_RENGLON_MODELO_CP","ID_TIPO_AUXILIAR",}});
+            Indexes.Add(new ModelIndex("TIPO_AUXILIAR_REGLA_MODELO_CP_FK"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new System.Collections.Generic.List<string>{"ID_TIPO_AUXILIAR",}});
+            // Index and foreign key names carry the _CP suffix. They must match the live names
+            // exactly, because the checker compares by name.
+            ForeignKeys.Add(new ModelForeignKey("FK_REGLA_APROPIACION_MODELO_CP"){ReferencedTableName="REGLA_APROPIACION",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_REGLA_APROPIACION",ReferencedColumnName="ID_REGLA_APROPIACION"}}});
+            ForeignKeys.Add(new ModelForeignKey("FK_RENGLON_MODELO_REGLA_CP"){ReferencedTableName="RENGLON_MODELO_CP",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_RENGLON_MODELO_CP",ReferencedColumnName="ID_RENGLON_MODELO_CP"}}});
+            // This references TIPO_AUXILIAR directly, so no account is tied to the auxiliary type
+            // here.
+            ForeignKeys.Add(new ModelForeignKey("FK_TIPO_AUXILIAR_REGLA_MODELO_CP"){ReferencedTableName="TIPO_AUXILIAR",Columns=new System.Collections.Generic.List<ModelForeignKeyColumn> {new ModelForeignKeyColumn(){ForeignKeyColumnName="ID_TIPO_AUXILIAR",ReferencedColumnName="ID_TIPO_AUXILIAR"}}});
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_990002.Tables
+{
+    /// <summary>
+    /// Expected shape of TIPO_CONTRATO; it has no foreign keys.
+    /// </summary>
+    public class TIPO_CONTRATO : ModelTable
+    {
+        public TIPO_CONTRATO() : base("TIPO_CONTRATO")
+        {
+            // COD_SIJP is nullable and carries no index, so duplicates are not prevented.
+            Columns.Add(new ModelColumn("COD_SIJP"){ SystemTypeId = 167, MaxLength = 3, IsNullable = true });
+            Columns.Add(new ModelColumn("COD_TIPO_CONTRATO"){ SystemTypeId = 167, MaxLength = 10, IsNullable = false });
+            Columns.Add(new ModelColumn("DESC_TIPO_CONTRATO"){ SystemTypeId = 167, MaxLength = 100, IsNullable = true });
+            Columns.Add(new ModelColumn("FILLER"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            Columns.Add(new ModelColumn("ID_TIPO_CONTRATO"){ SystemTypeId = 56, MaxLength = 4, IsNullable = false });
+            Columns.Add(new ModelColumn("MOD_PROMOVIDA"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Columns.Add(new ModelColumn("NOMBRE_REPORTE"){ SystemTypeId = 167, MaxLength = 255, IsNullable = true });
+            Columns.Add(new ModelColumn("OBSERVACIONES"){ SystemTypeId = 167, MaxLength = 1000, IsNullable = true });
+            // PLAZO_MAXIMO and PLAZO_MINIMO are 1-byte type id 48 values and nullable; nothing
+            // here enforces minimum not above maximum.
+            Columns.Add(new ModelColumn("PLAZO_MAXIMO"){ SystemTypeId = 48, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("PLAZO_MINIMO"){ SystemTypeId = 48, MaxLength = 1, IsNullable = true });
+            Columns.Add(new ModelColumn("PORC_MOD_PROMOVIDA"){ SystemTypeId = 52, MaxLength = 2, IsNullable = true });
+            Columns.Add(new ModelColumn("RENOVABLE"){ SystemTypeId = 175, MaxLength = 1, IsNullable = false });
+            Indexes.Add(new ModelIndex("PK_TIPO_CONTRATO") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string>(){ "ID_TIPO_CONTRATO" } });
+            // COD_TIPO_CONTRATO is the unique business code beside the ID key.
+            Indexes.Add(new ModelIndex("TIPO_CONTRATO_UK") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string>(){ "COD_TIPO_CONTRATO" } });
+
+        }
+    }
+}
