@@ -12,7 +12,7 @@ using FentaTro.Doctor.Model.Model_950001;
 using FentaTro.Doctor.Model.Model_950002;
 using FentaTro.Doctor.Model.Model_960000;
 using FentaTro.Doctor.Model.Model_970000;
-using FentaTro.Doctor.Model.Lanrilin;
+using FentaTro.Doctor.Model.Model_970001;
 using FentaTro.Doctor.Model.Model_980000;
 using FentaTro.Doctor.Model.Model_990000;
 using FentaTro.Doctor.Model.Model_990001;
@@ -146,7 +146,7 @@ namespace FentaTro.Doctor
                 case "0950002": return new Model950002();
                 case "0960000": return new Model960000();
                 case "0970000": return new Model970000();
-                case "0970001": return new Lanrilin();
+                case "0970001": return new Model970001();
                 case "0980000": return new Model980000();
                 case "0990000": return new Model990000();
                 case "0990001": return new Model990001();

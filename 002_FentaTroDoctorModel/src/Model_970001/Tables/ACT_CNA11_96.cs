@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+namespace FentaTro.Doctor.Model.Model_970001.Tables
+{
+    /// <summary>
+    /// Expected layout for ACT_CNA11_96. It is identical to the other ACT_CNA11 tables apart from
+    /// the suffix.
+    /// </summary>
+    public class ACT_CNA11_96 : ModelTable
+    {
+        public ACT_CNA11_96() : base("ACT_CNA11_96")
+        {
+            Columns.Add(new ModelColumn("COD_CTA") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("CONCEPTO") { SystemTypeId=167, MaxLength=30, IsNullable=true });
+            // MaxLength for varchar counts bytes. DEBE_HABER therefore holds one single-byte
+            // character, CONCEPTO up to 30 and FILLER up to 20.
+            Columns.Add(new ModelColumn("DEBE_HABER") { SystemTypeId=167, MaxLength=1, IsNullable=true });
+            Columns.Add(new ModelColumn("FILLER") { SystemTypeId=167, MaxLength=20, IsNullable=true });
+            Columns.Add(new ModelColumn("ID_ACT_CNA11_96") { SystemTypeId=56, MaxLength=4, IsNullable=false });
+            Columns.Add(new ModelColumn("MONTO") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Columns.Add(new ModelColumn("N_ASIENTO") { SystemTypeId=62, MaxLength=8, IsNullable=true });
+            Columns.Add(new ModelColumn("RENGLON") { SystemTypeId=52, MaxLength=2, IsNullable=true });
+            Columns.Add(new ModelColumn("UNIDADES") { SystemTypeId=106, MaxLength=13, IsNullable=true });
+            Indexes.Add(new ModelIndex("IX_0") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO","COD_CTA" } });
+            Indexes.Add(new ModelIndex("IX_1") { IsUnique = false, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "COD_CTA" } });
+            // Unique over two nullable columns, and NULLs compare as equal. A second row with the
+            // same N_ASIENTO and a null RENGLON is rejected.
+            Indexes.Add(new ModelIndex("IX_2") { IsUnique = true, IsPrimaryKey = false, IndexType = 2, Columns = new List<string> { "N_ASIENTO","RENGLON" } });
+            Indexes.Add(new ModelIndex("PK_ACT_CNA11_96") { IsUnique = true, IsPrimaryKey = true, IndexType = 1, Columns = new List<string> { "ID_ACT_CNA11_96" } });
+        }
+    }
+}

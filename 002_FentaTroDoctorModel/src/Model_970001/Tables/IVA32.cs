@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+
+namespace FentaTro.Doctor.Model.Model_970001.Tables
+{
+    /// <summary>
+    /// Reference layout of IVA32: maps a sales voucher type and letter to a VAT voucher type. It
+    /// has the same shape as IVA36, but uses T_COMP_VTA in place of T_COMP_CPR.
+    /// </summary>
+    public class IVA32 : ModelTable
+    {
+        public IVA32() : base("IVA32")
+        {
+            Columns.Add(new ModelColumn("COMP_RET_I"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("FILLER"){SystemTypeId=167,MaxLength=20,IsNullable=true});
+            Columns.Add(new ModelColumn("FLAG_IB"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("ID_IVA32"){SystemTypeId=56,MaxLength=4,IsNullable=false});
+            // LETRA_COMP is nullable, yet it is the third column of the unique key IX_0.
+            Columns.Add(new ModelColumn("LETRA_COMP"){SystemTypeId=167,MaxLength=1,IsNullable=true});
+            Columns.Add(new ModelColumn("MOD_ING_CO"){SystemTypeId=167,MaxLength=5,IsNullable=true});
+            Columns.Add(new ModelColumn("T_COMP_IVA"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            Columns.Add(new ModelColumn("T_COMP_VTA"){SystemTypeId=167,MaxLength=3,IsNullable=false});
+            // Unique over T_COMP_VTA, T_COMP_IVA and LETRA_COMP in that order. Both T_COMP columns
+            // must be non-null.
+            Indexes.Add(new ModelIndex("IX_0"){IsUnique=true,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"T_COMP_VTA","T_COMP_IVA","LETRA_COMP"}});
+            // Nonunique index on T_COMP_IVA alone, so many rows may share one VAT type.
+            Indexes.Add(new ModelIndex("IX_1"){IsUnique=false,IsPrimaryKey=false,IndexType=2,Columns=new List<string>(){"T_COMP_IVA"}});
+            Indexes.Add(new ModelIndex("PK_IVA32"){IsUnique=true,IsPrimaryKey=true,IndexType=1,Columns=new List<string>(){"ID_IVA32"}});
+        }
+    }
+}
