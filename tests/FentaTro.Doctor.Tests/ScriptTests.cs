@@ -30,16 +30,18 @@ namespace FentaTro.Doctor.Tests
         {
             var batches = new List<string>
             {
+                "CREATE VIEW V_CLIENTESASOCIADOS AS SELECT 0",
+                "create procedure SP_ALTA_CLIENTE AS SELECT 0",
                 "CREATE  /* vista */ VIEW\n  v_clientes AS SELECT 1",
                 "create procedure SP_ALTA AS SELECT 2",
                 "CREATE FUNCTION F_TOTAL() RETURNS INT AS BEGIN RETURN 1 END",
                 "CREATE TRIGGER TR_GVA12 ON GVA12 AFTER INSERT AS SELECT 3"
             };
 
-            Assert.Equal(batches[0], FentaTroVerificator.GetScriptDefinitionView(batches, "V_CLIENTES"));
-            Assert.Equal(batches[1], FentaTroVerificator.GetScriptDefinitionStoredProcedure(batches, "SP_ALTA"));
-            Assert.Equal(batches[2], FentaTroVerificator.GetScriptDefinitionFunction(batches, "F_TOTAL"));
-            Assert.Equal(batches[3], FentaTroVerificator.GetScriptDefinitionTrigger(batches, "TR_GVA12"));
+            Assert.Equal(batches[2], FentaTroVerificator.GetScriptDefinitionView(batches, "V_CLIENTES"));
+            Assert.Equal(batches[3], FentaTroVerificator.GetScriptDefinitionStoredProcedure(batches, "SP_ALTA"));
+            Assert.Equal(batches[4], FentaTroVerificator.GetScriptDefinitionFunction(batches, "F_TOTAL"));
+            Assert.Equal(batches[5], FentaTroVerificator.GetScriptDefinitionTrigger(batches, "TR_GVA12"));
             Assert.Null(FentaTroVerificator.GetScriptDefinitionView(batches, "SP_ALTA"));
         }
 

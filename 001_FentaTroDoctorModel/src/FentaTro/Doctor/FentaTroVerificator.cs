@@ -532,24 +532,31 @@ namespace FentaTro.Doctor
             // The text is compared after whitespace is removed and converted to upper case.
             // "CREATE VIEW dbo.X AS" will not match the name "X", because the schema prefix is
             // still part of the text.
-            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEVIEW" + viewName.ToUpper() + "AS");
+            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEVIEW" + viewName.ToUpper() + "AS") && NameEndsThere("VIEW", viewName, script);
         }
 
         private static bool StartWithCreateProcedure(string storedProcedure, string script)
         {
-            // This is a prefix test only, so the name "Sp" also matches a batch that creates
-            // "SpLong". The first matching batch in the script is the one used.
-            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEPROCEDURE" + storedProcedure.ToUpper());
+            // The name must end where the batch's name ends, so "Sp" does not match a batch that
+            // creates "SpLong". The first matching batch in the script is the one used.
+            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEPROCEDURE" + storedProcedure.ToUpper()) && NameEndsThere("PROCEDURE", storedProcedure, script);
         }
 
         private static bool StartWithFunction(string function, string script)
         {
-            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEFUNCTION" + function.ToUpper());
+            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATEFUNCTION" + function.ToUpper()) && NameEndsThere("FUNCTION", function, script);
         }
         
         private static bool StartWithTrigger(string trigger, string script)
         {
-            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATETRIGGER" + trigger.ToUpper());
+            return DeleteBlanksAndSpaces(script).ToUpper().StartsWith("CREATETRIGGER" + trigger.ToUpper()) && NameEndsThere("TRIGGER", trigger, script);
+        }
+
+        private static bool NameEndsThere(string kind, string name, string script)
+        {
+            // Blanks and comments may stand between the words, as DeleteBlanksAndSpaces allows.
+            const string blanks = @"(\s|/\*[\w\W]+?\*/)*";
+            return Regex.IsMatch(script, "^" + blanks + "CREATE" + blanks + kind + blanks + Regex.Escape(name) + @"(?![\w@#$])", RegexOptions.IgnoreCase);
         }
         private void VerificarConstraints(FentaTroContext context)
         {
